@@ -1,0 +1,11 @@
+namespace MiteVex.LaserTools.Commands.Meshes
+{
+    public enum RemeshType
+    {
+        /// <summary>
+        /// Chooses between iterative and adaptive remeshing.
+        /// </summary>
+        Iterative,
+        Adaptive        
+    }
+}

@@ -1,0 +1,13 @@
+namespace MiteVex.LaserTools.CAD.Features
+{
+    /// <summary>
+    /// Algorithm used when reducing mesh triangle count.
+    /// </summary>
+    public enum DecimationType
+    {
+        SimpleDecimation,
+        QuadricDecimation,
+        QuadricClustering,
+        g3Decimation
+    }
+}

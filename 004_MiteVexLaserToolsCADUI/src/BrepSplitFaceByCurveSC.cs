@@ -1,0 +1,41 @@
+using DevExpress.XtraEditors;
+using devDept.Eyeshot;
+using devDept.Eyeshot.Control;
+using MiteVex.LaserTools.Core.UI;
+using MiteVex.LaserTools.Resources;
+using System.Windows.Forms;
+using MiteVex.LaserTools.Core.UI.CommandUI;
+using MiteVex.LaserTools.Core.Selection;
+using MiteVex.LaserTools.Core.Entities;
+using MiteVex.LaserTools.Core.Extrusion;
+using MiteVex.LaserTools.Core.Util;
+using MiteVex.LaserTools.Core.Messages;
+using MiteVex.LaserTools.Core.Definitions;
+using MiteVex.LaserTools.Core.Components;
+
+namespace MiteVex.LaserTools.CAD.UI
+{
+  public partial class BrepSplitFaceByCurveSC : CommandSideControlBase
+  {
+    public BrepSplitFaceByCurveSC()
+    {
+      InitializeComponent();
+    }
+
+    public BrepSplitFaceByCurveCommand Command
+    {
+      get
+      {
+        return m_Command as BrepSplitFaceByCurveCommand;
+      }
+    }
+
+    protected override void OnCommandSet()
+    {
+      base.OnCommandSet();
+      // Binds the panel's step list to the command's sequence once the command is assigned, since
+      // Command is null until then.
+      m_UCSelectionSequence.Sequence = Command.SelectionSequence;
+    }
+  }
+}

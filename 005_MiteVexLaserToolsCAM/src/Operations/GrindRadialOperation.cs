@@ -1,0 +1,347 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Xml.Linq;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using MiteVex.LaserTools.Core;
+using MiteVex.LaserTools.Core.Entities;
+using MiteVex.LaserTools.Core.Features;
+using MiteVex.LaserTools.Core.Geometry;
+using MiteVex.LaserTools.Core.Resources;
+using MiteVex.LaserTools.Core.Serialization;
+using MiteVex.LaserTools.Core.Util;
+using MiteVex.LaserTools.CAM.Serialization;
+using dspl = devDept.Geometry.Spline;
+using MiteVex.LaserTools.Grinding;
+using MiteVex.LaserTools.Grinding.Envelope;
+using MiteVex.LaserTools.Grinding.Wheel;
+
+namespace MiteVex.LaserTools.CAM.Operations
+{
+    /// <summary>
+    /// Grinding operation on a contour that keeps the wheel shape, attack angles, sampling and feed
+    /// settings; every parameter must be listed in CopyParams and in both XML methods, or it is
+    /// lost on clone or on reload.
+    /// </summary>
+    public class GrindRadialOperation : ContourOperation, ICloneable
+    {
+        /// <summary>
+        /// Maps between global points and the work plane frame, where X and Y span the plane and Z
+        /// is its normal.
+        /// </summary>
+        private sealed class WorkPlaneBridge
+        {
+            private readonly Frame _w;
+
+            public WorkPlaneBridge(Frame w) { _w = w; }
+
+            /// <summary>
+            /// Signed distance of p from the plane along Z; this assumes Z is unit length,
+            /// otherwise the value is scaled by its length.
+            /// </summary>
+            public double OutOfPlane(Point3D p)
+                => new Vector3D(_w.Root, p) * _w.Z;
+
+            /// <summary>
+            /// Inverse of To2D for in-plane points: any height along Z is dropped, so only (u,v)
+            /// survives.
+            /// </summary>
+            public Point3D To3D(Vec2 uv)
+                => _w.Root + _w.X * uv.X + _w.Y * uv.Y;
+
+            public Vector3D PlaneNormal() => _w.Z;
+
+            /// Radial lift axis in the work plane's (X,Y).
+            public Vector3D LiftAxis(double theta)
+            {
+                // For theta = 0 this gives X and for theta = pi/2 it gives Y; the normalize call
+                // guards against X and Y not being exactly unit length.
+                Vector3D axis = _w.X * Math.Cos(theta) + _w.Y * Math.Sin(theta);
+                axis.Normalize();
+                return axis;
+            }
+
+            /// <summary>
+            /// The projection assumes X and Y are orthogonal; a skewed frame would distort the u
+            /// and v coordinates.
+            /// </summary>
+            private Vec2 To2D(Point3D p)
+            {
+                Vector3D v = new Vector3D(_w.Root, p);
+                return new Vec2(v * _w.X, v * _w.Y);
+            }
+
+            /// Composite for the envelope: points in plane
+            /// coordinates with z = 0.
+            public CompositeCurve BuildPlanarContour(CompositeCurve src, double step)
+            {
+                // Resampling by arc length means that every feature shorter than step is reduced
+                // to a straight chord.
+                Point3D[] pts = src.GetPointsByLength(step);
+                var mapped = new Point3D[pts.Length];
+                // The out-of-plane component is discarded, so the envelope sees the contour
+                // flattened into the plane.
+                for (int i = 0; i < pts.Length; i++)
+                {
+                    Vec2 v = To2D(pts[i]);
+                    mapped[i] = new Point3D(v.X, v.Y, 0);
+                }
+
+                // The result is a single polyline that has lost the original arcs and splines of
+                // the source curve.
+                return new CompositeCurve(
+                    new List<ICurve> { new LinearPath(mapped) });
+            }
+        }
+
+        #region Params
+        // Wheel
+        public double WheelThicknessLS { get; set; } = 8.0;
+        public double WheelUsableDepthD { get; set; } = 6.0;
+        public double WheelCornerRR { get; set; } = 1.0;
+        public double WheelCrownRA { get; set; } = 80.0;
+        public double WheelOuterRadiusR { get; set; } = 30.0;
+        public double WheelShoulderRadius { get; set; }
+
+        // Attack
+        public double MeasurementOffsetX { get; set; }
+        public double MeasurementOffsetY { get; set; }
+        /// <summary>
+        /// Zero selects the predefined FixedAngle mode and one selects the balanced mode, which is
+        /// the default.
+        /// </summary>
+        public int OrientationModeIndex { get; set; } = 1; // 0=predefined,1=balanced
+        public double FixedAngle { get; set; }
+        public double LeadAngle { get; set; }
+        /// <summary>
+        /// About 0.1396 rad, which is 8 degrees.
+        /// </summary>
+        public double WindowHalfWidth { get; set; } = 8.0 * System.Math.PI / 180.0; // rad
+        /// <summary>
+        /// Angular rate is in radians per unit of path length, so 0.3 means about 17 degrees for
+        /// every unit travelled.
+        /// </summary>
+        public double MaxAngularRate { get; set; } = 0.3; // rad / path length
+        public int WindowSamples { get; set; } = 5;
+        public int CornerRoundingIndex { get; set; }
+        /// <summary>
+        /// Both defaults equal 5 degrees, about 0.0873 rad.
+        /// </summary>
+        public double CornerAngleThreshold { get; set; } = 5.0 * System.Math.PI / 180.0;
+        public double CornerRollStep { get; set; } = 5.0 * System.Math.PI / 180.0;
+        public double SampleStep { get; set; } = 0.5;
+        /// <summary>
+        /// Stored as an index; the value 1 stands for the left side.
+        /// </summary>
+        public int MaterialSideIndex { get; set; } = 1; // left
+        public double SafetyClearance { get; set; }
+
+        // Robot feeds
+        public double GrindFeed { get; set; } = 100.0;
+        public double ConnectionFeed { get; set; } = 2000.0;
+        #endregion
+
+        #region Constructors
+        // DNA constructor
+        protected GrindRadialOperation(string n, Project p, CAMElements.CAMGroup camGroup,
+           AFeatureEntityCollection entities) : base(n, p, camGroup, entities) { }
+
+        // Don't forget to add copy constructor for Inheritance
+        public GrindRadialOperation(GrindRadialOperation other) : base(other)
+        {
+            // Only the base constructor copies the base state; without this call a clone would
+            // revert to the default parameter values.
+            CopyParams(other);
+        }
+
+        // Constructor from UI create cam
+        public GrindRadialOperation(string n, Project p) : base(n, p) { }
+
+        public GrindRadialOperation(XElement elmt, CAMOperationSerializationContext ctx,
+        CAMDefinitionSerializationContext camDefData)
+        : base(elmt, ctx, camDefData)
+        {
+            // Attributes that are missing from the file keep the current value, so older files
+            // load with the property defaults.
+            ReadPropertiesFromXElement(elmt, ctx);
+        }
+
+        // Create a copy of the operation with the same set up
+        public object Clone()
+        {
+            return new GrindRadialOperation(this);
+        }
+
+        // For NetClone
+        private void CopyParams(GrindRadialOperation o)
+        {
+            WheelThicknessLS = o.WheelThicknessLS;
+            WheelUsableDepthD = o.WheelUsableDepthD;
+            WheelCornerRR = o.WheelCornerRR;
+            WheelCrownRA = o.WheelCrownRA;
+            WheelOuterRadiusR = o.WheelOuterRadiusR;
+            WheelShoulderRadius = o.WheelShoulderRadius;
+            MeasurementOffsetX = o.MeasurementOffsetX;
+            MeasurementOffsetY = o.MeasurementOffsetY;
+            OrientationModeIndex = o.OrientationModeIndex;
+            FixedAngle = o.FixedAngle;
+            LeadAngle = o.LeadAngle;
+            WindowHalfWidth = o.WindowHalfWidth;
+            MaxAngularRate = o.MaxAngularRate;
+            WindowSamples = o.WindowSamples;
+            CornerRoundingIndex = o.CornerRoundingIndex;
+            CornerAngleThreshold = o.CornerAngleThreshold;
+            CornerRollStep = o.CornerRollStep;
+            SampleStep = o.SampleStep;
+            MaterialSideIndex = o.MaterialSideIndex;
+            SafetyClearance = o.SafetyClearance;
+            GrindFeed = o.GrindFeed;
+            ConnectionFeed = o.ConnectionFeed;
+            // NonPlanarTolerance is declared outside the Params region but must still be copied
+            // here.
+            NonPlanarTolerance = o.NonPlanarTolerance;
+        }
+        #endregion
+
+        #region XML
+        /// <summary>
+        /// Every attribute name must match the one used in WritePropertiesToXElement exactly, or
+        /// the value silently falls back to its default.
+        /// </summary>
+        public override void ReadPropertiesFromXElement(XElement elmt, FeatureSerializationContext ctx)
+        {
+            base.ReadPropertiesFromXElement(elmt, ctx);
+            WheelThicknessLS = elmt.DoubleAttribute("WheelThicknessLS", WheelThicknessLS);
+            WheelUsableDepthD = elmt.DoubleAttribute("WheelUsableDepthD", WheelUsableDepthD);
+            WheelCornerRR = elmt.DoubleAttribute("WheelCornerRR", WheelCornerRR);
+            WheelCrownRA = elmt.DoubleAttribute("WheelCrownRA", WheelCrownRA);
+            WheelOuterRadiusR = elmt.DoubleAttribute("WheelOuterRadiusR", WheelOuterRadiusR);
+            WheelShoulderRadius = elmt.DoubleAttribute("WheelShoulderRadius", WheelShoulderRadius);
+            MeasurementOffsetX = elmt.DoubleAttribute("MeasurementOffsetX", MeasurementOffsetX);
+            MeasurementOffsetY = elmt.DoubleAttribute("MeasurementOffsetY", MeasurementOffsetY);
+            OrientationModeIndex = elmt.IntAttribute("OrientationModeIndex", OrientationModeIndex);
+            FixedAngle = elmt.DoubleAttribute("FixedAngle", FixedAngle);
+            LeadAngle = elmt.DoubleAttribute("LeadAngle", LeadAngle);
+            WindowHalfWidth = elmt.DoubleAttribute("WindowHalfWidth", WindowHalfWidth);
+            MaxAngularRate = elmt.DoubleAttribute("MaxAngularRate", MaxAngularRate);
+            WindowSamples = elmt.IntAttribute("WindowSamples", WindowSamples);
+            CornerRoundingIndex = elmt.IntAttribute("CornerRoundingIndex", CornerRoundingIndex);
+            CornerAngleThreshold = elmt.DoubleAttribute("CornerAngleThreshold", CornerAngleThreshold);
+            CornerRollStep = elmt.DoubleAttribute("CornerRollStep", CornerRollStep);
+            SampleStep = elmt.DoubleAttribute("SampleStep", SampleStep);
+            MaterialSideIndex = elmt.IntAttribute("MaterialSideIndex", MaterialSideIndex);
+            SafetyClearance = elmt.DoubleAttribute("SafetyClearance", SafetyClearance);
+            GrindFeed = elmt.DoubleAttribute("GrindFeed", GrindFeed);
+            ConnectionFeed = elmt.DoubleAttribute("ConnectionFeed", ConnectionFeed);
+            NonPlanarTolerance = elmt.DoubleAttribute("NonPlanarTolerance", NonPlanarTolerance);
+        }
+
+        /// <summary>
+        /// Attributes are written unconditionally. Adding a parameter means adding it to this
+        /// method, to the read method and to CopyParams.
+        /// </summary>
+        public override void WritePropertiesToXElement(XElement elmt, FeatureSerializationContext ctx)
+        {
+            base.WritePropertiesToXElement(elmt, ctx);
+            elmt.SetAttributeValue("WheelThicknessLS", WheelThicknessLS);
+            elmt.SetAttributeValue("WheelUsableDepthD", WheelUsableDepthD);
+            elmt.SetAttributeValue("WheelCornerRR", WheelCornerRR);
+            elmt.SetAttributeValue("WheelCrownRA", WheelCrownRA);
+            elmt.SetAttributeValue("WheelOuterRadiusR", WheelOuterRadiusR);
+            elmt.SetAttributeValue("WheelShoulderRadius", WheelShoulderRadius);
+            elmt.SetAttributeValue("MeasurementOffsetX", MeasurementOffsetX);
+            elmt.SetAttributeValue("MeasurementOffsetY", MeasurementOffsetY);
+            elmt.SetAttributeValue("OrientationModeIndex", OrientationModeIndex);
+            elmt.SetAttributeValue("FixedAngle", FixedAngle);
+            elmt.SetAttributeValue("LeadAngle", LeadAngle);
+            elmt.SetAttributeValue("WindowHalfWidth", WindowHalfWidth);
+            elmt.SetAttributeValue("MaxAngularRate", MaxAngularRate);
+            elmt.SetAttributeValue("WindowSamples", WindowSamples);
+            elmt.SetAttributeValue("CornerRoundingIndex", CornerRoundingIndex);
+            elmt.SetAttributeValue("CornerAngleThreshold", CornerAngleThreshold);
+            elmt.SetAttributeValue("CornerRollStep", CornerRollStep);
+            elmt.SetAttributeValue("SampleStep", SampleStep);
+            elmt.SetAttributeValue("MaterialSideIndex", MaterialSideIndex);
+            elmt.SetAttributeValue("SafetyClearance", SafetyClearance);
+            elmt.SetAttributeValue("GrindFeed", GrindFeed);
+            elmt.SetAttributeValue("ConnectionFeed", ConnectionFeed);
+            elmt.SetAttributeValue("NonPlanarTolerance", NonPlanarTolerance);
+        }
+        #endregion
+
+        /// Grinding work plane placed manually by the operator.
+        /// null = the least-squares best-fit plane (default).
+        public Frame WorkPlaneOverride { get; set; } = null;
+
+        /// Workpiece non-planarity budget (mm) for the preview check.
+        /// 0 = strict (any measured out-of-plane offset is non-planar);
+        /// >0 = relaxed by this tolerance. Keep small.
+        public double NonPlanarTolerance { get; set; } = 0.1;
+
+        private void AddCollisionMarker(Point3D local)
+        {
+            // The point is cloned before the transform, so the caller's local point is never
+            // changed.
+            Point3D local3d = (Point3D)local.Clone();
+            local3d.TransformBy(Part.GlobalTransform);
+            // Both strokes share this z value, so the cross lies flat at the transformed height
+            // and is 3 units long in each direction.
+            double z = local3d.Z;
+
+            AddDebugEntity(new Line(
+                new Point3D(local3d.X - 1.5, local3d.Y, z),
+                new Point3D(local3d.X + 1.5, local3d.Y, z)), Color.Red);
+            AddDebugEntity(new Line(
+                new Point3D(local3d.X, local3d.Y - 1.5, z),
+                new Point3D(local3d.X, local3d.Y + 1.5, z)), Color.Red);
+        }
+
+        /// Least-squares plane through the path's global-space samples.
+        /// Collinear-degenerate input falls back to a plane through the
+        /// centroid that contains the first-to-last direction.
+        private static Plane BuildWorkPlane(Point3D[] samples)
+        {
+            // A null result signals degenerate input and leads to the fallback below.
+            Plane best = MiteVex.LaserTools.Core.Util.PlaneUtil
+                .BuildBestFitPlane(samples);
+            if (best != null)
+            {
+                return best;
+            }
+
+            // Collinear-degenerate input: plane through the centroid.
+            Vector3D direction = new Vector3D(samples[0],
+                samples[samples.Length - 1]);
+            // When the first and last samples coincide there is no direction to work from, so
+            // callers must handle a null plane.
+            if (direction.Length < 1e-9)
+            {
+                return null;
+            }
+
+            direction.Normalize();
+            // The helper is switched to X when the direction is nearly vertical, so that the cross
+            // product stays away from zero.
+            Vector3D helper = Math.Abs(direction.Z) < 0.9
+                ? new Vector3D(0, 0, 1) : new Vector3D(1, 0, 0);
+            // The normal is perpendicular to the direction, so the resulting plane contains the
+            // line of samples.
+            Vector3D normal = Vector3D.Cross(direction, helper);
+            normal.Normalize();
+
+            double cx = 0, cy = 0, cz = 0;
+            foreach (Point3D p in samples)
+            {
+                cx += p.X;
+                cy += p.Y;
+                cz += p.Z;
+            }
+
+            // The samples are never empty at this point, because samples[0] was already read
+            // above.
+            int n = samples.Length;
+            return new Plane(new Point3D(cx / n, cy / n, cz / n), normal);
+        }
+    }
+}

@@ -1,0 +1,142 @@
+using System.Collections.Generic;
+using System.Xml.Linq;
+using MiteVex.LaserTools.CAD.CAMOperations;
+using MiteVex.LaserTools.CAD.CAMOperations.JobProcessor;
+using MiteVex.LaserTools.Collision;
+using MiteVex.LaserTools.Core;
+using MiteVex.LaserTools.Core.Features;
+using MiteVex.LaserTools.Core.Geometry;
+using MiteVex.LaserTools.Core.PolyClip;
+using MiteVex.LaserTools.Core.Serialization;
+using MiteVex.LaserTools.Core.Transformations;
+using MiteVex.LaserTools.Core.Utility;
+using MiteVex.LaserTools.Core.Utility.Messaging;
+using MiteVex.LaserTools.Core.Utility.Messaging.MessageBoxParameters;
+using MiteVex.LaserTools.Resources;
+using MiteVex.LaserTools.Settings;
+using MiteVex.LaserTools.CAM.Kinematics;
+using MiteVex.LaserTools.CAM.Serialization;
+
+namespace MiteVex.LaserTools.CAM.Operations
+{
+    public class ScanOperation : AOperation
+    {
+        /// <summary>
+        /// Feature entities start as a fresh empty collection rather than being taken from the
+        /// source.
+        /// </summary>
+        public ScanOperation(ScanOperation other) : base(other.Name, other.Project, new FixedFeatureEntityCollection())
+        {
+            m_ConnectionMoveJointName = other.m_ConnectionMoveJointName;
+            PreScanLength = other.PreScanLength;
+            PostScanLength = other.PostScanLength;
+            ScanFeed = other.ScanFeed;
+            ConnectionMovesRetractToMaxRadius = other.ConnectionMovesRetractToMaxRadius;
+            ConnectionMovesRapid = other.ConnectionMovesRapid;
+            ConnectionMovesFeed = other.ConnectionMovesFeed;
+            ConnectionMoveJoint = other.ConnectionMoveJoint;
+
+            ScanLines = new List<Frame[]>();
+            foreach (var scanLine in other.ScanLines)
+            {
+                // Each frame is copied so editing the copy's lines never changes the source step;
+                // the joint itself is shared by reference.
+                ScanLines.Add(new[] { scanLine[0]?.Copy(), scanLine[1]?.Copy() });
+            }
+        }
+
+        public ScanOperation(string n, Project project) : base(n, project, new FixedFeatureEntityCollection())
+        {
+            ScanLines = new List<Frame[]>();
+        }
+
+        public ScanOperation(XElement elmt, CAMOperationSerializationContext ctx,
+            CAMDefinitionSerializationContext camDefData)
+            : base(elmt, ctx, camDefData, new FixedFeatureEntityCollection())
+        {
+            // Only the joint name is kept here; ConnectionMoveJoint itself stays null after
+            // loading.
+            m_ConnectionMoveJointName = elmt.Attribute("ConnectionMoveJoint")?.Value;
+            // Missing attributes fall back to the same defaults as the property initializers, so a
+            // loaded step matches a new one.
+            PreScanLength = elmt.DoubleAttribute("PreScanLength", 100.0);
+            PostScanLength = elmt.DoubleAttribute("PostScanLength", 100.0);
+            ScanFeed = elmt.DoubleAttribute("ScanFeed", 100.0);
+            ConnectionMovesRetractToMaxRadius = elmt.BoolAttribute("ConnectionMovesRetractToMaxRadius", false);
+            ConnectionMovesRapid = elmt.BoolAttribute("ConnectionMovesRapid", true);
+            ConnectionMovesFeed = elmt.DoubleAttribute("ConnectionMovesFeed", 10000.0);
+            
+            ScanLines = new List<Frame[]>();
+
+            var idxscanLines = 0;
+            // Lines are read as LineStart_0/LineEnd_0, LineStart_1/LineEnd_1 and so on until the
+            // first index where either element is absent, so any pair after a gap is ignored.
+            do
+            {
+                var startElmt = elmt.Element($"LineStart_{idxscanLines}");
+                var endElmt = elmt.Element($"LineEnd_{idxscanLines}");
+                // The index is advanced before the break check, so the exit case needs no separate
+                // increment.
+                idxscanLines++;
+                if (startElmt == null || endElmt == null)
+                    break;
+
+                ScanLines.Add(new[] { Frame.FromXElement(startElmt), Frame.FromXElement(endElmt) });
+            } while (true);
+        }
+
+        public Joint ConnectionMoveJoint { get; set; }
+
+        public double ConnectionMovesFeed { get; set; } = 10000.0;
+
+        public bool ConnectionMovesRapid { get; set; } = true;
+
+        public bool ConnectionMovesRetractToMaxRadius { get; set; }
+
+        public double PostScanLength { get; set; } = 100.0;
+
+        public double PreScanLength { get; set; } = 100.0;
+
+        public List<Frame[]> ScanLines { get; protected set; }
+
+        public double ScanFeed { get; set; } = 100.0;
+
+        private string m_ConnectionMoveJointName;
+
+        /// <summary>
+        /// Scan lines are plain frames, not part geometry, so replacing a part leaves this step
+        /// unchanged.
+        /// </summary>
+        public override void HandlePartReplacement(PartReplacement replacement)
+        {
+            return;
+        }
+
+        public override XElement ConvertToXElement(FeatureSerializationContext ctx)
+        {
+            var xelmt = base.ConvertToXElement(ctx);
+            // A missing joint is written as an empty name rather than omitting the attribute.
+            xelmt.SetAttributeValue("ConnectionMoveJoint", ConnectionMoveJoint != null ? ConnectionMoveJoint.Name : string.Empty);
+            xelmt.SetAttributeValue("ConnectionMovesRetractToMaxRadius", ConnectionMovesRetractToMaxRadius);
+            xelmt.SetAttributeValue("ConnectionMovesRapid", ConnectionMovesRapid);
+            xelmt.SetAttributeValue("ConnectionMovesFeed", ConnectionMovesFeed);
+
+            xelmt.SetAttributeValue("PreScanLength", PreScanLength);
+            xelmt.SetAttributeValue("PostScanLength", PostScanLength);
+            xelmt.SetAttributeValue("ScanFeed", ScanFeed);
+
+            // Indices are written densely from 0 in list order, which is exactly the sequence the
+            // loading constructor expects.
+            var idx = 0;
+            foreach (var f in ScanLines)
+            {
+                // Both ends are dereferenced here, so every stored line must hold two non-null
+                // frames to be saved.
+                xelmt.Add(f[0].ToXElement($"LineStart_{idx}"));
+                xelmt.Add(f[1].ToXElement($"LineEnd_{idx}"));
+                idx++;
+            }
+            return xelmt;
+        }
+    }
+}

@@ -1,0 +1,588 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Linq;
+
+using Feature = MiteVex.LaserTools.Core.Features.AFeature;
+using MiteVex.LaserTools.CAD.Entities;
+using MiteVex.LaserTools.CAM.CAMElements;
+using MiteVex.LaserTools.CAM.Geometry;
+using MiteVex.LaserTools.CAM.Serialization;
+using MiteVex.LaserTools.CAM.Settings;
+using MiteVex.LaserTools.CAM.Util;
+using MiteVex.LaserTools.Core.Features;
+using MiteVex.LaserTools.Core.Geometry;
+using MiteVex.LaserTools.Core.Serialization;
+using MiteVex.LaserTools.CAM.PrintAndScript;
+using Main.GMPropertyGrid;
+using MiteVex.LaserTools.CAM.Legacy;
+
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using gs;
+using MiteVex.LaserTools.Core;
+using LineType = devDept.Eyeshot.Entities.LineType;
+
+namespace MiteVex.LaserTools.CAM.Operations
+{
+    /// <summary>
+    /// A class that offsets planar faces that are on the parent geometry surface by a certain distance. 
+    /// </summary>
+    public partial class SymmetricOffsetsOnSurfaceOperation : FaceSetOperation, ICloneable, IGeometryAxisOperation
+    {
+        #region Members
+
+        public string FaceSetName = "SpiralBody";
+
+        #endregion
+        #region Properties
+
+        /// <inheritdoc/>
+        public double CIPMinArcLength { get; set; } = 0.5;
+
+        /// <inheritdoc/>
+        public int CIPMinPoints { get; set; } = 4;
+
+        /// <inheritdoc/>
+        public double CIPTolerance { get; set; } = 0.05;
+
+        /// <inheritdoc/>
+        public double ConnectionFeed { get; set; } = 2000;
+
+        private double m_ContourFeed = 100;
+
+        /// <inheritdoc/>
+        public double ContourTolerance { get; set; } = 0.01;
+
+        /// <inheritdoc/>
+        public int LayerCount { get; set; } = 1;
+        /// <inheritdoc/>
+        public double LayerHeight { get; set; } = 0.8;
+
+        /// <inheritdoc/>
+        public double LeadInFeed { get; set; } = 100;
+
+        /// <inheritdoc/>
+        public double LeadOutFeed { get; set; } = 100;
+
+        /// <inheritdoc/>
+        public double PathOffset { get; set; } = 1;
+
+        /// <inheritdoc/>
+        public double SafeRetractDistance { get; set; } = 10;
+
+        /// <inheritdoc/>
+        public double SafeRetractFeed { get; set; } = 200;
+
+        /// <inheritdoc/>
+        public double SideAngle { get; set; } = 90;
+
+        #endregion
+        #region Constructors
+
+        /// <summary>
+        /// Constructor 0.
+        /// </summary>
+        /// <param name="n">The name of the operation.</param>
+        /// <param name="p">The parent project.</param>
+        /// <param name="camGroup">The CAM group.</param>
+        /// <param name="entities">The CAD entities</param>
+        protected SymmetricOffsetsOnSurfaceOperation(string n, Project p, CAMGroup camGroup, AFeatureEntityCollection entities) :
+            base(n, p, camGroup, entities)
+        {
+            ApproachRetractSettings = new ApproachRetractSettings();
+            InitConnectionSettings();
+        }
+
+
+        /// <summary>
+        /// Copy constructor
+        /// </summary>
+        /// <param name="other">The object to copy.</param>
+        public SymmetricOffsetsOnSurfaceOperation(SymmetricOffsetsOnSurfaceOperation other) : base(other)
+        {
+            // TechnologySettings must be copied before ContourFeed below, so the copied feed is
+            // written into the new settings object and not into the source's.
+            TechnologySettings = other.TechnologySettings != null ? new TechnologySettings(other.TechnologySettings) : null;
+            SafeRetractDistance = other.SafeRetractDistance;
+            SafeRetractFeed = other.SafeRetractFeed;
+            ConnectionFeed = other.ConnectionFeed;
+            ContourFeed = other.ContourFeed;
+            LeadInFeed = other.LeadInFeed;
+            LeadOutFeed = other.LeadOutFeed;
+            InvertToolpath = other.InvertToolpath;
+            // Approach and retract values are copied field by field into a new object, so editing
+            // the copy leaves the source unchanged.
+            ApproachRetractSettings = new ApproachRetractSettings()
+            {
+                ApproachDistance = other.ApproachRetractSettings.ApproachDistance,
+                ApproachFeed = other.ApproachRetractSettings.ApproachFeed,
+                RetractDistance = other.ApproachRetractSettings.RetractDistance,
+                RetractFeed = other.ApproachRetractSettings.RetractFeed,
+                Rapid = other.ApproachRetractSettings.Rapid,
+                Adaptive = other.ApproachRetractSettings.Adaptive,
+            };
+            RotationCenterFrame = other.RotationCenterFrame?.Copy();
+            ReferenceGeometryAxis = other.ReferenceGeometryAxis?.Clone() as CAMGeometryAxis;
+            GenerateArcs = other.GenerateArcs;
+            ApproximateCIPs = other.ApproximateCIPs;
+            CIPTolerance = other.CIPTolerance;
+            CIPMinPoints = other.CIPMinPoints;
+            CIPMinArcLength = other.CIPMinArcLength;
+            ContourTolerance = other.ContourTolerance;
+            AngleLimits = new NormalAngleLimit(other.AngleLimits);
+            SideAngle = other.SideAngle;
+            AdvancingAngle = other.AdvancingAngle;
+            PathOffset = other.PathOffset;
+            ShellOffset = other.ShellOffset;
+            LayerCount = other.LayerCount;
+            LayerHeight = other.LayerHeight;
+            RotationCenterFrame = new Frame();
+            StartAngleDeg = other.StartAngleDeg;
+           
+            // The face set is looked up by name, or created if missing, once the base copy has set
+            // Part.
+            FaceSet = this.AddOrGetFaceSet(FaceSetName, Part, create: true);
+        }
+
+        /// <summary>
+        /// Constructor 1.
+        /// </summary>
+        /// <param name="n">The name of the operation.</param>
+        /// <param name="p">The parent project.</param>
+        public SymmetricOffsetsOnSurfaceOperation(string n, Project p) : base(n, p)
+        {
+            TechnologySettings = TechnologySettings.CreateForNewOperation(p, n + " technology");
+            ApproachRetractSettings = new ApproachRetractSettings();
+            RotationCenterFrame = new Frame();
+            AngleLimits = new NormalAngleLimit();
+            InitConnectionSettings();
+        }
+
+        /// <summary>
+        /// Constructor 2.
+        /// </summary>
+        /// <param name="elmt">The XElement.</param>.
+        /// <param name="ctx">The serialization context.</param>
+        /// <param name="camDefData">The CAM definition serialization context.</param>
+        public SymmetricOffsetsOnSurfaceOperation(XElement elmt, CAMOperationSerializationContext ctx,
+            CAMDefinitionSerializationContext camDefData) : base(elmt, ctx, camDefData)
+        {
+            // This reads TechnologySettings before ContourFeed, so the stored feed ends up in the
+            // settings object.
+            ReadPropertiesFromXElement(elmt, ctx);
+            var ReferenceGeometryAxisXElement = elmt.Element("ReferenceGeometryAxis");
+
+            if (ReferenceGeometryAxisXElement != null)
+            {
+                ReferenceGeometryAxis = new CAMGeometryAxis(ReferenceGeometryAxisXElement, ctx);
+            }
+            // As in the copy constructor, the named face set is looked up or created after Part is
+            // known from the base read.
+            FaceSet = this.AddOrGetFaceSet(FaceSetName, Part, create: true);
+
+        }
+
+        #endregion
+        #region Properties
+
+        /// <summary>
+        /// The advancing angle.
+        /// </summary>
+        public double AdvancingAngle { get; set; }
+
+        /// <inheritdoc/>
+        public NormalAngleLimit AngleLimits { get; set; }
+
+        /// <inheritdoc/>
+        public ApproachRetractSettings ApproachRetractSettings { get; set; }
+
+        /// <summary>
+        /// Tool path direction inversion determines if the direction should be inverted or not. You can invert the
+        /// tool path direction by setting its value to true.
+        /// </summary>
+        public bool InvertToolpath { get; set; }
+
+        /// <summary>
+        /// On / off parameter for CIP approximation
+        /// </summary>
+        public bool ApproximateCIPs { get; set; }
+
+        /// <inheritdoc/>
+        public TechnologySettings TechnologySettings { get; set; }
+
+        /// <inheritdoc/>
+        public string TechnologyTableName
+        {
+            get
+            {
+                // A blank or whitespace preset is reported as null, so callers see either a usable
+                // name or nothing.
+                return TechnologySettings != null && !string.IsNullOrWhiteSpace(TechnologySettings.LaserTechPreset)
+                    ? TechnologySettings.LaserTechPreset
+                    : null;
+            }
+        }
+
+        /// <inheritdoc/>
+        public double ContourFeed
+        {
+            get
+            {
+                return TechnologySettings != null ? TechnologySettings.FeedRate : m_ContourFeed;
+            }
+            set
+            {
+                if (TechnologySettings != null)
+                {
+                    TechnologySettings.FeedRate = value;
+                }
+                else
+                {
+                    m_ContourFeed = value;
+                }
+            }
+        }
+
+        /// <inheritdoc/>
+        public bool GenerateArcs { get; set; }
+
+        /// <summary>
+        /// The shell offset.
+        /// </summary>
+        public double ShellOffset { get; set; }
+
+        /// <summary>
+        /// Contains the angle from the global X axis where the spiral will be started.
+        /// </summary>
+        public double StartAngleDeg { get; set; }
+
+        /// <summary>
+        /// Defines the center point of a rotation transform to move the face selection into Y-axis rotational view.
+        /// </summary>
+        public Frame RotationCenterFrame { get; set; }
+
+        /// <inheritdoc/>
+        public CAMGeometryAxis ReferenceGeometryAxis { get; set; }
+
+        /// <inheritdoc/>      
+        private Vector3D RotationAxisVector => ReferenceGeometryAxis.AxisVector;
+
+        /// <inheritdoc/>
+        public NormalProviderType NormalProviderType
+        {
+            // The normal provider is always the specified axis, and the setter discards any value
+            // given to it.
+            get { return NormalProviderType.SpecifiedAxis; }
+            set { }
+        }
+
+        #endregion
+        #region  ICloneable Methods
+
+        /// <summary>
+        /// Cloning goes through the copy constructor, so the clone gets its own settings objects
+        /// and its own face set lookup.
+        /// </summary>
+        public object Clone()
+        {
+            return new SymmetricOffsetsOnSurfaceOperation(this);
+        }
+
+        #endregion
+        #region Public methods
+        public override void HandlePartReplacement(PartReplacement replacement)
+        {
+            // First call the base class method.
+            base.HandlePartReplacement(replacement);
+            // ReferenceGeometryAxis may be null here, but ApproachRetractSettings is set by every
+            // constructor and by every load.
+            ReferenceGeometryAxis?.HandlePartReplacement(replacement);
+            ApproachRetractSettings.HandlePartReplacement(replacement);
+        }
+
+        #endregion
+
+        #region Protected methods
+
+        /// <summary>
+        /// Connections between paths get no approach or retract distance, while connections between
+        /// regions approach and retract over 40. The constructors call this so both kinds of
+        /// connection start from these values.
+        /// </summary>
+        private void InitConnectionSettings()
+        {
+            ConnectionSettings.PathConnectionApproachRetractSettings.ApproachDistance = 0;
+            ConnectionSettings.PathConnectionApproachRetractSettings.RetractDistance = 0;
+            ConnectionSettings.RegionConnectionApproachRetractSettings.ApproachDistance = 40;
+            ConnectionSettings.RegionConnectionApproachRetractSettings.RetractDistance = 40;
+        }
+
+        #endregion
+        #region Public methods
+
+        /// <inheritdoc/>
+        public override void Compute()
+        {
+            // Nothing is rebuilt while the operation is clean, and Dirty is cleared only after
+            // BuildMoves returns.
+            if (!Dirty) return;
+
+            // init parent name
+            CAMGroup.Name = this.Name;
+
+            // The CAM group is inserted into the parent only once, so repeated computes do not add
+            // it twice.
+            if (!m_ParentElement.Contains(this.CAMGroup))
+                this.InsertCAMGroup();
+
+            BuildMoves(false);
+
+            this.Dirty.Value = false;
+        }
+
+        /// <inheritdoc/>
+        public override XElement ConvertToXElement(FeatureSerializationContext ctx)
+        {
+            var xElement = base.ConvertToXElement(ctx);
+
+            WritePropertiesToXElement(xElement, ctx);
+
+            xElement.Add(AngleLimits.ToXElement("AngleLimits", ctx));
+
+            // only write ReferenceGeometryAxis if ctx is not null.
+            if (ctx != null && ReferenceGeometryAxis != null)
+            {
+                xElement.Add(ReferenceGeometryAxis.ConvertToXElement("ReferenceGeometryAxis", ctx));
+            }
+
+            return xElement;
+        }
+
+        #endregion
+        #region Public methods
+
+        /// <inheritdoc/>
+        public override void ReadPropertiesFromXElement(XElement elmt, FeatureSerializationContext ctx)
+        {
+            base.ReadPropertiesFromXElement(elmt, ctx);
+            var technologySettingsXElement = elmt.Element("TechnologySettings");
+            if (technologySettingsXElement != null)
+            {
+                TechnologySettings = new TechnologySettings(technologySettingsXElement, ctx);
+            }
+            else
+            {
+                // Project files without a TechnologySettings element get a fresh settings object,
+                // so ContourFeed always goes through TechnologySettings after loading.
+                TechnologySettings = TechnologySettings.CreateForNewOperation(
+                    Project,
+                    Name + " technology");
+            }
+            if (TechnologySettings != null)
+            {
+                // The settings object is tied to this operation's project whether it was loaded or
+                // newly created.
+                TechnologySettings.Project = Project;
+            }
+            SafeRetractDistance = elmt.Attribute("SafeRetractDistance").AsDouble();
+            SafeRetractFeed = elmt.Attribute("SafeRetractFeed").AsDouble();
+            ConnectionFeed = elmt.Attribute("ConnectionFeed").AsDouble();
+            ContourFeed = elmt.Attribute("ContourFeed").AsDouble();
+            LeadInFeed = elmt.Attribute("LeadInFeed").AsDouble();
+            LeadOutFeed = elmt.Attribute("LeadOutFeed").AsDouble();
+            InvertToolpath = elmt.BoolAttribute("InvertToolpath", false);
+            GenerateArcs = elmt.Attribute("GenerateArcs").AsBool();
+            ApproximateCIPs = elmt.Attribute("ApproximateCIPs").AsBool();
+            CIPTolerance = elmt.Attribute("CIPTolerance").AsDouble();
+            CIPMinPoints = elmt.Attribute("CIPMinPoints").AsInt();
+            CIPMinArcLength = elmt.Attribute("CIPMinArcLength").AsDouble();
+            var contourToleranceAttr = elmt.Attribute("ContourTolerance");
+            // A missing ContourTolerance falls back to 0.01, the same value as the property
+            // default.
+            ContourTolerance = contourToleranceAttr != null ? contourToleranceAttr.AsDouble() : 0.01;
+            ApproachRetractSettings = new ApproachRetractSettings(elmt.Element("ApproachRetract"), ctx);
+
+            // Legacy profiles may not have these attributes — fall back to defaults.
+            var sideAngleAttr = elmt.Attribute("SideAngle");
+            SideAngle = sideAngleAttr != null ? sideAngleAttr.AsDouble() : 0;
+            AdvancingAngle = (elmt.Attribute("AdvancingAngle") != null) ? elmt.Attribute("AdvancingAngle").AsDouble() : 0;
+
+            var pathOffsetAttr = elmt.Attribute("PathOffset");
+            PathOffset = pathOffsetAttr != null ? pathOffsetAttr.AsDouble() : 1;
+            var shellOffsetAttr = elmt.Attribute("ShellOffset");
+            ShellOffset = shellOffsetAttr != null ? shellOffsetAttr.AsDouble() : 0;
+            // These three attributes are optional. LayerCount and LayerHeight fall back to their
+            // current values, which are 1 and 0.8 unless set earlier.
+            StartAngleDeg = elmt.DoubleAttribute("StartAngleDeg", 0);
+
+            LayerCount = elmt.IntAttribute("LayerCount", LayerCount);
+            LayerHeight = elmt.DoubleAttribute("LayerHeight", LayerHeight);
+
+            // RotationCenterFrame is not stored in the file, so it is always reset to a default
+            // frame on load.
+            RotationCenterFrame = new Frame();
+            var angleLimitsXElement = elmt.Element("AngleLimits");
+            // A missing AngleLimits element yields default limits, so AngleLimits is never null
+            // after a load.
+            if (angleLimitsXElement != null)
+            {
+                AngleLimits = new NormalAngleLimit(angleLimitsXElement, ctx);
+            }
+            else
+            {
+                AngleLimits = new NormalAngleLimit ();
+            }
+        }
+
+        /// <inheritdoc/>
+        public override void WritePropertiesToXElement(XElement elmt, FeatureSerializationContext ctx)
+        {
+            base.WritePropertiesToXElement(elmt, ctx);
+            // The TechnologySettings element is written only when settings exist. On read, a
+            // missing element leads to newly created settings.
+            if (this.TechnologySettings != null)
+            {
+                elmt.Add(this.TechnologySettings.ToXElement("TechnologySettings", ctx));
+            }
+            elmt.SetAttributeValue("SafeRetractDistance", SafeRetractDistance);
+            elmt.SetAttributeValue("SafeRetractFeed", SafeRetractFeed);
+            elmt.SetAttributeValue("ConnectionFeed", ConnectionFeed);
+            elmt.SetAttributeValue("ContourFeed", ContourFeed);
+            elmt.SetAttributeValue("LeadInFeed", LeadInFeed);
+            elmt.SetAttributeValue("LeadOutFeed", LeadOutFeed);
+            elmt.SetAttributeValue("InvertToolpath", InvertToolpath);
+            elmt.SetAttributeValue("GenerateArcs", GenerateArcs);
+            elmt.SetAttributeValue("ApproximateCIPs", ApproximateCIPs);
+            elmt.SetAttributeValue("CIPTolerance", CIPTolerance);
+            elmt.SetAttributeValue("CIPMinPoints", CIPMinPoints);
+            elmt.SetAttributeValue("CIPMinArcLength", CIPMinArcLength);
+            elmt.SetAttributeValue("ContourTolerance", ContourTolerance);
+
+            elmt.SetAttributeValue("AdvancingAngle", AdvancingAngle);
+            elmt.SetAttributeValue("SideAngle", SideAngle);
+            elmt.SetAttributeValue("PathOffset", PathOffset);
+            elmt.SetAttributeValue("ShellOffset", ShellOffset);
+            elmt.SetAttributeValue("StartAngleDeg", StartAngleDeg);
+            elmt.SetAttributeValue("LayerCount", LayerCount);
+            elmt.SetAttributeValue("LayerHeight", LayerHeight);
+
+            elmt.Add(ApproachRetractSettings.ToXElement("ApproachRetract", ctx));
+
+            // only write ReferenceGeometryAxis if ctx is not null.
+            if (ctx != null && ReferenceGeometryAxis != null)
+            {
+                elmt.Add(ReferenceGeometryAxis.ConvertToXElement("ReferenceGeometryAxis", ctx));
+            }
+            elmt.Add(AngleLimits.ToXElement("AngleLimits", ctx));
+        }
+
+        #endregion
+
+        #region Helper methods
+
+        /// <summary>
+        /// Builds the connection moves from the last move of one group to the first move of another.
+        /// </summary>
+        /// <param name="a">The group the connection starts from.</param>
+        /// <param name="b">The group the connection leads to.</param>
+        /// <param name="idx">The connection index.</param>
+        /// <returns>The connection moves.</returns>
+        protected List<ACAMMove> BuildConnectionMoves(CAMGroup a, CAMGroup b, int idx)
+        {
+            // Last() and First() throw on a group with no moves, so both groups must already hold
+            // at least one move when this is called.
+            var a2 = a.GetElements<ACAMMove>(true, false).Last();
+            var b1 = b.GetElements<ACAMMove>(true, false).First();
+
+            // The four frames are: the end of a, that end lifted, the start of b lifted, and the
+            // start of b. This gives a lift, a traverse and a descent.
+            var framðes = new List<Frame>
+            {
+                a2.GlobalEndFrame.Copy(),
+                a2.GlobalEndFrame.Copy(),
+                b1.GlobalStartFrame.Copy(),
+                b1.GlobalStartFrame.Copy()
+            };
+
+            // Each frame is lifted along its own Z axis, which is the tool direction at that
+            // point, so the lift follows the surface normal rather than a global axis.
+            if (SafeRetractDistance > 0)
+            {
+                framðes[1].Translate(framðes[1].Z * SafeRetractDistance);
+                framðes[2].Translate(framðes[2].Z * SafeRetractDistance);
+            }
+
+            // The frames are built in global space and then converted to this operation's local
+            // frame, because the moves take local coordinates.
+            for (var i = 0; i < framðes.Count; i++)
+                framðes[i] = GlobalFrame.ToLocalFrame(framðes[i]);
+
+            // Frames count as equal within 0.001 in position and 2 degrees in direction; 2.0 /
+            // 180.0 * Math.PI is about 0.0349 rad.
+            var frameComparer = new FrameComparer(0.001, 2.0 / 180.0 * Math.PI);
+
+            // The loop runs backwards so that removing an element never shifts an index that has
+            // not been checked yet. When two neighbours are equal, the earlier one is dropped and
+            // the later one is kept.
+            for (var i = framðes.Count - 1; i > 0; i--)
+            {
+                if (frameComparer.Equals(framðes[i], framðes[i - 1]))
+                    framðes.RemoveAt(i - 1);
+            }
+
+            var retVal = new List<ACAMMove>();
+
+            // A single remaining frame means the groups already meet, with no lift, so no
+            // connection move is needed and the result is empty.
+            if (framðes.Count == 1)
+                return retVal;
+
+            // Each consecutive pair of frames becomes one linear move that carries the start and
+            // end tool directions. The FeedRate of 10000 set here is always replaced by the feeds
+            // assigned below.
+            for (var i = 1; i < framðes.Count; i++)
+            {
+                retVal.Add(new LinearMove(
+                    Project, framðes[i - 1].Root, framðes[i].Root, framðes[i - 1].Z, framðes[i].Z)
+                {
+                    FeedRate = 10000,
+                    Rapid = true,
+                    Info = new MoveInfo()
+                    {
+                        LeadingInfo = LeadingInfo.Normal,
+                        StartNormal = (Vector3D)framðes[i - 1].Z.Clone(),
+                        EndNormal = (Vector3D)framðes[i].Z.Clone(),
+                    }
+                });
+            }
+
+            // With a real lift, the first move (lift) and the last move (descent) run at
+            // SafeRetractFeed, and any traverse between them runs at ConnectionFeed. A distance
+            // above 0 but not above 0.001 still lifts the frames above, yet every move then gets
+            // ConnectionFeed. When only one move survives, it is both first and last and gets
+            // SafeRetractFeed.
+            if (SafeRetractDistance > 0.001)
+            {
+                retVal.First().FeedRate = SafeRetractFeed;
+                retVal.Last().FeedRate = SafeRetractFeed;
+
+                for (var i = 1; i < retVal.Count - 1; i++)
+                {
+                    retVal[i].FeedRate = ConnectionFeed;
+                }
+            }
+            else
+            {
+                for (var i = 0; i < retVal.Count; i++)
+                {
+                    retVal[i].FeedRate = ConnectionFeed;
+                }
+            }
+
+            return retVal;
+        }
+
+        #endregion
+    }
+}

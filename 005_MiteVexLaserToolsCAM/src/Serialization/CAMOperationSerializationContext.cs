@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Xml.Linq;
+using devDept.Eyeshot;
+using devDept.Eyeshot.Control;
+using devDept.Eyeshot.Entities;
+using MiteVex.LaserTools.CAD.Features;
+using MiteVex.LaserTools.CAM.Features;
+using MiteVex.LaserTools.CAM.Features.ParametricTools;
+using MiteVex.LaserTools.Core.Features;
+using MiteVex.LaserTools.Core.Serialization;
+using Serilog;
+
+namespace MiteVex.LaserTools.CAM.Serialization;
+
+/// <summary>
+/// Serializes project features such as machines, tools, fixtures and parts, sharing element IDs
+/// with the CAM definition context.
+/// </summary>
+public class CAMOperationSerializationContext : FeatureSerializationContext {
+    public CAMOperationSerializationContext(Project project, CAMDefinitionSerializationContext camDefData,
+       IEnumerable<Entity> entities,
+       BlockKeyedCollection blocks)
+        : base(project.Doc, entities, blocks) {
+        Project = project;
+
+        CAMDefinitionData = camDefData;
+        RegisterCAMTypes();
+    }
+
+    /// <summary>Create new SerializationContext for deserializing an entity dictionary.</summary>
+    public CAMOperationSerializationContext(Project project, CAMDefinitionSerializationContext camDefData,
+        EntityDictionary ed)
+        : base(project.Doc, ed) {
+        Project = project;
+        CAMDefinitionData = camDefData;
+        RegisterCAMTypes();
+    }
+
+    public CAMOperationSerializationContext(Project prj)
+        : base(prj.Doc, ((Workspace)prj.Viewport).Entities, ((Workspace)prj.Viewport).Blocks) {
+        // This context gets its own definition context with no target file, so ID lookups only see
+        // elements registered through it.
+        CAMDefinitionData = new CAMDefinitionSerializationContext(prj, "");
+        Project = prj;
+        RegisterCAMTypes();
+    }
+
+    public CAMDefinitionSerializationContext CAMDefinitionData { get; }
+
+    public Project Project { get; }
+
+    public Kinematics.Machine Machine { get; set; }
+
+    public override XElement SerializeFeatures() {
+        var featureCollection = new XElement("Features");
+
+        WriteDocAttributes(featureCollection);
+
+        var features = Doc.Features.RecursiveFeaturesInOrder;
+
+        //Reorder features to have import and CAM features first
+        var importFeatures = new List<AFeature>();
+        importFeatures.AddRange(features.OfType<ModelImportFeature>());
+        importFeatures.AddRange(features.OfType<MiteVex.LaserTools.CAM.Features.ACAMComponent>());
+
+        // Removing and then reinserting keeps the rest of the features in their original order.
+        features.RemoveAll(f => importFeatures.Contains(f));
+        features.InsertRange(0, importFeatures);
+
+
+        foreach (var feat in features) {
+            XElement featElmt = null;
+            featElmt = feat.ConvertToXElement(this);
+
+            if (featElmt != null) featureCollection.Add(featElmt);
+        }
+
+        featureCollection.SetAttributeValue("ActiveFeature",
+            Doc.ActiveFeature is null ? 0 : (ulong)Features[Doc.ActiveFeature]);
+        return featureCollection;
+    }
+
+    /// <summary>
+    /// Registers every concrete type in this assembly that has an (XElement,
+    /// CAMOperationSerializationContext, CAMDefinitionSerializationContext) constructor.
+    /// </summary>
+    private void RegisterAllCAMFeatures() {
+        foreach (var t in Assembly.GetExecutingAssembly()
+            .GetTypes()) {
+            if (!t.IsAbstract) {
+                var ci = t.GetConstructor(new[]
+                    {typeof(XElement), typeof(CAMOperationSerializationContext), typeof(CAMDefinitionSerializationContext)});
+
+                if (ci != null)
+                    RegisterType(t,
+                            (x, ctx) => {
+                            try{
+                                return ci.Invoke(new object[3] { x, (CAMOperationSerializationContext)ctx, CAMDefinitionData }) as AFeature;
+                            }
+                            catch(Exception e){
+                                // A constructor failure arrives wrapped by Invoke, so the inner
+                                // exception is recorded and the feature is skipped with null.
+                                Exceptions.Add(e.InnerException);
+                                return null;
+                            }
+                        });
+            }
+        }
+    }
+
+    private void RegisterCAMTypes() {
+        RegisterTypes(new List<Type> {
+            typeof(Kinematics.Machine),
+            typeof(Blank),
+            typeof(Clamp),
+            typeof(Part),
+            typeof(Tool),
+            typeof(GrindingWheel),
+            typeof(ToolHolder),
+            typeof(Origin),
+            typeof(TechnologySettingsFeature)
+        });
+
+        // Runs after the explicit list, so those types are registered first.
+        RegisterAllCAMFeatures();
+    }
+}

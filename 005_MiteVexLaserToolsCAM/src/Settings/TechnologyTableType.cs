@@ -1,0 +1,13 @@
+namespace MiteVex.LaserTools.CAM.Settings
+{
+	public enum TechnologyTableType
+	{
+		/// <summary>
+		/// All matches tables of every type.
+		/// </summary>
+		Cut,
+		Weld,
+		LMD,
+		All
+	}
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace MiteVex.LaserTools.Core.Components {
+    /// <summary>
+    /// Exposes the live component list. Callers that hold it see later changes.
+    /// </summary>
+    public interface IComponentContainer {
+        List<AComponent> Components { get; }
+    }
+}

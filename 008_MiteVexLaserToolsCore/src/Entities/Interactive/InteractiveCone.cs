@@ -1,0 +1,13 @@
+namespace MiteVex.LaserTools.Core.Entities.Interactive
+{
+    /// <summary>
+    /// Built only by its constructor.
+    /// </summary>
+    public class InteractiveCone : AInteractiveEntity
+    {
+
+        public InteractiveCone(DocumentModel model, Geometry.Frame rootFrame, System.Drawing.Color entityColor) : base(model, rootFrame, entityColor)
+        {
+        }
+    }
+}

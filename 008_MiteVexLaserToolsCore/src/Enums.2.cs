@@ -1,0 +1,115 @@
+using System;
+
+namespace MiteVex.LaserTools.Core {
+    /// <summary>
+    /// Flags enum: modes combine bitwise, and Disabled (0) means no bit is set.
+    /// </summary>
+    [Flags]
+    public enum SelectionModes {
+        Disabled = 0x0,
+        ByPick = 0x1,
+        ByBox = 0x2,
+        ByPoly = 0x4
+    }
+
+    /// <summary>
+    /// All is 0, so it is the empty combination. Enum.HasFlag(All) is true for every value.
+    /// </summary>
+    [Flags]
+    public enum SelectionSourceFilters {
+        All             = 0x00,
+        CurrentFeature  = 0x01,
+        FeatureList     = 0x02,
+        Drafts          = 0x04,
+        Bodies          = 0x08,
+        WorkFeatures    = 0x10,
+    }
+
+    /// <summary>
+    /// Specifies the different types which can be associated with a VisualizationBatch instance.
+    /// All types may be combined with logical operations.
+    /// Default Selected is "All".
+    /// </summary>
+    [Flags]
+    public enum SelectionTypeFilters {
+        /// <summary>
+        /// All is 0, so HasFlag(All) is always true. Test for it with equality instead.
+        /// </summary>
+        All                 = 0X000,
+        Edge                = 0x001,
+        Vertex              = 0x002,
+        Face                = 0x004,
+        LinearEntity        = 0X008,
+        CircularEntity      = 0X010,
+        SplineEntity        = 0X020,	
+        Curve               = 0X040, // all circular, linear and spline entities
+        /// <summary>
+        /// The combined value is 0x8 | 0x10 | 0x20 | 0x40 = 0x78. It includes Curve as well as the
+        /// three entity kinds.
+        /// </summary>
+        AnyCurve            = LinearEntity | CircularEntity | SplineEntity | Curve,
+
+        AnalyticSurface     = 0X080,
+        OtherSurface        = 0x100,
+        /// <summary>
+        /// The combined value is 0x80 | 0x100 = 0x180.
+        /// </summary>
+        AnySurface          = AnalyticSurface | OtherSurface,
+
+        /// <summary>
+        /// New members need an unused single bit. The next free one after Dimension is 0x4000.
+        /// </summary>
+        Body                = 0x200,
+        Mesh                = 0x400,
+        Feature             = 0x800,
+        Point               = 0x1000, // point entity
+        Dimension           = 0x2000, // dim entity
+    }
+
+    [Flags]
+    public enum SnapModes {
+        None        = 0x0,
+        Mid         = 0x1,
+        End         = 0x2,
+        Center      = 0x4,
+        Point       = 0x8,
+        Quad        = 0x10,
+        PointOnCurve = 0x20,
+        Intersections = 0x40,
+        Vertex      = 0x80,
+        Grid        = 0x100,
+        /// <summary>
+        /// The combined value is 0x1FF, every mode bit from Mid through Grid. Any new mode must be
+        /// added here as well.
+        /// </summary>
+        AllPoints = Mid | End | Center | Point | Quad | PointOnCurve | Intersections | Vertex | Grid,
+    }
+
+    /// <summary>
+    /// None comes last, so its value is 3, not 0, and it is not the default of the type.
+    /// </summary>
+    public enum TimeUnits {
+        Seconds,
+        Minutes,
+        Hours,
+        None
+    };
+
+    /// <summary>
+    /// The member order fixes the underlying values, so insert new formats only at the end.
+    /// </summary>
+    public enum formatType {
+        A0_ISO,
+        A1_ISO,
+        A2_ISO,
+        A3_ISO,
+        A4_ISO,
+        A4_LANDSCAPE_ISO,
+        A_ANSI,
+        A_LANDSCAPE_ANSI,
+        B_ANSI,
+        C_ANSI,
+        D_ANSI,
+        E_ANSI
+    }
+}

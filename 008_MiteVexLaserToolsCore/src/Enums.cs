@@ -1,0 +1,92 @@
+using System;
+using DevExpress.XtraBars.Docking;
+
+namespace MiteVex.LaserTools.Core
+{
+    /// <summary>
+    /// None has no length unit and sits last, so the unit values keep their order.
+    /// </summary>
+    public enum LengthUnits
+    {
+        mm,
+        cm,
+        dm,
+        m,
+        inch,
+        ft,
+        None
+    }
+
+    public enum AngleUnits
+    {
+        deg,
+        rad,
+        None
+    }
+
+    /// <summary>
+    /// None is -1 so that the real axes map to 0, 1 and 2.
+    /// </summary>
+    public enum Axes
+    {
+        XAxis,
+        YAxis,
+        ZAxis,
+        None = -1
+    }
+
+    public enum BooleanBodyMode
+    {
+        NewBody,
+        Union,
+        Subtract,
+        Intersect
+    }
+
+    public enum CoordinatePlanes
+    {
+        XY,
+        XZ,
+        YZ,
+        DraftPlane,
+    }
+    public enum ErrorTypes
+    {
+        Info,
+        Warning,
+        Error
+    }
+
+    public enum DrawingModes
+    {
+        None,
+        DrawAddViewPreview
+    }
+
+    public enum InteractionStates
+    {
+        Initial,
+        InProgress,
+        Finished,
+        Cancelled
+    }
+
+    /// <summary>
+    /// The values are bits, so one license can combine modules. For example, Weld and Cut together
+    /// give 3, and All (255) sets all eight bits.
+    /// </summary>
+    [Flags]
+    public enum LicenseModules
+    {
+        Default = 0,
+        LaserToolsWeld = 1,
+        LaserToolsCut = 2,
+        LaserToolsLMD = 4,
+        LaserToolsScan = 8,
+        Feature5 = 16,
+        Feature6 = 32,
+        Feature7 = 64,
+        TechnologyOptimizer = 128,
+        All = 255
+    }
+}

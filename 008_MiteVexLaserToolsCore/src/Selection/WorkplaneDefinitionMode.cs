@@ -1,0 +1,20 @@
+namespace MiteVex.LaserTools.Core.Selection {
+    public enum WorkplaneDefinitionMode {
+        /// <summary>
+        /// Define by 2 clicks
+        /// </summary>
+        Drag = 0,
+        /// <summary>
+        /// Define by 4 clicks
+        /// </summary>
+        Orient,
+        /// <summary>
+        /// Select start point of drag or go to OrientState by hitting an endpoint
+        /// </summary>
+        TranslateRootpoint,
+        /// <summary>
+        /// None is the last member, so the default value (0) is Drag.
+        /// </summary>
+        None
+    }
+}

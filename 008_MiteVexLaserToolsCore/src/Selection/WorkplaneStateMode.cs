@@ -1,0 +1,33 @@
+namespace MiteVex.LaserTools.Core.Selection {
+    /// <summary>
+    /// Define workplane by state machine:
+    /// 
+    ///     NothingDefined:
+    ///     hit on point allows you to proceed with RootpointSelection and RootpointDefined
+    ///     any other selection allows you to proceed with OrientOrDrag!
+    ///     
+    ///     RootpointSelection:
+    ///     hit on point will define rootpoint but doesn't allow you to proceed with Orient mode
+    ///     any other selection allows you to proceed with OrientOrDrag!
+    ///     
+    ///     RootpointDefined:
+    ///     hit defines X-Direction, hold SHIFT to select endpoints only,
+    ///     no hit defines X-Direction by last two points and spans workplane in Drag mode
+    ///     
+    ///     Orienting:
+    ///     every hit will be at WPL (aka WorkplaneNormal or Z-Direction),
+    /// </summary>
+    public enum WorkplaneStateMode {
+        /// <summary>
+        /// NothingDefined is 0, so a new state machine starts here.
+        /// </summary>
+        NothingDefined = 0,
+        RootpointSelection,
+        RootpointDefined,
+
+        /// <summary>
+        /// Orienting, named in the summary, is not a member. OrientOrDrag follows RootpointDefined.
+        /// </summary>
+        OrientOrDrag,
+    }
+}

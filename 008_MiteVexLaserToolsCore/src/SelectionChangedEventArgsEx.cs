@@ -1,0 +1,15 @@
+namespace MiteVex.LaserTools.Core
+{
+    /// <summary>
+    /// Carries the items of an existing Eyeshot selection change plus a flag telling listeners
+    /// whether the change is temporary.
+    /// </summary>
+    public class SelectionChangedEventArgsEx : devDept.Eyeshot.Control.SelectionChangedEventArgs
+    {
+        public SelectionChangedEventArgsEx(devDept.Eyeshot.Control.SelectionChangedEventArgs org, bool temp) : base(org.AddedItems, org.RemovedItems)
+        {
+            Temporary = temp;
+        }
+        public bool Temporary { get; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace MiteVex.LaserTools.TrumpfOpcUa
+{
+    /// <summary>
+    /// Has no members.
+    /// </summary>
+    public class ConnectionConfig
+    {
+        public ConnectionConfig()
+        {
+        }
+    }
+}

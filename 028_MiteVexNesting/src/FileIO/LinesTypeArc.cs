@@ -1,0 +1,241 @@
+namespace MiteVex.Nesting.FileIO
+{
+    using System.Xml.Serialization;
+
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://globalnest.fe.up.pt/nesting")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class LinesTypeArc {
+        
+        private string nField;
+        
+        private decimal x0Field;
+        
+        private bool x0FieldSpecified;
+        
+        private decimal y0Field;
+        
+        private bool y0FieldSpecified;
+        
+        private decimal x1Field;
+        
+        private bool x1FieldSpecified;
+        
+        private decimal y1Field;
+        
+        private bool y1FieldSpecified;
+        
+        private decimal xcField;
+        
+        private bool xcFieldSpecified;
+        
+        private decimal ycField;
+        
+        private bool ycFieldSpecified;
+        
+        private decimal radiusField;
+        
+        private bool radiusFieldSpecified;
+        
+        private decimal startAngleField;
+        
+        private bool startAngleFieldSpecified;
+        
+        private decimal offsetAngleField;
+        
+        private bool offsetAngleFieldSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string n {
+            get {
+                return this.nField;
+            }
+            set {
+                this.nField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal x0 {
+            get {
+                return this.x0Field;
+            }
+            set {
+                this.x0Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool x0Specified {
+            get {
+                return this.x0FieldSpecified;
+            }
+            set {
+                this.x0FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal y0 {
+            get {
+                return this.y0Field;
+            }
+            set {
+                this.y0Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool y0Specified {
+            get {
+                return this.y0FieldSpecified;
+            }
+            set {
+                this.y0FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal x1 {
+            get {
+                return this.x1Field;
+            }
+            set {
+                this.x1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool x1Specified {
+            get {
+                return this.x1FieldSpecified;
+            }
+            set {
+                this.x1FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal y1 {
+            get {
+                return this.y1Field;
+            }
+            set {
+                this.y1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool y1Specified {
+            get {
+                return this.y1FieldSpecified;
+            }
+            set {
+                this.y1FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal xC {
+            get {
+                return this.xcField;
+            }
+            set {
+                this.xcField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool xCSpecified {
+            get {
+                return this.xcFieldSpecified;
+            }
+            set {
+                this.xcFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal yC {
+            get {
+                return this.ycField;
+            }
+            set {
+                this.ycField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool yCSpecified {
+            get {
+                return this.ycFieldSpecified;
+            }
+            set {
+                this.ycFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal radius {
+            get {
+                return this.radiusField;
+            }
+            set {
+                this.radiusField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool radiusSpecified {
+            get {
+                return this.radiusFieldSpecified;
+            }
+            set {
+                this.radiusFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal startAngle {
+            get {
+                return this.startAngleField;
+            }
+            set {
+                this.startAngleField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool startAngleSpecified {
+            get {
+                return this.startAngleFieldSpecified;
+            }
+            set {
+                this.startAngleFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal offsetAngle {
+            get {
+                return this.offsetAngleField;
+            }
+            set {
+                this.offsetAngleField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool offsetAngleSpecified {
+            get {
+                return this.offsetAngleFieldSpecified;
+            }
+            set {
+                this.offsetAngleFieldSpecified = value;
+            }
+        }
+    }
+}

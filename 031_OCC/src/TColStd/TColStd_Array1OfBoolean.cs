@@ -1,0 +1,232 @@
+using System;
+using System.Runtime.InteropServices;
+using OCC.SWIG;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace OCC.TColStd
+{
+    /// <summary>
+    /// Managed wrapper over a native boolean array; the native object is deleted on Dispose or
+    /// finalization only when this wrapper owns it.
+    /// </summary>
+    public class TColStd_Array1OfBoolean  : IEnumerable<bool>, IDisposable
+    {
+        private HandleRef swigCPtr;
+        protected bool swigCMemOwn;
+        /// <summary>
+        /// Holds the owning wrapper alive so a borrowed native pointer does not outlive the memory
+        /// it points into.
+        /// </summary>
+        protected object swigParent;
+        
+        public TColStd_Array1OfBoolean(IntPtr cPtr, bool cMemoryOwn) {
+            swigCMemOwn = cMemoryOwn;
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
+        public TColStd_Array1OfBoolean(IntPtr cPtr, bool cMemoryOwn, object Parent) {
+            swigCMemOwn = cMemoryOwn;
+            swigCPtr = new HandleRef(this, cPtr);
+            // The parent is kept only for non-owning wrappers; an owning wrapper frees its own
+            // memory and needs no anchor.
+            if( !cMemoryOwn ) swigParent = Parent;
+        }
+
+        public static HandleRef getCPtr(TColStd_Array1OfBoolean obj) {
+            // A null wrapper maps to a zero handle, so native calls receive a null pointer rather
+            // than a managed exception.
+            return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+        }
+
+        ~TColStd_Array1OfBoolean() {
+            // The finalizer reuses Dispose, so cleanup follows the same ownership check whether or
+            // not the caller disposed.
+            Dispose();
+        }
+
+        public virtual void Dispose() {
+            // Locking serializes Dispose between an explicit call and the finalizer so the native
+            // delete cannot run twice.
+            lock(this) {
+                if(swigCPtr.Handle != IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        // Ownership is cleared before the native delete, so a repeated Dispose
+                        // never frees the same pointer again.
+                        swigCMemOwn = false;
+                        OCCwrapCSharpPINVOKE.delete_TColStd_Array1OfBoolean(swigCPtr);
+                    }
+                    // Zeroing the handle makes later Dispose calls no-ops, and any further native
+                    // call gets a null pointer.
+                    swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+                GC.SuppressFinalize(this);
+            }
+        }
+
+        public IEnumerator<bool> GetEnumerator()
+        {
+            // Each enumeration creates a fresh native iterator, so nested or repeated foreach
+            // loops do not share position.
+            return new TColStd_Array1OfBoolean_Iterator(this);
+        }
+
+        IEnumerator IEnumerable.GetEnumerator(){
+            return new TColStd_Array1OfBoolean_Iterator(this);
+        }
+        
+        /// <summary>
+        /// Copies every element into a new managed list; later changes to the native array do not
+        /// reach the returned list.
+        /// </summary>
+        public List<bool> elementsAsList {
+            get{
+                List<bool> retout = new List<bool>();
+                foreach (var i in this) retout.Add(i);
+                return retout;
+            }
+        }
+        public TColStd_Array1OfBoolean() : this(OCCwrapCSharpPINVOKE.new_TColStd_Array1OfBoolean__SWIG_0(), true) {
+    // Native exceptions are stored by the interop layer and rethrown here, after the call returns,
+    // so they surface as managed exceptions.
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public TColStd_Array1OfBoolean(int theLower, int theUpper) : this(OCCwrapCSharpPINVOKE.new_TColStd_Array1OfBoolean__SWIG_1(theLower, theUpper), true) {
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public TColStd_Array1OfBoolean(SWIGTYPE_p_NCollection_AllocatorT_bool_t theAlloc, int theLower, int theUpper) : this(OCCwrapCSharpPINVOKE.new_TColStd_Array1OfBoolean__SWIG_2(SWIGTYPE_p_NCollection_AllocatorT_bool_t.getCPtr(theAlloc), theLower, theUpper), true) {
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Both bounds are inclusive and indexing starts at theLower, so bounds 1 and 3 give three
+  /// elements at indices 1, 2 and 3.
+  /// </summary>
+  public TColStd_Array1OfBoolean(bool theBegin, int theLower, int theUpper, bool theUseBuffer) : this(OCCwrapCSharpPINVOKE.new_TColStd_Array1OfBoolean__SWIG_3(theBegin, theLower, theUpper, theUseBuffer), true) {
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public TColStd_Array1OfBoolean(bool theBegin, int theLower, int theUpper) : this(OCCwrapCSharpPINVOKE.new_TColStd_Array1OfBoolean__SWIG_4(theBegin, theLower, theUpper), true) {
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Builds a new native array from theOther; the result is owned by this wrapper and freed
+  /// independently of theOther.
+  /// </summary>
+  public TColStd_Array1OfBoolean(TColStd_Array1OfBoolean theOther) : this(OCCwrapCSharpPINVOKE.new_TColStd_Array1OfBoolean__SWIG_5(TColStd_Array1OfBoolean.getCPtr(theOther)), true) {
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void Init(bool theValue) {
+    OCCwrapCSharpPINVOKE.TColStd_Array1OfBoolean_Init(swigCPtr, theValue);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public int Size() {
+    int ret = OCCwrapCSharpPINVOKE.TColStd_Array1OfBoolean_Size(swigCPtr);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public int Length() {
+    int ret = OCCwrapCSharpPINVOKE.TColStd_Array1OfBoolean_Length(swigCPtr);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool IsEmpty() {
+    bool ret = OCCwrapCSharpPINVOKE.TColStd_Array1OfBoolean_IsEmpty(swigCPtr);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public int Lower() {
+    int ret = OCCwrapCSharpPINVOKE.TColStd_Array1OfBoolean_Lower(swigCPtr);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public int Upper() {
+    int ret = OCCwrapCSharpPINVOKE.TColStd_Array1OfBoolean_Upper(swigCPtr);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public TColStd_Array1OfBoolean Assign(TColStd_Array1OfBoolean theOther) {
+    // The returned wrapper does not own its pointer and keeps this object as parent, so disposing
+    // it never frees this array.
+    TColStd_Array1OfBoolean ret = new TColStd_Array1OfBoolean(OCCwrapCSharpPINVOKE.TColStd_Array1OfBoolean_Assign(swigCPtr, TColStd_Array1OfBoolean.getCPtr(theOther)), false, this);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public TColStd_Array1OfBoolean Move(TColStd_Array1OfBoolean theOther) {
+    // Like Assign, the result borrows this array's pointer and must not be used after this wrapper
+    // is disposed.
+    TColStd_Array1OfBoolean ret = new TColStd_Array1OfBoolean(OCCwrapCSharpPINVOKE.TColStd_Array1OfBoolean_Move__SWIG_0(swigCPtr, TColStd_Array1OfBoolean.getCPtr(theOther)), false, this);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool ChangeFirst() {
+    // Only the value is marshalled back as a bool, so changing the result does not write into the
+    // native array.
+    bool ret = OCCwrapCSharpPINVOKE.TColStd_Array1OfBoolean_ChangeFirst(swigCPtr);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool ChangeLast() {
+    bool ret = OCCwrapCSharpPINVOKE.TColStd_Array1OfBoolean_ChangeLast(swigCPtr);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool Value(int theIndex) {
+    bool ret = OCCwrapCSharpPINVOKE.TColStd_Array1OfBoolean_Value(swigCPtr, theIndex);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool ChangeValue(int theIndex) {
+    // Returns a copy of the element; use SetValue to change the stored value.
+    bool ret = OCCwrapCSharpPINVOKE.TColStd_Array1OfBoolean_ChangeValue(swigCPtr, theIndex);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void SetValue(int theIndex, bool theItem) {
+    OCCwrapCSharpPINVOKE.TColStd_Array1OfBoolean_SetValue(swigCPtr, theIndex, theItem);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void UpdateLowerBound(int theLower) {
+    OCCwrapCSharpPINVOKE.TColStd_Array1OfBoolean_UpdateLowerBound(swigCPtr, theLower);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void UpdateUpperBound(int theUpper) {
+    OCCwrapCSharpPINVOKE.TColStd_Array1OfBoolean_UpdateUpperBound(swigCPtr, theUpper);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// theToCopyData chooses whether existing elements are carried into the new bounds.
+  /// </summary>
+  public void Resize(int theLower, int theUpper, bool theToCopyData) {
+    OCCwrapCSharpPINVOKE.TColStd_Array1OfBoolean_Resize(swigCPtr, theLower, theUpper, theToCopyData);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public bool IsDeletable() {
+    bool ret = OCCwrapCSharpPINVOKE.TColStd_Array1OfBoolean_IsDeletable(swigCPtr);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+    }
+
+}

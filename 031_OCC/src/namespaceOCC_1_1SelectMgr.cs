@@ -1,0 +1,4 @@
+namespace OCC {
+namespace SelectMgr {
+}
+}

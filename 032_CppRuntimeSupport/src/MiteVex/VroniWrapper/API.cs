@@ -1,0 +1,387 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace MiteVex.VroniWrapper
+{
+    public class MedialAxisNode : IDisposable
+    {
+        /// <summary>
+        /// Owned pointer to a native block; DisposeCore releases it as 40 bytes, the same size
+        /// MA_Node declares.
+        /// </summary>
+        internal unsafe MA_Node* m_Native;
+
+        public unsafe int Id
+        {
+            // Reads the first four bytes of the native block as an int, so Id is the leading field
+            // of the native layout.
+            get => *(int*)m_Native;
+            set => *(int*)m_Native = value;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the MedialAxisNode class.
+        /// </summary>
+        internal unsafe MedialAxisNode(MA_Node* node) => m_Native = node;
+        /// <summary>
+        /// The native block is freed only when disposing is true, so a finalizer path never frees
+        /// it and an undisposed node keeps its memory.
+        /// </summary>
+        protected virtual void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                DisposeCore();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// The size passed to delete must match the native allocation; m_Native is not cleared
+        /// afterwards, so a second Dispose or any property access after Dispose reaches freed
+        /// memory.
+        /// </summary>
+        private unsafe void DisposeCore()
+        {
+            Module1.delete(m_Native, 40uL);
+            // Keeps this object reachable until the native delete has returned.
+            GC.KeepAlive(this);
+        }
+    }
+
+    public class InputPoint : IDisposable
+    {
+        internal unsafe NativeInputPoint* m_Native;
+
+        public unsafe double X
+        {
+            // X is the first double of a 16-byte native point.
+            get => *(double*)m_Native;
+            set => *(double*)m_Native = value;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the InputPoint class.
+        /// </summary>
+        internal unsafe InputPoint(NativeInputPoint* pt) => m_Native = pt;
+        protected virtual void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                DisposeCore();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        private unsafe void DisposeCore()
+        {
+            // Frees the 16-byte native point; m_Native still holds the old address afterwards.
+            Module1.delete(m_Native, 16uL);
+            GC.KeepAlive(this);
+        }
+    }
+
+    public class InputSegment : IDisposable
+    {
+        internal unsafe in_segs* m_Native;
+
+        public unsafe double StartX
+        {
+            // StartX is the first double of the 32-byte native segment.
+            get => *(double*)m_Native;
+            set => *(double*)m_Native = value;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the InputSegment class.
+        /// </summary>
+        internal unsafe InputSegment(in_segs* pt) => m_Native = pt;
+        protected virtual void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                DisposeCore();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        private unsafe void DisposeCore()
+        {
+            // Frees the 32-byte native segment; the pointer is left as is afterwards.
+            Module1.delete(m_Native, 32uL);
+            GC.KeepAlive(this);
+        }
+    }
+
+    /// <summary>
+    /// Holds plain managed doubles and owns no native memory, so disposing it releases nothing.
+    /// </summary>
+    public class OutputSegment : IDisposable
+    {
+        public double StartX;
+        public double StartY;
+        public double EndX;
+        public double EndY;
+
+        public OutputSegment(double x1, double y1, double x2, double y2)
+        {
+            this.StartX = x1;
+            this.StartY = y1;
+            this.EndX = x2;
+            this.EndY = y2;
+        }
+
+        protected virtual void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                DisposeCore();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        private void DisposeCore()
+        {
+        }
+    }
+
+    public class InputArc : IDisposable
+    {
+        internal unsafe in_arcs* m_Native;
+
+        public unsafe double StartX
+        {
+            // StartX is the first double of the 56-byte native arc.
+            get => *(double*)m_Native;
+            set => *(double*)m_Native = value;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the InputArc class.
+        /// </summary>
+        internal unsafe InputArc(in_arcs* pt) => m_Native = pt;
+        protected virtual void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                DisposeCore();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        private unsafe void DisposeCore()
+        {
+            // Frees the 56-byte native arc; the pointer is left as is afterwards.
+            Module1.delete(m_Native, 56uL);
+            GC.KeepAlive(this);
+        }
+    }
+
+    public class Coord : IDisposable
+    {
+        internal unsafe coord* m_Native;
+
+        public unsafe double X
+        {
+            // X is the first double of the 16-byte native coordinate.
+            get => *(double*)m_Native;
+            set => *(double*)m_Native = value;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the Coord class.
+        /// </summary>
+        internal unsafe Coord(coord* pt) => m_Native = pt;
+        protected virtual void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                DisposeCore();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        private unsafe void DisposeCore()
+        {
+            // Frees the 16-byte native coordinate; the pointer is left as is afterwards.
+            Module1.delete(m_Native, 16uL);
+            GC.KeepAlive(this);
+        }
+    }
+
+    public partial class VroniObject : IDisposable
+    {
+        /// <summary>
+        /// Process-wide single instance, created on first access to Instance.
+        /// </summary>
+        protected static VroniObject m_Instance = null;
+
+        /// <summary>
+        /// Guards creation of the single instance and serializes every engine call made through
+        /// API.
+        /// </summary>
+        protected static object m_Lock = new object();
+
+        protected unsafe vroniObject* m_Native;
+
+        public static VroniObject Instance
+        {
+            get
+            {
+                // The null check and the creation sit under one lock, so concurrent first callers
+                // still get one native object.
+                lock (m_Lock)
+                {
+                    if (m_Instance == null)
+                    {
+                        m_Instance = new VroniObject();
+                    }
+
+                    return m_Instance;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Exposed so that outside callers can serialize their own engine access with the same lock
+        /// that API uses.
+        /// </summary>
+        public static object LockObject => m_Lock;
+
+        /// <summary>
+        /// Initializes a new instance of the VroniObject class.
+        /// </summary>
+        protected unsafe VroniObject()
+        {
+            // Takes the native object from the engine once; the constructor is protected, so
+            // Instance is the way to obtain one.
+            m_Native = Module1.API_VD();
+            GC.KeepAlive(this);
+        }
+        protected virtual void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                DisposeCore();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+
+    public class API
+    {
+        /// <summary>
+        /// Initializes a new instance of the API class.
+        /// </summary>
+        public API()
+        {
+        }
+
+        public void InitializeProgram()
+        {
+            // This is the only engine call made without taking the shared lock.
+            Module1.API_InitializeProgram();
+        }
+
+        public void ResetAll()
+        {
+            lock (VroniObject.LockObject)
+            {
+                Module1.API_ResetAll();
+            }
+        }
+
+        public void TerminateProgram()
+        {
+            lock (VroniObject.LockObject)
+            {
+                Module1.API_TerminateProgram();
+            }
+        }
+
+        /// <summary>
+        /// output_file and vd_dt_file are copied to ANSI native strings before the lock is taken; a
+        /// null string becomes a null pointer.
+        /// </summary>
+        public unsafe void ComputeVD(bool save_data, bool new_data, bool time, int bound, int sample, int approx, string output_file, bool discard_duplicate_sites, bool pnts_only, bool write_vd_dt, string vd_dt_file, bool clean_up)
+        {
+            sbyte* ptrToNativeUtf = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(output_file).ToPointer();
+            sbyte* ptrToNativeUtf2 = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(vd_dt_file).ToPointer();
+            lock (VroniObject.LockObject)
+            {
+                // If the engine call throws, the two native strings below are not freed.
+                Module1.API_ComputeVD(save_data, new_data, time, bound, sample, approx, ptrToNativeUtf, discard_duplicate_sites, pnts_only, write_vd_dt, ptrToNativeUtf2, clean_up);
+                // StringToHGlobalAnsi allocates with LocalAlloc, so LocalFree is the matching
+                // release.
+                Module1.LocalFree(ptrToNativeUtf);
+                ptrToNativeUtf = null;
+                Module1.LocalFree(ptrToNativeUtf2);
+                ptrToNativeUtf2 = null;
+            }
+        }
+
+        public unsafe void ComputeOff(bool time, string off_file, bool write_off, bool dxf_format, double t_offset, double d_offset, bool auto_offset, bool left_offset, bool right_offset)
+        {
+            // off_file becomes an ANSI native string; it is freed only after the engine call
+            // returns normally.
+            sbyte* ptrToNativeUtf = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(off_file).ToPointer();
+            lock (VroniObject.LockObject)
+            {
+                Module1.API_ComputeOff(time, ptrToNativeUtf, write_off, dxf_format, t_offset, d_offset, auto_offset, left_offset, right_offset);
+                Module1.LocalFree(ptrToNativeUtf);
+                ptrToNativeUtf = null;
+            }
+        }
+
+        public void ComputeWMAT(bool auto_wmat, double wmat_angle, double wmat_dist, bool time, bool left_wmat, bool right_wmat)
+        {
+            lock (VroniObject.LockObject)
+            {
+                Module1.API_ComputeWMAT(auto_wmat, wmat_angle, wmat_dist, time, left_wmat, right_wmat);
+            }
+        }
+
+        public void ResetOffsetData()
+        {
+            lock (VroniObject.LockObject)
+            {
+                Module1.API_ResetOffsetData();
+            }
+        }
+    }
+}
