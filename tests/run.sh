@@ -1,0 +1,17 @@
+#!/usr/bin/env bash
+# Builds the whole solution, then runs the xunit tests under Mono; ends with "N passed, N failed".
+set -euo pipefail
+cd "$(dirname "$0")/.."
+export MONO_IOMAP=all
+dotnet build LaserTools.sln -nologo -v q -clp:ErrorsOnly
+runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+set +e
+xvfb-run -a mono "$runner" tests/bin/Debug/tests.dll -noshadow -noappdomain | tee /tmp/xunit.$$.log
+rc=${PIPESTATUS[0]}
+set -e
+line=$(grep -E '^=== TEST EXECUTION SUMMARY ===' -A3 /tmp/xunit.$$.log | grep -E 'Total: ' | tail -1)
+total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$line")
+failed=$(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$line")
+rm -f /tmp/xunit.$$.log
+echo "$((total - failed)) passed, $failed failed"
+exit $rc
