@@ -1,0 +1,26 @@
+// Stand-in for devDept Eyeshot's Interval: a parameter range [Min, Max].
+using System;
+
+namespace devDept.Geometry
+{
+    [Serializable]
+    public class Interval : ICloneable
+    {
+        public double Min;
+        public double Max;
+
+        public Interval() { }
+        public Interval(double min, double max) { Min = min; Max = max; }
+
+        public double Length => Max - Min;
+        public double Mid => (Min + Max) / 2;
+
+        public bool Includes(double t) => t >= Min && t <= Max;
+
+        /// <summary>The parameter at fraction <paramref name="f"/> of the range.</summary>
+        public double ParameterAt(double f) => Min + (Max - Min) * f;
+
+        public virtual object Clone() => new Interval(Min, Max);
+        public override string ToString() => $"[{Min}, {Max}]";
+    }
+}
