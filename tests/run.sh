@@ -12,6 +12,7 @@ set -e
 line=$(grep -E '^=== TEST EXECUTION SUMMARY ===' -A3 /tmp/xunit.$$.log | grep -E 'Total: ' | tail -1)
 total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$line")
 failed=$(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$line")
+skipped=$(sed -E 's/.*Skipped: ([0-9]+).*/\1/' <<<"$line")
 rm -f /tmp/xunit.$$.log
-echo "$((total - failed)) passed, $failed failed"
+echo "$((total - failed - skipped)) passed, $failed failed, $skipped skipped"
 exit $rc

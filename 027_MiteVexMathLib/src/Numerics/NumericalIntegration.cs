@@ -98,9 +98,8 @@ namespace MiteVex.MathLib.Numerics
             double error = (firstApprox + secondApprox - expectedValue) / 15.0;
             if (Math.Abs(error) <= maxError)
             {
-                // This correction subtracts half the estimated error. Standard Richardson
-                // extrapolation adds the full error term instead.
-                return firstApprox + secondApprox - error * 0.5;
+                // Richardson extrapolation: the estimated error is added to the finer sum.
+                return firstApprox + secondApprox + error;
             }
             double mid = (minT + maxT) * 0.5;
             // maxError is passed on unchanged. It is not halved, so the total error can grow with

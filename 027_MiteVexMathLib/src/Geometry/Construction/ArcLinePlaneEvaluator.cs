@@ -1,6 +1,5 @@
 using MiteVex.MathLib.Geometry.Objects;
 using MiteVex.MathLib.Geometry.Objects3D;
-using MiteVex.MathLib.Numerical;
 using System;
 
 namespace MiteVex.MathLib.Geometry.Construction

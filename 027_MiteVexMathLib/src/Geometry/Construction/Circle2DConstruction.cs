@@ -1,7 +1,6 @@
 using MiteVex.MathLib.Geometry.Intersection;
 using MiteVex.MathLib.Geometry.Objects;
 using MiteVex.MathLib.Geometry.Objects2D;
-using MiteVex.MathLib.Numerical;
 using System;
 using System.Collections.Generic;
 

@@ -22,7 +22,7 @@ namespace MiteVex.MathLib.Geometry.Intersection
             // Params on A are sorted ascending and the matching entries of ParamsOnB and
             // IntersectionPoints move with them, so index i of all three lists always refers to
             // the same point.
-            SortUtil.SortListsByOtherList(ParamsOnA, new IList[] { ParamsOnB, IntersectionPoints });
+            SortUtil.SortListsByOtherList(ParamsOnA, new IList[] { ParamsOnB, IntersectionPoints }, true);
         }
 
         #region public properties

@@ -19,7 +19,7 @@ namespace MiteVex.MathLib.Geometry.Intersection
 
             CalculateIntersections();
 
-            SortUtil.SortListByOtherList(ParamsOnLine, IntersectionPoints);
+            SortUtil.SortListByOtherList(ParamsOnLine, IntersectionPoints, true);
         }
 
         #region public properties

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 
-using MiteVex.MathLib.Optimization;
 using MiteVex.MathLib.Geometry.Intersection;
 
 namespace MiteVex.MathLib.Geometry.Objects

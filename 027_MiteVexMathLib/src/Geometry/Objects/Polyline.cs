@@ -516,6 +516,14 @@ namespace MiteVex.MathLib.Geometry.Objects
 			return true;
 		}
 
+		/// <summary>
+		/// Clipping is not supported for this curve type.
+		/// </summary>
+		public bool ClipTo(AABB<T> box)
+		{
+			throw new NotSupportedException();
+		}
+
 		public void Reverse()
 		{
 			// Only points are reversed; params keep their order, so parameter values now map to

@@ -1,6 +1,5 @@
 using MiteVex.MathLib.Geometry.Construction;
 using MiteVex.MathLib.Geometry.Objects;
-using MiteVex.MathLib.Geometry.Objects.Transformation;
 using System;
 
 namespace MiteVex.MathLib.Geometry.Objects2D
@@ -83,7 +82,7 @@ namespace MiteVex.MathLib.Geometry.Objects2D
             // arc is reversed so that it runs forward from there, and Segment then cuts out
             // |sweep|.
             spline.Rotate(arc.Center, null, arc.StartAngleRad);
-            if (arc.Direction == RotationDirectionEnum.Clockwise) {
+            if (arc.Direction == RotationDirection.Clockwise) {
                 spline.Reverse();
             }
             return new BSpline2D(Segment(spline, 0, Math.Abs(arc.SweepAngleRad)));

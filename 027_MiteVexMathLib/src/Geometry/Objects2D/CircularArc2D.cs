@@ -248,7 +248,7 @@ namespace MiteVex.MathLib.Geometry.Objects2D
             // π gives a sweep of π/2.
             double revolution = l / Radius;
             double param = this.AngleToParam(StartAngleRad + revolution * this.RotationSign);
-            if (param < MinParam || param > MaxParam)
+            if (double.IsNaN(param) || param < MinParam || param > MaxParam)
                 throw new ArgumentOutOfRangeException();
 
             return param;
@@ -259,6 +259,14 @@ namespace MiteVex.MathLib.Geometry.Objects2D
             // This is half the sagitta, the gap between the chord and the arc, compared with the
             // tolerance. For example, with r = 10 and a sweep of π/2, the value is about 1.46.
             return ((1 - Math.Cos(SweepAngleRad * 0.5)) * Radius * 0.5) <= tolerance;
+        }
+
+        /// <summary>
+        /// Clipping is not supported for this curve type.
+        /// </summary>
+        public override bool ClipTo(AABB<Vector2D> box)
+        {
+            throw new NotSupportedException();
         }
 
         public override ICurve<Vector2D> Clone()

@@ -294,21 +294,37 @@ namespace MiteVex.MathLib.Geometry.Objects2D
             if (t < MinParam || t > MaxParam)
                 throw new ArgumentOutOfRangeException();
 
-            double ang = ParamToAngle(t);
-            double y1s = Math.Cos(ang);
-            double x1s = Math.Sin(ang);
-            // The difference of these polar-radius expressions is returned as the length, not an
-            // arc-length integral; the sign follows Direction.
-            double temp1 = Math.Sqrt(RadiusY * RadiusY * y1s * y1s + RadiusX * RadiusX * x1s * x1s);
+            // The arc length is the integral of the speed |C'(angle)| from the start to t.
+            return MiteVex.MathLib.Numerics.NumericalIntegration.ApproximateIntegralSimpsonsRule(
+                a => this.EvaluateFirstDerivative(a).Length(), StartParam, t, 1e-9);
+        }
+        /// <summary>
+        /// Gets the parameter at the given length from the start point, found by bisection on GetLengthAtParam.
+        /// </summary>
+        /// <param name="l">The length along the curve from its start point.</param>
+        /// <returns>Returns the parameter at which the arc length from the start is l.</returns>
+        public override double GetParamAtLength(double l)
+        {
+            if (l < 0 || l > GetLengthAtParam(EndParam))
+                throw new ArgumentOutOfRangeException();
 
-            y1s = Math.Cos(StartAngleRad);
-            x1s = Math.Sin(StartAngleRad);
-            double temp2 = Math.Sqrt(RadiusY * RadiusY * y1s * y1s + RadiusX * RadiusX * x1s * x1s);
-            if (this.Direction == RotationDirection.CounterClockwise)
+            double from = StartParam, to = EndParam;
+            for (int i = 0; i < 60 && Math.Abs(to - from) > 1e-12; i++)
             {
-                return temp1 - temp2;
+                double mid = 0.5 * (from + to);
+                if (GetLengthAtParam(mid) < l)
+                    from = mid;
+                else
+                    to = mid;
             }
-            return temp2 - temp1;
+            return 0.5 * (from + to);
+        }
+        /// <summary>
+        /// Clipping is not supported for this curve type.
+        /// </summary>
+        public override bool ClipTo(AABB<Vector2D> box)
+        {
+            throw new NotSupportedException();
         }
         /// <summary>
         /// Gets a value indicating whether this curve can be approximated by a linear segment or not.

@@ -3,7 +3,6 @@ namespace MiteVex.MathLib.Geometry.Objects2D {
     using System.Collections.Generic;
     using System.Linq;
     using MiteVex.MathLib.Geometry.Objects;
-    using MiteVex.MathLib.Geometry.Objects2D.Algorithms;
 
     /// <summary>
     /// Closed polygon kept counter-clockwise. m_Vertices holds each corner once, while m_Outline
@@ -258,8 +257,8 @@ namespace MiteVex.MathLib.Geometry.Objects2D {
 
 
             // for calc of split params
-            var len = aPoly.GetLength();
-            var lenB = bPoly.GetLength();
+            var len = aPoly.GetLengthAtParam(aPoly.MaxParam);
+            var lenB = bPoly.GetLengthAtParam(bPoly.MaxParam);
 
             for (int i = 0; i < intersection.Count; i++) {
                 var paramOnA = intersection.ParamsOnA[i];

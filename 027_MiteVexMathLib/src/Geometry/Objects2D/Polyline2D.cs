@@ -103,7 +103,7 @@ namespace MiteVex.MathLib.Geometry.Objects2D
                     Line<Vector2D> line1 = new Line<Vector2D>((Vector2D)tangentOffsetPoint1, (Vector2D)lastTangent);
                     Line<Vector2D> line2 = new Line<Vector2D>((Vector2D)tangentOffsetPoint2, (Vector2D)currTangent);
 
-                    LineIntersection<Vector2D> intersection = new LineIntersection<Vector2D>(line1, line2);
+                    LineIntersection<Vector2D> intersection = new LineIntersection<Vector2D>(line1, line2, 0.0001);
                     if (intersection.ParamsOnA.Count > 0)
                     {
                         offsetPoints[pointIter] = line1[intersection.ParamsOnA[0]];
@@ -142,7 +142,7 @@ namespace MiteVex.MathLib.Geometry.Objects2D
             {
                 for (int j = i+2; j < interSegments.Count; j++)
                 {
-                    LineIntersection<Vector2D> intersection = new LineIntersection<Vector2D>(interSegments[i], interSegments[j]);
+                    LineIntersection<Vector2D> intersection = new LineIntersection<Vector2D>(interSegments[i], interSegments[j], 0.0001);
                     if (intersection.ParamsOnA.Count > 0)
                     {
                         // Segment j is split before segment i so that index i is still valid when

@@ -4,7 +4,6 @@ using MiteVex.MathLib.Geometry.Intersection;
 using MiteVex.MathLib.Geometry.Objects;
 using MiteVex.MathLib.Geometry.Objects2D;
 using MiteVex.MathLib.Geometry.Objects3D;
-using MiteVex.MathLib.Geometry.Objects.Transformation;
 using MiteVex.MathLib.Geometry.Surfaces;
 
 namespace MiteVex.MathLib.Geometry.Objects3D

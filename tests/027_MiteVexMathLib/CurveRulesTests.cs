@@ -1,0 +1,96 @@
+using System;
+using MiteVex.MathLib;
+using MiteVex.MathLib.Geometry.Intersection;
+using MiteVex.MathLib.Geometry.Objects;
+using MiteVex.MathLib.Geometry.Objects2D;
+using Xunit;
+
+namespace Tests.MathLib
+{
+    // The curve rules that CAD and CAM rest on: clipping an unbounded curve to a box, and the
+    // parameter of an arc at a given length.
+    public class CurveRulesTests
+    {
+        [Fact]
+        public void InfiniteLineIsClippedToTheBoxSides()
+        {
+            // y = x / 2 through the origin, clipped to [-4, 4] x [-1, 1]: it leaves through y = ±1.
+            var line = new Line<Vector2D>(new Vector2D(0, 0), new Vector2D(2, 1));
+            var box = new AABB<Vector2D>(new Vector2D(-4, -1), new Vector2D(4, 1));
+
+            Assert.True(line.ClipTo(box));
+
+            Assert.Equal(-1.0, line.MinParam, 9);
+            Assert.Equal(1.0, line.MaxParam, 9);
+            Assert.Equal(-2.0, line.StartPoint.X, 9);
+            Assert.Equal(-1.0, line.StartPoint.Y, 9);
+            Assert.Equal(2.0, line.EndPoint.X, 9);
+            Assert.Equal(1.0, line.EndPoint.Y, 9);
+        }
+
+        [Fact]
+        public void FiniteLineKeepsItsOwnEndsInsideTheBox_AndADescendingLineIsClippedToo()
+        {
+            var inside = new Line<Vector2D>(new Vector2D(0, 0), new Vector2D(1, 0), 0.5, 1.5);
+            Assert.True(inside.ClipTo(new AABB<Vector2D>(new Vector2D(-10, -10), new Vector2D(10, 10))));
+            Assert.Equal(0.5, inside.MinParam, 9);
+            Assert.Equal(1.5, inside.MaxParam, 9);
+
+            var descending = new Line<Vector2D>(new Vector2D(0, 0), new Vector2D(-1, -1));
+            Assert.True(descending.ClipTo(new AABB<Vector2D>(new Vector2D(-3, -2), new Vector2D(1, 5))));
+            Assert.Equal(-1.0, descending.MinParam, 9);
+            Assert.Equal(2.0, descending.MaxParam, 9);
+        }
+
+        [Fact]
+        public void InfiniteLineMeetsAnArcThroughClipping()
+        {
+            // The horizontal line y = 0 against the upper-right quarter circle of radius 2:
+            // they meet once, at (2, 0).
+            var line = new Line<Vector2D>(new Vector2D(-5, 0), new Vector2D(1, 0));
+            var arc = new CircularArc2D(new Vector2D(0, 0), 2, 0, Math.PI / 2, RotationDirection.CounterClockwise);
+
+            var result = new CurveIntersection<Vector2D>(line, arc, 1e-6).Result;
+
+            Assert.Equal(1, result.Count);
+            var p = result.GetIntersectionPoints()[0];
+            Assert.Equal(2.0, p.X, 4);
+            Assert.Equal(0.0, p.Y, 4);
+        }
+
+        [Fact]
+        public void CircularArcParamAtLengthInvertsLengthAtParam_InBothDirections()
+        {
+            var ccw = new CircularArc2D(new Vector2D(1, 1), 2, 0, Math.PI, RotationDirection.CounterClockwise);
+            // A length of π on radius 2 is a quarter turn.
+            Assert.Equal(Math.PI / 2, ccw.GetParamAtLength(Math.PI), 9);
+            Assert.Equal(Math.PI, ccw.GetLengthAtParam(Math.PI / 2), 9);
+
+            var cw = new CircularArc2D(new Vector2D(0, 0), 1, Math.PI, 0, RotationDirection.Clockwise);
+            double t = cw.GetParamAtLength(Math.PI / 4);
+            Assert.Equal(3 * Math.PI / 4, t, 9);
+            Assert.Equal(Math.PI / 4, cw.GetLengthAtParam(t), 9);
+
+            Assert.Throws<ArgumentOutOfRangeException>(() => ccw.GetParamAtLength(10));
+        }
+
+        [Fact]
+        public void EllipticalArcLengthIsTheArcLength_AndParamAtLengthInvertsIt()
+        {
+            // With equal radii the elliptical arc is a circle: a quarter of radius 3 is 3π/2 long.
+            var round = new EllipticalArc2D(new Vector2D(0, 0), new Vector2D(1, 0), 3, 3, 0, Math.PI / 2, RotationDirection.CounterClockwise);
+            Assert.Equal(1.5 * Math.PI, round.GetLengthAtParam(Math.PI / 2), 6);
+            Assert.Equal(Math.PI / 4, round.GetParamAtLength(0.75 * Math.PI), 6);
+
+            // A quarter of the ellipse with radii 2 and 1 is 2.4221 long (a quarter of its perimeter).
+            var quarter = new EllipticalArc2D(new Vector2D(0, 0), new Vector2D(1, 0), 2, 1, 0, Math.PI / 2, RotationDirection.CounterClockwise);
+            double length = quarter.GetLengthAtParam(Math.PI / 2);
+            Assert.Equal(2.42211, length, 4);
+
+            double half = quarter.GetParamAtLength(length / 2);
+            Assert.Equal(length / 2, quarter.GetLengthAtParam(half), 6);
+            Assert.Equal(Math.PI / 2, quarter.GetParamAtLength(length), 6);
+            Assert.Throws<ArgumentOutOfRangeException>(() => quarter.GetParamAtLength(length + 0.1));
+        }
+    }
+}
