@@ -1729,10 +1729,10 @@ namespace MiteVex.LaserTools.SAT.Conversion
                 }
             }
 
-            var loop = new Loop(orientedEdges.ToArray());
+            var mergedLoop = new Loop(orientedEdges.ToArray());
             var surface = ConvertSurface(satFace);
             bool orientation = satFace.Sense == SatSense.Forward;
-            return new Face(surface, new[] { loop }, orientation);
+            return new Face(surface, new[] { mergedLoop }, orientation);
         }
 
         private void AssignEdgeTopologyMetadata(IList<Face> faces)

@@ -1,0 +1,38 @@
+// Stand-in for devDept Eyeshot's Arc: a part of a circle between two angles (radians from the plane's X axis, counter-clockwise).
+using System;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    [Serializable]
+    public class Arc : Circle
+    {
+        public Arc(Plane plane, Point3D center, double radius, double startAngle, double endAngle) : base(plane, center, radius)
+        {
+            _start = startAngle;
+            _end = endAngle;
+        }
+
+        public Arc(Plane plane, Point2D center, double radius, double startAngle, double endAngle)
+            : this(plane, plane.PointAt(center), radius, startAngle, endAngle) { }
+
+        public Arc(Point3D center, double radius, double startAngle, double endAngle) : this(Plane.XY, center, radius, startAngle, endAngle) { }
+
+        /// <summary>In <paramref name="plane"/>, centred at <paramref name="center"/>, from <paramref name="start"/> counter-clockwise to <paramref name="end"/>.</summary>
+        public Arc(Plane plane, Point3D center, Point3D start, Point3D end) : base(plane, center, center.DistanceTo(start))
+        {
+            var s = Plane.Project(start); var e = Plane.Project(end);
+            _start = Math.Atan2(s.Y, s.X);
+            _end = Math.Atan2(e.Y, e.X);
+            if (_end <= _start) _end += 2 * Math.PI;
+        }
+
+        public double StartAngle => _start;
+        public double EndAngle => _end;
+        public double AngleInRadians => _end - _start;
+        public Point3D MidPoint => PointAt((_start + _end) / 2);
+        public override bool IsClosed => Math.Abs(_end - _start) >= 2 * Math.PI - 1e-12;
+
+        public override object Clone() => CopyAttributesTo(new Arc((Plane)Plane.Clone(), new Point3D(Center), Radius, _start, _end) { EdgeIndex = EdgeIndex });
+    }
+}

@@ -1,0 +1,107 @@
+// Stand-in for devDept Eyeshot's Circle: a full circle in a plane; its parameter is the angle in radians from the plane's X axis.
+using System;
+using System.Collections.Generic;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    [Serializable]
+    public class Circle : Entity, ICurve
+    {
+        /// <summary>The circle's plane; its origin is the centre.</summary>
+        public Plane Plane { get; set; }
+        public double Radius { get; set; }
+        public int EdgeIndex { get; set; } = -1;
+        protected double _start;
+        protected double _end = 2 * Math.PI;
+
+        public Circle(Plane plane, Point3D center, double radius)
+        {
+            Plane = new Plane(center, plane.AxisX, plane.AxisY);
+            Radius = radius;
+        }
+
+        public Circle(Plane plane, Point2D center, double radius) : this(plane, plane.PointAt(center), radius) { }
+        public Circle(Point3D center, double radius) : this(Plane.XY, center, radius) { }
+        public Circle(double x, double y, double z, double radius) : this(new Point3D(x, y, z), radius) { }
+
+        public Point3D Center
+        {
+            get => Plane.Origin;
+            set => Plane = new Plane(value, Plane.AxisX, Plane.AxisY);
+        }
+
+        public double Diameter => 2 * Radius;
+        public Interval Domain => new Interval(_start, _end);
+        public virtual bool IsClosed => true;
+        public Point3D StartPoint => PointAt(_start);
+        public Point3D EndPoint => PointAt(_end);
+        public Vector3D StartTangent => TangentAt(_start);
+        public Vector3D EndTangent => TangentAt(_end);
+
+        public Point3D PointAt(double t) =>
+            Plane.Origin + Plane.AxisX * (Radius * Math.Cos(t)) + Plane.AxisY * (Radius * Math.Sin(t));
+
+        public Vector3D TangentAt(double t)
+        {
+            var v = Plane.AxisX * -Math.Sin(t) + Plane.AxisY * Math.Cos(t);
+            v.Normalize();
+            return v;
+        }
+
+        public double Length() => Radius * (_end - _start);
+
+        /// <summary>Turns the direction round by flipping the plane; the same points, walked the other way.</summary>
+        public void Reverse()
+        {
+            Plane = new Plane(Plane.Origin, Plane.AxisX, -Plane.AxisY);
+            double s = -_end, e = -_start;
+            _start = s; _end = e;
+        }
+
+        public bool ClosestPointTo(Point3D point, out double t)
+        {
+            var q = Plane.Project(point);
+            double a = Math.Atan2(q.Y, q.X);
+            // Bring the angle into the domain when an equivalent turn lies there.
+            while (a < _start) a += 2 * Math.PI;
+            while (a > _end && a - 2 * Math.PI >= _start) a -= 2 * Math.PI;
+            if (a > _end)
+            {
+                // Outside an arc: the nearer end.
+                double toStart = Math.Abs(a - 2 * Math.PI - _start), toEnd = a - _end;
+                t = toStart < toEnd ? _start : _end;
+                return false;
+            }
+            t = a;
+            return true;
+        }
+
+        public override void TransformBy(Transformation transform)
+        {
+            var x = transform * (Plane.AxisX * Radius);
+            Plane.TransformBy(transform);
+            Radius = x.Length;
+        }
+
+        /// <summary>Polyline approximation (no exact rational form is built).</summary>
+        public virtual Curve GetNurbsForm()
+        {
+            const int n = 64;
+            var pts = new Point4D[n + 1];
+            var knots = new double[n + 3];
+            for (int i = 0; i <= n; i++) pts[i] = new Point4D(PointAt(_start + (_end - _start) * i / n), 1);
+            knots[0] = 0;
+            for (int i = 0; i <= n; i++) knots[i + 1] = i / (double)n;
+            knots[n + 2] = 1;
+            return new Curve(1, knots, pts, false);
+        }
+
+        protected override IEnumerable<Point3D> GetBoxPoints()
+        {
+            for (int i = 0; i <= 64; i++) yield return PointAt(_start + (_end - _start) * i / 64);
+        }
+
+        public override object Clone() => CopyAttributesTo(new Circle((Plane)Plane.Clone(), new Point3D(Center), Radius) { EdgeIndex = EdgeIndex });
+    }
+}
