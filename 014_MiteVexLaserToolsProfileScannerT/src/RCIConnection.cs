@@ -54,7 +54,6 @@ namespace MiteVex.LaserTools.ProfileScanner.TrumpfRCI
   {
     #region Fields
 
-    private double[] m_Values;
     
     #endregion
 
@@ -129,7 +128,7 @@ namespace MiteVex.LaserTools.ProfileScanner.TrumpfRCI
           error = "Unknown coordinate \"" + tokens[0] + "\".";
           return false;
         }
-        else if(!TryParseDouble( tokens[1], ref coordValue ))
+        else if(!TryParseDouble( tokens[1], out coordValue ))
         {
           error = "Invalid coordinate value \"" + tokens[1] + "\".";
           return false;
@@ -143,8 +142,7 @@ namespace MiteVex.LaserTools.ProfileScanner.TrumpfRCI
         return false;
       }
 
-      // Writes into m_Values, which no constructor shown here allocates.
-      m_Values[attrIndex] = coordValue;
+      Values[attrIndex] = coordValue;
       base.Index = setIndex;
 
       #endregion
@@ -153,7 +151,7 @@ namespace MiteVex.LaserTools.ProfileScanner.TrumpfRCI
     }
 
     /// <summary>
-    /// Maps coordinate names to slots in m_Values. P2 uses slots 0 to 5 and P3 uses 6 to 11, so
+    /// Maps coordinate names to slots in Values. P2 uses slots 0 to 5 and P3 uses 6 to 11, so
     /// every set has 12 slots.
     /// </summary>
     static readonly Dictionary<string, int> s_CoordsToIndices = new Dictionary<string, int>
