@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 namespace MiteVex.VroniWrapper
@@ -69,6 +70,24 @@ namespace MiteVex.VroniWrapper
         /// Initializes a new instance of the InputPoint class.
         /// </summary>
         internal unsafe InputPoint(NativeInputPoint* pt) => m_Native = pt;
+
+        public unsafe InputPoint(double x, double y)
+        {
+            m_Native = (NativeInputPoint*)Module1.@new(16uL);
+            m_Native->x = x;
+            m_Native->y = y;
+        }
+
+        public unsafe double x1
+        {
+            get => *(double*)m_Native;
+        }
+
+        public unsafe double y1
+        {
+            // y1 is the second double of the 16-byte native point.
+            get => ((double*)m_Native)[1];
+        }
         protected virtual void Dispose(bool disposing)
         {
             if (disposing)
@@ -106,6 +125,15 @@ namespace MiteVex.VroniWrapper
         /// Initializes a new instance of the InputSegment class.
         /// </summary>
         internal unsafe InputSegment(in_segs* pt) => m_Native = pt;
+
+        public unsafe InputSegment(double x1, double y1, double x2, double y2)
+        {
+            m_Native = (in_segs*)Module1.@new(32uL);
+            m_Native->x1 = x1;
+            m_Native->y1 = y1;
+            m_Native->x2 = x2;
+            m_Native->y2 = y2;
+        }
         protected virtual void Dispose(bool disposing)
         {
             if (disposing)
@@ -145,6 +173,11 @@ namespace MiteVex.VroniWrapper
             this.EndX = x2;
             this.EndY = y2;
         }
+
+        public double x1 => StartX;
+        public double y1 => StartY;
+        public double x2 => EndX;
+        public double y2 => EndY;
 
         protected virtual void Dispose(bool disposing)
         {
@@ -318,6 +351,76 @@ namespace MiteVex.VroniWrapper
             Module1.API_InitializeProgram();
         }
 
+        /// <summary>
+        /// Hands the sites to the engine: the points, segments and arcs (each may be null) are copied
+        /// into native arrays for the call; valid holds the engine's boxed answer whether the input
+        /// can be computed on.
+        /// </summary>
+        public unsafe void ArrayInput(InputPoint[] points, InputSegment[] segments, InputArc[] arcs, out ValueType valid)
+        {
+            int numPnts = points?.Length ?? 0;
+            int numSegs = segments?.Length ?? 0;
+            int numArcs = arcs?.Length ?? 0;
+            NativeInputPoint* pnts = (NativeInputPoint*)Module1.@new((ulong)(numPnts * 16));
+            in_segs* segs = (in_segs*)Module1.@new((ulong)(numSegs * 32));
+            in_arcs* arcList = (in_arcs*)Module1.@new((ulong)(numArcs * 56));
+            for (int i = 0; i < numPnts; i++)
+            {
+                pnts[i] = *points[i].m_Native;
+            }
+
+            for (int i = 0; i < numSegs; i++)
+            {
+                segs[i] = *segments[i].m_Native;
+            }
+
+            for (int i = 0; i < numArcs; i++)
+            {
+                arcList[i] = *arcs[i].m_Native;
+            }
+
+            bool ok = false;
+            lock (VroniObject.LockObject)
+            {
+                Module1.API_ArrayInput(pnts, numPnts, segs, numSegs, arcList, numArcs, &ok);
+            }
+
+            Module1.delete(pnts, (ulong)(numPnts * 16));
+            Module1.delete(segs, (ulong)(numSegs * 32));
+            Module1.delete(arcList, (ulong)(numArcs * 56));
+            valid = ok;
+        }
+
+        public void ArrayInput(InputPoint[] points, InputSegment[] segments, InputArc[] arcs, out bool valid)
+        {
+            ArrayInput(points, segments, arcs, out ValueType boxed);
+            valid = (bool)boxed;
+        }
+
+        /// <summary>
+        /// The medial axis of the last ComputeWMAT, one list per chain of the axis; each segment
+        /// starts where the one before it ends.
+        /// </summary>
+        public List<List<OutputSegment>> API_OutputMASegments()
+        {
+            var result = new List<List<OutputSegment>>();
+            lock (VroniObject.LockObject)
+            {
+                foreach (coord[] chain in Module1.API_OutputMAChains())
+                {
+                    var segments = new List<OutputSegment>();
+                    for (int i = 1; i < chain.Length; i++)
+                    {
+                        segments.Add(new OutputSegment(chain[i - 1].x, chain[i - 1].y, chain[i].x, chain[i].y));
+                    }
+
+                    result.Add(segments);
+                }
+            }
+
+            return result;
+        }
+
         public void ResetAll()
         {
             lock (VroniObject.LockObject)
@@ -338,7 +441,7 @@ namespace MiteVex.VroniWrapper
         /// output_file and vd_dt_file are copied to ANSI native strings before the lock is taken; a
         /// null string becomes a null pointer.
         /// </summary>
-        public unsafe void ComputeVD(bool save_data, bool new_data, bool time, int bound, int sample, int approx, string output_file, bool discard_duplicate_sites, bool pnts_only, bool write_vd_dt, string vd_dt_file, bool clean_up)
+        public unsafe void ComputeVD(bool save_data, bool new_data, bool time, int bound, int sample, int approx, string output_file = null, bool discard_duplicate_sites = false, bool pnts_only = false, bool write_vd_dt = false, string vd_dt_file = null, bool clean_up = true)
         {
             sbyte* ptrToNativeUtf = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(output_file).ToPointer();
             sbyte* ptrToNativeUtf2 = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(vd_dt_file).ToPointer();
