@@ -3,26 +3,13 @@ namespace devDept.Geometry
 {
     public enum linearUnitsType
     {
+        None,
         Unitless,
-        Inches,
-        Feet,
-        Miles,
         Millimeters,
         Centimeters,
-        Meters,
-        Kilometers,
-        Microinches,
-        Mils,
-        Yards,
-        Angstroms,
-        Nanometers,
-        Microns,
         Decimeters,
-        Decameters,
-        Hectometers,
-        Gigameters,
-        AstronomicalUnits,
-        LightYears,
-        Parsecs
+        Meters,
+        Inches,
+        Feet
     }
 }
