@@ -60,6 +60,21 @@ namespace MiteVex.LaserTools.ProfileScanner
             this.FirstMessageDate = DateTime.MaxValue;
         }
 
+        /// <summary>
+        /// An empty set of valueCount slots, each NaN until received, for parsers that read a
+        /// configured number of values.
+        /// </summary>
+        public CoordinateSet(int valueCount)
+        {
+            this.Index = -1;
+            this.Values = new double[valueCount];
+            for(int i = 0; i < this.Values.Length; ++i)
+            {
+                this.Values[i] = double.NaN;
+            }
+            this.FirstMessageDate = DateTime.MaxValue;
+        }
+
         public CoordinateSet(int index, double[] values, DateTime firstMessageDate)
         {
             this.Index = index;
