@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
-using MiteVex.LaserTools.Meshing.IO;
 
 namespace MiteVex.LaserTools.OCCT
 {
