@@ -1,0 +1,38 @@
+// Stand-in for DevExpress's TreeListColumn: a column of a TreeList (field name, caption, place among the shown columns).
+namespace DevExpress.XtraTreeList.Columns
+{
+    public class TreeListColumn
+    {
+        private string m_Caption;
+        private int m_VisibleIndex = -1;
+
+        public TreeList TreeList { get; internal set; }
+
+        public string FieldName { get; set; }
+
+        public string Name { get; set; }
+
+        public int AbsoluteIndex
+        {
+            get { return TreeList == null ? -1 : TreeList.Columns.IndexOf(this); }
+        }
+
+        public string Caption
+        {
+            get { return m_Caption ?? FieldName; }
+            set { m_Caption = value; TreeList?.RefreshDisplay(); }
+        }
+
+        public int VisibleIndex
+        {
+            get { return m_VisibleIndex; }
+            set { m_VisibleIndex = value; TreeList?.RefreshDisplay(); }
+        }
+
+        public bool Visible
+        {
+            get { return m_VisibleIndex >= 0; }
+            set { VisibleIndex = value ? (m_VisibleIndex >= 0 ? m_VisibleIndex : TreeList?.Columns.Count ?? 0) : -1; }
+        }
+    }
+}
