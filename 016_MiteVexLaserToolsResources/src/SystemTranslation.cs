@@ -4,7 +4,6 @@ using System.Text;
 
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
-using devDept.Graphics;
 using devDept.Geometry;
 using MiteVex.LaserTools.Resources;
 

@@ -6,7 +6,7 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Entities
 {
     [Serializable]
-    public abstract class Entity : ICloneable
+    public abstract class Entity : ICloneable, ISelectableItem
     {
         public Color Color { get; set; } = Color.Black;
         public colorMethodType ColorMethod { get; set; } = colorMethodType.byLayer;
