@@ -1,0 +1,110 @@
+// Stand-in for Clipper's ClipperOffset: thickens open paths into closed bands (round, miter or square joins;
+// round, square or butt ends) as the union of per-segment rectangles and per-vertex join shapes.
+using System;
+using System.Collections.Generic;
+
+namespace ClipperLibrary
+{
+	public class ClipperOffset
+	{
+		readonly List<(List<IntPoint> path, JoinType jt, EndType et)> m_Paths = new List<(List<IntPoint>, JoinType, EndType)>();
+
+		public ClipperOffset(double miterLimit = 2.0, double arcTolerance = 0.25)
+		{
+			MiterLimit = miterLimit;
+			ArcTolerance = arcTolerance;
+		}
+
+		public double MiterLimit { get; set; }
+		public double ArcTolerance { get; set; }
+
+		public void AddPath(List<IntPoint> path, JoinType joinType, EndType endType)
+		{
+			var p = new List<IntPoint>();
+			foreach (var pt in path)
+				if (p.Count == 0 || p[p.Count - 1] != pt) p.Add(pt);
+			if (p.Count > 0) m_Paths.Add((p, joinType, endType));
+		}
+
+		public void Clear() { m_Paths.Clear(); }
+
+		public void Execute(ref PolyTree solution, double delta)
+		{
+			var clipper = new Clipper();
+			double r = Math.Abs(delta);
+			if (r > 0)
+			{
+				foreach (var (path, jt, et) in m_Paths)
+				{
+					if (et == EndType.etClosedPolygon || et == EndType.etClosedLine)
+						throw new NotSupportedException("ClipperOffset stand-in: only open paths are offset.");
+					for (int i = 0; i + 1 < path.Count; i++)
+					{
+						bool first = i == 0, last = i + 2 == path.Count;
+						double ax = path[i].X, ay = path[i].Y, bx = path[i + 1].X, by = path[i + 1].Y;
+						double dx = bx - ax, dy = by - ay, len = Math.Sqrt(dx * dx + dy * dy);
+						double ux = dx / len, uy = dy / len;
+						// Square ends push the band's ends out by the offset.
+						if (et == EndType.etOpenSquare)
+						{
+							if (first) { ax -= ux * r; ay -= uy * r; }
+							if (last) { bx += ux * r; by += uy * r; }
+						}
+						double nx = -uy * r, ny = ux * r;
+						clipper.AddPath(new List<IntPoint>
+						{
+							new IntPoint(ax - nx, ay - ny), new IntPoint(bx - nx, by - ny),
+							new IntPoint(bx + nx, by + ny), new IntPoint(ax + nx, ay + ny)
+						}, PolyType.ptSubject, true);
+					}
+					for (int i = 0; i < path.Count; i++)
+					{
+						bool end = i == 0 || i == path.Count - 1;
+						if (end ? et == EndType.etOpenRound : jt == JoinType.jtRound)
+							clipper.AddPath(Circle(path[i], r), PolyType.ptSubject, true);
+						else if (!end)
+							AddMiter(clipper, path[i - 1], path[i], path[i + 1], r, jt == JoinType.jtMiter ? MiterLimit : 1.0);
+					}
+				}
+			}
+			clipper.Execute(ClipType.ctUnion, solution, PolyFillType.pftNonZero);
+		}
+
+		List<IntPoint> Circle(IntPoint c, double r)
+		{
+			// Enough steps that the chord's sagitta stays within ArcTolerance.
+			double tol = Math.Max(ArcTolerance, r * 1e-3);
+			int steps = Math.Max(8, (int)Math.Ceiling(Math.PI / Math.Acos(Math.Max(-1, 1 - tol / r))));
+			var pts = new List<IntPoint>();
+			for (int k = 0; k < steps; k++)
+			{
+				double a = 2 * Math.PI * k / steps;
+				pts.Add(new IntPoint(c.X + r * Math.Cos(a), c.Y + r * Math.Sin(a)));
+			}
+			return pts;
+		}
+
+		static void AddMiter(Clipper clipper, IntPoint p0, IntPoint p1, IntPoint p2, double r, double limit)
+		{
+			double d1x = p1.X - p0.X, d1y = p1.Y - p0.Y, l1 = Math.Sqrt(d1x * d1x + d1y * d1y);
+			double d2x = p2.X - p1.X, d2y = p2.Y - p1.Y, l2 = Math.Sqrt(d2x * d2x + d2y * d2y);
+			if (l1 == 0 || l2 == 0) return;
+			d1x /= l1; d1y /= l1; d2x /= l2; d2y /= l2;
+			// The outer side of the turn is right of a left turn and left of a right turn.
+			double side = d1x * d2y - d1y * d2x > 0 ? -1 : 1;
+			double n1x = -d1y * side * r, n1y = d1x * side * r, n2x = -d2y * side * r, n2y = d2x * side * r;
+			double bx = n1x + n2x, by = n1y + n2y, bl = Math.Sqrt(bx * bx + by * by);
+			if (bl == 0) return;
+			double cosHalf = bl / (2 * r);
+			double miterLen = Math.Min(r / Math.Max(cosHalf, 1e-9), r * limit);
+			var pts = new List<IntPoint>
+			{
+				p1,
+				new IntPoint(p1.X + n1x, p1.Y + n1y),
+				new IntPoint(p1.X + bx / bl * miterLen, p1.Y + by / bl * miterLen),
+				new IntPoint(p1.X + n2x, p1.Y + n2y)
+			};
+			clipper.AddPath(pts, PolyType.ptSubject, true);
+		}
+	}
+}

@@ -1,0 +1,37 @@
+// Stand-in for geometry3Sharp's AxisAlignedBox3d: an axis-aligned 3D box (Min, Max) that grows to contain points.
+using System;
+
+namespace g3
+{
+	public struct AxisAlignedBox3d
+	{
+		public Vector3d Min;
+		public Vector3d Max;
+
+		public AxisAlignedBox3d(Vector3d min, Vector3d max) { Min = min; Max = max; }
+
+		public static readonly AxisAlignedBox3d Empty = new AxisAlignedBox3d(Vector3d.MaxValue, Vector3d.MinValue);
+
+		public double Width => Math.Max(Max.x - Min.x, 0);
+		public double Height => Math.Max(Max.y - Min.y, 0);
+		public double Depth => Math.Max(Max.z - Min.z, 0);
+		public Vector3d Center => (Min + Max) * 0.5;
+		public Vector3d Diagonal => Max - Min;
+
+		public void Contain(Vector3d v)
+		{
+			Min = new Vector3d(Math.Min(Min.x, v.x), Math.Min(Min.y, v.y), Math.Min(Min.z, v.z));
+			Max = new Vector3d(Math.Max(Max.x, v.x), Math.Max(Max.y, v.y), Math.Max(Max.z, v.z));
+		}
+
+		public void Contain(AxisAlignedBox3d box)
+		{
+			Contain(box.Min);
+			Contain(box.Max);
+		}
+
+		public bool Contains(Vector3d v) => v.x >= Min.x && v.x <= Max.x && v.y >= Min.y && v.y <= Max.y && v.z >= Min.z && v.z <= Max.z;
+
+		public bool Intersects(AxisAlignedBox3d b) => !(b.Max.x < Min.x || b.Min.x > Max.x || b.Max.y < Min.y || b.Min.y > Max.y || b.Max.z < Min.z || b.Min.z > Max.z);
+	}
+}

@@ -1,0 +1,260 @@
+// Stand-in for geometry3Sharp's DMesh3: an indexed triangle mesh with optional per-vertex normals/colours/UVs, triangle groups and an edge table.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace g3
+{
+	public class DMesh3
+	{
+		// Removed elements leave a gap (null marks), so ids stay stable until a compacting copy.
+		readonly List<Vector3d> vertices = new List<Vector3d>();
+		readonly List<bool> vertexAlive = new List<bool>();
+		List<Vector3f> normals;
+		List<Vector3f> colors;
+		List<Vector2f> uvs;
+		readonly List<Index3i> triangles = new List<Index3i>();
+		readonly List<bool> triangleAlive = new List<bool>();
+		List<int> groups;
+		// Edge table: (vertex a, vertex b, triangle 0, triangle 1 or -1), keyed by the sorted vertex pair.
+		readonly List<Index4i> edges = new List<Index4i>();
+		readonly Dictionary<long, int> edgeLookup = new Dictionary<long, int>();
+		int vertexCount;
+		int triangleCount;
+
+		public DMesh3(bool bWantNormals = true, bool bWantColors = false, bool bWantUVs = false, bool bWantTriGroups = false)
+		{
+			if (bWantNormals) normals = new List<Vector3f>();
+			if (bWantColors) colors = new List<Vector3f>();
+			if (bWantUVs) uvs = new List<Vector2f>();
+			if (bWantTriGroups) groups = new List<int>();
+		}
+
+		public DMesh3(DMesh3 copy, bool bCompact = false, bool bWantNormals = true, bool bWantColors = true, bool bWantUVs = true)
+			: this(bWantNormals && copy.HasVertexNormals, bWantColors && copy.HasVertexColors, bWantUVs && copy.HasVertexUVs, copy.HasTriangleGroups)
+		{
+			// A copy keeps ids (gaps included) unless compacted, in which case vertices and triangles are renumbered densely in id order.
+			var map = new Dictionary<int, int>();
+			for (int vid = 0; vid < copy.MaxVertexID; vid++)
+			{
+				if (!copy.IsVertex(vid))
+				{
+					if (!bCompact)
+					{
+						RemoveVertexSlot(AppendVertex(copy.GetVertexAll(vid)));
+					}
+					continue;
+				}
+				map[vid] = AppendVertex(copy.GetVertexAll(vid));
+			}
+			for (int tid = 0; tid < copy.MaxTriangleID; tid++)
+			{
+				if (!copy.IsTriangle(tid))
+				{
+					if (!bCompact)
+					{
+						triangles.Add(Index3i.Zero);
+						triangleAlive.Add(false);
+						groups?.Add(0);
+					}
+					continue;
+				}
+				var t = copy.GetTriangle(tid);
+				AppendTriangle(map[t.a], map[t.b], map[t.c], copy.HasTriangleGroups ? copy.GetTriangleGroup(tid) : 0);
+			}
+		}
+
+		void RemoveVertexSlot(int vid)
+		{
+			vertexAlive[vid] = false;
+			vertexCount--;
+		}
+
+		public int VertexCount => vertexCount;
+		public int TriangleCount => triangleCount;
+		public int EdgeCount => edges.Count;
+		public int MaxVertexID => vertices.Count;
+		public int MaxTriangleID => triangles.Count;
+		public int MaxEdgeID => edges.Count;
+
+		public bool HasVertexNormals => normals != null;
+		public bool HasVertexColors => colors != null;
+		public bool HasVertexUVs => uvs != null;
+		public bool HasTriangleGroups => groups != null;
+
+		public void EnableVertexNormals(Vector3f initial_normal)
+		{
+			if (HasVertexNormals) return;
+			normals = Enumerable.Repeat(initial_normal, vertices.Count).ToList();
+		}
+		public void DiscardVertexNormals() { normals = null; }
+		public void EnableTriangleGroups(int initial_group = 0)
+		{
+			if (HasTriangleGroups) return;
+			groups = Enumerable.Repeat(initial_group, triangles.Count).ToList();
+		}
+
+		public bool IsVertex(int vid) => vid >= 0 && vid < vertices.Count && vertexAlive[vid];
+		public bool IsTriangle(int tid) => tid >= 0 && tid < triangles.Count && triangleAlive[tid];
+		public bool IsEdge(int eid) => eid >= 0 && eid < edges.Count;
+
+		public int AppendVertex(Vector3d v) => AppendVertex(new NewVertexInfo(v));
+
+		public int AppendVertex(NewVertexInfo info)
+		{
+			int vid = vertices.Count;
+			vertices.Add(info.v);
+			vertexAlive.Add(true);
+			normals?.Add(info.bHaveN ? info.n : Vector3f.AxisY);
+			colors?.Add(info.bHaveC ? info.c : Vector3f.One);
+			uvs?.Add(info.bHaveUV ? info.uv : Vector2f.Zero);
+			vertexCount++;
+			return vid;
+		}
+
+		public int AppendTriangle(int v0, int v1, int v2, int gid = -1) => AppendTriangle(new Index3i(v0, v1, v2), gid);
+
+		public int AppendTriangle(Index3i tv, int gid = -1)
+		{
+			if (!IsVertex(tv.a) || !IsVertex(tv.b) || !IsVertex(tv.c))
+				return InvalidID;
+			if (tv.a == tv.b || tv.a == tv.c || tv.b == tv.c)
+				return InvalidID;
+			int tid = triangles.Count;
+			triangles.Add(tv);
+			triangleAlive.Add(true);
+			groups?.Add(gid < 0 ? 0 : gid);
+			triangleCount++;
+			AddTriangleEdge(tid, tv.a, tv.b);
+			AddTriangleEdge(tid, tv.b, tv.c);
+			AddTriangleEdge(tid, tv.c, tv.a);
+			return tid;
+		}
+
+		public const int InvalidID = -1;
+		public const int NonManifoldID = -2;
+
+		static long EdgeKey(int a, int b) => a < b ? ((long)a << 32) | (uint)b : ((long)b << 32) | (uint)a;
+
+		void AddTriangleEdge(int tid, int a, int b)
+		{
+			long key = EdgeKey(a, b);
+			if (edgeLookup.TryGetValue(key, out int eid))
+			{
+				var e = edges[eid];
+				// A third triangle on one edge is not recorded (non-manifold edge keeps its first two).
+				if (e.d == -1)
+					edges[eid] = new Index4i(e.a, e.b, e.c, tid);
+			}
+			else
+			{
+				edgeLookup.Add(key, edges.Count);
+				edges.Add(new Index4i(a, b, tid, -1));
+			}
+		}
+
+		public Vector3d GetVertex(int vid) => vertices[vid];
+		public void SetVertex(int vid, Vector3d v) { vertices[vid] = v; }
+		public Vector3f GetVertexNormal(int vid) => normals != null ? normals[vid] : Vector3f.AxisY;
+		public void SetVertexNormal(int vid, Vector3f n) { if (normals != null) normals[vid] = n; }
+		public Vector3f GetVertexColor(int vid) => colors != null ? colors[vid] : Vector3f.One;
+		public void SetVertexColor(int vid, Vector3f c) { if (colors != null) colors[vid] = c; }
+		public Vector2f GetVertexUV(int vid) => uvs != null ? uvs[vid] : Vector2f.Zero;
+
+		public NewVertexInfo GetVertexAll(int vid)
+		{
+			var info = new NewVertexInfo(vertices[vid]);
+			if (normals != null) { info.n = normals[vid]; info.bHaveN = true; }
+			if (colors != null) { info.c = colors[vid]; info.bHaveC = true; }
+			if (uvs != null) { info.uv = uvs[vid]; info.bHaveUV = true; }
+			return info;
+		}
+
+		public Index3i GetTriangle(int tid) => triangles[tid];
+		public int GetTriangleGroup(int tid) => groups != null ? groups[tid] : 0;
+		public void SetTriangleGroup(int tid, int gid) { if (groups != null) groups[tid] = gid; }
+
+		public void GetTriVertices(int tid, ref Vector3d v0, ref Vector3d v1, ref Vector3d v2)
+		{
+			var t = triangles[tid];
+			v0 = vertices[t.a]; v1 = vertices[t.b]; v2 = vertices[t.c];
+		}
+
+		public Vector3d GetTriNormal(int tid)
+		{
+			var t = triangles[tid];
+			return (vertices[t.b] - vertices[t.a]).Cross(vertices[t.c] - vertices[t.a]).Normalized;
+		}
+
+		public double GetTriArea(int tid)
+		{
+			var t = triangles[tid];
+			return 0.5 * (vertices[t.b] - vertices[t.a]).Cross(vertices[t.c] - vertices[t.a]).Length;
+		}
+
+		public Vector3d GetTriCentroid(int tid)
+		{
+			var t = triangles[tid];
+			return (vertices[t.a] + vertices[t.b] + vertices[t.c]) / 3.0;
+		}
+
+		/// <summary>(vertex a, vertex b, triangle 0, triangle 1 or -1 on a boundary edge).</summary>
+		public Index4i GetEdge(int eid) => edges[eid];
+		public Index2i GetEdgeV(int eid) => new Index2i(edges[eid].a, edges[eid].b);
+		public Index2i GetEdgeT(int eid) => new Index2i(edges[eid].c, edges[eid].d);
+		public bool IsBoundaryEdge(int eid) => edges[eid].d == -1;
+
+		public int FindEdge(int a, int b) => edgeLookup.TryGetValue(EdgeKey(a, b), out int eid) ? eid : InvalidID;
+
+		public IEnumerable<int> VertexIndices()
+		{
+			for (int i = 0; i < vertices.Count; i++)
+				if (vertexAlive[i]) yield return i;
+		}
+
+		public IEnumerable<int> TriangleIndices()
+		{
+			for (int i = 0; i < triangles.Count; i++)
+				if (triangleAlive[i]) yield return i;
+		}
+
+		public IEnumerable<int> EdgeIndices() => Enumerable.Range(0, edges.Count);
+
+		public IEnumerable<int> BoundaryEdgeIndices()
+		{
+			for (int i = 0; i < edges.Count; i++)
+				if (edges[i].d == -1) yield return i;
+		}
+
+		public IEnumerable<Vector3d> Vertices()
+		{
+			for (int i = 0; i < vertices.Count; i++)
+				if (vertexAlive[i]) yield return vertices[i];
+		}
+
+		public IEnumerable<Index3i> Triangles()
+		{
+			for (int i = 0; i < triangles.Count; i++)
+				if (triangleAlive[i]) yield return triangles[i];
+		}
+
+		/// <summary>True when every edge has two triangles.</summary>
+		public bool IsClosed() => edges.All(e => e.d != -1);
+
+		public AxisAlignedBox3d GetBounds()
+		{
+			var box = AxisAlignedBox3d.Empty;
+			foreach (var v in Vertices())
+				box.Contain(v);
+			return box;
+		}
+
+		public AxisAlignedBox3d CachedBounds => GetBounds();
+
+		public void Translate(Vector3d d)
+		{
+			for (int i = 0; i < vertices.Count; i++)
+				vertices[i] = vertices[i] + d;
+		}
+	}
+}
