@@ -1,4 +1,3 @@
-using Eyeshot.ClipperLib;
 using g3;
 using gs;
 using devDept.Eyeshot.Entities;

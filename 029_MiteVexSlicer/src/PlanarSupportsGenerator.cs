@@ -1,6 +1,5 @@
 using g3;
 using gs;
-using gs.info;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.Eventing.Reader;

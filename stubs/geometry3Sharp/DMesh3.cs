@@ -64,6 +64,25 @@ namespace g3
 			}
 		}
 
+		public DMesh3(DMesh3 copy, bool bCompact, MeshComponents flags)
+			: this(copy, bCompact, (flags & MeshComponents.VertexNormals) != 0, (flags & MeshComponents.VertexColors) != 0, (flags & MeshComponents.VertexUVs) != 0)
+		{
+			if ((flags & MeshComponents.FaceGroups) == 0) groups = null;
+		}
+
+		public MeshComponents Components
+		{
+			get
+			{
+				var c = MeshComponents.None;
+				if (HasVertexNormals) c |= MeshComponents.VertexNormals;
+				if (HasVertexColors) c |= MeshComponents.VertexColors;
+				if (HasVertexUVs) c |= MeshComponents.VertexUVs;
+				if (HasTriangleGroups) c |= MeshComponents.FaceGroups;
+				return c;
+			}
+		}
+
 		void RemoveVertexSlot(int vid)
 		{
 			vertexAlive[vid] = false;

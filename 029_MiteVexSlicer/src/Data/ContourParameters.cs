@@ -37,6 +37,17 @@ namespace MiteVex.Slicer.Data
         public LineStippleSettings LineStippleSettings { get; set; } = new LineStippleSettings();
 
         /// <summary>
+        /// How closely ContourParametersComparer compares the float settings: the value is the
+        /// number of decimal digits that must agree.
+        /// </summary>
+        public enum LevelOfComparison
+        {
+            Low = 2,
+            Medium = 4,
+            High = 6
+        }
+
+        /// <summary>
         /// Compares the seven scalar settings with exact float equality. Stipple settings take no
         /// part, so instances that differ only there compare equal.
         /// </summary>

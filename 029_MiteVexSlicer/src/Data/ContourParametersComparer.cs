@@ -25,6 +25,10 @@ namespace MiteVex.Slicer.Data
             }
         }
 
+        public ContourParametersComparer(ContourParameters.LevelOfComparison level) : this((int)level)
+        {
+        }
+
         /// <summary>
         /// Integer and boolean fields must match exactly. Distance and BeamCompensation only need
         /// to differ by less than the tolerance.
