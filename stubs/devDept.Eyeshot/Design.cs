@@ -1,0 +1,51 @@
+// Stand-in for devDept Eyeshot's Design: the CAD viewport control (plain: it draws nothing) holding the document's entities and materials, and running work units.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using devDept.Eyeshot.Entities;
+
+namespace devDept.Eyeshot
+{
+    public class Design : UserControl
+    {
+        public Document Document { get; } = new Document();
+        public List<Entity> Entities => Document.Entities;
+        public List<Material> Materials => Document.Materials;
+
+        public bool IsBusy { get; private set; }
+
+        public event EventHandler WorkCompleted;
+        public event EventHandler WorkFailed;
+        public event EventHandler WorkCancelled;
+
+        /// <summary>Runs the unit's DoWork on a background worker, then, on this control's thread when it has a handle, the unit's WorkCompleted/WorkFailed/WorkCancelled and the matching event.</summary>
+        public void StartWork(WorkUnit workUnit)
+        {
+            var worker = new BackgroundWorker { WorkerSupportsCancellation = true, WorkerReportsProgress = true };
+            worker.DoWork += (s, e) => workUnit.DoWork(worker, e);
+            worker.RunWorkerCompleted += (s, e) =>
+            {
+                IsBusy = false;
+                if (e.Error != null)
+                {
+                    workUnit.Error = e.Error;
+                    workUnit.WorkFailed(this);
+                    WorkFailed?.Invoke(this, EventArgs.Empty);
+                }
+                else if (e.Cancelled)
+                {
+                    workUnit.WorkCancelled(this);
+                    WorkCancelled?.Invoke(this, EventArgs.Empty);
+                }
+                else
+                {
+                    workUnit.WorkCompleted(this);
+                    WorkCompleted?.Invoke(this, EventArgs.Empty);
+                }
+            };
+            IsBusy = true;
+            worker.RunWorkerAsync();
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for devDept Eyeshot's Document: what a Design shows and a document file stores (entities, materials).
+using System.Collections.Generic;
+using devDept.Eyeshot.Entities;
+
+namespace devDept.Eyeshot
+{
+    public class Document
+    {
+        public List<Entity> Entities { get; } = new List<Entity>();
+        public List<Material> Materials { get; } = new List<Material>();
+    }
+}

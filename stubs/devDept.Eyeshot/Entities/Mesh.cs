@@ -1,0 +1,54 @@
+// Stand-in for devDept Eyeshot's Mesh: vertices, index triangles and (for smooth natures) normals.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    [Serializable]
+    public class Mesh : Entity
+    {
+        /// <summary>What a mesh carries besides vertices and triangles (normals for smooth ones, colours for multicolour ones).</summary>
+        public enum natureType
+        {
+            Plain,
+            Smooth,
+            RichPlain,
+            RichSmooth,
+            MulticolorPlain,
+            MulticolorSmooth
+        }
+
+        public Point3D[] Vertices { get; set; } = new Point3D[0];
+        public IndexTriangle[] Triangles { get; set; } = new IndexTriangle[0];
+        public Vector3D[] Normals { get; set; } = new Vector3D[0];
+        public natureType MeshNature { get; set; }
+
+        public Mesh() { }
+        public Mesh(natureType nature) { MeshNature = nature; }
+
+        public Mesh(IList<Point3D> vertices, IList<IndexTriangle> triangles)
+        {
+            Vertices = vertices.ToArray();
+            Triangles = triangles.ToArray();
+        }
+
+        public Mesh(natureType nature, IList<Point3D> vertices, IList<IndexTriangle> triangles) : this(vertices, triangles) { MeshNature = nature; }
+
+        public override void TransformBy(Transformation transform)
+        {
+            for (int i = 0; i < Vertices.Length; i++) Vertices[i] = transform * Vertices[i];
+            for (int i = 0; i < Normals.Length; i++) { Normals[i] = transform * Normals[i]; Normals[i].Normalize(); }
+        }
+
+        protected override IEnumerable<Point3D> GetBoxPoints() => Vertices;
+
+        public override object Clone() => CopyAttributesTo(new Mesh(MeshNature)
+        {
+            Vertices = Vertices.Select(v => (Point3D)v.Clone()).ToArray(),
+            Triangles = Triangles.Select(t => (IndexTriangle)t.Clone()).ToArray(),
+            Normals = Normals.Select(n => (Vector3D)n.Clone()).ToArray()
+        });
+    }
+}

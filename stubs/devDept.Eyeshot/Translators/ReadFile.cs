@@ -1,0 +1,49 @@
+// Stand-in for devDept Eyeshot's ReadFile: a work unit that reads a document file (the stand-in's own layout, see DocumentFile); its thumbnail can be had without reading the rest.
+using System;
+using System.ComponentModel;
+using System.IO;
+using devDept.Eyeshot.Entities;
+using devDept.Serialization;
+
+namespace devDept.Eyeshot.Translators
+{
+    public class ReadFile : WorkUnit, IDisposable
+    {
+        private readonly Stream m_Stream;
+        private readonly bool m_LeaveOpen;
+        private readonly contentType m_Content;
+
+        public Entity[] Entities { get; private set; } = new Entity[0];
+        public Material[] Materials { get; private set; } = new Material[0];
+
+        public ReadFile(string fileName, contentType content = contentType.GeometryAndTessellation)
+            : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read), false, content) { }
+
+        public ReadFile(Stream stream, bool leaveOpen, contentType content)
+        {
+            m_Stream = stream;
+            m_LeaveOpen = leaveOpen;
+            m_Content = content;
+        }
+
+        /// <summary>The PNG bytes of the thumbnail saved with the document.</summary>
+        public byte[] GetThumbnail()
+        {
+            m_Stream.Position = 0;
+            return DocumentFile.ReadThumbnail(new BinaryReader(m_Stream, System.Text.Encoding.UTF8, true));
+        }
+
+        public override void DoWork(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
+        {
+            GetThumbnail();
+            DocumentFile.ReadContent(m_Stream, out var entities, out var materials);
+            Entities = m_Content == contentType.Materials ? new Entity[0] : entities;
+            Materials = materials;
+        }
+
+        public void Dispose()
+        {
+            if (!m_LeaveOpen) m_Stream.Dispose();
+        }
+    }
+}
