@@ -22,7 +22,7 @@ public class MedialAxis
     private readonly List<double[]> m_Centres = new List<double[]>();
     private readonly List<int[]> m_VoronoiEdges = new List<int[]>();
 
-    private readonly List<coord[]> m_Chains = new List<coord[]>();
+    private readonly List<double[]> m_Chains = new List<double[]>();
 
     public void Reset()
     {
@@ -57,7 +57,7 @@ public class MedialAxis
         }
     }
 
-    public List<coord[]> Chains() => new List<coord[]>(m_Chains);
+    public List<double[]> Chains() => new List<double[]>(m_Chains);
 
     private void ClearDiagram()
     {
@@ -352,13 +352,13 @@ public class MedialAxis
         var used = new bool[edges.Count];
         void Walk(int node, int first)
         {
-            var chain = new List<coord> { Coord(node) };
+            var chain = new List<double>(m_Centres[node]);
             int edge = first;
             while (edge >= 0 && !used[edge])
             {
                 used[edge] = true;
                 node = edges[edge][0] == node ? edges[edge][1] : edges[edge][0];
-                chain.Add(Coord(node));
+                chain.AddRange(m_Centres[node]);
                 var next = byNode[node];
                 edge = next.Count == 2 ? (next[0] == edge ? next[1] : next[0]) : -1;
             }
@@ -382,6 +382,4 @@ public class MedialAxis
             if (!used[i]) Walk(edges[i][0], i);
         }
     }
-
-    private coord Coord(int triangle) => new coord(m_Centres[triangle][0], m_Centres[triangle][1]);
 }

@@ -5,21 +5,21 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
-public static unsafe class VroniApi
+public static class VroniApi
 {
     private static readonly MedialAxis s_Engine = new MedialAxis();
 
-    private static vroniObject* s_Object;
+    private static IntPtr s_Object;
 
     /// <summary>
     /// The engine object; one block for the process, made on first use.
     /// </summary>
-    public static vroniObject* API_VD()
+    public static IntPtr API_VD()
     {
-        if (s_Object == null)
+        if (s_Object == IntPtr.Zero)
         {
-            s_Object = (vroniObject*)Marshal.AllocHGlobal(sizeof(vroniObject));
-            *s_Object = default;
+            s_Object = Marshal.AllocHGlobal(IntPtr.Size);
+            Marshal.WriteIntPtr(s_Object, IntPtr.Zero);
         }
 
         return s_Object;
@@ -37,40 +37,40 @@ public static unsafe class VroniApi
     }
 
     /// <summary>
-    /// Takes the sites of one input: isolated points, segments and arcs. valid tells whether there
-    /// was anything to compute on (at least one site, all coordinates finite).
+    /// Takes the sites of one input: isolated points (x, y), segments (x1, y1, x2, y2) and arcs
+    /// (x1, y1, x2, y2, xc, yc, ccw: non-zero when counter-clockwise). Returns whether there is
+    /// anything to compute on (at least one site, all coordinates finite).
     /// </summary>
-    public static void API_ArrayInput(NativeInputPoint* pnts, int num_pnts, in_segs* segs, int num_segs, in_arcs* arcs, int num_arcs, bool* valid)
+    public static bool API_ArrayInput(IList<double[]> pnts, IList<double[]> segs, IList<double[]> arcs)
     {
         s_Engine.Reset();
-        bool ok = num_pnts + num_segs + num_arcs > 0;
-        for (int i = 0; i < num_pnts; i++)
+        bool ok = pnts.Count + segs.Count + arcs.Count > 0;
+        foreach (var p in pnts)
         {
-            ok &= Finite(pnts[i].x, pnts[i].y);
-            s_Engine.AddPoint(pnts[i].x, pnts[i].y);
+            ok &= Finite(p, 2);
+            s_Engine.AddPoint(p[0], p[1]);
         }
 
-        for (int i = 0; i < num_segs; i++)
+        foreach (var s in segs)
         {
-            ok &= Finite(segs[i].x1, segs[i].y1) && Finite(segs[i].x2, segs[i].y2);
-            s_Engine.AddSegment(segs[i].x1, segs[i].y1, segs[i].x2, segs[i].y2);
+            ok &= Finite(s, 4);
+            s_Engine.AddSegment(s[0], s[1], s[2], s[3]);
         }
 
-        for (int i = 0; i < num_arcs; i++)
+        foreach (var a in arcs)
         {
-            in_arcs a = arcs[i];
-            ok &= Finite(a.x1, a.y1) && Finite(a.x2, a.y2) && Finite(a.xc, a.yc);
-            s_Engine.AddArc(a.x1, a.y1, a.x2, a.y2, a.xc, a.yc, a.ccw != 0);
+            ok &= Finite(a, 6);
+            s_Engine.AddArc(a[0], a[1], a[2], a[3], a[4], a[5], a[6] != 0);
         }
 
-        *valid = ok;
+        return ok;
     }
 
     /// <summary>
     /// Computes the Voronoi diagram of the sites given last; new_data false keeps the diagram
     /// already computed.
     /// </summary>
-    public static void API_ComputeVD(bool save_data, bool new_data, bool time, int bound, int sample, int approx, sbyte* output_file, bool discard_duplicate_sites, bool pnts_only, bool write_vd_dt, sbyte* vd_dt_file, bool clean_up)
+    public static void API_ComputeVD(bool save_data, bool new_data, bool time, int bound, int sample, int approx, IntPtr output_file, bool discard_duplicate_sites, bool pnts_only, bool write_vd_dt, IntPtr vd_dt_file, bool clean_up)
     {
         if (new_data)
         {
@@ -90,16 +90,24 @@ public static unsafe class VroniApi
         s_Engine.SelectMedialAxis(angle, wmat_dist, left_wmat, right_wmat);
     }
 
-    public static void API_ComputeOff(bool time, sbyte* off_file, bool write_off, bool dxf_format, double t_offset, double d_offset, bool auto_offset, bool left_offset, bool right_offset)
+    public static void API_ComputeOff(bool time, IntPtr off_file, bool write_off, bool dxf_format, double t_offset, double d_offset, bool auto_offset, bool left_offset, bool right_offset)
     {
         throw new NotSupportedException("Offset curves are not computed by the VRONI stand-in.");
     }
 
     /// <summary>
-    /// The medial axis selected by API_ComputeWMAT as chains of points: each chain runs between
-    /// branch points or ends of the axis (or round a closed loop).
+    /// The medial axis selected by API_ComputeWMAT as chains of points (x0, y0, x1, y1, ...): each
+    /// chain runs between branch points or ends of the axis (or round a closed loop).
     /// </summary>
-    public static List<coord[]> API_OutputMAChains() => s_Engine.Chains();
+    public static List<double[]> API_OutputMAChains() => s_Engine.Chains();
 
-    private static bool Finite(double x, double y) => !double.IsNaN(x) && !double.IsInfinity(x) && !double.IsNaN(y) && !double.IsInfinity(y);
+    private static bool Finite(double[] values, int count)
+    {
+        for (int i = 0; i < count; i++)
+        {
+            if (double.IsNaN(values[i]) || double.IsInfinity(values[i])) return false;
+        }
+
+        return true;
+    }
 }
