@@ -12,7 +12,8 @@ namespace devDept.Geometry
         public double[] KnotVectorV;
         public Point4D[,] ControlPoints;
 
-        public NurbsSurf(int degreeU, double[] knotsU, int degreeV, double[] knotsV, Point4D[,] controlPoints)
+        /// <summary>The last argument (0 from the callers) changes nothing in the stand-in.</summary>
+        public NurbsSurf(int degreeU, double[] knotsU, int degreeV, double[] knotsV, Point4D[,] controlPoints, int kind = 0)
         {
             DegreeU = degreeU; KnotVectorU = knotsU;
             DegreeV = degreeV; KnotVectorV = knotsV;
