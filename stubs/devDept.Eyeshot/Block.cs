@@ -1,0 +1,20 @@
+// Stand-in for devDept Eyeshot's Block: a named group of entities (in given units) that block references insert.
+using System;
+using System.Collections.Generic;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot
+{
+    [Serializable]
+    public class Block
+    {
+        public string Name { get; set; }
+        public linearUnitsType Units { get; set; } = linearUnitsType.Millimeters;
+        public List<Entity> Entities { get; } = new List<Entity>();
+        public object CustomData { get; set; }
+
+        public Block(string name) { Name = name; }
+        public Block(string name, linearUnitsType units) : this(name) { Units = units; }
+    }
+}

@@ -1,0 +1,25 @@
+// Stand-in for devDept Eyeshot's PointCloud: an entity made of points.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    [Serializable]
+    public class PointCloud : Entity
+    {
+        public Point3D[] Vertices { get; set; }
+
+        public PointCloud(IEnumerable<Point3D> points) { Vertices = points.ToArray(); }
+
+        public override void TransformBy(Transformation transform)
+        {
+            for (int i = 0; i < Vertices.Length; i++) Vertices[i] = transform * Vertices[i];
+        }
+
+        protected override IEnumerable<Point3D> GetBoxPoints() => Vertices;
+
+        public override object Clone() => CopyAttributesTo(new PointCloud(Vertices.Select(v => (Point3D)v.Clone())));
+    }
+}
