@@ -74,16 +74,3 @@ internal struct _EXCEPTION_POINTERS
 {
     private long _storage;
 }
-
-namespace std
-{
-    /// <summary>
-    /// The base of the native streams, as IsStreamGood, GetStreamFlags and the position imports take it.
-    /// </summary>
-    [StructLayout(LayoutKind.Sequential, Size = 72)]
-    [NativeCppClass]
-    internal struct ios_base
-    {
-        private long _storage;
-    }
-}

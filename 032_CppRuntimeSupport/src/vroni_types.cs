@@ -2,17 +2,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 // VRONI's native types as this assembly holds them: the input sites and coordinates the wrapper
-// reads and writes field by field, and the engine object it takes from API_VD.
-
-/// <summary>
-/// The engine object API_VD hands out; only its address crosses into managed code.
-/// </summary>
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-public struct vroniObject
-{
-    private long _storage;
-}
+// reads and writes field by field (the engine object, vroniObject, stands in native_blocks.cs).
 
 /// <summary>
 /// An input point site (16 bytes, as InputPoint frees it).
