@@ -2,11 +2,12 @@
 using System;
 using System.Drawing;
 using devDept.Geometry;
+using devDept.Graphics;
 
 namespace devDept.Eyeshot.Entities
 {
     [Serializable]
-    public abstract class Entity : ICloneable
+    public abstract class Entity : ICloneable, ISelectableItem, IDisposable
     {
         public Color Color { get; set; } = Color.Black;
         public colorMethodType ColorMethod { get; set; } = colorMethodType.byLayer;
@@ -61,5 +62,82 @@ namespace devDept.Eyeshot.Entities
             target.MaterialName = MaterialName;
             return target;
         }
+            // ---- Drawing, bounding boxes, tessellation and serialization as the viewport calls them.
+        // The renderer is plain: the drawing hooks do nothing; the boxes are computed from the geometry.
+        public virtual Point3D[] Vertices { get; set; }
+
+        public virtual void Regen(RegenParams data) => Regen(data.ChordalErr);
+
+        public virtual object CloneWithTessellation() => Clone();
+
+        public virtual devDept.Serialization.EntitySurrogate ConvertToSurrogate() => new devDept.Serialization.EntitySurrogate(this);
+
+        /// <summary>Box of the entity, in the frame of the block references walked to reach it.</summary>
+        protected virtual bool ComputeBoundingBox(TraversalParams data, out Point3D boxMin, out Point3D boxMax)
+        {
+            boxMin = boxMax = null;
+            foreach (var p0 in GetBoxPoints())
+            {
+                var p = data?.Transformation != null ? data.Transformation * p0 : p0;
+                if (boxMin == null) { boxMin = new Point3D(p); boxMax = new Point3D(p); continue; }
+                boxMin.X = Math.Min(boxMin.X, p.X); boxMin.Y = Math.Min(boxMin.Y, p.Y); boxMin.Z = Math.Min(boxMin.Z, p.Z);
+                boxMax.X = Math.Max(boxMax.X, p.X); boxMax.Y = Math.Max(boxMax.Y, p.Y); boxMax.Z = Math.Max(boxMax.Z, p.Z);
+            }
+            return boxMin != null;
+        }
+
+        /// <summary>Extends the given box by the entity under the given transformation; false when it has no points.</summary>
+        protected virtual bool CombineBoundingBox(Transformation transform, Point3D boxMin, Point3D boxMax)
+        {
+            if (!ComputeBoundingBox(new TraversalParams(transform), out var min, out var max)) return false;
+            boxMin.X = Math.Min(boxMin.X, min.X); boxMin.Y = Math.Min(boxMin.Y, min.Y); boxMin.Z = Math.Min(boxMin.Z, min.Z);
+            boxMax.X = Math.Max(boxMax.X, max.X); boxMax.Y = Math.Max(boxMax.Y, max.Y); boxMax.Z = Math.Max(boxMax.Z, max.Z);
+            return true;
+        }
+
+        public virtual Point3D[] EstimateBoundingBox(BlockKeyedCollection blocks, LayerKeyedCollection layers)
+        {
+            return ComputeBoundingBox(new TraversalParams(), out var min, out var max) ? new[] { min, max } : new Point3D[0];
+        }
+
+        public virtual void UpdateOrientedBoundingBox(TraversalParams data, bool keepCurrent) { }
+        public virtual bool IsInFrustum(FrustumParams data, Point3D center, double radius) => true;
+        public virtual void Compile(CompileParams data) { }
+        public virtual void Dispose() { }
+        public virtual void MoveTo(DrawParams data) { }
+        protected virtual void InitGraphicsData(RenderContextBase renderContext) { }
+        protected virtual void DrawEntity(RenderContextBase context, object myParams) { }
+        protected virtual void SetShader(DrawParams data) { }
+        protected virtual void Render(RenderParams data) { }
+        protected virtual void Draw(DrawParams data) { }
+        protected virtual void DrawFast(DrawParams data) { }
+        protected virtual void DrawFlat(DrawParams data) { }
+        protected virtual void DrawFlatFast(DrawParams data) { }
+        protected virtual void DrawFlatSelected(DrawParams data) { }
+        protected virtual void DrawWire(DrawParams data) { }
+        protected virtual void DrawWireframe(DrawParams data) { }
+        protected virtual void DrawWireframeSelected(DrawParams data) { }
+        protected virtual void DrawEdges(DrawParams data) { }
+        protected virtual void DrawIsocurves(DrawParams data) { }
+        protected virtual void DrawIsocurvesForFlat(DrawParams data) { }
+        protected virtual void DrawSelected(DrawParams data) { }
+        protected virtual void DrawSelectedVertices(DrawParams data) { }
+        protected virtual void DrawVertices(DrawParams data) { }
+        protected virtual void DrawNormals(DrawParams data) { }
+        protected virtual void DrawDirection(DrawParams data) { }
+        protected virtual void DrawHiddenLines(DrawParams data) { }
+        protected virtual void DrawHiddenLinesFast(DrawParams data) { }
+        protected virtual void DrawHiddenLinesMaterial(RenderParams data) { }
+        protected virtual void DrawHiddenLinesMaterialFast(RenderParams data) { }
+        protected virtual void DrawForShadow(RenderParams data) { }
+        protected virtual bool DrawTrianglesForShadowMap(DrawEntitiesParams data) => false;
+        protected virtual void DrawSilhouettes(DrawSilhouettesParams data) { }
+        protected virtual void DrawForSelection(DrawForSelectionParams data) { }
+        protected virtual void DrawForSelectionWireframe(DrawForSelectionParams data) { }
+        protected virtual void DrawForSelectionVertices(DrawForSelectionParams data) { }
+        protected virtual void DrawForSelectionFaces(DrawForSelectionParams data) { }
+        protected virtual void DrawForSelectionEdges(DrawForSelectionParams data) { }
+        protected virtual void ComputeOffsetOnCameraAxes(OffsetOnCameraAxesParams data) { }
+        protected virtual void Animate(int frameNr) { }
     }
 }

@@ -1,0 +1,16 @@
+// Stand-in for devDept Eyeshot's CompileParams: what an entity compiles its drawing buffers with (plain renderer).
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using devDept.Geometry;
+using devDept.Eyeshot.Entities;
+using devDept.Graphics;
+
+namespace devDept.Eyeshot
+{
+    public class CompileParams
+    {
+        public RenderContextBase RenderContext { get; set; }
+    }
+}

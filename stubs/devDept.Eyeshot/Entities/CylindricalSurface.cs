@@ -1,0 +1,23 @@
+// Stand-in for devDept Eyeshot's CylindricalSurface: a cylinder surface entity (axis plane and radius).
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    [Serializable]
+    public class CylindricalSurface : Surface
+    {
+        public Plane Plane { get; set; } = Plane.XY;
+        public double Radius { get; set; }
+
+        public CylindricalSurface() { }
+        public CylindricalSurface(Plane plane, double radius) { Plane = plane; Radius = radius; }
+
+        public override void TransformBy(Transformation transform) { Plane.TransformBy(transform); }
+
+        public override object Clone() => CopyAttributesTo(new CylindricalSurface((Plane)Plane.Clone(), Radius));
+    }
+}

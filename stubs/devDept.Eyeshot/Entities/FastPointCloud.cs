@@ -1,0 +1,16 @@
+// Stand-in for devDept Eyeshot's FastPointCloud: a point cloud drawn from prepared buffers; here a PointCloud.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    [Serializable]
+    public class FastPointCloud : PointCloud
+    {
+        public FastPointCloud() { }
+        public FastPointCloud(IList<Point3D> vertices) : base(vertices) { }
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for devDept Eyeshot's Surface: a surface entity over a parametric surface of devDept.Geometry.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    [Serializable]
+    public class Surface : Entity
+    {
+        public Surface() { }
+
+        public override void TransformBy(Transformation transform) { }
+
+        public override object Clone() => CopyAttributesTo(new Surface());
+    }
+}

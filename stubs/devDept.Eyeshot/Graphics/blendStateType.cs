@@ -1,0 +1,15 @@
+// Stand-in for devDept Eyeshot's blendStateType: an enumeration of the renderer's state.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using devDept.Geometry;
+
+namespace devDept.Graphics
+{
+    public enum blendStateType
+    {
+        NoBlend,
+        Blend,
+        BlendAdd
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for devDept Eyeshot's shaderType: an enumeration of the renderer's state.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using devDept.Geometry;
+
+namespace devDept.Graphics
+{
+    public enum shaderType
+    {
+        NoLights,
+        Flat,
+        Standard,
+        StandardLights,
+        Lines,
+        ThickLines,
+        Points
+    }
+}

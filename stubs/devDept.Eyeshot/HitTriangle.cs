@@ -1,0 +1,20 @@
+// Stand-in for devDept Eyeshot's HitTriangle: a triangle hit by a ray through the viewport: the entity, the triangle and the point.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using devDept.Geometry;
+using devDept.Eyeshot.Entities;
+using devDept.Graphics;
+
+namespace devDept.Eyeshot
+{
+    public class HitTriangle
+    {
+        public HitTriangle(Entity entity, int triangleIndex, Point3D intersectionPoint) { Entity = entity; TriangleIndex = triangleIndex; IntersectionPoint = intersectionPoint; }
+
+        public Entity Entity { get; }
+        public int TriangleIndex { get; }
+        public Point3D IntersectionPoint { get; }
+    }
+}

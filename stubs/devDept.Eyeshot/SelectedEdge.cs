@@ -1,0 +1,16 @@
+// Stand-in for devDept Eyeshot's SelectedEdge: an edge of a picked entity.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using devDept.Geometry;
+using devDept.Eyeshot.Entities;
+using devDept.Graphics;
+
+namespace devDept.Eyeshot
+{
+    public class SelectedEdge : SelectedSubItem
+    {
+        public SelectedEdge(Stack<BlockReference> parents, ISelectableItem item, int index) : base(parents, item, index) { }
+    }
+}

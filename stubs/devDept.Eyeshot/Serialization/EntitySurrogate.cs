@@ -1,0 +1,45 @@
+// Stand-in for devDept Eyeshot's EntitySurrogate: the serializable form of an entity: its common attributes.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using devDept.Geometry;
+using devDept.Eyeshot;
+using devDept.Eyeshot.Entities;
+
+namespace devDept.Serialization
+{
+    public class EntitySurrogate : Surrogate<Entity>
+    {
+        public EntitySurrogate() { }
+        public EntitySurrogate(Entity entity) : base(entity) { }
+
+        public int ColorArgb { get; set; }
+        public colorMethodType ColorMethod { get; set; }
+        public string LayerName { get; set; }
+        public bool Visible { get; set; }
+        public float LineWeight { get; set; }
+        public string MaterialName { get; set; }
+
+        protected override Entity ConvertToObject() { throw new NotSupportedException("an entity of this kind has no serializable form here"); }
+
+        protected override void CopyDataToObject(Entity entity)
+        {
+            entity.Color = Color.FromArgb(ColorArgb);
+            entity.ColorMethod = ColorMethod;
+            entity.LayerName = LayerName;
+            entity.Visible = Visible;
+            entity.LineWeight = LineWeight;
+            entity.MaterialName = MaterialName;
+        }
+
+        protected override void CopyDataFromObject(Entity entity)
+        {
+            ColorArgb = entity.Color.ToArgb();
+            ColorMethod = entity.ColorMethod;
+            LayerName = entity.LayerName;
+            Visible = entity.Visible;
+            LineWeight = entity.LineWeight;
+            MaterialName = entity.MaterialName;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for devDept Eyeshot's TraversalParams: what is passed down when entities are walked (the transformation of the block references on the way).
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using devDept.Geometry;
+using devDept.Eyeshot.Entities;
+using devDept.Graphics;
+
+namespace devDept.Eyeshot
+{
+    public class TraversalParams
+    {
+        public TraversalParams() { }
+        public TraversalParams(Transformation transformation) { Transformation = transformation; }
+
+        public Transformation Transformation { get; set; }
+        public BlockKeyedCollection Blocks { get; set; }
+    }
+}

@@ -1,0 +1,26 @@
+// Stand-in for devDept Eyeshot's actionType: an enumeration the viewport uses.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using devDept.Geometry;
+using devDept.Eyeshot.Entities;
+using devDept.Graphics;
+
+namespace devDept.Eyeshot
+{
+    public enum actionType
+    {
+        None,
+        SelectByPick,
+        SelectByBox,
+        SelectVisibleByPick,
+        SelectVisibleByBox,
+        SelectVisibleByPolygon,
+        SelectByPolygon,
+        Zoom,
+        Pan,
+        Rotate,
+        ZoomWindow
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for devDept Eyeshot's ssiFailureType: an enumeration the viewport uses.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using devDept.Geometry;
+using devDept.Eyeshot.Entities;
+using devDept.Graphics;
+
+namespace devDept.Eyeshot
+{
+    public enum ssiFailureType
+    {
+        Success,
+        Failed,
+        NoIntersection
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for devDept Eyeshot's IndexTriangle: a triangle as three vertex indices into a mesh's vertex array.
+using System;
+
+namespace devDept.Geometry
+{
+    [Serializable]
+    public class IndexTriangle : ICloneable
+    {
+        public int V1;
+        public int V2;
+        public int V3;
+
+        public IndexTriangle() { }
+        public IndexTriangle(int v1, int v2, int v3) { V1 = v1; V2 = v2; V3 = v3; }
+
+        public virtual object Clone() => new IndexTriangle(V1, V2, V3);
+        public override string ToString() => V1 + ", " + V2 + ", " + V3;
+    }
+}
