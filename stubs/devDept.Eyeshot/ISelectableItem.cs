@@ -1,12 +1,4 @@
-// Stand-in for devDept Eyeshot's ISelectableItem: what can be selected in the viewport.
-using System;
-using System.Collections.Generic;
-using System.Drawing;
-using System.Linq;
-using devDept.Geometry;
-using devDept.Eyeshot.Entities;
-using devDept.Graphics;
-
+// Stand-in for devDept Eyeshot's ISelectableItem: what a viewport selection can point at (entities, and their faces, edges, vertices through SelectedSubItem).
 namespace devDept.Eyeshot
 {
     public interface ISelectableItem

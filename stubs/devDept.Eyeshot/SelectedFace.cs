@@ -1,11 +1,6 @@
-// Stand-in for devDept Eyeshot's SelectedFace: a face of a picked entity.
-using System;
+// Stand-in for devDept Eyeshot's SelectedFace: a picked face of an entity, by index.
 using System.Collections.Generic;
-using System.Drawing;
-using System.Linq;
-using devDept.Geometry;
 using devDept.Eyeshot.Entities;
-using devDept.Graphics;
 
 namespace devDept.Eyeshot
 {

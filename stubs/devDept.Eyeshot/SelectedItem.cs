@@ -1,32 +1,26 @@
-// Stand-in for devDept Eyeshot's SelectedItem: an item picked in the viewport, with the block references it was reached through.
-using System;
+// Stand-in for devDept Eyeshot's SelectedItem: a picked item with the chain of block references it was reached through.
 using System.Collections.Generic;
-using System.Drawing;
-using System.Linq;
-using devDept.Geometry;
 using devDept.Eyeshot.Entities;
-using devDept.Graphics;
 
 namespace devDept.Eyeshot
 {
     public class SelectedItem
     {
-        public SelectedItem(ISelectableItem item) : this(null, item) { }
+        public ISelectableItem Item { get; set; }
+        /// <summary>Block references from the outermost down to the one holding Item.</summary>
+        public Stack<BlockReference> Parents { get; set; }
+
+        public SelectedItem(ISelectableItem item) : this(new Stack<BlockReference>(), item) { }
+
         public SelectedItem(Stack<BlockReference> parents, ISelectableItem item)
         {
             Parents = parents ?? new Stack<BlockReference>();
             Item = item;
         }
 
-        public ISelectableItem Item { get; set; }
-        public Stack<BlockReference> Parents { get; set; }
-
-        public virtual bool Selected
+        public virtual void Select(bool value)
         {
-            get => Item != null && Item.Selected;
-            set { if (Item != null) Item.Selected = value; }
+            if (Item != null) Item.Selected = value;
         }
-
-        public virtual void Select(bool value) { Selected = value; }
     }
 }

@@ -13,6 +13,8 @@ namespace devDept.Geometry
         public IndexTriangle() { }
         public IndexTriangle(int v1, int v2, int v3) { V1 = v1; V2 = v2; V3 = v3; }
 
+        public virtual void Flip() { var t = V2; V2 = V3; V3 = t; }
+
         public virtual object Clone() => new IndexTriangle(V1, V2, V3);
         public override string ToString() => V1 + ", " + V2 + ", " + V3;
     }

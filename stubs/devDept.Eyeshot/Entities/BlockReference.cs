@@ -1,8 +1,5 @@
-// Stand-in for devDept Eyeshot's BlockReference: an entity that places a named block with a transformation.
+// Stand-in for devDept Eyeshot's BlockReference: an insertion of a named block, placed by a transformation.
 using System;
-using System.Collections.Generic;
-using System.Drawing;
-using System.Linq;
 using devDept.Geometry;
 
 namespace devDept.Eyeshot.Entities
@@ -14,12 +11,14 @@ namespace devDept.Eyeshot.Entities
         public Transformation Transformation { get; set; } = new Identity();
 
         public BlockReference(string blockName) { BlockName = blockName; }
-        public BlockReference(Transformation transformation, string blockName) { Transformation = transformation; BlockName = blockName; }
-        public BlockReference(Point3D insPoint, string blockName, double rotationAngle) : this(new Translation(insPoint.X, insPoint.Y, insPoint.Z) * new Rotation(rotationAngle, Vector3D.AxisZ), blockName) { }
 
-        public Point3D InsertionPoint => Transformation * Point3D.Origin;
+        public BlockReference(Transformation transformation, string blockName)
+        {
+            Transformation = transformation;
+            BlockName = blockName;
+        }
 
-        public override void TransformBy(Transformation transform) { Transformation = transform * Transformation; }
+        public override void TransformBy(Transformation transform) => Transformation = transform * Transformation;
 
         public override object Clone() => CopyAttributesTo(new BlockReference((Transformation)Transformation.Clone(), BlockName));
     }
