@@ -2,6 +2,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using devDept.Eyeshot;
+using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.Rhino3DM;
@@ -10,6 +11,7 @@ using Rhino.FileIO;
 using Rhino.Geometry;
 using Xunit;
 using Brep = devDept.Eyeshot.Entities.Brep;
+using Layer = Rhino.DocObjects.Layer;
 using Mesh = devDept.Eyeshot.Entities.Mesh;
 
 namespace Tests.Rhino3DM
