@@ -1,22 +1,20 @@
-// Stand-in for devDept Eyeshot's Block: a named group of entities placed by block references.
+// Stand-in for devDept Eyeshot's Block: a named group of entities (in given units) that block references insert.
 using System;
 using System.Collections.Generic;
-using System.Drawing;
-using System.Linq;
-using devDept.Geometry;
 using devDept.Eyeshot.Entities;
-using devDept.Graphics;
+using devDept.Geometry;
 
 namespace devDept.Eyeshot
 {
+    [Serializable]
     public class Block
     {
-        public Block(string name) { Name = name; Entities = new EntityList(); }
-        public Block(string name, linearUnitsType units) : this(name) { Units = units; }
-
         public string Name { get; set; }
-        public linearUnitsType Units { get; set; }
-        public EntityList Entities { get; set; }
-        public Point3D BasePoint { get; set; } = Point3D.Origin;
+        public linearUnitsType Units { get; set; } = linearUnitsType.Millimeters;
+        public List<Entity> Entities { get; } = new List<Entity>();
+        public object CustomData { get; set; }
+
+        public Block(string name) { Name = name; }
+        public Block(string name, linearUnitsType units) : this(name) { Units = units; }
     }
 }

@@ -1,7 +1,6 @@
 // Stand-in for devDept Eyeshot's Region: a planar area bounded by closed contours (the first the outer one).
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Linq;
 using devDept.Geometry;
 
@@ -10,51 +9,38 @@ namespace devDept.Eyeshot.Entities
     [Serializable]
     public class Region : Entity
     {
-        public List<ICurve> ContourList { get; set; }
-        public Plane Plane { get; set; }
+        public List<ICurve> ContourList { get; set; } = new List<ICurve>();
 
-        public Region(params ICurve[] contours) : this((IList<ICurve>)contours) { }
-        public Region(IList<ICurve> contours) : this(contours, null, false) { }
-        public Region(IList<ICurve> contours, Plane plane, bool checkOrientation = false)
-        {
-            ContourList = contours.ToList();
-            Plane = plane ?? PlaneOf(contours);
-        }
+        public Region(params ICurve[] contours) { ContourList.AddRange(contours); }
+        public Region(IEnumerable<ICurve> contours) { ContourList.AddRange(contours); }
 
-        /// <summary>The plane through three well spread points of the first contour (XY when they are collinear).</summary>
-        private static Plane PlaneOf(IList<ICurve> contours)
+        /// <summary>The plane of the outer contour, from three of its points far apart.</summary>
+        public Plane Plane
         {
-            if (contours.Count == 0) return Plane.XY;
-            var c = contours[0];
-            var d = c.Domain;
-            var a = c.PointAt(d.Min);
-            Vector3D best = null;
-            for (int i = 1; i < 16; i++)
-                for (int j = i + 1; j < 16; j++)
-                {
-                    var n = Vector3D.Cross(c.PointAt(d.ParameterAt(i / 16.0)) - a, c.PointAt(d.ParameterAt(j / 16.0)) - a);
-                    if (best == null || n.Length > best.Length) best = n;
-                }
-            if (best == null || best.Length < 1e-12) return Plane.XY;
-            best.Normalize();
-            return new Plane(a, best);
+            get
+            {
+                var c = ContourList[0];
+                var d = c.Domain;
+                var pts = Enumerable.Range(0, 64).Select(i => c.PointAt(d.ParameterAt(i / 64.0))).ToList();
+                var p0 = pts[0];
+                var p1 = pts.OrderByDescending(p => p.DistanceTo(p0)).First();
+                var p2 = pts.OrderByDescending(p => Vector3D.Cross(p1 - p0, p - p0).Length).First();
+                var normal = Vector3D.Cross(p1 - p0, p2 - p0);
+                return new Plane(p0, normal);
+            }
         }
 
         public override void TransformBy(Transformation transform)
         {
             foreach (var c in ContourList) c.TransformBy(transform);
-            Plane.TransformBy(transform);
         }
 
         protected override IEnumerable<Point3D> GetBoxPoints()
         {
             foreach (var c in ContourList)
-            {
-                var d = c.Domain;
-                for (int i = 0; i <= 32; i++) yield return c.PointAt(d.ParameterAt(i / 32.0));
-            }
+                for (int i = 0; i <= 32; i++) yield return c.PointAt(c.Domain.ParameterAt(i / 32.0));
         }
 
-        public override object Clone() => CopyAttributesTo(new Region(ContourList.Select(c => (ICurve)((Entity)c).Clone()).ToList(), (Plane)Plane.Clone()));
+        public override object Clone() => CopyAttributesTo(new Region(ContourList.Select(c => (ICurve)((ICloneable)c).Clone())));
     }
 }
