@@ -1,22 +1,43 @@
-// Stand-in for DevExpress's BaseLayoutItem: a named rectangle of a LayoutControl, with an optional caption.
-using System;
+// Stand-in for DevExpress's BaseLayoutItem: a named rectangle of a LayoutControl (location relative to its group), with an optional caption.
 using System.ComponentModel;
 using System.Drawing;
+using DevExpress.Utils;
+using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraLayout
 {
     public class BaseLayoutItem : Component, ISupportInitialize
     {
         private Point m_Location;
-        private Size m_Size;
+        protected Size m_Size;
+        private LayoutVisibility m_Visibility = LayoutVisibility.Always;
+        private bool m_Enabled = true;
+        private bool m_TextVisible = true;
+        private string m_Text;
 
         public string Name { get; set; }
 
-        public string Text { get; set; }
+        public object Tag { get; set; }
 
-        public bool TextVisible { get; set; } = true;
+        public string Text
+        {
+            get { return m_Text ?? Name; }
+            set { m_Text = value; OnChanged(); }
+        }
+
+        public string CustomizationFormText { get; set; }
+
+        public bool TextVisible
+        {
+            get { return m_TextVisible; }
+            set { m_TextVisible = value; OnChanged(); }
+        }
 
         public Size TextSize { get; set; }
+
+        public Locations TextLocation { get; set; }
+
+        public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
 
         public LayoutControlGroup Parent { get; internal set; }
 
@@ -35,6 +56,55 @@ namespace DevExpress.XtraLayout
         public Rectangle Bounds
         {
             get { return new Rectangle(m_Location, m_Size); }
+        }
+
+        public Size MinSize { get; set; }
+
+        public Size MaxSize { get; set; }
+
+        public SizeConstraintsType SizeConstraintsType { get; set; }
+
+        private Padding m_Padding = new Padding(2);
+
+        public Padding Padding
+        {
+            get { return m_Padding; }
+            set { m_Padding = value; PaddingSet = true; OnChanged(); }
+        }
+
+        internal bool PaddingSet { get; private set; }
+
+        public Padding Spacing { get; set; }
+
+        public LayoutVisibility Visibility
+        {
+            get { return m_Visibility; }
+            set { m_Visibility = value; OnChanged(); }
+        }
+
+        public bool Enabled
+        {
+            get { return m_Enabled; }
+            set { m_Enabled = value; OnChanged(); }
+        }
+
+        // Shown unless it or one of its groups is hidden or collapsed.
+        internal bool IsShown
+        {
+            get
+            {
+                if (m_Visibility == LayoutVisibility.Never || m_Visibility == LayoutVisibility.OnlyInCustomization)
+                    return false;
+                return Parent == null || (Parent.IsShown && Parent.Expanded);
+            }
+        }
+
+        /// <summary>
+        /// Puts this item beside <paramref name="baseItem"/>, in the group of that item.
+        /// </summary>
+        public void Move(BaseLayoutItem baseItem, InsertType insertType)
+        {
+            baseItem.Parent.AddItem(this, baseItem, insertType);
         }
 
         public virtual void BeginInit()

@@ -1,18 +1,37 @@
-// Stand-in for DevExpress's LayoutControl: a Windows Forms container that places each item's control in the item's cell.
+// Stand-in for DevExpress's LayoutControl: a Windows Forms container that places each shown item's control in the item's cell,
+// with captions beside or above; hidden items and collapsed groups hide their controls.
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.Utils;
+using Padding = DevExpress.XtraLayout.Utils.Padding;
 
 namespace DevExpress.XtraLayout
 {
     public class LayoutControl : ContainerControl, ISupportInitialize
     {
-        // Margin around the root group and inside each cell, in pixels.
+        // Indent of a group's items when no padding is set on it, and height of a group caption.
         private const int RootIndent = 10;
-        private const int ItemPadding = 2;
+        private const int GroupIndent = 4;
+        private const int CaptionHeight = 32;
 
         private LayoutControlGroup m_Root;
-        private bool m_Initializing;
+        private int m_Suspended;
+        private double m_ScaleX = 1;
+
+        public LayoutControl()
+        {
+            Root = new LayoutControlGroup { GroupBordersVisible = false, TextVisible = false };
+        }
+
+        public event EventHandler LayoutUpdate;
+
+        public OptionsView OptionsView { get; } = new OptionsView();
+
+        public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
+
+        public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
 
         public LayoutControlGroup Root
         {
@@ -30,64 +49,157 @@ namespace DevExpress.XtraLayout
 
         public void BeginInit()
         {
-            m_Initializing = true;
+            m_Suspended++;
         }
 
         public void EndInit()
         {
-            m_Initializing = false;
+            m_Suspended--;
+            PerformLayout();
+        }
+
+        public void BeginUpdate()
+        {
+            m_Suspended++;
+        }
+
+        public void EndUpdate()
+        {
+            m_Suspended--;
+            PerformLayout();
+        }
+
+        /// <summary>
+        /// Lays the items out again after they changed.
+        /// </summary>
+        public void LayoutChanged()
+        {
             PerformLayout();
         }
 
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
-            if (m_Initializing || m_Root == null)
+            if (m_Suspended > 0 || m_Root == null)
                 return;
-            LayoutGroup(m_Root, new Point(RootIndent, RootIndent));
+            m_Root.SetSize(ClientSize);
+            Point origin = GroupOrigin(m_Root, Point.Empty, true);
+            int extent = 0;
+            foreach (BaseLayoutItem item in m_Root.Items)
+                extent = Math.Max(extent, item.Location.X + item.Size.Width);
+            // The items stretch or shrink to the control's width, as laid out at design time.
+            m_ScaleX = extent > 0 ? Math.Max(0, ClientSize.Width - 2 * origin.X) / (double)extent : 1;
+            LayoutGroup(m_Root, origin, true);
             Invalidate();
+            LayoutUpdate?.Invoke(this, EventArgs.Empty);
         }
 
-        private void LayoutGroup(LayoutControlGroup group, Point origin)
+        private Point GroupOrigin(LayoutControlGroup group, Point location, bool isRoot)
+        {
+            Padding padding = group.Padding;
+            if (!group.PaddingSet)
+            {
+                int indent = isRoot ? RootIndent : GroupIndent;
+                bool indented = group.GroupBordersVisible || group.EnableIndentsWithoutBorders == DefaultBoolean.True;
+                padding = new Padding(indented ? indent : 0);
+            }
+            int top = padding.Top;
+            if (group.GroupBordersVisible && group.TextVisible)
+                top += CaptionHeight;
+            return new Point(location.X + padding.Left, location.Y + top);
+        }
+
+        private void LayoutGroup(LayoutControlGroup group, Point origin, bool shown)
         {
             foreach (BaseLayoutItem item in group.Items)
             {
-                Rectangle cell = new Rectangle(origin.X + item.Location.X, origin.Y + item.Location.Y, item.Size.Width, item.Size.Height);
+                bool itemShown = shown && item.IsShown;
+                Rectangle cell = ScaledCell(item, origin);
                 if (item is LayoutControlGroup inner)
                 {
-                    LayoutGroup(inner, cell.Location);
+                    LayoutGroup(inner, GroupOrigin(inner, cell.Location, false), itemShown && inner.Expanded);
                 }
                 else if (item is LayoutControlItem controlItem && controlItem.Control != null)
                 {
-                    cell.Inflate(-ItemPadding, -ItemPadding);
-                    if (controlItem.TextVisible)
-                    {
-                        int textWidth = controlItem.TextSize.Width;
-                        cell = new Rectangle(cell.X + textWidth, cell.Y, cell.Width - textWidth, cell.Height);
-                    }
-                    if (controlItem.Control.Parent != this)
-                        Controls.Add(controlItem.Control);
-                    controlItem.Control.Bounds = cell;
+                    Control control = controlItem.Control;
+                    if (control.Parent != this)
+                        Controls.Add(control);
+                    control.Visible = itemShown;
+                    control.Enabled = item.Enabled;
+                    if (itemShown)
+                        control.Bounds = ControlBounds(controlItem, cell);
                 }
             }
+        }
+
+        private Rectangle ScaledCell(BaseLayoutItem item, Point origin)
+        {
+            int left = origin.X + (int)Math.Round(item.Location.X * m_ScaleX);
+            int right = origin.X + (int)Math.Round((item.Location.X + item.Size.Width) * m_ScaleX);
+            return new Rectangle(left, origin.Y + item.Location.Y, right - left, item.Size.Height);
+        }
+
+        private Rectangle ControlBounds(LayoutControlItem item, Rectangle cell)
+        {
+            Padding padding = item.Padding;
+            Rectangle inner = new Rectangle(cell.X + padding.Left, cell.Y + padding.Top, cell.Width - padding.Left - padding.Right, cell.Height - padding.Top - padding.Bottom);
+            if (!item.TextVisible)
+                return inner;
+            Size text = CaptionSize(item);
+            int gap = item.TextToControlDistance > 0 ? item.TextToControlDistance : 5;
+            if (item.TextLocation == Locations.Top)
+                return new Rectangle(inner.X, inner.Y + text.Height + gap, inner.Width, Math.Max(0, inner.Height - text.Height - gap));
+            return new Rectangle(inner.X + text.Width + gap, inner.Y, Math.Max(0, inner.Width - text.Width - gap), inner.Height);
+        }
+
+        private Size CaptionSize(BaseLayoutItem item)
+        {
+            Size measured = TextRenderer.MeasureText(item.Text ?? string.Empty, Font);
+            return new Size(item.TextSize.Width > 0 ? item.TextSize.Width : measured.Width, item.TextSize.Height > 0 ? item.TextSize.Height : measured.Height);
         }
 
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
             if (m_Root != null)
-                PaintCaptions(e.Graphics, m_Root, new Point(RootIndent, RootIndent));
+                PaintGroup(e.Graphics, m_Root, Point.Empty, true);
         }
 
-        private void PaintCaptions(Graphics graphics, LayoutControlGroup group, Point origin)
+        private Rectangle ScaledFrame(LayoutControlGroup group, Point location)
         {
+            return new Rectangle(location, new Size((int)Math.Round(group.Size.Width * m_ScaleX), group.Size.Height));
+        }
+
+        private void PaintGroup(Graphics graphics, LayoutControlGroup group, Point location, bool isRoot)
+        {
+            if (!group.IsShown)
+                return;
+            if (!isRoot && group.GroupBordersVisible)
+            {
+                Rectangle frame = isRoot ? new Rectangle(location, group.Size) : ScaledFrame(group, location);
+                ControlPaint.DrawBorder(graphics, frame, SystemColors.ControlDark, ButtonBorderStyle.Solid);
+                if (group.TextVisible)
+                    TextRenderer.DrawText(graphics, (group.Expanded ? "" : "+ ") + group.Text, Font, new Rectangle(frame.X + 4, frame.Y, frame.Width - 8, CaptionHeight), ForeColor, TextFormatFlags.VerticalCenter);
+            }
+            if (!group.Expanded)
+                return;
+            Point origin = GroupOrigin(group, location, isRoot);
             foreach (BaseLayoutItem item in group.Items)
             {
-                Point location = new Point(origin.X + item.Location.X, origin.Y + item.Location.Y);
+                if (!item.IsShown)
+                    continue;
+                Point itemLocation = ScaledCell(item, origin).Location;
                 if (item is LayoutControlGroup inner)
-                    PaintCaptions(graphics, inner, location);
-                else if (item.TextVisible && !string.IsNullOrEmpty(item.Text))
-                    TextRenderer.DrawText(graphics, item.Text, Font, new Rectangle(location.X + ItemPadding, location.Y + ItemPadding, item.TextSize.Width, item.Size.Height - 2 * ItemPadding), ForeColor, TextFormatFlags.VerticalCenter);
+                {
+                    PaintGroup(graphics, inner, itemLocation, false);
+                }
+                else if (item is LayoutControlItem && item.TextVisible && !string.IsNullOrEmpty(item.Text))
+                {
+                    Padding padding = item.Padding;
+                    Size text = CaptionSize(item);
+                    Rectangle area = new Rectangle(itemLocation.X + padding.Left, itemLocation.Y + padding.Top, text.Width, item.TextLocation == Locations.Top ? text.Height : item.Size.Height - padding.Top - padding.Bottom);
+                    TextRenderer.DrawText(graphics, item.Text, Font, area, ForeColor, TextFormatFlags.VerticalCenter);
+                }
             }
         }
     }

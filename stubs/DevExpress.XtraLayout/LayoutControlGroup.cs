@@ -1,10 +1,16 @@
-// Stand-in for DevExpress's LayoutControlGroup: a group of layout items, their locations relative to the group.
+// Stand-in for DevExpress's LayoutControlGroup: a group of layout items (locations relative to the group), that may show a caption and collapse.
+using System.Drawing;
+using System.Linq;
 using DevExpress.Utils;
+using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraLayout
 {
     public class LayoutControlGroup : BaseLayoutItem
     {
+        private const int DefaultItemHeight = 26;
+        private bool m_Expanded = true;
+
         public LayoutControlGroup()
         {
             Items = new LayoutGroupItemCollection(this);
@@ -16,11 +22,117 @@ namespace DevExpress.XtraLayout
 
         public bool GroupBordersVisible { get; set; } = true;
 
+        public bool ExpandButtonVisible { get; set; }
+
+        public bool ExpandOnDoubleClick { get; set; }
+
+        public bool Expanded
+        {
+            get { return m_Expanded; }
+            set { m_Expanded = value; OnChanged(); }
+        }
+
+        public OptionsItemTextGroup OptionsItemText { get; } = new OptionsItemTextGroup();
+
         internal LayoutControl RootOwner { get; set; }
 
         internal override LayoutControl Owner
         {
             get { return RootOwner ?? base.Owner; }
+        }
+
+        public LayoutControlItem AddItem()
+        {
+            LayoutControlItem item = new LayoutControlItem();
+            AddItem(item);
+            return item;
+        }
+
+        /// <summary>
+        /// Adds the item below the group's other items, as wide as the group.
+        /// </summary>
+        public BaseLayoutItem AddItem(BaseLayoutItem item)
+        {
+            Detach(item);
+            int bottom = Items.Count == 0 ? 0 : Items.Max(i => i.Location.Y + i.Size.Height);
+            int width = Items.Count == 0 ? ContentWidth : Items.Max(i => i.Location.X + i.Size.Width);
+            item.Location = new Point(0, bottom);
+            item.Size = new Size(width, item.Size.Height > 0 ? item.Size.Height : DefaultItemHeight);
+            Items.Add(item);
+            return item;
+        }
+
+        /// <summary>
+        /// Adds the item on the given side of <paramref name="baseItem"/>: above or below it, the items further down move down;
+        /// left or right of it, the two share the base item's cell.
+        /// </summary>
+        public BaseLayoutItem AddItem(BaseLayoutItem item, BaseLayoutItem baseItem, InsertType insertType)
+        {
+            Detach(item);
+            Rectangle cell = baseItem.Bounds;
+            if (insertType == InsertType.Top || insertType == InsertType.Bottom)
+            {
+                int height = item.Size.Height > 0 ? item.Size.Height : DefaultItemHeight;
+                int y = insertType == InsertType.Top ? cell.Top : cell.Bottom;
+                foreach (BaseLayoutItem other in Items)
+                {
+                    if (other != baseItem && other.Location.Y >= y && other.Location.X <= cell.Right && other.Location.X + other.Size.Width >= cell.Left || other == baseItem && insertType == InsertType.Top)
+                        other.Location = new Point(other.Location.X, other.Location.Y + height);
+                }
+                item.Location = new Point(cell.X, y);
+                item.Size = new Size(cell.Width, height);
+            }
+            else
+            {
+                int half = cell.Width / 2;
+                baseItem.Size = new Size(cell.Width - half, cell.Height);
+                if (insertType == InsertType.Left)
+                {
+                    baseItem.Location = new Point(cell.X + half, cell.Y);
+                    item.Location = cell.Location;
+                }
+                else
+                {
+                    item.Location = new Point(cell.X + cell.Width - half, cell.Y);
+                }
+                item.Size = new Size(half, cell.Height);
+            }
+            Items.Add(item);
+            return item;
+        }
+
+        public LayoutControlGroup AddGroup()
+        {
+            LayoutControlGroup group = new LayoutControlGroup();
+            AddItem(group);
+            return group;
+        }
+
+        public LayoutControlGroup AddGroup(string text)
+        {
+            LayoutControlGroup group = AddGroup();
+            group.Text = text;
+            return group;
+        }
+
+        // Width inside the group's indents.
+        private int ContentWidth
+        {
+            get
+            {
+                int indent = PaddingSet ? Padding.Left + Padding.Right : GroupBordersVisible || EnableIndentsWithoutBorders == DefaultBoolean.True ? 2 * (RootOwner != null ? 10 : 4) : 0;
+                return System.Math.Max(0, Size.Width - indent);
+            }
+        }
+
+        internal void SetSize(Size size)
+        {
+            m_Size = size;
+        }
+
+        private static void Detach(BaseLayoutItem item)
+        {
+            item.Parent?.Items.Remove(item);
         }
     }
 }

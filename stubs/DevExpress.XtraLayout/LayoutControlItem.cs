@@ -1,5 +1,7 @@
-// Stand-in for DevExpress's LayoutControlItem: the layout cell that places one control (caption on the left when shown).
+// Stand-in for DevExpress's LayoutControlItem: the layout cell that places one control, its caption beside or above it.
+using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraLayout
 {
@@ -12,5 +14,15 @@ namespace DevExpress.XtraLayout
             get { return m_Control; }
             set { m_Control = value; OnChanged(); }
         }
+
+        public TextAlignModeItem TextAlignMode { get; set; }
+
+        public int TextToControlDistance { get; set; }
+
+        public VertAlignment ContentVertAlignment { get; set; }
+
+        public HorzAlignment ContentHorzAlignment { get; set; }
+
+        public ContentAlignment ControlAlignment { get; set; }
     }
 }

@@ -1,0 +1,18 @@
+// Stand-in for DevExpress's AppearanceObject: font, colours and text alignment that a control applies where its Options say so.
+using System.Drawing;
+
+namespace DevExpress.Utils
+{
+    public class AppearanceObject
+    {
+        public AppearanceOptions Options { get; } = new AppearanceOptions();
+
+        public TextOptions TextOptions { get; } = new TextOptions();
+
+        public Font Font { get; set; }
+
+        public Color ForeColor { get; set; }
+
+        public Color BackColor { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for DevExpress's AutoSizeModes: how a nested LayoutControl sizes itself inside its parent layout.
+namespace DevExpress.XtraLayout
+{
+    public enum AutoSizeModes
+    {
+        UseMinSizeAndGrow = 0,
+        UseMinAndMaxSize = 1,
+        ResizeToMinSize = 2,
+        UseMinimumSize = 3,
+        UseMaximumSize = 4
+    }
+}
