@@ -10,7 +10,7 @@ namespace devDept.Eyeshot.Entities
     [Serializable]
     public class FastPointCloud : PointCloud
     {
-        public FastPointCloud() { }
+        public FastPointCloud() : base(new Point3D[0]) { }
         public FastPointCloud(IList<Point3D> vertices) : base(vertices) { }
     }
 }
