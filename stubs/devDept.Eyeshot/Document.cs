@@ -6,7 +6,7 @@ namespace devDept.Eyeshot
 {
     public class Document
     {
-        public List<Entity> Entities { get; } = new List<Entity>();
+        public EntityList Entities { get; } = new EntityList();
         public List<Material> Materials { get; } = new List<Material>();
     }
 }

@@ -11,6 +11,7 @@ using Rhino.FileIO;
 using Rhino.Geometry;
 using Xunit;
 using Brep = devDept.Eyeshot.Entities.Brep;
+using Layer = Rhino.DocObjects.Layer;
 using Mesh = devDept.Eyeshot.Entities.Mesh;
 
 namespace Tests.Rhino3DM

@@ -20,7 +20,7 @@ namespace devDept.Eyeshot.Entities
             MulticolorSmooth
         }
 
-        public Point3D[] Vertices { get; set; } = new Point3D[0];
+        public override Point3D[] Vertices { get; set; } = new Point3D[0];
         public IndexTriangle[] Triangles { get; set; } = new IndexTriangle[0];
         public Vector3D[] Normals { get; set; } = new Vector3D[0];
         public natureType MeshNature { get; set; }
