@@ -18,6 +18,10 @@ namespace devDept.Eyeshot.Entities
             BlockName = blockName;
         }
 
+        /// <summary>The transformation that places the block's entities: the parent's (when given) applied after this reference's own.</summary>
+        public Transformation GetFullTransformation(BlockKeyedCollection blocks = null, Transformation parent = null)
+            => parent == null ? (Transformation)Transformation.Clone() : parent * Transformation;
+
         public override void TransformBy(Transformation transform) => Transformation = transform * Transformation;
 
         public override object Clone() => CopyAttributesTo(new BlockReference((Transformation)Transformation.Clone(), BlockName));

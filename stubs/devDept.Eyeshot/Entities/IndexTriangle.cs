@@ -12,6 +12,13 @@ namespace devDept.Eyeshot.Entities
 
         public IndexTriangle(int v1, int v2, int v3) { V1 = v1; V2 = v2; V3 = v3; }
 
+        /// <summary>Corner i (0, 1 or 2) of the triangle.</summary>
+        public int this[int i]
+        {
+            get => i == 0 ? V1 : (i == 1 ? V2 : V3);
+            set { if (i == 0) V1 = value; else if (i == 1) V2 = value; else V3 = value; }
+        }
+
         public virtual void Flip() { var t = V2; V2 = V3; V3 = t; }
 
         public virtual object Clone() => new IndexTriangle(V1, V2, V3);

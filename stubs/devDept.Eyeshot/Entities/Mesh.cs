@@ -25,6 +25,21 @@ namespace devDept.Eyeshot.Entities
         public Vector3D[] Normals { get; set; } = new Vector3D[0];
         public natureType MeshNature { get; set; }
 
+        /// <summary>Each edge of the triangles once, directed as in the first triangle that has it.</summary>
+        public IndexLine[] Edges
+        {
+            get
+            {
+                var seen = new HashSet<long>();
+                var edges = new List<IndexLine>();
+                foreach (var t in Triangles)
+                    foreach (var (a, b) in new[] { (t.V1, t.V2), (t.V2, t.V3), (t.V3, t.V1) })
+                        if (seen.Add(a < b ? ((long)a << 32) | (uint)b : ((long)b << 32) | (uint)a))
+                            edges.Add(new IndexLine(a, b));
+                return edges.ToArray();
+            }
+        }
+
         public Mesh() { }
         public Mesh(natureType nature) { MeshNature = nature; }
 

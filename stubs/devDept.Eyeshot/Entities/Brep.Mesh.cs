@@ -1,0 +1,99 @@
+// Stand-in for devDept Eyeshot's Brep (tessellation part): each face's outer loop, sampled from its edge curves, cut into triangles by ear clipping in the loop's own plane; holes of faces are not cut out.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    public partial class Brep
+    {
+        const int CurveSamples = 16;
+
+        /// <summary>Triangles keep the loop's direction, so faces whose loops run counter-clockwise seen from outside point outward.</summary>
+        public Mesh ConvertToMesh(double chordalError, double angularTolerance, Mesh.natureType nature, bool weld)
+        {
+            var vertices = new List<Point3D>();
+            var triangles = new List<IndexTriangle>();
+            foreach (var face in Faces ?? new Face[0])
+            {
+                if (face.Loops == null || face.Loops.Length == 0) continue;
+                var loop = LoopPoints(face.Loops[0]);
+                if (loop.Count < 3) continue;
+                int offset = vertices.Count;
+                vertices.AddRange(loop);
+                foreach (var (a, b, c) in EarClip(loop))
+                    triangles.Add(new IndexTriangle(offset + a, offset + b, offset + c));
+            }
+            return new Mesh(nature, vertices, triangles);
+        }
+
+        List<Point3D> LoopPoints(Loop loop)
+        {
+            var pts = new List<Point3D>();
+            foreach (var seg in loop.Segments)
+            {
+                var edge = Edges[seg.CurveIndex];
+                var samples = new List<Point3D>();
+                if (edge.Curve == null || edge.Curve is Line)
+                {
+                    samples.Add(Vertices[edge.StartPointIndex]);
+                    samples.Add(Vertices[edge.EndPointIndex]);
+                }
+                else
+                {
+                    var d = edge.Curve.Domain;
+                    for (int i = 0; i <= CurveSamples; i++)
+                        samples.Add(edge.Curve.PointAt(d.Min + (d.Max - d.Min) * i / CurveSamples));
+                }
+                if (!seg.Sense) samples.Reverse();
+                // Each edge adds all but its last point; the next edge starts there.
+                for (int i = 0; i < samples.Count - 1; i++)
+                    pts.Add(new Point3D(samples[i]));
+            }
+            return pts;
+        }
+
+        static IEnumerable<(int, int, int)> EarClip(List<Point3D> loop)
+        {
+            // Newell normal: the loop's plane and direction.
+            var n = new Vector3D();
+            for (int i = 0; i < loop.Count; i++)
+            {
+                Point3D p = loop[i], q = loop[(i + 1) % loop.Count];
+                n.X += (p.Y - q.Y) * (p.Z + q.Z);
+                n.Y += (p.Z - q.Z) * (p.X + q.X);
+                n.Z += (p.X - q.X) * (p.Y + q.Y);
+            }
+            var idx = Enumerable.Range(0, loop.Count).ToList();
+            int guard = loop.Count * loop.Count;
+            while (idx.Count > 3 && guard-- > 0)
+            {
+                bool cut = false;
+                for (int k = 0; k < idx.Count; k++)
+                {
+                    int a = idx[(k + idx.Count - 1) % idx.Count], b = idx[k], c = idx[(k + 1) % idx.Count];
+                    if (Vector3D.Dot(Vector3D.Cross(loop[b] - loop[a], loop[c] - loop[b]), n) <= 0) continue;
+                    bool inside = false;
+                    foreach (int o in idx)
+                        if (o != a && o != b && o != c && InTriangle(loop[o], loop[a], loop[b], loop[c], n)) { inside = true; break; }
+                    if (inside) continue;
+                    yield return (a, b, c);
+                    idx.RemoveAt(k);
+                    cut = true;
+                    break;
+                }
+                if (!cut) break;
+            }
+            if (idx.Count == 3)
+                yield return (idx[0], idx[1], idx[2]);
+        }
+
+        static bool InTriangle(Point3D p, Point3D a, Point3D b, Point3D c, Vector3D n)
+        {
+            return Vector3D.Dot(Vector3D.Cross(b - a, p - a), n) >= 0
+                && Vector3D.Dot(Vector3D.Cross(c - b, p - b), n) >= 0
+                && Vector3D.Dot(Vector3D.Cross(a - c, p - c), n) >= 0;
+        }
+    }
+}
