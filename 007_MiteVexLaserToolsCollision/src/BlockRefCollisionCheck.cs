@@ -125,7 +125,7 @@ namespace MiteVex.LaserTools.Collision
 
 			// Trees are built from the block definition in block space, and the reference's full
 			// transformation is applied later in Update.
-			Block features = m_BlockColl[feature.BlockName];
+			devDept.Eyeshot.Block features = m_BlockColl[feature.BlockName];
 
 			var meshes = from e in features.Entities where e is Brep select e as Brep;
 			foreach (var mesh in meshes)

@@ -1,13 +1,16 @@
-// Stand-in for devDept Eyeshot's BlockKeyedCollection: the blocks of a document, looked up by name.
+// Stand-in for devDept Eyeshot's BlockKeyedCollection: the blocks of a document by name.
 using System;
-using System.Collections.ObjectModel;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using devDept.Geometry;
 using devDept.Eyeshot.Entities;
+using devDept.Graphics;
 
 namespace devDept.Eyeshot
 {
-    [Serializable]
-    public class BlockKeyedCollection : KeyedCollection<string, Block>
+    public class BlockKeyedCollection : KeyedCollection<Block>
     {
-        protected override string GetKeyForItem(Block item) => item.Name;
+        public BlockKeyedCollection() : base(b => b.Name) { }
     }
 }
