@@ -9,7 +9,7 @@ namespace devDept.Eyeshot.Entities
     [Serializable]
     public class PointCloud : Entity
     {
-        public Point3D[] Vertices { get; set; }
+        public override Point3D[] Vertices { get; set; }
 
         public PointCloud(IEnumerable<Point3D> points) { Vertices = points.ToArray(); }
 

@@ -1,7 +1,7 @@
-// Stand-in for devDept Eyeshot's IndexTriangle: a mesh triangle as three indices into the mesh's vertex array.
+// Stand-in for devDept Eyeshot's IndexTriangle: a triangle as three vertex indices into a mesh's vertex array.
 using System;
 
-namespace devDept.Eyeshot.Entities
+namespace devDept.Geometry
 {
     [Serializable]
     public class IndexTriangle : ICloneable
@@ -10,6 +10,7 @@ namespace devDept.Eyeshot.Entities
         public int V2;
         public int V3;
 
+        public IndexTriangle() { }
         public IndexTriangle(int v1, int v2, int v3) { V1 = v1; V2 = v2; V3 = v3; }
 
         /// <summary>Corner i (0, 1 or 2) of the triangle.</summary>
@@ -22,7 +23,6 @@ namespace devDept.Eyeshot.Entities
         public virtual void Flip() { var t = V2; V2 = V3; V3 = t; }
 
         public virtual object Clone() => new IndexTriangle(V1, V2, V3);
-
-        public override string ToString() => $"{V1}, {V2}, {V3}";
+        public override string ToString() => V1 + ", " + V2 + ", " + V3;
     }
 }
