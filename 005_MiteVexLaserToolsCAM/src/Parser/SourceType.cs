@@ -10,6 +10,10 @@ namespace MiteVex.LaserTools.CAM.Parser
 		RoboDK,
 		GenericNC,
 		LST,
-		Fanuc
+		Fanuc,
+		MPF,
+		SPF,
+		ARC,
+		NC
 	}
 }
