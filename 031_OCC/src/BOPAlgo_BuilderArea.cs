@@ -37,7 +37,7 @@ public class BOPAlgo_BuilderArea : BOPAlgo_Algo {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

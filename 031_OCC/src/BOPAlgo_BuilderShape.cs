@@ -45,7 +45,7 @@ public class BOPAlgo_BuilderShape : BOPAlgo_Algo {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

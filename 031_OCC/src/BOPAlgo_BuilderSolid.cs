@@ -41,7 +41,7 @@ public class BOPAlgo_BuilderSolid : BOPAlgo_BuilderArea {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

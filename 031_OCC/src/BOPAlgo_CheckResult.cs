@@ -56,7 +56,7 @@ public class BOPAlgo_CheckResult : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

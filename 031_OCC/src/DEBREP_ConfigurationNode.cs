@@ -116,7 +116,7 @@ public class DEBREP_ConfigurationNode : OCC.DE.DE_ConfigurationNode {
         }
         // Suppressing finalization after disposal avoids a second pass over an object that is
         // already cleared.
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

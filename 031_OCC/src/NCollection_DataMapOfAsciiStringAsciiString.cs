@@ -61,7 +61,7 @@ public class NCollection_DataMapOfAsciiStringAsciiString : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

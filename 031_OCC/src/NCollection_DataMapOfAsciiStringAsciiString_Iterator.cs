@@ -51,7 +51,7 @@ public class NCollection_DataMapOfAsciiStringAsciiString_Iterator : IDisposable 
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

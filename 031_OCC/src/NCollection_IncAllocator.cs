@@ -125,7 +125,7 @@ public class NCollection_IncAllocator : NCollection_BaseAllocator {
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

@@ -76,7 +76,7 @@ namespace OCC
                     }
                     // This runs on every Dispose, so after an explicit Dispose the finalizer does
                     // not run again.
-                    GC.SuppressFinalize(this);
+                    global::System.GC.SuppressFinalize(this);
                 }
             }
 
@@ -329,7 +329,7 @@ namespace OCC
                         }
                         swigCPtr = new HandleRef(null, IntPtr.Zero);
                     }
-                    GC.SuppressFinalize(this);
+                    global::System.GC.SuppressFinalize(this);
                 }
             }
 

@@ -57,7 +57,7 @@ namespace OCC
             }
             swigCPtr = new HandleRef(null, IntPtr.Zero);
           }
-          GC.SuppressFinalize(this);
+          global::System.GC.SuppressFinalize(this);
           // The base is disposed last, after this class has released its own pointer.
           base.Dispose();
         }

@@ -54,7 +54,7 @@ public class TColStd_ListOfAsciiString : global::System.Collections.Generic.IEnu
         // The handle is zeroed even for non-owning views, so a second Dispose does nothing.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -42,7 +42,7 @@ public class TColStd_ListOfAsciiString_Iterator : global::System.Collections.Gen
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

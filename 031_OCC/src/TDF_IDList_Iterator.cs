@@ -78,7 +78,7 @@ namespace OCC
                         swigCPtr = new HandleRef(null, IntPtr.Zero);
                     }
 
-                    GC.SuppressFinalize(this);
+                    global::System.GC.SuppressFinalize(this);
                 }
             }
 

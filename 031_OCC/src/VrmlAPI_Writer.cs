@@ -55,7 +55,7 @@ public class VrmlAPI_Writer : IDisposable {
         // finalization.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -54,7 +54,7 @@ namespace OCC.AIS {
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

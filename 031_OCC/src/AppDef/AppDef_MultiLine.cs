@@ -56,7 +56,7 @@ namespace OCC.AppDef
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
   public AppDef_MultiLine() : this(OCCwrapCSharpPINVOKE.new_AppDef_MultiLine__SWIG_0(), true) {

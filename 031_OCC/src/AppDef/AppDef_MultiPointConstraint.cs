@@ -47,7 +47,7 @@ namespace OCC.AppDef
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // Must stay after the derived delete: the base's own delete would run if swigCMemOwn were
       // still true.
       base.Dispose();

@@ -66,7 +66,7 @@ namespace OCC.Aspect {
 					// pointer rather than a stale one.
 					swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
 				}
-				GC.SuppressFinalize(this);
+				global::System.GC.SuppressFinalize(this);
 			}
 		}
 

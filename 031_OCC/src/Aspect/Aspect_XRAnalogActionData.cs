@@ -55,7 +55,7 @@ namespace OCC.Aspect {
 					}
 					swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
 				}
-				GC.SuppressFinalize(this);
+				global::System.GC.SuppressFinalize(this);
 			}
 		}
 

@@ -83,7 +83,7 @@ public class BRep_Builder : OCC.TopoDS.TopoDS_Builder {
         }
         // Once native cleanup has run, the finalizer has no work left, so it is suppressed. This
         // also stops the finalizer from calling Dispose a second time.
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
         // The base dispose runs last and inside the same lock. The base class keeps its own upcast
         // pointer, and that pointer is released only after this class has dropped its own.
         base.Dispose();

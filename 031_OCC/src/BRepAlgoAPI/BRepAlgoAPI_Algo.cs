@@ -39,7 +39,7 @@ public class BRepAlgoAPI_Algo : OCC.BRepBuilderAPI.BRepBuilderAPI_MakeShape {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

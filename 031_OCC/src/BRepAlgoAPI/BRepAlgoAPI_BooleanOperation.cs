@@ -34,7 +34,7 @@ public class BRepAlgoAPI_BooleanOperation : BRepAlgoAPI_BuilderAlgo {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -32,7 +32,7 @@ public class BRepAlgoAPI_Cut : BRepAlgoAPI_BooleanOperation {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -51,7 +51,7 @@ public class BRepBndLib : IDisposable {
         // instead of a dangling one.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -66,7 +66,7 @@ public class BRepBuilderAPI_MakeSolid : BRepBuilderAPI_MakeShape {
         // this wrapper get a null pointer.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base releases its own upcast handle. It runs after this class's handle is cleared, so
       // both levels never hold a freed pointer.
       base.Dispose();

@@ -47,7 +47,7 @@ public class BRepBuilderAPI_MakeWire : BRepBuilderAPI_MakeShape {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

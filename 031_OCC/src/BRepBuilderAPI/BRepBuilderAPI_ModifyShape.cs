@@ -46,7 +46,7 @@ public class BRepBuilderAPI_ModifyShape : BRepBuilderAPI_MakeShape {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -48,7 +48,7 @@ public class BRepBuilderAPI_Transform : BRepBuilderAPI_ModifyShape {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // Derived state is released first, then the base class drops its own pointer.
       base.Dispose();
     }

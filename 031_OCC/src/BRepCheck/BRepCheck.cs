@@ -44,7 +44,7 @@ public class BRepCheck : IDisposable {
         }
         swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

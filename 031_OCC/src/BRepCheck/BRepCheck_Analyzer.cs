@@ -60,7 +60,7 @@ public class BRepCheck_Analyzer : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 public BRepCheck_Analyzer(OCC.TopoDS.TopoDS_Shape S, bool GeomControls, bool theIsParallel, bool theIsExact) : this(OCCwrapCSharpPINVOKE.new_BRepCheck_Analyzer__SWIG_0(OCC.TopoDS.TopoDS_Shape.getCPtr(S), GeomControls, theIsParallel, theIsExact), true) {

@@ -54,7 +54,7 @@ public class BRepCheck_ListOfStatus : IEnumerable<BRepCheck_Status>, IEnumerable
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -58,7 +58,7 @@ public class BRepClass3d_SolidExplorer : IDisposable {
       }
       // Suppressed even when nothing was owned, since once disposed there is nothing left for the
       // finalizer to do.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -44,7 +44,7 @@ namespace OCC.BRepFeat
 					}
 					swigCPtr = new HandleRef(null, IntPtr.Zero);
 				}
-				GC.SuppressFinalize(this);
+				global::System.GC.SuppressFinalize(this);
 				// The base class is disposed inside the same lock, after this class has released
 				// its handle.
 				base.Dispose();

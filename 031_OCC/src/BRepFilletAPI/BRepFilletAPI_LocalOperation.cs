@@ -72,7 +72,7 @@ namespace OCC.BRepFilletAPI
 
                 // The base Dispose runs inside the same lock, so the whole chain is torn down as
                 // one step.
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
                 base.Dispose();
             }
         }

@@ -58,7 +58,7 @@ namespace OCC.BRepFilletAPI
                     swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
 
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
                 base.Dispose();
             }
         }

@@ -69,7 +69,7 @@ public class BRepLib : IDisposable {
       }
       // This runs on every Dispose, including when the handle was already zero, so the finalizer
       // never runs after an explicit Dispose.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
   public static void Precision(double P) {

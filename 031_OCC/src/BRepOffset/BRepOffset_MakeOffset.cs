@@ -53,7 +53,7 @@ public class BRepOffset_MakeOffset : IDisposable {
       }
       // SuppressFinalize runs even when the handle was already zero, so a disposed wrapper never
       // reaches the finalizer queue.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

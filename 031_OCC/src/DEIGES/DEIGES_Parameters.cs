@@ -72,7 +72,7 @@ namespace OCC.DEIGES
 
                 // Once the native side is released there is nothing left to finalize, so the
                 // finalizer is not queued again for this instance.
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
 

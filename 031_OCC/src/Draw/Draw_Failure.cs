@@ -47,7 +47,7 @@ public class Draw_Failure : OCC.Standard.Standard_Failure {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

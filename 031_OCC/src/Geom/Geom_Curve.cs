@@ -25,7 +25,7 @@ public class Geom_Curve : Geom_Geometry {
 
 
   private void ensureTransientInheritance() {
-    (this as Standard_Transient)?.checkTransientInheritance();
+    checkTransientInheritance();
   }
 
   /// <summary>

@@ -17,7 +17,7 @@ public class Geom_CylindricalSurface : Geom_ElementarySurface {
 
 
   private void ensureTransientInheritance() {
-    (this as Standard_Transient)?.checkTransientInheritance();
+    checkTransientInheritance();
   }
 
   /// <summary>

@@ -16,7 +16,7 @@ public class Geom_Direction : Geom_Vector {
 
 
   private void ensureTransientInheritance() {
-    (this as Standard_Transient)?.checkTransientInheritance();
+    checkTransientInheritance();
   }
 
   /// <summary>

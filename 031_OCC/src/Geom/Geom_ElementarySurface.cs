@@ -17,7 +17,7 @@ public class Geom_ElementarySurface : Geom_Surface {
 
 
   private void ensureTransientInheritance() {
-    (this as Standard_Transient)?.checkTransientInheritance();
+    checkTransientInheritance();
   }
 
   /// <summary>

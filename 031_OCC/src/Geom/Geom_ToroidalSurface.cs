@@ -1,5 +1,4 @@
 using System;
-using OCC.Utility;
 using OCC.gp;
 using OCC.Standard;
 using OCC.TColStd;

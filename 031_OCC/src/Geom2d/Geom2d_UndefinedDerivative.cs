@@ -65,7 +65,7 @@ namespace OCC.Geom2d
                 }
                 // Runs even when the handle was already zero, so the base still gets to release
                 // its own state.
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
                 base.Dispose();
             }
         }

@@ -66,7 +66,7 @@ namespace OCC.Geom2d
                 }
                 // Suppressing finalization and disposing the base happen on every call, including
                 // after the handle is gone.
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
                 base.Dispose();
             }
         }

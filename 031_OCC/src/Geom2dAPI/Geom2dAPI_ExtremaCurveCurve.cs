@@ -41,7 +41,7 @@ public class Geom2dAPI_ExtremaCurveCurve : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using OCC.StandardException;
 
 namespace OCC.GeomAPI {
 /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using OCC.StandardException;
 
 namespace OCC.GeomAPI {
 /// <summary>
@@ -45,7 +44,7 @@ public class GeomAPI_ExtremaSurfaceSurface : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using OCC.StandardException;
 
 namespace OCC.GeomAPI {
 /// <summary>
@@ -42,7 +41,7 @@ public class GeomAPI_IntSS : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

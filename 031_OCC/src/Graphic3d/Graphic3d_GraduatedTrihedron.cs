@@ -59,7 +59,7 @@ public class Graphic3d_GraduatedTrihedron : IDisposable {
       }
       // The finalizer is suppressed even when nothing was freed, because there is nothing left for
       // it to do.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 
@@ -370,7 +370,7 @@ public class Graphic3d_GraduatedTrihedron : IDisposable {
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

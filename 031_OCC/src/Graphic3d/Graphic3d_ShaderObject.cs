@@ -62,7 +62,7 @@ public class Graphic3d_ShaderObject : Standard_Transient {
         }
         // Called even when the handle was already zero, so an explicitly disposed object never
         // reaches the finalizer queue again.
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

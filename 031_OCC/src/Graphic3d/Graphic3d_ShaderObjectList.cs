@@ -102,7 +102,7 @@ namespace OCC.Graphic3d {
                     // null pointer instead of a dangling one.
                     swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
 

@@ -80,7 +80,7 @@ namespace OCC.Graphic3d
                     }
                     swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
         

@@ -62,7 +62,7 @@ public class Graphic3d_ShaderVariableList : IEnumerable<Graphic3d_ShaderVariable
       }
       // Called even when the handle was already zero, so a disposed wrapper never reaches the
       // finalizer queue.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

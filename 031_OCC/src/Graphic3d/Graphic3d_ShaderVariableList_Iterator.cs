@@ -50,7 +50,7 @@ public class Graphic3d_ShaderVariableList_Iterator : IEnumerator<Graphic3d_Shade
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

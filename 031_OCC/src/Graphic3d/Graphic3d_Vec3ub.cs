@@ -61,7 +61,7 @@ namespace OCC.Graphic3d {
         // forgets its pointer but leaves the native vector to its owner.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -75,7 +75,7 @@ public class Graphic3d_Vec4u : IDisposable {
       }
       // Suppressing finalization here means an explicitly disposed object skips the finalizer; a
       // wrapper that was never disposed is still released by the finalizer.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

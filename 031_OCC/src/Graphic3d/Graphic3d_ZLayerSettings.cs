@@ -86,7 +86,7 @@ public class Graphic3d_ZLayerSettings : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Once released there is nothing left for the finalizer, so it is suppressed.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

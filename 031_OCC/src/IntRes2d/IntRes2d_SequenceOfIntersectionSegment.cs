@@ -75,7 +75,7 @@ namespace OCC.IntRes2d
 	  swigCPtr = new HandleRef(null, IntPtr.Zero);
 	}
 	// Called even when the handle was already zero, so a disposed object is never finalized again.
-	GC.SuppressFinalize(this);
+	global::System.GC.SuppressFinalize(this);
       }
     }
 

@@ -53,7 +53,7 @@ namespace OCC.IntRes2d
 	  }
 	  swigCPtr = new HandleRef(null, IntPtr.Zero);
 	}
-	GC.SuppressFinalize(this);
+	global::System.GC.SuppressFinalize(this);
       }
     }
 

@@ -42,7 +42,7 @@ namespace OCC.LProp {
           // Zeroing the handle makes later Dispose calls skip the delete.
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
         // Base cleanup runs last, after this level has released its pointer.
         base.Dispose();
       }

@@ -51,7 +51,7 @@ namespace OCC.LProp {
           // wrapper also stops using the pointer after Dispose.
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

@@ -41,7 +41,7 @@ namespace OCC.LProp {
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
         // Base cleanup always runs, even when this level had nothing left to release.
         base.Dispose();
       }

@@ -63,7 +63,7 @@ namespace OCC.Message {
       }
       // This runs even for an already-cleared or non-owning wrapper, so the finalizer never runs
       // after any Dispose call.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

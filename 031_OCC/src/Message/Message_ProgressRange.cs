@@ -50,7 +50,7 @@ public class Message_ProgressRange : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Runs on every call, including after the handle is already zero.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -5,11 +5,9 @@ using OCC.NCollection;
 using OCC.TColStd;
 using OCC.TCollection;
 using OCC.math;
-using OCC.BOPTools;
 using OCC.BRep;
 using OCC.GCPnts;
 using OCC.IFSelect;
-using OCC.MMgt;
 using OCC.NCollection;
 using OCC.Precision;
 using OCC.Standard;
@@ -80,7 +78,7 @@ public class Message_ProgressScope : System.IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -1,6 +1,5 @@
 using System;
 using OCC.SWIG;
-using OCC.MMgt;
 using OCC.NCollection;
 using OCC.Standard;
 using OCC.TCollection;

@@ -55,7 +55,7 @@ public class NCollection_Vec2_bool : IDisposable {
       }
       // Once disposed, the finalizer has nothing left to do, so it is skipped to spare the
       // finalizer queue.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

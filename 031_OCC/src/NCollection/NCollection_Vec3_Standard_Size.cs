@@ -70,7 +70,7 @@ public class NCollection_Vec3_Standard_Size : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Suppressed even when nothing was freed. Once disposed, the finalizer has no further work.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

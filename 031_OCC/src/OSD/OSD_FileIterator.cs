@@ -77,7 +77,7 @@ public class OSD_FileIterator : IDisposable {
         // The pointer is zeroed even when not owned, so later calls pass a null pointer.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -51,7 +51,7 @@ public class OSD_OSDError : OCC.Standard.Standard_Failure {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Finalization is suppressed before base.Dispose, which runs inside the same lock.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -54,7 +54,7 @@ public class Plate_Array1OfPinpointConstraint : global::System.Collections.Gener
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

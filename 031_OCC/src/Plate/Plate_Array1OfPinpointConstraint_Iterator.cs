@@ -48,7 +48,7 @@ public class Plate_Array1OfPinpointConstraint_Iterator : global::System.Collecti
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -42,7 +42,7 @@ public class Plugin_Failure : OCC.Standard.Standard_Failure {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // Runs after this class has released its own pointer, so the base always sees a cleared
       // derived handle.
       base.Dispose();

@@ -45,7 +45,7 @@ public class Poly_Array1OfTriangle : IEnumerable<Poly_Triangle>, IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 	/// <summary>
@@ -260,7 +260,7 @@ public class Poly_Array1OfTriangle_Iterator : global::System.Collections.Generic
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 	/// <summary>

@@ -54,7 +54,7 @@ namespace OCC.Poly
                     // wrapper pass a null pointer.
                     swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
   public Poly_ArrayOfNodes() : this(SWIG.OCCwrapCSharpPINVOKE.new_Poly_ArrayOfNodes__SWIG_0(), true) {

@@ -53,7 +53,7 @@ namespace OCC.Poly
                     swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
                 // Called on every path, so the finalizer never runs after an explicit Dispose.
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
   public Poly_ArrayOfUVNodes() : this(SWIG.OCCwrapCSharpPINVOKE.new_Poly_ArrayOfUVNodes__SWIG_0(), true) {

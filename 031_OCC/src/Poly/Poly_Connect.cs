@@ -61,7 +61,7 @@ namespace OCC.Poly
                     }
                     swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
   public Poly_Connect() : this(SWIG.OCCwrapCSharpPINVOKE.new_Poly_Connect__SWIG_0(), true) {

@@ -50,7 +50,7 @@ public class Poly_Triangle : IDisposable {
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
-    GC.SuppressFinalize(this);
+    global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -59,7 +59,7 @@ public class Precision : IDisposable {
       }
       // This runs even when the handle was already zero, so an explicit Dispose always cancels the
       // pending finalizer.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

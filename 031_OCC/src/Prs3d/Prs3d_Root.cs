@@ -48,7 +48,7 @@ public class Prs3d_Root : IDisposable {
         // A zero handle turns every later Dispose into a no-op.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

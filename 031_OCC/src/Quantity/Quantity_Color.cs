@@ -77,7 +77,7 @@ namespace OCC.Quantity {
         }
         // After one Dispose there is nothing left for the finalizer to do, so finalization is
         // skipped even for non-owning wrappers.
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

@@ -10,7 +10,6 @@ using OCC.Graphic3d;
 using OCC.SelectBasics;
 using OCC.Bnd;
 using OCC.Geom;
-using OCC.MMgt;
 using OCC.TColgp;
 using OCC.Poly;
 using OCC.Message;

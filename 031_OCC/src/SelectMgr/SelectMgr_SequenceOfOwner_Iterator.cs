@@ -8,7 +8,6 @@ namespace OCC.SelectMgr
     using OCC.TCollection;
     using OCC.NCollection;
     using OCC.Standard;
-    using OCC.MMgt;
     using OCC.Graphic3d;
     using OCC.Font;
     using OCC.OSD;
@@ -23,7 +22,6 @@ namespace OCC.SelectMgr
     using OCC.GeomAbs;
     using OCC.GeomFill;
     using OCC.PrsMgr;
-    using OCC.BiTgte;
     using OCC.AIS;
     using OCC.Adaptor3d;
     using OCC.Geom2d;

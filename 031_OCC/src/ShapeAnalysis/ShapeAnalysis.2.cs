@@ -6,7 +6,6 @@ using OCC.TopTools;
 using OCC.Standard;
 using OCC.TopLoc;
 using OCC.NCollection;
-using OCC.MMgt;
 using OCC.TCollection;
 using OCC.TColgp;
 using OCC.gp;
@@ -18,12 +17,9 @@ using OCC.Geom2d;
 using OCC.Adaptor3d;
 using OCC.Adaptor2d;
 using OCC.BRep;
-using OCC.TopOpeBRep;
 using OCC.BRepBuilderAPI;
-using OCC.IntPolyh;
 using OCC.ProjLib;
 using OCC.GProp;
-using OCC.BRepClass;
 using OCC.math;
 
 /// <summary>
@@ -316,7 +312,6 @@ using OCC.TopTools;
 using OCC.Standard;
 using OCC.TopLoc;
 using OCC.NCollection;
-using OCC.MMgt;
 using OCC.TCollection;
 using OCC.TColgp;
 using OCC.gp;
@@ -328,12 +323,9 @@ using OCC.Geom2d;
 using OCC.Adaptor3d;
 using OCC.Adaptor2d;
 using OCC.BRep;
-using OCC.TopOpeBRep;
 using OCC.BRepBuilderAPI;
-using OCC.IntPolyh;
 using OCC.ProjLib;
 using OCC.GProp;
-using OCC.BRepClass;
 using OCC.math;
 
 /// <summary>

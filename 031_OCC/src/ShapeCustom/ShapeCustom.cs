@@ -60,7 +60,7 @@ public class ShapeCustom : IDisposable {
       }
       // Called whether or not anything was freed, since after the first Dispose there is nothing
       // left for the finalizer to do.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -57,7 +57,7 @@ namespace OCC.ShapeFix {
           // wrappers.
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

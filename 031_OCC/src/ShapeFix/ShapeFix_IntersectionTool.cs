@@ -49,7 +49,7 @@ namespace OCC.ShapeFix {
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

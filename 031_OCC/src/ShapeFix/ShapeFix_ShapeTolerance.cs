@@ -54,7 +54,7 @@ public class ShapeFix_ShapeTolerance : IDisposable {
         // Clearing the handle makes later Dispose calls do nothing, even for non-owning wrappers.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

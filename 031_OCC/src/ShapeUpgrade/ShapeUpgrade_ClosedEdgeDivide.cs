@@ -13,13 +13,9 @@ using OCC.BRepLib;
 using OCC.ShapeExtend;
 using OCC.BRepTools;
 using OCC.BRepAdaptor;
-using OCC.AdvApp2Var;
-using OCC.GeomLib;
-using OCC.GeomProjLib;
 using OCC.ShapeAnalysis;
 using OCC.TColGeom;
 using OCC.TColGeom2d;
-using OCC.MMgt;
 using OCC.Standard;
 using OCC.TColStd;
 using OCC.Message;
@@ -30,36 +26,28 @@ using OCC.BRepBuilderAPI;
 using OCC.Approx;
 using OCC.GeomAbs;
 using OCC.Geom2dAPI;
-using OCC.BndLib;
 using OCC.Bnd;
 using OCC.BRepBndLib;
 using OCC.GProp;
 using OCC.GC;
 using OCC.BRepClass3d;
-using OCC.CPnts;
 using OCC.GCPnts;
 using OCC.gce;
 using OCC.BRepExtrema;
 using OCC.BRepBuilderAPI;
 using OCC.BOPAlgo;
-using OCC.HLRBRep;
 using OCC.ShapeBuild;
 using OCC.ShapeFix;
-using OCC.ShapeAlgo;
 using OCC.ShapeAnalysis;
 using OCC.ShapeConstruct;
 using OCC.BRepOffsetAPI;
-using OCC.BRepOffset2;
 using OCC.BRepFill;
 using OCC.Law;
 using OCC.ChFi3d;
 using OCC.ChFi2d;
-using OCC.LocOpe;
 using OCC.BOPAlgo;
 using OCC.BRepAlgoAPI;
 using OCC.BinTools;
-using OCC.ElSLib;
-using OCC.ElCLib;
 
 using OCC.Standard;
 
@@ -69,7 +57,6 @@ using OCC.ShapeBuild;
 using OCC.BRepTools;
 using OCC.BRepBuilderAPI;
 using OCC.ShapeExtend;
-using OCC.BiTgte;
 
 namespace OCC.ShapeUpgrade {
 /// <summary>

@@ -56,7 +56,7 @@ public class ShapeUpgrade_ShapeDivideContinuity : ShapeUpgrade_ShapeDivide {
         // Zeroing the handle makes later Dispose calls skip the delete step.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base disposes after this level so the derived native object is deleted once, through
       // its own destructor.
       base.Dispose();

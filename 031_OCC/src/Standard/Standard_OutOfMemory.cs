@@ -44,7 +44,7 @@ public class Standard_OutOfMemory : Standard_ProgramError {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

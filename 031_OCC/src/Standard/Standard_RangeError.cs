@@ -43,7 +43,7 @@ public class Standard_RangeError : Standard_DomainError {
         // Zeroing the handle makes later getCPtr calls hand a null pointer to native code.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

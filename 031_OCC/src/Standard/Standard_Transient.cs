@@ -49,7 +49,7 @@ public class Standard_Transient : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
   private void ensureTransientInheritance() {

@@ -55,7 +55,7 @@ public class StepBasic_Array1OfDerivedUnitElement : System.Collections.Generic.I
         // rather than one that may no longer be valid.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -47,7 +47,7 @@ public class StepBasic_Array1OfDerivedUnitElement_Iterator : System.Collections.
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -57,7 +57,7 @@ public class StepData_SelectType : IDisposable {
       }
       // Runs even when the pointer was already zero, so the finalizer does not run after any
       // Dispose call.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

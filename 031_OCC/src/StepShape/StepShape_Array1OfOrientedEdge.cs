@@ -58,7 +58,7 @@ namespace OCC.StepShape {
         }
         // The finalizer is suppressed in every case, including when the handle was already zero,
         // because there is nothing left for it to release.
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 
@@ -291,7 +291,7 @@ namespace OCC.StepShape {
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

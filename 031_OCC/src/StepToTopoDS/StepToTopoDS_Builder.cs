@@ -61,7 +61,7 @@ namespace OCC.StepToTopoDS {
 				}
 				// Finalization is suppressed only after the native release, so an object whose
 				// Dispose throws before this point still has its finalizer run.
-				GC.SuppressFinalize(this);
+				global::System.GC.SuppressFinalize(this);
 				// The base class is disposed last, after this level's handle is cleared, so the
 				// base never outlives the derived pointer it was built from.
 				base.Dispose();

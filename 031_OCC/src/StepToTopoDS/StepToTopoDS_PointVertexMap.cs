@@ -49,7 +49,7 @@ public class StepToTopoDS_PointVertexMap : IDisposable {
         // null pointer to native code.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

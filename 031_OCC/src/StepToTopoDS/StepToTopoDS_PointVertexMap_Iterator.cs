@@ -43,7 +43,7 @@ public class StepToTopoDS_PointVertexMap_Iterator : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -7,7 +7,6 @@ namespace OCC.StepToTopoDS
     using OCC.StepShape;
     using OCC.Quantity;
     using OCC.StepToTopoDS;
-    using OCC.BitFields;
     using OCC.BRep;
     using OCC.TColGeom;
     using OCC.TColStd;

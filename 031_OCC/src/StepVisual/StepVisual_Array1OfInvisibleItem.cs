@@ -11,7 +11,7 @@ namespace OCC.StepVisual
 	/// Dispose or the finalizer deletes the native array. Otherwise the native memory is left to
 	/// its owner.
 	/// </summary>
-	public class StepVisual_Array1OfInvisibleItem : global::System.IEnumerable, global::System.IDisposable, global::System.Collections.Generic.IEnumerable<OCC.StepVisual.StepVisual_InvisibleItem> {
+	public class StepVisual_Array1OfInvisibleItem : global::System.Collections.IEnumerable, global::System.IDisposable, global::System.Collections.Generic.IEnumerable<OCC.StepVisual.StepVisual_InvisibleItem> {
 		private global::System.Runtime.InteropServices.HandleRef swigCPtr;
 		protected bool swigCMemOwn;
 		protected object swigParent;

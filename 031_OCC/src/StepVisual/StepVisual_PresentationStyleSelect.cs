@@ -47,7 +47,7 @@ public class StepVisual_PresentationStyleSelect : OCC.StepData.StepData_SelectTy
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // Runs even when this handle was already zero, so the base gets its own chance to clean up.
       base.Dispose();
     }

@@ -39,7 +39,7 @@ public class StepVisual_StyleContextSelect : OCC.StepData.StepData_SelectType {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -7,13 +7,10 @@ namespace OCC.TColStd {
   using OCC.TCollection;
   using OCC.NCollection;
   using OCC.Message;
-  using OCC.MMgt;
   using OCC.Geom2d;
   using OCC.Geom2dAdaptor;
   using OCC.TopLoc;
   using OCC.TopoDS;
-  using OCC.Geom2dHatch;
-  using OCC.Graphic2d;
   using OCC.Quantity;
   using OCC.Aspect;
   using OCC.Graphic3d;
@@ -22,9 +19,7 @@ namespace OCC.TColStd {
   using OCC.Image;
   using OCC.OSD;
   using OCC.Resource;
-  using OCC.Dico;
   using OCC.Interface;
-  using OCC.Dico;
   using OCC.IFSelect;
   using OCC.IFSelect;
   using OCC.MoniTool;

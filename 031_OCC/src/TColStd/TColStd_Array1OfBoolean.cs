@@ -60,7 +60,7 @@ namespace OCC.TColStd
                     // call gets a null pointer.
                     swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
 

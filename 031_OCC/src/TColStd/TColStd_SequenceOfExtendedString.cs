@@ -54,7 +54,7 @@ namespace OCC.TColStd {
         }
         // Suppressing finalization after an explicit Dispose stops the finalizer from calling
         // Dispose again; it is also harmless when called from the finalizer itself.
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

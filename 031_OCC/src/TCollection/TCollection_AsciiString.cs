@@ -82,7 +82,7 @@ public class TCollection_AsciiString : IDisposable {
       }
       // This is called even when there was nothing to free, so a disposed object never reaches the
       // finalizer queue.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

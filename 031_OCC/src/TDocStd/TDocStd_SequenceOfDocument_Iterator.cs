@@ -77,7 +77,7 @@ namespace OCC.TDocStd
                 }
                 // Called even when the handle was already zero, so a disposed object never reaches
                 // the finalizer queue.
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
 

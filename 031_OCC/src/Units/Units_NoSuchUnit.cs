@@ -47,7 +47,7 @@ namespace OCC.Units {
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
         base.Dispose();
       }
     }

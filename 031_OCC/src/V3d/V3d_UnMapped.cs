@@ -42,7 +42,7 @@ namespace OCC.V3d {
           // The zeroed handle makes later Dispose calls skip the native part entirely.
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
         // Base disposal runs last, after this handle has been cleared.
         base.Dispose();
       }

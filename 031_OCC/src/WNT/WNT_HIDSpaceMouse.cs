@@ -55,7 +55,7 @@ public class WNT_HIDSpaceMouse : IDisposable {
       }
       // Suppressing finalization runs even when the handle was already zero, so an explicit
       // Dispose always stops the finalizer from running it again.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -61,7 +61,7 @@ namespace OCC.gp {
           // pointer instead of one that may already be freed.
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

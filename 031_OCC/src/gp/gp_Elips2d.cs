@@ -65,7 +65,7 @@ public class gp_Elips2d : global::System.IDisposable {
       }
       // Called even when the handle was already zero, so a disposed wrapper never reaches the
       // finalizer queue again.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -65,7 +65,7 @@ public class gp_Lin : IDisposable {
       }
       // Called on every path, including borrowed or already cleared pointers, so the finalizer
       // never runs after an explicit Dispose.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -57,7 +57,7 @@ namespace OCC.gp {
 			}
 			// Once the native side has been released there is nothing left to finalize, and
 			// suppressing finalization avoids a redundant Dispose.
-			GC.SuppressFinalize(this);
+			global::System.GC.SuppressFinalize(this);
 			}
 		}
 

@@ -64,7 +64,7 @@ public class gp_Parab : IDisposable {
       }
       // Suppressing finalization here also covers the call made from the finalizer itself, where
       // it has no further effect.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -45,7 +45,7 @@ public class gp_VectorWithNullMagnitude : Standard_DomainError {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

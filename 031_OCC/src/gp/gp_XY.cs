@@ -64,7 +64,7 @@ public class gp_XY : IDisposable {
       }
       // Reached even for non-owning or already disposed wrappers, since no finalizer work remains
       // for either.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

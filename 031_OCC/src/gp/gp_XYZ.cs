@@ -63,7 +63,7 @@ public class gp_XYZ : IDisposable {
       }
       // Suppressing finalization after an explicit Dispose stops a second, redundant run from the
       // finalizer queue.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
   

@@ -1,0 +1,26 @@
+namespace OCC.SWIG {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Holds a native pointer without owning it. Nothing here releases it, so the native side decides
+/// its lifetime.
+/// </summary>
+public class SWIGTYPE_p_Message_ProgressScope__NullString {
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_Message_ProgressScope__NullString(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_Message_ProgressScope__NullString() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static global::System.Runtime.InteropServices.HandleRef getCPtr(SWIGTYPE_p_Message_ProgressScope__NullString obj) {
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
