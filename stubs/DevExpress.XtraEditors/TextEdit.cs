@@ -1,12 +1,31 @@
 // Stand-in for DevExpress's TextEdit: a Windows Forms TextBox whose EditValue is its text; raises EditValueChanged on each change.
 using System;
 using System.Windows.Forms;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
     public class TextEdit : TextBox
     {
+        private readonly RepositoryItem m_Properties;
+
+        public TextEdit()
+        {
+            m_Properties = CreateProperties();
+            m_Properties.Changed += (sender, e) => OnPropertiesChanged();
+        }
+
         public event EventHandler EditValueChanged;
+
+        public RepositoryItemTextEdit Properties
+        {
+            get { return (RepositoryItemTextEdit)m_Properties; }
+        }
+
+        public IStyleController StyleController { get; set; }
+
+        public IDXMenuManager MenuManager { get; set; }
 
         public virtual object EditValue
         {
@@ -14,10 +33,32 @@ namespace DevExpress.XtraEditors
             set { Text = value == null ? string.Empty : Convert.ToString(value); }
         }
 
+        protected virtual RepositoryItem CreateProperties()
+        {
+            return new RepositoryItemTextEdit();
+        }
+
+        // Applies the settings the TextBox shows.
+        protected virtual void OnPropertiesChanged()
+        {
+            ReadOnly = m_Properties.ReadOnly;
+        }
+
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
-            EditValueChanged?.Invoke(this, e);
+            OnTextEditValueChanged();
+        }
+
+        // The text is the edit value here; editors whose value is not their text raise EditValueChanged themselves.
+        protected virtual void OnTextEditValueChanged()
+        {
+            RaiseEditValueChanged();
+        }
+
+        protected void RaiseEditValueChanged()
+        {
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
     }
 }

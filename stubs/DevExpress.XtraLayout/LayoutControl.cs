@@ -9,7 +9,7 @@ using Padding = DevExpress.XtraLayout.Utils.Padding;
 
 namespace DevExpress.XtraLayout
 {
-    public class LayoutControl : ContainerControl, ISupportInitialize
+    public class LayoutControl : ContainerControl, ISupportInitialize, DevExpress.XtraEditors.IStyleController
     {
         // Indent of a group's items when no padding is set on it, and height of a group caption.
         private const int RootIndent = 10;

@@ -1,0 +1,59 @@
+// Stand-in for DevExpress's ComboBoxEdit: a Windows Forms ComboBox showing Properties.Items; pick-only when the text editor is disabled or hidden.
+using System;
+using System.Windows.Forms;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class ComboBoxEdit : ComboBox
+    {
+        public ComboBoxEdit()
+        {
+            Properties = new RepositoryItemComboBox();
+            Properties.Items.Attach(this);
+            Properties.Changed += (sender, e) => ApplyProperties();
+        }
+
+        public event EventHandler EditValueChanged;
+
+        public RepositoryItemComboBox Properties { get; }
+
+        public IStyleController StyleController { get; set; }
+
+        public IDXMenuManager MenuManager { get; set; }
+
+        public object EditValue
+        {
+            get { return SelectedItem ?? (DropDownStyle == ComboBoxStyle.DropDownList || string.IsNullOrEmpty(Text) ? null : Text); }
+            set
+            {
+                int index = value == null ? -1 : Items.IndexOf(value);
+                if (index >= 0 || value == null || DropDownStyle == ComboBoxStyle.DropDownList)
+                    SelectedIndex = index;
+                else
+                    Text = Convert.ToString(value);
+            }
+        }
+
+        private void ApplyProperties()
+        {
+            DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+            MaxDropDownItems = Math.Max(1, Properties.DropDownRows);
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            if (DropDownStyle != ComboBoxStyle.DropDownList && SelectedIndex < 0)
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+    }
+}

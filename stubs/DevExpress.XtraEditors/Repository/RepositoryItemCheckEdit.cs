@@ -1,0 +1,23 @@
+// Stand-in for DevExpress's RepositoryItemCheckEdit: the caption and check-box placement of a CheckEdit.
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemCheckEdit : RepositoryItem
+    {
+        private string m_Caption = string.Empty;
+        private HorzAlignment m_GlyphAlignment;
+
+        public string Caption
+        {
+            get { return m_Caption; }
+            set { m_Caption = value ?? string.Empty; OnChanged(); }
+        }
+
+        public HorzAlignment GlyphAlignment
+        {
+            get { return m_GlyphAlignment; }
+            set { m_GlyphAlignment = value; OnChanged(); }
+        }
+    }
+}

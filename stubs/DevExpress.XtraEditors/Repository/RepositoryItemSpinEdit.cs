@@ -1,0 +1,42 @@
+// Stand-in for DevExpress's RepositoryItemSpinEdit: the range and step of a SpinEdit (no range while MinValue equals MaxValue).
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
+    {
+        private decimal m_MinValue;
+        private decimal m_MaxValue;
+
+        public decimal MinValue
+        {
+            get { return m_MinValue; }
+            set { m_MinValue = value; OnChanged(); }
+        }
+
+        public decimal MaxValue
+        {
+            get { return m_MaxValue; }
+            set { m_MaxValue = value; OnChanged(); }
+        }
+
+        public decimal Increment { get; set; } = 1m;
+
+        public bool IsFloatValue { get; set; } = true;
+
+        /// <summary>
+        /// The value kept inside MinValue..MaxValue when a range is set, and whole when IsFloatValue is off.
+        /// </summary>
+        internal decimal Fit(decimal value)
+        {
+            if (!IsFloatValue)
+                value = decimal.Round(value);
+            if (m_MinValue != m_MaxValue)
+            {
+                if (value < m_MinValue)
+                    value = m_MinValue;
+                if (value > m_MaxValue)
+                    value = m_MaxValue;
+            }
+            return value;
+        }
+    }
+}
