@@ -165,6 +165,15 @@ namespace devDept.Geometry
             return true;
         }
 
+        /// <summary>Length of the image of the X axis (the first column of the 3x3 part).</summary>
+        public double ScaleFactorX => ColumnLength(0);
+        public double ScaleFactorY => ColumnLength(1);
+        public double ScaleFactorZ => ColumnLength(2);
+        /// <summary>True when some axis changes length.</summary>
+        public bool HasScaling => Math.Abs(ScaleFactorX - 1) > 1e-9 || Math.Abs(ScaleFactorY - 1) > 1e-9 || Math.Abs(ScaleFactorZ - 1) > 1e-9;
+
+        private double ColumnLength(int c) => Math.Sqrt(Matrix[0, c] * Matrix[0, c] + Matrix[1, c] * Matrix[1, c] + Matrix[2, c] * Matrix[2, c]);
+
         public double[] MatrixAsVectorByColumn
         {
             get
