@@ -256,5 +256,41 @@ namespace OCC.gp {
       if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
+
+    public double x {
+      set {
+        OCC.SWIG.OCCwrapCSharpPINVOKE.gp_Pnt_x_set(swigCPtr, value);
+        if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+      }
+      get {
+        double ret = OCC.SWIG.OCCwrapCSharpPINVOKE.gp_Pnt_x_get(swigCPtr);
+        if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      }
+    }
+
+    public double y {
+      set {
+        OCC.SWIG.OCCwrapCSharpPINVOKE.gp_Pnt_y_set(swigCPtr, value);
+        if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+      }
+      get {
+        double ret = OCC.SWIG.OCCwrapCSharpPINVOKE.gp_Pnt_y_get(swigCPtr);
+        if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      }
+    }
+
+    public double z {
+      set {
+        OCC.SWIG.OCCwrapCSharpPINVOKE.gp_Pnt_z_set(swigCPtr, value);
+        if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+      }
+      get {
+        double ret = OCC.SWIG.OCCwrapCSharpPINVOKE.gp_Pnt_z_get(swigCPtr);
+        if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      }
+    }
   }
 }

@@ -16121,6 +16121,24 @@ partial class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp", EntryPoint="CSharp_gp_Pnt_Z")]
   public static extern double gp_Pnt_Z(HandleRef jarg1);
 
+  [DllImport("OCCwrapCSharp", EntryPoint="CSharp_gp_Pnt_x_get")]
+  public static extern double gp_Pnt_x_get(HandleRef jarg1);
+
+  [DllImport("OCCwrapCSharp", EntryPoint="CSharp_gp_Pnt_x_set")]
+  public static extern void gp_Pnt_x_set(HandleRef jarg1, double jarg2);
+
+  [DllImport("OCCwrapCSharp", EntryPoint="CSharp_gp_Pnt_y_get")]
+  public static extern double gp_Pnt_y_get(HandleRef jarg1);
+
+  [DllImport("OCCwrapCSharp", EntryPoint="CSharp_gp_Pnt_y_set")]
+  public static extern void gp_Pnt_y_set(HandleRef jarg1, double jarg2);
+
+  [DllImport("OCCwrapCSharp", EntryPoint="CSharp_gp_Pnt_z_get")]
+  public static extern double gp_Pnt_z_get(HandleRef jarg1);
+
+  [DllImport("OCCwrapCSharp", EntryPoint="CSharp_gp_Pnt_z_set")]
+  public static extern void gp_Pnt_z_set(HandleRef jarg1, double jarg2);
+
   [DllImport("OCCwrapCSharp", EntryPoint="CSharp_gp_QuaternionNLerp_Init")]
   public static extern void gp_QuaternionNLerp_Init(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
 
