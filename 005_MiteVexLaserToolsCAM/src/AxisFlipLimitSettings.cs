@@ -2,7 +2,6 @@ using MiteVex.LaserTools.Core.Settings;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using MiteVex.LaserTools.Core.Extensions;
 using MiteVex.LaserTools.CAM.Kinematics;
 
 namespace MiteVex.LaserTools.CAM

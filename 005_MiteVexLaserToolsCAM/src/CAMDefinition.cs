@@ -5,17 +5,11 @@ using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.CAM.MachineControl;
-using MiteVex.LaserTools.CAM.Quality;
 using MiteVex.LaserTools.CAM.Simulation;
-using MiteVex.LaserTools.CAM.UserFunctions;
-using MiteVex.LaserTools.CAM.Kinematics.UserFrames;
-using MiteVex.LaserTools.CAM.Drawing;
 using System.Xml.Linq;
 using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.LaserTools.Core.Serialization;
-using MiteVex.LaserTools.CAM.CAMElements.RunOptions;
 using MiteVex.LaserTools.Settings;
-using MiteVex.LaserTools.CAM.Projects;
 
 namespace MiteVex.LaserTools.CAM {
     /// <summary>

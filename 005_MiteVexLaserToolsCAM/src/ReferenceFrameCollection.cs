@@ -1,6 +1,4 @@
 using MiteVex.LaserTools.CAM.CAMElements;
-using MiteVex.LaserTools.CAM.CAMElements.Features;
-using MiteVex.LaserTools.Core.Fileformats;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Settings;
 using MiteVex.LaserTools.CAM.Features;

@@ -1,4 +1,3 @@
-using MiteVex.LaserTools.CAM.CAMElements.Features;
 using MiteVex.LaserTools.Core.Settings;
 using MiteVex.LaserTools.CAM.Features;
 using System;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using MiteVex.LaserTools.Core.Util;
-using MiteVex.LaserTools.Tools;
 using System.Linq;
 using Serilog;
 using MiteVex.LaserTools.CAM.CAMElements;

@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Linq;
-using MiteVex.LaserTools.Tools;
 using Serilog;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.CAM.CAMElements;

@@ -6,13 +6,15 @@ using System.Linq;
 using System.Xml.Linq;
 using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.LaserTools.Core;
-using MiteVex.LaserTools.Core.CAMElements;
-using MiteVex.LaserTools.Core.Common;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
 
 namespace MiteVex.LaserTools.CAM.CAMElements
 {
+#if ACAMPARENTNODE_OTHER_VERSION
+    // A repeat of the non-generic ACAMParentNode of ACAMParentNode.cs from another version (built on
+    // ICAMParentNode, whose ACAMNode has NotifyElementsAdded/BroadcastMessage): ACAMNode here is the
+    // version ACAMParentNode.cs goes with, so that copy is built and this one is not.
     /// <summary>
     /// Non-generic base for parent nodes, so callers can add, remove and search children without
     /// knowing the element type. Membership changes are passed on through BroadcastMessage rather
@@ -200,6 +202,7 @@ namespace MiteVex.LaserTools.CAM.CAMElements
             BroadcastMessage("CAMElementsChanged", args);
         }
     }
+#endif
 
 
     /// <summary>

@@ -4,19 +4,11 @@ using System.Linq;
 using System.Xml.Linq;
 using devDept.Geometry;
 using MiteVex.LaserTools.CAD;
-using MiteVex.LaserTools.CAD.Generic;
-using MiteVex.LaserTools.CAM.CAGDObjects;
-using MiteVex.LaserTools.CAM.CAMElements.Refactoring;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.LaserTools.Core;
-using MiteVex.LaserTools.Core.CAD;
-using MiteVex.LaserTools.Core.CAD.CAGD;
-using MiteVex.LaserTools.Core.CAD.CAGD.Sketches;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
-using MiteVex.LaserTools.Core.Utility;
-using MiteVex.LaserTools.Data;
 using ParentChangedEventArgs = MiteVex.LaserTools.Core.CAD.ParentChangedEventArgs;
 
 namespace MiteVex.LaserTools.CAM.CAMElements

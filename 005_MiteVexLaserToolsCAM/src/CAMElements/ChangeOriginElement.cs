@@ -1,6 +1,5 @@
 using System;
 using MiteVex.LaserTools.Core;
-using MiteVex.LaserTools.Core.CAMElements;
 using MiteVex.LaserTools.CAM.States;
 using System.Xml.Linq;
 using MiteVex.LaserTools.CAM.Serialization;

@@ -1,9 +1,7 @@
 using MiteVex.LaserTools.Core;
-using MiteVex.LaserTools.Core.Common;
 using System.Xml.Linq;
 using MiteVex.LaserTools.Core.Serialization;
 using MiteVex.LaserTools.Core.Geometry;
-using MiteVex.LaserTools.Core.CAMElements;
 using MiteVex.LaserTools.CAM.Serialization;
 
 namespace MiteVex.LaserTools.CAM.CAMElements

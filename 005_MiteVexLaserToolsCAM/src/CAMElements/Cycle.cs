@@ -10,7 +10,6 @@ using MiteVex.LaserTools.CAM.Attributes;
 using MiteVex.LaserTools.CAM.Geometry;
 using MiteVex.LaserTools.CAM.Operations;
 using MiteVex.LaserTools.CAM.Serialization;
-using MiteVex.LaserTools.CAM.UI.Configurator;
 using MiteVex.LaserTools.Core.Geometry;
 using Serilog;
 using Vector2D = devDept.Geometry.Vector2D;

@@ -13,7 +13,6 @@ using Vector3D = devDept.Geometry.Vector3D;
 using Surface = devDept.Eyeshot.Entities.Surface;
 using MiteVex.LaserTools.CAM.Settings;
 using MiteVex.LaserTools.CAM.Geometry;
-using MiteVex.LaserTools.Core.Geometry.Extensions;
 using System.Drawing;
 
 

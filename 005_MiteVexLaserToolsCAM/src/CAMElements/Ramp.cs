@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using MiteVex.LaserTools.Core;
-using MiteVex.LaserTools.Core.CAMElements;
 using System.Xml.Linq;
-using MiteVex.LaserTools.Core.Common;
 using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.LaserTools.Core.Serialization;
 

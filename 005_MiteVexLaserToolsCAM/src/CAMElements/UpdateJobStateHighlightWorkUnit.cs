@@ -1,6 +1,5 @@
 using devDept.Eyeshot.Control;
 using MiteVex.LaserTools.CAM.Entities;
-using MiteVex.LaserTools.CAM.Exceptions;
 using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.Core.Exceptions;
 using MiteVex.LaserTools.Core.Util;

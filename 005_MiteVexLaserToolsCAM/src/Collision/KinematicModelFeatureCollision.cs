@@ -6,7 +6,6 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Collision;
-using MiteVex.LaserTools.LaserToolsMesh;
 using MiteVex.LaserTools.CAM.Kinematics;
 using CollisionTree = MiteVex.LaserTools.Collision.CollisionTree;
 

@@ -11,12 +11,8 @@ using CSScripting;
 using MiteVex.LaserTools.Core;
 using System.Diagnostics;
 using System.Runtime.InteropServices.ComTypes;
-using MiteVex.LaserTools.Core.Extensions;
 using MiteVex.LaserTools.CAM.Simulation;
-using MiteVex.LaserTools.CAM.CAMElements.NodeAttributes;
 using MiteVex.LaserTools.Core.Entities;
-using MiteVex.LaserTools.CAM.CAMElements.MachineMoves;
-using MiteVex.LaserTools.CAM.CAMElements.NodeControl;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Settings;
 

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors.DXErrorProvider;
-using MiteVex.LaserTools.CAM.Animations;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Collision;
 using MiteVex.LaserTools.CAM.Features;

@@ -4,7 +4,6 @@ using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Util;
-using MiteVex.LaserTools.MVVM;
 using MiteVex.LaserTools.Resources;
 using g3;
 using System;

@@ -14,7 +14,6 @@ using MiteVex.LaserTools.Core.Serialization;
 using MiteVex.LaserTools.Resources;
 using MiteVex.LaserTools.Core.Util;
 using devDept.Eyeshot.Entities;
-using MiteVex.LaserTools.CAM.Features.ProgramOutput;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Exceptions;
 

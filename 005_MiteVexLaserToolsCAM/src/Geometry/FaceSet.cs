@@ -11,17 +11,13 @@ using devDept.Geometry;
 using geoGlobal = devDept.Geometry.Global;
 using MiteVex.LaserTools.Core.Geometry;
 using System.Drawing;
-using MiteVex.LaserTools.Core.Extensions;
 using MiteVex.LaserTools.Core.Features;
 using System.Numerics;
-using MiteVex.LaserTools.Core.Datatypes;
 using devDept.Amazon;
 using MiteVex.MathLib;
 using MiteVex.LaserTools.Core.Serialization;
 using MiteVex.LaserTools.Core;
-using MiteVex.LaserTools.Core.Measuring;
 using MiteVex.LaserTools.Core.Debugging;
-using MiteVex.LaserTools.Core.MachineData;
 using DevExpress.XtraBars.ToolbarForm;
 using MiteVex.LaserTools.CAM.Serialization;
 

@@ -3,6 +3,10 @@ using MiteVex.LaserTools.Core.Geometry;
 
 namespace MiteVex.LaserTools.CAM.Kinematics
 {
+#if IMODELELEMENT_OTHER_VERSION
+    // A repeat of IModelElement (IModelElement.2.cs) from another version: Joint, Link and
+    // AttachPoint implement the one in IModelElement.2.cs (settable Model, ParentJoint,
+    // RecursiveChildren, HierarchyChanged; IComponentParent named apart), so that copy is built.
     /// <summary>
     /// Interface implemented by a joint or a link.
     /// </summary>
@@ -19,6 +23,7 @@ namespace MiteVex.LaserTools.CAM.Kinematics
         /// </summary>
         KinematicModel Model { get; }
     }
+#endif
 
     /// <summary>
     /// Extensions methods for <see cref="IModelElement"/> interface

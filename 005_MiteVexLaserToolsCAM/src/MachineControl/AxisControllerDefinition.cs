@@ -1,4 +1,3 @@
-using MiteVex.LaserTools.Core.Units;
 using System.Xml.Serialization;
 
 namespace MiteVex.LaserTools.CAM.MachineControl

@@ -4,9 +4,7 @@ using System.Linq;
 using devDept.Geometry;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Kinematics;
-using MiteVex.LaserTools.Config;
 using MiteVex.LaserTools.Core.Geometry;
-using MiteVex.LaserTools.Core.Math;
 using Serilog;
 using static MiteVex.LaserTools.CAM.MachineControl.AxisControllerBase;
 

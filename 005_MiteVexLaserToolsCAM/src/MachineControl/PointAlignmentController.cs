@@ -1,6 +1,5 @@
 using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.Core.Geometry;
-using MiteVex.LaserTools.Core.Units;
 using System;
 using System.Linq;
 

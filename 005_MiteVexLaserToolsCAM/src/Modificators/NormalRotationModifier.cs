@@ -4,7 +4,6 @@ using devDept.Geometry;
 using devDept.Serialization;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Features;
-using MiteVex.LaserTools.CAM.Formats;
 using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.CAM.Manipulators;
 using MiteVex.LaserTools.CAM.Serialization;

@@ -3,14 +3,9 @@ using System.Xml.Linq;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.CAM.CAMElements;
-using MiteVex.LaserTools.CAM.Enums;
 using MiteVex.LaserTools.CAM.Features;
-using MiteVex.LaserTools.CAM.FileEventArgs;
 using MiteVex.LaserTools.CAM.Geometry;
-using MiteVex.LaserTools.CAM.Helpers;
 using MiteVex.LaserTools.CAM.Serialization;
-using MiteVex.LaserTools.CAM.Ui;
-using MiteVex.LaserTools.CAM.Ui.Operations;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
@@ -21,8 +16,6 @@ using System;
 using Color = System.Drawing.Color;
 using Environment = System.Environment;
 using MiteVex.LaserTools.CAM.Kinematics;
-using MiteVex.LaserTools.CAM.Extensions;
-using MiteVex.LaserTools.Core.Extensions;
 
 namespace MiteVex.LaserTools.CAM.Operations
 {

@@ -10,21 +10,15 @@ using devDept.Geometry;
 
 using g3;
 
-using MiteVex.LaserTools.Collision.Detection;
-using MiteVex.LaserTools.CAM.CNC;
 using MiteVex.LaserTools.CAM.Geometry;
-using MiteVex.LaserTools.CAM.Geometry.Eyeshot;
 using MiteVex.LaserTools.CAM.Operations.ConstantOffsets;
 using MiteVex.LaserTools.CAM.Settings;
 using MiteVex.LaserTools.CAM.Toolpath;
 using MiteVex.LaserTools.Core.Collections;
 using MiteVex.LaserTools.Core.Debugging;
 using MiteVex.LaserTools.Core.Geometry;
-using MiteVex.LaserTools.Core.Geometry.Primitives;
 using MiteVex.LaserTools.Core.Geometry.Wrapped;
-using MiteVex.LaserTools.Core.Toolpath;
 using MiteVex.LaserTools.OCCT.Extensions;
-using MiteVex.LaserTools.Technology;
 using MiteVex.Slicer;
 using MiteVex.Slicer.Data;
 

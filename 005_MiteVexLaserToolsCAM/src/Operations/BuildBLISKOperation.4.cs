@@ -1,15 +1,9 @@
-using MiteVex.LaserTools.CAD.Machining;
 using MiteVex.LaserTools.CAM.Operations.ConstantOffsets;
-using MiteVex.LaserTools.CAM.Operations.Cutters;
-using MiteVex.LaserTools.CAM.Operations.Interfaces;
-using MiteVex.LaserTools.CAM.Slicer.Devdept;
 using MiteVex.LaserTools.Collision;
-using MiteVex.LaserTools.CommonAbstract;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Debugging;
 using MiteVex.LaserTools.OCCT;
 using MiteVex.LaserTools.OCCT.Extensions;
-using MiteVex.LaserTools.OCCT.Nurbs;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,8 +1,6 @@
 using System.Xml.Linq;
 using MiteVex.LaserTools.CAM.Geometry;
 using MiteVex.LaserTools.CAM.Serialization;
-using MiteVex.LaserTools.CAM.Ui;
-using MiteVex.LaserTools.CAM.Ui.Operations;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
@@ -11,7 +9,6 @@ using static MiteVex.LaserTools.CAM.Operations.SimulationOperation;
 using System;
 using MiteVex.LaserTools.CAM.Kinematics;
 using Serilog;
-using MiteVex.LaserTools.CAM.Extensions;
 
 namespace MiteVex.LaserTools.CAM.Operations
 {

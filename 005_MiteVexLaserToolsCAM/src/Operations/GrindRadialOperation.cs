@@ -8,7 +8,6 @@ using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Entities;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
-using MiteVex.LaserTools.Core.Resources;
 using MiteVex.LaserTools.Core.Serialization;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.CAM.Serialization;

@@ -1,6 +1,5 @@
 using g3;
 using MiteVex.LaserTools.CAM.CAMElements;
-using MiteVex.LaserTools.CAM.Enumerations;
 using MiteVex.LaserTools.CAM.Geometry;
 using MiteVex.LaserTools.CAM.Util;
 using MiteVex.LaserTools.CAD;

@@ -1,9 +1,7 @@
 #region Using Statements
 
 using MiteVex.LaserTools.CAM.CAMElements;
-using MiteVex.LaserTools.CAM.CAMParameterizing;
 using MiteVex.LaserTools.CAM.Geometry;
-using MiteVex.LaserTools.CAD.Util.Extensions;
 using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.LaserTools.CAM.Settings;
 using MiteVex.LaserTools.Core;

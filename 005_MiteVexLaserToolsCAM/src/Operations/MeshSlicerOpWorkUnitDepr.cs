@@ -1,6 +1,5 @@
 using gs;
 using Serilog;
-using MiteVex.LaserTools.Core.Logging;
 using MiteVex.LaserTools.Settings;
 using System.Collections.Generic;
 

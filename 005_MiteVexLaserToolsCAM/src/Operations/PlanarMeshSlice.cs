@@ -7,7 +7,6 @@ using System.Xml.Linq;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.CAD;
 using devDept.Geometry;
-using MiteVex.LaserTools.CAM.Camera;
 using MiteVex.LaserTools.CAM.CAMElements;
 using devDept.Graphics;
 using MiteVex.LaserTools.Core;
@@ -16,18 +15,11 @@ using MiteVex.LaserTools.Core.Settings;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.Slicer.Data;
 using MiteVex.LaserTools.Core.Interfaces;
-using MiteVex.LaserTools.Slicer.Extrusion;
 using MiteVex.LaserTools.CAM.Kinematics;
-using MiteVex.LaserTools.CAM.Movement;
 using MiteVex.LaserTools.CAM.Settings;
-using MiteVex.LaserTools.CAM.Slicer;
 using MiteVex.LaserTools.CAM.Serialization;
-using MiteVex.LaserTools.Systems.Scanner2D;
-using MiteVex.LaserTools.Systems.Scanner2D.Serialization;
-using MiteVex.LaserTools.CAM.Outcome;
 using MiteVex.LaserTools.Core.Util;
 using Serilog;
-using MiteVex.LaserTools.KeysManager;
 
 namespace MiteVex.LaserTools.CAM.Operations
 {

@@ -1,16 +1,12 @@
 using devDept.Eyeshot;
 using devDept.Eyeshot.GUI;
 using devDept.Geometry;
-using MiteVex.LaserTools.CAM.Camera;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.CAM.Parser;
 using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.LaserTools.CAM.Settings;
-using MiteVex.LaserTools.CAM.Extensions;
-using MiteVex.LaserTools.CAM.Outcome;
-using MiteVex.LaserTools.CAM.Dialogs;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
@@ -27,8 +23,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using MiteVex.LaserTools.Communication.Siemens.Serialization;
-using MiteVex.LaserTools.KeysManager;
 using MiteVex.LaserTools.Settings;
 using UnitSystem = devDept.Geometry.UnitSystem;
 

@@ -1,17 +1,10 @@
 using System.Collections.Generic;
 using System.Xml.Linq;
-using MiteVex.LaserTools.CAD.CAMOperations;
-using MiteVex.LaserTools.CAD.CAMOperations.JobProcessor;
 using MiteVex.LaserTools.Collision;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
-using MiteVex.LaserTools.Core.PolyClip;
 using MiteVex.LaserTools.Core.Serialization;
-using MiteVex.LaserTools.Core.Transformations;
-using MiteVex.LaserTools.Core.Utility;
-using MiteVex.LaserTools.Core.Utility.Messaging;
-using MiteVex.LaserTools.Core.Utility.Messaging.MessageBoxParameters;
 using MiteVex.LaserTools.Resources;
 using MiteVex.LaserTools.Settings;
 using MiteVex.LaserTools.CAM.Kinematics;

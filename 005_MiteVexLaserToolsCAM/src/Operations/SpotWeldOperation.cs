@@ -1,10 +1,7 @@
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
-using MiteVex.LaserTools.CAM.CAMElements.AddOns;
-using MiteVex.LaserTools.CAM.Enums;
 using MiteVex.LaserTools.CAM.Geometry;
-using MiteVex.LaserTools.CAM.Processing;
 using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.LaserTools.CAM.Settings;
 using MiteVex.LaserTools.CAM.Util;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Xml.Linq;
 
 using Feature = MiteVex.LaserTools.Core.Features.AFeature;
-using MiteVex.LaserTools.CAD.Entities;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Geometry;
 using MiteVex.LaserTools.CAM.Serialization;
@@ -13,9 +12,7 @@ using MiteVex.LaserTools.CAM.Util;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
-using MiteVex.LaserTools.CAM.PrintAndScript;
 using Main.GMPropertyGrid;
-using MiteVex.LaserTools.CAM.Legacy;
 
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;

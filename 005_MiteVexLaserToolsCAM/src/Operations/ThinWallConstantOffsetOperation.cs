@@ -1,13 +1,10 @@
 using System.Xml.Linq;
 using MiteVex.LaserTools.CAM.Serialization;
-using MiteVex.LaserTools.CAM.Ui;
-using MiteVex.LaserTools.CAM.Ui.Operations;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Serialization;
 using Serilog;
 using System.Diagnostics;
 using devDept.Eyeshot.Entities;
-using MiteVex.LaserTools.CAM.Extensions;
 using devDept.Geometry;
 
 namespace MiteVex.LaserTools.CAM.Operations

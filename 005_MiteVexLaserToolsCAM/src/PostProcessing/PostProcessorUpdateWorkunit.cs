@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using MiteVex.LaserTools.CAM;
-using MiteVex.LaserTools.CAM.Device;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Util;
 

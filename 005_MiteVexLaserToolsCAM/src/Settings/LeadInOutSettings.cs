@@ -2,7 +2,6 @@ using System;
 
 using System.Xml.Linq;
 using MiteVex.LaserTools.Core;
-using MiteVex.LaserTools.Core.Helper;
 using MiteVex.LaserTools.Core.Serialization;
 
 namespace MiteVex.LaserTools.CAM.Settings

@@ -1,7 +1,5 @@
 using System;
 using MiteVex.LaserTools.CAM.CAMElements;
-using MiteVex.LaserTools.CAM.Machining;
-using MiteVex.LaserTools.CAM.Calculation;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core;
 using System.Drawing;

@@ -2,7 +2,6 @@ using g3;
 using gs;
 using MiteVex.LaserTools.CAM.Geometry;
 using MiteVex.LaserTools.Core.Features;
-using MiteVex.LaserTools.Core.Graphics;
 using MiteVex.LaserTools.Core.Serialization;
 using System.Collections.Generic;
 using System.Linq;

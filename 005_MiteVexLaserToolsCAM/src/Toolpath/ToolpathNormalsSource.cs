@@ -1,4 +1,3 @@
-using MiteVex.LaserTools.CAM.UserControls.Common.TreeList;
 
 
 namespace MiteVex.LaserTools.CAM.Toolpath

@@ -1,5 +1,4 @@
 using g3;
-using MiteVex.LaserTools.CAM.ACAMDefinitions;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.LaserTools.Core.Conversions;

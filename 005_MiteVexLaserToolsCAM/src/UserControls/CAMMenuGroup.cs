@@ -1,7 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using MiteVex.LaserTools.Core.Serialization;
-using MiteVex.LaserTools.Core.Extensions;
-using MiteVex.LaserTools.Core.Graphics;
 
 namespace MiteVex.LaserTools.CAM.UserControls
 {

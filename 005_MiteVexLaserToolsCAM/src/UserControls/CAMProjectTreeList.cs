@@ -11,23 +11,10 @@ using DevExpress.Utils.Drawing;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.StyleFormatConditions;
-using MiteVex.LaserTools.CAM.Contours;
-using MiteVex.LaserTools.CAM.DataTypes;
-using MiteVex.LaserTools.CAM.GUI;
-using MiteVex.LaserTools.CAM.GUI.Controls;
 using MiteVex.LaserTools.CAM.Operations;
 using MiteVex.LaserTools.CAM.Properties;
-using MiteVex.LaserTools.Common;
-using MiteVex.LaserTools.Common.Exceptions;
-using MiteVex.LaserTools.Common.Loggers;
-using MiteVex.LaserTools.Common.Misc;
-using MiteVex.LaserTools.Common.Services;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Features;
-using MiteVex.LaserTools.Core.Misc;
-using MiteVex.LaserTools.Geometry;
-using MiteVex.LaserTools.Geometry.DataTypes;
-using MiteVex.LaserTools.Storage;
 
 namespace MiteVex.LaserTools.CAM.UserControls
 {

@@ -1,9 +1,7 @@
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using MiteVex.LaserTools.Core.Serialization;
-using MiteVex.LaserTools.CAM.Parts;
 using MiteVex.LaserTools.CAM.Toolpath;
-using MiteVex.LaserTools.CAM.UserControls.Common.TreeList;
 using System;
 
 namespace MiteVex.LaserTools.CAM.UserControls

@@ -9,7 +9,6 @@ using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
-using MiteVex.LaserTools.Core.UI.RepositoryItems;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.Resources;
@@ -17,8 +16,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using MiteVex.LaserTools.Core.UI.DataSources;
-using MiteVex.LaserTools.CAM.CAMDataSources;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 

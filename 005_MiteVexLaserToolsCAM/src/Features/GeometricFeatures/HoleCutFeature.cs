@@ -1,4 +1,3 @@
-using MiteVex.LaserTools.Core.Extensions;
 using System;
 using System.Xml.Linq;
 

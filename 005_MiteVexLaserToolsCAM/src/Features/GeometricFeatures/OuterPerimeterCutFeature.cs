@@ -1,4 +1,3 @@
-using MiteVex.LaserTools.Core.Extensions;
 using System.Xml.Linq;
 
 namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures

@@ -1,5 +1,4 @@
 using MiteVex.LaserTools.CAM.Geometry;
-using MiteVex.LaserTools.Core.Extensions;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using MiteVex.LaserTools.Core.Geometry;
 using devDept.Geometry;
-using MiteVex.LaserTools.CAM.Common;
 using MiteVex.LaserTools.CAM.Kinematics;
 
 namespace MiteVex.LaserTools.CAM.IKSolver.FABRIK;

@@ -18,39 +18,21 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Alerter;
 
 using MiteVex.LaserTools.Core;
-using MiteVex.LaserTools.Core.Log;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Geometry;
-using MiteVex.LaserTools.CAM.Gui;
-using MiteVex.LaserTools.CAM.Producers;
-using MiteVex.LaserTools.CAM.Upgrades;
-using MiteVex.LaserTools.CAM.BaseLaserTechnologies;
-using MiteVex.LaserTools.Core.Extensions;
-using MiteVex.LaserTools.CAM.BaseUIControlls;
 using MiteVex.LaserTools.CAM.UserControls;
 using MiteVex.LaserTools.CAM.Attributes;
-using MiteVex.LaserTools.CAM.PostProcessing.PgmInfoClasses;
 using MiteVex.LaserTools.Resources;
 using MiteVex.LaserTools.Core.Util;
 
 using MiteVex.LaserTools.Collision;
 using MiteVex.LaserTools.Settings;
 using MiteVex.LaserTools.Core.Serialization;
-using MiteVex.LaserTools.CAM.LaserTechnology.TechnologyFunctions;
 using DevExpress.XtraBars.Docking2010;
 using CADImport = MiteVex.LaserTools.CAD.CADImport;
 using DevExpress.Data;
-using MiteVex.LaserTools.AxisControl;
-using MiteVex.LaserTools.CAM.CAMElements.PathElements;
 using MiteVex.LaserTools.CAM.PostProcessing;
-using MiteVex.LaserTools.CAM.PostProcessing.Control;
-using MiteVex.LaserTools.CAM.PostProcessing.Command;
-using MiteVex.LaserTools.CAD.Dxf;
-using MiteVex.LaserTools.CAM.CAMElements.PlanRelated;
-using MiteVex.LaserTools.CAM.Geometries;
-using MiteVex.LaserTools.CAM.Widgets;
-using MiteVex.LaserTools.CAM.RT;
 
 namespace MiteVex.LaserTools.CAM.Modificators.AtomicModifications
 {

@@ -2,7 +2,6 @@ using g3;
 using devDept.Eyeshot.Entities;
 using MiteVex.LaserTools.Core.Conversions;
 using MiteVex.LaserTools.Core.Debugging;
-using MiteVex.LaserTools.Core.Extensions;
 using MiteVex.LaserTools.OCCT.CAM;
 using MiteVex.LaserTools.OCCT.Extensions;
 using OCC.TopAbs;

@@ -5,7 +5,6 @@ using System.Threading;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using g3;
-using MiteVex.LaserTools.CAM.Resources;
 using MiteVex.LaserTools.CAM.Settings;
 using MiteVex.LaserTools.Core.Conversions;
 using MiteVex.LaserTools.Core.Geodesics;

@@ -1,6 +1,5 @@
 using DevExpress.Utils.Drawing;
 using g3;
-using MiteVex.LaserTools.CAM.Models;
 using MiteVex.VroniWrapper;
 using System;
 using System.Collections.Generic;

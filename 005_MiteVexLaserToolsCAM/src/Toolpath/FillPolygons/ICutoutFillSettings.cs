@@ -1,7 +1,6 @@
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.CAM.Operations;
 using MiteVex.LaserTools.CAM.Settings;
-using MiteVex.LaserTools.Core.Material;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using MiteVex.LaserTools.CAM.CAMElements;

@@ -1,5 +1,4 @@
 using gs;
-using MiteVex.LaserTools.Core.Material;
 using MiteVex.LaserTools.CAM.Settings;
 
 namespace MiteVex.LaserTools.CAM.Toolpath.FillPolygons

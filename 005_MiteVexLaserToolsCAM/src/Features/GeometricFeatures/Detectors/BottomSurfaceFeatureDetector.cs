@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using MiteVex.LaserTools.Collision.SAT.Geometry;
 using MiteVex.LaserTools.CAM.Features.GeometricFeatures.Detectors;
-using MiteVex.LaserTools.Core.Features.GeometricFeatures.Detectors;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.MathLib.Geometry;
-using MiteVex.MathLib.Miscellaneous.GeometicFeatures;
-using MiteVex.MathLib.Serialization;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Grinding;
 using MiteVex.LaserTools.Settings;

@@ -15,7 +15,6 @@ using static MiteVex.LaserTools.CAM.Features.GeometricFeatures.OuterPerimeterCut
 using static MiteVex.LaserTools.CAM.Features.GeometricFeatures.SideCutFeatureDetector;
 using static MiteVex.LaserTools.CAM.Features.GeometricFeatures.OuterSurfaceFeatureDetector;
 using static MiteVex.LaserTools.CAM.Features.GeometricFeatures.HoleCutFeatureDetector;
-using MiteVex.LaserTools.CAM.Classes;
 
 namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures.Detectors
 {

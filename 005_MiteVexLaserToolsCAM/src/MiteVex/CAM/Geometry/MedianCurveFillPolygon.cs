@@ -6,7 +6,6 @@ using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Conversions;
 using MiteVex.LaserTools.Core.Debugging;
 using MiteVex.LaserTools.Core.Geometry;
-using MiteVex.LaserTools.Settings.Slicing;
 using MiteVex.Slicer;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;

@@ -6,7 +6,6 @@ using MIConvexHull;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Conversions;
 using MiteVex.LaserTools.Core.Debugging;
-using MiteVex.LaserTools.Core.Extensions;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
 using MiteVex.LaserTools.Core.Util.SimplifyPolyline;

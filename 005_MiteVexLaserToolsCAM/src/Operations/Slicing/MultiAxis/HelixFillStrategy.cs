@@ -5,7 +5,6 @@ using System.Xml.Linq;
 using devDept.Geometry;
 using g3;
 using gs;
-using MiteVex.LaserTools.CAM.Operations.Slicing.Micro;
 using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.LaserTools.CAM.Settings;
 using MiteVex.LaserTools.Core.Serialization;

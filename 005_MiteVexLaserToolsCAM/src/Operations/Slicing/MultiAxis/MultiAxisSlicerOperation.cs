@@ -18,7 +18,6 @@ using MiteVex.LaserTools.Core.Conversions;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
-using MiteVex.LaserTools.Mesh;
 using Serilog;
 
 namespace MiteVex.LaserTools.CAM.Operations.Slicing.MultiAxis;
