@@ -20,7 +20,6 @@ using MiteVex.LaserTools.CAD.Features;
 using Serilog;
 
 using MiteVex.LaserTools.Resources;
-using MiteVex.LaserTools.Resources.Visuals;
 
 namespace MiteVex.LaserTools.CAD
 {

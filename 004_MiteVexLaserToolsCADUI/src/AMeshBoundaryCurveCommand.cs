@@ -10,9 +10,7 @@ using devDept.Graphics;
 
 using MiteVex.LaserTools.Core.Actions;
 using MiteVex.LaserTools.Core.Commands;
-using MiteVex.LaserTools.Core.Database;
 using MiteVex.LaserTools.Core.Entities;
-using MiteVex.LaserTools.Core.Extensions;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.Settings;

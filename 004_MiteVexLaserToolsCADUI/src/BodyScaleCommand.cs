@@ -1,12 +1,7 @@
 using devDept.Eyeshot.Entities;
 using gs = gsGeometry;
-using MiteVex.LaserTools.CAD.Cache;
 using MiteVex.LaserTools.CAD.Commands;
-using MiteVex.LaserTools.CAD.ComponentsForFeatures;
-using MiteVex.LaserTools.CAD.Entities;
 using MiteVex.LaserTools.CAD.Features;
-using MiteVex.LaserTools.CAD.Helpers;
-using MiteVex.LaserTools.CAD.Plugins.ManufacturingSuite.Cache;
 using MiteVex.LaserTools.CAD.UI.Selection;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;

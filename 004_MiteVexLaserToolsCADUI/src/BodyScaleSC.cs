@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using MiteVex.LaserTools.CAD.Model;
 using devDept.Geometry;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Resources;

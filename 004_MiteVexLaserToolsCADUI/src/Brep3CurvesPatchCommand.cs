@@ -8,7 +8,6 @@ using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
-using MiteVex.LaserTools.CAD.UI.Commands.Brep3Curves;
 
 using System;
 using System.Collections.Generic;

@@ -17,7 +17,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using static MiteVex.LaserTools.Core.Util.CostingUtil;
 
 namespace MiteVex.LaserTools.CAD.UI
 {

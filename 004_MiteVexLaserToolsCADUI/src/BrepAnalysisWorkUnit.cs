@@ -1,8 +1,5 @@
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Util;
-using MiteVex.LaserTools.Drawing;
-using MiteVex.LaserTools.Drawing.Geometry;
-using MiteVex.LaserTools.Geometry;
 using MiteVex.LaserTools.Resources;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
@@ -13,7 +10,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Text;
-using static MiteVex.LaserTools.Core.Util.CostingUtil;
 
 namespace MiteVex.LaserTools.CAD.UI
 {

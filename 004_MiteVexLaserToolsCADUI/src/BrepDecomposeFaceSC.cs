@@ -7,10 +7,7 @@ using System.Windows.Forms;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.Entities;
-using MiteVex.LaserTools.Core.Extrusion;
 using MiteVex.LaserTools.Core.Util;
-using MiteVex.LaserTools.Core.Messages;
-using MiteVex.LaserTools.Core.Definitions;
 using MiteVex.LaserTools.Core.Components;
 
 namespace MiteVex.LaserTools.CAD.UI

@@ -14,8 +14,6 @@ using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 using MiteVex.LaserTools.Resources;
 using MiteVex.LaserTools.CAD.Geometry;
-using MiteVex.LaserTools.CAD.Drawing;
-using MiteVex.LaserTools.CAD.Models;
 using MiteVex.LaserTools.Core.Entities;
 using static devDept.Eyeshot.Entities.Brep;
 using MiteVex.LaserTools.Core.Selection;

@@ -7,7 +7,6 @@ using MiteVex.LaserTools.CAD.Collections;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
-using MiteVex.LaserTools.CAD.UI.Features.UI.ToolTips;
 using MiteVex.LaserTools.CAD.UI.Selection;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;

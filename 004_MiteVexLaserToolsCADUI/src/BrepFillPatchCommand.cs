@@ -15,7 +15,6 @@ using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.CAD.Features;
-using MiteVex.LaserTools.CAD.ExtensionMethods;
 
 namespace MiteVex.LaserTools.CAD.UI
 {

@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using MiteVex.LaserTools.CAD.Features;
-using MiteVex.LaserTools.Core.Components.Constraints;
 using DevExpress.XtraEditors;
 
 namespace MiteVex.LaserTools.CAD.UI

@@ -11,18 +11,13 @@ using devDept.Geometry;
 
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.CAD.Features;
-using MiteVex.LaserTools.CAD.Model;
-using MiteVex.LaserTools.CAD.UI.CommandUI;
 using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
-using MiteVex.LaserTools.CAD.UI.Extensions;
-using MiteVex.LaserTools.CAD.UI.Util;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.Components;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.Util;
-using MiteVex.LaserTools.Core.ViewCube;
 
 namespace MiteVex.LaserTools.CAD.UI
 {

@@ -5,8 +5,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraLayout;
 using MiteVex.LaserTools.CAD;
-using MiteVex.LaserTools.CAD.UI.Material;
-using MiteVex.LaserTools.CAD.UI.Util;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.Controls;

@@ -12,7 +12,6 @@ using MiteVex.LaserTools.CAD.Collections;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.CAD.Components;
 using MiteVex.LaserTools.CAD.Features;
-using MiteVex.LaserTools.CAD.UI.Commands;
 using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 using MiteVex.LaserTools.CAD.UI.Selection;
 using MiteVex.LaserTools.Core;

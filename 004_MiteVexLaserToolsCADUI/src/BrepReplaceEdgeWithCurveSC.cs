@@ -9,7 +9,6 @@ using MiteVex.LaserTools.Core.Components;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Core.UI.Controls;
-using MiteVex.LaserTools.CAD.UI.Services;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;

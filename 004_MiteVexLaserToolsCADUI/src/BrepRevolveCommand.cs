@@ -5,7 +5,6 @@ namespace MiteVex.LaserTools.CAD.UI
   using devDept.Eyeshot.Entities;
   using MiteVex.LaserTools.CAD.Commands;
   using MiteVex.LaserTools.CAD.Components;
-  using MiteVex.LaserTools.CAD.Entities;
   using MiteVex.LaserTools.CAD.Features;
   using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
   using MiteVex.LaserTools.CAD.UI.Selection;

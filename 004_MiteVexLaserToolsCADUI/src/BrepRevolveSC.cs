@@ -1,7 +1,4 @@
 using System;
-using MiteVex.LaserTools.CAD.EntityAddXData;
-using MiteVex.LaserTools.CAD.Document;
-using MiteVex.LaserTools.CAD.Entities;
 using MiteVex.LaserTools.CAD.Features;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
@@ -13,12 +10,9 @@ using DevExpress.XtraTreeList.Columns;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using MiteVex.LaserTools.CAD.Selection;
 using MiteVex.LaserTools.CAD.UI;
-using MiteVex.LaserTools.CAD.Utilities;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI;
-using MiteVex.LaserTools.CAD.Types.POCO;
 using MiteVex.LaserTools.Core.Selection;
 using UnitTypes = MiteVex.LaserTools.Core.UI.UnitTypes;
 

@@ -8,11 +8,9 @@ using MiteVex.LaserTools.Core.Components;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Core.UI.Controls;
-using MiteVex.LaserTools.CAD.UI.Services;
 using System.Windows.Forms;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors;
-using MiteVex.LaserTools.ProfileScanner.LJX8000.UI;
 
 namespace MiteVex.LaserTools.CAD.UI
 {

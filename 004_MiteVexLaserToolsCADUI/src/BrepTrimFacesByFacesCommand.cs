@@ -10,7 +10,6 @@ using Entity = devDept.Eyeshot.Entities.Entity;
 using Color = System.Drawing.Color;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
-using MiteVex.LaserTools.Core.Commands.Editors;
 using MiteVex.LaserTools.Core.Components;
 using MiteVex.LaserTools.Core.Entities;
 using MiteVex.LaserTools.Core.Geometry;
@@ -20,9 +19,6 @@ using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.CAD.Components;
 using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 using MiteVex.LaserTools.Core.Collections;
-using MiteVex.LaserTools.Core.Tessellation;
-using MiteVex.LaserTools.Core.Topology;
-using MiteVex.LaserTools.CAD.Tools;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using DevExpress.Data.ExpressionEditor;
@@ -31,7 +27,6 @@ using Plane = devDept.Geometry.Plane;
 using Region = devDept.Eyeshot.Entities.Region;
 using Curve = devDept.Eyeshot.Entities.Curve;
 using MiteVex.LaserTools.Core.UI.Controls;
-using MiteVex.LaserTools.Core.Resources.Icons;
 using MiteVex.LaserTools.Resources;
 
 namespace MiteVex.LaserTools.CAD.UI {

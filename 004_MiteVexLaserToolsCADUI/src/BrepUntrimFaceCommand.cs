@@ -7,7 +7,6 @@ using devDept.Eyeshot.Control;
 using devDept.Geometry;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
-using MiteVex.LaserTools.Core.Commands.Editors;
 using MiteVex.LaserTools.Core.Components;
 using MiteVex.LaserTools.Core.Entities;
 using MiteVex.LaserTools.Core.Geometry;
@@ -18,14 +17,11 @@ using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.CAD.Components;
 using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 using MiteVex.LaserTools.Core.Collections;
-using MiteVex.LaserTools.Core.Tessellation;
-using MiteVex.LaserTools.CAD.Tools;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using DevExpress.Data.ExpressionEditor;
 using DevExpress.Utils.Extensions;
 using MiteVex.LaserTools.Core.UI.Controls;
-using MiteVex.LaserTools.Core.Resources.Icons;
 using MiteVex.LaserTools.Resources;
 
 namespace MiteVex.LaserTools.CAD.UI {

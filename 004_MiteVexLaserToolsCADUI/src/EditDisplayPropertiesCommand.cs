@@ -19,7 +19,6 @@ namespace MiteVex.LaserTools.CAD.UI
 	using MiteVex.LaserTools.Core.UI;
 	using MiteVex.LaserTools.Core.Geometry;
 	using SDx3 = devDept.Geometry;
-	using MiteVex.LaserTools.CAD.UI.Commands.DisplayProperties;
 	using GridControl = DevExpress.XtraGrid.GridControl;
 	using Resources = MiteVex.LaserTools.Resources.Resources;
 

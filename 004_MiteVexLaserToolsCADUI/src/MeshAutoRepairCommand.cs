@@ -8,7 +8,6 @@ using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Collections;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.Entities;
-using MiteVex.LaserTools.Core.Extensions;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;

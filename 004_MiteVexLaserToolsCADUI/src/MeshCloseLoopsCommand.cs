@@ -3,8 +3,6 @@ using gs;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.Core;
-using MiteVex.LaserTools.Core.Animations;
-using MiteVex.LaserTools.Core.Assets;
 using MiteVex.LaserTools.Core.Components;
 using MiteVex.LaserTools.Core.Conversions;
 using MiteVex.LaserTools.Core.Entities;

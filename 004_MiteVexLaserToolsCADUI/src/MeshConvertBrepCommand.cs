@@ -11,7 +11,6 @@ using MiteVex.LaserTools.Core.Actions;
 using MiteVex.LaserTools.Core.Collections;
 using MiteVex.LaserTools.Core.Components;
 using MiteVex.LaserTools.Core.Entities;
-using MiteVex.LaserTools.Core.Extensions;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;

@@ -17,22 +17,11 @@ using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.Components;
 using MiteVex.LaserTools.Core.Geometry;
-using MiteVex.LaserTools.Core.MathUtils;
 using MiteVex.LaserTools.Core.Selection;
-using MiteVex.LaserTools.Core.Tessellation;
-using MiteVex.LaserTools.CAD.UI.Commands;
 using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
-using MiteVex.LaserTools.CAD.UI.Controls.SideControls;
-using MiteVex.LaserTools.CAD.UI.EyeShot;
-using MiteVex.LaserTools.CAD.UI.FileDialog;
-using MiteVex.LaserTools.CAD.Utilities;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
-using MiteVex.LaserTools.Core.UI.Properties;
 using MiteVex.LaserTools.Resources;
-using MiteVex.LaserTools.Settings.Access;
-using MiteVex.LaserTools.Settings.Collections;
-using MiteVex.LaserTools.Settings.Cuts;
 using PolyCurve = devDept.Eyeshot.Entities.PolyCurve;
 
 namespace MiteVex.LaserTools.CAD.UI

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
-using MiteVex.LaserTools.Core.Extensions;
 using MiteVex.LaserTools.Core.Util;
 using Eyeshot = devDept.Eyeshot; // Alias to fix conflict
 using Size = System.Drawing.Size;

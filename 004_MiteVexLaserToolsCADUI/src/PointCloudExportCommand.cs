@@ -1,9 +1,6 @@
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Eyeshot.Translators;
-using MiteVex.LaserTools.CAD.Extensions;
-using MiteVex.LaserTools.CAD.UI.Entities;
-using MiteVex.LaserTools.CAD.UI.ProfileScanner;
 using MiteVex.LaserTools.CAD.UI.Selection;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;

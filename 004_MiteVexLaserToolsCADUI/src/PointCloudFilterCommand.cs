@@ -1,15 +1,11 @@
 using devDept.Eyeshot.Entities;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.CAD.Features;
-using MiteVex.LaserTools.CAD.UI.Entities;
-using MiteVex.LaserTools.CAD.UI.Extensions;
 using MiteVex.LaserTools.CAD.UI.Selection;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
-using MiteVex.LaserTools.CAD.Units;
-using MiteVex.LaserTools.Core.UndoRedo;
 using MiteVex.LaserTools.Resources;
 using Util = devDept.Geometry;
 using System.Windows.Forms;

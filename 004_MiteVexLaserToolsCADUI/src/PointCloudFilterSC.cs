@@ -3,7 +3,6 @@ using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.Controls;
 using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.Resources;
-using MiteVex.LaserTools.CAD.Units;
 using System.Windows.Forms;
 
 namespace MiteVex.LaserTools.CAD.UI

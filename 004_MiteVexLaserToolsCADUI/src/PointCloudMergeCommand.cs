@@ -7,7 +7,6 @@ using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.CAD.UI.Selection;
 using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 using MiteVex.LaserTools.CAD.Features;
-using MiteVex.LaserTools.CAD.Managers;
 
 namespace MiteVex.LaserTools.CAD.UI
 {

@@ -5,9 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using devDept.Geometry;
 using DevExpress.XtraLayout.Utils;
-using MiteVex.LaserTools.CAD.Controls;
-using MiteVex.LaserTools.CAD.Forms.ViewRepositories;
-using MiteVex.LaserTools.Core.AWindows;
 using MiteVex.LaserTools.ProfileScanner;
 using MiteVex.LaserTools.ProfileScanner.TrumpfRCI;
 

@@ -11,8 +11,6 @@ using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.CAM.Features;
-using MiteVex.LaserTools.CAM.NCExtensions;
-using MiteVex.LaserTools.CAM.Scripting;
 using MiteVex.LaserTools.CAD.UI;
 using MiteVex.LaserTools.ProfileScanner;
 using MiteVex.LaserTools.Resources;

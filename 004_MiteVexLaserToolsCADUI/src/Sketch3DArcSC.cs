@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
 
-using MiteVex.LaserTools.CAD.UI.Properties;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Resources;
 

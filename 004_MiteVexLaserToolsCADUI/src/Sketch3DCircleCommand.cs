@@ -7,17 +7,14 @@ using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Resources;
-using MiteVex.LaserTools.Core.Commands.EventArgs;
 using System.Windows.Forms;
 using System.Linq;
 using System;
 using devDept.Serialization;
 using devDept.Eyeshot.Entities;
-using MiteVex.LaserTools.CAD.Definition;
 using MiteVex.LaserTools.CAD.UI.Selection;
 using MiteVex.LaserTools.CAD.Commands;
 using devDept.Eyeshot.Translators;
-using MiteVex.LaserTools.CAD.Entities;
 
 namespace MiteVex.LaserTools.CAD.UI
 {

@@ -1,10 +1,8 @@
 using MiteVex.LaserTools.CAD.Actions;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.CAD.Components;
-using MiteVex.LaserTools.CAD.Definition;
 using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
-using MiteVex.LaserTools.CAD.UI.Properties;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;

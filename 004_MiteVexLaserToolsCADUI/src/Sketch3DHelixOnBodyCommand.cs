@@ -4,7 +4,6 @@ using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.CAD.Features;
-using MiteVex.LaserTools.CAD.UI.Models.Device;
 using MiteVex.LaserTools.CAD.UI.Selection;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.Features;

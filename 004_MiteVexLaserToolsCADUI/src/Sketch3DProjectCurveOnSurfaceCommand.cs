@@ -7,16 +7,13 @@ using devDept.Eyeshot.Entities;
 using devDept.Eyeshot.Rendering;
 using DevExpress.Utils.Extensions;
 using MiteVex.LaserTools.CAD.Commands;
-using MiteVex.LaserTools.CAD.Entities;
 using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Collections;
-using MiteVex.LaserTools.Core.Extensions;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
-using MiteVex.LaserTools.CAD.UI.Controls.SideControls;
 using MiteVex.LaserTools.CAD.UI.Selection;
 using MiteVex.LaserTools.CAD.Components;
 

@@ -10,7 +10,6 @@ using MiteVex.LaserTools.CAD.UI;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
-using MiteVex.LaserTools.Core.UI.SideControls;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 using MiteVex.LaserTools.CAD.Util;

@@ -11,7 +11,6 @@ using devDept.Eyeshot.Entities;
 
 using MiteVex.LaserTools.Core.Entities;
 using MiteVex.LaserTools.CAD.Commands;
-using MiteVex.LaserTools.CAD.Assets;
 using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.UI;

@@ -12,39 +12,29 @@ namespace MiteVex.LaserTools.CAD.UI
   using MiteVex.LaserTools.CAD;
   using MiteVex.LaserTools.CAD.Commands;
   using MiteVex.LaserTools.CAD.Components;
-  using MiteVex.LaserTools.CAD.Interaction;
   using MiteVex.LaserTools.Core;
   using MiteVex.LaserTools.Core.Commands;
   using MiteVex.LaserTools.Core.Components;
   using MiteVex.LaserTools.Core.Entities;
   using MiteVex.LaserTools.Core.Geometry;
-  using MiteVex.LaserTools.Core.MouseMode;
   using MiteVex.LaserTools.Core.Selection;
   using MiteVex.LaserTools.Core.UI;
   using MiteVex.LaserTools.Core.UI.CommandUI;
-  using MiteVex.LaserTools.Core.UI.OptionDisplay;
   using MiteVex.LaserTools.CAD.UI;
   using Plane = devDept.Geometry.Plane;
   using Point3D = devDept.Geometry.Point3D;
   using Vector3D = devDept.Geometry.Vector3D;
   using Ray3D = devDept.Geometry.Ray3D;
   using devDept.Graphics;
-  using MiteVex.LaserTools.Core.Units;
-  using MiteVex.LaserTools.Core.Interaction;
-  using MiteVex.LaserTools.Core.Renderer;
   using MiteVex.LaserTools.CAD.Features;
   using DevExpress.XtraEditors;
   using DevExpress.Utils.Extensions;
-  using MiteVex.LaserTools.CAD.UI.UI.TrackBarControlEx;
   using System.Windows.Forms;
   using MiteVex.LaserTools.Core.Util;
   using MiteVex.LaserTools.Resources;
 
   using MiteVex.LaserTools.CAD.UI.Selection;
   using MiteVex.LaserTools.Core.Symbols;
-  using MiteVex.LaserTools.CAD.UI.CommandOuput;
-  using MiteVex.LaserTools.CAD.Settings;
-  using MiteVex.LaserTools.Core.Geometry.Primitives;
 
   /// <summary>
   /// Interactive command that builds a WorkPlaneFeature's plane in one of three ways: a

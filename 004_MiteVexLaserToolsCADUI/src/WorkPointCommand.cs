@@ -23,7 +23,6 @@ using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.Resources;
 
-using static MiteVex.LaserTools.Resources.LocalizationService;
 
 namespace MiteVex.LaserTools.CAD.UI
 {

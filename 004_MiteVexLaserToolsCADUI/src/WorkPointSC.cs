@@ -10,7 +10,6 @@ using MiteVex.LaserTools.Core.UI.Controls;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Events;
 using MiteVex.LaserTools.Core;
-using static MiteVex.LaserTools.Resources.LocalizationService;
 
 namespace MiteVex.LaserTools.CAD.UI
 {

@@ -1,11 +1,9 @@
 using devDept.Geometry;
 using MiteVex.LaserTools.CAD.Components;
-using MiteVex.LaserTools.CAD.Entities;
 using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.Core.Components;
 using MiteVex.LaserTools.Core.Exceptions;
 using MiteVex.LaserTools.Core.Geometry;
-using MiteVex.LaserTools.CAD.Entities.Extensions;
 using MiteVex.LaserTools.CAD.Serialization;
 using devDept.Eyeshot.Entities;
 

@@ -4,7 +4,6 @@ using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.Core.Components;
 using MiteVex.LaserTools.Core.Serialization;
 using MiteVex.LaserTools.Core.Features;
-using MiteVex.LaserTools.CAD.Entities.Extensions;
 using MiteVex.LaserTools.CAD.Serialization;
 using devDept.Eyeshot.Entities;
 using MiteVex.LaserTools.Core.Exceptions;

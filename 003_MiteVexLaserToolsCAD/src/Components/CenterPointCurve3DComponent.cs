@@ -3,7 +3,6 @@ using System.Linq;
 using MiteVex.LaserTools.Core.Components;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using MiteVex.LaserTools.CAD.Entities.Extensions;
 using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.CAD.Serialization;
 using MiteVex.LaserTools.Core.Exceptions;

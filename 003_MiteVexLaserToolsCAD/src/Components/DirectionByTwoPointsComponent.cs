@@ -1,4 +1,3 @@
-using MiteVex.LaserTools.CAD.Entities.Extensions;
 using devDept.Geometry;
 
 namespace MiteVex.LaserTools.CAD.Components

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using MiteVex.LaserTools.CAD.Entities.Extensions;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.CAD.Features;

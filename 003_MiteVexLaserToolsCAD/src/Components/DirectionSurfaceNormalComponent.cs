@@ -1,7 +1,6 @@
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using MiteVex.LaserTools.CAD.Entities.Extensions;
 using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.Core.Components;
 

@@ -3,7 +3,6 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using System;
 using MiteVex.LaserTools.Core.Components;
-using MiteVex.LaserTools.CAD.Entities.Extensions;
 using MiteVex.LaserTools.Core.Exceptions;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;

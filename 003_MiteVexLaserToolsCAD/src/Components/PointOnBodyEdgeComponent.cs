@@ -1,7 +1,6 @@
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using MiteVex.LaserTools.CAD.Entities.Extensions;
 using MiteVex.LaserTools.Core.Components;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Exceptions;

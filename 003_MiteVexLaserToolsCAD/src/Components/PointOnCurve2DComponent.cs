@@ -2,7 +2,6 @@ using System;
 using MiteVex.LaserTools.Core.Components;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using MiteVex.LaserTools.CAD.Entities.Extensions;
 using System.Linq;
 using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.CAD.Serialization;

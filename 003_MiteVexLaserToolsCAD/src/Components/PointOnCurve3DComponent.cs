@@ -6,7 +6,6 @@ using System.Linq;
 using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.CAD.Serialization;
 using MiteVex.LaserTools.Core.Exceptions;
-using MiteVex.LaserTools.CAD.Entities.Extensions;
 
 namespace MiteVex.LaserTools.CAD.Components
 {

@@ -1,6 +1,5 @@
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using MiteVex.LaserTools.CAD.Entities;
 using MiteVex.LaserTools.CAD.Serialization;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Entities;

@@ -4,16 +4,12 @@ using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.CAD.Components;
-using MiteVex.LaserTools.CAD.Configuration;
-using MiteVex.LaserTools.CAD.Presenters;
 using MiteVex.LaserTools.CAD.Serialization;
 using MiteVex.LaserTools.Core.Features;
-using MiteVex.LaserTools.Core.Presenters;
 using MiteVex.LaserTools.Core.Serialization;
 using System.Xml.Linq;
 using MiteVex.LaserTools.CAD.Geometry;
 using gs = devDept.Geometry;
-using MiteVex.LaserTools.Core.Historization;
 using MiteVex.LaserTools.Core.Components;
 
 namespace MiteVex.LaserTools.CAD.Features

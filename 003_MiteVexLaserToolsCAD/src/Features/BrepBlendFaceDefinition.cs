@@ -1,7 +1,6 @@
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.CAD.Components;
-using MiteVex.LaserTools.CAD.Entities;
 using MiteVex.LaserTools.CAD.Serialization;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Components;

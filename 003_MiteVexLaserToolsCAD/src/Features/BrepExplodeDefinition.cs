@@ -2,7 +2,6 @@ using System.Xml.Linq;
 using MiteVex.LaserTools.CAD.Components;
 using MiteVex.LaserTools.CAD.Serialization;
 using MiteVex.LaserTools.Core.Components;
-using MiteVex.LaserTools.Core.Presentations;
 using MiteVex.LaserTools.Core.Serialization;
 
 namespace MiteVex.LaserTools.CAD.Features

@@ -10,9 +10,7 @@ using MiteVex.LaserTools.CAD.Serialization;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Components;
 using MiteVex.LaserTools.Core.Exceptions;
-using MiteVex.LaserTools.Core.Features.Converters;
 using MiteVex.LaserTools.Core.Geometry;
-using MiteVex.LaserTools.Core.Serialization.SerializableEntities;
 
 namespace MiteVex.LaserTools.CAD.Features
 {

@@ -1,7 +1,6 @@
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors.Filtering.Templates;
 using MiteVex.LaserTools.CAD.Components;
-using MiteVex.LaserTools.CAD.Domain;
 using MiteVex.LaserTools.CAD.Serialization;
 using MiteVex.LaserTools.Core.Components;
 using MiteVex.LaserTools.Core.Entities;

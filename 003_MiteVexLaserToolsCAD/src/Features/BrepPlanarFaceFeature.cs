@@ -1,5 +1,4 @@
 using MiteVex.LaserTools.CAD.Components;
-using MiteVex.LaserTools.CAD.Domain;
 using MiteVex.LaserTools.CAD.Serialization;
 using MiteVex.LaserTools.Core.Entities;
 using MiteVex.LaserTools.Core.Exceptions;

@@ -7,7 +7,6 @@ using MiteVex.LaserTools.Core.Components;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Serialization;
 using MiteVex.LaserTools.Core.Util;
-using MiteVex.LaserTools.CAD.Interaction;
 using MiteVex.LaserTools.CAD.Serialization;
 using devDept.Eyeshot.Entities;
 using MiteVex.LaserTools.Core.Entities;

@@ -4,11 +4,9 @@ using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.CAD.Components;
-using MiteVex.LaserTools.CAD.Configuration;
 using MiteVex.LaserTools.CAD.Serialization;
 using MiteVex.LaserTools.Core.Components;
 using MiteVex.LaserTools.Core.Features;
-using MiteVex.LaserTools.Core.Presenters;
 using MiteVex.LaserTools.Core.Serialization;
 
 namespace MiteVex.LaserTools.CAD.Features

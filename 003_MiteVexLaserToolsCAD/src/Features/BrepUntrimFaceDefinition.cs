@@ -1,7 +1,6 @@
 using System.Xml.Linq;
 using devDept.Eyeshot;
 using MiteVex.LaserTools.CAD.Components;
-using MiteVex.LaserTools.CAD.Configuration;
 using MiteVex.LaserTools.CAD.Serialization;
 using MiteVex.LaserTools.Core.Components;
 using MiteVex.LaserTools.Core.Features;

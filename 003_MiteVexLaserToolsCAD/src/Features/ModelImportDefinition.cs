@@ -11,7 +11,6 @@ using MiteVex.LaserTools.Core.Exceptions;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
 using devDept.Geometry;
-using MiteVex.LaserTools.FileConversion;
 using Serilog;
 
 namespace MiteVex.LaserTools.CAD.Features

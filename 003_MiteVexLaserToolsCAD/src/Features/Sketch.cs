@@ -9,7 +9,6 @@ using MiteVex.LaserTools.CAD.Serialization;
 using MiteVex.LaserTools.CAD.Util;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Collections;
-using MiteVex.LaserTools.Core.Files;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Interfaces;

@@ -8,7 +8,6 @@ using MiteVex.LaserTools.Core.Entities;
 using MiteVex.LaserTools.Core.Exceptions;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Serialization;
-using MiteVex.LaserTools.Core.Utilities;
 using System.Xml.Linq;
 
 namespace MiteVex.LaserTools.CAD.Features

@@ -4,7 +4,6 @@ using System.Xml.Linq;
 using devDept.Eyeshot.Entities;
 using MiteVex.LaserTools.CAD.Serialization;
 using MiteVex.LaserTools.Core.Exceptions;
-using MiteVex.LaserTools.Core.Extensions;
 using MiteVex.LaserTools.Core.Serialization;
 using devDept.Geometry;
 

@@ -6,7 +6,6 @@ using MiteVex.LaserTools.CAD.Serialization;
 using MiteVex.LaserTools.Core.Components;
 using MiteVex.LaserTools.Core.Entities;
 using MiteVex.LaserTools.Core.Features;
-using MiteVex.LaserTools.Core.FeatureOperations;
 using MiteVex.LaserTools.Core.Serialization;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;

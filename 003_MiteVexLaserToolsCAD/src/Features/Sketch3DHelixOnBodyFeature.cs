@@ -4,7 +4,6 @@ using MiteVex.LaserTools.CAD.Components;
 using MiteVex.LaserTools.CAD.Serialization;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Components;
-using MiteVex.LaserTools.Core.Extensions;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;

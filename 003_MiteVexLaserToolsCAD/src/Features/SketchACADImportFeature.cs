@@ -13,7 +13,6 @@ using MiteVex.LaserTools.Core.Collections;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
-using MiteVex.LaserTools.Core.UI.Messaging;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.CAD.Serialization;
 using System.Diagnostics;

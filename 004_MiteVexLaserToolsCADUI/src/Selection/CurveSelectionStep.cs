@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using MiteVex.LaserTools.Core.Selection;
-using MiteVex.LaserTools.CAD.Model;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Resources;

@@ -5,7 +5,6 @@ using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using MiteVex.LaserTools.CAD.Collections;
 using MiteVex.LaserTools.CAD.Features;
-using MiteVex.LaserTools.CAD.Part;
 using MiteVex.LaserTools.CAD.UI.Selection;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Selection;

@@ -2,7 +2,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using devDept.Geometry;
 using MiteVex.LaserTools.CAD.Features;
-using MiteVex.LaserTools.CAD.UI.Resources;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Features;
 using System;

@@ -9,8 +9,6 @@ using devDept.Geometry;
 using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Selection;
-using MiteVex.LaserTools.Settings.Common.Registry;
-using MiteVex.LaserTools.Settings.Enums;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
