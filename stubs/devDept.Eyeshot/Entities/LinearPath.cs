@@ -9,7 +9,7 @@ namespace devDept.Eyeshot.Entities
     [Serializable]
     public class LinearPath : Entity, ICurve
     {
-        public Point3D[] Vertices { get; set; }
+        public override Point3D[] Vertices { get; set; }
         public int EdgeIndex { get; set; } = -1;
 
         public LinearPath(IEnumerable<Point3D> vertices) { Vertices = vertices.ToArray(); }

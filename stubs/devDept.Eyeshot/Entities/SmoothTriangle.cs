@@ -1,5 +1,6 @@
 // Stand-in for devDept Eyeshot's SmoothTriangle: a mesh triangle with its own indices into the mesh's normal array.
 using System;
+using devDept.Geometry;
 
 namespace devDept.Eyeshot.Entities
 {
