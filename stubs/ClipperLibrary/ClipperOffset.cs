@@ -1,5 +1,6 @@
-// Stand-in for Clipper's ClipperOffset: thickens open paths into closed bands (round, miter or square joins;
-// round, square or butt ends) as the union of per-segment rectangles and per-vertex join shapes.
+// Stand-in for Clipper's ClipperOffset: thickens paths into bands (round, miter or square joins; round, square or butt
+// ends, or closed rings) as the union of per-segment rectangles and per-vertex join shapes; closed polygons grow by
+// their band or shrink by it.
 using System;
 using System.Collections.Generic;
 
@@ -34,10 +35,18 @@ namespace ClipperLibrary
 			double r = Math.Abs(delta);
 			if (r > 0)
 			{
-				foreach (var (path, jt, et) in m_Paths)
+				var polygons = new List<List<IntPoint>>();
+				foreach (var (open, jt, et) in m_Paths)
 				{
-					if (et == EndType.etClosedPolygon || et == EndType.etClosedLine)
-						throw new NotSupportedException("ClipperOffset stand-in: only open paths are offset.");
+					bool closed = et == EndType.etClosedPolygon || et == EndType.etClosedLine;
+					var path = open;
+					if (closed)
+					{
+						// A ring: the first point again at the end, and joins at every vertex.
+						path = new List<IntPoint>(open);
+						if (path[0] != path[path.Count - 1]) path.Add(path[0]);
+						if (et == EndType.etClosedPolygon) polygons.Add(open);
+					}
 					for (int i = 0; i + 1 < path.Count; i++)
 					{
 						bool first = i == 0, last = i + 2 == path.Count;
@@ -59,12 +68,31 @@ namespace ClipperLibrary
 					}
 					for (int i = 0; i < path.Count; i++)
 					{
-						bool end = i == 0 || i == path.Count - 1;
+						bool end = !closed && (i == 0 || i == path.Count - 1);
+						if (closed && i == path.Count - 1) continue;
+						if (closed)
+						{
+							var prev = path[(i + path.Count - 2) % (path.Count - 1)];
+							if (jt == JoinType.jtRound) clipper.AddPath(Circle(path[i], r), PolyType.ptSubject, true);
+							else AddMiter(clipper, prev, path[i], path[i + 1], r, jt == JoinType.jtMiter ? MiterLimit : 1.0);
+							continue;
+						}
 						if (end ? et == EndType.etOpenRound : jt == JoinType.jtRound)
 							clipper.AddPath(Circle(path[i], r), PolyType.ptSubject, true);
 						else if (!end)
 							AddMiter(clipper, path[i - 1], path[i], path[i + 1], r, jt == JoinType.jtMiter ? MiterLimit : 1.0);
 					}
+				}
+				if (polygons.Count > 0)
+				{
+					// Closed polygons: the band added outward (delta > 0) or taken away (delta < 0).
+					var band = new List<List<IntPoint>>();
+					clipper.Execute(ClipType.ctUnion, band, PolyFillType.pftNonZero);
+					var result = new Clipper();
+					result.AddPaths(polygons, PolyType.ptSubject, true);
+					result.AddPaths(band, PolyType.ptClip, true);
+					result.Execute(delta > 0 ? ClipType.ctUnion : ClipType.ctDifference, solution, PolyFillType.pftNonZero, PolyFillType.pftNonZero);
+					return;
 				}
 			}
 			clipper.Execute(ClipType.ctUnion, solution, PolyFillType.pftNonZero);

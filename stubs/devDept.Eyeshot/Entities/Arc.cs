@@ -27,6 +27,18 @@ namespace devDept.Eyeshot.Entities
             if (_end <= _start) _end += 2 * Math.PI;
         }
 
+        /// <summary>Through three points: from <paramref name="first"/> by <paramref name="second"/> to <paramref name="third"/>.</summary>
+        public Arc(Point3D first, Point3D second, Point3D third) : this(new Plane(first, second, third), CircumCenter(first, second, third), first, third) { }
+
+        static Point3D CircumCenter(Point3D a, Point3D b, Point3D c)
+        {
+            Vector3D ab = b - a, ac = c - a;
+            var n = Vector3D.Cross(ab, ac);
+            double d = 2 * Vector3D.Dot(n, n);
+            var toCenter = (Vector3D.Cross(n, ab) * ac.LengthSquared + Vector3D.Cross(ac, n) * ab.LengthSquared) / d;
+            return a + toCenter;
+        }
+
         public double StartAngle => _start;
         public double EndAngle => _end;
         public double AngleInRadians => _end - _start;

@@ -16,6 +16,23 @@ namespace devDept.Eyeshot.Entities
         public CompositeCurve(IEnumerable<ICurve> curves) { CurveList.AddRange(curves); }
         public CompositeCurve(params ICurve[] curves) { CurveList.AddRange(curves); }
 
+        /// <summary>With <paramref name="sortCurves"/>, the curves are chained head to tail from the first, each turned to start where the last ended.</summary>
+        public CompositeCurve(IEnumerable<ICurve> curves, bool sortCurves) : this(curves)
+        {
+            if (!sortCurves || CurveList.Count < 2) return;
+            var rest = CurveList.Skip(1).ToList();
+            var chain = new List<ICurve> { CurveList[0] };
+            while (rest.Count > 0)
+            {
+                var end = chain[chain.Count - 1].EndPoint;
+                var next = rest.OrderBy(c => Math.Min(c.StartPoint.DistanceTo(end), c.EndPoint.DistanceTo(end))).First();
+                rest.Remove(next);
+                if (next.EndPoint.DistanceTo(end) < next.StartPoint.DistanceTo(end)) next.Reverse();
+                chain.Add(next);
+            }
+            CurveList = chain;
+        }
+
         public Point3D StartPoint => CurveList[0].StartPoint;
         public Point3D EndPoint => CurveList[CurveList.Count - 1].EndPoint;
         public Vector3D StartTangent => CurveList[0].StartTangent;

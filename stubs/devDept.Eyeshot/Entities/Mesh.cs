@@ -17,7 +17,10 @@ namespace devDept.Eyeshot.Entities
             RichPlain,
             RichSmooth,
             MulticolorPlain,
-            MulticolorSmooth
+            MulticolorSmooth,
+            SmoothPlain,
+            SmoothWireframe,
+            Textured
         }
 
         public override Point3D[] Vertices { get; set; } = new Point3D[0];
@@ -38,6 +41,24 @@ namespace devDept.Eyeshot.Entities
                             edges.Add(new IndexLine(a, b));
                 return edges.ToArray();
             }
+        }
+
+        /// <summary>
+        /// One normal per vertex, the area-weighted mean of its triangles' normals; smooth triangles
+        /// take their vertices' normals.
+        /// </summary>
+        public void UpdateNormals()
+        {
+            var normals = Vertices.Select(v => new Vector3D()).ToArray();
+            foreach (var t in Triangles)
+            {
+                var n = Vector3D.Cross(Vertices[t.V2] - Vertices[t.V1], Vertices[t.V3] - Vertices[t.V1]);
+                foreach (int v in new[] { t.V1, t.V2, t.V3 })
+                    normals[v] = normals[v] + n;
+                if (t is SmoothTriangle st) { st.N1 = t.V1; st.N2 = t.V2; st.N3 = t.V3; }
+            }
+            foreach (var n in normals) n.Normalize();
+            Normals = normals;
         }
 
         public Mesh() { }

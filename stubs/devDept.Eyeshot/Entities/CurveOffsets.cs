@@ -1,0 +1,125 @@
+// Stand-in for devDept Eyeshot's curve tessellation and offsets (ConvertToLinearPath, LinearPath.QuickOffset, ICurve.Offset),
+// written as extension methods: curves are sampled into polylines and offset on an integer grid by the Clipper stand-in.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using ClipperLibrary;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    public static class CurveOffsets
+    {
+        /// <summary>The curve as a polyline whose chords stay within chordalErr of it (lines and polylines as they are).</summary>
+        public static LinearPath ConvertToLinearPath(this ICurve curve, double chordalErr = 0.01)
+        {
+            switch (curve)
+            {
+                case LinearPath lp:
+                    return new LinearPath(lp.Vertices.Select(v => new Point3D(v)));
+                case Line ln:
+                    return new LinearPath(new Point3D(ln.StartPoint), new Point3D(ln.EndPoint));
+                case CompositeCurve cc:
+                    var pts = new List<Point3D>();
+                    foreach (var c in cc.CurveList)
+                    {
+                        var part = c.ConvertToLinearPath(chordalErr).Vertices;
+                        pts.AddRange(pts.Count > 0 && part.Length > 0 && pts[pts.Count - 1].DistanceTo(part[0]) < 1e-9 ? part.Skip(1) : part);
+                    }
+                    return new LinearPath(pts);
+                default:
+                    var d = curve.Domain;
+                    double len = curve.Length();
+                    // Chord error of a step s on curvature radius R is about s²/8R; with R unknown, use
+                    // a step of sqrt(8 * chordalErr * len / 2π), the step for a full circle of this length.
+                    double step = Math.Sqrt(8 * Math.Max(chordalErr, 1e-9) * Math.Max(len, 1e-9) / (2 * Math.PI));
+                    int n = Math.Min(4096, Math.Max(8, (int)Math.Ceiling(len / step)));
+                    return new LinearPath(Enumerable.Range(0, n + 1).Select(i => curve.PointAt(d.Min + (d.Max - d.Min) * i / n)));
+            }
+        }
+
+        /// <summary>
+        /// Offsets the polyline by distance in the plane: positive to the right of its direction (seen against the plane's
+        /// normal), so a counter-clockwise loop grows and a clockwise one shrinks. Closed loops give closed loops with the
+        /// input's orientation (none when the loop vanishes); open polylines one shifted polyline.
+        /// </summary>
+        public static ICurve[] QuickOffset(this LinearPath path, double distance, Plane plane, cornerType cornerType = cornerType.Sharp, double tolerance = 0.001, double miterLimit = 0)
+        {
+            var pts = path.Vertices.Select(v => plane.Project(v)).ToList();
+            bool closed = pts.Count > 3 && pts[0].DistanceTo(pts[pts.Count - 1]) < tolerance;
+            if (!closed)
+                return new ICurve[] { OpenOffset(pts, distance, plane) };
+            pts.RemoveAt(pts.Count - 1);
+            double scale = 1.0 / Math.Max(tolerance, 1e-9);
+            var ring = pts.Select(p => new IntPoint(p.X * scale, p.Y * scale)).ToList();
+            bool ccw = Clipper.Area(ring) > 0;
+            var offset = new ClipperOffset(miterLimit > 0 ? miterLimit : 2.0, 0.25);
+            offset.AddPath(ring, cornerType == cornerType.Rounded ? JoinType.jtRound : JoinType.jtMiter, EndType.etClosedPolygon);
+            var tree = new PolyTree();
+            // Growing means outward: right of a counter-clockwise loop, left of a clockwise one.
+            bool grow = (distance > 0) == ccw;
+            offset.Execute(ref tree, grow ? Math.Abs(distance) * scale : -Math.Abs(distance) * scale);
+            var result = new List<ICurve>();
+            var stack = new Stack<PolyNode>(tree.Childs);
+            while (stack.Count > 0)
+            {
+                var node = stack.Pop();
+                foreach (var c in node.Childs) stack.Push(c);
+                var loop = node.Contour.Select(ip => plane.PointAt(ip.X / scale, ip.Y / scale)).ToList();
+                if (!ccw) loop.Reverse();
+                loop.Add(new Point3D(loop[0]));
+                result.Add(new LinearPath(loop));
+            }
+            return result.ToArray();
+        }
+
+        static LinearPath OpenOffset(List<Point2D> pts, double distance, Plane plane)
+        {
+            var result = new List<Point3D>();
+            for (int i = 0; i < pts.Count; i++)
+            {
+                // Right normal of the segments before and after the vertex, joined by a miter.
+                Vector2D n0 = i > 0 ? RightNormal(pts[i - 1], pts[i]) : null;
+                Vector2D n1 = i + 1 < pts.Count ? RightNormal(pts[i], pts[i + 1]) : null;
+                Vector2D n = n0 == null ? n1 : (n1 == null ? n0 : n0 + n1);
+                double scale = distance;
+                if (n0 != null && n1 != null)
+                {
+                    double len = n.Length;
+                    if (len < 1e-12) n = n0;
+                    else { n = n / len; scale = distance / Math.Max(Vector2D.Dot(n, n0), 0.1); }
+                }
+                result.Add(plane.PointAt(pts[i].X + n.X * scale, pts[i].Y + n.Y * scale));
+            }
+            return new LinearPath(result);
+        }
+
+        static Vector2D RightNormal(Point2D a, Point2D b)
+        {
+            var d = new Vector2D(b.X - a.X, b.Y - a.Y);
+            d.Normalize();
+            return new Vector2D(d.Y, -d.X);
+        }
+
+        /// <summary>
+        /// Offsets the curve by distance in the plane normal to normal (through the curve's start), with the sign rule of
+        /// QuickOffset; the result is polylines.
+        /// </summary>
+        public static ICurve[] Offset(this ICurve curve, double distance, Vector3D normal, bool sharpCorners = false)
+        {
+            var lp = curve.ConvertToLinearPath(0.001);
+            var plane = new Plane(lp.Vertices[0], normal);
+            return lp.QuickOffset(distance, plane, sharpCorners ? cornerType.Sharp : cornerType.Rounded, 0.001, 0);
+        }
+
+        /// <summary>Whether the closed polyline runs clockwise seen against the plane's normal.</summary>
+        public static bool IsOrientedClockwise(this LinearPath path, Plane plane)
+        {
+            var p = path.Vertices.Select(v => plane.Project(v)).ToList();
+            double a = 0;
+            for (int i = 0, j = p.Count - 1; i < p.Count; j = i++)
+                a += p[j].X * p[i].Y - p[i].X * p[j].Y;
+            return a < 0;
+        }
+    }
+}

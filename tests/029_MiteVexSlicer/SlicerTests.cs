@@ -1,0 +1,70 @@
+using System.Collections.Generic;
+using System.Linq;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using MiteVex.Slicer;
+using MiteVex.Slicer.Data;
+using Xunit;
+
+namespace Tests.Slicer
+{
+    // A closed box mesh sliced at given heights: each layer gets the box's outline as its outer
+    // contour, the next contour inset by the contour distance, and hatch lines inside.
+    public class SlicerTests
+    {
+        static Mesh Box(double sx, double sy, double sz)
+        {
+            var v = new List<Point3D>();
+            for (int i = 0; i < 8; i++)
+                v.Add(new Point3D((i & 1) * sx, ((i >> 1) & 1) * sy, ((i >> 2) & 1) * sz));
+            int[] t = { 0, 2, 1, 1, 2, 3, 4, 5, 6, 5, 7, 6, 0, 1, 4, 1, 5, 4, 2, 6, 3, 3, 6, 7, 0, 4, 2, 2, 4, 6, 1, 3, 5, 3, 7, 5 };
+            var tris = new List<IndexTriangle>();
+            for (int i = 0; i < t.Length; i += 3)
+                tris.Add(new IndexTriangle(t[i], t[i + 1], t[i + 2]));
+            return new Mesh(v, tris);
+        }
+
+        static (double minX, double minY, double maxX, double maxY) Bounds(Path p)
+        {
+            var pts = new[] { p.StartPoint }.Concat(p.Moves.Select(m => m.Target)).ToList();
+            return (pts.Min(q => q.X), pts.Min(q => q.Y), pts.Max(q => q.X), pts.Max(q => q.Y));
+        }
+
+        [Fact]
+        public void BoxIsCutIntoItsOutlineAndInsetContoursAtTheGivenHeights()
+        {
+            var parameters = new SlicerParameters { LayerHeight = 0.5f };
+            parameters.InSkinSettings.ContourSettings.Count = 2;
+            parameters.InSkinSettings.ContourSettings.Distance = 1f;
+            parameters.InSkinSettings.HatchSettings.Distance = 0.5f;
+            var asm = new Assembly { AssemblyParameters = parameters };
+            asm.Parts.Add(new Part(MeshUtil.ConvertToDMesh(Box(20, 10, 8)), new Transform()));
+
+            var slicer = new MiteVex.Slicer.Slicer(asm) { ForcedSliceCoords = new List<double> { 2.5, 6.0 }, ForceGarbageCollection = false };
+            slicer.Compute();
+
+            Assert.Empty(slicer.Errors);
+            var slices = slicer.GetCompletedSlices().OrderBy(s => s.PlaneOffset).ToList();
+            Assert.Equal(new[] { 2.5f, 6.0f }, slices.Select(s => s.PlaneOffset));
+            foreach (var slice in slices)
+            {
+                var contours = slice.Paths.Where(p => p.PathType == PathType.Contour).Select(Bounds).OrderBy(b => b.minX).ToList();
+                Assert.Equal(2, contours.Count);
+                AssertBox(contours[0], 0, 0, 20, 10);
+                AssertBox(contours[1], 1, 1, 19, 9);
+
+                var fills = slice.Paths.Where(p => p.PathType == PathType.Fill).ToList();
+                Assert.NotEmpty(fills);
+                Assert.All(fills.Select(Bounds), b => Assert.True(b.minX >= -1e-3 && b.maxX <= 20 + 1e-3 && b.minY >= -1e-3 && b.maxY <= 10 + 1e-3));
+            }
+        }
+
+        static void AssertBox((double minX, double minY, double maxX, double maxY) b, double x0, double y0, double x1, double y1)
+        {
+            Assert.Equal(x0, b.minX, 2);
+            Assert.Equal(y0, b.minY, 2);
+            Assert.Equal(x1, b.maxX, 2);
+            Assert.Equal(y1, b.maxY, 2);
+        }
+    }
+}
