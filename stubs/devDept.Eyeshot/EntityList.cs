@@ -13,5 +13,12 @@ namespace devDept.Eyeshot
     {
         public EntityList() { }
         public EntityList(IEnumerable<Entity> entities) : base(entities) { }
+
+        /// <summary>Regenerates every entity (its bounding box), with the options' chordal error or the default one.</summary>
+        public void Regen(RegenOptions options)
+        {
+            double chordalErr = options?.ChordalErr ?? RegenOptions.DefaultChordalErr;
+            foreach (var entity in this) entity.Regen(chordalErr);
+        }
     }
 }

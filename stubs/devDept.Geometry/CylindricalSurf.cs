@@ -1,5 +1,6 @@
 // Stand-in for devDept Eyeshot's CylindricalSurf: u the angle from the X direction about the axis, v the height along it.
 using System;
+using System.Collections.Generic;
 
 namespace devDept.Geometry
 {
@@ -22,5 +23,24 @@ namespace devDept.Geometry
         public override void TransformBy(Transformation t) => Plane.TransformBy(t);
 
         public override object Clone() => new CylindricalSurf((Plane)Plane.Clone(), Radius);
+
+        /// <summary>As the four-argument form, with the seam (u = 0) turned by startAngle (radians) about the axis from xDirection.</summary>
+        public CylindricalSurf(Point3D origin, Vector3D axis, Vector3D xDirection, double radius, double startAngle)
+            : this(origin, axis, xDirection, radius)
+        {
+            if (startAngle != 0)
+                Plane = new Plane(origin, Plane.AxisX * Math.Cos(startAngle) + Plane.AxisY * Math.Sin(startAngle), Plane.AxisY * Math.Cos(startAngle) - Plane.AxisX * Math.Sin(startAngle));
+        }
+
+        /// <summary>
+        /// The surface entities of the cylinder bounded by the parametric trim loops: one cylindrical surface
+        /// entity, none without loops (the stand-in's entity keeps no trimming, so the loops are not split further).
+        /// </summary>
+        public devDept.Eyeshot.Entities.Surface[] GetSurface(IList<devDept.Eyeshot.Entities.ICurve> trimmingLoops, bool simplify)
+        {
+            if (trimmingLoops == null || trimmingLoops.Count == 0)
+                return new devDept.Eyeshot.Entities.Surface[0];
+            return new devDept.Eyeshot.Entities.Surface[] { new devDept.Eyeshot.Entities.CylindricalSurface((Plane)Plane.Clone(), Radius) };
+        }
     }
 }

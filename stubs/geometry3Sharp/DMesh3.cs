@@ -275,5 +275,12 @@ namespace g3
 			for (int i = 0; i < vertices.Count; i++)
 				vertices[i] = vertices[i] + d;
 		}
+
+		/// <summary>Ids of the edges that touch the vertex.</summary>
+		public IEnumerable<int> VtxEdgesItr(int vID)
+		{
+			for (int eid = 0; eid < edges.Count; eid++)
+				if (edges[eid].a == vID || edges[eid].b == vID) yield return eid;
+		}
 	}
 }

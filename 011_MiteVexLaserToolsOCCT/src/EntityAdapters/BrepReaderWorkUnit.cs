@@ -270,7 +270,7 @@ namespace MiteVex.LaserTools.OCCT.EntityAdapters {
                             // These loop curves are computed but not passed on to the cylinder
                             // result.
                             List<List<(Geom2d_Curve curve, double start, double end)>> paramCurves = occFace.GetOrderedEdgeLoopParametricCurves();
-                            var cylinderCurves = occFace.GetOrderedEdgeLoopSpatialCurves(orderSpatial: true);
+                            var cylinderCurves = occFace.GetOrderedEdgeLoopSpatialCurves();
                             // The cylinder is built from the axis origin, the axis direction, the
                             // X direction of its frame and the radius.
                             var eyeCylinder = new devDept.Geometry.CylindricalSurf(axis.Location().ToPoint3D(), 

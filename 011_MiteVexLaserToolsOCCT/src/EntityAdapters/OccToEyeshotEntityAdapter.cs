@@ -2,7 +2,6 @@ using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using devDept.LinearMath;
 using MiteVex.LaserTools.OCCT.Extensions;
 using OCC.BRepBuilderAPI;
 using OCC.BRepCheck;

@@ -61,7 +61,6 @@ namespace MiteVex.LaserTools.OCCT.Extensions;
 
 public static class OCCGeometryExtensions
 {
-    public enum GeomAbs_JoinType { GeomAbs_Arc, GeomAbs_Tangent, GeomAbs_Intersection };
     /// <summary>
     /// Compares only the axis-aligned bounding boxes of two edges. Two different edges that span
     /// the same box count as identical.

@@ -31,7 +31,6 @@ using OCC.Quantity;
 using OCC.TColgp;
 using OCC.TopExp;
 using OCC.TColStd;
-using OCC.Geom.Plate;
 using OCC.IFSelect;
 using OCC.ShapeFix;
 using OCC.ShapeAnalysis;
@@ -39,7 +38,6 @@ using OCC.GeomAdaptor;
 using OCC.GeomAbs;
 using OCC.Adaptor2d;
 using OCC.Adaptor3d;
-using MiteVex.LaserTools.Meshing;
 using Serilog;
 
 namespace MiteVex.LaserTools.OCCT.Extensions
@@ -145,7 +143,7 @@ namespace MiteVex.LaserTools.OCCT.Extensions
         /// Same test as ContainsVertices. It also reports whether the vertices matched in swapped
         /// order and returns the edge's vertices in explorer order.
         /// </summary>
-        public static (bool, bool, TopoDS_Vertex[]) EvaluateEdgeByVertices(this TopoDS_Edge edge, TopoDS_Vertex startVertex, TopoDS_Vertex endVertex, double tolerance = 0.001)
+        public static (bool right, bool reversed, TopoDS_Vertex[] vertices) EvaluateEdgeByVertices(this TopoDS_Edge edge, TopoDS_Vertex startVertex, TopoDS_Vertex endVertex, double tolerance = 0.001)
         {
             try
             {
@@ -531,13 +529,13 @@ namespace MiteVex.LaserTools.OCCT.Extensions
                     var curveBsplineData = edgeCrvs.crv.ToBSplineCurveData(edgeCrvs.fp, edgeCrvs.lp);
                     if (type != GeomAbs_CurveType.GeomAbs_Line)
                     {
-                        loopCurves.Add(curveBsplineData.bc.Trimmed(curveBsplineData.fp, curveBsplineData.lp));
+                        loopCurves.Add(curveBsplineData.curve.Trimmed(curveBsplineData.domainMin, curveBsplineData.domainMax));
                     }
                     else
                     {
                         // Lines are added as converted, without the extra trim used for the other
                         // curve types.
-                        loopCurves.Add(curveBsplineData.bc);
+                        loopCurves.Add(curveBsplineData.curve);
                     }
 
                 }

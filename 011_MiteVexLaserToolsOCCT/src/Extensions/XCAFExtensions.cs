@@ -72,7 +72,7 @@ namespace MiteVex.LaserTools.OCCT.Extensions
         public static void LoadColors(TopoDS_Shape aShape, XCAFDoc_ColorTool aColorTool)
         {
             XCAF_FACE_FILTER_COLOR.ToArgb();
-            Quantity_ColorRGBA col = new Quantity_ColorRGBA(Quantity_NameOfColor.Quantity_NOC_YELLOW);
+            Quantity_ColorRGBA col = new Quantity_ColorRGBA(new Quantity_Color(Quantity_NameOfColor.Quantity_NOC_YELLOW));
             Quantity_Color col1 = new Quantity_Color(Quantity_NameOfColor.Quantity_NOC_BLACK);
             List<Quantity_Color> colors = new List<Quantity_Color>();
 

@@ -146,7 +146,7 @@ namespace MiteVex.LaserTools.OCCT.ShapeTools
                 // get no entry. First() throws if InputShapes is empty.
                 TopTools_ListOfShape intersectedList = new TopTools_ListOfShape();
                 intersectedList.Append(shape);
-                this.InputShapesResults.Add(this.InputShapes.First(), intersectedList);
+                this.InputShapesResults.Add(this.InputShapes.First().AsReference(), intersectedList);
             }
 
             // Reached only when Generated gave nothing for every shape. The else branch always
@@ -158,7 +158,7 @@ namespace MiteVex.LaserTools.OCCT.ShapeTools
                 var shape = this.Tool.Shape();
                 TopTools_ListOfShape intersectedList = new TopTools_ListOfShape();
                 intersectedList.Append(shape);
-                this.InputShapesResults.Add(this.InputShapes.First(), intersectedList);
+                this.InputShapesResults.Add(this.InputShapes.First().AsReference(), intersectedList);
             }
         }
     }

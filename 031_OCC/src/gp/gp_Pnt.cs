@@ -256,5 +256,23 @@ namespace OCC.gp {
       if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
-  }
+
+    /// <summary>
+    /// The coordinates as properties, read and written through X()/SetX() and their kin.
+    /// </summary>
+    public double x {
+      get { return X(); }
+      set { SetX(value); }
+    }
+
+    public double y {
+      get { return Y(); }
+      set { SetY(value); }
+    }
+
+    public double z {
+      get { return Z(); }
+      set { SetZ(value); }
+    }
+}
 }

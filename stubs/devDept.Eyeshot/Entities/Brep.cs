@@ -13,13 +13,14 @@ namespace devDept.Eyeshot.Entities
         public Point3D[] Vertices { get; set; }
         public Edge[] Edges { get; set; }
         public Face[] Faces { get; set; }
-        public Brep[] Inners { get; set; }
+        /// <summary>Faces of the inner shells (voids), one array a shell, on the same vertices and edges.</summary>
+        public Face[][] Inners { get; set; }
         /// <summary>Distance within which vertices count as one.</summary>
         public double Tolerance { get; set; } = 1e-6;
 
         public Brep(Point3D[] vertices, Edge[] edges, Face[] faces) : this(vertices, edges, faces, null) { }
 
-        public Brep(Point3D[] vertices, Edge[] edges, Face[] faces, Brep[] inners, double tolerance = 1e-6)
+        public Brep(Point3D[] vertices, Edge[] edges, Face[] faces, Face[][] inners, double tolerance = 1e-6)
         {
             Vertices = vertices;
             Edges = edges;
@@ -37,7 +38,7 @@ namespace devDept.Eyeshot.Entities
             }
             foreach (var e in Edges) e.Curve?.TransformBy(transform);
             // Faces may share a surface: transform each surface once.
-            foreach (var s in Faces.Select(f => f.Surface).Where(s => s != null).Distinct()) s.TransformBy(transform);
+            foreach (var s in AllFaces().Select(f => f.Surface).Where(s => s != null).Distinct()) s.TransformBy(transform);
         }
 
         protected override IEnumerable<Point3D> GetBoxPoints() => Vertices;
@@ -45,8 +46,43 @@ namespace devDept.Eyeshot.Entities
         public override object Clone()
         {
             var edges = Edges.Select(e => new Edge(e.Curve == null ? null : (ICurve)((ICloneable)e.Curve).Clone(), e.StartPointIndex, e.EndPointIndex) { Parents = (int[])e.Parents?.Clone() }).ToArray();
-            var faces = Faces.Select(f => new Face((AnalyticSurf)f.Surface?.Clone(), f.Loops.Select(l => new Loop(l.Segments.Select(s => new OrientedEdge(s.CurveIndex, s.Sense)).ToArray()) { Sense = l.Sense }).ToArray(), f.Sense) { Color = f.Color }).ToArray();
-            return CopyAttributesTo(new Brep(Vertices.Select(v => (Point3D)v.Clone()).ToArray(), edges, faces, Inners?.Select(b => (Brep)b.Clone()).ToArray(), Tolerance));
+            Func<Face, Face> cloneFace = f => new Face((AnalyticSurf)f.Surface?.Clone(), f.Loops.Select(l => new Loop(l.Segments.Select(s => new OrientedEdge(s.CurveIndex, s.Sense)).ToArray()) { Sense = l.Sense }).ToArray(), f.Sense) { Color = f.Color };
+            var faces = Faces.Select(cloneFace).ToArray();
+            return CopyAttributesTo(new Brep(Vertices.Select(v => (Point3D)v.Clone()).ToArray(), edges, faces, Inners?.Select(shell => shell.Select(cloneFace).ToArray()).ToArray(), Tolerance));
+        }
+
+        /// <summary>The outer faces, then those of the inner shells.</summary>
+        private IEnumerable<Face> AllFaces() => Inners == null ? Faces : Faces.Concat(Inners.SelectMany(shell => shell));
+
+        /// <summary>Recomputes what the topology derives: each edge's Parents, the faces whose loops use it.</summary>
+        public void Rebuild()
+        {
+            var parents = Edges.Select(e => new List<int>()).ToArray();
+            for (int f = 0; f < Faces.Length; f++)
+                foreach (var loop in Faces[f].Loops)
+                    foreach (var seg in loop.Segments)
+                        if (seg.CurveIndex >= 0 && seg.CurveIndex < Edges.Length && !parents[seg.CurveIndex].Contains(f))
+                            parents[seg.CurveIndex].Add(f);
+            for (int e = 0; e < Edges.Length; e++) Edges[e].Parents = parents[e].ToArray();
+        }
+
+        /// <summary>Joins vertices closer than Tolerance into one and points the edges at the one kept.</summary>
+        public void FixTopology()
+        {
+            var kept = new List<Point3D>();
+            var map = new int[Vertices.Length];
+            for (int i = 0; i < Vertices.Length; i++)
+            {
+                int found = kept.FindIndex(k => k.DistanceTo(Vertices[i]) <= Tolerance);
+                if (found < 0) { found = kept.Count; kept.Add(Vertices[i]); }
+                map[i] = found;
+            }
+            foreach (var e in Edges)
+            {
+                e.StartPointIndex = map[e.StartPointIndex];
+                e.EndPointIndex = map[e.EndPointIndex];
+            }
+            Vertices = kept.ToArray();
         }
 
         /// <summary>A Brep vertex: a point.</summary>
@@ -118,6 +154,8 @@ namespace devDept.Eyeshot.Entities
             }
 
             public Face(AnalyticSurf surface, Loop loop, bool sense) : this(surface, new[] { loop }, sense) { }
+
+            public Face(AnalyticSurf surface, Loop[] loops) : this(surface, loops, true) { }
         }
     }
 }

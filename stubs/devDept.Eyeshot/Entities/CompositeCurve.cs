@@ -91,5 +91,8 @@ namespace devDept.Eyeshot.Entities
 
         public override object Clone() =>
             CopyAttributesTo(new CompositeCurve(CurveList.Select(c => (ICurve)((ICloneable)c).Clone())) { EdgeIndex = EdgeIndex });
+
+        /// <summary>Orders the curves end to start and turns those that run backwards, ends joining within tolerance.</summary>
+        public void SortAndOrient(double tolerance) => Utility.SortAndOrient(CurveList, tolerance);
     }
 }

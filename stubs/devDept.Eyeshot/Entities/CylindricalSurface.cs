@@ -19,5 +19,9 @@ namespace devDept.Eyeshot.Entities
         public override void TransformBy(Transformation transform) { Plane.TransformBy(transform); }
 
         public override object Clone() => CopyAttributesTo(new CylindricalSurface((Plane)Plane.Clone(), Radius));
+
+        /// <summary>A Brep of one face on the cylinder (untrimmed: the entity holds no trimming loops).</summary>
+        public override Brep ConvertToBrep() =>
+            new Brep(new Point3D[0], new Brep.Edge[0], new[] { new Brep.Face(new CylindricalSurf((Plane)Plane.Clone(), Radius), new Brep.Loop[0], true) });
     }
 }

@@ -15,5 +15,8 @@ namespace devDept.Eyeshot.Entities
         public override void TransformBy(Transformation transform) { }
 
         public override object Clone() => CopyAttributesTo(new Surface());
+
+        /// <summary>The surface as a one-face Brep; a surface that carries no geometry of its own has none to give.</summary>
+        public virtual Brep ConvertToBrep() => throw new InvalidOperationException("This surface has no geometry to convert.");
     }
 }
