@@ -257,22 +257,40 @@ namespace OCC.gp {
       return ret;
     }
 
-    /// <summary>
-    /// The coordinates as properties, read and written through X()/SetX() and their kin.
-    /// </summary>
     public double x {
-      get { return X(); }
-      set { SetX(value); }
+      set {
+        OCC.SWIG.OCCwrapCSharpPINVOKE.gp_Pnt_x_set(swigCPtr, value);
+        if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+      }
+      get {
+        double ret = OCC.SWIG.OCCwrapCSharpPINVOKE.gp_Pnt_x_get(swigCPtr);
+        if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      }
     }
 
     public double y {
-      get { return Y(); }
-      set { SetY(value); }
+      set {
+        OCC.SWIG.OCCwrapCSharpPINVOKE.gp_Pnt_y_set(swigCPtr, value);
+        if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+      }
+      get {
+        double ret = OCC.SWIG.OCCwrapCSharpPINVOKE.gp_Pnt_y_get(swigCPtr);
+        if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      }
     }
 
     public double z {
-      get { return Z(); }
-      set { SetZ(value); }
+      set {
+        OCC.SWIG.OCCwrapCSharpPINVOKE.gp_Pnt_z_set(swigCPtr, value);
+        if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+      }
+      get {
+        double ret = OCC.SWIG.OCCwrapCSharpPINVOKE.gp_Pnt_z_get(swigCPtr);
+        if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      }
     }
-}
+  }
 }
