@@ -2,7 +2,6 @@ using DevExpress.XtraSplashScreen;
 using MiteVex.LaserTools.CAD.Serialization;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Features;
-using MiteVex.LaserTools.Core.Undo;
 using MiteVex.LaserTools.Core.Util;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;

@@ -1,15 +1,12 @@
 using devDept.Eyeshot.Control;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
-using MiteVex.LaserTools.Core.CommandUtil;
-using MiteVex.LaserTools.Core.CommandUtil.Converters.Double;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.Geometry;
 using MiteVex.LaserTools.CAM.Operations;
-using MiteVex.LaserTools.CAM.Utils;
 using MiteVex.LaserTools.MachineSimulation.UserControls.SideControls;
 using MiteVex.LaserTools.Resources;
 using System.Windows.Forms;

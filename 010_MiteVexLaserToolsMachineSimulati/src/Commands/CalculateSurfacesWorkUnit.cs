@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.Geometry;
-using MiteVex.LaserTools.Core.Layers;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.Resources;
 using Serilog;

@@ -1,7 +1,6 @@
 using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.CAMElements;
-using MiteVex.LaserTools.CAM.Extensions;
 using MiteVex.LaserTools.CAM.Geometry;
 using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.CAM.Simulation;

@@ -26,7 +26,6 @@ using devDept.Geometry;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Operations;
 using MiteVex.LaserTools.Core.Collections;
-using MiteVex.LaserTools.Core.Extensions;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Resources;
 

@@ -5,7 +5,6 @@ using MiteVex.LaserTools.CAM.Commands;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Geometry;
 using MiteVex.LaserTools.CAM.Operations;
-using MiteVex.LaserTools.CAM.Symbols;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Collections;
 using MiteVex.LaserTools.Core.Features;

@@ -6,7 +6,6 @@ using MiteVex.LaserTools.CAM.Operations;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI;
-using MiteVex.LaserTools.CoreUtil;
 using MiteVex.LaserTools.MachineSimulation.UserControls;
 using MiteVex.LaserTools.MachineSimulation.UserControls.SideControls;
 using MiteVex.LaserTools.Resources;

@@ -10,7 +10,6 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
     using MiteVex.LaserTools.AppCore;
     using MiteVex.LaserTools.CAM;
     using MiteVex.LaserTools.CAM.Attributes;
-    using MiteVex.LaserTools.CAM.Events;
     using MiteVex.LaserTools.CAM.Features;
     using MiteVex.LaserTools.CAM.Geometry;
     using MiteVex.LaserTools.CAM.Operations;
@@ -21,17 +20,14 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
     using MiteVex.LaserTools.Core.Commands;
     using MiteVex.LaserTools.Core.Features;
     using MiteVex.LaserTools.Core.Geometry;
-    using MiteVex.LaserTools.Core.Providers;
     using MiteVex.LaserTools.Core.Selection;
     using MiteVex.LaserTools.Core.Symbols;
     using MiteVex.LaserTools.Core.UI;
     using MiteVex.LaserTools.Core.UI.CommandUI;
-    using MiteVex.LaserTools.Core.Units;
     using MiteVex.LaserTools.Core.Util;
     using MiteVex.LaserTools.MachineSimulation.UserControls;
     using MiteVex.LaserTools.MachineSimulation.UserControls.SideControls;
     using MiteVex.LaserTools.Resources;
-    using MiteVex.LaserTools.Settings.Providers;
     using Serilog;
     using System;
     using System.Collections.Generic;

@@ -13,8 +13,6 @@ using MiteVex.LaserTools.Core.Collections;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Interfaces;
 using MiteVex.LaserTools.Core.Selection;
-using MiteVex.LaserTools.Util;
-using MiteVex.LaserTools.Util.Extensions;
 using geometrythree = devDept.Geometry;
 using Serilog;
 using MiteVex.LaserTools.MachineSimulation.UserControls;

@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using MiteVex.LaserTools.MachineSimulation.UserControls;
 using MiteVex.LaserTools.MachineSimulation.UserControls.SideControls;
 using MiteVex.LaserTools.Resources;
-using MiteVex.LaserTools.Util.Extensions;
 using MiteVex.LaserTools.AppCore;
 
 namespace MiteVex.LaserTools.MachineSimulation.Commands

@@ -1,8 +1,6 @@
 using ICSharpCode.AvalonEdit.Document;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.Features;
-using MiteVex.LaserTools.CAM.Features.Machine;
-using MiteVex.LaserTools.CAM.Feeds;
 using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.CAM.Manipulators;
 using MiteVex.LaserTools.CAM.Operations;

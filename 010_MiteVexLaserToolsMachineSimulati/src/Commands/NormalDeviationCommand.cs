@@ -4,7 +4,6 @@ using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI.CommandUI;
-using MiteVex.LaserTools.MachineSimulation.Commands.UI;
 using MiteVex.LaserTools.MachineSimulation.UserControls.SideControls;
 using MiteVex.LaserTools.Resources;
 using System;

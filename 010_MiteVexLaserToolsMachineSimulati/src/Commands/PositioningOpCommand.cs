@@ -12,7 +12,6 @@ using System;
 using System.Collections.Generic;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Resources;
-using MiteVex.LaserTools.CAM.SetupSheets;
 
 namespace MiteVex.LaserTools.MachineSimulation.Commands
 {

@@ -3,9 +3,6 @@ using devDept.Geometry;
 using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
-using MiteVex.LaserTools.Core.CommandUtil;
-using MiteVex.LaserTools.Core.CommandUtil.Converters.Double;
-using MiteVex.LaserTools.Core.CommandUtil.Converters.Integer;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
@@ -14,7 +11,6 @@ using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Geometry;
 using MiteVex.LaserTools.CAM.Operations;
 using MiteVex.LaserTools.MachineSimulation.UserControls.SideControls;
-using MiteVex.LaserTools.Util;
 using MiteVex.LaserTools.Resources;
 
 namespace MiteVex.LaserTools.MachineSimulation.Commands

@@ -16,13 +16,11 @@ using MiteVex.LaserTools.CAM.Operations.Slicing;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Collections;
 using MiteVex.LaserTools.Core.Commands;
-using MiteVex.LaserTools.Core.Extensions;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
-using MiteVex.LaserTools.Core.UI.CommandUI.SelectionSequences;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.Resources;
 

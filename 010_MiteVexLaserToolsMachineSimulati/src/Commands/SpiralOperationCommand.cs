@@ -9,9 +9,7 @@ using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Operations;
 using MiteVex.LaserTools.Core;
-using MiteVex.LaserTools.Core.CommandHelpers;
 using MiteVex.LaserTools.Core.Commands;
-using MiteVex.LaserTools.Core.Extensions;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Util;
 using static MiteVex.LaserTools.CAM.CAMElements.LaserMove;
@@ -19,12 +17,10 @@ using static MiteVex.LaserTools.Core.VectorMath;
 using devDept.Eyeshot.Entities.Collections;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
-using MiteVex.LaserTools.Core.UI.CommandUI.CommandFastKeys;
 using MiteVex.LaserTools.MachineSimulation.UserControls.SideControls;
 using MiteVex.LaserTools.Resources;
 using static MiteVex.LaserTools.CAM.Operations.ProfileCutRectangularOperation;
 using static MiteVex.LaserTools.Core.Commands.AGeometry3DCommand;
-using MiteVex.LaserTools.CAM.HelperCommands;
 using HatchOperation = MiteVex.LaserTools.CAM.Operations.HatchOperation;
 
 namespace MiteVex.LaserTools.MachineSimulation.Commands

@@ -3,7 +3,6 @@ using devDept.Geometry;
 using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
-using MiteVex.LaserTools.Core.CommandUtil;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.CAM;

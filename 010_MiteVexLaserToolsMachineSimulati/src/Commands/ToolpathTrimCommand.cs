@@ -1,8 +1,6 @@
 using devDept.Eyeshot.Control;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
-using MiteVex.LaserTools.Core.CommandUtil;
-using MiteVex.LaserTools.Core.CommandUtil.Converters;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;

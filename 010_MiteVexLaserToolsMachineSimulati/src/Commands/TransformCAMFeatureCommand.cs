@@ -15,7 +15,6 @@ using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Core.Util;
-using MiteVex.LaserTools.MachineSimulation.UserControls.ContextMenus;
 using MiteVex.LaserTools.MachineSimulation.UserControls.SideControls;
 using MiteVex.LaserTools.Resources;
 using System;
@@ -29,30 +28,6 @@ using MiteVex.LaserTools.CAM.Features;
 
 namespace MiteVex.LaserTools.MachineSimulation.Commands
 {
-    public enum AlignMode
-    {
-        None,
-        Edge,
-        EdgeCenter,
-        Surface,
-        SurfaceToEdge,
-        SurfaceToSurface,
-        Manipulator
-    }
-    public enum AlignStep
-    {
-        Idle,
-        Selection,
-        Apply
-    }
-    public enum ObjectManipulatorRef
-    {
-        World,
-        Table,
-        Feature,
-        Custom
-    }
-
     public class TransformCAMFeatureCommand : ACommand
     {
         private List<FeatureTransform> m_Features;

@@ -9,14 +9,11 @@ using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Operations;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
-using MiteVex.LaserTools.Core.Editors.Surface;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Resources;
-using MiteVex.LaserTools.Util;
 using System.Collections.Generic;
 using System.Linq;
-using MiteVex.LaserTools.MachineSimulation.UserControls.BlockControls;
 using MiteVex.LaserTools.AppCore.UserControls;
 using MiteVex.LaserTools.Core.UI;
 

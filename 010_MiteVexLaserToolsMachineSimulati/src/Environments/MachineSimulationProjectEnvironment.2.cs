@@ -10,7 +10,6 @@ using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.AppCore.Commands;
 using MiteVex.LaserTools.AppCore.Environments;
 using MiteVex.LaserTools.AppCore.Forms;
-using MiteVex.LaserTools.AppCore.Properties;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Features;
@@ -34,14 +33,9 @@ using System.Xml.Linq;
 using devDept.Eyeshot;
 using devDept.Geometry;
 using System.Text.RegularExpressions;
-using MiteVex.LaserTools.CAM.Simulation.BSPTree;
-using MiteVex.LaserTools.Util;
-using MiteVex.LaserTools.MachineSimulation.Commands.AutoesERP;
-using MiteVex.LaserTools.MachineSimulation.Commands.Dimensioning;
 
 
 
-using MiteVex.LaserTools.CAM.Cam2dExt;
 
 
 

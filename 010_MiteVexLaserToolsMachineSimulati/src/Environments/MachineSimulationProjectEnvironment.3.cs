@@ -15,7 +15,6 @@ using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.LaserTools.CAM.Util;
 using MiteVex.LaserTools.Core;
-using MiteVex.LaserTools.Core.Help;
 using MiteVex.LaserTools.MachineSimulation;
 using MiteVex.LaserTools.MachineSimulation.Commands;
 using MiteVex.LaserTools.MachineSimulation.Commands.Modifiers;

@@ -10,7 +10,6 @@ using DevExpress.XtraTreeList.Nodes;
 using MiteVex.LaserTools.CAM.Geometry;
 using MiteVex.LaserTools.CAM.Settings;
 using MiteVex.LaserTools.Core.Commands;
-using MiteVex.LaserTools.Core.Help;
 using MiteVex.LaserTools.Core.UI.Bindings;
 using MiteVex.LaserTools.MachineSimulation.Commands;
 using MiteVex.LaserTools.Resources;

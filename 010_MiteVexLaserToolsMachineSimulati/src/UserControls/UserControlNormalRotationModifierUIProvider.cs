@@ -1,5 +1,4 @@
 using MiteVex.LaserTools.Core.UI;
-using MiteVex.LaserTools.Core.UI.Dialogs;
 using MiteVex.LaserTools.MachineSimulation.Commands.Modifiers;
 
 namespace MiteVex.LaserTools.MachineSimulation.UserControls

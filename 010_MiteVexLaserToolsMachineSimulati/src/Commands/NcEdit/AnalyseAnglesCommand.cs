@@ -3,7 +3,6 @@ using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Kinematics;
-using MiteVex.LaserTools.CAM.Overlays;
 using MiteVex.LaserTools.CAM.Util;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;

@@ -1,7 +1,6 @@
 using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.CAMElements;
-using MiteVex.LaserTools.CAM.Overlays;
 using MiteVex.LaserTools.CAM.Settings;
 using MiteVex.LaserTools.CAM.Util;
 using MiteVex.LaserTools.Core;

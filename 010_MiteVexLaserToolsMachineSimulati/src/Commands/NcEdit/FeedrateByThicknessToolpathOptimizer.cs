@@ -15,7 +15,6 @@ using MiteVex.LaserTools.MachineSimulation.UserControls.SideControls;
 using System.Collections.Generic;
 using MIConvexHull;
 using ICSharpCode.AvalonEdit.Document;
-using MiteVex.LaserTools.CAM.Pn;
 using Serilog;
 using System.Diagnostics;
 using System.Threading.Tasks;

@@ -15,14 +15,12 @@ using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Kinematics;
-using MiteVex.LaserTools.CAM.EntityModel;
 using MiteVex.LaserTools.CAM.Simulation;
 using MiteVex.LaserTools.CAM.Util;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
-using MiteVex.LaserTools.MachineSimulation.NcEdit;
 using MiteVex.LaserTools.MachineSimulation;
 using IModelElementExtensions = MiteVex.LaserTools.CAM.Kinematics.IModelElementExtensions;
 using MiteVex.LaserTools.MachineSimulation.UserControls.SideControls;
@@ -30,11 +28,8 @@ using MiteVex.LaserTools.MachineSimulation.UserControls;
 using MiteVex.LaserTools.CAM.MachineControl;
 using System.Collections.Concurrent;
 using System.Drawing;
-using MiteVex.LaserTools.CAM.CAMElements.Decomposition;
-using MiteVex.LaserTools.MachineSimulation.Dialogs;
 using Mesh = devDept.Eyeshot.Entities.Mesh;
 using Color = System.Drawing.Color;
-using MiteVex.LaserTools.CAM.Parser.Codelines;
 using MiteVex.LaserTools.CAM.Parser;
 
 

@@ -10,9 +10,7 @@ using devDept.Geometry;
 
 using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.CAM.CAMElements;
-using MiteVex.LaserTools.CAM.i18n;
 using MiteVex.LaserTools.CAM.Parser;
-using MiteVex.LaserTools.CAM.UndoRedo;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI;

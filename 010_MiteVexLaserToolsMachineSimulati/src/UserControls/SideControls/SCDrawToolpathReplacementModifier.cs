@@ -6,11 +6,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 
 using MiteVex.LaserTools.Core.Commands;
-using MiteVex.LaserTools.CAM.Machines;
 using MiteVex.LaserTools.CAM.Modificators;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.MachineSimulation.Commands.Modifiers;
-using MiteVex.LaserTools.MachineSimulation.CuttingFront;
 using devDept.Eyeshot.Control;
 using DevExpress.Utils;
 using MiteVex.LaserTools.CAM.CAMElements;

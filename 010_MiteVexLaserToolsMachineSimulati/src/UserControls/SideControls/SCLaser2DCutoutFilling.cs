@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraLayout.Utils;
-using MiteVex.LaserTools.AppCore.Controls.EntityPreviews;
 using MiteVex.LaserTools.CAM.Commands;
 using MiteVex.LaserTools.CAM.UserControls;
 using MiteVex.LaserTools.Core;

@@ -12,7 +12,6 @@ using MiteVex.LaserTools.Core.UI.Controls;
 using MiteVex.LaserTools.CAM.Util;
 using MiteVex.LaserTools.CAM.UserControls;
 using MiteVex.LaserTools.CAM;
-using MiteVex.LaserTools.Core.UI.Renderer;
 
 namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 {

@@ -7,7 +7,6 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
     using System.Xml.Serialization;
     using System.Data;
     using System.Text;
-    using MiteVex.LaserTools.Util;
     using System.Windows.Controls;
     using System.Windows;
     using devDept.Graphics;

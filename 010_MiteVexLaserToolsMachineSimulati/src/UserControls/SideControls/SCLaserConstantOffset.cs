@@ -20,9 +20,6 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
   using MiteVex.LaserTools.Core.UI;
   using MiteVex.LaserTools.Core.UI.Controls;
   using MiteVex.LaserTools.MachineSimulation.Commands;
-  using MiteVex.LaserTools.MachineSimulation.Utility;
-  using MiteVex.LaserTools.MachineSimulation.Utility.BlocksUtility;
-  using MiteVex.LaserTools.MachineSimulation.Utility.NCUtilities;
   using Serilog;
   using System;
   using System.Collections.Generic;

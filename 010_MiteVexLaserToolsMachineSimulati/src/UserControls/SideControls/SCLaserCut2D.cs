@@ -10,7 +10,6 @@ using DevExpress.XtraLayout.Utils;
 using MiteVex.LaserTools.MachineSimulation.Commands;
 using MiteVex.LaserTools.Settings;
 using MiteVex.LaserTools.CAM.Operations;
-using MiteVex.LaserTools.CAM.Utils;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI;
 

@@ -1,7 +1,6 @@
 namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls;
 
 using System.Windows.Forms;
-using MiteVex.LaserTools.Core.Help;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Settings;
 using MiteVex.LaserTools.Core;
@@ -18,7 +17,6 @@ using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.MachineSimulation.Commands;
 using System;
 using DevExpress.XtraBars;
-using MiteVex.LaserTools.MachineSimulation.Services;
 
 /// <summary>
 /// Settings for the SpiralOperation operation

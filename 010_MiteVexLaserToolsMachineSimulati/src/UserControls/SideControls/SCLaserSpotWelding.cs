@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraVerticalGrid.Rows;
 
 using MiteVex.LaserTools.CAM;
-using MiteVex.LaserTools.CAM.BOP;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.CAM.Operations;
@@ -14,14 +13,11 @@ using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.MachineSimulation.Commands;
 using DevExpress.XtraEditors;
 using MiteVex.LaserTools.CAM.UserControls;
-using MiteVex.LaserTools.Core.Tools;
 using devDept.Eyeshot.Entities;
 using devDept.Graphics;
 using System.Collections.Generic;
 using MiteVex.LaserTools.CAM.PostProcessing;
 using MiteVex.LaserTools.CAM.Settings;
-using MiteVex.LaserTools.AppCore.Security;
-using MiteVex.LaserTools.Core.Help;
 
 namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 {

@@ -1,14 +1,9 @@
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using MiteVex.LaserTools.CAM.IK;
 using MiteVex.LaserTools.CAM.Modificators;
 using MiteVex.LaserTools.Core.Features;
-using MiteVex.LaserTools.Core.Services;
-using MiteVex.LaserTools.Core.StepResults;
-using MiteVex.LaserTools.Features;
 using MiteVex.LaserTools.MachineSimulation.Commands.Modifiers;
-using MiteVex.LaserTools.MachineSimulation.VirtualMachines;
 using Serilog;
 using System;
 using System.Collections.Generic;

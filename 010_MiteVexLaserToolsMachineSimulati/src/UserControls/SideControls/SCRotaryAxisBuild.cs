@@ -5,7 +5,6 @@ using MiteVex.LaserTools.Core.UI;
 using DevExpress.Utils;
 
 using MiteVex.LaserTools.MachineSimulation.Commands;
-using MiteVex.LaserTools.Core.Measuring;
 using MiteVex.LaserTools.Core.UI.Controls;
 
 namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls

@@ -3,7 +3,6 @@ using DevExpress.Utils;
 using DevExpress.Utils.DragDrop;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
-using MiteVex.LaserTools.AppCore.FileSystem;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.Operations;
 using MiteVex.LaserTools.CAM.Operations.Slicing;

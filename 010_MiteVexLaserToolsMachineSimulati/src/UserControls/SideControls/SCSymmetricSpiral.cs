@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.Commands;
-using MiteVex.LaserTools.CAM.Iges;
 using MiteVex.LaserTools.CAM.Operations;
 using MiteVex.LaserTools.CAM.Settings;
 using MiteVex.LaserTools.CAM.Util;
@@ -17,9 +16,7 @@ using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Attributes;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.Controls;
-using MiteVex.LaserTools.Core.UI.UserControls.Forms;
 using MiteVex.LaserTools.MachineSimulation.Commands;
-using MiteVex.Slicer.Slicer;
 
 #endregion
 

@@ -10,7 +10,6 @@ using DevExpress.XtraLayout.Utils;
 using ICSharpCode.AvalonEdit.Document;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.Controls;
-using MiteVex.LaserTools.Core.UI.Forms;
 using MiteVex.LaserTools.MachineSimulation.Commands.NcEdit;
 using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.CAM.Parser;

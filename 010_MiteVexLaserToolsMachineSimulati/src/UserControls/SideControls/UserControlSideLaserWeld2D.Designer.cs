@@ -7,7 +7,6 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraTab;
 using MiteVex.LaserTools.CAM.Commands;
 using MiteVex.LaserTools.CAM.Features;
-using MiteVex.LaserTools.CAM.Features.Pecker;
 using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.CAM.Operations;
 using MiteVex.LaserTools.CAM.UserControls;

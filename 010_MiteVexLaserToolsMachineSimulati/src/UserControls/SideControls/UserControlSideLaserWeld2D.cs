@@ -8,7 +8,6 @@ using MiteVex.LaserTools.CAM.Operations;
 using MiteVex.LaserTools.CAM.Settings;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.Geometry;
-using MiteVex.LaserTools.Core.Help;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.MachineSimulation.Commands;
 using System;

@@ -1,10 +1,7 @@
 using DevExpress.XtraVerticalGrid.Events;
 using MiteVex.LaserTools.AppCore;
-using MiteVex.LaserTools.AppCore.Plugins;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.MachineSimulation.Commands;
-using MiteVex.LaserTools.MachineSimulation.UserControls.Controls;
-using MiteVex.LaserTools.UI.UserControls;
 using System;
 using System.ComponentModel;
 using System.Linq;

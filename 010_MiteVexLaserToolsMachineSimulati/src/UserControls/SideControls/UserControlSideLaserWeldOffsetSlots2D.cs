@@ -1,7 +1,6 @@
 namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 {
     using MiteVex.LaserTools.Core.Commands;
-    using MiteVex.LaserTools.CAM.Connections;
     using MiteVex.LaserTools.Core.UI;
     using MiteVex.LaserTools.MachineSimulation.Commands;
 

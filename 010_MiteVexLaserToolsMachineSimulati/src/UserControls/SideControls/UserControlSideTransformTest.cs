@@ -7,7 +7,6 @@ using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Interfaces;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.MachineSimulation.Commands;
-using MiteVex.LaserTools.Util;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,7 +18,6 @@ using devDept.Geometry;
 using DevExpress.XtraEditors;
 using System.Diagnostics.Eventing.Reader;
 using System.Drawing;
-using MiteVex.LaserTools.CAM.Kinematics.Signals;
 
 namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 {
