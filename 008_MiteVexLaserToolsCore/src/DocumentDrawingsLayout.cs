@@ -9,6 +9,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Point3D = devDept.Geometry.Point3D;
 using Vector3D = devDept.Geometry.Vector3D;
+using Point = System.Drawing.Point;
+using devDept;
 
 
 namespace MiteVex.LaserTools.Core

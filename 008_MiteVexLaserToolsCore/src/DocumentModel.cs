@@ -1,10 +1,7 @@
 using DevExpress.XtraEditors;
-using MiteVex.EyeshotVisualizer;
-using MiteVex.LaserTools.Core.Elements;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Manipulators;
-using MiteVex.LaserTools.Core.Properties;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.Symbols;
 using MiteVex.LaserTools.Core.Util;
@@ -27,7 +24,7 @@ using devDept.Eyeshot.Entities;
 using devDept.Eyeshot.Translators;
 using devDept.Geometry;
 using devDept.Graphics;
-using Polenter.Serialization;
+using Point = System.Drawing.Point;
 
 namespace MiteVex.LaserTools.Core
 {

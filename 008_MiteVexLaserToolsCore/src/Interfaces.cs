@@ -22,17 +22,13 @@ using devDept.Eyeshot.Control;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Entities;
 using MiteVex.LaserTools.Collision;
-using MiteVex.LaserTools.Core.UI.CommandPanels;
 using devDept.Eyeshot.Translators;
 
 using Plane = devDept.Geometry.Plane;
 using Vector3D = devDept.Geometry.Vector3D;
 using MiteVex.LaserTools.Core.Interfaces;
 
-using HtmlAgilityPack;
 
-using Microsoft.Web.WebView2;
-using Microsoft.Web.WebView2.Core;
 
 namespace MiteVex.LaserTools.Core
 {
@@ -98,7 +94,7 @@ namespace MiteVex.LaserTools.Core
         IUserInterfaceManager UIManager { get; }
         List<DocumentModel> Viewports { get; }
         AppLicense License { get; }
-        Settings Settings { get; }
+        MiteVex.LaserTools.Settings.Settings Settings { get; }
 
         event EventHandler<DocumentEventArgs> DocumentActivate;
         event EventHandler<DocumentEventArgs> DocumentClose;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using DevExpress.Utils.Extensions;
 
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;

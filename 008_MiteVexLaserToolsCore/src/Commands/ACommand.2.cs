@@ -14,7 +14,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using devDept.Graphics;
 using DevExpress.XtraEditors;
-using DevExpress.Utils.Extensions;
 using System.IO;
 using Label = devDept.Eyeshot.Control.Labels.Label;
 

@@ -8,9 +8,9 @@ namespace MiteVex.LaserTools.Core.Commands
     public static class CommandSettingsProvider
     {
         private static readonly object s_Lock = new object();
-        private static Settings.Settings s_Settings;
+        private static MiteVex.LaserTools.Settings.Settings s_Settings;
 
-        public static Settings.Settings Instance
+        public static MiteVex.LaserTools.Settings.Settings Instance
         {
             get
             {
@@ -28,7 +28,7 @@ namespace MiteVex.LaserTools.Core.Commands
         {
             lock (s_Lock)
             {
-                s_Settings = Settings.Settings.Load();
+                s_Settings = MiteVex.LaserTools.Settings.Settings.Load();
                 // Older settings files may lack the command section, so an empty one is created.
                 if (s_Settings.CommandSettings == null)
                 {

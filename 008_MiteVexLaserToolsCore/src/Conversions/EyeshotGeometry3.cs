@@ -4,12 +4,10 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Graph;
 using devDept.Geometry;
 using g3;
 using ICurveExtensions = MiteVex.LaserTools.Core.Geometry.ICurveExtensions;
 using Point3DExtensions = MiteVex.LaserTools.Core.Geometry.Point3DExtensions;
-using Vector3Extensions = MiteVex.LaserTools.Core.Geometry.Vector3Extensions;
 
 namespace MiteVex.LaserTools.Core.Conversions;
 

@@ -5,7 +5,6 @@ using devDept.Graphics;
 using devDept.Serialization;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Selection;
-using MiteVex.LaserTools.Core.Utils;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;

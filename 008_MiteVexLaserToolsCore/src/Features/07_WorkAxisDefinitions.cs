@@ -7,8 +7,6 @@ using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
 using LaserToolsResources = MiteVex.LaserTools.Resources;
 using MiteVex.LaserTools.Core.Interfaces;
-using MiteVex.LaserTools.Core.Mesh.Tools;
-using LaserToolsCoreProps = MiteVex.LaserTools.Core.Properties;
 using MiteVex.LaserTools.Core.Features.References;
 
 namespace MiteVex.LaserTools.Core.Features

@@ -14,7 +14,6 @@ using System.Xml.Linq;
 using Block = devDept.Eyeshot.Block;
 using System;
 using System.Windows;
-using MiteVex.LaserTools.Core.Events;
 namespace MiteVex.LaserTools.Core.Features
 {
     

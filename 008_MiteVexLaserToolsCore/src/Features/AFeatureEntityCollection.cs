@@ -1,4 +1,3 @@
-using DevExpress.Utils.Extensions;
 using MiteVex.LaserTools.Core.Entities;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;

@@ -3,12 +3,9 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Linq;
 using MiteVex.LaserTools.Core.Geometry;
-using MiteVex.LaserTools.Core.Mesh.Tools;
 using MiteVex.LaserTools.Core.Serialization;
 using LaserToolsResources = MiteVex.LaserTools.Resources;
 using MiteVex.LaserTools.Core.Interfaces;
-using LaserToolsCoreProps = MiteVex.LaserTools.Core.Properties;
-using MiteVex.LaserTools.Core.Mesh;
 
 namespace MiteVex.LaserTools.Core.Features
 {

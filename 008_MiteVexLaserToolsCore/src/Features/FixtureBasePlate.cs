@@ -6,7 +6,6 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
-using LaserToolsCoreProps = MiteVex.LaserTools.Core.Properties;
 
 namespace MiteVex.LaserTools.Core.Features
 {

@@ -10,6 +10,7 @@ using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
 using MiteVex.MathLib.Geometry;
 using XAttributeExtensions = MiteVex.LaserTools.Core.Serialization.XAttributeExtensions;
+using Region = devDept.Eyeshot.Entities.Region;
 
 namespace MiteVex.LaserTools.Core.Features
 {

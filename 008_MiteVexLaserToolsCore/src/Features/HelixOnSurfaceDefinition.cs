@@ -9,6 +9,7 @@ using MiteVex.LaserTools.Core.Serialization;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Interfaces;
 using Point3D = devDept.Geometry.Point3D;
+using devDept.Eyeshot;
 
 namespace MiteVex.LaserTools.Core.Features
 {

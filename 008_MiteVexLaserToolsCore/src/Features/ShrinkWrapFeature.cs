@@ -6,12 +6,8 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.Collision;
 using MiteVex.LaserTools.Core.Geometry;
-using MiteVex.LaserTools.Core.Mesh;
 using MiteVex.LaserTools.Core.Serialization;
-using BoundingBox = MiteVex.LaserTools.Core.Geometry.BoundingBox;
 using Line = devDept.Eyeshot.Entities.Line;
-using Mesh = MiteVex.LaserTools.Core.Mesh.Mesh;
-using Point3 = MiteVex.MathLib.Point3;
 
 namespace MiteVex.LaserTools.Core.Features
 {

@@ -3,11 +3,9 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Entities.Brep;
+using static devDept.Eyeshot.Entities.Brep;
 using devDept.Geometry;
-using DevExpress.Utils.Extensions;
 using MiteVex.LaserTools.Core.Util;
-using MiteVex.LaserTools.Geometry.Util;
 using System.Linq;
 using ParallelOptions = System.Threading.Tasks.ParallelOptions;
 

@@ -1,7 +1,6 @@
 using devDept.Eyeshot.Entities;
 using g3;
 using MiteVex.LaserTools.Core.Conversions;
-using MiteVex.LaserTools.Meshing.SliceHost;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using g3;
+using Point = System.Drawing.Point;
 
 
 namespace MiteVex.LaserTools.Core.Geometry

@@ -17,6 +17,7 @@ using devDept.Eyeshot.Control.Labels;
 using Serilog;
 using g3;
 using Label = devDept.Eyeshot.Control.Labels.Label;
+using Point = System.Drawing.Point;
 
 namespace MiteVex.LaserTools.Core.Manipulators
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
-using DevExpress.XtraPrinting.Native;
 using MiteVex.LaserTools.Core.Collections;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Resources;

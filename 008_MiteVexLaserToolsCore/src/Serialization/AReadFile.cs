@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.IO;
 
-using MiteVex.LaserTools.Core.Data;
 using MiteVex.LaserTools.Core.Features;
 
 

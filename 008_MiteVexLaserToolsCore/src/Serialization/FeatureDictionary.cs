@@ -1,5 +1,4 @@
 using MiteVex.LaserTools.Core.Features;
-using MiteVex.LaserTools.Core.Data;
 
 namespace MiteVex.LaserTools.Core.Serialization
 {

@@ -1,4 +1,4 @@
-using devDept.Eyeshot.Entities.Brep;
+using static devDept.Eyeshot.Entities.Brep;
 using devDept.Geometry;
 using MiteVex.LaserTools.Core.Geometry;
 using System;

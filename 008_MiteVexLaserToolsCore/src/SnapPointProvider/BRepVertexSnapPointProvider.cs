@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Drawing;
 
 using devDept.Eyeshot.Entities;
+using Point = System.Drawing.Point;
 
 namespace MiteVex.LaserTools.Core.SnapPointProvider
 {

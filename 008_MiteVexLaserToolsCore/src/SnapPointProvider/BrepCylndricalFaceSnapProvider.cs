@@ -3,6 +3,7 @@ using System.Drawing;
  
 
 using devDept.Eyeshot.Entities;
+using Point = System.Drawing.Point;
 
 namespace MiteVex.LaserTools.Core.SnapPointProvider
 {

@@ -3,6 +3,7 @@ using System.Drawing;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
+using Point = System.Drawing.Point;
 
 namespace MiteVex.LaserTools.Core.SnapPointProvider
 {

@@ -6,7 +6,6 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 
-using MiteVex.EyeshotVisualizer;
 using MiteVex.LaserTools;
 
 namespace MiteVex.LaserTools.Core.UI

@@ -11,7 +11,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.ViewInfo;
 
-using MiteVex.EyeshotVisualizer;
 using MiteVex.LaserTools;
 
 namespace MiteVex.LaserTools.Core.UI

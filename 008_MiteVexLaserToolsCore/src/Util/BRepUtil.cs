@@ -6,7 +6,6 @@ using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Eyeshot.Translators;
 using devDept.Geometry;
-using DevExpress.Utils.Extensions;
 using Serilog;
 using MiteVex.LaserTools.Core.Entities;
 using MiteVex.LaserTools.Core.Geometry;

@@ -11,5 +11,16 @@ namespace devDept.Eyeshot.Control
 {
     public class ObjectManipulator
     {
+        public enum actionType { None, Translate, Rotate, Scale, Resize }
+        public enum styleType { Flat, SemiMesh, SolidColor }
+
+        public class ObjectManipulatorEventArgs : EventArgs
+        {
+            public ObjectManipulatorEventArgs(actionType actionMode) { ActionMode = actionMode; }
+
+            public actionType ActionMode { get; }
+        }
+
+        public delegate void ObjectManipulatorEventHandler(object sender, ObjectManipulatorEventArgs e);
     }
 }

@@ -11,5 +11,9 @@ namespace devDept.Eyeshot.Control
 {
     public class OriginSymbol
     {
+        public virtual void Draw(RenderParams data) { DrawInternal(null); }
+        protected virtual void DrawInternal(DrawSceneParams data) { }
+        protected virtual bool OnMouseUp(MouseEventArgs e, Viewport viewport) => false;
+        public virtual void Dispose() { }
     }
 }

@@ -38,7 +38,13 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Points whose box bounds the entity.</summary>
         protected virtual System.Collections.Generic.IEnumerable<Point3D> GetBoxPoints() { yield break; }
 
-        public abstract void TransformBy(Transformation transform);
+        /// <summary>Moves the entity's vertices (derived entities move their own geometry).</summary>
+        public virtual void TransformBy(Transformation transform)
+        {
+            var v = Vertices;
+            if (v == null) return;
+            for (int i = 0; i < v.Length; i++) v[i] = transform * v[i];
+        }
 
         public void Translate(double dx, double dy, double dz = 0) => TransformBy(new Translation(dx, dy, dz));
         public void Translate(Vector3D delta) => TransformBy(new Translation(delta));

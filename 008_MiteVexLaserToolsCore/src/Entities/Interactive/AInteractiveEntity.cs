@@ -10,10 +10,7 @@ using MiteVex.LaserTools.Core.Collections;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Interfaces;
 using MiteVex.LaserTools.Core.Manipulators;
-using MiteVex.LaserTools.Core.Selectors;
 using MiteVex.LaserTools.Core.Serialization;
-using MiteVex.LaserTools.Core.ViewportLayouts;
-using MiteVex.LaserTools.Settings.Appearance;
 
 namespace MiteVex.LaserTools.Core.Entities.Interactive;
 

@@ -1,10 +1,6 @@
-using LaserTools.LaserContours.Commands;
-using LaserTools.LaserContours.Geometry;
-using LaserTools.LaserContours.Util;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.Core.Commands;
-using MiteVex.LaserTools.Core.Geometry.Contour;
 using MiteVex.LaserTools.Core.Util;
 using System.Collections.Generic;
 using System.Drawing;

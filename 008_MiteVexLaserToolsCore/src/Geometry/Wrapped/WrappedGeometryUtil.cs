@@ -1,6 +1,5 @@
 using g3;
 using MiteVex.LaserTools.Core.Conversions;
-using MiteVex.LaserTools.Core.Geometry.Contour;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using System;

@@ -1,7 +1,6 @@
 using MiteVex.LaserTools.Core.Components;
 using System;
 using System.Windows.Forms;
-using MiteVex.ExportUtilties;
 
 namespace MiteVex.LaserTools.Core.UI.Bindings
 {

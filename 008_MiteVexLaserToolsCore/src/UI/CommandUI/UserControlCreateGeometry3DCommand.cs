@@ -1,7 +1,6 @@
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using MiteVex.LaserTools.Core.Commands;
-using MiteVex.Meshing.DataStructure;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -6,7 +6,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using devDept.Geometry;
 
-using MiteVex.LaserTools.Core.Storage;
 
 namespace MiteVex.LaserTools.Core.UI.Controls
 {
@@ -32,7 +31,7 @@ namespace MiteVex.LaserTools.Core.UI.Controls
         }
 
         private MiteVex.LaserTools.Core.Geometry.ITransformable m_Target;
-        private MiteVex.LaserTools.Core.Util.FixedTransformationLink m_Link;
+        private MiteVex.LaserTools.Core.Geometry.FixedTransformationLink m_Link;
         private MiteVex.LaserTools.Core.Geometry.Frame m_ParentFrame;
         private MiteVex.LaserTools.Core.Geometry.Frame m_EditFrame;
 
@@ -113,7 +112,7 @@ namespace MiteVex.LaserTools.Core.UI.Controls
         /// <summary>
         /// Getter/setter for the link used for the manipulations, that defines the parent, and applies corrections on the frame
         /// </summary>
-        public MiteVex.LaserTools.Core.Util.FixedTransformationLink Link
+        public MiteVex.LaserTools.Core.Geometry.FixedTransformationLink Link
         {
             get
             {

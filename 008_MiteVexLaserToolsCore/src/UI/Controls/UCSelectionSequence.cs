@@ -1,4 +1,3 @@
-using MiteVex.LaserTools.Object3D;
 using MiteVex.LaserTools.Resources;
 using MiteVex.LaserTools.Settings;
 using System;

@@ -1,0 +1,11 @@
+// Stand-in for devDept Eyeshot's booleanFailureType: an enumeration the viewport uses.
+
+namespace devDept.Geometry
+{
+    public enum booleanFailureType
+    {
+        Success,
+        Failed,
+        NonIntersecting
+    }
+}
