@@ -1,7 +1,6 @@
 using System;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Fonts;
 using devDept.Geometry;
 using devDept.Graphics;
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using devDept.Eyeshot;
 using MiteVex.LaserTools.Core.Features;
-using MiteVex.LaserTools.OCCT;
 
 namespace MiteVex.LaserTools.Core.Collections
 {

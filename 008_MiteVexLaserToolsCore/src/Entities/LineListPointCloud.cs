@@ -8,6 +8,7 @@ using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Util;
+using devDept.Serialization;
 
 namespace MiteVex.LaserTools.Core.Entities
 {

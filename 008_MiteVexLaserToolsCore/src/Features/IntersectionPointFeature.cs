@@ -6,6 +6,7 @@ using System.Xml.Linq;
 using MiteVex.LaserTools.Core.Serialization;
 using devDept.Geometry;
 using MiteVex.LaserTools.Core.Geometry;
+using devDept.Eyeshot;
 
 namespace MiteVex.LaserTools.Core.Features
 {

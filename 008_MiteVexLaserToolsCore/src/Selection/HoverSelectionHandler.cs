@@ -1,7 +1,6 @@
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.translators;
 using devDept.Geometry;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Features;

@@ -25,5 +25,9 @@ namespace devDept.Eyeshot.Entities
         public override void TransformBy(Transformation transform) => Transformation = transform * Transformation;
 
         public override object Clone() => CopyAttributesTo(new BlockReference((Transformation)Transformation.Clone(), BlockName));
+    
+        // ---- Drawing of the referenced block, as the viewport calls it (plain: the callback draws).
+        protected virtual void Draw(DrawEntitiesParams data, WorkspaceDrawCallback drawCall) => drawCall?.Invoke(data);
+        protected virtual void DrawForSelection(DrawEntitiesParams data, WorkspaceDrawForSelectionCallback drawCall) => drawCall?.Invoke(data);
     }
 }

@@ -54,8 +54,8 @@ namespace devDept.Eyeshot.Entities
         public void Scale(Point3D center, double factor) => TransformBy(new Scaling(center, factor));
         public void Scale(double sx, double sy, double sz) => TransformBy(new Scaling(sx, sy, sz));
 
-        /// <summary>A deep copy: the derived entity copies its geometry, this copies the common attributes.</summary>
-        public abstract object Clone();
+        /// <summary>A copy: the derived entity copies its geometry, this copies the common attributes (a member-wise copy where the entity adds nothing).</summary>
+        public virtual object Clone() => CopyAttributesTo((Entity)MemberwiseClone());
 
         protected T CopyAttributesTo<T>(T target) where T : Entity
         {

@@ -7,7 +7,7 @@ using devDept.Geometry;
 using devDept.Eyeshot.Entities;
 using devDept.Graphics;
 
-namespace devDept.Eyeshot
+namespace devDept.Eyeshot.Entities
 {
     public class HitTriangle
     {

@@ -1,0 +1,36 @@
+// Stand-in for devDept Eyeshot's SketchEntity: a sketch, held as one entity: its curves (and the points at their ends).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    [Serializable]
+    public class SketchEntity : Entity
+    {
+        public SketchEntity() { }
+        public SketchEntity(IEnumerable<ICurve> curves) { CurveList.AddRange(curves); }
+
+        public List<ICurve> CurveList { get; } = new List<ICurve>();
+
+        /// <summary>The sketch point at the start of one of its curves.</summary>
+        public Point StartPoint(ICurve curve) => new Point(curve.StartPoint);
+
+        /// <summary>The sketch point at the end of one of its curves.</summary>
+        public Point EndPoint(ICurve curve) => new Point(curve.EndPoint);
+
+        public override void TransformBy(Transformation transform)
+        {
+            foreach (var c in CurveList) c.TransformBy(transform);
+        }
+
+        protected override IEnumerable<Point3D> GetBoxPoints()
+        {
+            foreach (var c in CurveList)
+                for (int i = 0; i <= 32; i++) yield return c.PointAt(c.Domain.ParameterAt(i / 32.0));
+        }
+
+        public override object Clone() => CopyAttributesTo(new SketchEntity(CurveList.Select(c => (ICurve)((ICloneable)c).Clone())));
+    }
+}
