@@ -1,6 +1,10 @@
-// Stand-in for DevExpress's TreeList: a Windows Forms control showing its nodes in a tree view, each node's shown columns side by side.
+// Stand-in for DevExpress's TreeList: a Windows Forms TreeView showing its nodes, each node's shown columns side by side; nodes are appended
+// (unbound) or made from a data source (a list of records, nested by KeyFieldName/ParentFieldName when the records have both).
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraTreeList.Columns;
@@ -8,52 +12,153 @@ using DevExpress.XtraTreeList.Nodes;
 
 namespace DevExpress.XtraTreeList
 {
-    public class TreeList : Control, ISupportInitialize
+    public class TreeList : TreeView, ISupportInitialize
     {
-        private readonly Label m_Header;
         private int m_NextNodeId;
+        private object m_DataSource;
+        private int m_ReloadLocks;
+        private TreeListNode m_LastFocused;
 
         public TreeList()
         {
-            View = new TreeView { Dock = DockStyle.Fill, HideSelection = false };
-            m_Header = new Label { Dock = DockStyle.Top, Height = 20 };
-            Controls.Add(View);
-            Controls.Add(m_Header);
+            HideSelection = false;
             Columns = new TreeListColumnCollection(this);
             Nodes = new TreeListNodes(this, null);
             OptionsView = new TreeListOptionsView(this);
-            View.AfterSelect += (sender, e) => FocusedNodeChanged?.Invoke(this, EventArgs.Empty);
+            Selection = new TreeListMultiSelection(this);
         }
 
-        public event EventHandler FocusedNodeChanged;
+        public event FocusedNodeChangedEventHandler FocusedNodeChanged;
+
+        public event NodeEventHandler AfterCheckNode;
+
+        public event EventHandler SelectionChanged;
 
         public TreeListColumnCollection Columns { get; }
 
-        public TreeListNodes Nodes { get; }
+        public new TreeListNodes Nodes { get; }
 
         public TreeListOptionsView OptionsView { get; }
 
-        public TreeListNode FocusedNode
+        public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
+
+        public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
+
+        public TreeListOptionsMenu OptionsMenu { get; } = new TreeListOptionsMenu();
+
+        public TreeListOptionsCustomization OptionsCustomization { get; } = new TreeListOptionsCustomization();
+
+        public new TreeListAppearanceCollection Appearance { get; } = new TreeListAppearanceCollection();
+
+        public TreeListMultiSelection Selection { get; }
+
+        public string KeyFieldName { get; set; } = "ID";
+
+        public string ParentFieldName { get; set; } = "ParentID";
+
+        public string CheckBoxFieldName { get; set; }
+
+        public int TreeLevelWidth
         {
-            get { return View.SelectedNode?.Tag as TreeListNode; }
-            set { View.SelectedNode = value?.ViewNode; }
+            get { return Indent; }
+            set { Indent = Math.Max(value, 1); }
         }
 
-        // The Windows Forms tree that shows the nodes.
-        internal TreeView View { get; }
+        public int FixedLineWidth { get; set; }
+
+        public int HorzScrollStep { get; set; }
+
+        public int MinWidth { get; set; }
+
+        public Rectangle CustomizationFormBounds { get; set; }
+
+        public TreeListNode FocusedNode
+        {
+            get { return SelectedNode?.Tag as TreeListNode; }
+            set
+            {
+                SelectedNode = value?.ViewNode;
+                if (value != m_LastFocused)
+                    OnFocusedNode(value);
+            }
+        }
+
+        public object DataSource
+        {
+            get { return m_DataSource; }
+            set
+            {
+                if (m_DataSource is IBindingList oldList)
+                    oldList.ListChanged -= DataSource_ListChanged;
+                m_DataSource = value;
+                if (m_DataSource is IBindingList newList)
+                    newList.ListChanged += DataSource_ListChanged;
+                LoadData();
+            }
+        }
+
+        // The root nodes of the Windows Forms tree.
+        internal TreeNodeCollection ViewNodes
+        {
+            get { return base.Nodes; }
+        }
 
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
         {
-            TreeListNode node = new TreeListNode(this, parentNode, nodeData as object[] ?? new[] { nodeData });
+            TreeListNode node = new TreeListNode(this, parentNode, nodeData as object[] ?? new[] { nodeData }, null);
             node.Id = m_NextNodeId++;
             (parentNode == null ? Nodes : parentNode.Nodes).Add(node);
             RefreshNode(node);
             return node;
         }
 
-        public void ExpandAll()
+        public object GetDataRecordByNode(TreeListNode node)
         {
-            View.ExpandAll();
+            return node?.Record;
+        }
+
+        public object GetFocusedRow()
+        {
+            return FocusedNode?.Record;
+        }
+
+        public new TreeListNode GetNodeAt(Point point)
+        {
+            return base.GetNodeAt(point)?.Tag as TreeListNode;
+        }
+
+        public new TreeListNode GetNodeAt(int x, int y)
+        {
+            return GetNodeAt(new Point(x, y));
+        }
+
+        public void BeginUnboundLoad()
+        {
+            BeginUpdate();
+        }
+
+        public void EndUnboundLoad()
+        {
+            EndUpdate();
+        }
+
+        public void LockReloadNodes()
+        {
+            m_ReloadLocks++;
+        }
+
+        public void UnlockReloadNodes()
+        {
+            if (m_ReloadLocks > 0 && --m_ReloadLocks == 0)
+                LoadData();
+        }
+
+        /// <summary>
+        /// Makes the nodes again from the data source.
+        /// </summary>
+        public void RefreshDataSource()
+        {
+            LoadData();
         }
 
         public void BeginInit()
@@ -65,21 +170,144 @@ namespace DevExpress.XtraTreeList
             RefreshDisplay();
         }
 
+        private void DataSource_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            LoadData();
+        }
+
+        private IList DataList
+        {
+            get { return m_DataSource as IList ?? (m_DataSource as IListSource)?.GetList(); }
+        }
+
+        private void LoadData()
+        {
+            IList list = DataList;
+            if (m_ReloadLocks > 0 || list == null)
+                return;
+            object focused = FocusedNode?.Record;
+            PropertyDescriptorCollection properties = ListBindingHelper.GetListItemProperties(list);
+            if (Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns)
+            {
+                foreach (PropertyDescriptor property in properties)
+                    Columns.AddField(property.Name).Visible = true;
+            }
+            BeginUpdate();
+            try
+            {
+                Nodes.Clear();
+                List<object> records = list.Cast<object>().ToList();
+                PropertyDescriptor key = string.IsNullOrEmpty(KeyFieldName) ? null : properties.Find(KeyFieldName, true);
+                PropertyDescriptor parent = string.IsNullOrEmpty(ParentFieldName) ? null : properties.Find(ParentFieldName, true);
+                Dictionary<object, List<object>> children = new Dictionary<object, List<object>>();
+                List<object> roots = new List<object>();
+                if (key != null && parent != null)
+                {
+                    HashSet<object> keys = new HashSet<object>(records.Select(r => key.GetValue(r)).Where(k => k != null));
+                    foreach (object record in records)
+                    {
+                        object parentKey = parent.GetValue(record);
+                        if (parentKey != null && keys.Contains(parentKey) && !Equals(parentKey, key.GetValue(record)))
+                        {
+                            if (!children.TryGetValue(parentKey, out List<object> siblings))
+                                children[parentKey] = siblings = new List<object>();
+                            siblings.Add(record);
+                        }
+                        else
+                        {
+                            roots.Add(record);
+                        }
+                    }
+                }
+                else
+                {
+                    roots = records;
+                }
+                foreach (object record in roots)
+                    AddRecord(record, null, key, children);
+            }
+            finally
+            {
+                EndUpdate();
+            }
+            if (focused != null)
+                FocusedNode = FindNode(Nodes, n => n.Record == focused);
+            Selection.Prune();
+        }
+
+        private void AddRecord(object record, TreeListNode parentNode, PropertyDescriptor key, Dictionary<object, List<object>> children)
+        {
+            TreeListNode node = new TreeListNode(this, parentNode, null, record);
+            node.Id = m_NextNodeId++;
+            (parentNode == null ? Nodes : parentNode.Nodes).Add(node);
+            RefreshNode(node);
+            object nodeKey = key?.GetValue(record);
+            if (nodeKey != null && children.TryGetValue(nodeKey, out List<object> childRecords))
+            {
+                foreach (object child in childRecords)
+                    AddRecord(child, node, key, children);
+            }
+        }
+
+        private static TreeListNode FindNode(TreeListNodes nodes, Func<TreeListNode, bool> match)
+        {
+            foreach (TreeListNode node in nodes)
+            {
+                if (match(node))
+                    return node;
+                TreeListNode found = FindNode(node.Nodes, match);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        protected override void OnAfterSelect(TreeViewEventArgs e)
+        {
+            base.OnAfterSelect(e);
+            TreeListNode node = e.Node?.Tag as TreeListNode;
+            if (node != m_LastFocused)
+                OnFocusedNode(node);
+        }
+
+        // The focused node is selected (added to the selection on Ctrl with multi-select), and FocusedNodeChanged raised.
+        private void OnFocusedNode(TreeListNode node)
+        {
+            if (!OptionsSelection.MultiSelect || (ModifierKeys & Keys.Control) == 0)
+                Selection.Set(node);
+            else
+                Selection.Add(node);
+            TreeListNode old = m_LastFocused;
+            m_LastFocused = node;
+            FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, node));
+        }
+
+        protected override void OnAfterCheck(TreeViewEventArgs e)
+        {
+            base.OnAfterCheck(e);
+            if (e.Node?.Tag is TreeListNode node)
+                AfterCheckNode?.Invoke(this, new NodeEventArgs(node));
+        }
+
+        internal void OnSelectionChanged()
+        {
+            SelectionChanged?.Invoke(this, EventArgs.Empty);
+        }
+
         internal void RefreshNode(TreeListNode node)
         {
             TreeListColumn[] shown = ShownColumns();
             node.ViewNode.Text = shown.Length == 0
                 ? string.Join("  ", Enumerable.Range(0, Columns.Count).Select(i => node.GetDisplayText(i)))
                 : string.Join("  ", shown.Select(c => node.GetDisplayText(c)));
+            if (!string.IsNullOrEmpty(CheckBoxFieldName) && node.GetValue(CheckBoxFieldName) is bool check)
+                node.ViewNode.Checked = check;
         }
 
         internal void RefreshDisplay()
         {
             if (Nodes == null || OptionsView == null)
                 return;
-            TreeListColumn[] shown = ShownColumns();
-            m_Header.Visible = OptionsView.ShowColumns && shown.Length > 0;
-            m_Header.Text = string.Join("  ", shown.Select(c => c.Caption));
             RefreshNodes(Nodes);
         }
 

@@ -1,10 +1,15 @@
-// Stand-in for DevExpress's TreeListOptionsView: how a TreeList shows itself (column headers on or off).
+// Stand-in for DevExpress's TreeListOptionsView: how a TreeList shows itself (tree lines, root, node check boxes; the rest kept).
+using DevExpress.Utils;
+
 namespace DevExpress.XtraTreeList
 {
     public class TreeListOptionsView
     {
         private readonly TreeList m_TreeList;
         private bool m_ShowColumns = true;
+        private bool m_ShowTreeLines = true;
+        private bool m_ShowRoot = true;
+        private DefaultNodeCheckBoxStyle m_CheckBoxStyle;
 
         internal TreeListOptionsView(TreeList treeList)
         {
@@ -16,5 +21,37 @@ namespace DevExpress.XtraTreeList
             get { return m_ShowColumns; }
             set { m_ShowColumns = value; m_TreeList.RefreshDisplay(); }
         }
+
+        public bool ShowTreeLines
+        {
+            get { return m_ShowTreeLines; }
+            set { m_ShowTreeLines = value; m_TreeList.ShowLines = value; }
+        }
+
+        public bool ShowRoot
+        {
+            get { return m_ShowRoot; }
+            set { m_ShowRoot = value; m_TreeList.ShowRootLines = value; }
+        }
+
+        public DefaultNodeCheckBoxStyle CheckBoxStyle
+        {
+            get { return m_CheckBoxStyle; }
+            set { m_CheckBoxStyle = value; m_TreeList.CheckBoxes = value == DefaultNodeCheckBoxStyle.Check; }
+        }
+
+        public NodeCheckBoxStyle RootCheckBoxStyle { get; set; }
+
+        public bool ShowIndicator { get; set; } = true;
+
+        public bool ShowVertLines { get; set; } = true;
+
+        public bool ShowHorzLines { get; set; } = true;
+
+        public bool ShowIndentAsRowStyle { get; set; }
+
+        public DefaultBoolean ShowHierarchyIndentationLines { get; set; }
+
+        public bool ShowAutoFilterRow { get; set; }
     }
 }

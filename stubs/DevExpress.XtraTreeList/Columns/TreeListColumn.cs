@@ -1,7 +1,11 @@
-// Stand-in for DevExpress's TreeListColumn: a column of a TreeList (field name, caption, place among the shown columns).
+// Stand-in for DevExpress's TreeListColumn: a column of a TreeList (field name, caption, place among the shown columns, width, editor).
+using System.ComponentModel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+
 namespace DevExpress.XtraTreeList.Columns
 {
-    public class TreeListColumn
+    public class TreeListColumn : Component
     {
         private string m_Caption;
         private int m_VisibleIndex = -1;
@@ -11,6 +15,20 @@ namespace DevExpress.XtraTreeList.Columns
         public string FieldName { get; set; }
 
         public string Name { get; set; }
+
+        public int Width { get; set; } = 75;
+
+        public int MinWidth { get; set; } = 20;
+
+        public RepositoryItem ColumnEdit { get; set; }
+
+        public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
+
+        public TreeListOptionsColumnFilter OptionsFilter { get; } = new TreeListOptionsColumnFilter();
+
+        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
 
         public int AbsoluteIndex
         {

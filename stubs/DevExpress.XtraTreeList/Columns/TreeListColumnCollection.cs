@@ -25,6 +25,19 @@ namespace DevExpress.XtraTreeList.Columns
             }
         }
 
+        public TreeListColumn Add()
+        {
+            TreeListColumn column = new TreeListColumn();
+            Add(column);
+            return column;
+        }
+
+        public void AddRange(TreeListColumn[] columns)
+        {
+            foreach (TreeListColumn column in columns)
+                Add(column);
+        }
+
         public TreeListColumn AddField(string fieldName)
         {
             TreeListColumn column = new TreeListColumn { FieldName = fieldName };

@@ -1,5 +1,6 @@
-// Stand-in for DevExpress's TreeListNode: a node of a TreeList holding one value per column, with child nodes.
+// Stand-in for DevExpress's TreeListNode: a node of a TreeList holding one value per column (or a bound data record's field values), with child nodes.
 using System;
+using System.ComponentModel;
 using DevExpress.XtraTreeList.Columns;
 
 namespace DevExpress.XtraTreeList.Nodes
@@ -8,16 +9,17 @@ namespace DevExpress.XtraTreeList.Nodes
     {
         private object[] m_Values;
 
-        internal TreeListNode(TreeList treeList, TreeListNode parentNode, object[] values)
+        internal TreeListNode(TreeList treeList, TreeListNode parentNode, object[] values, object record)
         {
             TreeList = treeList;
             ParentNode = parentNode;
             m_Values = values ?? new object[0];
+            Record = record;
             Nodes = new TreeListNodes(treeList, this);
             ViewNode = new System.Windows.Forms.TreeNode { Tag = this };
         }
 
-        public TreeList TreeList { get; }
+        public TreeList TreeList { get; internal set; }
 
         public TreeListNode ParentNode { get; }
 
@@ -30,6 +32,11 @@ namespace DevExpress.XtraTreeList.Nodes
         public bool HasChildren
         {
             get { return Nodes.Count > 0; }
+        }
+
+        public TreeListNode FirstNode
+        {
+            get { return Nodes.FirstNode; }
         }
 
         public int Level
@@ -49,17 +56,54 @@ namespace DevExpress.XtraTreeList.Nodes
             }
         }
 
+        public bool Checked
+        {
+            get { return ViewNode.Checked; }
+            set { ViewNode.Checked = value; }
+        }
+
+        public bool Selected
+        {
+            get { return TreeList != null && TreeList.Selection.Contains(this); }
+            set
+            {
+                if (TreeList == null)
+                    return;
+                if (value)
+                    TreeList.Selection.Add(this);
+                else
+                    TreeList.Selection.Remove(this);
+            }
+        }
+
+        // The data record the node shows, when the tree is bound to a data source.
+        internal object Record { get; }
+
         // The Windows Forms node that shows this node.
         internal System.Windows.Forms.TreeNode ViewNode { get; }
 
         public object GetValue(object column)
         {
+            if (Record != null)
+            {
+                PropertyDescriptor property = RecordProperty(column);
+                return property?.GetValue(Record);
+            }
             int index = IndexOf(column);
             return index >= 0 && index < m_Values.Length ? m_Values[index] : null;
         }
 
         public void SetValue(object column, object value)
         {
+            if (Record != null)
+            {
+                PropertyDescriptor property = RecordProperty(column);
+                if (property == null)
+                    throw new ArgumentException("Unknown column.", nameof(column));
+                property.SetValue(Record, value);
+                TreeList.RefreshNode(this);
+                return;
+            }
             int index = IndexOf(column);
             if (index < 0)
                 throw new ArgumentException("Unknown column.", nameof(column));
@@ -72,6 +116,19 @@ namespace DevExpress.XtraTreeList.Nodes
         public string GetDisplayText(object column)
         {
             return Convert.ToString(GetValue(column)) ?? string.Empty;
+        }
+
+        private PropertyDescriptor RecordProperty(object column)
+        {
+            string fieldName = column as string;
+            if (column is TreeListColumn treeListColumn)
+                fieldName = treeListColumn.FieldName;
+            else if (fieldName == null)
+            {
+                int index = Convert.ToInt32(column);
+                fieldName = index >= 0 && index < TreeList.Columns.Count ? TreeList.Columns[index].FieldName : null;
+            }
+            return fieldName == null ? null : TypeDescriptor.GetProperties(Record).Find(fieldName, true);
         }
 
         private int IndexOf(object column)

@@ -38,6 +38,8 @@ namespace DevExpress.XtraTreeList.Nodes
 
         public void Clear()
         {
+            foreach (TreeListNode node in m_Nodes)
+                node.TreeList = null;
             m_Nodes.Clear();
             ViewNodes.Clear();
         }
@@ -45,7 +47,10 @@ namespace DevExpress.XtraTreeList.Nodes
         public void Remove(TreeListNode node)
         {
             if (m_Nodes.Remove(node))
+            {
+                node.TreeList = null;
                 ViewNodes.Remove(node.ViewNode);
+            }
         }
 
         internal void Add(TreeListNode node)
@@ -56,7 +61,7 @@ namespace DevExpress.XtraTreeList.Nodes
 
         private System.Windows.Forms.TreeNodeCollection ViewNodes
         {
-            get { return m_Owner == null ? m_TreeList.View.Nodes : m_Owner.ViewNode.Nodes; }
+            get { return m_Owner == null ? m_TreeList.ViewNodes : m_Owner.ViewNode.Nodes; }
         }
 
         public IEnumerator<TreeListNode> GetEnumerator()

@@ -1,0 +1,47 @@
+// Stand-in for DevExpress's TreeList option groups: selection (multi-select honoured), behaviour (editing, column population), menus and customization (kept).
+namespace DevExpress.XtraTreeList
+{
+    public class TreeListOptionsSelection
+    {
+        public bool MultiSelect { get; set; }
+
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
+
+        public bool EnableAppearanceFocusedRow { get; set; } = true;
+    }
+
+    public class TreeListOptionsBehavior
+    {
+        public bool Editable { get; set; } = true;
+
+        public bool AutoPopulateColumns { get; set; } = true;
+
+        public bool ReadOnly { get; set; }
+    }
+
+    public class TreeListOptionsMenu
+    {
+        public bool EnableColumnMenu { get; set; } = true;
+
+        public bool EnableFooterMenu { get; set; } = true;
+
+        public bool EnableNodeMenu { get; set; } = true;
+
+        public bool ShowAutoFilterRowItem { get; set; } = true;
+
+        public bool ShowExpandCollapseItems { get; set; } = true;
+
+        public bool ShowAddNodeItems { get; set; }
+    }
+
+    public class TreeListOptionsCustomization
+    {
+        public bool AllowSort { get; set; } = true;
+
+        public bool AllowFilter { get; set; } = true;
+
+        public bool AllowColumnMoving { get; set; } = true;
+
+        public bool AllowColumnResizing { get; set; } = true;
+    }
+}
