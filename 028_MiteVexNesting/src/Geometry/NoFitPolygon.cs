@@ -79,9 +79,16 @@ namespace MiteVex.Nesting.Geometry
         public Polygon2D Contour { get; private set; }
         public List<Polygon2D> Holes { get; private set; }
 
+        /// <summary>
+        /// The points on the integer grid, turned counter-clockwise: under the non-zero rule two
+        /// overlapping loops of opposite turn would cancel instead of uniting.
+        /// </summary>
         static List<IntPoint> Grid(IEnumerable<Point2D> points, double scale)
         {
-            return points.Select(p => new IntPoint(p.X * scale, p.Y * scale)).ToList();
+            var path = points.Select(p => new IntPoint(p.X * scale, p.Y * scale)).ToList();
+            if (Clipper.Area(path) < 0)
+                path.Reverse();
+            return path;
         }
 
         static Polygon2D ToPolygon(List<IntPoint> contour, double scale)

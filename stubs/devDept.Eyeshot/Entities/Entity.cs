@@ -16,6 +16,7 @@ namespace devDept.Eyeshot.Entities
         public bool Visible { get; set; } = true;
         public bool Selected { get; set; }
         public float LineWeight { get; set; } = 1;
+        public colorMethodType LineWeightMethod { get; set; } = colorMethodType.byLayer;
         public string MaterialName { get; set; }
 
         /// <summary>Corners of the axis-aligned box around the entity; set by Regen.</summary>

@@ -14,6 +14,21 @@ namespace devDept.Eyeshot.Entities
         public Region(params ICurve[] contours) { ContourList.AddRange(contours); }
         public Region(IEnumerable<ICurve> contours) { ContourList.AddRange(contours); }
 
+        /// <summary>A region bounded by the closed polygon through the points (in the XY plane).</summary>
+        public static Region CreatePolygon(params Point2D[] points)
+        {
+            var pts = points.Select(p => new Point3D(p.X, p.Y)).ToList();
+            if (pts[0].DistanceTo(pts[pts.Count - 1]) > 1e-12) pts.Add(new Point3D(pts[0]));
+            return new Region(new LinearPath(pts));
+        }
+
+        /// <summary>Also samples the contours into Vertices.</summary>
+        public override void Regen(double chordalErr)
+        {
+            base.Regen(chordalErr);
+            Vertices = ContourList.SelectMany(c => c.ConvertToLinearPath(chordalErr > 0 ? chordalErr : 0.01).Vertices).ToArray();
+        }
+
         /// <summary>The plane of the outer contour, from three of its points far apart.</summary>
         public Plane Plane
         {
