@@ -75,7 +75,7 @@ namespace MiteVex.LaserTools.CAD.UI
         private readonly List<devDept.Eyeshot.Entities.Entity> m_SharpVertexPreview = new List<devDept.Eyeshot.Entities.Entity>();
         private int m_SelectedU = -1;
         private int m_SelectedV = -1;
-        private SubDivisionSeedAreaType m_SeedAreaType = SubDivisionSeedAreaType.FanPlane;
+        private SubDivisionSeedAreaType m_SeedAreaType = SubDivisionSeedAreaType.Plane;
         private int m_PointDensity = 4;
         private int m_LimitIsolationLevel = 3;
         private int m_AdaptiveTagRadius = 1;
@@ -1263,7 +1263,7 @@ namespace MiteVex.LaserTools.CAD.UI
             DisableManipulator();
 
             Point3D origin;
-            if (m_SeedAreaType == SubDivisionSeedAreaType.FanPlane)
+            if (m_SeedAreaType == SubDivisionSeedAreaType.Plane)
             {
                 origin = new Point3D(
                     m_PrimitiveSizeX * 0.5,
@@ -1340,7 +1340,7 @@ namespace MiteVex.LaserTools.CAD.UI
 
             if (!IsEditExistingFaceMode && !m_EditingPoints)
             {
-                if (m_SeedAreaType == SubDivisionSeedAreaType.FanPlane)
+                if (m_SeedAreaType == SubDivisionSeedAreaType.Plane)
                 {
                     // Sizes are mirrored from the handle and kept at least 0.001. Example: handle
                     // at (15, -8, 4) gives size 30 by 16 and a fan height of 4. A negative Z gives
@@ -1747,7 +1747,7 @@ namespace MiteVex.LaserTools.CAD.UI
                     return;
                 }
 
-                if (m_SeedAreaType == SubDivisionSeedAreaType.FanPlane)
+                if (m_SeedAreaType == SubDivisionSeedAreaType.Plane)
                     BuildPrimitivePlaneGrid();
                 else
                     BuildPrimitiveBoxGrid();
@@ -1768,7 +1768,7 @@ namespace MiteVex.LaserTools.CAD.UI
             ControlPointGridChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        private bool IsEditExistingFaceMode => m_SeedAreaType == SubDivisionSeedAreaType.FromExistingFace;
+        private bool IsEditExistingFaceMode => m_SeedAreaType == SubDivisionSeedAreaType.EditExistingFace;
 
         private Point3D[,] BuildInitialGridForSurface(Surface surf, SubDivisionSeedAreaType areaType, int density)
         {
@@ -1784,7 +1784,7 @@ namespace MiteVex.LaserTools.CAD.UI
 
             // Fan-plane seed: points are spread evenly in parameter space over the whole surface.
             // Example: n = 4 gives u fractions 0, 1/3, 2/3 and 1.
-            if (areaType == SubDivisionSeedAreaType.FanPlane)
+            if (areaType == SubDivisionSeedAreaType.Plane)
             {
                 var grid = new Point3D[n, n];
                 for (int i = 0; i < n; i++)
@@ -1895,7 +1895,7 @@ namespace MiteVex.LaserTools.CAD.UI
             Viewport.SelectionMgr.ClearSelection(false, true);
             Viewport.SelectionMgr.Mode = SelectionModes.None;
 
-            if (m_SeedAreaType == SubDivisionSeedAreaType.FanPlane)
+            if (m_SeedAreaType == SubDivisionSeedAreaType.Plane)
             {
                 BuildPrimitivePlaneGrid();
             }

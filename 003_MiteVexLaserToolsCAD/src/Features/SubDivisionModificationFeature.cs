@@ -45,7 +45,7 @@ namespace MiteVex.LaserTools.CAD.Features
             SubDivisionSeedAreaType seedType = Definition.GetSeedAreaType();
             SubDivisionOutputFormat outputFormat = Definition.GetOutputFormat();
 
-            if (seedType == SubDivisionSeedAreaType.Face)
+            if (seedType == SubDivisionSeedAreaType.EditExistingFace)
             {
                 Definition.CheckTargetBody(Model, mustBeFrozen: true, mustBeSolid: true);
                 BrepWithIDs brep = new BrepWithIDs(Definition.TargetBody.Body.ID,
@@ -501,7 +501,7 @@ namespace MiteVex.LaserTools.CAD.Features
         /// </summary>
         private static Point3D[,] BuildInitialGrid(Surface surface, SubDivisionSeedAreaType seedType, int pointDensity)
         {
-            if (seedType != SubDivisionSeedAreaType.Face)
+            if (seedType != SubDivisionSeedAreaType.EditExistingFace)
                 throw new DefinitionException("BuildInitialGrid is only valid for EditExistingFace seed type.");
             Point4D[,] cps = surface.ControlPoints;
             int rows = cps.GetLength(0);
