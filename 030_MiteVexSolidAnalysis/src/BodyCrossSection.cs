@@ -8,6 +8,7 @@ using System.Linq;
 using W = System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing;
+using Region = devDept.Eyeshot.Entities.Region;
 using System.Collections.Concurrent;
 using System.Threading.Tasks;
 
@@ -278,7 +279,71 @@ namespace MiteVex.SolidAnalysis
         /// </summary>
         /// <param name="curves"></param>
         /// <returns></returns>
-        private List<Region> BuildRegions(ICurve[] curves) { return null; }
+        private List<Region> BuildRegions(ICurve[] curves)
+        {
+            // Only closed contours bound an area; each is measured as a polygon in the section
+            // plane.
+            var loops = new List<KeyValuePair<ICurve, List<Point2D>>>();
+            foreach (ICurve c in curves ?? new ICurve[0])
+            {
+                if (!c.IsClosed)
+                    continue;
+                Entity e = (Entity)c;
+                e.Regen(Tolerance);
+                var pts = (e.Vertices ?? new Point3D[0]).Select(v => Plane.Project(v)).ToList();
+                if (pts.Count >= 3)
+                    loops.Add(new KeyValuePair<ICurve, List<Point2D>>(c, pts));
+            }
+
+            // Larger loops first: a loop inside an even number of others starts a region, one
+            // inside an odd number is a hole of the smallest loop around it.
+            loops = loops.OrderByDescending(l => Math.Abs(PolygonArea(l.Value))).ToList();
+            var regions = new List<Region>();
+            var regionOf = new Dictionary<int, Region>();
+            for (int i = 0; i < loops.Count; i++)
+            {
+                int depth = 0;
+                int parent = -1;
+                for (int j = 0; j < i; j++)
+                {
+                    if (PolygonContains(loops[j].Value, loops[i].Value[0]))
+                    {
+                        depth++;
+                        parent = j;
+                    }
+                }
+                if (depth % 2 == 0)
+                {
+                    var region = new Region(loops[i].Key);
+                    regionOf[i] = region;
+                    regions.Add(region);
+                }
+                else if (regionOf.TryGetValue(parent, out Region outer))
+                {
+                    outer.ContourList.Add(loops[i].Key);
+                }
+            }
+            return regions;
+        }
+
+        private static double PolygonArea(List<Point2D> p)
+        {
+            double a = 0;
+            for (int i = 0, j = p.Count - 1; i < p.Count; j = i++)
+                a += p[j].X * p[i].Y - p[i].X * p[j].Y;
+            return a * 0.5;
+        }
+
+        private static bool PolygonContains(List<Point2D> p, Point2D q)
+        {
+            bool inside = false;
+            for (int i = 0, j = p.Count - 1; i < p.Count; j = i++)
+            {
+                if ((p[i].Y > q.Y) != (p[j].Y > q.Y) && q.X < (p[j].X - p[i].X) * (q.Y - p[i].Y) / (p[j].Y - p[i].Y) + p[i].X)
+                    inside = !inside;
+            }
+            return inside;
+        }
 
         /// <summary>
         /// Splits a resX by resY texture into subDivCount by subDivCount tiles; the last row and

@@ -13,6 +13,7 @@ namespace devDept.Eyeshot
     {
         public TraversalParams() { }
         public TraversalParams(Transformation transformation) { Transformation = transformation; }
+        public TraversalParams(BlockKeyedCollection blocks, Transformation transformation) : this(transformation) { Blocks = blocks; }
 
         public Transformation Transformation { get; set; }
         public BlockKeyedCollection Blocks { get; set; }

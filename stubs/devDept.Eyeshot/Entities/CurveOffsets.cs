@@ -112,6 +112,28 @@ namespace devDept.Eyeshot.Entities
             return lp.QuickOffset(distance, plane, sharpCorners ? cornerType.Sharp : cornerType.Rounded, 0.001, 0);
         }
 
+        /// <summary>Splits the polyline at parameter t (arc length from its start) into the part before and the part after.</summary>
+        public static bool SplitAt(this LinearPath path, double t, out ICurve first, out ICurve second)
+        {
+            var v = path.Vertices;
+            double run = 0;
+            for (int i = 0; i + 1 < v.Length; i++)
+            {
+                double len = v[i].DistanceTo(v[i + 1]);
+                if (run + len >= t || i + 2 == v.Length)
+                {
+                    double f = len > 0 ? Math.Max(0, Math.Min(1, (t - run) / len)) : 0;
+                    var p = v[i] + (v[i + 1] - v[i]) * f;
+                    first = new LinearPath(v.Take(i + 1).Select(q => new Point3D(q)).Concat(new[] { new Point3D(p) }));
+                    second = new LinearPath(new[] { new Point3D(p) }.Concat(v.Skip(i + 1).Select(q => new Point3D(q))));
+                    return true;
+                }
+                run += len;
+            }
+            first = second = null;
+            return false;
+        }
+
         /// <summary>Whether the closed polyline runs clockwise seen against the plane's normal.</summary>
         public static bool IsOrientedClockwise(this LinearPath path, Plane plane)
         {

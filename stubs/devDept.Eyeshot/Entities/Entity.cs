@@ -74,6 +74,16 @@ namespace devDept.Eyeshot.Entities
         public virtual devDept.Serialization.EntitySurrogate ConvertToSurrogate() => new devDept.Serialization.EntitySurrogate(this);
 
         /// <summary>Box of the entity, in the frame of the block references walked to reach it.</summary>
+        /// <summary>Sets BoxMin and BoxMax to the box of the entity under the traversal's transformation.</summary>
+        public virtual void UpdateBoundingBox(TraversalParams data)
+        {
+            if (ComputeBoundingBox(data, out var min, out var max))
+            {
+                BoxMin = min;
+                BoxMax = max;
+            }
+        }
+
         protected virtual bool ComputeBoundingBox(TraversalParams data, out Point3D boxMin, out Point3D boxMax)
         {
             boxMin = boxMax = null;

@@ -28,6 +28,17 @@ namespace devDept.Eyeshot.Entities
         public Vector3D[] Normals { get; set; } = new Vector3D[0];
         public natureType MeshNature { get; set; }
 
+        /// <summary>Texture coordinates, one per triangle corner in triangle order.</summary>
+        public System.Drawing.PointF[] TextureCoords { get; set; }
+
+        public void ApplyMaterial(string materialName) { MaterialName = materialName; }
+
+        public void RemoveMaterial()
+        {
+            MaterialName = null;
+            TextureCoords = null;
+        }
+
         /// <summary>Each edge of the triangles once, directed as in the first triangle that has it.</summary>
         public IndexLine[] Edges
         {
