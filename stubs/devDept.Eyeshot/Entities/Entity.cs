@@ -16,6 +16,7 @@ namespace devDept.Eyeshot.Entities
         public bool Visible { get; set; } = true;
         public bool Selected { get; set; }
         public float LineWeight { get; set; } = 1;
+        public colorMethodType LineWeightMethod { get; set; } = colorMethodType.byLayer;
         public string MaterialName { get; set; }
 
         /// <summary>Corners of the axis-aligned box around the entity; set by Regen.</summary>
@@ -38,7 +39,13 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Points whose box bounds the entity.</summary>
         protected virtual System.Collections.Generic.IEnumerable<Point3D> GetBoxPoints() { yield break; }
 
-        public abstract void TransformBy(Transformation transform);
+        /// <summary>Moves the entity's vertices (derived entities move their own geometry).</summary>
+        public virtual void TransformBy(Transformation transform)
+        {
+            var v = Vertices;
+            if (v == null) return;
+            for (int i = 0; i < v.Length; i++) v[i] = transform * v[i];
+        }
 
         public void Translate(double dx, double dy, double dz = 0) => TransformBy(new Translation(dx, dy, dz));
         public void Translate(Vector3D delta) => TransformBy(new Translation(delta));
@@ -48,8 +55,8 @@ namespace devDept.Eyeshot.Entities
         public void Scale(Point3D center, double factor) => TransformBy(new Scaling(center, factor));
         public void Scale(double sx, double sy, double sz) => TransformBy(new Scaling(sx, sy, sz));
 
-        /// <summary>A deep copy: the derived entity copies its geometry, this copies the common attributes.</summary>
-        public abstract object Clone();
+        /// <summary>A copy: the derived entity copies its geometry, this copies the common attributes (a member-wise copy where the entity adds nothing).</summary>
+        public virtual object Clone() => CopyAttributesTo((Entity)MemberwiseClone());
 
         protected T CopyAttributesTo<T>(T target) where T : Entity
         {
