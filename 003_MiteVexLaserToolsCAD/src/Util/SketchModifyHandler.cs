@@ -7,6 +7,7 @@ using devDept.Geometry.ConstraintSolver;
 using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.UI;
+using MiteVex.LaserTools.UserControls.OnScreen;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
