@@ -1,5 +1,4 @@
 using System;
-using OCCT;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;

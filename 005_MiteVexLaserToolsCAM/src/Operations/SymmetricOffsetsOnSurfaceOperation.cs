@@ -12,7 +12,6 @@ using MiteVex.LaserTools.CAM.Util;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
-using Main.GMPropertyGrid;
 
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;

@@ -9,11 +9,9 @@ using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Kinematics;
 using devDept.Eyeshot.Entities;
 using MiteVex.LaserTools.CAM.Collision;
-using VRSharpGrinding;
 using devDept.Geometry;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Geometry;
-using LibValidator2D;
 using MiteVex.LaserTools.Collision;
 
 namespace MiteVex.LaserTools.CAM.Parser;
