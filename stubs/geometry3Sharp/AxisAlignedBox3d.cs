@@ -10,6 +10,7 @@ namespace g3
 
 		public AxisAlignedBox3d(Vector3d min, Vector3d max) { Min = min; Max = max; }
 
+		public static readonly AxisAlignedBox3d Infinite = new AxisAlignedBox3d(new Vector3d(double.MinValue, double.MinValue, double.MinValue), new Vector3d(double.MaxValue, double.MaxValue, double.MaxValue));
 		public static readonly AxisAlignedBox3d Empty = new AxisAlignedBox3d(Vector3d.MaxValue, Vector3d.MinValue);
 
 		public double Width => Math.Max(Max.x - Min.x, 0);
