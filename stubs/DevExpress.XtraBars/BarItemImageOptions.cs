@@ -21,6 +21,8 @@ namespace DevExpress.XtraBars
 
         public int LargeImageIndex { get; set; } = -1;
 
+        public DevExpress.Utils.DefaultBoolean AllowGlyphSkinning { get; set; }
+
         public Image LargeImage { get; set; }
 
         public Image Image

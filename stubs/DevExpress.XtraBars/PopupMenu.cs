@@ -31,6 +31,8 @@ namespace DevExpress.XtraBars
 
         public BarManager Manager { get; set; }
 
+        public Ribbon.RibbonControl Ribbon { get; set; }
+
         public string Name { get; set; }
 
         public BarItemLinkCollection ItemLinks { get; }

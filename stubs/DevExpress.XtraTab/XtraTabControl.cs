@@ -14,7 +14,11 @@ namespace DevExpress.XtraTab
             TabPages = new XtraTabPageCollection(this);
         }
 
+        private XtraTabPage m_LastPage;
+
         public event CustomHeaderButtonEventHandler CustomHeaderButtonClick;
+
+        public event TabPageChangedEventHandler SelectedPageChanged;
 
         public new XtraTabPageCollection TabPages { get; }
 
@@ -32,6 +36,17 @@ namespace DevExpress.XtraTab
         {
             get { return SelectedTabPage == null ? -1 : TabPages.IndexOf(SelectedTabPage); }
             set { SelectedTabPage = value >= 0 && value < TabPages.Count ? TabPages[value] : null; }
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            XtraTabPage page = SelectedTabPage;
+            if (page == m_LastPage)
+                return;
+            XtraTabPage previous = m_LastPage;
+            m_LastPage = page;
+            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(previous, page));
         }
 
         // Shows the visible pages, in their order, keeping the selected one where it stays visible.
