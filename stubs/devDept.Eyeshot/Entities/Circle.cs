@@ -84,6 +84,17 @@ namespace devDept.Eyeshot.Entities
             Radius = x.Length;
         }
 
+        /// <summary>Equal angular steps, as few as keep the sagitta within <paramref name="chordalError"/>.</summary>
+        public Point3D[] ComputeTessellation(double chordalError)
+        {
+            double sweep = Math.Abs(_end - _start);
+            double step = chordalError > 0 && chordalError < Radius ? 2 * Math.Acos(1 - chordalError / Radius) : Math.PI / 2;
+            int n = Math.Max(1, Math.Min(100000, (int)Math.Ceiling(sweep / step)));
+            var pts = new Point3D[n + 1];
+            for (int i = 0; i <= n; i++) pts[i] = PointAt(_start + (_end - _start) * i / n);
+            return pts;
+        }
+
         /// <summary>Polyline approximation (no exact rational form is built).</summary>
         public virtual Curve GetNurbsForm()
         {

@@ -70,6 +70,18 @@ namespace devDept.Eyeshot.Entities
             foreach (var c in CurveList) c.TransformBy(transform);
         }
 
+        /// <summary>The parts' tessellations joined (each joint once).</summary>
+        public Point3D[] ComputeTessellation(double chordalError)
+        {
+            var pts = new List<Point3D>();
+            foreach (var c in CurveList)
+            {
+                var part = c.ComputeTessellation(chordalError);
+                pts.AddRange(pts.Count == 0 ? part : part.Skip(1));
+            }
+            return pts.ToArray();
+        }
+
         /// <summary>A degree-1 curve through points taken along the parts (lines exactly, other parts at 32 points each).</summary>
         public Curve GetNurbsForm()
         {

@@ -80,6 +80,8 @@ namespace devDept.Eyeshot.Entities
             }
         }
 
+        public Point3D[] ComputeTessellation(double chordalError) => Degree == 1 ? ControlPoints.Select(p => new Point3D(p)).ToArray() : CurveMath.Tessellate(this, chordalError);
+
         public Curve GetNurbsForm() => (Curve)Clone();
 
         protected override IEnumerable<Point3D> GetBoxPoints() => ControlPoints;

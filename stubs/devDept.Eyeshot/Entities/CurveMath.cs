@@ -44,6 +44,32 @@ namespace devDept.Eyeshot.Entities
             return (a + b) / 2;
         }
 
+        /// <summary>Points from start to end: each span of the parameter is halved until its chord's midpoint lies within <paramref name="chordalError"/> of the curve (at least 8 spans, at most 2^16).</summary>
+        public static Point3D[] Tessellate(ICurve c, double chordalError)
+        {
+            var d = c.Domain;
+            var result = new System.Collections.Generic.List<Point3D> { c.PointAt(d.Min) };
+            double tol = Math.Max(chordalError, 1e-9);
+            for (int i = 0; i < 8; i++)
+                Subdivide(c, d.ParameterAt(i / 8.0), d.ParameterAt((i + 1) / 8.0), tol, 13, result);
+            return result.ToArray();
+        }
+
+        private static void Subdivide(ICurve c, double t0, double t1, double tol, int depth, System.Collections.Generic.List<Point3D> result)
+        {
+            var p0 = result[result.Count - 1];
+            var p1 = c.PointAt(t1);
+            double tm = (t0 + t1) / 2;
+            var pm = c.PointAt(tm);
+            if (depth > 0 && new Segment3D(p0, p1).DistanceTo(pm) > tol)
+            {
+                Subdivide(c, t0, tm, tol, depth - 1, result);
+                Subdivide(c, tm, t1, tol, depth - 1, result);
+                return;
+            }
+            result.Add(p1);
+        }
+
         /// <summary>Unit tangent by a central difference.</summary>
         public static Vector3D Tangent(ICurve c, double t)
         {

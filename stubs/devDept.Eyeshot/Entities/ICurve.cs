@@ -21,5 +21,7 @@ namespace devDept.Eyeshot.Entities
         bool ClosestPointTo(Point3D point, out double t);
         void TransformBy(Transformation transform);
         Curve GetNurbsForm();
+        /// <summary>Points along the curve, from start to end, whose chords stay within <paramref name="chordalError"/> of it.</summary>
+        Point3D[] ComputeTessellation(double chordalError);
     }
 }

@@ -56,6 +56,8 @@ namespace devDept.Eyeshot.Entities
             EndPoint = transform * EndPoint;
         }
 
+        public Point3D[] ComputeTessellation(double chordalError) => new[] { new Point3D(StartPoint), new Point3D(EndPoint) };
+
         public Curve GetNurbsForm() =>
             new Curve(1, new double[] { 0, 0, 1, 1 }, new[] { new Point4D(StartPoint, 1), new Point4D(EndPoint, 1) }, false);
 

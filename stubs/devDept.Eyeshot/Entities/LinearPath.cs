@@ -80,6 +80,8 @@ namespace devDept.Eyeshot.Entities
             for (int i = 0; i < Vertices.Length; i++) Vertices[i] = transform * Vertices[i];
         }
 
+        public Point3D[] ComputeTessellation(double chordalError) => Vertices.Select(v => new Point3D(v)).ToArray();
+
         /// <summary>The degree-1 curve through the vertices, parameter = length walked.</summary>
         public Curve GetNurbsForm()
         {
