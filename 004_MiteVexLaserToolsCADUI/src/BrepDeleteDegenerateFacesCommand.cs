@@ -22,7 +22,7 @@ namespace MiteVex.LaserTools.CAD.UI
         public BrepDeleteDegenerateFacesCommand() : this(null) { }
         public BrepDeleteDegenerateFacesCommand(object feature) : base(feature, "Delete degenerate faces", typeof(BrepDeleteDegenerateFacesCommand).FullName, string.Empty)
         {
-            m_BodySelectionStep = new BodySelectionStep(BodyTypes.EShell | BodyTypes.EBrep, "Select bodies");
+            m_BodySelectionStep = new BodySelectionStep(BodyTypes.Brep, "Select bodies");
             SelectionSequence = new SelectionSequence(m_BodySelectionStep);
             this.UIProvider = new UserControlBaseUICommand()
             {

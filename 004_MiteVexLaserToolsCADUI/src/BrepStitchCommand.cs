@@ -25,7 +25,7 @@ namespace MiteVex.LaserTools.CAD.UI
         public BrepStitchCommand() : this(null) { }
         public BrepStitchCommand(object feature) : base(feature, Resources.Resources.sBrepStitch, typeof(BrepStitchCommand).FullName, string.Empty)
         {
-            m_BodySelectionStep = new BodySelectionStep(BodyTypes.EShell | BodyTypes.EBrep, "Select bodies");
+            m_BodySelectionStep = new BodySelectionStep(BodyTypes.Brep, "Select bodies");
             SelectionSequence = new SelectionSequence(m_BodySelectionStep);
             this.UIProvider = new UserControlBaseUICommand()
             {
