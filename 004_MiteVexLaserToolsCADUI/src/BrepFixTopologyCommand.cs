@@ -30,7 +30,7 @@ namespace MiteVex.LaserTools.CAD.UI
         public BrepFixTopologyCommand() : this(null) { }
         public BrepFixTopologyCommand(object feature) : base(feature, Resources.Resources.sFixTopology, typeof(BrepFixTopologyCommand).FullName, string.Empty)
         {
-            m_BodySelectionStep = new BodySelectionStep(BodyTypes.EShell | BodyTypes.EBrep, "Select bodies");
+            m_BodySelectionStep = new BodySelectionStep(BodyTypes.Brep, "Select bodies");
             SelectionSequence = new SelectionSequence(m_BodySelectionStep);
             this.UIProvider = new UserControlBaseUICommand()
             {

@@ -44,7 +44,7 @@ namespace MiteVex.LaserTools.CAD.UI {
                 UseContextForm = true
             };
 
-            m_BodySelectionStep = new BodySelectionStep(BodyTypes.BrepEntity, "Select bodies");
+            m_BodySelectionStep = new BodySelectionStep(BodyTypes.Brep, "Select bodies");
             m_BodySelectionStep.OnAccept += M_BrepSelectionStep_OnAccept;
 
             this.SelectionSequence = new SelectionSequence(m_BodySelectionStep);

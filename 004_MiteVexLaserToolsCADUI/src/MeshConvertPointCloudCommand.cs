@@ -38,7 +38,7 @@ namespace MiteVex.LaserTools.CAD.UI
 
             // Only point-cloud bodies can be picked, and the step is given a count of 1, so one
             // cloud is converted per run.
-            this.m_PointCloudBodySelectionStep = new BodySelectionStep(BodyTypes.PointCloudBody, "Select body", 1, null);
+            this.m_PointCloudBodySelectionStep = new BodySelectionStep(BodyTypes.PointCloud, "Select body", 1, null);
             this.m_PointCloudBodySelectionStep.OnAccept += this.M_PointCloudBodySelectionStep_OnAccept;
             this.SelectionSequence = new Core.Selection.SelectionSequence(this.m_PointCloudBodySelectionStep);
         }

@@ -62,7 +62,7 @@ namespace MiteVex.LaserTools.CAD.UI
                 SideControlType = typeof(Sketch3DHelixOnBodySC)
             };
 
-            m_BodySelection = new BodySelectionStep(BodyTypes.Solid, Resources.Resources.sSelectTargetBody, 1);
+            m_BodySelection = new BodySelectionStep(BodyTypes.Brep, Resources.Resources.sSelectTargetBody, 1);
             m_AxisSelection = new ModelFeatureSelectionStep(new List<Type>() { typeof(WorkAxisFeature) }, Resources.Resources.sSelectAxis, 1);
             SelectionSequence = new SelectionSequence(m_BodySelection, m_AxisSelection);
             m_BodySelection.OnAccept += M_BodySelection_OnAccept;
