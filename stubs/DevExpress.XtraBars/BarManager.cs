@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars
 {

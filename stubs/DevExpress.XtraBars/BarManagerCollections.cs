@@ -1,6 +1,5 @@
-// Stand-in for DevExpress's bar manager collections: its items, bars, dock controls and repository items.
+// Stand-in for DevExpress's bar manager collections: its items, bars and dock controls.
 using System.Collections.ObjectModel;
-using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars
 {
@@ -56,15 +55,6 @@ namespace DevExpress.XtraBars
         {
             foreach (BarDockControl control in controls)
                 Add(control);
-        }
-    }
-
-    public class RepositoryItemCollection : Collection<RepositoryItem>
-    {
-        public void AddRange(RepositoryItem[] items)
-        {
-            foreach (RepositoryItem item in items)
-                Add(item);
         }
     }
 }

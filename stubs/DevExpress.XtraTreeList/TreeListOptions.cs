@@ -1,4 +1,6 @@
 // Stand-in for DevExpress's TreeList option groups: selection (multi-select honoured), behaviour (editing, column population), menus and customization (kept).
+using DevExpress.Utils;
+
 namespace DevExpress.XtraTreeList
 {
     public class TreeListOptionsSelection
@@ -31,7 +33,7 @@ namespace DevExpress.XtraTreeList
 
         public bool ShowExpandCollapseItems { get; set; } = true;
 
-        public bool ShowAddNodeItems { get; set; }
+        public DefaultBoolean ShowAddNodeItems { get; set; }
     }
 
     public class TreeListOptionsCustomization

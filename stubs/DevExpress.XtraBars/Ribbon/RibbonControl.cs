@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars.Ribbon
 {

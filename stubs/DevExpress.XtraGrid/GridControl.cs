@@ -1,0 +1,130 @@
+// Stand-in for DevExpress's GridControl: a Windows Forms DataGridView showing its data source through its main view's shown columns.
+using System;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid
+{
+    public class GridControl : DataGridView
+    {
+        public const int InvalidRowHandle = int.MinValue;
+
+        private BaseView m_MainView;
+
+        public GridControl()
+        {
+            AutoGenerateColumns = false;
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            AllowUserToAddRows = false;
+            AllowUserToDeleteRows = false;
+        }
+
+        public BaseView MainView
+        {
+            get { return m_MainView; }
+            set
+            {
+                m_MainView = value;
+                if (m_MainView != null && m_MainView.GridControl != this)
+                    m_MainView.GridControl = this;
+                ShowView();
+            }
+        }
+
+        public ViewCollection ViewCollection { get; } = new ViewCollection();
+
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+
+        public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
+
+        /// <summary>
+        /// Shows the data source again, as it is now.
+        /// </summary>
+        public void RefreshDataSource()
+        {
+            if (DataSource != null && BindingContext != null)
+                (BindingContext[DataSource] as CurrencyManager)?.Refresh();
+        }
+
+        public void ForceInitialize()
+        {
+            ShowView();
+        }
+
+        // Makes the grid's columns from the main view's shown columns, and applies the view's options.
+        internal void ShowView()
+        {
+            if (!(m_MainView is ColumnView view))
+                return;
+            GridColumn[] shown = view.Columns.Where(c => c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToArray();
+            GridView gridView = view as GridView;
+            bool editable = gridView == null || (gridView.OptionsBehavior.Editable && !gridView.OptionsBehavior.ReadOnly);
+            AutoGenerateColumns = view.Columns.Count == 0 && (gridView == null || gridView.OptionsBehavior.AutoPopulateColumns);
+            if (!AutoGenerateColumns)
+            {
+                Columns.Clear();
+                foreach (GridColumn column in shown)
+                {
+                    DataGridViewTextBoxColumn gridColumn = new DataGridViewTextBoxColumn
+                    {
+                        DataPropertyName = column.FieldName,
+                        HeaderText = column.Caption,
+                        Name = column.Name ?? column.FieldName,
+                        Width = column.Width,
+                        MinimumWidth = Math.Max(2, column.MinWidth),
+                        ReadOnly = !editable || !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly,
+                    };
+                    if (column.DisplayFormat.FormatType != FormatType.None)
+                        gridColumn.DefaultCellStyle.Format = column.DisplayFormat.FormatString;
+                    Columns.Add(gridColumn);
+                }
+            }
+            if (gridView != null)
+            {
+                MultiSelect = gridView.OptionsSelection.MultiSelect;
+                RowHeadersVisible = gridView.OptionsView.ShowIndicator;
+                AllowUserToAddRows = gridView.OptionsBehavior.AllowAddRows == DefaultBoolean.True;
+                AllowUserToDeleteRows = gridView.OptionsBehavior.AllowDeleteRows == DefaultBoolean.True;
+            }
+        }
+
+        protected override void OnCurrentCellChanged(EventArgs e)
+        {
+            base.OnCurrentCellChanged(e);
+            (m_MainView as ColumnView)?.OnCurrentRowChanged();
+        }
+
+        protected override void OnSelectionChanged(EventArgs e)
+        {
+            base.OnSelectionChanged(e);
+            (m_MainView as ColumnView)?.OnSelectionChanged();
+        }
+
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            base.OnCellValueChanged(e);
+            if (m_MainView is ColumnView view && e.RowIndex >= 0 && e.ColumnIndex >= 0)
+                view.OnCellValueChanged(e.RowIndex, Columns[e.ColumnIndex].DataPropertyName, Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+        }
+    }
+
+    public class ViewCollection : Collection<BaseView>
+    {
+        public void AddRange(BaseView[] views)
+        {
+            foreach (BaseView view in views)
+                Add(view);
+        }
+    }
+
+    public class ControlNavigator
+    {
+        public Padding Margin { get; set; }
+    }
+}

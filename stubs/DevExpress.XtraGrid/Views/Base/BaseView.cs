@@ -1,0 +1,27 @@
+// Stand-in for DevExpress's BaseView: a view of a GridControl's data.
+using System.ComponentModel;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class BaseView : Component, ISupportInitialize
+    {
+        private GridControl m_GridControl;
+
+        public string Name { get; set; }
+
+        public GridControl GridControl
+        {
+            get { return m_GridControl; }
+            set { m_GridControl = value; m_GridControl?.ShowView(); }
+        }
+
+        public virtual void BeginInit()
+        {
+        }
+
+        public virtual void EndInit()
+        {
+            m_GridControl?.ShowView();
+        }
+    }
+}

@@ -1,0 +1,120 @@
+// Stand-in for DevExpress's GridView: the table view of a GridControl with its option groups (editing, adding/deleting rows,
+// multi-select and the row indicator honoured; the rest kept).
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class GridView : ColumnView
+    {
+        public GridOptionsView OptionsView { get; } = new GridOptionsView();
+
+        public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+
+        public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
+
+        public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
+
+        public GridOptionsEditForm OptionsEditForm { get; } = new GridOptionsEditForm();
+
+        public GridOptionsFilter OptionsFilter { get; } = new GridOptionsFilter();
+
+        public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
+
+        public int DetailHeight { get; set; } = 350;
+    }
+
+    public class GridOptionsView
+    {
+        public bool ShowGroupPanel { get; set; } = true;
+
+        public bool ShowDetailButtons { get; set; } = true;
+
+        public bool ShowGroupExpandCollapseButtons { get; set; } = true;
+
+        public bool AllowHtmlDrawGroups { get; set; } = true;
+
+        public bool ShowIndicator { get; set; } = true;
+
+        public bool ColumnAutoWidth { get; set; } = true;
+    }
+
+    public class GridOptionsBehavior
+    {
+        public bool Editable { get; set; } = true;
+
+        public bool ReadOnly { get; set; }
+
+        public DefaultBoolean AllowAddRows { get; set; }
+
+        public DefaultBoolean AllowDeleteRows { get; set; }
+
+        public bool AutoPopulateColumns { get; set; } = true;
+
+        public DefaultBoolean AllowFixedGroups { get; set; }
+
+        public DefaultBoolean AllowGroupExpandAnimation { get; set; }
+
+        public DefaultBoolean AllowPartialGroups { get; set; }
+
+        public bool AllowValidationErrors { get; set; } = true;
+
+        public bool AutoSelectAllInEditor { get; set; } = true;
+
+        public bool AutoUpdateTotalSummary { get; set; } = true;
+    }
+
+    public class GridOptionsSelection
+    {
+        public bool MultiSelect { get; set; }
+
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
+
+        public bool EnableAppearanceFocusedRow { get; set; } = true;
+    }
+
+    public class GridOptionsDetail
+    {
+        public bool AllowZoomDetail { get; set; } = true;
+
+        public bool ShowDetailTabs { get; set; } = true;
+
+        public bool SmartDetailExpand { get; set; } = true;
+    }
+
+    public class GridOptionsCustomization
+    {
+        public bool AllowGroup { get; set; } = true;
+
+        public bool AllowSort { get; set; } = true;
+
+        public bool AllowFilter { get; set; } = true;
+
+        public bool AllowColumnMoving { get; set; } = true;
+
+        public bool AllowColumnResizing { get; set; } = true;
+    }
+
+    public class GridOptionsEditForm
+    {
+        public int PopupEditFormWidth { get; set; } = 500;
+    }
+
+    public class GridOptionsFilter
+    {
+        public bool AllowFilterEditor { get; set; } = true;
+    }
+
+    public class GridOptionsFind
+    {
+        public bool ShowClearButton { get; set; } = true;
+
+        public bool ShowCloseButton { get; set; } = true;
+
+        public bool ShowFindButton { get; set; } = true;
+
+        public bool ShowSearchNavButtons { get; set; } = true;
+    }
+}
