@@ -17,6 +17,7 @@ using System.Threading;
 using System.Diagnostics;
 
 using Point = System.Drawing.Point;
+using DevExpress.Utils.Extensions;
 
 namespace MiteVex.LaserTools.Core {
     public class SelectionManager {

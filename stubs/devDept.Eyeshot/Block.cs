@@ -11,10 +11,22 @@ namespace devDept.Eyeshot
     {
         public string Name { get; set; }
         public linearUnitsType Units { get; set; } = linearUnitsType.Millimeters;
-        public List<Entity> Entities { get; } = new List<Entity>();
+        public EntityList Entities { get; } = new EntityList();
         public object CustomData { get; set; }
 
         public Block(string name) { Name = name; }
         public Block(string name, linearUnitsType units) : this(name) { Units = units; }
+    
+        public virtual object Clone()
+        {
+            var b = new Block(Name, Units) { CustomData = CustomData };
+            foreach (var e in Entities) b.Entities.Add((Entity)e.Clone());
+            return b;
+        }
+
+        public void Dispose()
+        {
+            foreach (var e in Entities) e.Dispose();
+        }
     }
 }

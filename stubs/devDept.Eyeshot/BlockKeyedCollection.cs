@@ -12,5 +12,15 @@ namespace devDept.Eyeshot
     public class BlockKeyedCollection : KeyedCollection<Block>
     {
         public BlockKeyedCollection() : base(b => b.Name) { }
+    
+        /// <summary>Name of the document's top block.</summary>
+        public string RootBlockName { get; set; } = "RootBlock";
+
+        /// <summary>Puts the block in place of the one of the same name (adds it when there is none).</summary>
+        public void ReplaceItem(Block block)
+        {
+            if (TryGetValue(block.Name, out var old)) Remove(old);
+            Add(block);
+        }
     }
 }

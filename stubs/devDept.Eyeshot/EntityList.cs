@@ -20,5 +20,25 @@ namespace devDept.Eyeshot
             double chordalErr = options?.ChordalErr ?? RegenOptions.DefaultChordalErr;
             foreach (var entity in this) entity.Regen(chordalErr);
         }
+    
+        public void Regen() => Regen(null);
+
+        public Point3D BoxMin { get; private set; }
+        public Point3D BoxMax { get; private set; }
+
+        /// <summary>The box around the boxes of the entities (null corners when none has one).</summary>
+        public void UpdateBoundingBox()
+        {
+            Point3D min = null, max = null;
+            foreach (var e in this)
+            {
+                if (e.BoxMin == null) e.Regen(RegenOptions.DefaultChordalErr);
+                if (e.BoxMin == null) continue;
+                if (min == null) { min = new Point3D(e.BoxMin); max = new Point3D(e.BoxMax); continue; }
+                min.X = Math.Min(min.X, e.BoxMin.X); min.Y = Math.Min(min.Y, e.BoxMin.Y); min.Z = Math.Min(min.Z, e.BoxMin.Z);
+                max.X = Math.Max(max.X, e.BoxMax.X); max.Y = Math.Max(max.Y, e.BoxMax.Y); max.Z = Math.Max(max.Z, e.BoxMax.Z);
+            }
+            BoxMin = min; BoxMax = max;
+        }
     }
 }

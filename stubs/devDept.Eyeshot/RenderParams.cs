@@ -13,5 +13,8 @@ namespace devDept.Eyeshot
     {
         public RenderContextBase RenderContext { get; set; }
         public Transformation Transformation { get; set; }
+        public devDept.Eyeshot.Control.Viewport Viewport { get; set; }
+        public ShaderParameters ShaderParams { get; set; } = new ShaderParameters();
+        public bool Selected { get; set; }
     }
 }

@@ -15,12 +15,14 @@ namespace devDept.Eyeshot
         SelectByPick,
         SelectByBox,
         SelectVisibleByPick,
+        SelectVisibleByPickBox,
         SelectVisibleByBox,
         SelectVisibleByPolygon,
         SelectByPolygon,
         Zoom,
         Pan,
         Rotate,
-        ZoomWindow
+        ZoomWindow,
+        FrameManipulator
     }
 }

@@ -13,6 +13,7 @@ namespace devDept.Eyeshot
     {
         Leaf,
         Branch,
-        Top
+        Top,
+        Root
     }
 }

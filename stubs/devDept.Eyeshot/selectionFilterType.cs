@@ -15,6 +15,15 @@ namespace devDept.Eyeshot
         Face,
         Edge,
         Vertex,
-        Label
+        Point,
+        Label,
+        SketchCurve,
+        SketchPoint,
+        ALL,
+        EDGE,
+        FACE,
+        VERTEX,
+        POINTXYZ,
+        POLYLINE
     }
 }

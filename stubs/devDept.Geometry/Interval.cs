@@ -22,5 +22,10 @@ namespace devDept.Geometry
 
         public virtual object Clone() => new Interval(Min, Max);
         public override string ToString() => $"[{Min}, {Max}]";
+    
+        // ---- Start and end of the range, as the project names them.
+        public double t0 { get => Min; set => Min = value; }
+        public double t1 { get => Max; set => Max = value; }
+        public bool IsIncreasing => Max >= Min;
     }
 }

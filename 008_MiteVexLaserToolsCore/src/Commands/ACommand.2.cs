@@ -16,6 +16,7 @@ using devDept.Graphics;
 using DevExpress.XtraEditors;
 using System.IO;
 using Label = devDept.Eyeshot.Control.Labels.Label;
+using DevExpress.Utils.Extensions;
 
 namespace MiteVex.LaserTools.Core.Commands
 {

@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Xml.Linq;
+using DevExpress.Utils.Extensions;
 
 namespace MiteVex.LaserTools.Core.Features
 {

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using devDept.Geometry;
+using DevExpress.Utils.Extensions;
 
 namespace MiteVex.LaserTools.Core.Geometry
 {

@@ -17,6 +17,7 @@ using System.Linq;
 using System.Windows.Forms;
 using static MiteVex.LaserTools.Core.Util.BRepUtil;
 using static MiteVex.LaserTools.Core.Util.EyeshotSketchUtil;
+using DevExpress.Utils.Extensions;
 
 namespace MiteVex.LaserTools.Core.Geometry
 {

@@ -8,6 +8,7 @@ using devDept.Geometry;
 using MiteVex.LaserTools.Core.Util;
 using System.Linq;
 using ParallelOptions = System.Threading.Tasks.ParallelOptions;
+using DevExpress.Utils.Extensions;
 
 namespace MiteVex.LaserTools.Core.Geometry
 {

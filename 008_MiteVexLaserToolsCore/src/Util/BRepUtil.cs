@@ -21,6 +21,7 @@ using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
+using DevExpress.Utils.Extensions;
 
 namespace MiteVex.LaserTools.Core.Util
 {

@@ -22,5 +22,51 @@ namespace devDept.Eyeshot.Control
         }
 
         public delegate void ObjectManipulatorEventHandler(object sender, ObjectManipulatorEventArgs e);
+
+        /// <summary>One handle of the manipulator (an axis arrow, ring or the ball).</summary>
+        public class Handle
+        {
+            public bool Visible { get; set; } = true;
+        }
+
+        public bool Visible { get; set; }
+        public Transformation Transformation { get; set; } = new Identity();
+        public Transformation InitialTransformation { get; private set; } = new Identity();
+        public Point3D Position { get; set; }
+        public double TranslationStep { get; set; }
+        public double RotationStep { get; set; }
+        public styleType StyleMode { get; set; }
+        public bool ShowOriginalWhileEditing { get; set; } = true;
+        public bool ShowTransformationLabel { get; set; }
+        public Handle TranslateX { get; } = new Handle();
+        public Handle TranslateY { get; } = new Handle();
+        public Handle TranslateZ { get; } = new Handle();
+        public Handle RotateX { get; } = new Handle();
+        public Handle RotateY { get; } = new Handle();
+        public Handle RotateZ { get; } = new Handle();
+        public Handle ScaleX { get; } = new Handle();
+        public Handle ScaleY { get; } = new Handle();
+        public Handle ScaleZ { get; } = new Handle();
+        public Handle Ball { get; } = new Handle();
+
+        public event ObjectManipulatorEventHandler MouseDown;
+        public event ObjectManipulatorEventHandler MouseDrag;
+        public event ObjectManipulatorEventHandler MouseOver;
+        public event ObjectManipulatorEventHandler MouseUp;
+
+        /// <summary>Shows the manipulator at the given transformation for the entities it will move.</summary>
+        public void Enable(Transformation initial, bool center, IList<Entity> entities = null)
+        {
+            InitialTransformation = initial;
+            Transformation = new Identity();
+            Visible = true;
+        }
+
+        /// <summary>Hides the manipulator and drops what was dragged.</summary>
+        public void Cancel()
+        {
+            Transformation = new Identity();
+            Visible = false;
+        }
     }
 }

@@ -11,6 +11,8 @@ namespace devDept.Eyeshot.Control
 {
     public class OriginSymbol
     {
+        public Transformation Transformation { get; set; } = new Identity();
+        public bool Visible { get; set; } = true;
         public virtual void Draw(RenderParams data) { DrawInternal(null); }
         protected virtual void DrawInternal(DrawSceneParams data) { }
         protected virtual bool OnMouseUp(MouseEventArgs e, Viewport viewport) => false;

@@ -14,7 +14,7 @@ namespace devDept.Eyeshot.Control
         public SelectionChangedEventArgs() { AddedItems = new List<SelectedItem>(); RemovedItems = new List<SelectedItem>(); }
         public SelectionChangedEventArgs(List<SelectedItem> addedItems, List<SelectedItem> removedItems) { AddedItems = addedItems; RemovedItems = removedItems; }
 
-        public List<SelectedItem> AddedItems { get; }
-        public List<SelectedItem> RemovedItems { get; }
+        public List<SelectedItem> AddedItems { get; set; }
+        public List<SelectedItem> RemovedItems { get; set; }
     }
 }

@@ -146,5 +146,8 @@ namespace devDept.Eyeshot.Entities
         protected virtual void DrawForSelectionEdges(DrawForSelectionParams data) { }
         protected virtual void ComputeOffsetOnCameraAxes(OffsetOnCameraAxesParams data) { }
         protected virtual void Animate(int frameNr) { }
+    
+        /// <summary>False keeps the entity out of viewport picking.</summary>
+        public bool Selectable { get; set; } = true;
     }
 }

@@ -9,6 +9,9 @@ namespace devDept.Eyeshot.Entities
     public abstract class Ghost : Entity
     {
         protected Ghost() { Visible = false; }
+        protected Ghost(string name) : this() { Name = name; }
+
+        public string Name { get; set; }
 
         public override void TransformBy(Transformation transform) { }
     }

@@ -9,7 +9,12 @@ namespace devDept.Graphics
     public enum blendStateType
     {
         NoBlend,
-        Blend,
-        BlendAdd
+        DefaultLinearBlend,
+        AlphaOnePlusInvSrcAlpha,
+        BlendSeparateAlpha,
+        TransparentAlphaToCoverage,
+        d_ZbOffW,
+        da_SrcAlphaInvSrcAlpha,
+        singleAdd_sepAlpha_subtract
     }
 }

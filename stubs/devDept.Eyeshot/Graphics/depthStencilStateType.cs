@@ -8,12 +8,20 @@ namespace devDept.Graphics
 {
     public enum depthStencilStateType
     {
-        DepthTestLess,
-        DepthTestLessEqual,
-        DepthTestOff,
-        DepthTestEqual,
-        DepthTestAlways,
-        DepthTestLessNoDepthWrite,
-        DepthTestOffNoWrite
+        None,
+        DepthLessEqual,
+        DepthLessEqualWriteOff,
+        DepthTestDisabled_DepthWritingDisabled,
+        DisableBlending,
+        Disabled,
+        DoNotModifyStencil,
+        NoDepthTest,
+        NoZTest,
+        NoZWrite,
+        OnOffLine,
+        depthGreater_noDepthWrite,
+        depthLessEqual_noDepthWrite,
+        noDepthTest_OR_noDepthWrite,
+        noDepthWrite
     }
 }

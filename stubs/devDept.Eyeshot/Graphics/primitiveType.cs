@@ -8,12 +8,13 @@ namespace devDept.Graphics
 {
     public enum primitiveType
     {
-        PointList,
-        LineList,
+        Undefined,
+        Points,
+        Lines,
         LineStrip,
         LineLoop,
-        TriangleList,
+        Triangles,
         TriangleStrip,
-        QuadList
+        Quads
     }
 }

@@ -10,7 +10,9 @@ namespace devDept.Graphics
     {
         CCW_PolygonFill_CullFaceBack_NoPolygonOffset,
         CCW_PolygonFill_NoCullFace_NoPolygonOffset,
-        CCW_PolygonLine_NoCullFace_NoPolygonOffset,
-        CCW_PolygonFill_CullFaceBack_PolygonOffset_1_1
+        CullFaceAndMSDisabled,
+        CullFaceAndMSWireframe,
+        NoCull,
+        ShadedFrontFaces
     }
 }

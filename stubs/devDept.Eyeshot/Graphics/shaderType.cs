@@ -8,12 +8,12 @@ namespace devDept.Graphics
 {
     public enum shaderType
     {
-        NoLights,
+        Default,
+        Constant,
         Flat,
-        Standard,
-        StandardLights,
-        Lines,
-        ThickLines,
-        Points
+        FlatPhong,
+        FlatUnlit,
+        NoLights,
+        Standard
     }
 }

@@ -1,0 +1,10 @@
+// Stand-in for devDept Eyeshot's angleProjectionType: how a drawing sheet projects its views.
+
+namespace devDept.Eyeshot
+{
+    public enum angleProjectionType
+    {
+        FirstAngle,
+        ThirdAngle
+    }
+}
