@@ -29,7 +29,7 @@ namespace MiteVex.LaserTools.CAD.UI.Selection
             SelectedBodies = new List<Body>();
         }
 
-        public CAD.Model.Model Model => Viewport.Doc.Definition as CAD.Model.Model;
+        public CAD.Model Model => Viewport.Doc.Definition as CAD.Model;
 
         public List<Body> SelectedBodies { get; set; }
 

@@ -180,7 +180,7 @@ namespace MiteVex.LaserTools.CAD.UI.Selection
             {
                 var sketchEnt = (SketchEntity)ssc.Item;
                 // Looks up the sketch that owns this sketch entity.
-                return (Viewport.Doc.Definition as Model.Model).Sketches.FirstOrDefault(s => s.SketchEntity == sketchEnt).GetConnectedCurves(
+                return (Viewport.Doc.Definition as CAD.Model).Sketches.FirstOrDefault(s => s.SketchEntity == sketchEnt).GetConnectedCurves(
                     ssc, SelectTangentialConnectedOnly, AllowConstructionCurves);
             }
             else if (item is SelectedEdge se)
@@ -193,7 +193,7 @@ namespace MiteVex.LaserTools.CAD.UI.Selection
             }
             else if (item.Item is ICurve) // fallback for simple Entity curves
             {
-                return (Viewport.Doc.Definition as Model.Model).GetSketch3D(item).GetConnectedCurves(item, SelectTangentialConnectedOnly);
+                return (Viewport.Doc.Definition as CAD.Model).GetSketch3D(item).GetConnectedCurves(item, SelectTangentialConnectedOnly);
             }
             else
             {
