@@ -55,5 +55,17 @@ namespace DevExpress.XtraBars
             else if (view is ToolStripMenuItem menuItem)
                 menuItem.Checked = m_Down;
         }
+
+        public BarButtonItem(BarManager manager, string caption, int imageIndex)
+            : this(manager, caption)
+        {
+            ImageOptions.ImageIndex = imageIndex;
+        }
+
+        public BarButtonItem(BarManager manager, string caption, int imageIndex, BarShortcut shortcut)
+            : this(manager, caption, imageIndex)
+        {
+            ItemShortcut = shortcut;
+        }
     }
 }

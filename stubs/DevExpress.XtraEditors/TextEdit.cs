@@ -60,5 +60,27 @@ namespace DevExpress.XtraEditors
         {
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
+
+        private System.Windows.Forms.ToolTip m_ToolTip;
+
+        private string m_ToolTipText = string.Empty;
+
+        // The box that takes the typed text: this TextBox itself here.
+        public TextBox MaskBox
+        {
+            get { return this; }
+        }
+
+        public string ToolTip
+        {
+            get { return m_ToolTipText; }
+            set
+            {
+                m_ToolTipText = value ?? string.Empty;
+                if (m_ToolTip == null)
+                    m_ToolTip = new System.Windows.Forms.ToolTip();
+                m_ToolTip.SetToolTip(this, m_ToolTipText);
+            }
+        }
     }
 }

@@ -29,5 +29,14 @@ namespace DevExpress.XtraEditors
         {
             return MessageBox.Show(owner, text, caption, buttons, icon);
         }
+
+        public static DialogResult Show(XtraMessageBoxArgs args)
+        {
+            using (var form = new XtraMessageBoxForm(args))
+            {
+                args.RaiseShowing(form);
+                return form.ShowDialog();
+            }
+        }
     }
 }

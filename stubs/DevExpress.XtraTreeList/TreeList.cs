@@ -324,5 +324,25 @@ namespace DevExpress.XtraTreeList
         {
             return Columns.Where(c => c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToArray();
         }
+
+        private DevExpress.XtraTreeList.Handler.TreeListHandler m_Handler;
+
+        internal DevExpress.XtraTreeList.Handler.TreeListHandler ControlHandler
+        {
+            get { return m_Handler ?? (m_Handler = CreateHandler()); }
+        }
+
+        internal DragInsertPosition DragInsertPosition { get; private set; }
+
+        protected virtual DevExpress.XtraTreeList.Handler.TreeListHandler CreateHandler()
+        {
+            return new DevExpress.XtraTreeList.Handler.TreeListHandler(this);
+        }
+
+        protected override void OnDragOver(DragEventArgs e)
+        {
+            DragInsertPosition = ControlHandler.DragOver(e);
+            base.OnDragOver(e);
+        }
     }
 }

@@ -1,5 +1,3 @@
-using DevExpress.Utils.DragDrop;
-using DevExpress.Utils.Win;
 using DevExpress.XtraEditors;
 using System;
 using System.Drawing;

@@ -52,5 +52,7 @@ namespace DevExpress.XtraEditors.Repository
                 m_Initializing--;
             OnChanged();
         }
+
+        public string Name { get; set; }
     }
 }

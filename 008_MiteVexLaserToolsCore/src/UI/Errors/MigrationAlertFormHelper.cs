@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using ICSharpCode.AvalonEdit;
 using DevExpress.Utils.Svg;
-using DevExpress.XtraTreeList.Scrolling;
 using DevExpress.XtraEditors.Mask;
 using System.Diagnostics.Eventing.Reader;
 
