@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using MiteVex.LaserTools.Core;
+using MiteVex.LaserTools.Licensing;
 using Serilog;
 
 namespace MiteVex.LaserTools.CAM.Features.ParametricTools
