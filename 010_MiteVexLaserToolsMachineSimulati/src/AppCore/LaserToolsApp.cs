@@ -9,7 +9,6 @@ using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.PostProcessing;
 using MiteVex.LaserTools.Licensing;
-using Settings = MiteVex.LaserTools.Settings.Settings;
 
 namespace MiteVex.LaserTools.AppCore
 {
@@ -54,7 +53,7 @@ namespace MiteVex.LaserTools.AppCore
             }
         }
 
-        public Settings Settings { get; set; }
+        public Settings.Settings Settings { get; set; }
 
         /// <summary>
         /// The licence found at the start; null when none was found.
