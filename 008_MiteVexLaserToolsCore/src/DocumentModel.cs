@@ -1298,7 +1298,7 @@ namespace MiteVex.LaserTools.Core
                             Point2D pickPos = null;
                             // When a snap point is active, its coordinates are shown instead of
                             // the raw ray hit, so the read-out matches where a click would land.
-                            if (SnappingMgr.Mode != SnappingModes.None && SnappingMgr.CurrentClosest != null)
+                            if (SnappingMgr.Mode != SnapModes.None && SnappingMgr.CurrentClosest != null)
                             {
                                 pickPos = frame.ToLocalPoint(SnappingMgr.CurrentClosest.Coordinates);
                             }

@@ -1,6 +1,5 @@
 #nullable enable
 using DevExpress.Utils;
-using devDept.Display;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;

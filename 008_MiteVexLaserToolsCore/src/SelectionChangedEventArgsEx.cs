@@ -6,9 +6,9 @@ namespace MiteVex.LaserTools.Core
     /// </summary>
     public class SelectionChangedEventArgsEx : devDept.Eyeshot.Control.SelectionChangedEventArgs
     {
-        public SelectionChangedEventArgsEx(devDept.Eyeshot.Control.SelectionChangedEventArgs org, bool temp) : base(org.AddedItems, org.RemovedItems)
+        public SelectionChangedEventArgsEx(devDept.Eyeshot.Control.SelectionChangedEventArgs org, bool temporary) : base(org.AddedItems, org.RemovedItems)
         {
-            Temporary = temp;
+            Temporary = temporary;
         }
         public bool Temporary { get; }
     }

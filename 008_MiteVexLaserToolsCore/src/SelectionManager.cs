@@ -635,7 +635,7 @@ namespace MiteVex.LaserTools.Core {
         /// before items from that feature are selected.
         /// </summary>
         private HighlightEntity GetHighlightEntity(SelectedItem si) {
-            var o = m_Doc.GetFeatureForSelectedItem(si);
+            object o = m_Doc.GetFeatureForSelectedItem(si);
 
             if(o == null) {
                 o = m_Doc; // above method only returns feature, but features can be added to the viewport directly

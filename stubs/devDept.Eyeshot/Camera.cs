@@ -20,5 +20,6 @@ namespace devDept.Eyeshot
 
         /// <summary>Tilts the camera by the angle (plain: the view is not turned).</summary>
         public void Tilt(double angle) { }
+        public void Tilt(Vector3D axis) { }
     }
 }

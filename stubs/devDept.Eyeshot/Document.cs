@@ -7,6 +7,6 @@ namespace devDept.Eyeshot
     public class Document
     {
         public EntityList Entities { get; } = new EntityList();
-        public List<Material> Materials { get; } = new List<Material>();
+        public MaterialKeyedCollection Materials { get; } = new MaterialKeyedCollection();
     }
 }

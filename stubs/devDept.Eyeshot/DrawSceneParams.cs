@@ -11,5 +11,6 @@ namespace devDept.Eyeshot
 {
     public class DrawSceneParams : DrawParams
     {
+        public Rectangle ZoomRect { get; set; }
     }
 }

@@ -12,5 +12,12 @@ namespace devDept.Eyeshot
     public class MaterialKeyedCollection : KeyedCollection<Material>
     {
         public MaterialKeyedCollection() : base(m => m.Name) { }
+    
+        /// <summary>Puts the material in place of the one of the same name (adds it when there is none).</summary>
+        public void ReplaceItem(Material material)
+        {
+            if (TryGetValue(material.Name, out var old)) Remove(old);
+            Add(material);
+        }
     }
 }

@@ -110,5 +110,8 @@ namespace devDept.Geometry
         public virtual object Clone() => new Plane(this);
 
         public override string ToString() => $"Origin {_origin} Normal {_axisZ}";
+    
+        /// <summary>The plane through the origin with the given normal.</summary>
+        public Plane(Vector3D normal) : this(new Point3D(), normal) { }
     }
 }

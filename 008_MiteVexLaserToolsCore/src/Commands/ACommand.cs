@@ -231,7 +231,7 @@ namespace MiteVex.LaserTools.Core.Commands
         /// </summary>
         private void ApplyState(List<Block> blocks, List<Entity> rootEntities)
         {
-            var allFeatures = m_Model.Doc.Features.GetFeatures(true);
+            var allFeatures = m_Model.Doc.Features.GetFeatures<AFeature>(true);
 
             // Collect the workspace blocks that belong to no feature
             var workspaceBlocks = m_Model.Blocks.ToList();
@@ -274,7 +274,7 @@ namespace MiteVex.LaserTools.Core.Commands
         /// </summary>
         private void FillState(out List<Block> blocks, out List<Entity> entities)
         {
-            var allFeatures = m_Model.Doc.Features.GetFeatures(true);
+            var allFeatures = m_Model.Doc.Features.GetFeatures<AFeature>(true);
 
             blocks = new List<Block>();
             entities = new List<Entity>();

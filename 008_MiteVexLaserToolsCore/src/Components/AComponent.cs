@@ -124,7 +124,7 @@ namespace MiteVex.LaserTools.Core.Components
         {
             // The type attribute holds the full type name written by ToXElement; a missing
             // attribute throws NullReferenceException rather than the cast error below.
-            var type = Util.GetTypeByName(elmt.Attribute(typeAttributeName).Value);
+            var type = Serialization.Util.GetTypeByName(elmt.Attribute(typeAttributeName).Value);
             if (type == null || !typeof(AComponent).IsAssignableFrom(type))
                 throw new InvalidCastException("Type '" + elmt.Attribute(typeAttributeName).Value + "' is not a component type.");
             // Component types need a public parameterless constructor.
@@ -151,7 +151,7 @@ namespace MiteVex.LaserTools.Core.Components
             {
                 // Lookup is by the current Name, with the context's fallback names tried for data
                 // saved under older names.
-                var sVal = Util.GetValue(parent, Name, ctx.ComponentNameFallbacks);
+                var sVal = Serialization.Util.GetValue(parent, Name, ctx.ComponentNameFallbacks);
                 if (sVal == null)
                 {
                     Log.Debug("Failed to read component '" + Name + "' of type '" + typeof(T).FullName + "': value not found.");

@@ -112,7 +112,7 @@ namespace MiteVex.LaserTools.Core.Entities
 
 		public int Count => m_Items.Count;
 
-		public void Add(SelectedItem item, bool autoCompile)
+		public void Add(SelectedItem item, bool autoCompile = false)
 		{
 			// The buffers are marked for recompile only when the set actually changed. A repeated
 			// add does not trigger a rebuild.
@@ -127,7 +127,7 @@ namespace MiteVex.LaserTools.Core.Entities
 			}
 		}
 
-		public void Add(IEnumerable<SelectedItem> items, bool autoCompile)
+		public void Add(IEnumerable<SelectedItem> items, bool autoCompile = false)
 		{
 			var changed = false;
 
@@ -149,7 +149,7 @@ namespace MiteVex.LaserTools.Core.Entities
 			}
 		}
 
-		public void Remove(SelectedItem item, bool autoCompile)
+		public void Remove(SelectedItem item, bool autoCompile = false)
 		{
 			if (m_Items.Remove(item))
 			{
@@ -162,7 +162,7 @@ namespace MiteVex.LaserTools.Core.Entities
 			}
 		}
 
-		public void Remove(IEnumerable<SelectedItem> items, bool autoCompile)
+		public void Remove(IEnumerable<SelectedItem> items, bool autoCompile = false)
 		{
 			var changed = false;
 
@@ -187,7 +187,7 @@ namespace MiteVex.LaserTools.Core.Entities
 			return m_Items.Contains(item);
 		}
 
-		public void Clear(bool autoCompile)
+		public void Clear(bool autoCompile = false)
 		{
 			if (m_Items.Count > 0)
 			{

@@ -369,7 +369,7 @@ namespace MiteVex.LaserTools.Core.Features
             XElement inputFeatures = elmt.Element("InputFeatures");
             if (inputFeatures != null)
             {
-                List<AFeature> inputFeats = serData.Features.GetObjectsForList(inputFeatures.Value);
+                List<AFeature> inputFeats = serData.Features.GetObjectsForList(inputFeatures.Value).ToList();
                 foreach(AFeature inputFeat in inputFeats)
                 {                    
                     // Input IDs that cannot be resolved come back as null and are skipped.

@@ -12,7 +12,11 @@ namespace devDept.Eyeshot.Control
     public class SelectionChangedEventArgs : EventArgs
     {
         public SelectionChangedEventArgs() { AddedItems = new List<SelectedItem>(); RemovedItems = new List<SelectedItem>(); }
-        public SelectionChangedEventArgs(List<SelectedItem> addedItems, List<SelectedItem> removedItems) { AddedItems = addedItems; RemovedItems = removedItems; }
+        public SelectionChangedEventArgs(IEnumerable<SelectedItem> addedItems, IEnumerable<SelectedItem> removedItems)
+        {
+            AddedItems = addedItems == null ? new List<SelectedItem>() : addedItems as List<SelectedItem> ?? new List<SelectedItem>(addedItems);
+            RemovedItems = removedItems == null ? new List<SelectedItem>() : removedItems as List<SelectedItem> ?? new List<SelectedItem>(removedItems);
+        }
 
         public List<SelectedItem> AddedItems { get; set; }
         public List<SelectedItem> RemovedItems { get; set; }

@@ -157,5 +157,8 @@ namespace devDept.Eyeshot.Entities
 
             public Face(AnalyticSurf surface, Loop[] loops) : this(surface, loops, true) { }
         }
+    
+        /// <summary>The triangles of the tessellation the segment passes through; this stand-in keeps no tessellation, so there are none.</summary>
+        public HitTriangle[] FindClosestTriangle(Transformation trans, Segment3D seg) => new HitTriangle[0];
     }
 }

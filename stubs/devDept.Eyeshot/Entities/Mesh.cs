@@ -97,5 +97,33 @@ namespace devDept.Eyeshot.Entities
             Triangles = Triangles.Select(t => (IndexTriangle)t.Clone()).ToArray(),
             Normals = Normals.Select(n => (Vector3D)n.Clone()).ToArray()
         });
+    
+        /// <summary>The triangles the segment passes through, nearest to its start first (the mesh placed by trans, when given).</summary>
+        public HitTriangle[] FindClosestTriangle(Transformation trans, Segment3D seg)
+        {
+            var hits = new List<HitTriangle>();
+            var d = seg.P1 - seg.P0;
+            for (int i = 0; i < Triangles.Length; i++)
+            {
+                var t = Triangles[i];
+                Point3D a = Vertices[t.V1], b = Vertices[t.V2], c = Vertices[t.V3];
+                if (trans != null) { a = trans * a; b = trans * b; c = trans * c; }
+                // Moeller-Trumbore: where the segment's line meets the triangle's plane, inside the triangle.
+                var e1 = b - a; var e2 = c - a;
+                var pv = Vector3D.Cross(d, e2);
+                double det = Vector3D.Dot(e1, pv);
+                if (Math.Abs(det) < 1e-12) continue;
+                var tv = seg.P0 - a;
+                double u = Vector3D.Dot(tv, pv) / det;
+                if (u < 0 || u > 1) continue;
+                var qv = Vector3D.Cross(tv, e1);
+                double v = Vector3D.Dot(d, qv) / det;
+                if (v < 0 || u + v > 1) continue;
+                double s = Vector3D.Dot(e2, qv) / det;
+                if (s < 0 || s > 1) continue;
+                hits.Add(new HitTriangle(this, i, seg.P0 + d * s));
+            }
+            return hits.OrderBy(h => h.IntersectionPoint.DistanceTo(seg.P0)).ToArray();
+        }
     }
 }

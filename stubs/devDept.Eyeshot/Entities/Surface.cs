@@ -18,5 +18,8 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>The surface as a one-face Brep; a surface that carries no geometry of its own has none to give.</summary>
         public virtual Brep ConvertToBrep() => throw new InvalidOperationException("This surface has no geometry to convert.");
+    
+        /// <summary>The triangles of the tessellation the segment passes through; this stand-in keeps no tessellation, so there are none.</summary>
+        public HitTriangle[] FindClosestTriangle(Transformation trans, Segment3D seg) => new HitTriangle[0];
     }
 }

@@ -74,6 +74,7 @@ namespace devDept.Graphics
         public void DrawLine(Point3D p1, Point3D p2) { }
         public void DrawLines(IList<Point3D> points) { }
         public void DrawLineStrip(IList<Point3D> points) { }
+        public void DrawLineStrip(float[] coordinates) { }
         public void DrawLineLoop(IList<Point3D> points) { }
         public void DrawPoints(IList<Point3D> points) { }
         public void DrawPoints(float[] coordinates) { }

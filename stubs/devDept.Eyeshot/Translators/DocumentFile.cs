@@ -1,5 +1,6 @@
 // Part of the devDept stand-in: the layout of its own document file (not the library's format): a header line, the thumbnail PNG, then the document's entities and materials in .NET binary serialization.
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;

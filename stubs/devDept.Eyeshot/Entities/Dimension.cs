@@ -1,0 +1,16 @@
+// Stand-in for devDept Eyeshot's Dimension: a dimension annotation entity (its text and lines are not built here).
+using System;
+using System.Collections.Generic;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    [Serializable]
+    public class Dimension : Entity
+    {
+        public Dimension() { Vertices = new Point3D[0]; }
+        public Dimension(IList<Point3D> vertices) { Vertices = new List<Point3D>(vertices).ToArray(); }
+
+        protected override IEnumerable<Point3D> GetBoxPoints() => Vertices;
+    }
+}
