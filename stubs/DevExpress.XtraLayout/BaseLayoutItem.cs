@@ -116,7 +116,7 @@ namespace DevExpress.XtraLayout
             OnChanged();
         }
 
-        internal virtual LayoutControl Owner
+        public virtual LayoutControl Owner
         {
             get { return Parent?.Owner; }
         }
@@ -124,6 +124,14 @@ namespace DevExpress.XtraLayout
         protected void OnChanged()
         {
             Owner?.PerformLayout();
+        }
+
+        /// <summary>
+        /// Repaints the layout control that shows the item.
+        /// </summary>
+        public void Invalidate()
+        {
+            Owner?.Invalidate();
         }
     }
 }

@@ -90,6 +90,7 @@ namespace DevExpress.XtraLayout
             // The items stretch or shrink to the control's width, as laid out at design time.
             m_ScaleX = extent > 0 ? Math.Max(0, ClientSize.Width - 2 * origin.X) / (double)extent : 1;
             LayoutGroup(m_Root, origin, true);
+            RaiseShownChanges(m_Root);
             Invalidate();
             LayoutUpdate?.Invoke(this, EventArgs.Empty);
         }
@@ -179,7 +180,10 @@ namespace DevExpress.XtraLayout
                 Rectangle frame = isRoot ? new Rectangle(location, group.Size) : ScaledFrame(group, location);
                 ControlPaint.DrawBorder(graphics, frame, SystemColors.ControlDark, ButtonBorderStyle.Solid);
                 if (group.TextVisible)
-                    TextRenderer.DrawText(graphics, (group.Expanded ? "" : "+ ") + group.Text, Font, new Rectangle(frame.X + 4, frame.Y, frame.Width - 8, CaptionHeight), ForeColor, TextFormatFlags.VerticalCenter);
+                {
+                    Rectangle caption = new Rectangle(frame.X, frame.Y, frame.Width, CaptionHeight);
+                    group.DrawCaption(graphics, caption, () => TextRenderer.DrawText(graphics, (group.Expanded ? "" : "+ ") + group.Text, Font, new Rectangle(frame.X + 4, frame.Y, frame.Width - 8, CaptionHeight), ForeColor, TextFormatFlags.VerticalCenter));
+                }
             }
             if (!group.Expanded)
                 return;
@@ -200,6 +204,66 @@ namespace DevExpress.XtraLayout
                     Rectangle area = new Rectangle(itemLocation.X + padding.Left, itemLocation.Y + padding.Top, text.Width, item.TextLocation == Locations.Top ? text.Height : item.Size.Height - padding.Top - padding.Bottom);
                     TextRenderer.DrawText(graphics, item.Text, Font, area, ForeColor, TextFormatFlags.VerticalCenter);
                 }
+            }
+        }
+
+        public Control Control
+        {
+            get { return this; }
+        }
+
+        /// <summary>
+        /// The innermost shown item under <paramref name="point"/> (client coordinates).
+        /// </summary>
+        public HitInfo.BaseLayoutItemHitInfo CalcHitInfo(Point point)
+        {
+            BaseLayoutItem item = null;
+            if (m_Root != null)
+                item = HitItem(m_Root, GroupOrigin(m_Root, Point.Empty, true), point);
+            return new HitInfo.BaseLayoutItemHitInfo(point, item);
+        }
+
+        private BaseLayoutItem HitItem(LayoutControlGroup group, Point origin, Point point)
+        {
+            foreach (BaseLayoutItem item in group.Items)
+            {
+                if (!item.IsShown)
+                    continue;
+                Rectangle cell = ScaledCell(item, origin);
+                if (item is LayoutControlGroup inner)
+                    cell = ScaledFrame(inner, cell.Location);
+                if (!cell.Contains(point))
+                    continue;
+                if (item is LayoutControlGroup innerGroup && innerGroup.Expanded)
+                    return HitItem(innerGroup, GroupOrigin(innerGroup, cell.Location, false), point) ?? item;
+                return item;
+            }
+            return null;
+        }
+
+        // A click on a group (its caption or free space) is the group's Click.
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            if (CalcHitInfo(e.Location).Item is LayoutControlGroup group)
+                group.RaiseClick();
+        }
+
+        private void RaiseShownChanges(LayoutControlGroup group)
+        {
+            bool shown = group.IsShown;
+            if (shown != group.WasShown)
+            {
+                group.WasShown = shown;
+                if (shown)
+                    group.RaiseShown();
+                else
+                    group.RaiseHiding();
+            }
+            foreach (BaseLayoutItem item in group.Items)
+            {
+                if (item is LayoutControlGroup inner)
+                    RaiseShownChanges(inner);
             }
         }
     }

@@ -36,7 +36,7 @@ namespace DevExpress.XtraLayout
 
         internal LayoutControl RootOwner { get; set; }
 
-        internal override LayoutControl Owner
+        public override LayoutControl Owner
         {
             get { return RootOwner ?? base.Owner; }
         }
@@ -133,6 +133,46 @@ namespace DevExpress.XtraLayout
         private static void Detach(BaseLayoutItem item)
         {
             item.Parent?.Items.Remove(item);
+        }
+
+        public event System.EventHandler<DevExpress.XtraEditors.GroupCaptionCustomDrawEventArgs> CustomDrawCaption;
+
+        public event System.EventHandler Shown;
+
+        public event System.EventHandler Hiding;
+
+        public event System.EventHandler Click;
+
+        // Whether the group was shown at the last layout, to raise Shown and Hiding when that changes.
+        internal bool WasShown { get; set; }
+
+        internal void RaiseShown()
+        {
+            Shown?.Invoke(this, System.EventArgs.Empty);
+        }
+
+        internal void RaiseHiding()
+        {
+            Hiding?.Invoke(this, System.EventArgs.Empty);
+        }
+
+        internal void RaiseClick()
+        {
+            Click?.Invoke(this, System.EventArgs.Empty);
+        }
+
+        // Paints the caption through CustomDrawCaption handlers; the stock caption is drawn when a handler asks for it, or after them.
+        internal void DrawCaption(Graphics graphics, Rectangle bounds, System.Action defaultDraw)
+        {
+            bool drawn = false;
+            System.Action drawOnce = () =>
+            {
+                if (!drawn)
+                    defaultDraw();
+                drawn = true;
+            };
+            CustomDrawCaption?.Invoke(this, new DevExpress.XtraEditors.GroupCaptionCustomDrawEventArgs(new DevExpress.Utils.Drawing.GraphicsCache(graphics), bounds, drawOnce));
+            drawOnce();
         }
     }
 }

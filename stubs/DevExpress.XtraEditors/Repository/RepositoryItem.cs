@@ -54,5 +54,15 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public string Name { get; set; }
+
+        public virtual Drawing.BaseEditPainter CreatePainter()
+        {
+            return new Drawing.BaseEditPainter();
+        }
+
+        public virtual ViewInfo.BaseEditViewInfo CreateViewInfo()
+        {
+            return new ViewInfo.BaseEditViewInfo(this);
+        }
     }
 }

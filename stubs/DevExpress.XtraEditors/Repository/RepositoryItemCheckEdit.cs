@@ -19,5 +19,10 @@ namespace DevExpress.XtraEditors.Repository
             get { return m_GlyphAlignment; }
             set { m_GlyphAlignment = value; OnChanged(); }
         }
+
+        public override Drawing.BaseEditPainter CreatePainter()
+        {
+            return new Drawing.CheckEditPainter();
+        }
     }
 }

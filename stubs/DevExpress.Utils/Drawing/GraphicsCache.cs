@@ -1,0 +1,20 @@
+// Stand-in for DevExpress's GraphicsCache: the Graphics a custom-draw handler paints on.
+using System;
+using System.Drawing;
+
+namespace DevExpress.Utils.Drawing
+{
+    public class GraphicsCache : IDisposable
+    {
+        public GraphicsCache(Graphics graphics)
+        {
+            Graphics = graphics;
+        }
+
+        public Graphics Graphics { get; }
+
+        public void Dispose()
+        {
+        }
+    }
+}
