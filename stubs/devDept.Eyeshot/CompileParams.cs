@@ -11,6 +11,10 @@ namespace devDept.Eyeshot
 {
     public class CompileParams
     {
+        public CompileParams() { }
+        public CompileParams(object environment) { Environment = environment; }
+
+        public object Environment { get; }
         public RenderContextBase RenderContext { get; set; }
     }
 }

@@ -159,5 +159,8 @@ namespace devDept.Eyeshot.Entities
     
         /// <summary>False keeps the entity out of viewport picking.</summary>
         public bool Selectable { get; set; } = true;
+    
+        /// <summary>What the viewport redoes for the entity on its next update.</summary>
+        public regenType RegenMode { get; set; } = regenType.RegenAndCompile;
     }
 }
