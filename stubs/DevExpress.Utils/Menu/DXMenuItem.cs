@@ -1,0 +1,31 @@
+// Stand-in for DevExpress's DXMenuItem: a menu entry with a caption and a tag; raises Click when chosen.
+using System;
+
+namespace DevExpress.Utils.Menu
+{
+    public class DXMenuItem
+    {
+        public DXMenuItem()
+        {
+        }
+
+        public DXMenuItem(string caption)
+        {
+            Caption = caption;
+        }
+
+        public event EventHandler Click;
+
+        public string Caption { get; set; }
+
+        public object Tag { get; set; }
+
+        /// <summary>
+        /// Chooses the item, as a click on it in its menu does.
+        /// </summary>
+        public void PerformClick()
+        {
+            Click?.Invoke(this, EventArgs.Empty);
+        }
+    }
+}
