@@ -1,0 +1,8 @@
+// Stand-in for DevExpress's SkinSplashScreenCommand: commands a splash screen takes while it shows.
+namespace DevExpress.XtraSplashScreen
+{
+    public enum SkinSplashScreenCommand
+    {
+        SetStatus = 0
+    }
+}
