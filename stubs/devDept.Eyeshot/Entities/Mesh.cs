@@ -125,5 +125,29 @@ namespace devDept.Eyeshot.Entities
             }
             return hits.OrderBy(h => h.IntersectionPoint.DistanceTo(seg.P0)).ToArray();
         }
+
+        /// <summary>Which edges of the triangles are drawn.</summary>
+        public enum edgeStyleType
+        {
+            None,
+            Free,
+            Feature,
+            HardAndBorder,
+            HiddenEdges
+        }
+
+        public edgeStyleType EdgeStyle { get; set; }
+
+        /// <summary>A copy of another mesh: its vertices, triangles, normals and attributes (deep: its points and triangles too, else shared).</summary>
+        public Mesh(Mesh another, bool deep)
+        {
+            another.CopyAttributesTo(this);
+            MeshNature = another.MeshNature;
+            EdgeStyle = another.EdgeStyle;
+            TextureCoords = (System.Drawing.PointF[])another.TextureCoords?.Clone();
+            Vertices = deep ? another.Vertices.Select(v => (Point3D)v.Clone()).ToArray() : (Point3D[])another.Vertices.Clone();
+            Triangles = deep ? another.Triangles.Select(t => (IndexTriangle)t.Clone()).ToArray() : (IndexTriangle[])another.Triangles.Clone();
+            Normals = deep ? another.Normals.Select(n => (Vector3D)n.Clone()).ToArray() : (Vector3D[])another.Normals.Clone();
+        }
     }
 }

@@ -6,6 +6,6 @@ namespace devDept.Graphics
         public bool Multicolor { get; set; }
         public bool Lighting { get; set; } = true;
         public bool ColorsModulatedByIntensity { get; set; }
-        public primitiveType PrimitiveType { get; set; }
+        public shaderPrimitiveType PrimitiveType { get; set; }
     }
 }
