@@ -12,7 +12,18 @@ namespace devDept.Eyeshot
     public class Camera
     {
         public projectionType ProjectionMode { get; set; }
-        public double NearPlane { get; set; } = 0.1;
+        /// <summary>Distance from the camera to its near clipping plane.</summary>
+        public double NearDistance { get; set; } = 0.1;
+        /// <summary>The near clipping plane: at NearDistance in front of the camera, its Z axis along the view direction (from the camera to its target).</summary>
+        public Plane NearPlane
+        {
+            get
+            {
+                var dir = Target - Location;
+                dir.Normalize();
+                return new Plane(Location + dir * NearDistance, dir);
+            }
+        }
         public double FarPlane { get; set; } = 10000;
         public Point3D Target { get; set; } = new Point3D();
         public double Distance { get; set; } = 100;

@@ -14,5 +14,7 @@ namespace devDept.Geometry
 
         public virtual object Clone() => new IndexLine(V1, V2);
         public override string ToString() => V1 + ", " + V2;
+
+        public IndexLine(IndexLine another) { V1 = another.V1; V2 = another.V2; }
     }
 }

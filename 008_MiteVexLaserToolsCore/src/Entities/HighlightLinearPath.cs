@@ -31,7 +31,7 @@ namespace MiteVex.LaserTools.Core.Entities
 			var lw = data.RenderContext.CurrentLineWidth;
 			// The dashed pass uses half the current width but never less than 0.5. For example, a
 			// width of 3 gives 1.5.
-			data.RenderContext.SetLineSize(System.Math.Max(0.5f, lw / 2), smooth: true, force: false);
+			data.RenderContext.SetLineSize(System.Math.Max(0.5f, lw / 2), true, false);
 			data.RenderContext.EnableLineStipple(true);
 			data.RenderContext.SetLineStipple(4, 0xCCCC, data.Viewport.Camera);
 
@@ -39,7 +39,7 @@ namespace MiteVex.LaserTools.Core.Entities
 			base.Draw(data);
 
 			data.RenderContext.EnableLineStipple(false);
-			data.RenderContext.SetLineSize(lw, smooth: true, force: false);
+			data.RenderContext.SetLineSize(lw, true, false);
 			// This pass leaves depth writes off so the highlight does not hide later drawing.
 			data.RenderContext.SetState(depthStencilStateType.depthLessEqual_noDepthWrite);
 			base.Draw(data);

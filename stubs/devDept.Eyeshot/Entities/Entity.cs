@@ -162,5 +162,19 @@ namespace devDept.Eyeshot.Entities
     
         /// <summary>What the viewport redoes for the entity on its next update.</summary>
         public regenType RegenMode { get; set; } = regenType.RegenAndCompile;
+
+        // ---- Entity nature and compile state, as derived entities that draw their own buffers use them.
+        /// <summary>What kind of geometry the entity draws as.</summary>
+        protected entityNatureType entityNature;
+
+        /// <summary>True while the entity compiles its drawing buffers.</summary>
+        protected bool Compiling { get; set; }
+
+        /// <summary>The entity's own drawing buffers (plain renderer: nothing in them is drawn).</summary>
+        [NonSerialized] protected EntityGraphicsData drawData = new EntityGraphicsData();
+
+        protected Entity() { }
+
+        protected Entity(entityNatureType nature) { entityNature = nature; }
     }
 }

@@ -12,5 +12,10 @@ namespace devDept.Eyeshot.Entities
     {
         public FastMesh() { }
         public FastMesh(IList<Point3D> vertices, IList<IndexTriangle> triangles) : base(vertices, triangles) { }
+
+        /// <summary>The vertices as x, y, z floats one after another.</summary>
+        public float[] PointArray => Vertices.SelectMany(p => new[] { (float)p.X, (float)p.Y, (float)p.Z }).ToArray();
+        /// <summary>The triangles as their three vertex indices one after another.</summary>
+        public int[] TriangleArray => Triangles.SelectMany(t => new[] { t.V1, t.V2, t.V3 }).ToArray();
     }
 }

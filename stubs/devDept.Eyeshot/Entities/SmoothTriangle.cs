@@ -5,7 +5,7 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Entities
 {
     [Serializable]
-    public class SmoothTriangle : IndexTriangle
+    public class SmoothTriangle : IndexTriangle, ITriangleSupportsNormals
     {
         public int N1;
         public int N2;
@@ -17,5 +17,9 @@ namespace devDept.Eyeshot.Entities
         public override void Flip() { base.Flip(); var t = N2; N2 = N3; N3 = t; }
 
         public override object Clone() => new SmoothTriangle(V1, V2, V3, N1, N2, N3);
+
+        int ITriangleSupportsNormals.N1 { get => N1; set => N1 = value; }
+        int ITriangleSupportsNormals.N2 { get => N2; set => N2 = value; }
+        int ITriangleSupportsNormals.N3 { get => N3; set => N3 = value; }
     }
 }

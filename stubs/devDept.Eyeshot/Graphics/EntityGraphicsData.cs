@@ -9,5 +9,8 @@ namespace devDept.Graphics
     public class EntityGraphicsData : IDisposable
     {
         public virtual void Dispose() { }
+
+        /// <summary>The primitive the buffers hold.</summary>
+        public primitiveType PrimitiveType { get; set; }
     }
 }

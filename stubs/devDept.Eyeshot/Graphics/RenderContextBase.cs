@@ -40,7 +40,7 @@ namespace devDept.Graphics
         public bool LightingEnabled() => m_Lighting;
         public void SetLighting(bool value) { m_Lighting = value; }
 
-        public void SetLineSize(float size, bool force = false, bool setWidth = false) { CurrentLineWidth = size; }
+        public void SetLineSize(float size, bool smooth = false, bool checkHardware = false) { CurrentLineWidth = size; }
         public void SetPointSize(float size, bool force = false, bool setSize = false) { CurrentPointSize = size; }
         public void SetColorWireframe(Color color, bool force = false) { CurrentWireColor = color; }
         public void SetColorMask(colorMaskFlags mask) { CurrentColorMask = mask; }
@@ -101,5 +101,10 @@ namespace devDept.Graphics
         public void SetProjectionMatrix(double[] matrix) { }
         public double[] CurrentProjectionMatrix() => new double[] { 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1 };
         public void SetViewport(Rectangle viewFrame, float nearDepth = 0, float farDepth = 1) { }
+
+        public void Compile(EntityGraphicsData data, DrawCallback draw) { }
+        public void DrawLines(float[] coordinates) { }
+        public void DrawTriangles(IList<Point3D> points) { }
+        public void DrawTriangles(IList<Point3D> points, Vector3D normal) { }
     }
 }

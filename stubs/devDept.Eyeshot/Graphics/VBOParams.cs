@@ -7,5 +7,10 @@ namespace devDept.Graphics
         public float[] vertices;
         public int[] indices;
         public primitiveType primitiveMode;
+
+        public float[] normals;
+        /// <summary>Per-vertex colours, packed bytes.</summary>
+        public byte[] colors;
+        public int numberOfCoordPerVertex = 3;
     }
 }
