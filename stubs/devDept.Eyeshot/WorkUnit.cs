@@ -32,5 +32,8 @@ namespace devDept
 
         /// <summary>Stops the viewport's busy animation; the stand-in viewport draws none.</summary>
         protected void StopContinuousAnimation(BackgroundWorker worker) { }
+
+        /// <summary>Reports the work as done (100%) with a text, when the worker reports progress.</summary>
+        protected void UpdateProgressTo100(string text, BackgroundWorker worker) => UpdateProgress(1, 1, text, worker);
     }
 }

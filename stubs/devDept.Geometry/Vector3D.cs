@@ -113,5 +113,15 @@ namespace devDept.Geometry
         public static Vector3D operator /(Vector3D a, double s) => new Vector3D(a.X / s, a.Y / s, a.Z / s);
         /// <summary>Dot product.</summary>
         public static double operator *(Vector3D a, Vector3D b) => Dot(a, b);
+
+        /// <summary>Angle from the X axis to the vector's projection on the XY plane, counter-clockwise, in [0, 2π); 0 for a vector along Z.</summary>
+        public double AngleInXY
+        {
+            get
+            {
+                double a = Math.Atan2(Y, X);
+                return a < 0 ? a + 2 * Math.PI : a;
+            }
+        }
     }
 }

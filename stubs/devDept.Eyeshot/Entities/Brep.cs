@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using devDept.Geometry;
+using devDept.Serialization;
 
 namespace devDept.Eyeshot.Entities
 {
@@ -43,13 +44,7 @@ namespace devDept.Eyeshot.Entities
 
         protected override IEnumerable<Point3D> GetBoxPoints() => Vertices;
 
-        public override object Clone()
-        {
-            var edges = Edges.Select(e => new Edge(e.Curve == null ? null : (ICurve)((ICloneable)e.Curve).Clone(), e.StartPointIndex, e.EndPointIndex) { Parents = (int[])e.Parents?.Clone() }).ToArray();
-            Func<Face, Face> cloneFace = f => new Face((AnalyticSurf)f.Surface?.Clone(), f.Loops.Select(l => new Loop(l.Segments.Select(s => new OrientedEdge(s.CurveIndex, s.Sense)).ToArray()) { Sense = l.Sense }).ToArray(), f.Sense) { Color = f.Color };
-            var faces = Faces.Select(cloneFace).ToArray();
-            return CopyAttributesTo(new Brep(Vertices.Select(v => (Point3D)v.Clone()).ToArray(), edges, faces, Inners?.Select(shell => shell.Select(cloneFace).ToArray()).ToArray(), Tolerance));
-        }
+        public override object Clone() => new Brep(this, false);
 
         /// <summary>The outer faces, then those of the inner shells.</summary>
         private IEnumerable<Face> AllFaces() => Inners == null ? Faces : Faces.Concat(Inners.SelectMany(shell => shell));
@@ -111,6 +106,9 @@ namespace devDept.Eyeshot.Entities
                 StartPointIndex = startPointIndex;
                 EndPointIndex = endPointIndex;
             }
+
+            /// <summary>Caller's own data carried by the edge (copied with the Brep).</summary>
+            public object EdgeData { get; set; }
         }
 
         /// <summary>A use of an edge in a loop; Sense false walks it from end to start.</summary>
@@ -156,9 +154,31 @@ namespace devDept.Eyeshot.Entities
             public Face(AnalyticSurf surface, Loop loop, bool sense) : this(surface, new[] { loop }, sense) { }
 
             public Face(AnalyticSurf surface, Loop[] loops) : this(surface, loops, true) { }
+
+            /// <summary>Caller's own data carried by the face (copied with the Brep).</summary>
+            public object FaceData { get; set; }
         }
     
         /// <summary>The triangles of the tessellation the segment passes through; this stand-in keeps no tessellation, so there are none.</summary>
         public HitTriangle[] FindClosestTriangle(Transformation trans, Segment3D seg) => new HitTriangle[0];
+
+        // ---- Copy and surrogate construction, as the project's derived Breps call them.
+        /// <summary>A deep copy of another Brep: vertices, edges (curves, parents, data), faces (surfaces, loops, colour, data), attributes.
+        /// regen asks to recompute derived data after the copy; the only derived data here (edge parents) is copied, so nothing is left to recompute.</summary>
+        protected Brep(Brep another, bool regen)
+        {
+            Edges = another.Edges.Select(e => new Edge(e.Curve == null ? null : (ICurve)((ICloneable)e.Curve).Clone(), e.StartPointIndex, e.EndPointIndex)
+                { Parents = (int[])e.Parents?.Clone(), ShellIndex = e.ShellIndex, EdgeData = e.EdgeData }).ToArray();
+            Func<Face, Face> cloneFace = f => new Face((AnalyticSurf)f.Surface?.Clone(), f.Loops.Select(l => new Loop(l.Segments.Select(s => new OrientedEdge(s.CurveIndex, s.Sense)).ToArray()) { Sense = l.Sense }).ToArray(), f.Sense)
+                { Color = f.Color, FaceData = f.FaceData };
+            Faces = another.Faces.Select(cloneFace).ToArray();
+            Inners = another.Inners?.Select(shell => shell.Select(cloneFace).ToArray()).ToArray();
+            Vertices = another.Vertices.Select(v => (Point3D)v.Clone()).ToArray();
+            Tolerance = another.Tolerance;
+            another.CopyAttributesTo(this);
+        }
+
+        /// <summary>Builds the Brep a surrogate holds (its geometry; the common attributes are set by the surrogate).</summary>
+        protected Brep(BrepSurrogate surrogate) : this(surrogate.Vertices, surrogate.Edges, surrogate.Faces, surrogate.Inners, surrogate.Tolerance) { }
     }
 }

@@ -41,5 +41,8 @@ namespace devDept.Serialization
             LineWeight = entity.LineWeight;
             MaterialName = entity.MaterialName;
         }
+
+        /// <summary>The entity colour the ARGB value holds.</summary>
+        public Color Color { get => Color.FromArgb(ColorArgb); set => ColorArgb = value.ToArgb(); }
     }
 }
