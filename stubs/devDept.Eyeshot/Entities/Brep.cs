@@ -163,9 +163,9 @@ namespace devDept.Eyeshot.Entities
         public HitTriangle[] FindClosestTriangle(Transformation trans, Segment3D seg) => new HitTriangle[0];
 
         // ---- Copy and surrogate construction, as the project's derived Breps call them.
-        /// <summary>A deep copy of another Brep: vertices, edges (curves, parents, data), faces (surfaces, loops, colour, data), attributes.
-        /// regen asks to recompute derived data after the copy; the only derived data here (edge parents) is copied, so nothing is left to recompute.</summary>
-        protected Brep(Brep another, bool regen)
+        /// <summary>A copy of another body with its attributes: vertices, edges (curves, parents, data), faces (surfaces, loops, colour, data).
+        /// deep is taken for the tessellation, which this stand-in does not keep.</summary>
+        public Brep(Brep another, bool deep)
         {
             Edges = another.Edges.Select(e => new Edge(e.Curve == null ? null : (ICurve)((ICloneable)e.Curve).Clone(), e.StartPointIndex, e.EndPointIndex)
                 { Parents = (int[])e.Parents?.Clone(), ShellIndex = e.ShellIndex, EdgeData = e.EdgeData }).ToArray();
