@@ -19,5 +19,8 @@ namespace devDept.Eyeshot
         public bool Visible { get; set; } = true;
         public float LineWeight { get; set; } = 1;
         public string MaterialName { get; set; }
+
+        /// <summary>Whether the layer's entities go into an export.</summary>
+        public bool Exportable { get; set; }
     }
 }

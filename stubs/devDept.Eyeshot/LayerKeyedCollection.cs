@@ -12,5 +12,12 @@ namespace devDept.Eyeshot
     public class LayerKeyedCollection : KeyedCollection<Layer>
     {
         public LayerKeyedCollection() : base(l => l.Name) { }
+
+        /// <summary>Adds a new layer of that name and colour; returns its index.</summary>
+        public int Add(string name, Color color)
+        {
+            Add(new Layer(name, color));
+            return Count - 1;
+        }
     }
 }

@@ -20,6 +20,9 @@ namespace devDept.Geometry
             set { if (i == 0) V1 = value; else if (i == 1) V2 = value; else V3 = value; }
         }
 
+        /// <summary>The corner that is neither a nor b (both corners of the triangle).</summary>
+        public int GetThirdVertex(int a, int b) => V1 != a && V1 != b ? V1 : (V2 != a && V2 != b ? V2 : V3);
+
         public virtual void Flip() { var t = V2; V2 = V3; V3 = t; }
 
         public virtual object Clone() => new IndexTriangle(V1, V2, V3);

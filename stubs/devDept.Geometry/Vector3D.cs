@@ -114,6 +114,9 @@ namespace devDept.Geometry
         /// <summary>Dot product.</summary>
         public static double operator *(Vector3D a, Vector3D b) => Dot(a, b);
 
+        /// <summary>Multiplies the vector by s in place.</summary>
+        public void Scale(double s) { X *= s; Y *= s; Z *= s; }
+
         /// <summary>Angle from the X axis to the vector's projection on the XY plane, counter-clockwise, in [0, 2π); 0 for a vector along Z.</summary>
         public double AngleInXY
         {

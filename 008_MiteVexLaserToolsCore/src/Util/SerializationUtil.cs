@@ -23,7 +23,7 @@ namespace MiteVex.LaserTools.Core.Util {
             // Iterate through available assemblies and return the first type 
             // found with a name equal to the specified name.
             return 
-                (from assembly in AppDomain.CurrentDomain.GetAssemblies().Reverse()
+                (from assembly in AppDomain.CurrentDomain.GetAssemblies().AsEnumerable().Reverse()
                     let type = assembly.GetType(name)
                     where type != null
                     select type).FirstOrDefault();
