@@ -149,5 +149,9 @@ namespace devDept.Eyeshot.Entities
             Triangles = deep ? another.Triangles.Select(t => (IndexTriangle)t.Clone()).ToArray() : (IndexTriangle[])another.Triangles.Clone();
             Normals = deep ? another.Normals.Select(n => (Vector3D)n.Clone()).ToArray() : (Vector3D[])another.Normals.Clone();
         }
+
+        /// <summary>Builds the mesh a surrogate holds (nature, vertices, triangles; the common attributes are set by the surrogate).</summary>
+        protected Mesh(devDept.Serialization.MeshSurrogate surrogate)
+            : this(surrogate.Nature, surrogate.Vertices ?? new Point3D[0], surrogate.Triangles ?? new IndexTriangle[0]) { }
     }
 }

@@ -21,5 +21,15 @@ namespace devDept.Eyeshot.Entities
         protected override IEnumerable<Point3D> GetBoxPoints() => Vertices;
 
         public override object Clone() => CopyAttributesTo(new PointCloud(Vertices.Select(v => (Point3D)v.Clone())));
+
+        /// <summary>A copy of another cloud with its attributes (deep: its points copied too, else shared).</summary>
+        public PointCloud(PointCloud another, bool deep)
+        {
+            Vertices = deep ? another.Vertices.Select(v => (Point3D)v.Clone()).ToArray() : (Point3D[])another.Vertices.Clone();
+            another.CopyAttributesTo(this);
+        }
+
+        /// <summary>Builds the cloud a surrogate holds (its points; the common attributes are set by the surrogate).</summary>
+        protected PointCloud(devDept.Serialization.PointCloudSurrogate surrogate) : this(surrogate.Vertices ?? new Point3D[0]) { }
     }
 }
