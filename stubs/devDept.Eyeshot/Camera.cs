@@ -25,12 +25,56 @@ namespace devDept.Eyeshot
             }
         }
         public double FarPlane { get; set; } = 10000;
-        public Point3D Target { get; set; } = new Point3D();
+        public Point3D Target { get => cameraTarget; set => cameraTarget = value; }
         public double Distance { get; set; } = 100;
-        public Point3D Location { get; set; } = new Point3D(0, 0, 100);
+        public Point3D Location { get => cameraLocation; set => cameraLocation = value; }
 
         /// <summary>Tilts the camera by the angle (plain: the view is not turned).</summary>
         public void Tilt(double angle) { }
         public void Tilt(Vector3D axis) { }
+
+        // ---- Look-at state and projection, as camera subclasses use them.
+        protected Point3D cameraLocation = new Point3D(0, 0, 100);
+        protected Point3D cameraTarget = new Point3D();
+        protected Vector3D upVector = new Vector3D(0, 1, 0);
+
+        /// <summary>Vertical field of view of the perspective projection, in degrees.</summary>
+        public double FieldOfView { get; set; } = 50;
+
+        public Camera() { }
+
+        public Camera(Camera another)
+        {
+            ProjectionMode = another.ProjectionMode;
+            NearDistance = another.NearDistance;
+            FarPlane = another.FarPlane;
+            Distance = another.Distance;
+            FieldOfView = another.FieldOfView;
+            cameraLocation = new Point3D(another.cameraLocation);
+            cameraTarget = new Point3D(another.cameraTarget);
+            upVector = new Vector3D(another.upVector.X, another.upVector.Y, another.upVector.Z);
+        }
+
+        /// <summary>Derives the distance to the target from the location and target.</summary>
+        protected void UpdateLocation() { Distance = cameraLocation.DistanceTo(cameraTarget); }
+
+        /// <summary>Recomputes the view matrices (plain renderer: none are kept).</summary>
+        protected void UpdateMatrices() { }
+
+        /// <summary>
+        /// The 4x4 projection matrix (column by column) for the given near and far distances: a perspective frustum of
+        /// FieldOfView, or an orthographic box as high as twice the distance to the target; the view is taken square and the eye position is not used (one eye).
+        /// </summary>
+        protected double[] GetProjectionMatrix(double nearDistance, double farDistance, CameraEyePosType cameraEyePos)
+        {
+            double n = nearDistance, f = farDistance;
+            if (ProjectionMode == projectionType.Orthographic)
+            {
+                double h = Distance;
+                return new double[] { 1 / h, 0, 0, 0, 0, 1 / h, 0, 0, 0, 0, -2 / (f - n), 0, 0, 0, -(f + n) / (f - n), 1 };
+            }
+            double c = 1 / Math.Tan(FieldOfView * Math.PI / 360);
+            return new double[] { c, 0, 0, 0, 0, c, 0, 0, 0, 0, -(f + n) / (f - n), -1, 0, 0, -2 * f * n / (f - n), 0 };
+        }
     }
 }
