@@ -9,5 +9,6 @@ namespace devDept.Eyeshot
         public MaterialKeyedCollection MaterialKeyed { get; } = new MaterialKeyedCollection();
         public LineTypeKeyedCollection LineTypes { get; } = new LineTypeKeyedCollection();
         public TextStyleKeyedCollection TextStyles { get; } = new TextStyleKeyedCollection();
+        public HatchPatternKeyedCollection HatchPatterns { get; } = new HatchPatternKeyedCollection();
     }
 }
