@@ -2,6 +2,7 @@ using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Eyeshot.Translators;
+using devDept.Graphics;
 using devDept.Geometry;
 using devDept.Serialization;
 using System;

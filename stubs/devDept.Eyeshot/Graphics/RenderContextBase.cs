@@ -30,7 +30,7 @@ namespace devDept.Graphics
         public rasterizerStateType CurrentRasterizerState { get; protected set; }
         public shaderType CurrentShader { get; protected set; }
         public IShaderTechnique CurrentShaderTechnique { get; protected set; }
-        public object CurrentEnvironmentMap { get; protected set; }
+        public IEnvironment CurrentEnvironmentMap { get; protected set; }
         public bool FrontFaceCW { get; set; }
         public bool IsDrawingForDepth { get; protected set; }
         public int NumberOfSplits { get; protected set; }

@@ -7,6 +7,7 @@ namespace devDept.Serialization
         Geometry,
         GeometryAndTessellation,
         SketchesAndEntities,
-        Materials
+        Materials,
+        HSF
     }
 }
