@@ -153,5 +153,78 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Builds the mesh a surrogate holds (nature, vertices, triangles; the common attributes are set by the surrogate).</summary>
         protected Mesh(devDept.Serialization.MeshSurrogate surrogate)
             : this(surrogate.Nature, surrogate.Vertices ?? new Point3D[0], surrogate.Triangles ?? new IndexTriangle[0]) { }
+
+        // ---- Primitive meshes: a sphere and an arrow as vertices and triangles.
+        /// <summary>A sphere of the radius about the origin: slices around the Z axis, stacks from pole to pole.</summary>
+        public static Mesh CreateSphere(double radius, int slices, int stacks, natureType nature = natureType.Plain)
+        {
+            var pts = new List<Point3D> { new Point3D(0, 0, radius) };
+            for (int i = 1; i < stacks; i++)
+            {
+                double phi = Math.PI * i / stacks;
+                for (int j = 0; j < slices; j++)
+                {
+                    double th = 2 * Math.PI * j / slices;
+                    pts.Add(new Point3D(radius * Math.Sin(phi) * Math.Cos(th), radius * Math.Sin(phi) * Math.Sin(th), radius * Math.Cos(phi)));
+                }
+            }
+            pts.Add(new Point3D(0, 0, -radius));
+            int south = pts.Count - 1;
+            var tris = new List<IndexTriangle>();
+            Func<int, int, int> at = (ring, j) => 1 + ring * slices + (j % slices);
+            for (int j = 0; j < slices; j++)
+            {
+                tris.Add(new IndexTriangle(0, at(0, j), at(0, j + 1)));
+                for (int i = 0; i < stacks - 2; i++)
+                {
+                    tris.Add(new IndexTriangle(at(i, j), at(i + 1, j), at(i + 1, j + 1)));
+                    tris.Add(new IndexTriangle(at(i, j), at(i + 1, j + 1), at(i, j + 1)));
+                }
+                tris.Add(new IndexTriangle(at(stacks - 2, j), south, at(stacks - 2, j + 1)));
+            }
+            var m = new Mesh(nature, pts, tris);
+            m.UpdateNormals();
+            return m;
+        }
+
+        /// <summary>An arrow from the origin along +Z: a closed stem (cylinder) and a cone tip on it.</summary>
+        public static Mesh CreateArrow(double stemRadius, double stemLength, double tipRadius, double tipLength, int slices, natureType nature)
+            => CreateArrow(new Point3D(), new Vector3D(0, 0, 1), stemRadius, stemLength, tipRadius, tipLength, slices, nature, edgeStyleType.None);
+
+        /// <summary>An arrow from the start point along the direction: a closed stem (cylinder) and a cone tip on it.</summary>
+        public static Mesh CreateArrow(Point3D start, Vector3D direction, double stemRadius, double stemLength, double tipRadius, double tipLength, int slices, natureType nature, edgeStyleType edgeStyle)
+        {
+            var w = new Vector3D(direction.X, direction.Y, direction.Z);
+            w.Normalize();
+            // Two unit axes across the direction.
+            var u = Math.Abs(w.X) < 0.9 ? Vector3D.Cross(w, new Vector3D(1, 0, 0)) : Vector3D.Cross(w, new Vector3D(0, 1, 0));
+            u.Normalize();
+            var v = Vector3D.Cross(w, u);
+            Func<double, double, double, Point3D> pt = (x, y, z) => new Point3D(start.X + u.X * x + v.X * y + w.X * z, start.Y + u.Y * x + v.Y * y + w.Y * z, start.Z + u.Z * x + v.Z * y + w.Z * z);
+            var pts = new List<Point3D> { pt(0, 0, 0) };
+            foreach (var (r, z) in new[] { (stemRadius, 0.0), (stemRadius, stemLength), (tipRadius, stemLength) })
+                for (int j = 0; j < slices; j++)
+                {
+                    double th = 2 * Math.PI * j / slices;
+                    pts.Add(pt(r * Math.Cos(th), r * Math.Sin(th), z));
+                }
+            pts.Add(pt(0, 0, stemLength + tipLength));
+            int apex = pts.Count - 1;
+            Func<int, int, int> at = (ring, j) => 1 + ring * slices + (j % slices);
+            var tris = new List<IndexTriangle>();
+            for (int j = 0; j < slices; j++)
+            {
+                tris.Add(new IndexTriangle(0, at(0, j + 1), at(0, j)));
+                for (int ring = 0; ring < 2; ring++)
+                {
+                    tris.Add(new IndexTriangle(at(ring, j), at(ring, j + 1), at(ring + 1, j + 1)));
+                    tris.Add(new IndexTriangle(at(ring, j), at(ring + 1, j + 1), at(ring + 1, j)));
+                }
+                tris.Add(new IndexTriangle(at(2, j), at(2, j + 1), apex));
+            }
+            var m = new Mesh(nature, pts, tris) { EdgeStyle = edgeStyle };
+            m.UpdateNormals();
+            return m;
+        }
     }
 }
