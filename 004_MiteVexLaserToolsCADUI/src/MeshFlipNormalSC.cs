@@ -1,135 +1,18 @@
-using DevExpress.XtraVerticalGrid;
-using MiteVex.LaserTools.Core.UI;
-
 namespace MiteVex.LaserTools.CAD.UI
 {
     /// <summary>
     /// Side panel for MeshFlipNormalCommand: shows its selection steps and lets the feature definition's values
     /// be edited in a property grid.
     /// </summary>
-    public class MeshFlipNormalSC : CommandSideControlBase
+    public class MeshFlipNormalSC : SelectionDefinitionSC
     {
-        private System.ComponentModel.IContainer components = null;
-        private DevExpress.XtraLayout.LayoutControl layoutControl1;
-        private DevExpress.XtraLayout.LayoutControlGroup Root;
-        private Core.UI.Controls.UCSelectionSequence m_UCSelectionSequence;
-        private PropertyGridControl m_PropGridDefinition;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
-
-        public MeshFlipNormalSC()
-        {
-            InitializeComponent();
-        }
-
         public MeshFlipNormalCommand Command => m_Command as MeshFlipNormalCommand;
 
         protected override void OnCommandSet()
         {
             base.OnCommandSet();
 
-            m_UCSelectionSequence.Sequence = Command.SelectionSequence;
-            m_PropGridDefinition.SelectedObject = Command.Definition;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
-            this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
-            this.m_UCSelectionSequence = new MiteVex.LaserTools.Core.UI.Controls.UCSelectionSequence();
-            this.m_PropGridDefinition = new DevExpress.XtraVerticalGrid.PropertyGridControl();
-            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
-            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
-            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
-            this.layoutControl1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.Root)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.m_PropGridDefinition)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).BeginInit();
-            this.SuspendLayout();
-            // 
-            // layoutControl1
-            // 
-            this.layoutControl1.Controls.Add(this.m_UCSelectionSequence);
-            this.layoutControl1.Controls.Add(this.m_PropGridDefinition);
-            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.layoutControl1.Location = new System.Drawing.Point(0, 0);
-            this.layoutControl1.Name = "layoutControl1";
-            this.layoutControl1.Root = this.Root;
-            this.layoutControl1.Size = new System.Drawing.Size(315, 607);
-            this.layoutControl1.TabIndex = 1;
-            // 
-            // Root
-            // 
-            this.Root.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.False;
-            this.Root.GroupBordersVisible = false;
-            this.Root.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
-            this.layoutControlItem1,
-            this.layoutControlItem2});
-            this.Root.Name = "Root";
-            this.Root.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
-            this.Root.Size = new System.Drawing.Size(315, 607);
-            this.Root.TextVisible = false;
-            // 
-            // m_UCSelectionSequence
-            // 
-            this.m_UCSelectionSequence.AutoScroll = true;
-            this.m_UCSelectionSequence.Location = new System.Drawing.Point(2, 2);
-            this.m_UCSelectionSequence.Margin = new System.Windows.Forms.Padding(0);
-            this.m_UCSelectionSequence.Name = "m_UCSelectionSequence";
-            this.m_UCSelectionSequence.Sequence = null;
-            this.m_UCSelectionSequence.Size = new System.Drawing.Size(311, 212);
-            this.m_UCSelectionSequence.TabIndex = 5;
-            this.m_UCSelectionSequence.TextAlignment = System.Drawing.StringAlignment.Near;
-            // 
-            // m_PropGridDefinition
-            // 
-            this.m_PropGridDefinition.Location = new System.Drawing.Point(2, 218);
-            this.m_PropGridDefinition.Name = "m_PropGridDefinition";
-            this.m_PropGridDefinition.Size = new System.Drawing.Size(311, 387);
-            this.m_PropGridDefinition.TabIndex = 6;
-            // 
-            // layoutControlItem1
-            // 
-            this.layoutControlItem1.Control = this.m_UCSelectionSequence;
-            this.layoutControlItem1.Location = new System.Drawing.Point(0, 0);
-            this.layoutControlItem1.Name = "layoutControlItem1";
-            this.layoutControlItem1.Size = new System.Drawing.Size(315, 216);
-            this.layoutControlItem1.TextVisible = false;
-            // 
-            // layoutControlItem2
-            // 
-            this.layoutControlItem2.Control = this.m_PropGridDefinition;
-            this.layoutControlItem2.Location = new System.Drawing.Point(0, 216);
-            this.layoutControlItem2.Name = "layoutControlItem2";
-            this.layoutControlItem2.Size = new System.Drawing.Size(315, 391);
-            this.layoutControlItem2.TextVisible = false;
-            // 
-            // MeshFlipNormalSC
-            // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
-            this.Controls.Add(this.layoutControl1);
-            this.Name = "MeshFlipNormalSC";
-            this.Size = new System.Drawing.Size(315, 637);
-            this.Controls.SetChildIndex(this.layoutControl1, 0);
-            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
-            this.layoutControl1.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.Root)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.m_PropGridDefinition)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).EndInit();
-            this.ResumeLayout(false);
-            this.PerformLayout();
+            ShowSelectionAndDefinition(Command.SelectionSequence, Command.Definition);
         }
     }
 }
