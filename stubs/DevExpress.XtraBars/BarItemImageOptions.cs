@@ -19,6 +19,8 @@ namespace DevExpress.XtraBars
 
         public Size SvgImageSize { get; set; }
 
+        public DevExpress.Utils.DxImageUri ImageUri { get; } = new DevExpress.Utils.DxImageUri();
+
         public int LargeImageIndex { get; set; } = -1;
 
         public DevExpress.Utils.DefaultBoolean AllowGlyphSkinning { get; set; }

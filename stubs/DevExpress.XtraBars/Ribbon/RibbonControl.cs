@@ -54,6 +54,8 @@ namespace DevExpress.XtraBars.Ribbon
 
         public int OptionsMenuMinWidth { get; set; }
 
+        public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
+
         public bool AutoSizeItems { get; set; }
 
         public DefaultBoolean ShowApplicationButton { get; set; }

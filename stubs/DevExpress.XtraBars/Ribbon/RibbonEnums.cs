@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's ribbon enums: ribbon style, MDI merge style, page group state and items layout (kept).
+// Stand-in for DevExpress's ribbon enums: ribbon style, MDI merge style, page group state, items layout and quick access toolbar place (kept).
 namespace DevExpress.XtraBars.Ribbon
 {
     public enum RibbonControlStyle
@@ -32,5 +32,13 @@ namespace DevExpress.XtraBars.Ribbon
         OneRow = 1,
         TwoRows = 2,
         ThreeRows = 3
+    }
+
+    public enum RibbonQuickAccessToolbarLocation
+    {
+        Default = 0,
+        Above = 1,
+        Below = 2,
+        Hidden = 3
     }
 }

@@ -1,9 +1,9 @@
-// Stand-in for DevExpress's RibbonForm: a Windows Forms Form that holds a ribbon and status bar.
-using System.Windows.Forms;
+// Stand-in for DevExpress's RibbonForm: an XtraForm that holds a ribbon and status bar.
+using DevExpress.XtraEditors;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public class RibbonForm : Form
+    public class RibbonForm : XtraForm
     {
         public RibbonControl Ribbon { get; set; }
 
