@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
-using static MiteVex.LaserTools.Core.BrepFaceToFaceAdjacency;
 
 namespace MiteVex.LaserTools.Core.Geometry {
     /// <summary>

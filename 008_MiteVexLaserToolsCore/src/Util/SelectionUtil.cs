@@ -8,7 +8,6 @@ using devDept.Geometry;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Resources;
-using static MiteVex.LaserTools.Core.PubSubAppEvent.PubSubAppEvent;
 using Point = System.Drawing.Point;
 using Rectangle = System.Drawing.Rectangle;
 

@@ -9,5 +9,14 @@ namespace MiteVex.LaserTools.Core.Entities.Interactive
         public InteractiveCone(DocumentModel model, Geometry.Frame rootFrame, System.Drawing.Color entityColor) : base(model, rootFrame, entityColor)
         {
         }
+
+        public override void UnregisterManipulators()
+        {
+            Model.OriginManager.Remove(Manipulators, true);
+        }
+
+        public override void UpdateEntities()
+        {
+        }
     }
 }

@@ -35,6 +35,11 @@ namespace MiteVex.LaserTools.Core.Entities.Interactive
             Manipulators.Add(ss);
         }
 
+        public override void UnregisterManipulators()
+        {
+            Model.OriginManager.Remove(Manipulators, true);
+        }
+
         public override void UpdateEntities()
         {
             // A new body is built on each call from the current Radius and Length.
