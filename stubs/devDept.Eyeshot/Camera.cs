@@ -76,5 +76,33 @@ namespace devDept.Eyeshot
             double c = 1 / Math.Tan(FieldOfView * Math.PI / 360);
             return new double[] { c, 0, 0, 0, 0, c, 0, 0, 0, 0, -(f + n) / (f - n), -1, 0, 0, -2 * f * n / (f - n), 0 };
         }
+        /// <summary>Unit vector from the target to the camera location.</summary>
+        public Vector3D ViewNormal { get { var n = cameraLocation - cameraTarget; n.Normalize(); return n; } }
+        /// <summary>Near clipping distance (as NearDistance).</summary>
+        public double Near { get => NearDistance; set => NearDistance = value; }
+        /// <summary>Far clipping distance (as FarPlane).</summary>
+        public double Far { get => FarPlane; set => FarPlane = value; }
+
+        /// <summary>The camera's frame: origin at its location, Z from the target to the eye, Y the up direction made square to Z, X = Y x Z.</summary>
+        public void GetFrame(out Point3D origin, out Vector3D xAxis, out Vector3D yAxis, out Vector3D zAxis)
+        {
+            origin = new Point3D(cameraLocation);
+            zAxis = cameraLocation - cameraTarget;
+            if (!zAxis.Normalize()) zAxis = Vector3D.AxisZ;
+            xAxis = Vector3D.Cross(upVector, zAxis);
+            if (!xAxis.Normalize()) xAxis = Vector3D.AxisX;
+            yAxis = Vector3D.Cross(zAxis, xAxis);
+        }
+
+        /// <summary>The 4x4 view matrix (column by column) that takes world points into the camera frame.</summary>
+        public double[] ModelViewMatrix
+        {
+            get
+            {
+                GetFrame(out Point3D o, out Vector3D x, out Vector3D y, out Vector3D z);
+                var t = o.AsVector;
+                return new double[] { x.X, y.X, z.X, 0, x.Y, y.Y, z.Y, 0, x.Z, y.Z, z.Z, 0, -Vector3D.Dot(x, t), -Vector3D.Dot(y, t), -Vector3D.Dot(z, t), 1 };
+            }
+        }
     }
 }

@@ -12,6 +12,7 @@ namespace devDept.Eyeshot
     public enum CameraEyePosType
     {
         Front,
-        Back
+        Back,
+        Center
     }
 }

@@ -11,5 +11,9 @@ namespace devDept.Eyeshot
 {
     public class DrawEntitiesParams : DrawParams
     {
+        /// <summary>What each entity of the list is drawn with.</summary>
+        public DrawParams DrawParams { get; set; }
+        /// <summary>The viewport control drawing the list.</summary>
+        public devDept.Eyeshot.Control.Workspace Workspace { get; set; }
     }
 }

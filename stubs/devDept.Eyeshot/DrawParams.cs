@@ -9,7 +9,14 @@ using devDept.Graphics;
 
 namespace devDept.Eyeshot
 {
-    public class DrawParams : RenderParams
+    public class DrawParams
     {
+        public RenderContextBase RenderContext { get; set; }
+        public Transformation Transformation { get; set; }
+        public devDept.Eyeshot.Control.Viewport Viewport { get; set; }
+        public ShaderParameters ShaderParams { get; set; } = new ShaderParameters();
+        public bool Selected { get; set; }
+        /// <summary>True while planar reflections are drawn.</summary>
+        public bool PlanarReflections { get; set; }
     }
 }

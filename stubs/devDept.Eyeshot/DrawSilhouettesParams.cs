@@ -11,5 +11,7 @@ namespace devDept.Eyeshot
 {
     public class DrawSilhouettesParams : DrawParams
     {
+        /// <summary>Model-view-projection matrix the silhouettes are drawn with (column by column).</summary>
+        public double[] ModelViewProj { get; set; }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for devDept Eyeshot's RenderParams: what an entity is rendered with (plain renderer).
+// Stand-in for devDept Eyeshot's RenderParams: what an entity is rendered with, materials included (plain renderer).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -9,12 +9,7 @@ using devDept.Graphics;
 
 namespace devDept.Eyeshot
 {
-    public class RenderParams
+    public class RenderParams : DrawParams
     {
-        public RenderContextBase RenderContext { get; set; }
-        public Transformation Transformation { get; set; }
-        public devDept.Eyeshot.Control.Viewport Viewport { get; set; }
-        public ShaderParameters ShaderParams { get; set; } = new ShaderParameters();
-        public bool Selected { get; set; }
     }
 }

@@ -17,5 +17,17 @@ namespace devDept.Eyeshot
 
         public Transformation Transformation { get; set; }
         public BlockKeyedCollection Blocks { get; set; }
+
+        private readonly System.Collections.Generic.Stack<Transformation> saved = new System.Collections.Generic.Stack<Transformation>();
+
+        /// <summary>Enters a block reference: the current transformation is kept and followed by the given one.</summary>
+        public void PushTransformation(Transformation transformation)
+        {
+            saved.Push(Transformation);
+            Transformation = Transformation == null ? transformation : Transformation * transformation;
+        }
+
+        /// <summary>Leaves the block reference entered last: the transformation before it comes back.</summary>
+        public void PopTransformation() => Transformation = saved.Pop();
     }
 }

@@ -24,12 +24,50 @@ namespace devDept.Eyeshot.Control
         public List<Entity> Entities { get; } = new List<Entity>();
         public int Size { get; set; }
         public string LabelOrigin { get; set; }
-        public string LabelX { get; set; }
-        public string LabelY { get; set; }
-        public string LabelZ { get; set; }
+        public string LabelAxisX { get; set; }
+        public string LabelAxisY { get; set; }
+        public string LabelAxisZ { get; set; }
         public bool Lighting { get; set; }
 
         public OriginSymbol() { }
+
+        // ---- Interaction state and drawing helpers, as derived symbols use them.
+        /// <summary>The symbol mesh under the mouse or being dragged; null for none.</summary>
+        public Entity PickedEntity { get; set; }
+        public bool Dragging { get; set; }
+        /// <summary>The viewport the symbol is drawn in.</summary>
+        public Viewport ParentViewport { get; set; }
+        public Color EdgeColor { get; set; } = Color.Black;
+        /// <summary>Scale the labels are drawn at.</summary>
+        public double LabelScale { get; set; } = 1;
+        /// <summary>Zoom-dependent scale of the symbol; 0 for none (the symbol is drawn by Transformation alone).</summary>
+        protected double currentScale;
+        /// <summary>Projection matrix of the last draw (column by column); null before the first.</summary>
+        protected double[] projMatrix;
+        /// <summary>The label at the symbol origin.</summary>
+        protected Labels.Label osLabelOrigin = new OriginLabel();
+
+        /// <summary>Transformation followed by the zoom-dependent scale, when there is one.</summary>
+        public Transformation GetFullTransformation()
+        {
+            var t = Transformation ?? new Identity();
+            return currentScale != 0 ? t * new Scaling(currentScale) : t;
+        }
+
+        /// <summary>The scale the symbol is drawn at, in both screen directions.</summary>
+        public SizeF GetScalingLevel()
+        {
+            float s = currentScale != 0 ? (float)currentScale : 1f;
+            return new SizeF(s, s);
+        }
+
+        /// <summary>Draws the visible meshes (plain renderer: nothing to draw).</summary>
+        protected void DrawPlain(RenderParams data) { }
+
+        /// <summary>Draws edges and silhouettes of the visible meshes (plain renderer: nothing to draw).</summary>
+        protected void DrawEdgesAndSilho(RenderParams data) { }
+
+        private sealed class OriginLabel : Labels.Label { }
 
         /// <summary>
         /// A symbol of the size: a ball at the origin in the origin colour and one arrow per axis in the axis colour,
@@ -41,7 +79,7 @@ namespace devDept.Eyeshot.Control
         {
             Size = size;
             StyleMode = styleMode;
-            LabelOrigin = labelOrigin; LabelX = labelX; LabelY = labelY; LabelZ = labelZ;
+            LabelOrigin = labelOrigin; LabelAxisX = labelX; LabelAxisY = labelY; LabelAxisZ = labelZ;
             Visible = visible;
             Transformation = transformation;
             Lighting = lighting;

@@ -160,7 +160,7 @@ namespace devDept.Eyeshot.Entities
         }
     
         /// <summary>The triangles of the tessellation the segment passes through; this stand-in keeps no tessellation, so there are none.</summary>
-        public HitTriangle[] FindClosestTriangle(Transformation trans, Segment3D seg) => new HitTriangle[0];
+        public List<HitTriangle> FindClosestTriangle(Transformation trans, Segment3D seg) => new List<HitTriangle>();
 
         // ---- Copy and surrogate construction, as the project's derived Breps call them.
         /// <summary>A copy of another body with its attributes: vertices, edges (curves, parents, data), faces (surfaces, loops, colour, data).

@@ -99,7 +99,7 @@ namespace devDept.Eyeshot.Entities
         });
     
         /// <summary>The triangles the segment passes through, nearest to its start first (the mesh placed by trans, when given).</summary>
-        public HitTriangle[] FindClosestTriangle(Transformation trans, Segment3D seg)
+        public List<HitTriangle> FindClosestTriangle(Transformation trans, Segment3D seg)
         {
             var hits = new List<HitTriangle>();
             var d = seg.P1 - seg.P0;
@@ -123,7 +123,7 @@ namespace devDept.Eyeshot.Entities
                 if (s < 0 || s > 1) continue;
                 hits.Add(new HitTriangle(this, i, seg.P0 + d * s));
             }
-            return hits.OrderBy(h => h.IntersectionPoint.DistanceTo(seg.P0)).ToArray();
+            return hits.OrderBy(h => h.IntersectionPoint.DistanceTo(seg.P0)).ToList();
         }
 
         /// <summary>Which edges of the triangles are drawn.</summary>

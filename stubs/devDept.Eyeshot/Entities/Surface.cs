@@ -20,6 +20,6 @@ namespace devDept.Eyeshot.Entities
         public virtual Brep ConvertToBrep() => throw new InvalidOperationException("This surface has no geometry to convert.");
     
         /// <summary>The triangles of the tessellation the segment passes through; this stand-in keeps no tessellation, so there are none.</summary>
-        public HitTriangle[] FindClosestTriangle(Transformation trans, Segment3D seg) => new HitTriangle[0];
+        public List<HitTriangle> FindClosestTriangle(Transformation trans, Segment3D seg) => new List<HitTriangle>();
     }
 }
