@@ -30,6 +30,6 @@ namespace devDept.Geometry
 
         public double Area => Math.Abs(SignedArea);
         public bool IsOrientedClockwise() => SignedArea < 0;
-        public void Reverse() => Points = Points.Reverse().ToArray();
+        public void Reverse() => Points = Enumerable.Reverse(Points).ToArray();
     }
 }

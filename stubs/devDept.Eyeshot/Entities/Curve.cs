@@ -62,7 +62,7 @@ namespace devDept.Eyeshot.Entities
         {
             Array.Reverse(ControlPoints);
             double a = KnotVector[0], b = KnotVector[KnotVector.Length - 1];
-            KnotVector = KnotVector.Reverse().Select(k => a + b - k).ToArray();
+            KnotVector = Enumerable.Reverse(KnotVector).Select(k => a + b - k).ToArray();
         }
 
         public bool ClosestPointTo(Point3D point, out double t)
