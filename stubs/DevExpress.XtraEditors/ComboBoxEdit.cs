@@ -14,6 +14,9 @@ namespace DevExpress.XtraEditors
             Properties = new RepositoryItemComboBox();
             Properties.Items.Attach(this);
             Properties.Changed += (sender, e) => ApplyProperties();
+            // Items are shown with the text the CustomItemDisplayText handlers give them.
+            FormattingEnabled = true;
+            Format += (sender, e) => e.Value = Properties.GetItemDisplayText(this, e.ListItem);
         }
 
         public event EventHandler EditValueChanged;

@@ -15,6 +15,18 @@ namespace devDept.Eyeshot
         public float Reflectivity { get; set; }
         public byte[] TextureImage { get; set; }
 
+        // Encoded images (like TextureImage) for the environment (reflection) map and the alpha (transparency) map.
+        public byte[] EnvironmentImage { get; set; }
+        public byte[] AlphaImage { get; set; }
+
+        // Physical properties: density in kg/m³; thermal expansion coefficient in 1/K; yield strength, elastic (Young's) and shear modulus in Pa.
+        public double Density { get; set; }
+        public double ThermalExpansionCoefficient { get; set; }
+        public double YieldStrength { get; set; }
+        public double PoissonsRatio { get; set; }
+        public double ElasticModulus { get; set; }
+        public double ShearModulus { get; set; }
+
         public Material(string name) { Name = name; }
 
         public Material(string name, byte[] textureImage) : this(name) { TextureImage = textureImage; }

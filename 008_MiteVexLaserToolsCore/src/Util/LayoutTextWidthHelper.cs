@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Customization;
 
 namespace MiteVex.LaserTools.Core.Util
 {

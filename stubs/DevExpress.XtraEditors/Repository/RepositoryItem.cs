@@ -55,6 +55,25 @@ namespace DevExpress.XtraEditors.Repository
 
         public string Name { get; set; }
 
+        // Raised by the editor this item belongs to when its value changes (the editor's own EditValueChanged fires as well).
+        public event EventHandler EditValueChanged;
+
+        // Raised to let a handler replace an edit value by the form it is shown in.
+        public event ConvertEditValueEventHandler FormatEditValue;
+
+        internal void RaiseEditValueChanged(object editor)
+        {
+            EditValueChanged?.Invoke(editor, EventArgs.Empty);
+        }
+
+        // The value as it is shown: the FormatEditValue handlers may replace it.
+        internal object RaiseFormatEditValue(object editor, object value)
+        {
+            var e = new ConvertEditValueEventArgs(value);
+            FormatEditValue?.Invoke(editor, e);
+            return e.Value;
+        }
+
         public virtual Drawing.BaseEditPainter CreatePainter()
         {
             return new Drawing.BaseEditPainter();

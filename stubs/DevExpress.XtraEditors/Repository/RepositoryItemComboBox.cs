@@ -10,5 +10,15 @@ namespace DevExpress.XtraEditors.Repository
         public int DropDownRows { get; set; } = 7;
 
         public bool AllowDropDownWhenReadOnly { get; set; }
+
+        // Lets a handler set the text a list item is shown with.
+        public event CustomItemDisplayTextEventHandler CustomItemDisplayText;
+
+        internal string GetItemDisplayText(object editor, object value)
+        {
+            var e = new CustomItemDisplayTextEventArgs(value, System.Convert.ToString(value));
+            CustomItemDisplayText?.Invoke(editor, e);
+            return e.DisplayText;
+        }
     }
 }
