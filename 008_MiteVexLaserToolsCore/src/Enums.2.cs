@@ -9,7 +9,8 @@ namespace MiteVex.LaserTools.Core {
         Disabled = 0x0,
         ByPick = 0x1,
         ByBox = 0x2,
-        ByPoly = 0x4
+        ByPoly = 0x4,
+        SmartSelect = 0x8
     }
 
     /// <summary>

@@ -11,6 +11,12 @@ namespace DevExpress.Utils
 
         public Font Font { get; set; }
 
+        // The font the appearance shows text in: its own, else the default font.
+        public Font GetFont()
+        {
+            return Font ?? SystemFonts.DefaultFont;
+        }
+
         public Color ForeColor { get; set; }
 
         public Color BackColor { get; set; }

@@ -22,6 +22,23 @@ namespace DevExpress.XtraEditors
 
         public int ImageToTextIndent { get; set; }
 
+        // Where the image stands beside the caption.
+        public ImageAlignToText ImageToTextAlignment
+        {
+            get { return m_ImageToTextAlignment; }
+            set
+            {
+                m_ImageToTextAlignment = value;
+                string name = value.ToString();
+                m_Button.TextImageRelation = value == ImageAlignToText.None ? TextImageRelation.Overlay
+                    : name.StartsWith("Right") ? TextImageRelation.TextBeforeImage
+                    : name.StartsWith("Left") ? TextImageRelation.ImageBeforeText
+                    : name.StartsWith("Top") ? TextImageRelation.ImageAboveText : TextImageRelation.TextAboveImage;
+            }
+        }
+
+        private ImageAlignToText m_ImageToTextAlignment;
+
         public Image Image
         {
             get { return m_Button.Image; }

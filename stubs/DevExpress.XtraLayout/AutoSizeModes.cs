@@ -7,6 +7,7 @@ namespace DevExpress.XtraLayout
         UseMinAndMaxSize = 1,
         ResizeToMinSize = 2,
         UseMinimumSize = 3,
-        UseMaximumSize = 4
+        UseMaximumSize = 4,
+        UseMinSizeAsMaxSize = 5
     }
 }

@@ -70,6 +70,48 @@ namespace DevExpress.XtraLayout
         }
 
         /// <summary>
+        /// Removes all items from the root group; with disposeControls the controls they held are
+        /// taken off this control and disposed. (Hidden items are items too, so clearHiddenItems
+        /// changes nothing here.)
+        /// </summary>
+        public void Clear(bool clearHiddenItems, bool disposeControls)
+        {
+            if (m_Root == null)
+                return;
+            var controls = new System.Collections.Generic.List<Control>();
+            CollectControls(m_Root, controls);
+            BeginUpdate();
+            try
+            {
+                while (m_Root.Items.Count > 0)
+                    m_Root.Items.RemoveAt(m_Root.Items.Count - 1);
+                if (disposeControls)
+                {
+                    foreach (Control control in controls)
+                    {
+                        Controls.Remove(control);
+                        control.Dispose();
+                    }
+                }
+            }
+            finally
+            {
+                EndUpdate();
+            }
+        }
+
+        private static void CollectControls(LayoutControlGroup group, System.Collections.Generic.List<Control> controls)
+        {
+            foreach (BaseLayoutItem item in group.Items)
+            {
+                if (item is LayoutControlItem controlItem && controlItem.Control != null)
+                    controls.Add(controlItem.Control);
+                else if (item is LayoutControlGroup child)
+                    CollectControls(child, controls);
+            }
+        }
+
+        /// <summary>
         /// Lays the items out again after they changed.
         /// </summary>
         public void LayoutChanged()

@@ -6,7 +6,7 @@ using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraLayout
 {
-    public class LayoutControlGroup : BaseLayoutItem
+    public class LayoutControlGroup : LayoutGroup
     {
         private const int DefaultItemHeight = 26;
         private bool m_Expanded = true;
@@ -16,7 +16,9 @@ namespace DevExpress.XtraLayout
             Items = new LayoutGroupItemCollection(this);
         }
 
-        public LayoutGroupItemCollection Items { get; }
+        public override LayoutGroupItemCollection Items { get; }
+
+        public GroupStyle GroupStyle { get; set; } = GroupStyle.Default;
 
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; } = DefaultBoolean.Default;
 

@@ -5,6 +5,6 @@ namespace DevExpress.XtraLayout
 {
     public class OptionsCustomizationForm
     {
-        public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
+        public Rectangle? DesignTimeCustomizationFormPositionAndSize { get; set; }
     }
 }

@@ -127,6 +127,11 @@ namespace DevExpress.XtraTreeList
             return base.GetNodeAt(point)?.Tag as TreeListNode;
         }
 
+        public TreeListHitInfo CalcHitInfo(Point point)
+        {
+            return new TreeListHitInfo(GetNodeAt(point));
+        }
+
         public new TreeListNode GetNodeAt(int x, int y)
         {
             return GetNodeAt(new Point(x, y));

@@ -47,6 +47,13 @@ namespace DevExpress.XtraTreeList
             m_TreeList.OnSelectionChanged();
         }
 
+        // Selects the node (the stand-in selects whole nodes, whatever the column).
+        public void SelectCell(TreeListNode node, Columns.TreeListColumn column)
+        {
+            if (node != null && !Contains(node))
+                Add(node);
+        }
+
         public void Set(TreeListNode node)
         {
             m_Nodes.Clear();

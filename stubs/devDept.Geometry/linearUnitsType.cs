@@ -10,6 +10,10 @@ namespace devDept.Geometry
         Decimeters,
         Meters,
         Inches,
-        Feet
+        Feet,
+        Microns,
+        Mils,
+        Microinches,
+        Unspecified
     }
 }

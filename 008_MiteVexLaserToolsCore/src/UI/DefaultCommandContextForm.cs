@@ -118,7 +118,7 @@ namespace MiteVex.LaserTools.Core.UI
 		        {
 			        // Selection sets are hidden in SmartSelect mode or when AllowSelectionSets is
 			        // false.
-			        if (viewport.SelectionMgr.Mode == SelectMode.SmartSelect || !AllowSelectionSets)
+			        if (viewport.SelectionMgr.Mode == SelectionModes.SmartSelect || !AllowSelectionSets)
 			        {
 				        m_LCILoadSelectionSet.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 				        m_LCISaveSelectionSet.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;

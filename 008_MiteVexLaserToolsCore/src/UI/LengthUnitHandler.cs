@@ -18,16 +18,16 @@ namespace MiteVex.LaserTools.Core.UI
 		private static readonly Dictionary<linearUnitsType, string> s_LinearUnitsToString
 			= new Dictionary<linearUnitsType, string>
 			{
-				{ linearUnitsType.centimeters, "cm" },
-				{ linearUnitsType.decimeters, "dm" },
-				{ linearUnitsType.meters, "m" },
-				{ linearUnitsType.millimeters, "mm" },
-				{ linearUnitsType.microns, "μm" },
-				{ linearUnitsType.feet, "ft" },
-				{ linearUnitsType.inches, "in" },
-				{ linearUnitsType.mils, "mil" },
-				{ linearUnitsType.microInches, "μin" },
-				{ linearUnitsType.unspecified, "ul" }
+				{ linearUnitsType.Centimeters, "cm" },
+				{ linearUnitsType.Decimeters, "dm" },
+				{ linearUnitsType.Meters, "m" },
+				{ linearUnitsType.Millimeters, "mm" },
+				{ linearUnitsType.Microns, "μm" },
+				{ linearUnitsType.Feet, "ft" },
+				{ linearUnitsType.Inches, "in" },
+				{ linearUnitsType.Mils, "mil" },
+				{ linearUnitsType.Microinches, "μin" },
+				{ linearUnitsType.Unspecified, "ul" }
 			};
 
 		/// <summary>
@@ -36,8 +36,8 @@ namespace MiteVex.LaserTools.Core.UI
 		private static readonly Dictionary<angularUnitsType, string> s_AngularUnitsToString
 			= new Dictionary<angularUnitsType, string>
 			{
-				{ angularUnitsType.degrees, "°" },
-				{ angularUnitsType.radians, "rad" }
+				{ angularUnitsType.DecimalDegrees, "°" },
+				{ angularUnitsType.Radians, "rad" }
 			};
 
 		/// <summary>
@@ -117,7 +117,7 @@ namespace MiteVex.LaserTools.Core.UI
 			var linearUnits = doc.LinearUnits;
 			// Only the linear unit comes from the document. Angles are always degrees and time is
 			// always minutes.
-			var angularUnits = angularUnitsType.degrees;
+			var angularUnits = angularUnitsType.DecimalDegrees;
 			var timeUnits = TimeUnits.Minutes;
 
 			ApplyUnits(controls, lengthDecimals, linearUnits, angularDecimals, angularUnits, timeUnits, recurse);
@@ -127,7 +127,7 @@ namespace MiteVex.LaserTools.Core.UI
 		{
 			// Same fixed degrees and minutes as the collection overload.
 			var linearUnits = doc.LinearUnits;
-			var angularUnits = angularUnitsType.degrees;
+			var angularUnits = angularUnitsType.DecimalDegrees;
 			var timeUnits = TimeUnits.Minutes;
 			ApplyUnits(control, lengthDecimals, linearUnits, angularDecimals, angularUnits, timeUnits, recurse);
 		}

@@ -6,5 +6,10 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemTextEdit : RepositoryItem
     {
         public MaskSettings MaskSettings { get; } = new MaskSettings();
+
+        public MaskProperties Mask { get; } = new MaskProperties();
+
+        // Whether Enter takes the typed text as the value (the stand-in's SpinEdit always does).
+        public bool ValidateOnEnterKey { get; set; }
     }
 }

@@ -164,7 +164,7 @@ namespace MiteVex.LaserTools.Core.UI.Controls
             this.m_DIMinEdgeLength.SpeedInput = false;
             this.m_DIMinEdgeLength.StyleController = this.layoutControl2;
             this.m_DIMinEdgeLength.TabIndex = 5;
-            this.m_DIMinEdgeLength.UsedUnit = MiteVex.LaserTools.Core.UI.Controls.UnitTypes.Linear;
+            this.m_DIMinEdgeLength.UsedUnit = MiteVex.LaserTools.Core.UI.UnitTypes.Linear;
             this.m_DIMinEdgeLength.Value = 0.5D;
             this.m_DIMinEdgeLength.ValueChanged += new System.EventHandler(this.m_DIMinEdgeLength_ValueChanged);
             // 
@@ -194,7 +194,7 @@ namespace MiteVex.LaserTools.Core.UI.Controls
             this.numberInputControlMeshAngleTol.SpeedInput = false;
             this.numberInputControlMeshAngleTol.StyleController = this.layoutControl2;
             this.numberInputControlMeshAngleTol.TabIndex = 0;
-            this.numberInputControlMeshAngleTol.UsedUnit = MiteVex.LaserTools.Core.UI.Controls.UnitTypes.Angular;
+            this.numberInputControlMeshAngleTol.UsedUnit = MiteVex.LaserTools.Core.UI.UnitTypes.Angular;
             this.numberInputControlMeshAngleTol.Value = 15D;
             this.numberInputControlMeshAngleTol.ValueChanged += new System.EventHandler(this.numberInputControlMeshAngleTol_ValueChanged);
             // 
@@ -224,7 +224,7 @@ namespace MiteVex.LaserTools.Core.UI.Controls
             this.numberInputControlConversionTol.SpeedInput = false;
             this.numberInputControlConversionTol.StyleController = this.layoutControl2;
             this.numberInputControlConversionTol.TabIndex = 0;
-            this.numberInputControlConversionTol.UsedUnit = MiteVex.LaserTools.Core.UI.Controls.UnitTypes.Linear;
+            this.numberInputControlConversionTol.UsedUnit = MiteVex.LaserTools.Core.UI.UnitTypes.Linear;
             this.numberInputControlConversionTol.Value = 0.01D;
             this.numberInputControlConversionTol.ValueChanged += new System.EventHandler(this.numberInputControlConversionTol_ValueChanged);
             // 

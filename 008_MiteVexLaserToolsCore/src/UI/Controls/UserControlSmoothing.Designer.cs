@@ -120,7 +120,7 @@ namespace MiteVex.LaserTools.Core.UI.Controls
 			this.m_DISmootingAmount.SpeedInput = false;
 			this.m_DISmootingAmount.StyleController = this.m_LCMainLayout;
 			this.m_DISmootingAmount.TabIndex = 4;
-			this.m_DISmootingAmount.UsedUnit = MiteVex.ExportUtilties.UnitTypes.Linear;
+			this.m_DISmootingAmount.UsedUnit = MiteVex.LaserTools.Core.UI.UnitTypes.Linear;
 			this.m_DISmootingAmount.Value = 0;
 			// 
 			// m_LCISmoothingAmount
