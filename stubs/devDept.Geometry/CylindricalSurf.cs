@@ -24,6 +24,15 @@ namespace devDept.Geometry
 
         public override object Clone() => new CylindricalSurf((Plane)Plane.Clone(), Radius);
 
+        public override Vector3D Normal(double u, double v) => Plane.AxisX * Math.Cos(u) + Plane.AxisY * Math.Sin(u);
+        public override void Project(Point3D p, out double u, out double v)
+        {
+            var d = p - Plane.Origin;
+            u = Math.Atan2(Vector3D.Dot(d, Plane.AxisY), Vector3D.Dot(d, Plane.AxisX));
+            v = Vector3D.Dot(d, Plane.AxisZ);
+        }
+        public override bool IsPlanar(double tolerance, out Plane plane) { plane = null; return false; }
+
         /// <summary>As the four-argument form, with the seam (u = 0) turned by startAngle (radians) about the axis from xDirection.</summary>
         public CylindricalSurf(Point3D origin, Vector3D axis, Vector3D xDirection, double radius, double startAngle)
             : this(origin, axis, xDirection, radius)

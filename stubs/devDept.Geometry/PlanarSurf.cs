@@ -19,5 +19,19 @@ namespace devDept.Geometry
         public override void TransformBy(Transformation t) => Plane.TransformBy(t);
 
         public override object Clone() => new PlanarSurf((Plane)Plane.Clone());
+
+        /// <summary>How the plane is given.</summary>
+        public enum Types { PlaneThruPointWithNormal, PlaneThruThreePoints }
+
+        /// <summary>A plane through center with the normal, u along vecI (made square to the normal).</summary>
+        public PlanarSurf(Point3D center, Vector3D normal, Vector3D vecI, Types planeType)
+        {
+            var x = vecI - normal * (Vector3D.Dot(vecI, normal) / Vector3D.Dot(normal, normal));
+            Plane = new Plane(center, x, Vector3D.Cross(normal, x));
+        }
+
+        public override Vector3D Normal(double u, double v) => new Vector3D(Plane.AxisZ);
+        public override void Project(Point3D p, out double u, out double v) => Plane.Project(p, out u, out v);
+        public override bool IsPlanar(double tolerance, out Plane plane) { plane = new Plane(Plane); return true; }
     }
 }

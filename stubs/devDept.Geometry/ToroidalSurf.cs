@@ -21,5 +21,14 @@ namespace devDept.Geometry
         public override void TransformBy(Transformation t) => Plane.TransformBy(t);
 
         public override object Clone() => new ToroidalSurf((Plane)Plane.Clone(), MajorRadius, MinorRadius);
+
+        public override void Project(Point3D p, out double u, out double v)
+        {
+            var d = p - Plane.Origin;
+            double x = Vector3D.Dot(d, Plane.AxisX), y = Vector3D.Dot(d, Plane.AxisY), z = Vector3D.Dot(d, Plane.AxisZ);
+            u = Math.Atan2(y, x);
+            v = Math.Atan2(z, Math.Sqrt(x * x + y * y) - MajorRadius);
+        }
+        public override bool IsPlanar(double tolerance, out Plane plane) { plane = null; return false; }
     }
 }

@@ -28,6 +28,7 @@ namespace devDept.Eyeshot.Entities
             Faces = faces;
             Inners = inners;
             Tolerance = tolerance;
+            AdoptFaces();
         }
 
         public override void TransformBy(Transformation transform)
@@ -40,6 +41,7 @@ namespace devDept.Eyeshot.Entities
             foreach (var e in Edges) e.Curve?.TransformBy(transform);
             // Faces may share a surface: transform each surface once.
             foreach (var s in AllFaces().Select(f => f.Surface).Where(s => s != null).Distinct()) s.TransformBy(transform);
+            AdoptFaces();
         }
 
         protected override IEnumerable<Point3D> GetBoxPoints() => Vertices;
@@ -82,16 +84,18 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>A Brep vertex: a point.</summary>
         [Serializable]
-        public class Vertex : Point3D
+        public partial class Vertex : Point3D
         {
             public Vertex(double x, double y, double z) : base(x, y, z) { }
             public Vertex(Point3D p) : base(p.X, p.Y, p.Z) { }
-            public override object Clone() => new Vertex(X, Y, Z);
+            public override object Clone() => new Vertex(X, Y, Z) { Parents = (int[])Parents?.Clone() };
+            /// <summary>Indices of the edges that meet at the vertex.</summary>
+            public int[] Parents { get; set; }
         }
 
         /// <summary>A Brep edge: a curve from one vertex index to another; Parents are the indices of the faces it bounds.</summary>
         [Serializable]
-        public class Edge
+        public partial class Edge
         {
             public ICurve Curve { get; set; }
             public int StartPointIndex { get; set; }
@@ -113,7 +117,7 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>A use of an edge in a loop; Sense false walks it from end to start.</summary>
         [Serializable]
-        public class OrientedEdge
+        public partial class OrientedEdge
         {
             public int CurveIndex { get; set; }
             public bool Sense { get; set; }
@@ -127,7 +131,7 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>A closed chain of oriented edges bounding a face.</summary>
         [Serializable]
-        public class Loop
+        public partial class Loop
         {
             public OrientedEdge[] Segments { get; set; }
             public bool Sense { get; set; } = true;
@@ -137,7 +141,7 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>A face: a surface trimmed by loops (the first is the outer one); Sense false flips its normal.</summary>
         [Serializable]
-        public class Face
+        public partial class Face
         {
             public AnalyticSurf Surface { get; set; }
             public Loop[] Loops { get; set; }
@@ -176,6 +180,7 @@ namespace devDept.Eyeshot.Entities
             Vertices = another.Vertices.Select(v => (Point3D)v.Clone()).ToArray();
             Tolerance = another.Tolerance;
             another.CopyAttributesTo(this);
+            AdoptFaces();
         }
 
         /// <summary>Builds the Brep a surrogate holds (its geometry; the common attributes are set by the surrogate).</summary>

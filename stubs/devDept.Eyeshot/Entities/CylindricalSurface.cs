@@ -14,7 +14,7 @@ namespace devDept.Eyeshot.Entities
         public double Radius { get; set; }
 
         public CylindricalSurface() { }
-        public CylindricalSurface(Plane plane, double radius) { Plane = plane; Radius = radius; }
+        public CylindricalSurface(Plane plane, double radius) { Plane = plane; Radius = radius; Geometry = new CylindricalSurf(plane, radius); DomainU = new Interval(0, 2 * Math.PI); }
 
         public override void TransformBy(Transformation transform) { Plane.TransformBy(transform); }
 

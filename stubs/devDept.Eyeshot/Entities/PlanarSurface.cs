@@ -13,7 +13,7 @@ namespace devDept.Eyeshot.Entities
         public Plane Plane { get; set; } = Plane.XY;
 
         public PlanarSurface() { }
-        public PlanarSurface(Plane plane) { Plane = plane; }
+        public PlanarSurface(Plane plane) { Plane = plane; Geometry = new PlanarSurf(plane); }
 
         public override void TransformBy(Transformation transform) { Plane.TransformBy(transform); }
 

@@ -1,4 +1,6 @@
-// Stand-in for devDept Eyeshot's Surface: a surface entity over a parametric surface of devDept.Geometry.
+// Stand-in for devDept Eyeshot's Surface: a surface entity over a parametric surface of devDept.Geometry, bounded by a (u, v) domain
+// and, when trimmed, by 3D boundary loops. The operations of a surface modelling kernel (trimming by curves, surface-surface
+// intersection, sections, offsets of free-form surfaces) are not rebuilt: they report that they cannot be done.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -10,15 +12,150 @@ namespace devDept.Eyeshot.Entities
     [Serializable]
     public class Surface : Entity
     {
+        /// <summary>The parametric surface; null for a surface entity that carries no geometry of its own.</summary>
+        public AnalyticSurf Geometry { get; protected set; }
+        public Interval DomainU { get; set; } = new Interval(0, 1);
+        public Interval DomainV { get; set; } = new Interval(0, 1);
+        /// <summary>Boundary loops in 3D (the first the outer one); none for an untrimmed surface.</summary>
+        public ICurve[] Loops3D { get; set; }
+        /// <summary>The trimming loops in (u, v), as a region; null for an untrimmed surface.</summary>
+        public Region Trimming { get; set; }
+        public bool IsTrimmed => Trimming != null || (Loops3D != null && Loops3D.Length > 0);
+
         public Surface() { }
 
-        public override void TransformBy(Transformation transform) { }
+        public Surface(AnalyticSurf geometry, Interval domainU, Interval domainV)
+        {
+            Geometry = geometry;
+            DomainU = domainU;
+            DomainV = domainV;
+        }
 
-        public override object Clone() => CopyAttributesTo(new Surface());
+        public override void TransformBy(Transformation transform)
+        {
+            Geometry?.TransformBy(transform);
+            if (Loops3D != null) foreach (var l in Loops3D) l.TransformBy(transform);
+        }
 
-        /// <summary>The surface as a one-face Brep; a surface that carries no geometry of its own has none to give.</summary>
-        public virtual Brep ConvertToBrep() => throw new InvalidOperationException("This surface has no geometry to convert.");
-    
+        public override object Clone() => CopyAttributesTo(new Surface((AnalyticSurf)Geometry?.Clone(), (Interval)DomainU.Clone(), (Interval)DomainV.Clone())
+        {
+            Loops3D = Loops3D?.Select(l => (ICurve)((ICloneable)l).Clone()).ToArray(),
+            Trimming = (Region)Trimming?.Clone()
+        });
+
+        AnalyticSurf Geom => Geometry ?? throw new InvalidOperationException("This surface has no geometry.");
+
+        public Point3D PointAt(double u, double v) => Geom.PointAt(u, v);
+        public Point3D PointAt(Point2D uv) => Geom.PointAt(uv.X, uv.Y);
+        public Vector3D NormalAt(double u, double v) => Geom.Normal(u, v);
+        public Vector3D Normal(Point2D uv) => Geom.Normal(uv.X, uv.Y);
+
+        /// <summary>(u, v) of the closest point of the surface, kept inside the domain.</summary>
+        public bool ClosestPointTo(Point3D point, out double u, out double v)
+        {
+            Geom.Project(point, out u, out v);
+            u = Math.Min(DomainU.Max, Math.Max(DomainU.Min, u));
+            v = Math.Min(DomainV.Max, Math.Max(DomainV.Min, v));
+            return true;
+        }
+
+        /// <summary>The closest point of the surface (inside the domain).</summary>
+        public bool ClosestPointTo(Point3D point, out Point3D closest)
+        {
+            ClosestPointTo(point, out double u, out double v);
+            closest = PointAt(u, v);
+            return true;
+        }
+
+        /// <summary>The curve of constant u across the domain of v (interpolated through 17 surface points).</summary>
+        public Curve IsocurveU(double u) => Curve.GlobalInterpolation(Enumerable.Range(0, 17).Select(i => PointAt(u, DomainV.ParameterAt(i / 16.0))).ToList(), 3);
+
+        /// <summary>The curve of constant v across the domain of u (interpolated through 17 surface points).</summary>
+        public Curve IsocurveV(double v) => Curve.GlobalInterpolation(Enumerable.Range(0, 17).Select(i => PointAt(DomainU.ParameterAt(i / 16.0), v)).ToList(), 3);
+
+        /// <summary>The boundary loops in 3D: the trimming loops, or the four domain edges of an untrimmed surface.</summary>
+        public ICurve[] ExtractLoops3D()
+        {
+            if (Loops3D != null && Loops3D.Length > 0)
+                return Loops3D.Select(l => (ICurve)((ICloneable)l).Clone()).ToArray();
+            return new ICurve[]
+            {
+                new CompositeCurve(IsocurveV(DomainV.Min), IsocurveU(DomainU.Max), Reversed(IsocurveV(DomainV.Max)), Reversed(IsocurveU(DomainU.Min)))
+            };
+        }
+
+        static Curve Reversed(Curve c) { c.Reverse(); return c; }
+
+        /// <summary>True for a surface with geometry and a domain of positive size.</summary>
+        public bool IsValid(object reserved) => Geometry != null && DomainU.Length > 0 && DomainV.Length > 0;
+
+        /// <summary>A flat surface on the plane over the rectangle from the projections of the two corners.</summary>
+        public static PlanarSurface CreatePlanar(Plane plane, Point3D corner1, Point3D corner2)
+        {
+            plane.Project(corner1, out double u1, out double v1);
+            plane.Project(corner2, out double u2, out double v2);
+            return new PlanarSurface((Plane)plane.Clone()) { DomainU = new Interval(Math.Min(u1, u2), Math.Max(u1, u2)), DomainV = new Interval(Math.Min(v1, v2), Math.Max(v1, v2)) };
+        }
+
+        /// <summary>The surface as a one-face Brep bounded by its 3D loops (or its domain edges).</summary>
+        public virtual Brep ConvertToBrep()
+        {
+            if (Geometry == null) throw new InvalidOperationException("This surface has no geometry to convert.");
+            var vertices = new List<Point3D>();
+            var edges = new List<Brep.Edge>();
+            var loops = new List<Brep.Loop>();
+            foreach (var loop in ExtractLoops3D())
+            {
+                var parts = loop is CompositeCurve cc ? cc.CurveList : new List<ICurve> { loop };
+                var segs = new List<Brep.OrientedEdge>();
+                foreach (var part in parts)
+                {
+                    int s = vertices.Count;
+                    vertices.Add(new Point3D(part.StartPoint));
+                    edges.Add(new Brep.Edge(part, s, s + 1));
+                    segs.Add(new Brep.OrientedEdge(edges.Count - 1, true));
+                    vertices.Add(new Point3D(part.EndPoint));
+                }
+                loops.Add(new Brep.Loop(segs.ToArray()));
+            }
+            var brep = new Brep(vertices.ToArray(), edges.ToArray(), new[] { new Brep.Face((AnalyticSurf)Geometry.Clone(), loops.ToArray(), true) });
+            brep.Tolerance = 1e-6;
+            brep.FixTopology();
+            brep.Rebuild();
+            return brep;
+        }
+
+        /// <summary>An offset copy: each point moved along the normal. Exact for the analytic surfaces (plane, cylinder, sphere); a free-form surface cannot be offset here.</summary>
+        public bool Offset(double amount, double tolerance, out Surface offset)
+        {
+            offset = null;
+            AnalyticSurf g = null;
+            switch (Geometry)
+            {
+                case PlanarSurf ps:
+                    var pl = new Plane(ps.Plane); pl.Translate(pl.AxisZ * amount); g = new PlanarSurf(pl); break;
+                case CylindricalSurf cs when cs.Radius + amount > 0:
+                    g = new CylindricalSurf(new Plane(cs.Plane), cs.Radius + amount); break;
+                case SphericalSurf ss when ss.Radius + amount > 0:
+                    g = new SphericalSurf(new Plane(ss.Plane), ss.Radius + amount); break;
+            }
+            if (g == null) return false;
+            offset = new Surface(g, (Interval)DomainU.Clone(), (Interval)DomainV.Clone());
+            CopyAttributesTo(offset);
+            return true;
+        }
+
+        /// <summary>Trimming by a curve needs a surface modelling kernel, which this stand-in does not have.</summary>
+        public void TrimBy(ICurve curve, bool keepLeft) => throw new NotSupportedException("Trimming a surface by a curve needs a modelling kernel this stand-in does not have.");
+
+        /// <summary>Surface-surface intersection needs a modelling kernel, which this stand-in does not have.</summary>
+        public static ssiFailureType Intersection(Surface[] first, Surface[] second, double tolerance, out ICurve[] curves) =>
+            throw new NotSupportedException("Surface intersection needs a modelling kernel this stand-in does not have.");
+
+        /// <summary>Sections of surfaces by a plane need a modelling kernel, which this stand-in does not have.</summary>
+        public static ICurve[] Section(IList<Surface> surfaces, Plane plane, double tolerance) =>
+            throw new NotSupportedException("Sectioning surfaces needs a modelling kernel this stand-in does not have.");
+
         /// <summary>The triangles of the tessellation the segment passes through; this stand-in keeps no tessellation, so there are none.</summary>
         public List<HitTriangle> FindClosestTriangle(Transformation trans, Segment3D seg) => new List<HitTriangle>();
     }
