@@ -24,8 +24,8 @@ namespace devDept.Geometry
         }
 
         /// <summary>Parameter range searched by the general projection; the analytic surfaces project in closed form.</summary>
-        protected virtual Interval SearchDomainU => new Interval(0, 1);
-        protected virtual Interval SearchDomainV => new Interval(0, 1);
+        public virtual Interval SearchDomainU => new Interval(0, 1);
+        public virtual Interval SearchDomainV => new Interval(0, 1);
 
         /// <summary>
         /// The (u, v) of the surface point closest to p. General form: the best point of a 32 x 32 grid over the search

@@ -37,8 +37,8 @@ namespace devDept.Geometry
             return new Point3D(x / w, y / w, z / w);
         }
 
-        protected override Interval SearchDomainU => new Interval(KnotVectorU[DegreeU], KnotVectorU[ControlPoints.GetLength(0)]);
-        protected override Interval SearchDomainV => new Interval(KnotVectorV[DegreeV], KnotVectorV[ControlPoints.GetLength(1)]);
+        public override Interval SearchDomainU => new Interval(KnotVectorU[DegreeU], KnotVectorU[ControlPoints.GetLength(0)]);
+        public override Interval SearchDomainV => new Interval(KnotVectorV[DegreeV], KnotVectorV[ControlPoints.GetLength(1)]);
 
         public override void TransformBy(Transformation t)
         {

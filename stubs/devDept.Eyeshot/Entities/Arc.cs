@@ -18,6 +18,8 @@ namespace devDept.Eyeshot.Entities
 
         public Arc(Point3D center, double radius, double startAngle, double endAngle) : this(Plane.XY, center, radius, startAngle, endAngle) { }
 
+        public Arc(double x, double y, double z, double radius, double startAngle, double endAngle) : this(new Point3D(x, y, z), radius, startAngle, endAngle) { }
+
         /// <summary>In <paramref name="plane"/>, centred at <paramref name="center"/>, from <paramref name="start"/> counter-clockwise to <paramref name="end"/>.</summary>
         public Arc(Plane plane, Point3D center, Point3D start, Point3D end) : base(plane, center, center.DistanceTo(start))
         {

@@ -12,6 +12,29 @@ namespace devDept.Eyeshot.Entities
 
         public BlockReference(string blockName) { BlockName = blockName; }
 
+        /// <summary>A reference at (x, y, z), scaled by sx, sy, sz and turned by the rotation (radians) about Z: scaling first, then the turn, then the move.</summary>
+        public BlockReference(double x, double y, double z, string blockName, double sx, double sy, double sz, double rotation)
+        {
+            BlockName = blockName;
+            Transformation = new Translation(x, y, z) * new Rotation(rotation, Vector3D.AxisZ) * new Scaling(sx, sy, sz);
+        }
+
+        /// <summary>A copy of another reference (the block's entities are shared through the block name; deep changes nothing here).</summary>
+        public BlockReference(BlockReference another, bool deep)
+        {
+            BlockName = another.BlockName;
+            Transformation = (Transformation)another.Transformation.Clone();
+            another.CopyAttributesTo(this);
+        }
+
+        /// <summary>Visible when the reference and every enclosing reference on the stack are visible.</summary>
+        public bool GetVisibility(System.Collections.Generic.IEnumerable<BlockReference> parents)
+        {
+            if (!Visible) return false;
+            if (parents != null) foreach (var p in parents) if (!p.Visible) return false;
+            return true;
+        }
+
         public BlockReference(Transformation transformation, string blockName)
         {
             Transformation = transformation;

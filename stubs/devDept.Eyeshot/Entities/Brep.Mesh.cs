@@ -1,4 +1,4 @@
-// Stand-in for devDept Eyeshot's Brep (tessellation part): each face's outer loop, sampled from its edge curves, cut into triangles by ear clipping in the loop's own plane; holes of faces are not cut out.
+// Stand-in for devDept Eyeshot's Brep (tessellation part): each planar face's outer loop, sampled from its edge curves, cut into triangles by ear clipping in the loop's own plane (holes of faces are not cut out); faces on curved surfaces as a grid over their (u, v) box.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,6 +17,32 @@ namespace devDept.Eyeshot.Entities
             var triangles = new List<IndexTriangle>();
             foreach (var face in Faces ?? new Face[0])
             {
+                // Faces on curved surfaces: a grid over the face's (u, v) box, 16 x 16 cells (the loops do not cut it).
+                if (face.Surface != null && !(face.Surface is PlanarSurf) && face.Parametric != null)
+                {
+                    var s = face.Parametric[0];
+                    const int n = 16;
+                    int o = vertices.Count;
+                    for (int i = 0; i <= n; i++)
+                        for (int j = 0; j <= n; j++)
+                            vertices.Add(s.PointAt(s.DomainU.ParameterAt((double)i / n), s.DomainV.ParameterAt((double)j / n)));
+                    for (int i = 0; i < n; i++)
+                        for (int j = 0; j < n; j++)
+                        {
+                            int a0 = o + i * (n + 1) + j, a1 = a0 + n + 1;
+                            if (face.Sense)
+                            {
+                                triangles.Add(new IndexTriangle(a0, a1, a1 + 1));
+                                triangles.Add(new IndexTriangle(a0, a1 + 1, a0 + 1));
+                            }
+                            else
+                            {
+                                triangles.Add(new IndexTriangle(a0, a1 + 1, a1));
+                                triangles.Add(new IndexTriangle(a0, a0 + 1, a1 + 1));
+                            }
+                        }
+                    continue;
+                }
                 if (face.Loops == null || face.Loops.Length == 0) continue;
                 var loop = LoopPoints(face.Loops[0]);
                 if (loop.Count < 3) continue;
@@ -53,6 +79,9 @@ namespace devDept.Eyeshot.Entities
             }
             return pts;
         }
+
+        /// <summary>Triangles (as indices into the loop) covering a planar loop.</summary>
+        internal static IEnumerable<(int, int, int)> EarClipLoop(List<Point3D> loop) => EarClip(loop);
 
         static IEnumerable<(int, int, int)> EarClip(List<Point3D> loop)
         {

@@ -6,7 +6,7 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Entities
 {
     [Serializable]
-    public class Circle : Entity, ICurve
+    public partial class Circle : Entity, ICurve
     {
         /// <summary>The circle's plane; its origin is the centre.</summary>
         public Plane Plane { get; set; }

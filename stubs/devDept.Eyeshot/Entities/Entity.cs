@@ -13,6 +13,16 @@ namespace devDept.Eyeshot.Entities
         public colorMethodType ColorMethod { get; set; } = colorMethodType.byLayer;
         public string LayerName { get; set; } = "Default";
         public object EntityData { get; set; }
+        /// <summary>Index of the group the entity belongs to; -1 for none.</summary>
+        public int GroupIndex { get; set; } = -1;
+
+        /// <summary>Visible when the entity and every block reference it is reached through are visible.</summary>
+        public bool GetVisibility(System.Collections.Generic.IEnumerable<BlockReference> parents)
+        {
+            if (!Visible) return false;
+            if (parents != null) foreach (var p in parents) if (!p.Visible) return false;
+            return true;
+        }
         public bool Visible { get; set; } = true;
         public bool Selected { get; set; }
         public float LineWeight { get; set; } = 1;

@@ -16,5 +16,9 @@ namespace devDept.Eyeshot.Entities
         public Entity Entity { get; }
         public int TriangleIndex { get; }
         public Point3D IntersectionPoint { get; }
+        /// <summary>Index of the Brep face the triangle belongs to; -1 for a mesh.</summary>
+        public int FaceIndex { get; set; } = -1;
+        /// <summary>Index of the shell (Brep) or element the triangle belongs to; 0 for the outer shell.</summary>
+        public int ShellOrElementIndex { get; set; }
     }
 }

@@ -7,7 +7,7 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Entities
 {
     [Serializable]
-    public class Mesh : Entity
+    public partial class Mesh : Entity
     {
         /// <summary>What a mesh carries besides vertices and triangles (normals for smooth ones, colours for multicolour ones).</summary>
         public enum natureType

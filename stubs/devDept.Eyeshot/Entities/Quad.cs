@@ -1,6 +1,7 @@
 // Stand-in for devDept Eyeshot's Quad: a four-cornered planar face entity.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using devDept.Geometry;
 
 namespace devDept.Eyeshot.Entities
@@ -12,5 +13,11 @@ namespace devDept.Eyeshot.Entities
         public Quad(IList<Point3D> vertices) { Vertices = new List<Point3D>(vertices).ToArray(); }
 
         protected override IEnumerable<Point3D> GetBoxPoints() => Vertices;
+
+        /// <summary>The quad as a mesh of two triangles (corners 0-1-2 and 0-2-3).</summary>
+        public IEnumerable<Mesh> GetTessellation()
+        {
+            yield return new Mesh(Mesh.natureType.Plain, Vertices.Select(v => new Point3D(v)).ToList(), new List<IndexTriangle> { new IndexTriangle(0, 1, 2), new IndexTriangle(0, 2, 3) });
+        }
     }
 }

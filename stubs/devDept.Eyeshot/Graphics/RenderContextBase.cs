@@ -41,7 +41,7 @@ namespace devDept.Graphics
         public void SetLighting(bool value) { m_Lighting = value; }
 
         public void SetLineSize(float size, bool smooth = false, bool checkHardware = false) { CurrentLineWidth = size; }
-        public void SetPointSize(float size, bool force = false, bool setSize = false) { CurrentPointSize = size; }
+        public void SetPointSize(float size, bool smooth = false, bool force = false) { CurrentPointSize = size; }
         public void SetColorWireframe(Color color, bool force = false) { CurrentWireColor = color; }
         public void SetColorMask(colorMaskFlags mask) { CurrentColorMask = mask; }
         public void SetState(depthStencilStateType state, bool force = false) { CurrentDepthStencilState = state; }
@@ -99,6 +99,8 @@ namespace devDept.Graphics
         public void PopProjection() { }
         public void MultMatrixModelView(Transformation t) { }
         public void SetProjectionMatrix(double[] matrix) { }
+        /// <summary>The model-view matrix in use (plain renderer: the identity).</summary>
+        public double[] CurrentModelViewMatrix() => new double[] { 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1 };
         public double[] CurrentProjectionMatrix() => new double[] { 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1 };
         public void SetViewport(Rectangle viewFrame, float nearDepth = 0, float farDepth = 1) { }
 

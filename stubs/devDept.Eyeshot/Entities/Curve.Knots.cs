@@ -1,0 +1,98 @@
+// Stand-in for devDept Eyeshot's Curve (knot work): knot insertion, splitting and trimming at a parameter, order, evaluation and merging.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    public partial class Curve
+    {
+        /// <summary>Degree + 1.</summary>
+        public int Order => Degree + 1;
+
+        /// <summary>The point at t (as PointAt).</summary>
+        public Point3D Evaluate(double t) => PointAt(t);
+
+        /// <summary>Inserts the knot t times times (fewer when its multiplicity would pass the degree); the shape does not change.</summary>
+        public void InsertKnot(double t, int times)
+        {
+            int p = Degree, n = ControlPoints.Length - 1;
+            var U = KnotVector;
+            int k = Nurbs.FindSpan(p, U, ControlPoints.Length, t);
+            int s = U.Count(u => Math.Abs(u - t) < 1e-12);
+            int r = Math.Min(times, p - s);
+            if (r <= 0) return;
+            // Homogeneous control points (x w, y w, z w, w).
+            var Pw = ControlPoints.Select(c => new[] { c.X * c.W, c.Y * c.W, c.Z * c.W, c.W }).ToArray();
+            var UQ = new double[U.Length + r];
+            for (int i = 0; i <= k; i++) UQ[i] = U[i];
+            for (int i = 1; i <= r; i++) UQ[k + i] = t;
+            for (int i = k + 1; i < U.Length; i++) UQ[i + r] = U[i];
+            var Qw = new double[n + 1 + r][];
+            for (int i = 0; i <= k - p; i++) Qw[i] = Pw[i];
+            for (int i = k - s; i <= n; i++) Qw[i + r] = Pw[i];
+            var Rw = new double[p + 1][];
+            for (int i = 0; i <= p - s; i++) Rw[i] = (double[])Pw[k - p + i].Clone();
+            int L = 0;
+            for (int j = 1; j <= r; j++)
+            {
+                L = k - p + j;
+                for (int i = 0; i <= p - j - s; i++)
+                {
+                    double a = (t - U[L + i]) / (U[i + k + 1] - U[L + i]);
+                    for (int c = 0; c < 4; c++) Rw[i][c] = a * Rw[i + 1][c] + (1 - a) * Rw[i][c];
+                }
+                Qw[L] = (double[])Rw[0].Clone();
+                Qw[k + r - j - s] = (double[])Rw[p - j - s].Clone();
+            }
+            for (int i = L + 1; i < k - s; i++) Qw[i] = (double[])Rw[i - L].Clone();
+            KnotVector = UQ;
+            ControlPoints = Qw.Select(q => new Point4D(q[0] / q[3], q[1] / q[3], q[2] / q[3], q[3])).ToArray();
+        }
+
+        /// <summary>The two pieces of the curve before and after t (exact, by knot insertion); false when t is not inside the domain.</summary>
+        public bool SplitAt(double t, out Curve first, out Curve second)
+        {
+            first = second = null;
+            var d = Domain;
+            if (t <= d.Min + 1e-12 || t >= d.Max - 1e-12) return false;
+            var c = (Curve)Clone();
+            c.InsertKnot(t, c.Degree);
+            int p = c.Degree;
+            int k = Array.FindLastIndex(c.KnotVector, u => Math.Abs(u - t) < 1e-12);
+            // Control points up to the one at t belong to the first piece, from it on to the second.
+            int split = k - p;
+            var k1 = c.KnotVector.Take(k + 1).Concat(new[] { t }).ToArray();
+            var k2 = new[] { t }.Concat(c.KnotVector.Skip(k - p + 1)).ToArray();
+            first = CopyAttributesTo(new Curve(p, k1, c.ControlPoints.Take(split + 1).Select(q => (Point4D)q.Clone()).ToArray()));
+            second = CopyAttributesTo(new Curve(p, k2, c.ControlPoints.Skip(split).Select(q => (Point4D)q.Clone()).ToArray()));
+            return true;
+        }
+
+        /// <summary>Cuts the curve at t, keeping the part after t (trimStart) or before it.</summary>
+        public void TrimAt(double t, bool trimStart)
+        {
+            if (!SplitAt(t, out var a, out var b)) return;
+            var keep = trimStart ? b : a;
+            Degree = keep.Degree; KnotVector = keep.KnotVector; ControlPoints = keep.ControlPoints;
+        }
+
+        /// <summary>One curve through the given curves end to end (each taken as NURBS, knots shifted to follow on, degrees raised by interpolation where they differ).</summary>
+        public static Curve Merge(IList<Curve> curves)
+        {
+            var pts = new List<Point3D>();
+            foreach (var c in curves)
+            {
+                var d = c.Domain;
+                int n = Math.Max(8, c.ControlPoints.Length * 2);
+                for (int i = pts.Count == 0 ? 0 : 1; i <= n; i++) pts.Add(c.PointAt(d.ParameterAt((double)i / n)));
+            }
+            int degree = Math.Min(3, Math.Max(1, curves.Max(c => c.Degree)));
+            return GlobalInterpolation(pts, degree);
+        }
+
+        /// <summary>True when every control point lies on the plane within the tolerance.</summary>
+        public bool IsInPlane(Plane plane, double tolerance) => ControlPoints.All(p => Math.Abs(plane.DistanceTo(p)) <= tolerance);
+    }
+}

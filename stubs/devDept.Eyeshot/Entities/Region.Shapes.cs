@@ -1,0 +1,79 @@
+// Stand-in for devDept Eyeshot's Region (shapes and solids): rectangles and circles, ordering its contours, and closed extrusions as meshes.
+// Boolean operations of regions and extrusions into solids need a modelling kernel and are not rebuilt: they report that they cannot be done.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    public partial class Region
+    {
+        /// <summary>A rectangle in the XY plane from its corner (x, y).</summary>
+        public static Region CreateRectangle(double x, double y, double width, double height) => new Region(CompositeCurve.CreateRectangle(x, y, width, height, 0, false));
+
+        /// <summary>A rectangle at the origin (centred on it when centered).</summary>
+        public static Region CreateRectangle(double width, double height, bool centered) => new Region(CompositeCurve.CreateRectangle(width, height, centered));
+
+        /// <summary>A disc of the radius about the origin in the XY plane.</summary>
+        public static Region CreateCircle(double radius) => new Region(new Circle(Plane.XY, new Point3D(), radius));
+
+        /// <summary>Puts the contour enclosing the largest area first and turns the outer contour counter-clockwise about its plane's normal, the others clockwise.</summary>
+        public void SortAndOrient()
+        {
+            if (ContourList.Count == 0) return;
+            var normal = Plane.AxisZ;
+            double Area(ICurve c)
+            {
+                var pts = c.ComputeTessellation(0.01);
+                var n = new Vector3D();
+                for (int i = 0; i < pts.Length; i++)
+                {
+                    Point3D p = pts[i], q = pts[(i + 1) % pts.Length];
+                    n = n + Vector3D.Cross(p.AsVector, q.AsVector);
+                }
+                return Vector3D.Dot(n, normal) / 2;
+            }
+            var ordered = ContourList.OrderByDescending(c => Math.Abs(Area(c))).ToList();
+            for (int i = 0; i < ordered.Count; i++)
+            {
+                double a = Area(ordered[i]);
+                if ((i == 0 && a < 0) || (i > 0 && a > 0)) ordered[i].Reverse();
+            }
+            ContourList = ordered;
+        }
+
+        /// <summary>The closed solid mesh swept by the region moved by the amount along its plane's normal.</summary>
+        public Mesh ExtrudeAsMesh(double amount, double chordalError, Mesh.natureType nature) => ExtrudeAsMesh(Plane.AxisZ * amount, chordalError, nature);
+
+        /// <summary>The closed solid mesh swept by the region moved by the vector (holes are walled, the caps follow the outer contour).</summary>
+        public Mesh ExtrudeAsMesh(Vector3D amount, double chordalError, Mesh.natureType nature)
+        {
+            var loops = ContourList.Select(c =>
+            {
+                var pts = c.ComputeTessellation(chordalError > 0 ? chordalError : 0.01).ToList();
+                if (pts.Count > 1 && pts[0].DistanceTo(pts[pts.Count - 1]) < 1e-9) pts.RemoveAt(pts.Count - 1);
+                return pts.ToArray();
+            }).ToList();
+            return Mesh.Extrude(loops, amount, nature);
+        }
+
+        /// <summary>The flat region as triangles (its outer contour cut into triangles).</summary>
+        public Mesh ConvertToMesh(double chordalError = 0.01, Mesh.natureType nature = Mesh.natureType.Plain)
+        {
+            var pts = ContourList[0].ComputeTessellation(chordalError > 0 ? chordalError : 0.01).ToList();
+            if (pts.Count > 1 && pts[0].DistanceTo(pts[pts.Count - 1]) < 1e-9) pts.RemoveAt(pts.Count - 1);
+            var tris = Brep.EarClipLoop(pts).Select(t => new IndexTriangle(t.Item1, t.Item2, t.Item3)).ToList();
+            return new Mesh(nature, pts, tris);
+        }
+
+        const string KernelMessage = "This operation on regions needs a modelling kernel this stand-in does not have.";
+
+        public static Region[] Intersection(Region first, Region second) => throw new NotSupportedException(KernelMessage);
+        public static Region[] Difference(Region first, params Region[] others) => throw new NotSupportedException(KernelMessage);
+        public Brep ExtrudeAsBrep(double amount, double draftAngle, double tolerance) => throw new NotSupportedException(KernelMessage);
+        public Brep ExtrudeAsBrep(Vector3D amount, double draftAngle, double tolerance) => throw new NotSupportedException(KernelMessage);
+        public Brep ExtrudeAsBrep(Interval amount, double draftAngle, double tolerance) => throw new NotSupportedException(KernelMessage);
+        public Brep RevolveAsBrep(double startAngle, double endAngle, Point3D axisStart, Point3D axisEnd, double tolerance) => throw new NotSupportedException(KernelMessage);
+    }
+}
