@@ -9,7 +9,6 @@ using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
-using ParentChangedEventArgs = MiteVex.LaserTools.Core.CAD.ParentChangedEventArgs;
 
 namespace MiteVex.LaserTools.CAM.CAMElements
 {

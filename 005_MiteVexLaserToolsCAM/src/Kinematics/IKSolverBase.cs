@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using FrameCore = MiteVex.LaserTools.Core.Geometry.Frame;
-using VertexCore = MiteVex.LaserTools.Core.Geometry.Vertex;
 using devDept.Eyeshot;
 using devDept.Geometry;
 using MiteVex.LaserTools.Core;

@@ -6,7 +6,6 @@ using System.Linq;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 
-using o = MiteVex.LaserTools.Core.Fit.Optimize;
 using System.Text.RegularExpressions;
 using MiteVex.LaserTools.Core.Geometry;
 

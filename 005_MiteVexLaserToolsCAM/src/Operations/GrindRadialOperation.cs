@@ -13,8 +13,6 @@ using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.CAM.Serialization;
 using dspl = devDept.Geometry.Spline;
 using MiteVex.LaserTools.Grinding;
-using MiteVex.LaserTools.Grinding.Envelope;
-using MiteVex.LaserTools.Grinding.Wheel;
 
 namespace MiteVex.LaserTools.CAM.Operations
 {

@@ -9,7 +9,6 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets {
     using Core.Geodesics;
     using Core.Geometry;
     using Core.Geometry.CM2;
-    using Core.Geometry.SelectionInfo;
     using Core.Geometry.WorkUnits;
     using Core.Util;
     using Cutters;

@@ -19,7 +19,6 @@ using DPoly = g3.Polyline3d;
 using DMesh3 = g3.DMesh3;
 using MiteVex.LaserTools.Core.Util;
 using System.Diagnostics;
-using DMesh3Builder = MiteVex.LaserTools.Core.Geometry.DMesh3Builder;
 
 namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
 {

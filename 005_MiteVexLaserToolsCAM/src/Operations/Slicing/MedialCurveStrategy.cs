@@ -14,7 +14,6 @@ using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Conversions;
 using MiteVex.LaserTools.Core.Util.SimplifyPolyline;
 using MiteVex.LaserTools.Core.Util;
-using NumPoints = MiteVex.LaserTools.Core.Util.NumPoints;
 
 namespace MiteVex.LaserTools.CAM.Operations.Slicing
 {

@@ -29,7 +29,6 @@ using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.Slicer;
 using MiteVex.LaserTools.Collision;
 using Color = System.Drawing.Color;
-using Dim = MiteVex.LaserTools.Core.Features.FeatureDimensionModel.ADimension;
 using Rectangle = System.Drawing.Rectangle;
 using gs.mf;
 using System.Drawing;

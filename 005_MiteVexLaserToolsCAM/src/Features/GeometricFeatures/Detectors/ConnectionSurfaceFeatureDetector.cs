@@ -9,8 +9,8 @@ using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Grinding;
 using MiteVex.LaserTools.Settings;
 using Serilog;
-using AGeometricCAMFeature = MiteVex.LaserTools.Core.Features.GeometricFeatures.Base.AGeometricCAMFeature;
-using DetectionResult = MiteVex.LaserTools.Core.Features.GeometricFeatures.Detectors.GeometricFeatureDetectionResult;
+using AGeometricCAMFeature = MiteVex.LaserTools.CAM.Features.GeometricFeatures.AGeometricCAMFeature;
+using DetectionResult = MiteVex.LaserTools.CAM.Features.GeometricFeatures.GeometricFeatureDetectionResult;
 using Brep = devDept.Eyeshot.Entities.Brep;
 
 namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures.Detectors;
