@@ -19,11 +19,11 @@ namespace MiteVex.LaserTools.MachineSimulation
             // unlisted ones, get the same treatment.
             switch (method)
             {
-                case OverlapMethod.Rectangle:
+                case OverlapMethod.OverlapStart:
                     return method.GetDescription();
-                case OverlapMethod.Frame:
+                case OverlapMethod.OverlapEnd:
                     return method.GetDescription();
-                case OverlapMethod.ConvexHull:
+                case OverlapMethod.Symmetrical:
                     return method.GetDescription();
                 default:
                     return method.GetDescription();

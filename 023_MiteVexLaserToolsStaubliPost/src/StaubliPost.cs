@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using Path = System.IO.Path;
 using System.Windows.Forms;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;

@@ -1,4 +1,5 @@
 using System.IO;
+using Path = System.IO.Path;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
@@ -36,7 +37,7 @@ namespace MiteVex.LaserTools.StaubliPostJointMoves
             // Frames within 1E-3 in position and 10 degrees in orientation compare equal, so
             // near-identical move frames share one database frame; the first one added is the one
             // written.
-            frameDict = new Dictionary<Frame, StaubliData.Frame>(new FrameComparer(1E-3d, MathUtil.Deg2Rad(10d)));
+            frameDict = new Dictionary<Frame, StaubliData.Frame>(new FrameComparer(1E-3d, devDept.Geometry.Utility.DegToRad(10d)));
             parkConfigDict = new Dictionary<JointConfiguration, JointConfigB>(new JointConfigurationComparer(1E-2d));
             // Joint configurations within 1E-2 of each other share one joint entry, so repeated IK
             // solutions at the same pose add no new entries.

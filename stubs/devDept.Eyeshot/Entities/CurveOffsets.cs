@@ -134,6 +134,29 @@ namespace devDept.Eyeshot.Entities
             return false;
         }
 
+        /// <summary>Splits the curve at parameter t into the part before and the part after (arcs into arcs, lines into lines).</summary>
+        public static bool SplitAt(this ICurve curve, double t, out ICurve first, out ICurve second)
+        {
+            first = second = null;
+            if (t <= curve.Domain.t0 || t >= curve.Domain.t1)
+                return false;
+            switch (curve)
+            {
+                case LinearPath lp:
+                    return lp.SplitAt(t, out first, out second);
+                case Arc arc:
+                    first = new Arc(arc.Plane, arc.Center, arc.Radius, arc.StartAngle, t);
+                    second = new Arc(arc.Plane, arc.Center, arc.Radius, t, arc.EndAngle);
+                    return true;
+                case Line ln:
+                    var p = ln.PointAt(t);
+                    first = new Line(new Point3D(ln.StartPoint), p);
+                    second = new Line(new Point3D(p), new Point3D(ln.EndPoint));
+                    return true;
+            }
+            return false;
+        }
+
         /// <summary>Whether the closed polyline runs clockwise seen against the plane's normal.</summary>
         public static bool IsOrientedClockwise(this LinearPath path, Plane plane)
         {
