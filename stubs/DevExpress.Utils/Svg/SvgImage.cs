@@ -10,6 +10,13 @@ namespace DevExpress.Utils.Svg
             SvgText = svgText;
         }
 
+        /// <summary>Reads the SVG document from the stream (as a designer's resource file hands it over).</summary>
+        public SvgImage(Stream stream)
+        {
+            using (StreamReader reader = new StreamReader(stream))
+                SvgText = reader.ReadToEnd();
+        }
+
         public string SvgText { get; }
 
         public static SvgImage FromStream(Stream stream)
