@@ -17,5 +17,7 @@ namespace ICSharpCode.AvalonEdit.Document
         public int EndOffset { get { return Offset + Length; } }
         public int DelimiterLength { get; }
         public int TotalLength { get { return Length + DelimiterLength; } }
+        public DocumentLine NextLine { get; internal set; }
+        public DocumentLine PreviousLine { get; internal set; }
     }
 }

@@ -59,6 +59,13 @@ namespace ICSharpCode.AvalonEdit.Document
         }
 
         /// <summary>Offset of a one-based line and column; column 0 and 1 are both the line start.</summary>
+        /// <summary>One-based line and column of an offset.</summary>
+        public TextLocation GetLocation(int offset)
+        {
+            DocumentLine line = GetLineByOffset(offset);
+            return new TextLocation(line.LineNumber, offset - line.Offset + 1);
+        }
+
         public int GetOffset(TextLocation location)
         {
             DocumentLine line = GetLineByNumber(location.Line);
@@ -99,12 +106,14 @@ namespace ICSharpCode.AvalonEdit.Document
             string removed = m_Text.Substring(offset, length);
             m_Text = m_Text.Substring(0, offset) + text + m_Text.Substring(offset + length);
             m_Lines = null;
+            UndoStack.Push(new TextChange(this, offset, removed, text));
             Changed?.Invoke(this, new DocumentChangeEventArgs(offset, removed, text));
             TextChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        public void BeginUpdate() { m_UpdateDepth++; }
-        public void EndUpdate() { if (m_UpdateDepth > 0) m_UpdateDepth--; }
+        /// <summary>Edits between BeginUpdate and EndUpdate are undone as one step.</summary>
+        public void BeginUpdate() { m_UpdateDepth++; UndoStack.StartUndoGroup(); }
+        public void EndUpdate() { if (m_UpdateDepth > 0) { m_UpdateDepth--; UndoStack.EndUndoGroup(); } }
 
         private static List<DocumentLine> SplitLines(string text)
         {
@@ -122,7 +131,32 @@ namespace ICSharpCode.AvalonEdit.Document
                 }
             }
             lines.Add(new DocumentLine(lines.Count + 1, start, text.Length - start, 0));
+            for (int i = 0; i < lines.Count; i++)
+            {
+                lines[i].PreviousLine = i > 0 ? lines[i - 1] : null;
+                lines[i].NextLine = i + 1 < lines.Count ? lines[i + 1] : null;
+            }
             return lines;
+        }
+
+        /// <summary>One replacement, as the undo stack takes it back and does it again.</summary>
+        private sealed class TextChange : IUndoableOperation
+        {
+            private readonly TextDocument m_Document;
+            private readonly int m_Offset;
+            private readonly string m_Removed;
+            private readonly string m_Inserted;
+
+            public TextChange(TextDocument document, int offset, string removed, string inserted)
+            {
+                m_Document = document;
+                m_Offset = offset;
+                m_Removed = removed;
+                m_Inserted = inserted;
+            }
+
+            public void Undo() { m_Document.Replace(m_Offset, m_Inserted.Length, m_Removed); }
+            public void Redo() { m_Document.Replace(m_Offset, m_Removed.Length, m_Inserted); }
         }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for AvalonEdit's Caret: its offset in the document and the line/column position made from it.
 using System;
+using System.Windows.Media;
 
 namespace ICSharpCode.AvalonEdit.Editing
 {
@@ -11,6 +12,8 @@ namespace ICSharpCode.AvalonEdit.Editing
         internal Caret(TextArea textArea) { m_TextArea = textArea; }
 
         public event EventHandler PositionChanged;
+
+        public Brush CaretBrush { get; set; }
 
         public int Offset
         {

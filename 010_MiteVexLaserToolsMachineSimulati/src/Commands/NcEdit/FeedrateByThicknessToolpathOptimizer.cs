@@ -1,5 +1,4 @@
 using System;
-using ICSharpCode.AvalonEdit.Search;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Parser;
