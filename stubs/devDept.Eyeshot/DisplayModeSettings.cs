@@ -10,5 +10,7 @@ namespace devDept.Eyeshot
         public bool ShowInternalWires { get; set; }
         public float EdgeThickness { get; set; } = 1;
         public object ColorMethod { get; set; }
+        public silhouettesDrawingType SilhouettesDrawingMode { get; set; }
+        public devDept.Graphics.shadowType ShadowMode { get; set; }
     }
 }

@@ -11,6 +11,9 @@ namespace devDept
 
         public abstract void DoWork(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs);
 
+        /// <summary>Runs the work on the calling thread.</summary>
+        public void DoWork() { DoWork(null, null); }
+
         public virtual void WorkCompleted(object environment) { }
         public virtual void WorkFailed(object environment) { }
         public virtual void WorkCancelled(object environment) { }

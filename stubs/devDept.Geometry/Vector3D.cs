@@ -37,6 +37,7 @@ namespace devDept.Geometry
         public double LengthSquared => X * X + Y * Y + Z * Z;
         public bool IsZero => X == 0 && Y == 0 && Z == 0;
         public Point3D AsPoint => new Point3D(X, Y, Z);
+        public Vector3D AsVector => new Vector3D(X, Y, Z);
 
         /// <summary>Scales to unit length; false (and unchanged) for a zero vector.</summary>
         public bool Normalize()

@@ -132,8 +132,8 @@ namespace MiteVex.LaserTools.Core.Geometry
                 return pc.Vertices;
             if (entity is Brep brep)
             {
-                var mesh = brep.ConvertToMesh(0.05, 0.0, Mesh.natureType.Smooth);
-                return mesh.Vertices;
+                var brepMesh = brep.ConvertToMesh(0.05, 0.0, Mesh.natureType.Smooth);
+                return brepMesh.Vertices;
             }
             // Null for any other entity type; Compute then bypasses the exhaustive path.
             return null;

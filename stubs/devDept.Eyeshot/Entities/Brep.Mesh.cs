@@ -10,6 +10,9 @@ namespace devDept.Eyeshot.Entities
     {
         const int CurveSamples = 16;
 
+        /// <summary>As the four-argument form, welding the faces' shared vertices.</summary>
+        public Mesh ConvertToMesh(double chordalError, double angularTolerance, Mesh.natureType nature) => ConvertToMesh(chordalError, angularTolerance, nature, true);
+
         /// <summary>Triangles keep the loop's direction, so faces whose loops run counter-clockwise seen from outside point outward.</summary>
         public Mesh ConvertToMesh(double chordalError, double angularTolerance, Mesh.natureType nature, bool weld)
         {

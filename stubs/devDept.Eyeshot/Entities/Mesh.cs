@@ -32,6 +32,9 @@ namespace devDept.Eyeshot.Entities
         public System.Drawing.PointF[] TextureCoords { get; set; }
 
         public void ApplyMaterial(string materialName) { MaterialName = materialName; }
+        /// <summary>Gives the mesh the material; the mapping is kept (the plain renderer maps no texture).</summary>
+        public void ApplyMaterial(string materialName, textureMappingType mapping) { MaterialName = materialName; TextureMapping = mapping; }
+        public textureMappingType TextureMapping { get; set; }
 
         public void RemoveMaterial()
         {

@@ -14,7 +14,7 @@ namespace devDept.Eyeshot.Translators
         private readonly contentType m_Content;
 
         public Entity[] Entities { get; private set; } = new Entity[0];
-        public Material[] Materials { get; private set; } = new Material[0];
+        public MaterialKeyedCollection Materials { get; private set; } = new MaterialKeyedCollection();
 
         public ReadFile(string fileName, contentType content = contentType.GeometryAndTessellation)
             : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read), false, content) { }
@@ -38,7 +38,9 @@ namespace devDept.Eyeshot.Translators
             GetThumbnail();
             DocumentFile.ReadContent(m_Stream, out var entities, out var materials);
             Entities = m_Content == contentType.Materials ? new Entity[0] : entities;
-            Materials = materials;
+            Materials = new MaterialKeyedCollection();
+            foreach (var m in materials)
+                Materials.Add(m);
         }
 
         public void Dispose()

@@ -12,5 +12,17 @@ namespace devDept.Eyeshot.Translators
         public bool Purge { get; set; } = true;
 
         public WriteFileParams(Document document) { Document = document; }
+
+        /// <summary>Parts of a document to store (any may be null); they are gathered in a document of their own.</summary>
+        public WriteFileParams(Entities.Entity[] entities, LayerKeyedCollection layers, BlockKeyedCollection blocks, MaterialKeyedCollection materials,
+            TextStyleKeyedCollection textStyles, LineTypeKeyedCollection lineTypes, contentType content)
+        {
+            Document = new Document();
+            if (entities != null)
+                foreach (var e in entities) Document.Entities.Add(e);
+            if (materials != null)
+                foreach (var m in materials) Document.Materials.Add(m);
+            Content = content;
+        }
     }
 }
