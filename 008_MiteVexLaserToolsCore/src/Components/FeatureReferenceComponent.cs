@@ -40,7 +40,7 @@ namespace MiteVex.LaserTools.Core.Components
             // Reading replaces the feature without raising Changed, unlike the InternalFeature
             // setter.
             UnregisterFeatureEvents();
-            var fId = Util.GetValue(parent, Name, ctx.ComponentNameFallbacks);
+            var fId = Serialization.Util.GetValue(parent, Name, ctx.ComponentNameFallbacks);
             // The value is a feature id resolved through the context; features must be registered
             // in the context before components are read.
             m_Feature = ctx.Features[fId];
@@ -87,7 +87,7 @@ namespace MiteVex.LaserTools.Core.Components
         {
             // Status changes back to Clean are ignored; only moves to other states count as a
             // change.
-            if (e.Feature.Status.Status != Model.StatusType.Clean)
+            if (e.Feature.Status.Status != FeatureStatusEnum.OK)
             {
                 NotifyChanged();
             }

@@ -90,6 +90,10 @@ namespace MiteVex.LaserTools.Core.Features
         protected bool m_Visible;
         protected Frame m_LocalFrame;
         protected Frame m_GlobalFrame;
+        /// <summary>
+        /// Name of the attribute a feature built on a root point stores that root's ID under.
+        /// </summary>
+        public const string RootID = "RootID";
         public abstract void Compute();
         public string CommandTypeName {get; set;}
         public DocumentWrapper Doc {get; private set;}

@@ -302,7 +302,7 @@ namespace MiteVex.LaserTools.Core.Features
       {
         // Offsets are stored by input position; non-helix inputs have a placeholder that is
         // skipped.
-        var revs = Util.StringToIntList( attr.Value );
+        var revs = Serialization.Util.StringToIntList( attr.Value );
         for ( int i = 0; i < InputFeatures.Count; i++ )
         {
           var hf = InputFeatures[ i ] as HelixFeature;
@@ -332,7 +332,7 @@ namespace MiteVex.LaserTools.Core.Features
           revs.Add( -1 );
       }
 
-      elmt.SetAttributeValue( "RevOffsets", Util.IntListToString( revs ) );
+      elmt.SetAttributeValue( "RevOffsets", Serialization.Util.IntListToString( revs ) );
 
       return elmt;
     }

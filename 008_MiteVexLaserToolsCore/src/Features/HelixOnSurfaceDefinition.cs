@@ -503,7 +503,7 @@ namespace MiteVex.LaserTools.Core.Features
          if (StartVertex == null && EndVertex == null)
             return false;
 
-         FeatureWrapper sourceFW = doc.GetFeatureForParentStack(sv.Parents);
+         AFeature sourceFW = doc.GetFeatureForParentStack(sv.Parents);
          Entity sVtxEntity = sv.Item as Entity;
 
          VertexReference vr = new VertexReference(sourceFW, sVtxEntity, sv.Index);
@@ -557,7 +557,7 @@ namespace MiteVex.LaserTools.Core.Features
       /// </summary>
       public bool RemoveControlVertex(SelectedVertex sv, DocumentWrapper doc)
       {
-         FeatureWrapper sourceFW = doc.GetFeatureForParentStack(sv.Parents); ;
+         AFeature sourceFW = doc.GetFeatureForParentStack(sv.Parents); ;
          Entity sVtxEntity = sv.Item as Entity;
 
          VertexReference vtxTest = new VertexReference(sourceFW, sVtxEntity, sv.Index);
@@ -744,8 +744,8 @@ namespace MiteVex.LaserTools.Core.Features
 
          // Only the element forms are written, so saved files never use the index attributes read
          // above.
-         xelmt.Add(Util.SerializeEnumerable("Vertices", m_ControlVertices, vr => vr.ConvertToXElement("VR", ctx)));
-         xelmt.Add(Util.SerializeEnumerable("VertexOffsets", m_ControlVertexOffsets, vr => vr.ToXElement("VRO")));
+         xelmt.Add(Serialization.Util.SerializeEnumerable("Vertices", m_ControlVertices, vr => vr.ConvertToXElement("VR", ctx)));
+         xelmt.Add(Serialization.Util.SerializeEnumerable("VertexOffsets", m_ControlVertexOffsets, vr => vr.ToXElement("VRO")));
          return xelmt;
       }
       #endregion

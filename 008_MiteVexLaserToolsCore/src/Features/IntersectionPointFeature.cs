@@ -458,7 +458,7 @@ namespace MiteVex.LaserTools.Core.Features
 
 			var elmtFaces = elmt.Element("Faces");
 			if (elmtFaces != null)
-				Faces = Util.StringToIntList(elmtFaces.Value);
+				Faces = Serialization.Util.StringToIntList(elmtFaces.Value);
 			else
 				Faces = new List<int>();
 		}
@@ -491,7 +491,7 @@ namespace MiteVex.LaserTools.Core.Features
 				elmt.Add(FacesSourceEntity.ConvertToXElement("FacesSourceEntity", ctx));
 			// An empty face list is not written, and it loads back as an empty list.
 			if (Faces != null && Faces.Count > 0)
-				elmt.Add(new XElement("Faces", Util.IntListToString(Faces)));
+				elmt.Add(new XElement("Faces", Serialization.Util.IntListToString(Faces)));
 			return elmt;
 		}
 		public object Clone()

@@ -71,7 +71,7 @@ namespace MiteVex.LaserTools.Core.Geometry
 		/// </summary>
 		/// <param name="elmt">the XML element to read the point from</param>
 		/// <returns>a point3D made based on the data of the XML element</returns>
-		public static Point3D FromXElement(XElement elmt)
+		public static Point3D FromXElement(this XElement elmt)
 		{
 			// A missing element gives null rather than throwing, but a missing X, Y or Z attribute
 			// is left to the AsDouble handling.

@@ -143,7 +143,7 @@ namespace MiteVex.LaserTools.Core.Serialization
         /// <param name="parentNode">The parent node.</param>
         /// <param name="deserializerFunc">The <see cref="Func{}"/> to serialize children nodes.</param>
         /// <returns></returns>
-        public static List<T> DeserializeEnumerable<T>(XElement parentNode, Func<XElement, T> deserializerFunc)
+        public static List<T> DeserializeEnumerable<T>(this XElement parentNode, Func<XElement, T> deserializerFunc)
         {
             var output = new List<T>();
             var childNodes = parentNode.Elements();
@@ -237,13 +237,13 @@ namespace MiteVex.LaserTools.Core.Serialization
             return output;
         }
 
-        public static string IntListToString(IEnumerable<int> ints)
+        public static string IntListToString(this IEnumerable<int> ints)
         {
             // Produces semicolon-separated values, e.g. 1;2;3, which StringToIntList reads back.
             return string.Join(";", ints.Select(i => i.ToString()).ToArray());
         }
 
-        public static XElement PlaneToXML(Plane p, string name)
+        public static XElement PlaneToXML(this Plane p, string name)
         {
             XElement output = new XElement(name);
 
@@ -321,7 +321,7 @@ namespace MiteVex.LaserTools.Core.Serialization
             return output;
         }
 
-        public static List<int> StringToIntList(string str)
+        public static List<int> StringToIntList(this string str)
         {
             if (string.IsNullOrEmpty(str))
             {
@@ -332,7 +332,7 @@ namespace MiteVex.LaserTools.Core.Serialization
             return str.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries).ToList().ConvertAll(t => int.Parse(t));
         }
 
-        public static Plane XMLToPlane(XElement elmt)
+        public static Plane XMLToPlane(this XElement elmt)
         {
             if (elmt == null)
             {
