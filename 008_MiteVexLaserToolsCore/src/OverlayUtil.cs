@@ -238,7 +238,7 @@ namespace MiteVex.LaserTools.Core
             // Holds the current line width, which is restored at the end of the method. Blend
             // state and colour are not restored.
             var s = renderContext.CurrentLineWidth;
-            renderContext.SetLineSize(lineWeight, LineAntialias: true);
+            renderContext.SetLineSize(lineWeight, true);
             renderContext.SetState(blendStateType.BlendSeparateAlpha, false);
             if (color.HasValue)
             {

@@ -12,6 +12,13 @@ namespace devDept.Geometry
         public IndexLine() { }
         public IndexLine(int v1, int v2) { V1 = v1; V2 = v2; }
 
+        /// <summary>The first (0) or second (1) vertex index.</summary>
+        public int this[int index]
+        {
+            get => index == 0 ? V1 : V2;
+            set { if (index == 0) V1 = value; else V2 = value; }
+        }
+
         public virtual object Clone() => new IndexLine(V1, V2);
         public override string ToString() => V1 + ", " + V2;
 

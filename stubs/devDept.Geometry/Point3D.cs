@@ -48,6 +48,8 @@ namespace devDept.Geometry
         public Point2D ToPoint2D() => new Point2D(X, Y);
 
         public virtual object Clone() => new Point3D(X, Y, Z);
+        /// <summary>A copy of this point as a plain Point3D.</summary>
+        public Point3D Copy() => new Point3D(X, Y, Z);
 
         public virtual bool Equals(Point3D p) => p is object && p.X == X && p.Y == Y && p.Z == Z;
         public override bool Equals(object obj) => obj is Point3D p && Equals(p);

@@ -11,6 +11,7 @@ namespace devDept.Geometry
         public Point4D() { }
         public Point4D(double x, double y, double z, double w) : base(x, y, z) { W = w; }
         public Point4D(Point3D p, double w) : base(p.X, p.Y, p.Z) { W = w; }
+        public Point4D(Point3D p) : this(p, 1) { }
 
         public override object Clone() => new Point4D(X, Y, Z, W);
         public override string ToString() => $"{X}, {Y}, {Z}, {W}";

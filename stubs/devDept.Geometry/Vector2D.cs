@@ -21,6 +21,10 @@ namespace devDept.Geometry
         public double Length => Math.Sqrt(X * X + Y * Y);
         public double LengthSquared => X * X + Y * Y;
         public Point2D AsPoint => new Point2D(X, Y);
+        /// <summary>A copy of this vector (the form point differences are read in).</summary>
+        public Vector2D AsVector => new Vector2D(X, Y);
+        /// <summary>A difference of points kept as a point: the same coordinates.</summary>
+        public static implicit operator Point2D(Vector2D v) => v == null ? null : new Point2D(v.X, v.Y);
 
         public bool Normalize()
         {

@@ -15,7 +15,7 @@ namespace MiteVex.LaserTools.Core.Actions
         {
             m_Model = mdl;
             // Only one face or quad may be picked; a pick ends the action at once.
-            m_FaceSelection = new AnyEntitySelection(devDept.Eyeshot.Control.SelectionModes.ByPick, devDept.Eyeshot.Control.SelectionFilterTypes.Face|devDept.Eyeshot.Control.SelectionFilterTypes.Quad, "Select planar face or plane", 1);
+            m_FaceSelection = new AnyEntitySelection(SelectionModes.ByPick, SelectionFilterTypes.Face|SelectionFilterTypes.Quad, "Select planar face or plane", 1);
             m_FaceSelection.OnPreSelection += M_FaceSelection_OnPreSelection;
             m_FaceSelection.OnSelectionChanged += M_FaceSelection_OnSelectionChanged;
 

@@ -12,6 +12,7 @@ using System.Windows.Forms;
 using Block = devDept.Eyeshot.Block;
 
 using ObjectManipulator = devDept.Eyeshot.Control.ObjectManipulator;
+using Point = System.Drawing.Point;
 
 using MiteVex.LaserTools.Core.Entities;
 

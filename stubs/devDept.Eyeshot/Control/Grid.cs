@@ -5,5 +5,7 @@ namespace devDept.Eyeshot.Control
     {
         public bool Visible { get; set; }
         public double Step { get; set; } = 10;
+        /// <summary>The plane the grid lies in.</summary>
+        public devDept.Geometry.Plane Plane { get; set; } = devDept.Geometry.Plane.XY;
     }
 }

@@ -27,6 +27,8 @@ namespace devDept.Eyeshot.Control
         public class Handle
         {
             public bool Visible { get; set; } = true;
+            public bool Selectable { get; set; } = true;
+            public Color Color { get; set; }
         }
 
         public bool Visible { get; set; }

@@ -8,9 +8,13 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Entities
 {
     [Serializable]
-    public abstract class PlanarEntity : Entity
+    public class PlanarEntity : Entity
     {
         public Plane Plane { get; set; } = Plane.XY;
+        /// <summary>Side length of the square the entity shows of its plane.</summary>
+        public double Size { get; set; }
+
+        public PlanarEntity(Plane plane, double size) : this(plane) { Size = size; }
 
         protected PlanarEntity() { }
         protected PlanarEntity(Plane plane) { Plane = plane; }

@@ -17,6 +17,11 @@ namespace devDept.Eyeshot.Entities
         public Point(Point3D position, float size) { Position = position; Size = size; }
         public Point(double x, double y, double z = 0) : this(new Point3D(x, y, z)) { }
 
+        /// <summary>The point seen as a curve of one point: it starts and ends at its position, over the domain [0, 0].</summary>
+        public Point3D StartPoint => Position;
+        public Point3D EndPoint => Position;
+        public Interval Domain => new Interval(0, 0);
+
         public double X => Position.X;
         public double Y => Position.Y;
         public double Z => Position.Z;

@@ -40,8 +40,10 @@ namespace devDept.Graphics
         public bool LightingEnabled() => m_Lighting;
         public void SetLighting(bool value) { m_Lighting = value; }
 
-        public void SetLineSize(float size, bool smooth = false, bool checkHardware = false) { CurrentLineWidth = size; }
-        public void SetPointSize(float size, bool force = false, bool setSize = false) { CurrentPointSize = size; }
+        /// <summary>Sets the line width; gives the width set before.</summary>
+        public float SetLineSize(float size, bool smooth = false, bool checkHardware = false) { float old = CurrentLineWidth; CurrentLineWidth = size; return old; }
+        /// <summary>Sets the point size; gives the size set before.</summary>
+        public float SetPointSize(float size, bool force = false, bool setSize = false) { float old = CurrentPointSize; CurrentPointSize = size; return old; }
         public void SetColorWireframe(Color color, bool force = false) { CurrentWireColor = color; }
         public void SetColorMask(colorMaskFlags mask) { CurrentColorMask = mask; }
         public void SetState(depthStencilStateType state, bool force = false) { CurrentDepthStencilState = state; }
@@ -72,6 +74,9 @@ namespace devDept.Graphics
         public void Draw(EntityGraphicsData data, primitiveType type = primitiveType.Undefined) { }
         public void DrawIndeterminateAsLineList(EntityGraphicsData data) { }
         public void DrawLine(Point3D p1, Point3D p2) { }
+        public void DrawLine(Point2D p1, Point2D p2) { }
+        public void DrawIndexLines(IList<IndexLine> lines, IList<Point3D> points) { }
+        public void DrawLineStripRGBA(float[] coordinatesAndColors, int first, int count) { }
         public void DrawLines(IList<Point3D> points) { }
         public void DrawLineStrip(IList<Point3D> points) { }
         public void DrawLineStrip(float[] coordinates) { }
