@@ -19,6 +19,8 @@ namespace g3
 		// Edge table: (vertex a, vertex b, triangle 0, triangle 1 or -1), keyed by the sorted vertex pair.
 		readonly List<Index4i> edges = new List<Index4i>();
 		readonly Dictionary<long, int> edgeLookup = new Dictionary<long, int>();
+		// An edge left without triangles is dead: its id is not reused, so other edge ids stay valid.
+		readonly List<bool> edgeAlive = new List<bool>();
 		int vertexCount;
 		int triangleCount;
 
@@ -91,7 +93,7 @@ namespace g3
 
 		public int VertexCount => vertexCount;
 		public int TriangleCount => triangleCount;
-		public int EdgeCount => edges.Count;
+		public int EdgeCount => edgeAlive.Count(a => a);
 		public int MaxVertexID => vertices.Count;
 		public int MaxTriangleID => triangles.Count;
 		public int MaxEdgeID => edges.Count;
@@ -115,7 +117,7 @@ namespace g3
 
 		public bool IsVertex(int vid) => vid >= 0 && vid < vertices.Count && vertexAlive[vid];
 		public bool IsTriangle(int tid) => tid >= 0 && tid < triangles.Count && triangleAlive[tid];
-		public bool IsEdge(int eid) => eid >= 0 && eid < edges.Count;
+		public bool IsEdge(int eid) => eid >= 0 && eid < edges.Count && edgeAlive[eid];
 
 		public int AppendVertex(Vector3d v) => AppendVertex(new NewVertexInfo(v));
 
@@ -169,6 +171,7 @@ namespace g3
 			{
 				edgeLookup.Add(key, edges.Count);
 				edges.Add(new Index4i(a, b, tid, -1));
+				edgeAlive.Add(true);
 			}
 		}
 
@@ -237,12 +240,12 @@ namespace g3
 				if (triangleAlive[i]) yield return i;
 		}
 
-		public IEnumerable<int> EdgeIndices() => Enumerable.Range(0, edges.Count);
+		public IEnumerable<int> EdgeIndices() => Enumerable.Range(0, edges.Count).Where(e => edgeAlive[e]);
 
 		public IEnumerable<int> BoundaryEdgeIndices()
 		{
 			for (int i = 0; i < edges.Count; i++)
-				if (edges[i].d == -1) yield return i;
+				if (edgeAlive[i] && edges[i].d == -1) yield return i;
 		}
 
 		public IEnumerable<Vector3d> Vertices()
@@ -258,7 +261,7 @@ namespace g3
 		}
 
 		/// <summary>True when every edge has two triangles.</summary>
-		public bool IsClosed() => edges.All(e => e.d != -1);
+		public bool IsClosed() => EdgeIndices().All(e => edges[e].d != -1);
 
 		public AxisAlignedBox3d GetBounds()
 		{
@@ -280,7 +283,152 @@ namespace g3
 		public IEnumerable<int> VtxEdgesItr(int vID)
 		{
 			for (int eid = 0; eid < edges.Count; eid++)
-				if (edges[eid].a == vID || edges[eid].b == vID) yield return eid;
+				if (edgeAlive[eid] && (edges[eid].a == vID || edges[eid].b == vID)) yield return eid;
+		}
+
+		/// <summary>Ids of the triangles that use the vertex.</summary>
+		public IEnumerable<int> VtxTrianglesItr(int vID)
+		{
+			for (int tid = 0; tid < triangles.Count; tid++)
+			{
+				if (!triangleAlive[tid]) continue;
+				var t = triangles[tid];
+				if (t.a == vID || t.b == vID || t.c == vID) yield return tid;
+			}
+		}
+
+		/// <summary>The ids of the triangle's edges ab, bc, ca.</summary>
+		public Index3i GetTriEdges(int tid)
+		{
+			var t = triangles[tid];
+			return new Index3i(FindEdge(t.a, t.b), FindEdge(t.b, t.c), FindEdge(t.c, t.a));
+		}
+
+		// Takes the triangle off one of its edges; an edge left with no triangle dies.
+		void RemoveTriangleEdge(int tid, int a, int b)
+		{
+			long key = EdgeKey(a, b);
+			if (!edgeLookup.TryGetValue(key, out int eid)) return;
+			var e = edges[eid];
+			if (e.d == tid) e = new Index4i(e.a, e.b, e.c, -1);
+			else if (e.c == tid) e = new Index4i(e.a, e.b, e.d, -1);
+			edges[eid] = e;
+			if (e.c == -1)
+			{
+				edgeAlive[eid] = false;
+				edgeLookup.Remove(key);
+			}
+		}
+
+		void RemoveIsolatedVertex(int vid)
+		{
+			if (IsVertex(vid) && !VtxTrianglesItr(vid).Any())
+				RemoveVertexSlot(vid);
+		}
+
+		public MeshResult RemoveTriangle(int tID, bool bRemoveIsolatedVertices = true, bool bPreserveManifold = false)
+		{
+			if (!IsTriangle(tID)) return MeshResult.Failed_NotATriangle;
+			var t = triangles[tID];
+			RemoveTriangleEdge(tID, t.a, t.b);
+			RemoveTriangleEdge(tID, t.b, t.c);
+			RemoveTriangleEdge(tID, t.c, t.a);
+			triangleAlive[tID] = false;
+			triangleCount--;
+			if (bRemoveIsolatedVertices)
+			{
+				RemoveIsolatedVertex(t.a);
+				RemoveIsolatedVertex(t.b);
+				RemoveIsolatedVertex(t.c);
+			}
+			return MeshResult.Ok;
+		}
+
+		public MeshResult SetTriangle(int tID, Index3i newv, bool bRemoveIsolatedVertices = true)
+		{
+			if (!IsTriangle(tID)) return MeshResult.Failed_NotATriangle;
+			if (!IsVertex(newv.a) || !IsVertex(newv.b) || !IsVertex(newv.c)) return MeshResult.Failed_NotAVertex;
+			if (newv.a == newv.b || newv.a == newv.c || newv.b == newv.c) return MeshResult.Failed_InvalidNeighbourhood;
+			var t = triangles[tID];
+			RemoveTriangleEdge(tID, t.a, t.b);
+			RemoveTriangleEdge(tID, t.b, t.c);
+			RemoveTriangleEdge(tID, t.c, t.a);
+			triangles[tID] = newv;
+			AddTriangleEdge(tID, newv.a, newv.b);
+			AddTriangleEdge(tID, newv.b, newv.c);
+			AddTriangleEdge(tID, newv.c, newv.a);
+			if (bRemoveIsolatedVertices)
+			{
+				RemoveIsolatedVertex(t.a);
+				RemoveIsolatedVertex(t.b);
+				RemoveIsolatedVertex(t.c);
+			}
+			return MeshResult.Ok;
+		}
+
+		public MeshResult RemoveVertex(int vID, bool bRemoveAllTriangles = true, bool bPreserveManifold = false)
+		{
+			if (!IsVertex(vID)) return MeshResult.Failed_NotAVertex;
+			var tris = VtxTrianglesItr(vID).ToList();
+			if (tris.Count > 0 && !bRemoveAllTriangles) return MeshResult.Failed_VertexStillReferenced;
+			foreach (int tid in tris)
+				RemoveTriangle(tid, false, bPreserveManifold);
+			RemoveVertexSlot(vID);
+			return MeshResult.Ok;
+		}
+
+		/// <summary>The new vertex, and the edge from it to the edge's second vertex.</summary>
+		public struct EdgeSplitInfo
+		{
+			public int eSplit;
+			public int vNew;
+			public int eNewBN;
+		}
+
+		/// <summary>Puts a new vertex on the edge at split_t (0 at its first vertex, 1 at its second) and splits the edge's triangles in two, keeping their winding.</summary>
+		public MeshResult SplitEdge(int eab, out EdgeSplitInfo split, double split_t = 0.5)
+		{
+			split = new EdgeSplitInfo { eSplit = eab, vNew = InvalidID, eNewBN = InvalidID };
+			if (!IsEdge(eab)) return MeshResult.Failed_NotAnEdge;
+			var e = edges[eab];
+			int a = e.a, b = e.b;
+			var info = GetVertexAll(a);
+			info.v = Vector3d.Lerp(vertices[a], vertices[b], split_t);
+			int n = AppendVertex(info);
+			foreach (int tid in new[] { e.c, e.d })
+			{
+				if (tid < 0) continue;
+				var t = triangles[tid];
+				var first = t;
+				var second = t;
+				for (int k = 0; k < 3; k++)
+				{
+					if (t[k] == b) first[k] = n;
+					if (t[k] == a) second[k] = n;
+				}
+				SetTriangle(tid, first, false);
+				AppendTriangle(second, GetTriangleGroup(tid));
+			}
+			split.vNew = n;
+			split.eNewBN = FindEdge(b, n);
+			return MeshResult.Ok;
+		}
+
+		/// <summary>Renumbers vertices, triangles and edges densely, dropping removed ones.</summary>
+		public void CompactInPlace(bool bComputeCompactInfo = false)
+		{
+			var compact = new DMesh3(this, true);
+			vertices.Clear(); vertices.AddRange(compact.vertices);
+			vertexAlive.Clear(); vertexAlive.AddRange(compact.vertexAlive);
+			normals = compact.normals; colors = compact.colors; uvs = compact.uvs; groups = compact.groups;
+			triangles.Clear(); triangles.AddRange(compact.triangles);
+			triangleAlive.Clear(); triangleAlive.AddRange(compact.triangleAlive);
+			edges.Clear(); edges.AddRange(compact.edges);
+			edgeAlive.Clear(); edgeAlive.AddRange(compact.edgeAlive);
+			edgeLookup.Clear();
+			foreach (var kv in compact.edgeLookup) edgeLookup.Add(kv.Key, kv.Value);
+			vertexCount = compact.vertexCount;
+			triangleCount = compact.triangleCount;
 		}
 	}
 }

@@ -416,7 +416,7 @@ public static class MeshOperations
         var eyeMshs = meshes.ToList();
         // Meshes are converted uncompacted and written together to one STL file that the external
         // mesher reads.
-        var dmeshes = eyeMshs.ConvertAll(msh => msh.ToDMesh3(compact: false)).ToList();
+        var dmeshes = eyeMshs.ConvertAll(msh => msh.ToDMesh3()).ToList();
 
         var tmpFile = Path.GetTempFileName();
         // Both names derive from a unique temp file name; the out file is what this code writes
@@ -448,7 +448,7 @@ public static class MeshOperations
                 compute_Qh_flag);
 
             var remeshedShapes = ReadFromSTL(inFile);
-            var converted = remeshedShapes.ConvertAll(msh => msh.ToEyeshotMesh(compact: false)).ToList();
+            var converted = remeshedShapes.ConvertAll(msh => msh.ToEyeshotMesh()).ToList();
             // Normals are recomputed because the STL round trip yields meshes built without them.
             converted.ForEach(mesh => mesh.UpdateNormals());
             return converted;

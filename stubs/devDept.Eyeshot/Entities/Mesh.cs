@@ -78,6 +78,14 @@ namespace devDept.Eyeshot.Entities
         public Mesh() { }
         public Mesh(natureType nature) { MeshNature = nature; }
 
+        /// <summary>A mesh with room for the given numbers of vertices and triangles (all unset).</summary>
+        public Mesh(int vertexCount, int triangleCount, natureType nature)
+        {
+            Vertices = new Point3D[vertexCount];
+            Triangles = new IndexTriangle[triangleCount];
+            MeshNature = nature;
+        }
+
         public Mesh(IList<Point3D> vertices, IList<IndexTriangle> triangles)
         {
             Vertices = vertices.ToArray();
