@@ -4,7 +4,6 @@ namespace devDept.Eyeshot
 {
     public class DesignDocument : Document
     {
-        public BlockKeyedCollection Blocks { get; } = new BlockKeyedCollection();
         public LayerKeyedCollection Layers { get; } = new LayerKeyedCollection();
         public MaterialKeyedCollection MaterialKeyed { get; } = new MaterialKeyedCollection();
         public LineTypeKeyedCollection LineTypes { get; } = new LineTypeKeyedCollection();

@@ -8,5 +8,6 @@ namespace devDept.Eyeshot
     {
         public EntityList Entities { get; } = new EntityList();
         public MaterialKeyedCollection Materials { get; } = new MaterialKeyedCollection();
+        public BlockKeyedCollection Blocks { get; } = new BlockKeyedCollection();
     }
 }

@@ -4,5 +4,8 @@ namespace devDept.Eyeshot
     public interface ISelectableItem
     {
         bool Selected { get; set; }
+        bool Selectable { get; set; }
+        /// <summary>Whether the item is selected in the block-reference path given (its own flag at the top level).</summary>
+        bool GetSelection(System.Collections.Generic.Stack<devDept.Eyeshot.Entities.BlockReference> parents);
     }
 }

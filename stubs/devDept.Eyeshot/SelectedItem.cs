@@ -1,5 +1,6 @@
 // Stand-in for devDept Eyeshot's SelectedItem: a picked item with the chain of block references it was reached through.
 using System.Collections.Generic;
+using System.Linq;
 using devDept.Eyeshot.Entities;
 
 namespace devDept.Eyeshot
@@ -17,6 +18,10 @@ namespace devDept.Eyeshot
             Parents = parents ?? new Stack<BlockReference>();
             Item = item;
         }
+
+        /// <summary>True when both items lie under the same block references, reference by reference.</summary>
+        public bool AreEqualParents(SelectedItem other) =>
+            other != null && Parents.Count == other.Parents.Count && Parents.Zip(other.Parents, (a, b) => ReferenceEquals(a, b)).All(x => x);
 
         public virtual void Select(bool value)
         {

@@ -30,14 +30,8 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Through three points: from <paramref name="first"/> by <paramref name="second"/> to <paramref name="third"/>.</summary>
         public Arc(Point3D first, Point3D second, Point3D third) : this(new Plane(first, second, third), CircumCenter(first, second, third), first, third) { }
 
-        static Point3D CircumCenter(Point3D a, Point3D b, Point3D c)
-        {
-            Vector3D ab = b - a, ac = c - a;
-            var n = Vector3D.Cross(ab, ac);
-            double d = 2 * Vector3D.Dot(n, n);
-            var toCenter = (Vector3D.Cross(n, ab) * ac.LengthSquared + Vector3D.Cross(ac, n) * ab.LengthSquared) / d;
-            return a + toCenter;
-        }
+        /// <summary>Through three points as above; the flag is taken and the arc runs from <paramref name="first"/> by <paramref name="second"/> to <paramref name="third"/> either way.</summary>
+        public Arc(Point3D first, Point3D second, Point3D third, bool flag) : this(first, second, third) { }
 
         public double StartAngle => _start;
         public double EndAngle => _end;

@@ -155,6 +155,7 @@ namespace devDept.Eyeshot.Entities
             public Face(AnalyticSurf surface, Loop loop, bool sense) : this(surface, new[] { loop }, sense) { }
 
             public Face(AnalyticSurf surface, Loop[] loops) : this(surface, loops, true) { }
+            public Face(AnalyticSurf surface, Loop loop) : this(surface, new[] { loop }, true) { }
 
             /// <summary>Caller's own data carried by the face (copied with the Brep).</summary>
             public object FaceData { get; set; }

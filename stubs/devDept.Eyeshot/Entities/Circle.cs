@@ -24,6 +24,20 @@ namespace devDept.Eyeshot.Entities
         public Circle(Plane plane, Point2D center, double radius) : this(plane, plane.PointAt(center), radius) { }
         public Circle(Point3D center, double radius) : this(Plane.XY, center, radius) { }
         public Circle(double x, double y, double z, double radius) : this(new Point3D(x, y, z), radius) { }
+        /// <summary>In <paramref name="plane"/>, centred at its origin.</summary>
+        public Circle(Plane plane, double radius) : this(plane, plane.Origin, radius) { }
+        /// <summary>Through three points.</summary>
+        public Circle(Point3D first, Point3D second, Point3D third) : this(new Plane(first, second, third), CircumCenter(first, second, third), first.DistanceTo(CircumCenter(first, second, third))) { }
+
+        /// <summary>The centre of the circle through three points.</summary>
+        protected static Point3D CircumCenter(Point3D a, Point3D b, Point3D c)
+        {
+            Vector3D ab = b - a, ac = c - a;
+            var n = Vector3D.Cross(ab, ac);
+            double d = 2 * Vector3D.Dot(n, n);
+            var toCenter = (Vector3D.Cross(n, ab) * ac.LengthSquared + Vector3D.Cross(ac, n) * ab.LengthSquared) / d;
+            return a + toCenter;
+        }
 
         public Point3D Center
         {

@@ -10,6 +10,19 @@ namespace devDept.Eyeshot.Entities
     {
         public Dimension() { Vertices = new Point3D[0]; }
         public Dimension(IList<Point3D> vertices) { Vertices = new List<Point3D>(vertices).ToArray(); }
+        /// <summary>A dimension in <paramref name="plane"/> on its definition points, with its text height.</summary>
+        protected Dimension(Plane plane, IList<Point3D> definitionPoints, double textHeight) : this(definitionPoints)
+        {
+            Plane = plane;
+            TextHeight = textHeight;
+        }
+
+        public Plane Plane { get; set; } = Plane.XY;
+        public double TextHeight { get; set; }
+        public arrowheadType LeftArrowhead { get; set; }
+        public arrowheadType RightArrowhead { get; set; }
+        public string TextPrefix { get; set; } = "";
+        public string TextSuffix { get; set; } = "";
 
         protected override IEnumerable<Point3D> GetBoxPoints() => Vertices;
     }

@@ -7,7 +7,7 @@ using devDept.Graphics;
 namespace devDept.Eyeshot.Entities
 {
     [Serializable]
-    public abstract class Entity : ICloneable, ISelectableItem, IDisposable
+    public abstract partial class Entity : ICloneable, ISelectableItem, IDisposable
     {
         public Color Color { get; set; } = Color.Black;
         public colorMethodType ColorMethod { get; set; } = colorMethodType.byLayer;
@@ -17,6 +17,7 @@ namespace devDept.Eyeshot.Entities
         public bool Selected { get; set; }
         public float LineWeight { get; set; } = 1;
         public colorMethodType LineWeightMethod { get; set; } = colorMethodType.byLayer;
+        public colorMethodType LineTypeMethod { get; set; } = colorMethodType.byLayer;
         public string MaterialName { get; set; }
 
         /// <summary>Corners of the axis-aligned box around the entity; set by Regen.</summary>

@@ -19,6 +19,19 @@ namespace devDept.Eyeshot.Translators
         public ReadFile(string fileName, contentType content = contentType.GeometryAndTessellation)
             : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read), false, content) { }
 
+        /// <summary>Reads a document file with the caller's serializer for its own entity types; with headerOnly nothing past the header is read.</summary>
+        public ReadFile(string fileName, FileSerializer serializer, bool headerOnly = false)
+            : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read), serializer, headerOnly) { }
+
+        public ReadFile(Stream stream, FileSerializer serializer, bool headerOnly = false)
+            : this(stream, false, headerOnly ? contentType.Materials : contentType.GeometryAndTessellation)
+        {
+            Serializer = serializer;
+        }
+
+        /// <summary>The serializer handed in by the caller (null for the built-in entity types only).</summary>
+        public FileSerializer Serializer { get; }
+
         public ReadFile(Stream stream, bool leaveOpen, contentType content)
         {
             m_Stream = stream;

@@ -12,6 +12,8 @@ namespace devDept.Eyeshot.Control.Labels
     public abstract class Label : ISelectableItem
     {
         public bool Selected { get; set; }
+        public bool Selectable { get; set; } = true;
+        public bool GetSelection(System.Collections.Generic.Stack<devDept.Eyeshot.Entities.BlockReference> parents) => Selected;
         public bool Visible { get; set; } = true;
         public Color Color { get; set; } = Color.Black;
         public virtual string Text { get; set; } = string.Empty;
