@@ -11,6 +11,13 @@ namespace DevExpress.XtraBars
             LinksPersistInfo = new LinksInfo(ItemLinks);
         }
 
+        public BarSubItem(BarManager manager, string caption) : this()
+        {
+            Manager = manager;
+            Caption = caption;
+            manager?.Items.Add(this);
+        }
+
         public BarItemLinkCollection ItemLinks { get; }
 
         public LinksInfo LinksPersistInfo { get; }

@@ -5,9 +5,8 @@ using devDept.Eyeshot.Entities;
 
 namespace devDept.Eyeshot
 {
-    public class SelectedItem
+    public class SelectedItem : SelectedItemBase
     {
-        public ISelectableItem Item { get; set; }
         /// <summary>Block references from the outermost down to the one holding Item.</summary>
         public Stack<BlockReference> Parents { get; set; }
 

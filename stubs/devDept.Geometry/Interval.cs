@@ -16,6 +16,8 @@ namespace devDept.Geometry
         public double Mid => (Min + Max) / 2;
 
         public bool Includes(double t) => t >= Min && t <= Max;
+        /// <summary>With <paramref name="strict"/> the ends do not count.</summary>
+        public bool Includes(double t, bool strict) => strict ? t > Min && t < Max : Includes(t);
 
         /// <summary>The parameter at fraction <paramref name="f"/> of the range.</summary>
         public double ParameterAt(double f) => Min + (Max - Min) * f;

@@ -65,6 +65,23 @@ namespace devDept.Geometry
         public Vector3D AxisZ { get => _axisZ; set => _axisZ = value; }
         public Vector3D Normal => _axisZ;
 
+        /// <summary>The line two planes meet in, as a unit segment from its point nearest the world origin along the normals' cross product; false for parallel planes.</summary>
+        public static bool Intersection(Plane a, Plane b, out Segment3D line)
+        {
+            var d = Vector3D.Cross(a.Normal, b.Normal);
+            double dd = Vector3D.Dot(d, d);
+            if (dd < 1e-24)
+            {
+                line = null;
+                return false;
+            }
+            double ha = Vector3D.Dot(a.Normal, a.Origin.AsVector), hb = Vector3D.Dot(b.Normal, b.Origin.AsVector);
+            var p = (Vector3D.Cross(b.Normal, d) * ha + Vector3D.Cross(d, a.Normal) * hb) / dd;
+            var dir = d / Math.Sqrt(dd);
+            line = new Segment3D(new Point3D(p.X, p.Y, p.Z), new Point3D(p.X + dir.X, p.Y + dir.Y, p.Z + dir.Z));
+            return true;
+        }
+
         /// <summary>a, b, c, d of a x + b y + c z + d = 0 (a, b, c the unit normal).</summary>
         public double[] Equation => new[] { _axisZ.X, _axisZ.Y, _axisZ.Z, -Vector3D.Dot(_axisZ, _origin.AsVector) };
 

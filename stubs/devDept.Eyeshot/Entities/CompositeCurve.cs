@@ -7,7 +7,7 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Entities
 {
     [Serializable]
-    public class CompositeCurve : Entity, ICurve
+    public partial class CompositeCurve : Entity, ICurve
     {
         public List<ICurve> CurveList { get; set; } = new List<ICurve>();
         public int EdgeIndex { get; set; } = -1;

@@ -34,6 +34,18 @@ namespace devDept.Eyeshot.Entities
         public void ApplyMaterial(string materialName) { MaterialName = materialName; }
         /// <summary>Gives the mesh the material; the mapping is kept (the plain renderer maps no texture).</summary>
         public void ApplyMaterial(string materialName, textureMappingType mapping) { MaterialName = materialName; TextureMapping = mapping; }
+        /// <summary>As above, with the texture's scale along U and V (kept).</summary>
+        public void ApplyMaterial(string materialName, textureMappingType mapping, double scaleU, double scaleV)
+        {
+            ApplyMaterial(materialName, mapping);
+            TextureScaleU = scaleU;
+            TextureScaleV = scaleV;
+        }
+        public double TextureScaleU { get; set; } = 1;
+        public double TextureScaleV { get; set; } = 1;
+
+        /// <summary>Prepares the edges to draw; the stand-in works Edges out from the triangles whenever it is read, so there is nothing to keep.</summary>
+        public void ComputeEdges() { }
         public textureMappingType TextureMapping { get; set; }
 
         public void RemoveMaterial()

@@ -7,7 +7,7 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Entities
 {
     [Serializable]
-    public class Region : Entity
+    public partial class Region : Entity
     {
         public List<ICurve> ContourList { get; set; } = new List<ICurve>();
 
