@@ -147,6 +147,7 @@ namespace devDept.Eyeshot.Entities
             public Loop[] Loops { get; set; }
             public bool Sense { get; set; }
             public Color? Color { get; set; }
+            public string MaterialName { get; set; }
 
             public Face(AnalyticSurf surface, Loop[] loops, bool sense)
             {
@@ -158,6 +159,7 @@ namespace devDept.Eyeshot.Entities
             public Face(AnalyticSurf surface, Loop loop, bool sense) : this(surface, new[] { loop }, sense) { }
 
             public Face(AnalyticSurf surface, Loop[] loops) : this(surface, loops, true) { }
+            public Face(AnalyticSurf surface, Loop loop) : this(surface, new[] { loop }, true) { }
 
             /// <summary>Caller's own data carried by the face (copied with the Brep).</summary>
             public object FaceData { get; set; }

@@ -1,4 +1,4 @@
-// Stand-in for devDept Eyeshot's Circle (more construction and sweeping): a circle on a plane about its origin, and a tube swept along a rail.
+// Stand-in for devDept Eyeshot's Circle (sweeping): a tube swept along a rail.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,9 +11,6 @@ namespace devDept.Eyeshot.Entities
 
     public partial class Circle
     {
-        /// <summary>A circle on the plane about the plane's origin.</summary>
-        public Circle(Plane plane, double radius) : this(plane, plane.Origin, radius) { }
-
         /// <summary>
         /// The tube swept by the circle along the rail: a one-face body over the swept surface, u along the rail (0..1), v around the
         /// circle (0..2π); the circle keeps its offset from the rail's start, carried by rotation-minimizing frames (both methods).

@@ -1,4 +1,4 @@
-// Stand-in for devDept Eyeshot's CompositeCurve (shapes and pieces): rectangles, joining with a tolerance, splitting at corners, approximate box.
+// Part of the devDept stand-in's CompositeCurve: the closed outlines it builds in the XY plane (rectangles, rounded rectangles, straight and circular slots; angles in radians), and its pieces.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,66 +8,79 @@ namespace devDept.Eyeshot.Entities
 {
     public partial class CompositeCurve
     {
-        /// <summary>The curves chained head to tail (each turned where needed); ends within the tolerance count as joined.</summary>
-        public CompositeCurve(IList<ICurve> curves, double tolerance) : this(curves)
-        {
-            Utility.SortAndOrient(CurveList, tolerance);
-        }
-
-        /// <summary>A closed rectangle in the XY plane from (x, y) (its centre when centered), turned by the angle (radians) about that point.</summary>
-        public static CompositeCurve CreateRectangle(double x, double y, double width, double height, double angle, bool centered)
+        /// <summary>A rectangle with its first corner (or, centred, its centre) at x, y, turned by angle about that point; counter-clockwise.</summary>
+        public static CompositeCurve CreateRectangle(double x, double y, double width, double height, double angle = 0, bool centered = false)
         {
             double x0 = centered ? -width / 2 : 0, y0 = centered ? -height / 2 : 0;
-            var corners = new[] { new Point3D(x0, y0), new Point3D(x0 + width, y0), new Point3D(x0 + width, y0 + height), new Point3D(x0, y0 + height) };
-            double c = Math.Cos(angle), s = Math.Sin(angle);
-            var pts = corners.Select(p => new Point3D(x + p.X * c - p.Y * s, y + p.X * s + p.Y * c)).ToArray();
-            return new CompositeCurve(Enumerable.Range(0, 4).Select(i => (ICurve)new Line(new Point3D(pts[i]), new Point3D(pts[(i + 1) % 4]))));
+            var corners = new[] { new Point3D(x0, y0, 0), new Point3D(x0 + width, y0, 0), new Point3D(x0 + width, y0 + height, 0), new Point3D(x0, y0 + height, 0) };
+            var curves = new List<ICurve>();
+            for (int i = 0; i < 4; i++)
+                curves.Add(new Line(corners[i], corners[(i + 1) % 4]));
+            return Placed(curves, x, y, angle);
         }
 
-        /// <summary>A rectangle at the origin (centred on it when centered).</summary>
-        public static CompositeCurve CreateRectangle(double width, double height, bool centered) => CreateRectangle(0, 0, width, height, 0, centered);
-
-        /// <summary>
-        /// The pieces between corners: neighbouring curves whose tangents differ where they meet start a new piece; with speedChange,
-        /// also where the tangent length jumps by more than half (curves taken as NURBS).
-        /// </summary>
-        public ICurve[] SplitAtDiscontinuities(bool speedChange)
+        /// <summary>A rectangle as CreateRectangle whose corners are rounded with the given radius.</summary>
+        public static CompositeCurve CreateRoundedRectangle(double x, double y, double width, double height, double radius, double angle, bool centered)
         {
-            var pieces = new List<ICurve>();
-            var current = new List<ICurve>();
-            for (int i = 0; i < CurveList.Count; i++)
+            double x0 = centered ? -width / 2 : 0, y0 = centered ? -height / 2 : 0;
+            double r = Math.Min(radius, Math.Min(width, height) / 2);
+            double x1 = x0 + width, y1 = y0 + height;
+            var curves = new List<ICurve>
             {
-                if (current.Count > 0)
-                {
-                    var prev = current[current.Count - 1];
-                    var t0 = prev.EndTangent; var t1 = CurveList[i].StartTangent;
-                    bool corner = Vector3D.AngleBetween(t0, t1) > 1e-3;
-                    if (!corner && speedChange)
-                    {
-                        var n0 = prev.GetNurbsForm(); var n1 = CurveList[i].GetNurbsForm();
-                        double s0 = (n0.PointAt(n0.Domain.Max) - n0.PointAt(n0.Domain.Max - 1e-6 * n0.Domain.Length)).Length / (1e-6 * n0.Domain.Length);
-                        double s1 = (n1.PointAt(n1.Domain.Min + 1e-6 * n1.Domain.Length) - n1.PointAt(n1.Domain.Min)).Length / (1e-6 * n1.Domain.Length);
-                        corner = Math.Abs(s0 - s1) > 0.5 * Math.Max(s0, s1);
-                    }
-                    if (corner)
-                    {
-                        pieces.Add(current.Count == 1 ? ((ICloneable)current[0]).Clone() as ICurve : new CompositeCurve(current.Select(c => (ICurve)((ICloneable)c).Clone())));
-                        current = new List<ICurve>();
-                    }
-                }
-                current.Add(CurveList[i]);
-            }
-            if (current.Count > 0)
-                pieces.Add(current.Count == 1 ? ((ICloneable)current[0]).Clone() as ICurve : new CompositeCurve(current.Select(c => (ICurve)((ICloneable)c).Clone())));
-            return pieces.ToArray();
+                new Line(new Point3D(x0 + r, y0, 0), new Point3D(x1 - r, y0, 0)),
+                new Arc(new Point3D(x1 - r, y0 + r, 0), r, -Math.PI / 2, 0),
+                new Line(new Point3D(x1, y0 + r, 0), new Point3D(x1, y1 - r, 0)),
+                new Arc(new Point3D(x1 - r, y1 - r, 0), r, 0, Math.PI / 2),
+                new Line(new Point3D(x1 - r, y1, 0), new Point3D(x0 + r, y1, 0)),
+                new Arc(new Point3D(x0 + r, y1 - r, 0), r, Math.PI / 2, Math.PI),
+                new Line(new Point3D(x0, y1 - r, 0), new Point3D(x0, y0 + r, 0)),
+                new Arc(new Point3D(x0 + r, y0 + r, 0), r, Math.PI, 3 * Math.PI / 2),
+            };
+            return Placed(curves.Where(c => c.Length() > 1e-12), x, y, angle);
         }
 
-        /// <summary>The box of 32 points on each curve.</summary>
-        public void GetApproximatedBoundingBox(out Point3D min, out Point3D max)
+        /// <summary>A straight slot of the given radius around a centre line of the given length that starts (or, centred, is centred) at x, y and runs along angle.</summary>
+        public static CompositeCurve CreateSlot(double x, double y, double length, double radius, double angle, bool centered)
         {
-            var pts = CurveList.SelectMany(c => Enumerable.Range(0, 33).Select(i => c.PointAt(c.Domain.ParameterAt(i / 32.0)))).ToList();
-            min = new Point3D(pts.Min(p => p.X), pts.Min(p => p.Y), pts.Min(p => p.Z));
-            max = new Point3D(pts.Max(p => p.X), pts.Max(p => p.Y), pts.Max(p => p.Z));
+            double x0 = centered ? -length / 2 : 0, x1 = x0 + length;
+            var curves = new List<ICurve>
+            {
+                new Line(new Point3D(x0, -radius, 0), new Point3D(x1, -radius, 0)),
+                new Arc(new Point3D(x1, 0, 0), radius, -Math.PI / 2, Math.PI / 2),
+                new Line(new Point3D(x1, radius, 0), new Point3D(x0, radius, 0)),
+                new Arc(new Point3D(x0, 0, 0), radius, Math.PI / 2, 3 * Math.PI / 2),
+            };
+            return Placed(curves, x, y, angle);
+        }
+
+        /// <summary>A slot of the given radius around an arc centred at cx, cy with the given radius, from startAngle over spanAngle.</summary>
+        public static CompositeCurve CreateCircularSlot(double cx, double cy, double startAngle, double spanAngle, double radius, double slotRadius)
+        {
+            double a0 = startAngle, a1 = startAngle + spanAngle;
+            var c = new Point3D(cx, cy, 0);
+            Point3D At(double a, double r) => new Point3D(cx + r * Math.Cos(a), cy + r * Math.Sin(a), 0);
+            var curves = new List<ICurve>
+            {
+                new Arc(c, radius + slotRadius, a0, a1),
+                new Arc(At(a1, radius), slotRadius, a1, a1 + Math.PI),
+            };
+            var inner = new Arc(c, radius - slotRadius, a0, a1);
+            inner.Reverse();
+            curves.Add(inner);
+            curves.Add(new Arc(At(a0, radius), slotRadius, a0 + Math.PI, a0 + 2 * Math.PI));
+            return new CompositeCurve(curves);
+        }
+
+        /// <summary>Copies of the curves the composite is made of.</summary>
+        public Entity[] Explode() => CurveList.Select(c => (Entity)((Entity)c).Clone()).ToArray();
+
+        private static CompositeCurve Placed(IEnumerable<ICurve> curves, double x, double y, double angle)
+        {
+            var cc = new CompositeCurve(curves);
+            if (angle != 0)
+                cc.TransformBy(new Rotation(angle, Vector3D.AxisZ));
+            cc.TransformBy(new Translation(x, y, 0));
+            return cc;
         }
     }
 }

@@ -134,6 +134,39 @@ namespace devDept.Eyeshot.Entities
             return false;
         }
 
+        /// <summary>Splits the curve at parameter t into the part before and the part after (arcs into arcs, lines into lines).</summary>
+        public static bool SplitAt(this ICurve curve, double t, out ICurve first, out ICurve second)
+        {
+            first = second = null;
+            if (t <= curve.Domain.t0 || t >= curve.Domain.t1)
+                return false;
+            switch (curve)
+            {
+                case LinearPath lp:
+                    return lp.SplitAt(t, out first, out second);
+                case Arc arc:
+                    first = new Arc(arc.Plane, arc.Center, arc.Radius, arc.StartAngle, t);
+                    second = new Arc(arc.Plane, arc.Center, arc.Radius, t, arc.EndAngle);
+                    return true;
+                case Line ln:
+                    var p = ln.PointAt(t);
+                    first = new Line(new Point3D(ln.StartPoint), p);
+                    second = new Line(new Point3D(p), new Point3D(ln.EndPoint));
+                    return true;
+                case Curve c:
+                    bool ok = c.SplitAt(t, out var ca, out var cb);
+                    first = ca; second = cb;
+                    return ok;
+                default:
+                    // Other curves are split in their NURBS form, at the parameter of the same point.
+                    var nurbs = curve.GetNurbsForm();
+                    nurbs.ClosestPointTo(curve.PointAt(t), out double tn);
+                    bool ok2 = nurbs.SplitAt(tn, out var na, out var nb);
+                    first = na; second = nb;
+                    return ok2;
+            }
+        }
+
         /// <summary>Whether the closed polyline runs clockwise seen against the plane's normal.</summary>
         public static bool IsOrientedClockwise(this LinearPath path, Plane plane)
         {

@@ -94,33 +94,6 @@ namespace devDept.Eyeshot.Entities
             return true;
         }
 
-        /// <summary>The two pieces before and after t; false when t is not inside the domain.</summary>
-        public static bool SplitAt(this ICurve curve, double t, out ICurve first, out ICurve second)
-        {
-            first = second = null;
-            var d = curve.Domain;
-            if (t <= d.Min + 1e-12 || t >= d.Max - 1e-12) return false;
-            switch (curve)
-            {
-                case Line l:
-                    var p = l.PointAt(t);
-                    first = new Line(new Point3D(l.StartPoint), p);
-                    second = new Line(new Point3D(p), new Point3D(l.EndPoint));
-                    return true;
-                case Curve c:
-                    bool ok = c.SplitAt(t, out var a, out var b);
-                    first = a; second = b;
-                    return ok;
-                default:
-                    var nurbs = curve.GetNurbsForm();
-                    // The parameter of the point in the NURBS form.
-                    nurbs.ClosestPointTo(curve.PointAt(t), out double tn);
-                    bool ok2 = nurbs.SplitAt(tn, out var na, out var nb);
-                    first = na; second = nb;
-                    return ok2;
-            }
-        }
-
         /// <summary>Splits at the point of the curve closest to the given point.</summary>
         public static bool SplitBy(this ICurve curve, Point3D point, out ICurve first, out ICurve second)
         {

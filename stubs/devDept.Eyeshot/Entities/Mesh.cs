@@ -32,6 +32,21 @@ namespace devDept.Eyeshot.Entities
         public System.Drawing.PointF[] TextureCoords { get; set; }
 
         public void ApplyMaterial(string materialName) { MaterialName = materialName; }
+        /// <summary>Gives the mesh the material; the mapping is kept (the plain renderer maps no texture).</summary>
+        public void ApplyMaterial(string materialName, textureMappingType mapping) { MaterialName = materialName; TextureMapping = mapping; }
+        /// <summary>As above, with the texture's scale along U and V (kept).</summary>
+        public void ApplyMaterial(string materialName, textureMappingType mapping, double scaleU, double scaleV)
+        {
+            ApplyMaterial(materialName, mapping);
+            TextureScaleU = scaleU;
+            TextureScaleV = scaleV;
+        }
+        public double TextureScaleU { get; set; } = 1;
+        public double TextureScaleV { get; set; } = 1;
+
+        /// <summary>Prepares the edges to draw; the stand-in works Edges out from the triangles whenever it is read, so there is nothing to keep.</summary>
+        public void ComputeEdges() { }
+        public textureMappingType TextureMapping { get; set; }
 
         public void RemoveMaterial()
         {
@@ -74,6 +89,14 @@ namespace devDept.Eyeshot.Entities
 
         public Mesh() { }
         public Mesh(natureType nature) { MeshNature = nature; }
+
+        /// <summary>A mesh with room for the given numbers of vertices and triangles (all unset).</summary>
+        public Mesh(int vertexCount, int triangleCount, natureType nature)
+        {
+            Vertices = new Point3D[vertexCount];
+            Triangles = new IndexTriangle[triangleCount];
+            MeshNature = nature;
+        }
 
         public Mesh(IList<Point3D> vertices, IList<IndexTriangle> triangles)
         {

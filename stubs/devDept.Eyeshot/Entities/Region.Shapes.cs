@@ -1,5 +1,5 @@
-// Stand-in for devDept Eyeshot's Region (shapes and solids): rectangles and circles, ordering its contours, and closed extrusions as meshes.
-// Boolean operations of regions and extrusions into solids need a modelling kernel and are not rebuilt: they report that they cannot be done.
+// Stand-in for devDept Eyeshot's Region (shapes and solids): circles, ordering its contours, flat and extruded meshes.
+// Extrusions and revolutions into solids need a modelling kernel and are not rebuilt: they report that they cannot be done.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,12 +9,6 @@ namespace devDept.Eyeshot.Entities
 {
     public partial class Region
     {
-        /// <summary>A rectangle in the XY plane from its corner (x, y).</summary>
-        public static Region CreateRectangle(double x, double y, double width, double height) => new Region(CompositeCurve.CreateRectangle(x, y, width, height, 0, false));
-
-        /// <summary>A rectangle at the origin (centred on it when centered).</summary>
-        public static Region CreateRectangle(double width, double height, bool centered) => new Region(CompositeCurve.CreateRectangle(width, height, centered));
-
         /// <summary>A disc of the radius about the origin in the XY plane.</summary>
         public static Region CreateCircle(double radius) => new Region(new Circle(Plane.XY, new Point3D(), radius));
 
@@ -69,8 +63,6 @@ namespace devDept.Eyeshot.Entities
 
         const string KernelMessage = "This operation on regions needs a modelling kernel this stand-in does not have.";
 
-        public static Region[] Intersection(Region first, Region second) => throw new NotSupportedException(KernelMessage);
-        public static Region[] Difference(Region first, params Region[] others) => throw new NotSupportedException(KernelMessage);
         public Brep ExtrudeAsBrep(double amount, double draftAngle, double tolerance) => throw new NotSupportedException(KernelMessage);
         public Brep ExtrudeAsBrep(Vector3D amount, double draftAngle, double tolerance) => throw new NotSupportedException(KernelMessage);
         public Brep ExtrudeAsBrep(Interval amount, double draftAngle, double tolerance) => throw new NotSupportedException(KernelMessage);

@@ -14,10 +14,23 @@ namespace devDept.Eyeshot.Translators
         private readonly contentType m_Content;
 
         public Entity[] Entities { get; private set; } = new Entity[0];
-        public Material[] Materials { get; private set; } = new Material[0];
+        public MaterialKeyedCollection Materials { get; private set; } = new MaterialKeyedCollection();
 
         public ReadFile(string fileName, contentType content = contentType.GeometryAndTessellation)
             : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read), false, content) { }
+
+        /// <summary>Reads a document file with the caller's serializer for its own entity types; with headerOnly nothing past the header is read.</summary>
+        public ReadFile(string fileName, FileSerializer serializer, bool headerOnly = false)
+            : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read), serializer, headerOnly) { }
+
+        public ReadFile(Stream stream, FileSerializer serializer, bool headerOnly = false)
+            : this(stream, false, headerOnly ? contentType.Materials : contentType.GeometryAndTessellation)
+        {
+            Serializer = serializer;
+        }
+
+        /// <summary>The serializer handed in by the caller (null for the built-in entity types only).</summary>
+        public FileSerializer Serializer { get; }
 
         public ReadFile(Stream stream, bool leaveOpen, contentType content)
         {
@@ -38,7 +51,9 @@ namespace devDept.Eyeshot.Translators
             GetThumbnail();
             DocumentFile.ReadContent(m_Stream, out var entities, out var materials);
             Entities = m_Content == contentType.Materials ? new Entity[0] : entities;
-            Materials = materials;
+            Materials = new MaterialKeyedCollection();
+            foreach (var m in materials)
+                Materials.Add(m);
         }
 
         public void Dispose()
