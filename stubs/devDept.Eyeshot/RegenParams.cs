@@ -19,5 +19,9 @@ namespace devDept.Eyeshot
         public double ChordalErr { get; set; }
         public double MaxAngle { get; set; }
         public object Environment { get; set; }
+        /// <summary>The chordal deviation (as ChordalErr).</summary>
+        public double Deviation { get => ChordalErr; set => ChordalErr = value; }
+        /// <summary>The largest angle between neighbouring facets (as MaxAngle).</summary>
+        public double Angle { get => MaxAngle; set => MaxAngle = value; }
     }
 }

@@ -22,6 +22,12 @@ namespace devDept.Geometry
         }
 
         public Vector2D AsVector => new Vector2D(X, Y);
+        /// <summary>Moves the point (taken at z = 0) by the transformation, keeping x and y.</summary>
+        public virtual void TransformBy(Transformation t)
+        {
+            var p = t * new Point3D(X, Y, 0);
+            X = p.X; Y = p.Y;
+        }
 
         public double DistanceTo(Point2D p) => Distance(this, p);
 

@@ -25,6 +25,8 @@ namespace devDept.Geometry
         }
 
         public Vector3D AsVector => new Vector3D(X, Y, Z);
+        /// <summary>The coordinates as { X, Y, Z }.</summary>
+        public double[] ToArray() => new[] { X, Y, Z };
 
         public double DistanceTo(Point3D p) => Math.Sqrt(DistanceSquared(this, p));
 

@@ -38,6 +38,10 @@ namespace devDept.Geometry
         public bool IsZero => X == 0 && Y == 0 && Z == 0;
         public Point3D AsPoint => new Point3D(X, Y, Z);
         public Vector3D AsVector => new Vector3D(X, Y, Z);
+        /// <summary>The library's 3D vector is also a 2D one (its X and Y).</summary>
+        public static implicit operator Vector2D(Vector3D v) => v == null ? null : new Vector2D(v.X, v.Y);
+        /// <summary>The 2D vector's left orthogonal (X and Y turned 90 degrees counter-clockwise), as on the library's 2D base.</summary>
+        public Vector2D LeftOrthogonal() => new Vector2D(-Y, X);
 
         /// <summary>Scales to unit length; false (and unchanged) for a zero vector.</summary>
         public bool Normalize()

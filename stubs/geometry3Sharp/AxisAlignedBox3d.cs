@@ -18,6 +18,15 @@ namespace g3
 		public double Depth => Math.Max(Max.z - Min.z, 0);
 		public Vector3d Center => (Min + Max) * 0.5;
 		public Vector3d Diagonal => Max - Min;
+		public double DiagonalLength => (Max - Min).Length;
+		/// <summary>Half the size along each axis.</summary>
+		public Vector3d Extents => (Max - Min) * 0.5;
+
+		/// <summary>Corner i (0..7): bit 0 picks max x, bit 1 max y, bit 2 max z.</summary>
+		public Vector3d Corner(int i) => new Vector3d((i & 1) != 0 ? Max.x : Min.x, (i & 2) != 0 ? Max.y : Min.y, (i & 4) != 0 ? Max.z : Min.z);
+
+		/// <summary>The box shrunk by d on every side.</summary>
+		public AxisAlignedBox3d Contracted(double d) => new AxisAlignedBox3d(Min + new Vector3d(d, d, d), Max - new Vector3d(d, d, d));
 
 		public void Contain(Vector3d v)
 		{

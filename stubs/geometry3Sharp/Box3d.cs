@@ -22,6 +22,15 @@ namespace g3
 		public Vector3d Axis(int i) => i == 0 ? AxisX : (i == 1 ? AxisY : AxisZ);
 		public double Volume => 8 * Extent.x * Extent.y * Extent.z;
 
+		/// <summary>The eight corners: bit 0 of the index picks +X, bit 1 +Y, bit 2 +Z (each of Center -/+ Extent along the axes).</summary>
+		public Vector3d[] ComputeVertices()
+		{
+			var v = new Vector3d[8];
+			for (int i = 0; i < 8; i++)
+				v[i] = Center + AxisX * (((i & 1) != 0 ? 1 : -1) * Extent.x) + AxisY * (((i & 2) != 0 ? 1 : -1) * Extent.y) + AxisZ * (((i & 4) != 0 ? 1 : -1) * Extent.z);
+			return v;
+		}
+
 		public bool Contains(Vector3d v)
 		{
 			var d = v - Center;

@@ -287,6 +287,24 @@ namespace g3
 		}
 
 		/// <summary>Ids of the triangles that use the vertex.</summary>
+		/// <summary>Ids of the vertices joined to the vertex by an edge.</summary>
+		public IEnumerable<int> VtxVerticesItr(int vID)
+		{
+			foreach (int eid in VtxEdgesItr(vID))
+				yield return edges[eid].a == vID ? edges[eid].b : edges[eid].a;
+		}
+
+		/// <summary>Normal at barycentric (b0, b1, b2) in the triangle: the blend of its vertex normals (the face normal without vertex normals), unit length.</summary>
+		public Vector3d GetTriBaryNormal(int tid, double b0, double b1, double b2)
+		{
+			if (normals == null) return GetTriNormal(tid);
+			var t = triangles[tid];
+			Vector3d n0 = new Vector3d(normals[t.a]), n1 = new Vector3d(normals[t.b]), n2 = new Vector3d(normals[t.c]);
+			var n = n0 * b0 + n1 * b1 + n2 * b2;
+			n.Normalize();
+			return n;
+		}
+
 		public IEnumerable<int> VtxTrianglesItr(int vID)
 		{
 			for (int tid = 0; tid < triangles.Count; tid++)

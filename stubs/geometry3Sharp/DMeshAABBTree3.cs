@@ -61,6 +61,9 @@ namespace g3
 
 		void EnsureBuilt() { if (root == null) Build(); }
 
+		/// <summary>The box of the whole mesh (the tree's root box).</summary>
+		public AxisAlignedBox3d Bounds { get { EnsureBuilt(); return root?.Box ?? AxisAlignedBox3d.Empty; } }
+
 		static double BoxDistanceSquared(AxisAlignedBox3d b, Vector3d p)
 		{
 			double dx = Math.Max(0, Math.Max(b.Min.x - p.x, p.x - b.Max.x));

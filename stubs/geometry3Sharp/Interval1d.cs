@@ -24,6 +24,9 @@ namespace g3
 		}
 
 		public bool Contains(double d) => d >= a && d <= b;
+
+		/// <summary>The value at fraction t from a to b (t outside 0..1 goes past the ends).</summary>
+		public double Interpolate(double t) => a + t * (b - a);
 		/// <summary>Inclusive at both ends: intervals that only touch overlap.</summary>
 		public bool Overlaps(Interval1d o) => !(o.a > b || o.b < a);
 	}

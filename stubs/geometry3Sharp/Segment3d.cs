@@ -31,6 +31,16 @@ namespace g3
 
 		public double Project(Vector3d p) => (p - Center).Dot(Direction);
 
+		/// <summary>The point of the segment nearest to p and its fraction t from P0 (0) to P1 (1); false when the foot of p falls outside the segment.</summary>
+		public bool ClosestPoint(Vector3d p, out Vector3d nearest, out double t)
+		{
+			double s = Project(p);
+			t = Extent > 0 ? (s + Extent) / (2 * Extent) : 0;
+			bool inside = t >= 0 && t <= 1;
+			nearest = PointBetween(Math.Max(0, Math.Min(1, t)));
+			return inside;
+		}
+
 		public Vector3d NearestPoint(Vector3d p)
 		{
 			double t = Project(p);

@@ -161,7 +161,7 @@ namespace MiteVex.LaserTools.Core.Geometry
             // comes first and is used for the first arc.
             if (pointInterest.DistanceToSqu(centers[0]) < pointInterest.DistanceToSqu(centers[1]))
             {
-                centers = centers.Reverse().ToArray();
+                centers = centers.AsEnumerable().Reverse().ToArray();
             }
 
             // The first arc ends one radius along normalDirection, and the second arc carries on
@@ -207,8 +207,8 @@ namespace MiteVex.LaserTools.Core.Geometry
             // Both centre arrays are swapped together so each arc keeps its matching end point.
             if (pointInterest.DistanceToSqu(centers[0]) < pointInterest.DistanceToSqu(centers[1]))
             {
-                centers = centers.Reverse().ToArray();
-                centers2 = centers2.Reverse().ToArray();
+                centers = centers.AsEnumerable().Reverse().ToArray();
+                centers2 = centers2.AsEnumerable().Reverse().ToArray();
             }
 
             var arc1 = new Arc(centers[0],

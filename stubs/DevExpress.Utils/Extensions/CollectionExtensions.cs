@@ -12,5 +12,24 @@ namespace DevExpress.Utils.Extensions
             foreach (var item in items)
                 action(item);
         }
+
+        /// <summary>Adds each item of the sequence to the collection.</summary>
+        public static void AddRange<T>(this ICollection<T> collection, IEnumerable<T> items)
+        {
+            foreach (var item in items)
+                collection.Add(item);
+        }
+
+        /// <summary>Position of the first item the predicate accepts; -1 for none.</summary>
+        public static int IndexOf<T>(this IEnumerable<T> items, Func<T, bool> predicate)
+        {
+            int i = 0;
+            foreach (var item in items)
+            {
+                if (predicate(item)) return i;
+                i++;
+            }
+            return -1;
+        }
     }
 }

@@ -64,7 +64,7 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>Joins vertices closer than Tolerance into one and points the edges at the one kept.</summary>
-        public void FixTopology()
+        public bool FixTopology()
         {
             var kept = new List<Point3D>();
             var map = new int[Vertices.Length];
@@ -79,7 +79,9 @@ namespace devDept.Eyeshot.Entities
                 e.StartPointIndex = map[e.StartPointIndex];
                 e.EndPointIndex = map[e.EndPointIndex];
             }
+            bool changed = kept.Count != Vertices.Length;
             Vertices = kept.ToArray();
+            return changed;
         }
 
         /// <summary>A Brep vertex: a point.</summary>

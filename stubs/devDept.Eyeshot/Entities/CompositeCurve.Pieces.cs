@@ -9,9 +9,12 @@ namespace devDept.Eyeshot.Entities
     public partial class CompositeCurve
     {
         /// <summary>The curves chained head to tail (each turned where needed); ends within the tolerance count as joined.</summary>
-        public CompositeCurve(IList<ICurve> curves, double tolerance) : this(curves)
+        public CompositeCurve(IList<ICurve> curves, double tolerance) : this(curves, tolerance, true) { }
+
+        /// <summary>The curves, chained head to tail when sortAndOrient (ends within the tolerance count as joined).</summary>
+        public CompositeCurve(IList<ICurve> curves, double tolerance, bool sortAndOrient) : this((IEnumerable<ICurve>)curves)
         {
-            Utility.SortAndOrient(CurveList, tolerance);
+            if (sortAndOrient) Utility.SortAndOrient(CurveList, tolerance);
         }
 
         /// <summary>A rectangle at the origin (centred on it when centered).</summary>

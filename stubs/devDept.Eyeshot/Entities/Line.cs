@@ -50,6 +50,15 @@ namespace devDept.Eyeshot.Entities
             return inside;
         }
 
+        /// <summary>The parameter of the point's foot on the infinite line (not kept within the segment); false for a line of no length.</summary>
+        public bool Project(Point3D point, out double t)
+        {
+            var d = EndPoint - StartPoint;
+            double len = d.Length;
+            t = len == 0 ? 0 : Vector3D.Dot(point - StartPoint, d) / len;
+            return len != 0;
+        }
+
         public override void TransformBy(Transformation transform)
         {
             StartPoint = transform * StartPoint;

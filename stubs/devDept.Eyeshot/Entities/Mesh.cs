@@ -20,7 +20,11 @@ namespace devDept.Eyeshot.Entities
             MulticolorSmooth,
             SmoothPlain,
             SmoothWireframe,
-            Textured
+            Textured,
+            Basic,
+            Flat,
+            FlatWire,
+            FlatWireShaded
         }
 
         public override Point3D[] Vertices { get; set; } = new Point3D[0];

@@ -1,4 +1,4 @@
-// Stand-in for devDept Eyeshot's Region (shapes and solids): circles, ordering its contours, flat and extruded meshes.
+// Stand-in for devDept Eyeshot's Region (shapes and solids): circles, ordering its contours, extruded meshes.
 // Extrusions and revolutions into solids need a modelling kernel and are not rebuilt: they report that they cannot be done.
 using System;
 using System.Collections.Generic;
@@ -9,6 +9,12 @@ namespace devDept.Eyeshot.Entities
 {
     public partial class Region
     {
+        /// <summary>A region of the contours on the plane; with sortAndOrient the contours are ordered and turned as SortAndOrient does.</summary>
+        public Region(IList<ICurve> contours, Plane plane, bool sortAndOrient) : this((IEnumerable<ICurve>)contours)
+        {
+            if (sortAndOrient) SortAndOrient();
+        }
+
         /// <summary>A disc of the radius about the origin in the XY plane.</summary>
         public static Region CreateCircle(double radius) => new Region(new Circle(Plane.XY, new Point3D(), radius));
 
@@ -50,15 +56,6 @@ namespace devDept.Eyeshot.Entities
                 return pts.ToArray();
             }).ToList();
             return Mesh.Extrude(loops, amount, nature);
-        }
-
-        /// <summary>The flat region as triangles (its outer contour cut into triangles).</summary>
-        public Mesh ConvertToMesh(double chordalError = 0.01, Mesh.natureType nature = Mesh.natureType.Plain)
-        {
-            var pts = ContourList[0].ComputeTessellation(chordalError > 0 ? chordalError : 0.01).ToList();
-            if (pts.Count > 1 && pts[0].DistanceTo(pts[pts.Count - 1]) < 1e-9) pts.RemoveAt(pts.Count - 1);
-            var tris = Brep.EarClipLoop(pts).Select(t => new IndexTriangle(t.Item1, t.Item2, t.Item3)).ToList();
-            return new Mesh(nature, pts, tris);
         }
 
         const string KernelMessage = "This operation on regions needs a modelling kernel this stand-in does not have.";

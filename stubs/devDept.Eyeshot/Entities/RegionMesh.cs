@@ -9,6 +9,9 @@ namespace devDept.Eyeshot.Entities
 {
     public static class RegionMesh
     {
+        /// <summary>As ConvertToMesh with a chordal error of 0.01 and a plain nature.</summary>
+        public static Mesh ConvertToMesh(this Region region) => region.ConvertToMesh(0.01, Mesh.natureType.Plain);
+
         public static Mesh ConvertToMesh(this Region region, double chordalErr, Mesh.natureType nature)
             => region.ConvertToMesh(chordalErr, 0, nature, true);
 

@@ -86,6 +86,27 @@ namespace devDept.Eyeshot.Entities
 
         static Curve Reversed(Curve c) { c.Reverse(); return c; }
 
+        /// <summary>The surface as a grid of triangles over its domain (16 x 16 cells; trimming loops do not cut it).</summary>
+        public Mesh ConvertToMesh(double chordalError, double angularTolerance, Mesh.natureType nature, bool weld)
+        {
+            const int n = 16;
+            var pts = new List<Point3D>();
+            for (int i = 0; i <= n; i++)
+                for (int j = 0; j <= n; j++)
+                    pts.Add(PointAt(DomainU.ParameterAt((double)i / n), DomainV.ParameterAt((double)j / n)));
+            var tris = new List<IndexTriangle>();
+            for (int i = 0; i < n; i++)
+                for (int j = 0; j < n; j++)
+                {
+                    int a = i * (n + 1) + j, b = a + n + 1;
+                    tris.Add(new IndexTriangle(a, b, b + 1));
+                    tris.Add(new IndexTriangle(a, b + 1, a + 1));
+                }
+            var m = new Mesh(nature, pts, tris);
+            m.UpdateNormals();
+            return CopyAttributesTo(m);
+        }
+
         /// <summary>True for a surface with geometry and a domain of positive size.</summary>
         public bool IsValid(object reserved) => Geometry != null && DomainU.Length > 0 && DomainV.Length > 0;
 
