@@ -11,6 +11,17 @@ namespace devDept.Eyeshot
 {
     public class FrustumParams
     {
+        public FrustumParams() { }
+
+        /// <summary>A frustum bounded by the planes (their normals pointing inside), over the blocks of the workspace.</summary>
+        public FrustumParams(PlaneEquation[] planes, devDept.Eyeshot.Control.Workspace workspace)
+        {
+            Planes = planes;
+            Blocks = workspace?.Blocks;
+        }
+
         public Transformation Transformation { get; set; }
+        public PlaneEquation[] Planes { get; set; }
+        public BlockKeyedCollection Blocks { get; set; }
     }
 }

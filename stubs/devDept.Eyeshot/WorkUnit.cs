@@ -19,7 +19,7 @@ namespace devDept
         public virtual void WorkCancelled(object environment) { }
 
         /// <summary>True (and the work marked cancelled) when the worker was asked to stop.</summary>
-        protected bool Cancelled(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
+        public bool Cancelled(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
         {
             if (worker == null || !worker.CancellationPending) return false;
             if (doWorkEventArgs != null) doWorkEventArgs.Cancel = true;

@@ -27,6 +27,8 @@ namespace devDept.Geometry
         public Vector3D AsVector => new Vector3D(X, Y, Z);
         /// <summary>The coordinates as { X, Y, Z }.</summary>
         public double[] ToArray() => new[] { X, Y, Z };
+        /// <summary>Signed distance to the plane (positive on the side its normal points to).</summary>
+        public double DistanceTo(Plane plane) => plane.DistanceTo(this);
 
         public double DistanceTo(Point3D p) => Math.Sqrt(DistanceSquared(this, p));
 

@@ -40,6 +40,8 @@ namespace devDept.Geometry
         public Vector3D AsVector => new Vector3D(X, Y, Z);
         /// <summary>The library's 3D vector is also a 2D one (its X and Y).</summary>
         public static implicit operator Vector2D(Vector3D v) => v == null ? null : new Vector2D(v.X, v.Y);
+        /// <summary>A difference of points kept as a point: the same coordinates.</summary>
+        public static implicit operator Point3D(Vector3D v) => v == null ? null : new Point3D(v.X, v.Y, v.Z);
         /// <summary>The 2D vector's left orthogonal (X and Y turned 90 degrees counter-clockwise), as on the library's 2D base.</summary>
         public Vector2D LeftOrthogonal() => new Vector2D(-Y, X);
 

@@ -18,6 +18,13 @@ namespace g3
 		public double Depth => Math.Max(Max.z - Min.z, 0);
 		public Vector3d Center => (Min + Max) * 0.5;
 		public Vector3d Diagonal => Max - Min;
+
+		/// <summary>Grows the box by d on every side.</summary>
+		public void Expand(double d)
+		{
+			Min = Min - new Vector3d(d, d, d);
+			Max = Max + new Vector3d(d, d, d);
+		}
 		public double DiagonalLength => (Max - Min).Length;
 		/// <summary>Half the size along each axis.</summary>
 		public Vector3d Extents => (Max - Min) * 0.5;

@@ -8,6 +8,7 @@ using MiteVex.LaserTools.Core.Debugging;
 using MiteVex.LaserTools.Core.Geometry.CM2;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.OCCT.Extensions;
+using MiteVex.LaserTools.Meshing;
 using MiteVex.MathLib.Geometry;
 using System;
 using System.Collections.Generic;
@@ -453,7 +454,7 @@ namespace MiteVex.LaserTools.Core.Geometry
         /// <summary>
         /// Passing null clears the face colour, so the face falls back to the body colour.
         /// </summary>
-        public static void SetColor(this Brep.Face f, Color? c)
+        public static void SetColor(this Brep.Face f, Color? c = null)
         {
             if (c != null)
                 f.Color = c.Value;

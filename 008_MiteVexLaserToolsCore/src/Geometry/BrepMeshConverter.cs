@@ -506,7 +506,7 @@ namespace MiteVex.LaserTools.Core.Geometry
                 var d2 = edgeLoop.FindNearestEdge(end, out var eEdge);
 
 
-                var i1 = edgeLoop.FindVertexIndex(stEdge.a), i2 = edgeLoop.FindVertexIndex(eEdge.a), i3 = edgeLoop.FindVertexIndex(stEdge.b), i4 = edgeLoop.FindVertexIndex(eEdge.b);
+                int i1 = edgeLoop.FindVertexIndex(stEdge.a), i2 = edgeLoop.FindVertexIndex(eEdge.a), i3 = edgeLoop.FindVertexIndex(stEdge.b), i4 = edgeLoop.FindVertexIndex(eEdge.b);
                 if (i1 == -1 || i3 == -1 || i2 == -1 || i4 == -1)
                     continue; // skip this loop if something went wrong
 

@@ -14,7 +14,7 @@ namespace MiteVex.LaserTools.Core.Geometry
 {
     public class BrepStitcher
     {
-        public BrepStitcher(Brep brep) : this(brep, null)
+        public BrepStitcher(Brep brep) : this(brep, (Stack<BlockReference>)null)
         {
         }
 

@@ -6,6 +6,7 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using g3;
 using MiteVex.LaserTools.Core.Conversions;
+using MiteVex.LaserTools.Meshing;
 
 namespace MiteVex.LaserTools.Core.Geometry;
 

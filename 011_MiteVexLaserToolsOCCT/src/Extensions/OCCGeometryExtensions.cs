@@ -1437,7 +1437,7 @@ public static class OCCGeometryExtensions
         }
     }
 
-    public static List<Brep> FilletBrepEdges(Brep brep, double radius, Dictionary<ICurve, Point3D[]> edgeCurvesAndTesselations, double tolerance = 0.01)
+    public static List<Brep> FilletBrepEdges(this Brep brep, double radius, Dictionary<ICurve, Point3D[]> edgeCurvesAndTesselations, double tolerance = 0.01)
     {
         try
         {
@@ -1498,7 +1498,7 @@ public static class OCCGeometryExtensions
         }
     }
 
-    public static List<Brep> FilletBrepEdges(Brep brep, double innerRadius, double outerRadius,
+    public static List<Brep> FilletBrepEdges(this Brep brep, double innerRadius, double outerRadius,
         Dictionary<ICurve, Point3D[]> innerEdgeCurvesAndTesselations,
         Dictionary<ICurve, Point3D[]> outerEdgeCurvesAndTesselations,
         double tolerance = 0.01)

@@ -79,16 +79,17 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>One curve through the given curves end to end (each taken as NURBS, knots shifted to follow on, degrees raised by interpolation where they differ).</summary>
-        public static Curve Merge(IList<Curve> curves)
+        public static Curve Merge(IEnumerable<ICurve> curves)
         {
             var pts = new List<Point3D>();
-            foreach (var c in curves)
+            var nurbs = curves.Select(k => k.GetNurbsForm()).ToList();
+            foreach (var c in nurbs)
             {
                 var d = c.Domain;
                 int n = Math.Max(8, c.ControlPoints.Length * 2);
                 for (int i = pts.Count == 0 ? 0 : 1; i <= n; i++) pts.Add(c.PointAt(d.ParameterAt((double)i / n)));
             }
-            int degree = Math.Min(3, Math.Max(1, curves.Max(c => c.Degree)));
+            int degree = Math.Min(3, Math.Max(1, nurbs.Max(c => c.Degree)));
             return GlobalInterpolation(pts, degree);
         }
 

@@ -14,6 +14,11 @@ namespace devDept.Eyeshot.Entities
         public double Radius { get; set; }
 
         public CylindricalSurface() { }
+
+        /// <summary>The angular range (radians): the U domain.</summary>
+        public Interval Angle => DomainU;
+        public Vector3D Axis => Plane.AxisZ;
+        public Point3D Center => Plane.Origin;
         public CylindricalSurface(Plane plane, double radius) { Plane = plane; Radius = radius; Geometry = new CylindricalSurf(plane, radius); DomainU = new Interval(0, 2 * Math.PI); }
 
         public override void TransformBy(Transformation transform) { Plane.TransformBy(transform); }

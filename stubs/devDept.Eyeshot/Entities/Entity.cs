@@ -65,6 +65,8 @@ namespace devDept.Eyeshot.Entities
         public void Scale(double factor) => TransformBy(new Scaling(factor));
         public void Scale(Point3D center, double factor) => TransformBy(new Scaling(center, factor));
         public void Scale(double sx, double sy, double sz) => TransformBy(new Scaling(sx, sy, sz));
+        /// <summary>Scales about the origin by the vector's components along X, Y and Z.</summary>
+        public void Scale(Vector3D factors) => TransformBy(new Scaling(factors.X, factors.Y, factors.Z));
 
         /// <summary>A copy: the derived entity copies its geometry, this copies the common attributes (a member-wise copy where the entity adds nothing).</summary>
         public virtual object Clone() => CopyAttributesTo((Entity)MemberwiseClone());
@@ -130,6 +132,23 @@ namespace devDept.Eyeshot.Entities
 
         public virtual void UpdateOrientedBoundingBox(TraversalParams data, bool keepCurrent) { }
         public virtual bool IsInFrustum(FrustumParams data, Point3D center, double radius) => true;
+
+        /// <summary>False when the bounding box lies wholly on the outer side of one of the frustum's planes (no box or no planes: in).</summary>
+        public virtual bool IsInFrustum(FrustumParams data)
+        {
+            if (data?.Planes == null || BoxMin == null || BoxMax == null) return true;
+            foreach (var pl in data.Planes)
+            {
+                bool anyInside = false;
+                for (int i = 0; i < 8 && !anyInside; i++)
+                {
+                    var c = new Point3D((i & 1) != 0 ? BoxMax.X : BoxMin.X, (i & 2) != 0 ? BoxMax.Y : BoxMin.Y, (i & 4) != 0 ? BoxMax.Z : BoxMin.Z);
+                    anyInside = pl.Evaluate(c) >= 0;
+                }
+                if (!anyInside) return false;
+            }
+            return true;
+        }
         public virtual void Compile(CompileParams data) { }
         public virtual void Dispose() { }
         public virtual void MoveTo(DrawParams data) { }

@@ -107,6 +107,32 @@ namespace devDept.Eyeshot.Entities
             return CopyAttributesTo(m);
         }
 
+        /// <summary>Area over the domain (midpoint rule on a 64 x 64 grid of |Su x Sv|; trimming not taken off) and the centroid.</summary>
+        public double GetArea(out Point3D centroid)
+        {
+            const int n = 64;
+            const double h = 1e-6;
+            double area = 0, cx = 0, cy = 0, cz = 0;
+            double du = DomainU.Length / n, dv = DomainV.Length / n;
+            for (int i = 0; i < n; i++)
+                for (int j = 0; j < n; j++)
+                {
+                    double u = DomainU.Min + (i + 0.5) * du, v = DomainV.Min + (j + 0.5) * dv;
+                    var su = (PointAt(u + h, v) - PointAt(u - h, v)) / (2 * h);
+                    var sv = (PointAt(u, v + h) - PointAt(u, v - h)) / (2 * h);
+                    double a = Vector3D.Cross(su, sv).Length * du * dv;
+                    var p = PointAt(u, v);
+                    area += a; cx += p.X * a; cy += p.Y * a; cz += p.Z * a;
+                }
+            centroid = area > 0 ? new Point3D(cx / area, cy / area, cz / area) : PointAt(DomainU.Mid, DomainV.Mid);
+            return area;
+        }
+
+        /// <summary>The NURBS form's control points (U by V), degrees; none for a surface on another geometry.</summary>
+        public Point4D[,] ControlPoints => (Geometry as NurbsSurf)?.ControlPoints;
+        public int DegreeU => (Geometry as NurbsSurf)?.DegreeU ?? 0;
+        public int DegreeV => (Geometry as NurbsSurf)?.DegreeV ?? 0;
+
         /// <summary>True for a surface with geometry and a domain of positive size.</summary>
         public bool IsValid(object reserved) => Geometry != null && DomainU.Length > 0 && DomainV.Length > 0;
 
