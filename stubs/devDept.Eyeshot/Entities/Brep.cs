@@ -147,7 +147,6 @@ namespace devDept.Eyeshot.Entities
             public Loop[] Loops { get; set; }
             public bool Sense { get; set; }
             public Color? Color { get; set; }
-            public string MaterialName { get; set; }
 
             public Face(AnalyticSurf surface, Loop[] loops, bool sense)
             {
