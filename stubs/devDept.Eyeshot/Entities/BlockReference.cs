@@ -24,6 +24,8 @@ namespace devDept.Eyeshot.Entities
 
         public override void TransformBy(Transformation transform) => Transformation = transform * Transformation;
 
+        public override devDept.Serialization.EntitySurrogate ConvertToSurrogate() => new devDept.Serialization.BlockReferenceSurrogate(this);
+
         public override object Clone() => CopyAttributesTo(new BlockReference((Transformation)Transformation.Clone(), BlockName));
     
         // ---- Drawing of the referenced block, as the viewport calls it (plain: the callback draws).

@@ -106,6 +106,8 @@ namespace devDept.Eyeshot.Entities
 
         protected override IEnumerable<Point3D> GetBoxPoints() => Vertices;
 
+        public override devDept.Serialization.EntitySurrogate ConvertToSurrogate() => new devDept.Serialization.MeshSurrogate(this);
+
         public override object Clone() => CopyAttributesTo(new Mesh(MeshNature)
         {
             Vertices = Vertices.Select(v => (Point3D)v.Clone()).ToArray(),

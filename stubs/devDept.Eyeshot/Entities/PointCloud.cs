@@ -20,6 +20,8 @@ namespace devDept.Eyeshot.Entities
 
         protected override IEnumerable<Point3D> GetBoxPoints() => Vertices;
 
+        public override devDept.Serialization.EntitySurrogate ConvertToSurrogate() => new devDept.Serialization.PointCloudSurrogate(this);
+
         public override object Clone() => CopyAttributesTo(new PointCloud(Vertices.Select(v => (Point3D)v.Clone())));
 
         /// <summary>A copy of another cloud with its attributes (deep: its points copied too, else shared).</summary>

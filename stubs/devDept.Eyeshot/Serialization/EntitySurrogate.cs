@@ -42,6 +42,18 @@ namespace devDept.Serialization
             MaterialName = entity.MaterialName;
         }
 
+        /// <summary>The entity this surrogate stands for: made by ConvertToObject, then given the stored data.</summary>
+        public Entity ConvertToEntity()
+        {
+            var entity = ConvertToObject();
+            CopyDataToObject(entity);
+            return entity;
+        }
+
+        // The conversions the type model uses to write an entity as its surrogate and read it back.
+        public static implicit operator EntitySurrogate(Entity entity) => entity?.ConvertToSurrogate();
+        public static implicit operator Entity(EntitySurrogate surrogate) => surrogate?.ConvertToEntity();
+
         /// <summary>The entity colour the ARGB value holds.</summary>
         public Color Color { get => Color.FromArgb(ColorArgb); set => ColorArgb = value.ToArgb(); }
     }

@@ -1,4 +1,5 @@
-// Part of the devDept stand-in: the layout of its own document file (not the library's format): a header line, the thumbnail PNG, then the document's entities and materials in .NET binary serialization.
+// Part of the devDept stand-in: the layout of its own document file (not the library's format): a header line, the thumbnail PNG, then the document's entities
+// (with a caller's FileSerializer: its entities and blocks through the serializer's protobuf type model; without: entities in .NET binary serialization) and its materials.
 using System;
 using System.Linq;
 using System.Collections.Generic;
@@ -17,7 +18,9 @@ namespace devDept.Eyeshot.Translators
         /// <summary>Size of the picture the plain renderer gives for a document: blank.</summary>
         public static readonly Size ThumbnailSize = new Size(400, 300);
 
-        public static void Write(Stream stream, Document document)
+        public static void Write(Stream stream, Document document) => Write(stream, document, null);
+
+        public static void Write(Stream stream, Document document, devDept.Serialization.FileSerializer serializer)
         {
             var w = new BinaryWriter(stream, Encoding.UTF8, true);
             w.Write(Header);
@@ -30,7 +33,20 @@ namespace devDept.Eyeshot.Translators
             }
             w.Write(thumb.Length);
             w.Write(thumb);
+            w.Write(serializer != null);
             w.Flush();
+            if (serializer != null)
+            {
+                var content = new devDept.Serialization.DocumentContent
+                {
+                    Entities = document.Entities.ToArray(),
+                    BlockNames = document.Blocks.Select(b => b.Name).ToArray(),
+                    BlockEntities = document.Blocks.Select(b => new devDept.Serialization.BlockEntities { Entities = b.Entities.ToArray() }).ToArray()
+                };
+                serializer.Model.SerializeWithLengthPrefix(stream, content, typeof(devDept.Serialization.DocumentContent), ProtoBuf.PrefixStyle.Base128, 1);
+                new BinaryFormatter().Serialize(stream, document.Materials.ToArray());
+                return;
+            }
             new BinaryFormatter().Serialize(stream, new object[] { document.Entities.ToArray(), document.Materials.ToArray() });
         }
 
@@ -38,6 +54,29 @@ namespace devDept.Eyeshot.Translators
         {
             if (r.ReadString() != Header) throw new InvalidDataException("Not a document file.");
             return r.ReadBytes(r.ReadInt32());
+        }
+
+        /// <summary>Reads what follows the thumbnail: entities, blocks (none in a file written without a serializer) and materials.</summary>
+        public static void ReadContent(Stream stream, devDept.Serialization.FileSerializer serializer, out Entity[] entities, out Block[] blocks, out Material[] materials)
+        {
+            bool typed = new BinaryReader(stream, Encoding.UTF8, true).ReadBoolean();
+            if (!typed)
+            {
+                ReadContent(stream, out entities, out materials);
+                blocks = new Block[0];
+                return;
+            }
+            if (serializer == null) throw new InvalidDataException("The file was written with a serializer; reading it needs one.");
+            var content = (devDept.Serialization.DocumentContent)serializer.Model.DeserializeWithLengthPrefix(stream, null, typeof(devDept.Serialization.DocumentContent), ProtoBuf.PrefixStyle.Base128, 1);
+            entities = content.Entities ?? new Entity[0];
+            var names = content.BlockNames ?? new string[0];
+            blocks = new Block[names.Length];
+            for (int i = 0; i < names.Length; i++)
+            {
+                blocks[i] = new Block(names[i]);
+                blocks[i].Entities.AddRange(content.BlockEntities[i].Entities ?? new Entity[0]);
+            }
+            materials = (Material[])new BinaryFormatter().Deserialize(stream);
         }
 
         public static void ReadContent(Stream stream, out Entity[] entities, out Material[] materials)

@@ -15,6 +15,8 @@ namespace devDept.Eyeshot.Translators
 
         public Entity[] Entities { get; private set; } = new Entity[0];
         public MaterialKeyedCollection Materials { get; private set; } = new MaterialKeyedCollection();
+        /// <summary>The blocks read (with their entities).</summary>
+        public BlockKeyedCollection Blocks { get; private set; } = new BlockKeyedCollection();
 
         public ReadFile(string fileName, contentType content = contentType.GeometryAndTessellation)
             : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read), false, content) { }
@@ -49,8 +51,11 @@ namespace devDept.Eyeshot.Translators
         public override void DoWork(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
         {
             GetThumbnail();
-            DocumentFile.ReadContent(m_Stream, out var entities, out var materials);
+            DocumentFile.ReadContent(m_Stream, Serializer, out var entities, out var blocks, out var materials);
             Entities = m_Content == contentType.Materials ? new Entity[0] : entities;
+            Blocks = new BlockKeyedCollection();
+            if (m_Content != contentType.Materials)
+                foreach (var b in blocks) Blocks.Add(b);
             Materials = new MaterialKeyedCollection();
             foreach (var m in materials)
                 Materials.Add(m);

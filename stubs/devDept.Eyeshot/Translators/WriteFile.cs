@@ -2,6 +2,7 @@
 using System.ComponentModel;
 using System.IO;
 using devDept.Serialization;
+using devDept.Eyeshot.Entities;
 
 namespace devDept.Eyeshot.Translators
 {
@@ -10,28 +11,38 @@ namespace devDept.Eyeshot.Translators
         protected readonly WriteFileParams m_Params;
         private readonly string m_FileName;
         private readonly Stream m_Stream;
+        private readonly FileSerializer m_Serializer;
+        /// <summary>The document's entities and blocks, as subclasses add to them before the write.</summary>
+        protected readonly EntityList entities;
+        protected readonly BlockKeyedCollection blocks;
 
         public WriteFile(WriteFileParams writeFileParams, string fileName, FileSerializer serializer = null)
         {
             m_Params = writeFileParams;
             m_FileName = fileName;
+            m_Serializer = serializer;
+            entities = writeFileParams.Document.Entities;
+            blocks = writeFileParams.Document.Blocks;
         }
 
         public WriteFile(WriteFileParams writeFileParams, Stream stream, FileSerializer serializer = null)
         {
             m_Params = writeFileParams;
             m_Stream = stream;
+            m_Serializer = serializer;
+            entities = writeFileParams.Document.Entities;
+            blocks = writeFileParams.Document.Blocks;
         }
 
         public override void DoWork(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
         {
             if (m_Stream != null)
             {
-                DocumentFile.Write(m_Stream, m_Params.Document);
+                DocumentFile.Write(m_Stream, m_Params.Document, m_Serializer);
                 return;
             }
             using (var fs = new FileStream(m_FileName, FileMode.Create, FileAccess.Write))
-                DocumentFile.Write(fs, m_Params.Document);
+                DocumentFile.Write(fs, m_Params.Document, m_Serializer);
         }
     }
 }

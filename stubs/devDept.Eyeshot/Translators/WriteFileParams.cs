@@ -22,6 +22,8 @@ namespace devDept.Eyeshot.Translators
                 foreach (var e in entities) Document.Entities.Add(e);
             if (materials != null)
                 foreach (var m in materials) Document.Materials.Add(m);
+            if (blocks != null)
+                foreach (var b in blocks) Document.Blocks.Add(b);
             Content = content;
         }
     }
