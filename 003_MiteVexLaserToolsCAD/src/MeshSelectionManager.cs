@@ -10,6 +10,7 @@ using MiteVex.LaserTools.Collision;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Geometry;
 using Serilog;
+using Point = System.Drawing.Point;
 
 namespace MiteVex.LaserTools.CAD
 {

@@ -22,6 +22,7 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using MiteVex.LaserTools.Core;
+using Point = System.Drawing.Point;
 
 namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
 {
