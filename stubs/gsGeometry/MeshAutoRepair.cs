@@ -13,6 +13,21 @@ namespace gs
 
 		public DMesh3 Mesh { get; }
 
+		public enum RemoveModes
+		{
+			None,
+			Disable,
+			Erosion,
+			RemoveLine
+		}
+
+		/// <summary>Repair settings, kept (the stand-in's Apply uses none of them).</summary>
+		public RemoveModes RemoveMode { get; set; }
+		public int ErosionIterations { get; set; }
+		public double RepairTolerance { get; set; }
+		public double MinEdgeLengthTol { get; set; }
+		public double MergeDistance { get; set; }
+
 		public bool Apply()
 		{
 			return true;

@@ -5,6 +5,7 @@ using System.Xml.Linq;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.CAD.Serialization;
+using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.Core.Features;
 
 namespace MiteVex.LaserTools.CAD.Collections

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Xml.Linq;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Entities.Interfaces;
 using devDept.Geometry;
 using MiteVex.LaserTools.CAD.Components;
 using MiteVex.LaserTools.CAD.Serialization;

@@ -11,6 +11,7 @@ using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Components;
 using MiteVex.LaserTools.Core.Exceptions;
 using MiteVex.LaserTools.Core.Geometry;
+using MiteVex.LaserTools.Core.Serialization;
 
 namespace MiteVex.LaserTools.CAD.Features
 {

@@ -1,5 +1,4 @@
 using DevExpress.Utils.Extensions;
-using DevExpress.XtraEditors.Filtering.Templates;
 using MiteVex.LaserTools.CAD.Components;
 using MiteVex.LaserTools.CAD.Serialization;
 using MiteVex.LaserTools.Core.Components;

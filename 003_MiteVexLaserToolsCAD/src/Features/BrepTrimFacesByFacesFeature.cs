@@ -17,7 +17,7 @@ namespace MiteVex.LaserTools.CAD.Features
     /// </summary>
     public class BrepTrimFacesByFacesFeature : AModelFeature<BrepTrimFacesByFacesDefinition>
     {
-        public BrepTrimFacesByFacesFeature(string name, devDept.Eyeshot.Model mdl, BrepTrimFacesByFacesDefinition def) : base(name, mdl, new ModelFeatureEntityCollection())
+        public BrepTrimFacesByFacesFeature(string name, Model mdl, BrepTrimFacesByFacesDefinition def) : base(name, mdl, new ModelFeatureEntityCollection())
         {
             this.Definition = def;
         }

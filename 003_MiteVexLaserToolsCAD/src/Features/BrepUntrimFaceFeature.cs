@@ -20,7 +20,7 @@ namespace MiteVex.LaserTools.CAD.Features
     /// </summary>
     public class BrepUntrimFaceFeature : AModelFeature<BrepUntrimFaceDefinition>
     {
-        public BrepUntrimFaceFeature(string name, devDept.Eyeshot.Model mdl, BrepUntrimFaceDefinition def) : base(name, mdl, new ModelFeatureEntityCollection())
+        public BrepUntrimFaceFeature(string name, Model mdl, BrepUntrimFaceDefinition def) : base(name, mdl, new ModelFeatureEntityCollection())
         {
             this.Definition = def;
         }

@@ -14,6 +14,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Point = System.Drawing.Point;
+using Sketch = MiteVex.LaserTools.CAD.Features.Sketch;
 
 namespace MiteVex.LaserTools.CAD.Util
 {

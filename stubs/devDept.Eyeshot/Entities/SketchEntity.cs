@@ -7,7 +7,7 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Entities
 {
     [Serializable]
-    public class SketchEntity : Entity
+    public partial class SketchEntity : Entity
     {
         public SketchEntity() { }
         public SketchEntity(IEnumerable<ICurve> curves) { CurveList.AddRange(curves); }
