@@ -63,12 +63,11 @@ namespace MiteVex.LaserTools.Commands.Tests
             Vector3D normal = null;
             int seedTri = 0;
             // Each vertex is walked on its own, seeded by the closest triangle within 0.1.
-            // outCurve, hitPos, normal and seedTri are passed by ref, so they carry over from one
-            // vertex to the next.
+            // outCurve, hitPos, normal and seedTri are out arguments, set anew for each vertex.
             foreach (var v in m_MeshCurve.Vertices)
             {
                 var ti = m_MeshTree.GetClosestTriangleIndex(v, 0.1);
-                if (m_MeshAnalysis.Walk(ti, v, Vector3D.AxisX, Vector3D.AxisY, 13.0, ref hitPos, ref normal, ref outCurve, ref seedTri))
+                if (m_MeshAnalysis.Walk(ti, v, Vector3D.AxisX, Vector3D.AxisY, 13.0, out hitPos, out normal, out outCurve, out seedTri))
                 {
                     var curve = new LinearPath(outCurve);
                     curve.LineWeight = 5;
