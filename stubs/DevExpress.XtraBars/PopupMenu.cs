@@ -35,6 +35,8 @@ namespace DevExpress.XtraBars
 
         public string Name { get; set; }
 
+        public MenuDrawMode MenuDrawMode { get; set; }
+
         public BarItemLinkCollection ItemLinks { get; }
 
         public LinksInfo LinksPersistInfo { get; }

@@ -197,7 +197,7 @@ namespace DevExpress.XtraLayout
                 {
                     PaintGroup(graphics, inner, itemLocation, false);
                 }
-                else if (item is LayoutControlItem && item.TextVisible && !string.IsNullOrEmpty(item.Text))
+                else if ((item is LayoutControlItem || item is SimpleLabelItem) && item.TextVisible && !string.IsNullOrEmpty(item.Text))
                 {
                     Padding padding = item.Padding;
                     Size text = CaptionSize(item);

@@ -1,5 +1,6 @@
 // Stand-in for DevExpress's RibbonControl: a Windows Forms control at the top of a form with a strip of page tabs and a tool strip
-// showing the selected page's groups (each group's item links, a separator between groups); clicking an item raises its ItemClick.
+// showing the selected page's groups (each group's item links, a separator between groups); clicking an item raises its ItemClick;
+// a merged ribbon's pages are shown after the ribbon's own.
 using System;
 using System.ComponentModel;
 using System.Collections.ObjectModel;
@@ -36,6 +37,9 @@ namespace DevExpress.XtraBars.Ribbon
 
         public RibbonPageCategoryCollection PageCategories { get; }
 
+        // The pages of the ribbons merged into this one (MergeRibbon), shown after its own.
+        public RibbonPageCollection MergedPages { get; } = new RibbonPageCollection(null);
+
         public BarItemLinkCollection QuickToolbarItemLinks { get; } = new BarItemLinkCollection();
 
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
@@ -47,6 +51,10 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonEmptyAreaImageOptions EmptyAreaImageOptions { get; } = new RibbonEmptyAreaImageOptions();
 
         public RibbonStatusBar StatusBar { get; set; }
+
+        public PopupMenu ApplicationButtonDropDownControl { get; set; }
+
+        public DefaultBoolean AutoUpdateMergedRibbons { get; set; }
 
         public BarAndDockingController Controller { get; set; }
 
@@ -80,6 +88,26 @@ namespace DevExpress.XtraBars.Ribbon
             }
         }
 
+        // Shows the pages of the child ribbon (its own and those of its visible categories) after this ribbon's pages.
+        public void MergeRibbon(RibbonControl child)
+        {
+            if (child == null || child == this)
+                return;
+            foreach (RibbonPage page in child.ShownPages())
+            {
+                if (!MergedPages.Contains(page))
+                    MergedPages.Add(page);
+            }
+            ShowPages();
+        }
+
+        // Takes the pages of every merged ribbon away again.
+        public void UnMergeRibbon()
+        {
+            MergedPages.Clear();
+            ShowPages();
+        }
+
         public void BeginInit()
         {
             m_Initializing++;
@@ -95,7 +123,7 @@ namespace DevExpress.XtraBars.Ribbon
         // The pages shown: the ribbon's own and those of its visible categories.
         private RibbonPage[] ShownPages()
         {
-            return Pages.Concat(PageCategories.Where(c => c.Visible).SelectMany(c => c.Pages)).Where(p => p.Visible).ToArray();
+            return Pages.Concat(PageCategories.Where(c => c.Visible).SelectMany(c => c.Pages)).Concat(MergedPages).Where(p => p.Visible).ToArray();
         }
 
         // Shows a tab per page, the selected one checked, then the selected page's groups.

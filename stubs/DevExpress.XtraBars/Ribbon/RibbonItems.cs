@@ -22,8 +22,22 @@ namespace DevExpress.XtraBars.Ribbon
         public Image Image { get; set; }
     }
 
+    // The status bar shows its item links (e.g. a static text) on the strip.
     public class RibbonStatusBar : System.Windows.Forms.StatusStrip
     {
+        public RibbonStatusBar()
+        {
+            ItemLinks.Changed += (sender, e) => BarManager.Fill(Items, ItemLinks, false);
+        }
+
         public RibbonControl Ribbon { get; set; }
+
+        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+
+        public new bool ShowSizeGrip
+        {
+            get { return SizingGrip; }
+            set { SizingGrip = value; }
+        }
     }
 }

@@ -1,0 +1,68 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using MiteVex.LaserTools.Core;
+
+namespace MiteVex.LaserTools.Forms
+{
+    /// <summary>
+    /// The window of one document in the main window's tabs: it fills itself with the document's
+    /// viewport. Closing it asks the main window first (DocumentFormClosing), which may cancel the
+    /// close; a host whose close went through is doomed.
+    /// </summary>
+    public class frmDocumentHostNew : XtraForm
+    {
+        private DocumentWrapper m_Doc;
+
+        /// <summary>
+        /// Raised, with the closing host as sender, before any document host closes.
+        /// </summary>
+        public static event FormClosingEventHandler DocumentFormClosing;
+
+        /// <param name="settings">The settings of the document's viewport.</param>
+        public frmDocumentHostNew(Settings.Settings settings)
+        {
+            Viewport = new DocumentModel
+            {
+                Dock = DockStyle.Fill,
+                Settings = settings
+            };
+            Controls.Add(Viewport);
+        }
+
+        /// <summary>
+        /// The viewport that shows the document.
+        /// </summary>
+        public DocumentModel Viewport { get; }
+
+        /// <summary>
+        /// The document the window shows; its file name (or its type, while it has none) is the
+        /// window's title.
+        /// </summary>
+        public DocumentWrapper Doc
+        {
+            get { return m_Doc; }
+            set
+            {
+                m_Doc = value;
+                if (value == null)
+                    Text = String.Empty;
+                else
+                    Text = String.IsNullOrEmpty(value.DocumentFilename) ? value.DocumentType.ToString() : System.IO.Path.GetFileName(value.DocumentFilename);
+            }
+        }
+
+        /// <summary>
+        /// Set once the window's close has gone through (or is forced): the main window no longer
+        /// counts it as an open document.
+        /// </summary>
+        public bool Doomed { get; set; }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (!Doomed)
+                DocumentFormClosing?.Invoke(this, e);
+            base.OnFormClosing(e);
+        }
+    }
+}
