@@ -1,8 +1,12 @@
 #!/usr/bin/env bash
-# Builds the whole solution, then runs the xunit tests under Mono; ends with "N passed, N failed".
+# Builds the native OCCwrapCSharp library and the whole solution, then runs the xunit tests under Mono; ends with "N passed, N failed".
 set -euo pipefail
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
+# The native side of 031_OCC (OpenCascade through libOCCwrapCSharp.so), which OCC.csproj copies
+# beside the assemblies.
+cmake -S stubs/OCCwrapCSharp -B stubs/OCCwrapCSharp/build -DCMAKE_BUILD_TYPE=Release >/dev/null
+cmake --build stubs/OCCwrapCSharp/build -j"$(nproc)" >/dev/null
 dotnet build LaserTools.sln -nologo -v q -clp:ErrorsOnly
 runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
