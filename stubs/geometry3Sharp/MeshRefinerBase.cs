@@ -1,4 +1,7 @@
-// Stand-in for geometry3Sharp's MeshRefinerBase: what the mesh refiners share: the mesh, its constraints, and a surface new positions are projected onto.
+// Stand-in for geometry3Sharp's MeshRefinerBase: what the reducer and remesher share: the mesh, its fixed vertices and edges, and a surface new positions are projected onto
+// (inline as they are made, or all vertices after refining).
+using System.Collections.Generic;
+
 namespace g3
 {
 	public abstract class MeshRefinerBase
@@ -7,40 +10,37 @@ namespace g3
 		{
 			NoProjection,
 			AfterRefinement,
-			Inline,
+			Inline
 		}
 
-		protected MeshRefinerBase(DMesh3 mesh)
-		{
-			Mesh = mesh;
-		}
+		protected MeshRefinerBase(DMesh3 mesh) { Mesh = mesh; }
 
 		public DMesh3 Mesh { get; protected set; }
 
 		public MeshConstraints Constraints { get; private set; }
 
-		public MeshProjectionTarget ProjTarget { get; private set; }
+		public MeshProjectionTarget ProjectionTarget { get; private set; }
 
 		public TargetProjectionMode ProjectionMode { get; set; } = TargetProjectionMode.AfterRefinement;
 
-		public bool PreventNormalFlips { get; set; }
+		public void SetExternalConstraints(MeshConstraints constraints) { Constraints = constraints; }
 
-		public void SetExternalConstraints(MeshConstraints cons) { Constraints = cons; }
+		public void SetProjectionTarget(MeshProjectionTarget target) { ProjectionTarget = target; }
 
-		public void SetProjectionTarget(MeshProjectionTarget target) { ProjTarget = target; }
+		internal MeshConstraints EnsureConstraints() => Constraints ?? (Constraints = new MeshConstraints());
 
-		// Fixed vertices of the current mesh (by position, since refining renumbers vertices).
-		internal System.Collections.Generic.HashSet<Vector3d> FixedPositions()
+		// Fixed vertices of the current mesh, by position (refining renumbers vertices).
+		internal HashSet<Vector3d> FixedPositions()
 		{
-			var result = new System.Collections.Generic.HashSet<Vector3d>();
+			var result = new HashSet<Vector3d>();
 			if (Constraints != null)
 				foreach (int vid in Constraints.FixedVertices)
 					if (Mesh.IsVertex(vid)) result.Add(Mesh.GetVertex(vid));
 			return result;
 		}
 
-		// Puts the refined mesh in place; its fixed vertices are found again by position.
-		internal void Replace(DMesh3 refined, System.Collections.Generic.HashSet<Vector3d> fixedPositions)
+		// Puts the refined mesh in place; its fixed vertices are found again by position, fixed edges are those between two of them.
+		internal void Replace(DMesh3 refined, HashSet<Vector3d> fixedPositions)
 		{
 			Mesh = refined;
 			if (Constraints == null) return;
@@ -57,15 +57,14 @@ namespace g3
 
 		internal Vector3d ProjectIfInline(Vector3d p)
 		{
-			return ProjTarget != null && ProjectionMode == TargetProjectionMode.Inline ? ProjTarget.Project(p) : p;
+			return ProjectionTarget != null && ProjectionMode == TargetProjectionMode.Inline ? ProjectionTarget.Project(p) : p;
 		}
 
 		internal void ProjectAfterRefinement()
 		{
-			if (ProjTarget == null || ProjectionMode != TargetProjectionMode.AfterRefinement) return;
-			var fixedVerts = Constraints?.FixedVertices;
-			foreach (int vid in new System.Collections.Generic.List<int>(Mesh.VertexIndices()))
-				if (fixedVerts == null || !fixedVerts.Contains(vid)) Mesh.SetVertex(vid, ProjTarget.Project(Mesh.GetVertex(vid)));
+			if (ProjectionTarget == null || ProjectionMode != TargetProjectionMode.AfterRefinement) return;
+			foreach (int vid in new List<int>(Mesh.VertexIndices()))
+				if (Constraints == null || !Constraints.IsFixed(vid)) Mesh.SetVertex(vid, ProjectionTarget.Project(Mesh.GetVertex(vid)));
 		}
 	}
 }

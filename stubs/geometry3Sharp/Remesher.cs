@@ -13,6 +13,10 @@ namespace g3
 		{
 		}
 
+		public bool PreventNormalFlips { get; set; }
+
+		public double TargetEdgeLength => m_TargetEdgeLength;
+
 		public void SetTargetEdgeLength(double fLength) { m_TargetEdgeLength = fLength; }
 
 		public virtual void BasicRemeshPass()
@@ -95,6 +99,18 @@ namespace g3
 			var b = t.b == vid ? pos : Mesh.GetVertex(t.b);
 			var c = t.c == vid ? pos : Mesh.GetVertex(t.c);
 			return (b - a).Cross(c - a);
+		}
+	}
+
+	/// <summary>The remesher with sharp-edge reprojection: the given number of remesh passes; sharp edges are not reprojected.</summary>
+	public class RemesherPro : Remesher
+	{
+		public RemesherPro(DMesh3 mesh) : base(mesh) { }
+
+		public void SharpEdgeReprojectionRemesh(int remeshRounds, int projectionRounds)
+		{
+			for (int i = 0; i < remeshRounds; i++)
+				BasicRemeshPass();
 		}
 	}
 }
