@@ -43,7 +43,7 @@ namespace devDept.Graphics
         /// <summary>Sets the line width; gives the width set before.</summary>
         public float SetLineSize(float size, bool smooth = false, bool checkHardware = false) { float old = CurrentLineWidth; CurrentLineWidth = size; return old; }
         /// <summary>Sets the point size; gives the size set before.</summary>
-        public float SetPointSize(float size, bool force = false, bool setSize = false) { float old = CurrentPointSize; CurrentPointSize = size; return old; }
+        public float SetPointSize(float size, bool smooth = false, bool force = false) { float old = CurrentPointSize; CurrentPointSize = size; return old; }
         public void SetColorWireframe(Color color, bool force = false) { CurrentWireColor = color; }
         public void SetColorMask(colorMaskFlags mask) { CurrentColorMask = mask; }
         public void SetState(depthStencilStateType state, bool force = false) { CurrentDepthStencilState = state; }
@@ -104,6 +104,8 @@ namespace devDept.Graphics
         public void PopProjection() { }
         public void MultMatrixModelView(Transformation t) { }
         public void SetProjectionMatrix(double[] matrix) { }
+        /// <summary>The model-view matrix in use (plain renderer: the identity).</summary>
+        public double[] CurrentModelViewMatrix() => new double[] { 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1 };
         public double[] CurrentProjectionMatrix() => new double[] { 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1 };
         public void SetViewport(Rectangle viewFrame, float nearDepth = 0, float farDepth = 1) { }
 
