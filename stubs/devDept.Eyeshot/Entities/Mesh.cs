@@ -7,7 +7,7 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Entities
 {
     [Serializable]
-    public class Mesh : Entity
+    public partial class Mesh : Entity
     {
         /// <summary>What a mesh carries besides vertices and triangles (normals for smooth ones, colours for multicolour ones).</summary>
         public enum natureType
@@ -89,6 +89,14 @@ namespace devDept.Eyeshot.Entities
 
         public Mesh() { }
         public Mesh(natureType nature) { MeshNature = nature; }
+
+        /// <summary>A mesh with room for the given numbers of vertices and triangles (all unset).</summary>
+        public Mesh(int vertexCount, int triangleCount, natureType nature)
+        {
+            Vertices = new Point3D[vertexCount];
+            Triangles = new IndexTriangle[triangleCount];
+            MeshNature = nature;
+        }
 
         public Mesh(IList<Point3D> vertices, IList<IndexTriangle> triangles)
         {
