@@ -408,7 +408,7 @@ namespace MiteVex.LaserTools.Core.Commands
         /// <summary>
         /// Tears down preview, snapping, selection and event hooks; shared by accept and cancel.
         /// </summary>
-        private void Cleanup()
+        protected void Cleanup()
         {
             m_SnapPoints?.Cleanup();
             m_SnapPoints = null;
