@@ -24,7 +24,26 @@ namespace devDept.Eyeshot
                 return new Plane(Location + dir * NearDistance, dir);
             }
         }
-        public double FarPlane { get; set; } = 10000;
+        /// <summary>Distance from the camera to its far clipping plane.</summary>
+        public double FarDistance { get; set; } = 10000;
+        /// <summary>The far clipping plane: at FarDistance in front of the camera, its Z axis along the view direction.</summary>
+        public Plane FarPlane
+        {
+            get
+            {
+                var dir = Target - Location;
+                dir.Normalize();
+                return new Plane(Location + dir * FarDistance, dir);
+            }
+        }
+
+        /// <summary>How a perspective view is fitted to frustum planes.</summary>
+        public enum perspectiveFitType
+        {
+            Accurate,
+            FitFirstPlane,
+            Quick,
+        }
         public Point3D Target { get => cameraTarget; set => cameraTarget = value; }
         public double Distance { get; set; } = 100;
         public Point3D Location { get => cameraLocation; set => cameraLocation = value; }
@@ -47,7 +66,7 @@ namespace devDept.Eyeshot
         {
             ProjectionMode = another.ProjectionMode;
             NearDistance = another.NearDistance;
-            FarPlane = another.FarPlane;
+            FarDistance = another.FarDistance;
             Distance = another.Distance;
             FieldOfView = another.FieldOfView;
             cameraLocation = new Point3D(another.cameraLocation);
@@ -80,8 +99,8 @@ namespace devDept.Eyeshot
         public Vector3D ViewNormal { get { var n = cameraLocation - cameraTarget; n.Normalize(); return n; } }
         /// <summary>Near clipping distance (as NearDistance).</summary>
         public double Near { get => NearDistance; set => NearDistance = value; }
-        /// <summary>Far clipping distance (as FarPlane).</summary>
-        public double Far { get => FarPlane; set => FarPlane = value; }
+        /// <summary>Far clipping distance (as FarDistance).</summary>
+        public double Far { get => FarDistance; set => FarDistance = value; }
 
         /// <summary>The camera's frame: origin at its location, Z from the target to the eye, Y the up direction made square to Z, X = Y x Z.</summary>
         public void GetFrame(out Point3D origin, out Vector3D xAxis, out Vector3D yAxis, out Vector3D zAxis)

@@ -12,5 +12,25 @@ namespace devDept.Eyeshot
     public class FrustumParams
     {
         public Transformation Transformation { get; set; }
+
+        public FrustumParams() { }
+
+        /// <summary>The frustum bounded by the planes (each with its normal pointing out), over the blocks of the viewport.</summary>
+        public FrustumParams(PlaneEquation[] frustum, Control.Workspace viewport)
+        {
+            Frustum = frustum;
+            Blocks = viewport?.Blocks;
+        }
+
+        public PlaneEquation[] Frustum { get; }
+
+        public BlockKeyedCollection Blocks { get; }
+
+        /// <summary>False when all the points lie outside one plane; true without planes.</summary>
+        public bool MayContain(IList<Point3D> points)
+        {
+            if (Frustum == null || points.Count == 0) return true;
+            return Frustum.All(eq => points.Any(p => eq.SignedDistance(p) <= 0));
+        }
     }
 }

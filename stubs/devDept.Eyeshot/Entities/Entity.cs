@@ -130,6 +130,21 @@ namespace devDept.Eyeshot.Entities
 
         public virtual void UpdateOrientedBoundingBox(TraversalParams data, bool keepCurrent) { }
         public virtual bool IsInFrustum(FrustumParams data, Point3D center, double radius) => true;
+
+        /// <summary>Whether the entity's bounding box (its vertices without one) reaches into the frustum.</summary>
+        public virtual bool IsInFrustum(FrustumParams data)
+        {
+            if (BoxMin != null && BoxMax != null)
+            {
+                var corners = new System.Collections.Generic.List<Point3D>();
+                foreach (double x in new[] { BoxMin.X, BoxMax.X })
+                    foreach (double y in new[] { BoxMin.Y, BoxMax.Y })
+                        foreach (double z in new[] { BoxMin.Z, BoxMax.Z })
+                            corners.Add(new Point3D(x, y, z));
+                return data.MayContain(corners);
+            }
+            return Vertices == null || data.MayContain(Vertices);
+        }
         public virtual void Compile(CompileParams data) { }
         public virtual void Dispose() { }
         public virtual void MoveTo(DrawParams data) { }
