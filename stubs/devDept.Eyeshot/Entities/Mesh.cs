@@ -20,7 +20,11 @@ namespace devDept.Eyeshot.Entities
             MulticolorSmooth,
             SmoothPlain,
             SmoothWireframe,
-            Textured
+            Textured,
+            Basic,
+            Flat,
+            FlatWire,
+            FlatWireShaded
         }
 
         public override Point3D[] Vertices { get; set; } = new Point3D[0];
@@ -113,6 +117,8 @@ namespace devDept.Eyeshot.Entities
         }
 
         protected override IEnumerable<Point3D> GetBoxPoints() => Vertices;
+
+        public override devDept.Serialization.EntitySurrogate ConvertToSurrogate() => new devDept.Serialization.MeshSurrogate(this);
 
         public override object Clone() => CopyAttributesTo(new Mesh(MeshNature)
         {
