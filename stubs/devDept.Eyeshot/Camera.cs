@@ -36,6 +36,14 @@ namespace devDept.Eyeshot
                 return new Plane(Location + dir * FarDistance, dir);
             }
         }
+
+        /// <summary>How a perspective view is fitted to frustum planes.</summary>
+        public enum perspectiveFitType
+        {
+            Accurate,
+            FitFirstPlane,
+            Quick,
+        }
         public Point3D Target { get => cameraTarget; set => cameraTarget = value; }
         public double Distance { get; set; } = 100;
         public Point3D Location { get => cameraLocation; set => cameraLocation = value; }
@@ -87,9 +95,6 @@ namespace devDept.Eyeshot
             double c = 1 / Math.Tan(FieldOfView * Math.PI / 360);
             return new double[] { c, 0, 0, 0, 0, c, 0, 0, 0, 0, -(f + n) / (f - n), -1, 0, 0, -2 * f * n / (f - n), 0 };
         }
-        /// <summary>How a perspective view is fitted to a frustum.</summary>
-        public enum perspectiveFitType { Accurate, FitFirstPlane, Quick }
-
         /// <summary>Unit vector from the target to the camera location.</summary>
         public Vector3D ViewNormal { get { var n = cameraLocation - cameraTarget; n.Normalize(); return n; } }
         /// <summary>Near clipping distance (as NearDistance).</summary>

@@ -133,21 +133,19 @@ namespace devDept.Eyeshot.Entities
         public virtual void UpdateOrientedBoundingBox(TraversalParams data, bool keepCurrent) { }
         public virtual bool IsInFrustum(FrustumParams data, Point3D center, double radius) => true;
 
-        /// <summary>False when the bounding box lies wholly on the outer side of one of the frustum's planes (no box or no planes: in).</summary>
+        /// <summary>Whether the entity's bounding box (its vertices without one) reaches into the frustum.</summary>
         public virtual bool IsInFrustum(FrustumParams data)
         {
-            if (data?.Planes == null || BoxMin == null || BoxMax == null) return true;
-            foreach (var pl in data.Planes)
+            if (BoxMin != null && BoxMax != null)
             {
-                bool anyInside = false;
-                for (int i = 0; i < 8 && !anyInside; i++)
-                {
-                    var c = new Point3D((i & 1) != 0 ? BoxMax.X : BoxMin.X, (i & 2) != 0 ? BoxMax.Y : BoxMin.Y, (i & 4) != 0 ? BoxMax.Z : BoxMin.Z);
-                    anyInside = pl.Evaluate(c) >= 0;
-                }
-                if (!anyInside) return false;
+                var corners = new System.Collections.Generic.List<Point3D>();
+                foreach (double x in new[] { BoxMin.X, BoxMax.X })
+                    foreach (double y in new[] { BoxMin.Y, BoxMax.Y })
+                        foreach (double z in new[] { BoxMin.Z, BoxMax.Z })
+                            corners.Add(new Point3D(x, y, z));
+                return data.MayContain(corners);
             }
-            return true;
+            return Vertices == null || data.MayContain(Vertices);
         }
         public virtual void Compile(CompileParams data) { }
         public virtual void Dispose() { }

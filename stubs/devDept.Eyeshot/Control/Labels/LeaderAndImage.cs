@@ -1,5 +1,5 @@
-// Stand-in for devDept Eyeshot's LeaderAndImage: a label made of a leader line from an anchor point and an image (plain: not drawn;
-// its anchor, image, hot spot, offset and screen position are kept).
+// Stand-in for devDept Eyeshot's LeaderAndImage: a label made of a leader line from an anchor point and an image placed at an offset from it (plain: not drawn);
+// its image, size, hot spot and on-screen place are kept for hit tests.
 using System;
 using System.Drawing;
 using System.Runtime.Serialization;
@@ -10,37 +10,43 @@ namespace devDept.Eyeshot.Control.Labels
     [Serializable]
     public class LeaderAndImage : Label
     {
-        public LeaderAndImage() { }
-
-        public LeaderAndImage(double x, double y, double z, Bitmap bitmap, Color leaderColor, int hotspotX, int hotspotY, Vector2D offset)
+        public LeaderAndImage(double x, double y, double z, Bitmap image, Color leaderColor, int hotSpotX, int hotSpotY, Vector2D offset)
         {
             Position = new Point3D(x, y, z);
-            Image = bitmap;
+            Image = image;
             Color = leaderColor;
-            HotSpot = new Point(hotspotX, hotspotY);
+            HotSpot = new Point(hotSpotX, hotSpotY);
             Offset = offset;
         }
 
         public LeaderAndImage(LeaderAndImage another)
+            : this(another.Position.X, another.Position.Y, another.Position.Z, another.Image, another.Color, another.HotSpot.X, another.HotSpot.Y, another.Offset)
         {
-            Position = new Point3D(another.Position);
-            Image = another.Image;
-            Color = another.Color;
-            HotSpot = another.HotSpot;
-            Offset = another.Offset;
-            Visible = another.Visible;
         }
 
-        protected LeaderAndImage(SerializationInfo info, StreamingContext context) { }
+        protected LeaderAndImage(SerializationInfo info, StreamingContext context)
+        {
+        }
 
         public Bitmap Image { get; set; }
-        /// <summary>Pixel of the image the leader ends at.</summary>
-        public Point HotSpot { get; set; }
-        /// <summary>Shift of the image from the anchor, in pixels.</summary>
-        public Vector2D Offset { get; set; }
-        /// <summary>The image size in pixels.</summary>
+
+        /// <summary>Size of the image on screen.</summary>
         public Size Size => Image?.Size ?? Size.Empty;
-        /// <summary>Screen position (x from the left, y from the bottom) of the image, from the last placement.</summary>
-        public Point3D OnScreenPosition => ScreenPosition ?? new Point3D();
+
+        /// <summary>Point of the image (in pixels) that sits at the leader's end.</summary>
+        public Point HotSpot { get; set; }
+
+        /// <summary>Screen offset of the image from the anchor point.</summary>
+        public Vector2D Offset { get; set; }
+
+        /// <summary>Where the image's bottom centre is on screen (screen Y up): the anchor's screen position plus the offset.</summary>
+        protected Point2D OnScreenPosition
+        {
+            get
+            {
+                var p = ScreenPosition ?? new Point3D();
+                return new Point2D(p.X + (Offset?.X ?? 0), p.Y + (Offset?.Y ?? 0));
+            }
+        }
     }
 }
