@@ -5,7 +5,6 @@ using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.MachineControl;
 using MiteVex.LaserTools.Core.Geometry;
-using CSScripting;
 using System.Xml.Linq;
 using MiteVex.LaserTools.Core.Serialization;
 using System.Xml.Serialization;

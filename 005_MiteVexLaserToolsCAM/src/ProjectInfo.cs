@@ -7,7 +7,6 @@ using System.IO;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.MachineControl;
-using CSScripting;
 using System.Xml.Linq;
 using devDept.Geometry;
 

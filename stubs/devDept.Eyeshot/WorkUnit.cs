@@ -1,6 +1,8 @@
 // Stand-in for devDept Eyeshot's WorkUnit: a job whose DoWork runs on a background worker; the viewport that started it calls WorkCompleted, WorkFailed or WorkCancelled afterwards.
+// A job overrides one of the two DoWork forms: with the worker, or with a progress sink and a cancellation token (then run with the worker's progress and cancellation).
 using System;
 using System.ComponentModel;
+using System.Threading;
 
 namespace devDept
 {
@@ -9,7 +11,57 @@ namespace devDept
         /// <summary>The error DoWork ended with, if any.</summary>
         public Exception Error { get; internal set; }
 
-        public abstract void DoWork(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs);
+        private bool m_InDoWork;
+
+        public virtual void DoWork(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
+        {
+            IProgress<ProgressChangedEventArgs> progress = worker != null && worker.WorkerReportsProgress
+                ? new Progress<ProgressChangedEventArgs>(p => worker.ReportProgress(p.Progress, p.Text))
+                : null;
+            using (CancellationTokenSource cancel = new CancellationTokenSource())
+            {
+                if (worker != null && worker.CancellationPending)
+                    cancel.Cancel();
+                RunOnce(() => DoWork(progress, cancel.Token));
+            }
+        }
+
+        public virtual void DoWork(IProgress<ProgressChangedEventArgs> progress, CancellationToken cancellationToken)
+        {
+            RunOnce(() => DoWork((BackgroundWorker)null, null));
+        }
+
+        // Each DoWork form runs the other; a job that overrides neither has no work to run.
+        private void RunOnce(Action work)
+        {
+            if (m_InDoWork)
+                throw new NotSupportedException(GetType().Name + " overrides no DoWork.");
+            m_InDoWork = true;
+            try
+            {
+                work();
+            }
+            finally
+            {
+                m_InDoWork = false;
+            }
+        }
+
+        /// <summary>Progress of a job: percentage done and a text; Continuous when no percentage is known (never, for the reports made here).</summary>
+        public class ProgressChangedEventArgs : EventArgs
+        {
+            public ProgressChangedEventArgs(int progress, string text)
+            {
+                Progress = progress;
+                Text = text;
+            }
+
+            public int Progress { get; }
+
+            public string Text { get; }
+
+            public bool Continuous { get; }
+        }
 
         public virtual void WorkCompleted(object environment) { }
         public virtual void WorkFailed(object environment) { }

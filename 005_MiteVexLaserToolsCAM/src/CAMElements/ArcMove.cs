@@ -257,7 +257,7 @@ namespace MiteVex.LaserTools.CAM.CAMElements
             return points;
         }
 
-        public override (Point3D[] points, Vector3D[] normals) GetPointsAndNormals(double tolerance, bool global)
+        public override (Point3D[], Vector3D[]) GetPointsAndNormals(double tolerance, bool global)
         {
             var points = MoveCurve.ComputeTessellation(tolerance);
             var normals = new Vector3D[points.Length];

@@ -1,4 +1,3 @@
-using DevExpress.Data.Extensions;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using MiteVex.LaserTools.CAM.CAMElements;
 using System.Drawing;
-using CSScripting;
 using MiteVex.LaserTools.Core;
 using System.Diagnostics;
 using System.Runtime.InteropServices.ComTypes;

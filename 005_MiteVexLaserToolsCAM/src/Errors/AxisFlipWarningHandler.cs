@@ -1,4 +1,3 @@
-using DevExpress.XtraEditors.DXErrorProvider;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Errors;
 

@@ -1,4 +1,3 @@
-using DevExpress.XtraEditors.DXErrorProvider;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Collision;
 using MiteVex.LaserTools.CAM.Features;

@@ -9,14 +9,14 @@ namespace MiteVex.LaserTools.CAM.Errors
 {
 	public class CollisionError : CAMError
 	{
-		public CollisionError() : this(new CAMElements.PathSection(), new List<CollisionInfo>())
+		public CollisionError() : this(new PathSection(), new List<CollisionInfo>())
 		{
 		}
 		/// <summary>
 		/// The middle collision, index Count / 2, picks the move shown for the error; with no
 		/// collisions the move is null.
 		/// </summary>
-		public CollisionError(CAMElements.PathSection cs, List<CollisionInfo> collisions) : base(ErrorTypes.CAMError, "", "", collisions.Count > 0 ? collisions[collisions.Count / 2].Move : null, 0)
+		public CollisionError(PathSection cs, List<CollisionInfo> collisions) : base(ErrorTypes.CAMError, "", "", collisions.Count > 0 ? collisions[collisions.Count / 2].Move : null, 0)
 		{
 			CollisionInfos = collisions.ToList();
 			Section = cs;
@@ -26,7 +26,7 @@ namespace MiteVex.LaserTools.CAM.Errors
 		public JointConfiguration JointConfig { get; set; }
 		public List<CollisionInfo> CollisionInfos { get; }
 		public CollisionInfo CenterCollision => CollisionInfos[CollisionInfos.Count / 2];
-		public CAMElements.PathSection Section { get; set; }
+		public PathSection Section { get; set; }
 		public void AddCollision(CollisionInfo ci)
 		{
 			Section.Add(ci.MoveIndex, ci.ProgressOnMove, ci.LengthOnPath);

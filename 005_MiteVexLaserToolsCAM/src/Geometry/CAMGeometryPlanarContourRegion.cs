@@ -5,8 +5,8 @@ using System.Diagnostics;
 using System.Linq;
 using System.Xml.Linq;
 using System.Collections.ObjectModel;
-
 using DevExpress.Data.XtraReports.Native;
+
 
 using devDept.Geometry;
 using devDept.Eyeshot.Entities;

@@ -7,17 +7,13 @@ using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 
-using geoGlobal = devDept.Geometry.Global;
 using MiteVex.LaserTools.Core.Geometry;
 using System.Drawing;
 using MiteVex.LaserTools.Core.Features;
-using System.Numerics;
-using devDept.Amazon;
 using MiteVex.MathLib;
 using MiteVex.LaserTools.Core.Serialization;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Debugging;
-using DevExpress.XtraBars.ToolbarForm;
 using MiteVex.LaserTools.CAM.Serialization;
 
 namespace MiteVex.LaserTools.CAM.Geometry

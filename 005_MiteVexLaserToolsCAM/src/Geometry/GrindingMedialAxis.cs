@@ -1,5 +1,4 @@
 using g3;
-using MedialAxisTransform.Interop.VroniLib;
 
 using System;
 using System.Collections.Generic;

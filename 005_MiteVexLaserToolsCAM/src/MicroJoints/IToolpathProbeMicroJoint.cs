@@ -5,7 +5,6 @@ using MiteVex.LaserTools.CAM.CAMElements;
 #if LaserTools_Use_CSScriptLib
 using CSScriptLib;
 #else
-using CSScriptLibrary;
 #endif
 
 namespace MiteVex.LaserTools.CAM.MicroJoints

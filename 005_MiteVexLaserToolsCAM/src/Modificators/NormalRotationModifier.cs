@@ -1,5 +1,4 @@
 using DevExpress.Utils.Extensions;
-using DevExpress.XtraGrid.Helpers;
 using devDept.Geometry;
 using devDept.Serialization;
 using MiteVex.LaserTools.CAM.CAMElements;

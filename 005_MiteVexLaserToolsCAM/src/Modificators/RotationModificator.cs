@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Serialization;
@@ -14,7 +13,6 @@ using DevExpress.XtraGrid.Views.Base;
 using System;
 using System.Windows.Forms;
 using System.ServiceModel;
-using DevExpress.XtraCharts;
 using MiteVex.LaserTools.Settings;
 using DevExpress.XtraVerticalGrid.Rows;
 

@@ -1,7 +1,5 @@
-using DevExpress.Utils.Win;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Serialization;
@@ -22,7 +20,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using System.ServiceModel;
-using DevExpress.XtraCharts;
 using MiteVex.LaserTools.Settings;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Rows;

@@ -9,14 +9,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using MIConvexHull;
-using devDept.Eyeshot.Entities.Brep;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using geometry3Sharp;
 using cm = System.Math;
 using devDept.Eyeshot;
 using OCC.Geom;
-using Mono.CSharp;
 
 
 namespace MiteVex.LaserTools.CAM.Operations

@@ -5,7 +5,6 @@ using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
-using static MiteVex.LaserTools.CAM.Operations.SimulationOperation;
 using System;
 using MiteVex.LaserTools.CAM.Kinematics;
 using Serilog;

@@ -75,12 +75,12 @@ namespace MiteVex.LaserTools.CAM.Operations
 
         [LocalizedCategory("sPropCategoryOrientation")]
         [LocalizedDisplayName("sPropFixedAngle")]
-        [ComponentUnit(UnitTypes.Angle)]
+        [ComponentUnit(UnitTypes.Angular)]
         public double FixedAngle { get; set; }
 
         [LocalizedCategory("sPropCategoryOrientation")]
         [LocalizedDisplayName("sPropLeadAngle")]
-        [ComponentUnit(UnitTypes.Angle)]
+        [ComponentUnit(UnitTypes.Angular)]
         public double LeadAngle { get; set; }
 
         /// <summary>
@@ -88,7 +88,7 @@ namespace MiteVex.LaserTools.CAM.Operations
         /// </summary>
         [LocalizedCategory("sPropCategoryOrientation")]
         [LocalizedDisplayName("sPropWindowHalfWidth")]
-        [ComponentUnit(UnitTypes.Angle)]
+        [ComponentUnit(UnitTypes.Angular)]
         public double WindowHalfWidth { get; set; } = 8.0;
 
         /// <summary>Largest change of the orientation angle between neighbouring stations, in rad/mm.</summary>
@@ -120,17 +120,17 @@ namespace MiteVex.LaserTools.CAM.Operations
         /// </summary>
         [LocalizedCategory("sPropCategoryCorners")]
         [LocalizedDisplayName("sPropCornerAngleThreshold")]
-        [ComponentUnit(UnitTypes.Angle)]
+        [ComponentUnit(UnitTypes.Angular)]
         public double CornerAngleThreshold { get; set; } = 5.0;
 
         [LocalizedCategory("sPropCategoryCorners")]
         [LocalizedDisplayName("sPropCornerRollStep")]
-        [ComponentUnit(UnitTypes.Angle)]
+        [ComponentUnit(UnitTypes.Angular)]
         public double CornerRollStep { get; set; }
 
         [LocalizedCategory("sPropCategorySampling")]
         [LocalizedDisplayName("sPropSampleStep")]
-        [ComponentUnit(UnitTypes.Length_mm)]
+        [ComponentUnit(UnitTypes.Linear)]
         public double SampleStep { get; set; } = 0.5;
 
         /// <summary>
@@ -138,12 +138,12 @@ namespace MiteVex.LaserTools.CAM.Operations
         /// </summary>
         [LocalizedCategory("sPropCategorySampling")]
         [LocalizedDisplayName("sPropMaxRollAngle")]
-        [ComponentUnit(UnitTypes.Angle)]
+        [ComponentUnit(UnitTypes.Angular)]
         public double MaxRollAngle { get; set; } = 15.0;
 
         [LocalizedCategory("sPropCategorySampling")]
         [LocalizedDisplayName("sPropContourDistance")]
-        [ComponentUnit(UnitTypes.Length_mm)]
+        [ComponentUnit(UnitTypes.Linear)]
         public double ContourDistance { get; set; } = 0.0;
 
         /// <summary>
@@ -153,7 +153,7 @@ namespace MiteVex.LaserTools.CAM.Operations
         /// </summary>
         [LocalizedCategory("sPropCategorySampling")]
         [LocalizedDisplayName("sPropSafetyClearance")]
-        [ComponentUnit(UnitTypes.Length_mm)]
+        [ComponentUnit(UnitTypes.Linear)]
         public double SafetyClearance { get; set; } = 0.0;
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace MiteVex.LaserTools.CAM.Operations
         /// </summary>
         [LocalizedCategory("sPropCategorySampling")]
         [LocalizedDisplayName("sPropEngagementRadius")]
-        [ComponentUnit(UnitTypes.Length_mm)]
+        [ComponentUnit(UnitTypes.Linear)]
         public double EngagementRadius { get; set; } = 0.0;
 
         /// <summary>
@@ -187,7 +187,7 @@ namespace MiteVex.LaserTools.CAM.Operations
         /// </summary>
         [LocalizedCategory("sPropCategoryMachine")]
         [LocalizedDisplayName("sPropMachineClearance")]
-        [ComponentUnit(UnitTypes.Length_mm)]
+        [ComponentUnit(UnitTypes.Linear)]
         public double MachineClearance { get; set; }
 
         /// <summary>
@@ -209,7 +209,7 @@ namespace MiteVex.LaserTools.CAM.Operations
         /// </summary>
         [LocalizedCategory("sPropCategorySolver")]
         [LocalizedDisplayName("sPropNonPlanarTolerance")]
-        [ComponentUnit(UnitTypes.Length_mm)]
+        [ComponentUnit(UnitTypes.Linear)]
         public double NonPlanarTolerance { get; set; } = 0.1;
 
 
@@ -220,12 +220,12 @@ namespace MiteVex.LaserTools.CAM.Operations
 
         [LocalizedCategory("sPropCategoryFeeds")]
         [LocalizedDisplayName("sPropGrindFeed")]
-        [ComponentUnit(UnitTypes.Speed_mm_min)]
+        [ComponentUnit(UnitTypes.None)]
         public double GrindFeed { get; set; } = 100.0;
 
         [LocalizedCategory("sPropCategoryFeeds")]
         [LocalizedDisplayName("sPropConnectionFeed")]
-        [ComponentUnit(UnitTypes.Speed_mm_min)]
+        [ComponentUnit(UnitTypes.None)]
         public double ConnectionFeed { get; set; } = 2000.0;
 
         protected ContourGrindingOperation(string n, Project p, MiteVex.LaserTools.CAM.CAMElements.CAMGroup camGroup, MiteVex.LaserTools.Core.Features.AFeatureEntityCollection entities)

@@ -16,8 +16,6 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using DevExpress.XtraGrid.Columns;
 using MIConvexHull;
-using CAMPlane = MiteVex.MathLib.CAM.CAMPlane;
-using CAMVertex = MiteVex.MathLib.CAM.CAMVertex;
 using System.Xml.Linq;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Features;

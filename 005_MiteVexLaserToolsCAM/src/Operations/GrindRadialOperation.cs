@@ -11,7 +11,6 @@ using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.CAM.Serialization;
-using dspl = devDept.Geometry.Spline;
 using MiteVex.LaserTools.Grinding;
 
 namespace MiteVex.LaserTools.CAM.Operations

@@ -20,7 +20,6 @@ using MiteVex.LaserTools.Core.Settings;
 using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.CAM.Geometry;
 using MiteVex.LaserTools.Core.Selection;
-using CSScriptLibrary;
 
 
 namespace MiteVex.LaserTools.CAM.Operations

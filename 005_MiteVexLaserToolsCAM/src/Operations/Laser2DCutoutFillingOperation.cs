@@ -14,6 +14,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 
+using Path = MiteVex.LaserTools.CAM.CAMElements.Path;
+
 namespace MiteVex.LaserTools.CAM.Operations
 {
     /// <summary>

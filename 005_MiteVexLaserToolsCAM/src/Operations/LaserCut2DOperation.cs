@@ -7,7 +7,6 @@ using System.Xml.Linq;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Milling;
 using devDept.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
 using MiteVex.LaserTools.Core.Features;
@@ -28,7 +27,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Resources;
 using RC = MiteVex.LaserTools;
-using devDept.Eyeshot.Entities.Toolpath;
 using CircularMotion = devDept.Eyeshot.Entities.Toolpath.CircularMotion;
 using LinearMotion = devDept.Eyeshot.Entities.Toolpath.LinearMotion;
 

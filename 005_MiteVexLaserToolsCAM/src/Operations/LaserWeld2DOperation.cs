@@ -68,7 +68,7 @@ namespace MiteVex.LaserTools.CAM.Operations
 		/// <summary>
 		/// Angle at which the laser ignition will occur (degrees).
 		/// </summary>
-		[ComponentUnit( UnitTypes.Angle_deg )]
+		[ComponentUnit( UnitTypes.Angular )]
 		public double LeadInAngle { get; set; } = 90d;
 
 

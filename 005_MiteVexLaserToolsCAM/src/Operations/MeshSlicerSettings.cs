@@ -3,16 +3,12 @@ using devDept.Eyeshot.Entities;
 using devDept.Eyeshot.Translators;
 using devDept.Geometry;
 using gs;
-using gs.FillCurves;
-using gs.info;
-using Mono.CSharp;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Settings;
 using Serilog;
 using System;
 using System.Xml.Serialization;
-using CerebrumOps = MiteVex.LaserTools.CAM.Operations.MeshSlicerOperation.CerebrumOps;
 
 namespace MiteVex.LaserTools.CAM.Operations
 {

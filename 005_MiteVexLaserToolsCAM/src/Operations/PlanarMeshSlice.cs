@@ -1,7 +1,5 @@
 using devDept.Eyeshot.Entities;
 using devDept.Eyeshot.Translators;
-using devDept.Eyeshot.Entities.Interfaces;
-using devDept.Eyeshot.Displays;
 using System;
 using System.Xml.Linq;
 using MiteVex.LaserTools.Core.Features;

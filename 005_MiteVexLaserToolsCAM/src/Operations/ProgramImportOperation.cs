@@ -1,6 +1,6 @@
 using devDept.Eyeshot;
-using devDept.Eyeshot.GUI;
 using devDept.Geometry;
+using devDept;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Kinematics;
@@ -24,7 +24,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using MiteVex.LaserTools.Settings;
-using UnitSystem = devDept.Geometry.UnitSystem;
 
 namespace MiteVex.LaserTools.CAM.Operations
 {

@@ -17,7 +17,6 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using gs;
 using MiteVex.LaserTools.Core;
-using LineType = devDept.Eyeshot.Entities.LineType;
 
 namespace MiteVex.LaserTools.CAM.Operations
 {

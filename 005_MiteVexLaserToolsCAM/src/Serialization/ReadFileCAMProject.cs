@@ -30,6 +30,8 @@ using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.Settings;
 using Serilog;
 
+using FileSerializer = MiteVex.LaserTools.Core.Serialization.FileSerializer;
+
 namespace MiteVex.LaserTools.CAM.Serialization
 {
     /// <summary>

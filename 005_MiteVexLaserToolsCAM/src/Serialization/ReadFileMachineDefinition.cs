@@ -1,7 +1,5 @@
-using DevExpress.Utils.Filtering.Internal;
 using devDept.Eyeshot.Control;
 using devDept.Serialization;
-using devDept.WorkUnit;
 using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Serialization;

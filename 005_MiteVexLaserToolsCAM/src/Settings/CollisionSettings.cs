@@ -1,4 +1,3 @@
-using DevExpress.Data.Helpers;
 using devDept.Eyeshot.Entities;
 using MiteVex.LaserTools.CAM.Collision;
 using MiteVex.LaserTools.CAM.Features;

@@ -7,7 +7,6 @@ using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using g3;
-using gs.GraphSupportGenerator;
 using MiteVex.LaserTools.Core;
 using Point3D = devDept.Geometry.Point3D;
 using MiteVex.LaserTools.Core.Conversions;

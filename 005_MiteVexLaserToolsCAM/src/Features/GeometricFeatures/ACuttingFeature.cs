@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 using devDept.Eyeshot;
-using devDept.Eyeshot.Entities.Brep;
 using devDept.Geometry;
 using MiteVex.LaserTools.CAM.Geometry;
 using MiteVex.LaserTools.Core.Geometry;

@@ -55,7 +55,7 @@ public class GeometricFeatureDetectionPipeline : IGeometricFeatureDetectionPipel
     }
 
     /// <inheritdoc/>
-    public GeometricFeatureDetectionResult RunDetection(Core.Project project, Part sourceFeature, devDept.Eyeshot.Entities.Brep body, devDept.Geometry.Vector3D longitudinalAxis)
+    public GeometricFeatureDetectionResult RunDetection(CAM.Project project, Part sourceFeature, devDept.Eyeshot.Entities.Brep body, devDept.Geometry.Vector3D longitudinalAxis)
     {
         var result = new GeometricFeatureDetectionResult();
 

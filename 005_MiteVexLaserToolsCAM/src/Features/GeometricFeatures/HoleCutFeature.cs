@@ -16,7 +16,7 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures
         /// <param name="sourceFeature">Underlying Eyeshot feature reference.</param>
         /// <param name="body">Geometry body the feature belongs to.</param>
         /// <param name="holeCutType">Hole cut subtype.</param>
-        public HoleCutFeature(string name, Core.Project project, Features.Part sourceFeature, devDept.Eyeshot.Entities.Brep body, HoleCutType holeCutType)
+        public HoleCutFeature(string name, CAM.Project project, Features.Part sourceFeature, devDept.Eyeshot.Entities.Brep body, HoleCutType holeCutType)
             : base(name, project, sourceFeature, body, CuttingFeatureCategory.HoleCut)
         {
             HoleCutType = holeCutType;

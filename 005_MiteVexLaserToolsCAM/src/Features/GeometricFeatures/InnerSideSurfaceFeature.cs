@@ -16,7 +16,7 @@ public class InnerSideSurfaceFeature : ASurfaceClassificationFeature
     /// <param name="project">Project that contains the feature.</param>
     /// <param name="sourceFeature">Underlying Eyeshot feature reference.</param>
     /// <param name="body">Geometry body the feature belongs to.</param>
-    public InnerSideSurfaceFeature(string name, Core.Project project, Features.Part sourceFeature, devDept.Eyeshot.Entities.Brep body) : base(name, project, sourceFeature, body, GeometricFeatureType.InnerSideSurfaces)
+    public InnerSideSurfaceFeature(string name, CAM.Project project, Features.Part sourceFeature, devDept.Eyeshot.Entities.Brep body) : base(name, project, sourceFeature, body, GeometricFeatureType.InnerSideSurfaces)
     { }
 
     /// <summary>

@@ -14,7 +14,7 @@ public class InnerSurfaceCompoundFeature : ASurfaceClassificationFeature
     /// <param name="project">Project that contains the feature.</param>
     /// <param name="sourceFeature">Underlying Eyeshot feature reference.</param>
     /// <param name="body">Geometry body the feature belongs to.</param>
-    public InnerSurfaceCompoundFeature(string name, Core.Project project, Features.Part sourceFeature, devDept.Eyeshot.Entities.Brep body) : base(name, project, sourceFeature, body, GeometricFeatureType.VerbundInnenseite)
+    public InnerSurfaceCompoundFeature(string name, CAM.Project project, Features.Part sourceFeature, devDept.Eyeshot.Entities.Brep body) : base(name, project, sourceFeature, body, GeometricFeatureType.VerbundInnenseite)
     { }
 
     /// <summary>

@@ -14,7 +14,7 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures
         /// <param name="project">Project that contains the feature.</param>
         /// <param name="sourceFeature">Underlying Eyeshot feature reference.</param>
         /// <param name="body">Geometry body the feature belongs to.</param>
-        public OuterPerimeterCutFeature(string name, Core.Project project, Features.Part sourceFeature, devDept.Eyeshot.Entities.Brep body)
+        public OuterPerimeterCutFeature(string name, CAM.Project project, Features.Part sourceFeature, devDept.Eyeshot.Entities.Brep body)
             : base(name, project, sourceFeature, body, CuttingFeatureCategory.OuterPerimeter)
         {
         }

@@ -16,7 +16,7 @@ public class OuterSideSurfaceFeature : ASurfaceClassificationFeature
     /// <param name="project">Project that contains the feature.</param>
     /// <param name="sourceFeature">Underlying Eyeshot feature reference.</param>
     /// <param name="body">Geometry body the feature belongs to.</param>
-    public OuterSideSurfaceFeature(string name, Core.Project project, Features.Part sourceFeature, devDept.Eyeshot.Entities.Brep body) : base(name, project, sourceFeature, body, GeometricFeatureType.OuterSideSurfaces)
+    public OuterSideSurfaceFeature(string name, CAM.Project project, Features.Part sourceFeature, devDept.Eyeshot.Entities.Brep body) : base(name, project, sourceFeature, body, GeometricFeatureType.OuterSideSurfaces)
     { }
 
     /// <summary>

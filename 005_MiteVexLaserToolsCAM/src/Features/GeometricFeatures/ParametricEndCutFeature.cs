@@ -15,7 +15,7 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures
         /// <param name="definition">Parametric end cut definition values.</param>
         /// <param name="sourceFeature">Underlying Eyeshot feature reference.</param>
         /// <param name="body">Geometry body the feature belongs to.</param>
-        public ParametricEndCutFeature(string name, Core.Project project, ParametricEndCutDefinition definition, Features.Part sourceFeature, devDept.Eyeshot.Entities.Brep body)
+        public ParametricEndCutFeature(string name, CAM.Project project, ParametricEndCutDefinition definition, Features.Part sourceFeature, devDept.Eyeshot.Entities.Brep body)
             : base(name, project, sourceFeature, body, CuttingFeatureCategory.ParametricEndCut)
         {
             // A null definition is replaced by an all-zero one, so Definition is never null after

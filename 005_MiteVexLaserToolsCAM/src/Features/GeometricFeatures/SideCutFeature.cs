@@ -26,7 +26,7 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures
         /// <param name="side">Side that is cut (vertical, horizontal or angled).</param>
         /// <param name="sourceFeature">Underlying Eyeshot feature reference.</param>
         /// <param name="body">Geometry body the feature belongs to.</param>
-        public SideCutFeature(string name, Core.Project project, SideCutSide side, Features.Part sourceFeature, devDept.Eyeshot.Entities.Brep body)
+        public SideCutFeature(string name, CAM.Project project, SideCutSide side, Features.Part sourceFeature, devDept.Eyeshot.Entities.Brep body)
             : base(name, project, sourceFeature, body, CuttingFeatureCategory.SideCut)
         {
             // Tolerance keeps its default of 0.1 unless it is set afterwards.

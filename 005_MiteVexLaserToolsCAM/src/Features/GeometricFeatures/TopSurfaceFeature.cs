@@ -14,7 +14,7 @@ public class TopSurfaceFeature : ASurfaceClassificationFeature
     /// <param name="project">Project that contains the feature.</param>
     /// <param name="sourceFeature">Underlying Eyeshot feature reference.</param>
     /// <param name="body">Geometry body the feature belongs to.</param>
-    public TopSurfaceFeature(string name, Core.Project project, Features.Part sourceFeature, devDept.Eyeshot.Entities.Brep body) : base(name, project, sourceFeature, body, GeometricFeatureType.TopSurface)
+    public TopSurfaceFeature(string name, CAM.Project project, Features.Part sourceFeature, devDept.Eyeshot.Entities.Brep body) : base(name, project, sourceFeature, body, GeometricFeatureType.TopSurface)
     { }
 
     /// <summary>

@@ -97,7 +97,7 @@ namespace MiteVex.LaserTools.CAM.Features.ParametricTools {
 
         [LocalizedDisplayName("sPropWheelThicknessLS")]
         [LocalizedCategory("sPropCategoryWheel")]
-        [ComponentUnit(UnitTypes.Distance)]
+        [ComponentUnit(UnitTypes.Linear)]
         public double ThicknessLS {
             get { return (double)this["ThicknessLS"]; }
             set { this["ThicknessLS"] = value; }
@@ -105,7 +105,7 @@ namespace MiteVex.LaserTools.CAM.Features.ParametricTools {
 
         [LocalizedDisplayName("sPropWheelUsableDepthD")]
         [LocalizedCategory("sPropCategoryWheel")]
-        [ComponentUnit(UnitTypes.Distance)]
+        [ComponentUnit(UnitTypes.Linear)]
         public double UsableDepthD {
             get { return (double)this["UsableDepthD"]; }
             set { this["UsableDepthD"] = value; }
@@ -113,7 +113,7 @@ namespace MiteVex.LaserTools.CAM.Features.ParametricTools {
 
         [LocalizedDisplayName("sPropWheelCornerRR")]
         [LocalizedCategory("sPropCategoryWheel")]
-        [ComponentUnit(UnitTypes.Distance)]
+        [ComponentUnit(UnitTypes.Linear)]
         public double CornerRR {
             get { return (double)this["CornerRR"]; }
             set { this["CornerRR"] = value; }
@@ -121,7 +121,7 @@ namespace MiteVex.LaserTools.CAM.Features.ParametricTools {
 
         [LocalizedDisplayName("sPropWheelCrownRA")]
         [LocalizedCategory("sPropCategoryWheel")]
-        [ComponentUnit(UnitTypes.Distance)]
+        [ComponentUnit(UnitTypes.Linear)]
         public double CrownRA {
             get { return (double)this["CrownRA"]; }
             set { this["CrownRA"] = value; }
@@ -129,7 +129,7 @@ namespace MiteVex.LaserTools.CAM.Features.ParametricTools {
 
         [LocalizedDisplayName("sPropWheelOuterRadiusR")]
         [LocalizedCategory("sPropCategoryWheel")]
-        [ComponentUnit(UnitTypes.Distance)]
+        [ComponentUnit(UnitTypes.Linear)]
         public double OuterRadiusR {
             get { return (double)this["OuterRadiusR"]; }
             set { this["OuterRadiusR"] = value; }
@@ -137,7 +137,7 @@ namespace MiteVex.LaserTools.CAM.Features.ParametricTools {
 
         [LocalizedDisplayName("sPropWheelFlangeRadiusRF")]
         [LocalizedCategory("sPropCategoryWheel")]
-        [ComponentUnit(UnitTypes.Distance)]
+        [ComponentUnit(UnitTypes.Linear)]
         public double FlangeRadiusRF {
             get { return (double)this["FlangeRadiusRF"]; }
             set { this["FlangeRadiusRF"] = value; }
@@ -145,7 +145,7 @@ namespace MiteVex.LaserTools.CAM.Features.ParametricTools {
 
         [LocalizedDisplayName("sPropWheelTotalLengthLG")]
         [LocalizedCategory("sPropCategoryWheel")]
-        [ComponentUnit(UnitTypes.Distance)]
+        [ComponentUnit(UnitTypes.Linear)]
         public double TotalLengthLG {
             get { return (double)this["TotalLengthLG"]; }
             set { this["TotalLengthLG"] = value; }
@@ -153,7 +153,7 @@ namespace MiteVex.LaserTools.CAM.Features.ParametricTools {
 
         [LocalizedDisplayName("sPropWheelFlangeLengthLF")]
         [LocalizedCategory("sPropCategoryWheel")]
-        [ComponentUnit(UnitTypes.Distance)]
+        [ComponentUnit(UnitTypes.Linear)]
         public double FlangeLengthLF {
             get { return (double)this["FlangeLengthLF"]; }
             set { this["FlangeLengthLF"] = value; }
@@ -161,7 +161,7 @@ namespace MiteVex.LaserTools.CAM.Features.ParametricTools {
 
         [LocalizedDisplayName("sPropWheelCarrierLengthLT")]
         [LocalizedCategory("sPropCategoryWheel")]
-        [ComponentUnit(UnitTypes.Distance)]
+        [ComponentUnit(UnitTypes.Linear)]
         public double CarrierLengthLT {
             get { return (double)this["CarrierLengthLT"]; }
             set { this["CarrierLengthLT"] = value; }
@@ -169,7 +169,7 @@ namespace MiteVex.LaserTools.CAM.Features.ParametricTools {
 
         [LocalizedDisplayName("sPropWheelShoulderRadius")]
         [LocalizedCategory("sPropCategoryWheel")]
-        [ComponentUnit(UnitTypes.Distance)]
+        [ComponentUnit(UnitTypes.Linear)]
         public double ShoulderRadius {
             get { return (double)this["ShoulderRadius"]; }
             set { this["ShoulderRadius"] = value; }
@@ -191,7 +191,7 @@ namespace MiteVex.LaserTools.CAM.Features.ParametricTools {
 
         [LocalizedDisplayName("sPropWheelMeasurementOffsetX")]
         [LocalizedCategory("sPropCategoryMeasurementPoint")]
-        [ComponentUnit(UnitTypes.Distance)]
+        [ComponentUnit(UnitTypes.Linear)]
         public double MeasurementOffsetX {
             get { return (double)this["MeasurementOffsetX"]; }
             set { this["MeasurementOffsetX"] = value; }
@@ -199,7 +199,7 @@ namespace MiteVex.LaserTools.CAM.Features.ParametricTools {
 
         [LocalizedDisplayName("sPropWheelMeasurementOffsetY")]
         [LocalizedCategory("sPropCategoryMeasurementPoint")]
-        [ComponentUnit(UnitTypes.Distance)]
+        [ComponentUnit(UnitTypes.Linear)]
         public double MeasurementOffsetY {
             get { return (double)this["MeasurementOffsetY"]; }
             set { this["MeasurementOffsetY"] = value; }

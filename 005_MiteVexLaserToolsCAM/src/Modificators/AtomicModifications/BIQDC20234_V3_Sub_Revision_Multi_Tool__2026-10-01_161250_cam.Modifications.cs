@@ -9,7 +9,6 @@ using g3;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -17,9 +16,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Columns;
-using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Alerter;
 
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.CAM;
@@ -33,7 +30,6 @@ using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.Collision;
 using MiteVex.LaserTools.Settings;
 using MiteVex.LaserTools.Core.Serialization;
-using DevExpress.Data;
 using MiteVex.MathLib;
 using MiteVex.LaserTools.CAM.Modificators.AtomicModifications;
 

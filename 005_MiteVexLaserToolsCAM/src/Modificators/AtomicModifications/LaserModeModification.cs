@@ -5,7 +5,6 @@ using gs;
 using g3;
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -13,9 +12,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Columns;
-using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Alerter;
 
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.CAM;
@@ -29,9 +26,6 @@ using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.Collision;
 using MiteVex.LaserTools.Settings;
 using MiteVex.LaserTools.Core.Serialization;
-using DevExpress.XtraBars.Docking2010;
-using CADImport = MiteVex.LaserTools.CAD.CADImport;
-using DevExpress.Data;
 using MiteVex.LaserTools.CAM.PostProcessing;
 using MiteVex.MathLib;
 

@@ -18,7 +18,6 @@ using MiteVex.LaserTools.Core.Conversions;
 using MiteVex.LaserTools.Core.ErrorMessages;
 using MiteVex.LaserTools.Core.Exceptions;
 using MiteVex.LaserTools.Core.Features;
-using MiteVex.LaserTools.Core.Geodesics;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
 using MiteVex.LaserTools.Resources;

@@ -1,17 +1,13 @@
 namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets {
-    using CAM.ContourParallel;
     using CAM.Geometry;
-    using CAM.Operations.FaceMilling;
     using CAM.Toolpath;
     using Core;
     using Core.Conversions;
     using Core.Debugging;
-    using Core.Geodesics;
     using Core.Geometry;
     using Core.Geometry.CM2;
     using Core.Geometry.WorkUnits;
     using Core.Util;
-    using Cutters;
     using devDept.Eyeshot;
     using devDept.Eyeshot.Control;
     using devDept.Eyeshot.Entities;

@@ -2,7 +2,6 @@ using g3;
 using MiteVex.LaserTools.Collision;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.ErrorMessages;
-using MiteVex.LaserTools.Core.Geodesics;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.Settings;

@@ -4,7 +4,6 @@ using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Geometry;
 using MiteVex.LaserTools.CAM.Toolpath;
 using MiteVex.LaserTools.Core.Geometry;
-using MiteVex.LaserTools.Core.Geodesics;
 using MiteVex.LaserTools.Core.Util;
 using Serilog;
 using System;

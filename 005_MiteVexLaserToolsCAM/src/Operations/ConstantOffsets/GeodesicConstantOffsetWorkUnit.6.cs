@@ -4,7 +4,6 @@ using devDept.Geometry;
 using g3;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Conversions;
-using MiteVex.LaserTools.Core.Geodesics;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Util;
 using System;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using MiteVex.LaserTools.Core.Conversions;
-using MiteVex.LaserTools.Core.Geodesics;
 using MiteVex.LaserTools.Core.Util;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;

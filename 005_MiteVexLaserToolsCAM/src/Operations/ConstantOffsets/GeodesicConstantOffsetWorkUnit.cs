@@ -14,7 +14,6 @@ using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Geometry;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Features;
-using MiteVex.LaserTools.Core.Geodesics;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.Core.ErrorMessages;

@@ -5,7 +5,6 @@ using MiteVex.LaserTools.CAM.Geometry;
 using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.LaserTools.CAM.Util;
 using MiteVex.LaserTools.Core.Features;
-using MiteVex.LaserTools.Core.Geodesics;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Geometry.CM2;
 using MiteVex.LaserTools.Core.Serialization;

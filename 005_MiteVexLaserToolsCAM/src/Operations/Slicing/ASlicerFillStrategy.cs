@@ -98,7 +98,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
         /// Bind this strategy to an existing project technology, or create a new one.
         /// Call once per operation before generating paths.
         /// </summary>
-        public TechnologySettings GetOrCreateTechnology(MiteVex.LaserTools.CAM.Operations.Project project)
+        public TechnologySettings GetOrCreateTechnology(MiteVex.LaserTools.CAM.Project project)
         {
             if (TechnologySettings == null)
                 TechnologySettings = MiteVex.LaserTools.CAM.Settings.TechnologySettings.CreateForNewOperation(project, TechnologySettingsName);

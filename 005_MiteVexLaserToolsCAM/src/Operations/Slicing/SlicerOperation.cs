@@ -22,10 +22,9 @@ using H = devDept.Eyeshot;
 using E = devDept.Eyeshot.Entities;
 using g3;
 using MiteVex.LaserTools.CAM.Kinematics;
-using gs.CAM;
 using MiteVex.Slicer;
 using MiteVex.Slicer.Data;
-using gs.CAM.Fills;
+using Part = MiteVex.LaserTools.CAM.Features.Part;
 using MiteVex.LaserTools.CAM.CAMElements;
 using Serilog;
 

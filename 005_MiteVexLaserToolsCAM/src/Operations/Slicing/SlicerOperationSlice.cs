@@ -8,11 +8,6 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using g3;
 using gs;
-using gs.info;
-using gs.vroni.clipping;
-using gsGeometry;
-using gsSlicer;
-using gsSlicer.strategy;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Settings;
 using MiteVex.LaserTools.Core;
@@ -23,14 +18,12 @@ using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.Settings;
-using gs.proto.infill;
 using Serilog;
 using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.Slicer;
 using MiteVex.LaserTools.Collision;
 using Color = System.Drawing.Color;
 using Rectangle = System.Drawing.Rectangle;
-using gs.mf;
 using System.Drawing;
 
 namespace MiteVex.LaserTools.CAM.Operations.Slicing

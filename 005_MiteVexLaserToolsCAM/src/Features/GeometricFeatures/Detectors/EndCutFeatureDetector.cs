@@ -10,10 +10,8 @@ using Point3D = devDept.Geometry.Point3D;
 using Vector2D = devDept.Geometry.Vector2D;
 using Vector3D = devDept.Geometry.Vector3D;
 using Serilog;
-using static MiteVex.LaserTools.CAM.Features.GeometricFeatures.OuterPerimeterCutFeatureRemover;
-using static MiteVex.LaserTools.CAM.Features.GeometricFeatures.SideCutFeatureDetector;
-using static MiteVex.LaserTools.CAM.Features.GeometricFeatures.OuterSurfaceFeatureDetector;
-using static MiteVex.LaserTools.CAM.Features.GeometricFeatures.HoleCutFeatureDetector;
+using static MiteVex.LaserTools.CAM.Features.GeometricFeatures.Detectors.SideCutFeatureDetector;
+using static MiteVex.LaserTools.CAM.Features.GeometricFeatures.Detectors.HoleCutFeatureDetector;
 
 namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures.Detectors
 {

@@ -1,7 +1,6 @@
 using g3;
 using gs;
 using MIConvexHull;
-using Mono.CSharp;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Conversions;
 using MiteVex.LaserTools.Core.Debugging;

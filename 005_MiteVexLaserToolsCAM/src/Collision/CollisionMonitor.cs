@@ -1,0 +1,161 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using devDept.Geometry;
+using MiteVex.LaserTools.CAM.Features;
+using MiteVex.LaserTools.CAM.Kinematics;
+using MiteVex.LaserTools.Collision;
+using MiteVex.LaserTools.Core.Features;
+
+namespace MiteVex.LaserTools.CAM.Collision
+{
+    /// <summary>
+    /// Watches a project's colliders for intersections: the links of its kinematic models (machine and
+    /// controlled components) and its parts, clamps and tools. Each collider's collision trees are placed by
+    /// its global frame; two colliders collide when any of their trees intersect. Links joined directly by a
+    /// joint are not tested against each other (they touch by construction).
+    /// </summary>
+    public class CollisionMonitor : IDisposable
+    {
+        private readonly Project m_Project;
+        private readonly List<ICollider> m_Participants = new List<ICollider>();
+        private readonly Dictionary<Link, KinematicModelFeature> m_LinkFeatures = new Dictionary<Link, KinematicModelFeature>();
+
+        public CollisionMonitor(Project project)
+        {
+            m_Project = project;
+            if (project == null)
+            {
+                return;
+            }
+            List<AFeature> features = new List<AFeature>();
+            if (project.Machine?.ModelFeature != null)
+            {
+                features.Add(project.Machine.ModelFeature);
+            }
+            features.AddRange(project.ControlledComponents.SelectMany(c => c.Features.OfType<KinematicModelFeature>()));
+            features.AddRange(project.Parts);
+            features.AddRange(project.Clamps);
+            features.AddRange(project.Tools);
+            PrepareColliderData(features);
+        }
+
+        public IEnumerable<ICollider> Participants
+        {
+            get { return m_Participants; }
+        }
+
+        /// <summary>
+        /// Takes the colliders of the given features: the links of kinematic model features, and every feature
+        /// that is a collider itself.
+        /// </summary>
+        public void PrepareColliderData(List<AFeature> features)
+        {
+            foreach (AFeature feature in features)
+            {
+                KinematicModelFeature model = feature as KinematicModelFeature;
+                if (model != null)
+                {
+                    foreach (Link link in model.Model.Links)
+                    {
+                        m_LinkFeatures[link] = model;
+                        Add(link);
+                    }
+                    continue;
+                }
+                ICollider collider = feature as ICollider;
+                if (collider != null)
+                {
+                    Add(collider);
+                }
+            }
+        }
+
+        public void AddOrUpdate(ICollider collider)
+        {
+            Add(collider);
+        }
+
+        public void Remove(ICollider collider)
+        {
+            m_Participants.Remove(collider);
+        }
+
+        /// <summary>The kinematic model feature a link belongs to, or null.</summary>
+        public KinematicModelFeature GetFeatureForLink(Link link)
+        {
+            KinematicModelFeature feature;
+            return link != null && m_LinkFeatures.TryGetValue(link, out feature) ? feature : null;
+        }
+
+        /// <summary>Every pair of colliders whose collision trees intersect at their current frames.</summary>
+        public List<(ICollider, ICollider)> CheckForCollision()
+        {
+            List<(ICollider, ICollider)> collisions = new List<(ICollider, ICollider)>();
+            for (int i = 0; i < m_Participants.Count; i++)
+            {
+                for (int j = i + 1; j < m_Participants.Count; j++)
+                {
+                    ICollider a = m_Participants[i];
+                    ICollider b = m_Participants[j];
+                    if (Adjacent(a, b))
+                    {
+                        continue;
+                    }
+                    if (Intersect(a, b))
+                    {
+                        collisions.Add((a, b));
+                    }
+                }
+            }
+            return collisions;
+        }
+
+        public void Dispose()
+        {
+            m_Participants.Clear();
+            m_LinkFeatures.Clear();
+        }
+
+        private void Add(ICollider collider)
+        {
+            if (collider != null && !m_Participants.Contains(collider))
+            {
+                m_Participants.Add(collider);
+            }
+        }
+
+        private static bool Intersect(ICollider a, ICollider b)
+        {
+            if (a.CollisionTrees == null || b.CollisionTrees == null || a.GlobalFrame == null || b.GlobalFrame == null)
+            {
+                return false;
+            }
+            Transformation placeA = a.GlobalFrame.GetTransform();
+            Transformation placeB = b.GlobalFrame.GetTransform();
+            foreach (CollisionTree treeA in a.CollisionTrees)
+            {
+                foreach (CollisionTree treeB in b.CollisionTrees)
+                {
+                    if (treeA != null && treeB != null && treeA.IntersectsWith(treeB, placeA, placeB))
+                    {
+                        return true;
+                    }
+                }
+            }
+            return false;
+        }
+
+        /// <summary>Two links of one model joined by a joint.</summary>
+        private static bool Adjacent(ICollider a, ICollider b)
+        {
+            Link la = a as Link;
+            Link lb = b as Link;
+            if (la == null || lb == null)
+            {
+                return false;
+            }
+            return la.ParentJoint?.Parent == lb || lb.ParentJoint?.Parent == la;
+        }
+    }
+}
