@@ -24,11 +24,12 @@ EXPORT unsigned CSharp_BRepBuilderAPI_Command_IsDone(BRepBuilderAPI_Command* c) 
 EXPORT void CSharp_BRepBuilderAPI_Command_Check(BRepBuilderAPI_Command* c) { GUARD(, c->Check();) }
 EXPORT void CSharp_BRepBuilderAPI_MakeShape_Build__SWIG_1(BRepBuilderAPI_MakeShape* m) { GUARD(, m->Build();) }
 EXPORT TopoDS_Shape* CSharp_BRepBuilderAPI_MakeShape_Shape(BRepBuilderAPI_MakeShape* m) { GUARD(nullptr, return copy(m->Shape());) }
-EXPORT TopTools_ListOfShape* CSharp_BRepBuilderAPI_MakeShape_Generated(BRepBuilderAPI_MakeShape* m, TopoDS_Shape* s) {
-  NONNULL(s, nullptr) GUARD(nullptr, return copy(m->Generated(*s));)
+// Generated and Modified hand back the builder's own list (not owned; valid until the next call).
+EXPORT const TopTools_ListOfShape* CSharp_BRepBuilderAPI_MakeShape_Generated(BRepBuilderAPI_MakeShape* m, TopoDS_Shape* s) {
+  NONNULL(s, nullptr) GUARD(nullptr, return &m->Generated(*s);)
 }
-EXPORT TopTools_ListOfShape* CSharp_BRepBuilderAPI_MakeShape_Modified(BRepBuilderAPI_MakeShape* m, TopoDS_Shape* s) {
-  NONNULL(s, nullptr) GUARD(nullptr, return copy(m->Modified(*s));)
+EXPORT const TopTools_ListOfShape* CSharp_BRepBuilderAPI_MakeShape_Modified(BRepBuilderAPI_MakeShape* m, TopoDS_Shape* s) {
+  NONNULL(s, nullptr) GUARD(nullptr, return &m->Modified(*s);)
 }
 EXPORT unsigned CSharp_BRepBuilderAPI_MakeShape_IsDeleted(BRepBuilderAPI_MakeShape* m, TopoDS_Shape* s) {
   NONNULL(s, 0) GUARD(0, return m->IsDeleted(*s);)

@@ -3,8 +3,12 @@ using System.IO;
 using System.Linq;
 using devDept.Eyeshot.Entities;
 using devDept.Eyeshot.Translators;
+using devDept.Geometry;
 using MiteVex.LaserTools.Meshing;
 using MiteVex.LaserTools.OCCT.Extensions;
+using MiteVex.LaserTools.OCCT.ShapeTools;
+using OCC.Bnd;
+using OCC.BRepBndLib;
 using OCC.BRepGProp;
 using OCC.BRepPrimAPI;
 using OCC.gp;
@@ -100,6 +104,38 @@ namespace Tests.OCCT
                 Assert.StartsWith("Could not read STEP file", ex.Message);
             }
             finally { File.Delete(notStep); }
+        }
+
+        // An Eyeshot mesh of a 1 x 2 x 3 box, 12 triangles facing out, becomes one closed shell.
+        [Fact]
+        public void EyeshotMeshBecomesASewnClosedShell()
+        {
+            var v = new[] { new Point3D(0, 0, 0), new Point3D(1, 0, 0), new Point3D(1, 2, 0), new Point3D(0, 2, 0),
+                            new Point3D(0, 0, 3), new Point3D(1, 0, 3), new Point3D(1, 2, 3), new Point3D(0, 2, 3) };
+            int[][] quads = { new[] { 0, 3, 2, 1 }, new[] { 4, 5, 6, 7 }, new[] { 0, 1, 5, 4 }, new[] { 1, 2, 6, 5 }, new[] { 2, 3, 7, 6 }, new[] { 3, 0, 4, 7 } };
+            var triangles = quads.SelectMany(q => new[] { new IndexTriangle(q[0], q[1], q[2]), new IndexTriangle(q[0], q[2], q[3]) }).ToArray();
+
+            var shell = new Mesh(v, triangles).ToOccMesh(true);
+
+            Assert.Equal(12, shell.GetAllFaces().Count);
+            var edges = shell.GetAllEdges();
+            // Sewn: each of the 18 edges is shared by its two triangles.
+            Assert.Equal(18, edges.Where((e, i) => !edges.Take(i).Any(before => before.IsSame(e))).Count());
+            Assert.Equal(6.0, Volume(shell), 6);
+        }
+
+        // A skin (here the box's top face) offset by 0.5 moves along its normal, keeping its extent.
+        [Fact]
+        public void OffsetFaceMovesAlongItsNormal()
+        {
+            var tool = new OffsetShape(new BRepPrimAPI_MakeBox(1, 2, 3).TopFace(), 0.5);
+
+            Assert.True(tool.IsDone);
+            var box = new Bnd_Box();
+            BRepBndLib.Add(tool.Shape, ref box, false);
+            double x0 = 0, y0 = 0, z0 = 0, x1 = 0, y1 = 0, z1 = 0;
+            box.Get(ref x0, ref y0, ref z0, ref x1, ref y1, ref z1);
+            Assert.Equal(new[] { 0, 0, 3.5, 1, 2, 3.5 }, new[] { x0, y0, z0, x1, y1, z1 }, new Tolerance(1e-6));
         }
 
         private class Tolerance : System.Collections.Generic.IEqualityComparer<double>
