@@ -7,6 +7,7 @@ using devDept.Geometry;
 using MiteVex.LaserTools.Meshing;
 using MiteVex.LaserTools.OCCT.Extensions;
 using MiteVex.LaserTools.OCCT.ShapeTools;
+using OCC.BOPAlgo;
 using OCC.Bnd;
 using OCC.BRepBndLib;
 using OCC.BRepGProp;
@@ -136,6 +137,19 @@ namespace Tests.OCCT
             double x0 = 0, y0 = 0, z0 = 0, x1 = 0, y1 = 0, z1 = 0;
             box.Get(ref x0, ref y0, ref z0, ref x1, ref y1, ref z1);
             Assert.Equal(new[] { 0, 0, 3.5, 1, 2, 3.5 }, new[] { x0, y0, z0, x1, y1, z1 }, new Tolerance(1e-6));
+        }
+
+        // Cutting a unit box out of the corner of a 2 x 2 x 2 box leaves 7; the result is kept under
+        // the first input shape.
+        [Fact]
+        public void BooleanCutRemovesTheToolFromTheInput()
+        {
+            var op = new BooleanOp(new BRepPrimAPI_MakeBox(2, 2, 2).Shape(), new BRepPrimAPI_MakeBox(1, 1, 1).Shape(), BOPAlgo_Operation.BOPAlgo_CUT);
+            op.Process();
+
+            var result = Assert.Single(Assert.Single(op.InputShapesResults).Value);
+            Assert.Single(result.GetAllSolids());
+            Assert.Equal(7.0, Volume(result), 6);
         }
 
         private class Tolerance : System.Collections.Generic.IEqualityComparer<double>
