@@ -56,6 +56,21 @@ namespace MiteVex.LaserTools.Core.Help
                 SetSuperTooltips(child);
         }
 
+        /// <summary>
+        /// Gives each item of the ribbon whose Tag names a help topic a tooltip telling that F1
+        /// opens its help (the main window opens the topic of the item under the mouse on F1).
+        /// </summary>
+        public static void SetSuperTooltipsForBarItems(DevExpress.XtraBars.Ribbon.RibbonControl ribbon)
+        {
+            if (ribbon == null)
+                return;
+            foreach (DevExpress.XtraBars.BarItem item in ribbon.Items)
+            {
+                if (item.Tag is string topic && !string.IsNullOrEmpty(topic) && string.IsNullOrEmpty(item.Hint))
+                    item.Hint = item.Caption + " (F1: help)";
+            }
+        }
+
         private static void Control_HelpRequested(object sender, HelpEventArgs hlpevent)
         {
             var ctrl = (Control)sender;
