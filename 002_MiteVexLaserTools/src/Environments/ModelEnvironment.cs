@@ -347,7 +347,7 @@ namespace MiteVex.LaserTools.Environments
         {
             try
             {
-                LaserToolsApp.Instance.CmdManager.TryStartCommand(new MiteVex.LaserTools.AppCore.Commands.AnalyseCurvature(), true);
+                LaserToolsApp.Instance.CmdManager.TryStartCommand(new MiteVex.LaserTools.Commands.Analysis3D.SurfaceCurvature(), true);
             }
             catch (Exception ex)
             {
