@@ -132,3 +132,6 @@ EXPORT void CSharp_delete_TopTools_ListOfShape_Iterator(TopTools_ListOfShape::It
 EXPORT unsigned CSharp_TopTools_ListOfShape_Iterator_More(TopTools_ListOfShape::Iterator* i) { return i->More(); }
 EXPORT void CSharp_TopTools_ListOfShape_Iterator_Next(TopTools_ListOfShape::Iterator* i) { i->Next(); }
 EXPORT TopoDS_Shape* CSharp_TopTools_ListOfShape_Iterator_Value(TopTools_ListOfShape::Iterator* i) { GUARD(nullptr, return copy(i->Value());) }
+EXPORT BRepBuilderAPI_MakePolygon* CSharp_new_BRepBuilderAPI_MakePolygon__SWIG_1(gp_Pnt* p1, gp_Pnt* p2) {
+  NONNULL(p1, nullptr) NONNULL(p2, nullptr) GUARD(nullptr, return new BRepBuilderAPI_MakePolygon(*p1, *p2);)
+}

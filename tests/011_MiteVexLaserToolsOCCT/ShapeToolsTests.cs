@@ -10,8 +10,10 @@ using MiteVex.LaserTools.OCCT.ShapeTools;
 using OCC.BOPAlgo;
 using OCC.Bnd;
 using OCC.BRepBndLib;
+using OCC.BRepBuilderAPI;
 using OCC.BRepGProp;
 using OCC.BRepPrimAPI;
+using OCC.GeomAbs;
 using OCC.gp;
 using OCC.IFSelect;
 using OCC.STEPControl;
@@ -125,6 +127,15 @@ namespace Tests.OCCT
             Assert.Equal(6.0, Volume(shell), 6);
         }
 
+        private static double[] Bounds(TopoDS_Shape shape)
+        {
+            var box = new Bnd_Box();
+            BRepBndLib.Add(shape, ref box, false);
+            double x0 = 0, y0 = 0, z0 = 0, x1 = 0, y1 = 0, z1 = 0;
+            box.Get(ref x0, ref y0, ref z0, ref x1, ref y1, ref z1);
+            return new[] { x0, y0, z0, x1, y1, z1 };
+        }
+
         // A skin (here the box's top face) offset by 0.5 moves along its normal, keeping its extent.
         [Fact]
         public void OffsetFaceMovesAlongItsNormal()
@@ -132,11 +143,45 @@ namespace Tests.OCCT
             var tool = new OffsetShape(new BRepPrimAPI_MakeBox(1, 2, 3).TopFace(), 0.5);
 
             Assert.True(tool.IsDone);
-            var box = new Bnd_Box();
-            BRepBndLib.Add(tool.Shape, ref box, false);
-            double x0 = 0, y0 = 0, z0 = 0, x1 = 0, y1 = 0, z1 = 0;
-            box.Get(ref x0, ref y0, ref z0, ref x1, ref y1, ref z1);
-            Assert.Equal(new[] { 0, 0, 3.5, 1, 2, 3.5 }, new[] { x0, y0, z0, x1, y1, z1 }, new Tolerance(1e-6));
+            Assert.Equal(new[] { 0, 0, 3.5, 1, 2, 3.5 }, Bounds(tool.Shape), new Tolerance(1e-6));
+        }
+
+        // Rounding one 3 long edge with r = 0.2 takes (1 - pi/4) r^2 * 3 off the 1 x 2 x 3 box.
+        [Fact]
+        public void FilletRoundsTheGivenEdge()
+        {
+            var box = new BRepPrimAPI_MakeBox(1, 2, 3).Shape();
+            var edge = box.GetAllEdges().First(e => Bounds(e)[5] - Bounds(e)[2] > 2.9);
+
+            var filleted = box.FilletBrepEdges(new System.Collections.Generic.Dictionary<TopoDS_Edge, double> { { edge, 0.2 } });
+
+            Assert.Equal(7, filleted.GetAllFaces().Count);
+            Assert.Equal(6 - (1 - Math.PI / 4) * 0.04 * 3, Volume(filleted), 6);
+        }
+
+        // A segment just above the top face (within the tool's 0.01 reach) lands on it, straight below.
+        // (C1: OpenCascade 7.6's approximation takes no G1 for this projection.)
+        [Fact]
+        public void ProjectionPutsTheSegmentOnTheFace()
+        {
+            var segment = new BRepBuilderAPI_MakePolygon(new gp_Pnt(0.2, 0.5, 3.005), new gp_Pnt(0.8, 1.5, 3.005)).Wire();
+
+            var projection = new ProjectShape(new BRepPrimAPI_MakeBox(1, 2, 3).TopFace(), segment, GeomAbs_Shape.GeomAbs_C1);
+
+            Assert.True(projection.IsDone);
+            Assert.Equal(1, projection.NbEdges);
+            Assert.Equal(new[] { 0.2, 0.5, 3, 0.8, 1.5, 3 }, Bounds(projection.Projection), new Tolerance(1e-6));
+        }
+
+        // A failure inside OpenCascade comes back as an exception naming it, thrown once the call
+        // returns (here the projection's G1 default, which the 7.6 approximation refuses).
+        [Fact]
+        public void KernelFailureArrivesAsAnException()
+        {
+            var segment = new BRepBuilderAPI_MakePolygon(new gp_Pnt(0.2, 0.5, 3.005), new gp_Pnt(0.8, 1.5, 3.005)).Wire();
+
+            var ex = Assert.Throws<ApplicationException>(() => new ProjectShape(new BRepPrimAPI_MakeBox(1, 2, 3).TopFace(), segment));
+            Assert.StartsWith("Standard_ConstructionError", ex.Message);
         }
 
         // Cutting a unit box out of the corner of a 2 x 2 x 2 box leaves 7; the result is kept under
