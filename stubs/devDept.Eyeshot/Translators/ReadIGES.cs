@@ -4,21 +4,17 @@ using devDept.Eyeshot.Entities;
 
 namespace devDept.Eyeshot.Translators
 {
-    public class ReadIGES : WorkUnit
+    public class ReadIGES : ReadFileAsync
     {
-        public string FileName { get; }
         public bool ReadHidden { get; }
         /// <summary>Whether read surfaces may be turned into simpler ones.</summary>
         public bool Simplify { get; set; } = true;
-        public Entity[] Entities { get; private set; } = new Entity[0];
 
         public ReadIGES(string fileName, bool readHidden)
+            : base(fileName)
         {
-            FileName = fileName;
             ReadHidden = readHidden;
         }
-
-        public void DoWork() => DoWork(null, null);
 
         public override void DoWork(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
         {

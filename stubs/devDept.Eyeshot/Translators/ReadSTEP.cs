@@ -4,19 +4,15 @@ using devDept.Eyeshot.Entities;
 
 namespace devDept.Eyeshot.Translators
 {
-    public class ReadSTEP : WorkUnit
+    public class ReadSTEP : ReadFileAsync
     {
-        public string FileName { get; }
         /// <summary>Whether read surfaces may be turned into simpler ones.</summary>
         public bool Simplify { get; set; } = true;
-        public Entity[] Entities { get; private set; } = new Entity[0];
 
         public ReadSTEP(string fileName)
+            : base(fileName)
         {
-            FileName = fileName;
         }
-
-        public void DoWork() => DoWork(null, null);
 
         public override void DoWork(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
         {

@@ -10,17 +10,18 @@ using devDept.Geometry;
 
 namespace devDept.Eyeshot.Translators
 {
-    public class ReadSTL : WorkUnit
+    public class ReadSTL : ReadFileAsync
     {
-        public string FileName { get; }
-        public Entity[] Entities { get; private set; } = new Entity[0];
-
         public ReadSTL(string fileName)
+            : base(fileName)
         {
-            FileName = fileName;
         }
 
-        public void DoWork() => DoWork(null, null);
+        /// <summary>The reader's flags (whether to read the file's colours and the way surfaces are smoothed) are kept; one mesh is read either way.</summary>
+        public ReadSTL(string fileName, bool readColors, bool smoothSurfaces)
+            : base(fileName)
+        {
+        }
 
         public override void DoWork(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
         {

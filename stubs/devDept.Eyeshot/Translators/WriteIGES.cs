@@ -3,7 +3,7 @@ using System.ComponentModel;
 
 namespace devDept.Eyeshot.Translators
 {
-    public class WriteIGES : WorkUnit
+    public class WriteIGES : WriteFileAsync
     {
         public WriteParamsWithUnits Params { get; }
         public string FileName { get; }

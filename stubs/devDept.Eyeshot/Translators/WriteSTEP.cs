@@ -3,7 +3,7 @@ using System.ComponentModel;
 
 namespace devDept.Eyeshot.Translators
 {
-    public class WriteSTEP : WorkUnit
+    public class WriteSTEP : WriteFileAsync
     {
         public WriteParamsWithUnits Params { get; }
         public string FileName { get; }

@@ -1,0 +1,33 @@
+// Stand-in for devDept Eyeshot's ReadFileAsync: the base of the file readers, a work unit holding the file name and the entities read.
+using devDept.Eyeshot.Entities;
+
+namespace devDept.Eyeshot.Translators
+{
+    public abstract class ReadFileAsync : WorkUnit
+    {
+        protected ReadFileAsync()
+        {
+        }
+
+        protected ReadFileAsync(string fileName)
+        {
+            FileName = fileName;
+        }
+
+        public string FileName { get; protected set; }
+
+        public Entity[] Entities { get; protected set; } = new Entity[0];
+
+        /// <summary>The drawing units the reader can hand the entities over in.</summary>
+        public virtual supportedLinearUnitsType SupportedLinearUnitsType => supportedLinearUnitsType.supportsAllUnits;
+
+        public void DoWork() => DoWork(null, null);
+    }
+
+    public enum supportedLinearUnitsType
+    {
+        supportsAllUnits,
+        supportsMetricUnits,
+        supportsImperialUnits
+    }
+}
