@@ -1,0 +1,208 @@
+using System;
+using System.IO;
+using System.Linq;
+using devDept.Eyeshot.Entities;
+using devDept.Eyeshot.Translators;
+using devDept.Geometry;
+using MiteVex.LaserTools.Meshing;
+using MiteVex.LaserTools.OCCT.Extensions;
+using MiteVex.LaserTools.OCCT.ShapeTools;
+using OCC.BOPAlgo;
+using OCC.Bnd;
+using OCC.BRepBndLib;
+using OCC.BRepBuilderAPI;
+using OCC.BRepGProp;
+using OCC.BRepPrimAPI;
+using OCC.GeomAbs;
+using OCC.gp;
+using OCC.IFSelect;
+using OCC.STEPControl;
+using OCC.TopoDS;
+using Xunit;
+
+namespace Tests.OCCT
+{
+    // 011's shape tools on OpenCascade, through 031's wrapper and the native OCCwrapCSharp library.
+    public class ShapeToolsTests
+    {
+        // The volume bounded by the shape's faces: each face's cone to the origin, summed.
+        private static double Volume(TopoDS_Shape shape)
+        {
+            return shape.GetAllFaces().Sum(face =>
+            {
+                var surface = new BRepGProp_Face(face);
+                var domain = new BRepGProp_Domain(face);
+                return new BRepGProp_Vinert(ref surface, ref domain, new gp_Pnt(0, 0, 0)).Mass();
+            });
+        }
+
+        private static string WriteStep(TopoDS_Shape shape)
+        {
+            string path = Path.ChangeExtension(Path.GetTempFileName(), ".step");
+            using (var writer = new STEPControl_Writer())
+            {
+                Assert.Equal(IFSelect_ReturnStatus.IFSelect_RetDone, writer.Transfer(shape, STEPControl_StepModelType.STEPControl_AsIs));
+                Assert.Equal(IFSelect_ReturnStatus.IFSelect_RetDone, writer.Write(path));
+            }
+            return path;
+        }
+
+        [Fact]
+        public void BoxIsOneSolidOfSixFacesAndItsVolume()
+        {
+            var box = new BRepPrimAPI_MakeBox(1, 2, 3).Shape();
+
+            Assert.Single(box.GetAllSolids());
+            Assert.Equal(6, box.GetAllFaces().Count);
+            Assert.Equal(6.0, Volume(box), 6);
+        }
+
+        [Fact]
+        public void StepFileWrittenAndReadBackHoldsOneSolid()
+        {
+            string step = WriteStep(new BRepPrimAPI_MakeBox(1, 2, 3).Shape());
+            try
+            {
+                using (var reader = new STEPControl_Reader())
+                {
+                    Assert.Equal(IFSelect_ReturnStatus.IFSelect_RetDone, reader.ReadFile(step));
+                    reader.TransferRoots();
+                    var solids = reader.OneShape().GetAllSolids();
+
+                    Assert.Single(solids);
+                    Assert.Equal(6.0, Volume(solids[0]), 6);
+                }
+            }
+            finally { File.Delete(step); }
+        }
+
+        // The CM2 adapter's path after its STEP export: STEP file -> mesher -> STL -> Eyeshot mesh.
+        [Fact]
+        public void MeshedBoxHasTrianglesSpanningTheBox()
+        {
+            string step = WriteStep(new BRepPrimAPI_MakeBox(new gp_Pnt(1, 1, 1), 1, 2, 3).Shape());
+            string stl = Path.ChangeExtension(step, ".stl");
+            try
+            {
+                Assert.True(CM2SurfMesher.ConvertToMesh(step, stl, 0.5, -0.01, 1.1, 0d, 0.1, 0u, 3u, 0u));
+                var reader = new ReadSTL(stl);
+                reader.DoWork();
+                var mesh = (Mesh)Assert.Single(reader.Entities);
+
+                Assert.True(mesh.Triangles.Length >= 12);
+                Assert.Equal(new[] { 1.0, 1.0, 1.0 }, new[] { mesh.Vertices.Min(v => v.X), mesh.Vertices.Min(v => v.Y), mesh.Vertices.Min(v => v.Z) }, new Tolerance(1e-6));
+                Assert.Equal(new[] { 2.0, 3.0, 4.0 }, new[] { mesh.Vertices.Max(v => v.X), mesh.Vertices.Max(v => v.Y), mesh.Vertices.Max(v => v.Z) }, new Tolerance(1e-6));
+            }
+            finally { File.Delete(step); File.Delete(stl); }
+        }
+
+        [Fact]
+        public void MesherRefusesAFileThatIsNoStep()
+        {
+            string notStep = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllText(notStep, "not a STEP file");
+                var ex = Assert.Throws<Exception>(() => CM2SurfMesher.ConvertToMesh(notStep, notStep + ".stl", 0.5, -0.01, 1.1, 0d, 0.1, 0u, 3u, 0u));
+                Assert.StartsWith("Could not read STEP file", ex.Message);
+            }
+            finally { File.Delete(notStep); }
+        }
+
+        // An Eyeshot mesh of a 1 x 2 x 3 box, 12 triangles facing out, becomes one closed shell.
+        [Fact]
+        public void EyeshotMeshBecomesASewnClosedShell()
+        {
+            var v = new[] { new Point3D(0, 0, 0), new Point3D(1, 0, 0), new Point3D(1, 2, 0), new Point3D(0, 2, 0),
+                            new Point3D(0, 0, 3), new Point3D(1, 0, 3), new Point3D(1, 2, 3), new Point3D(0, 2, 3) };
+            int[][] quads = { new[] { 0, 3, 2, 1 }, new[] { 4, 5, 6, 7 }, new[] { 0, 1, 5, 4 }, new[] { 1, 2, 6, 5 }, new[] { 2, 3, 7, 6 }, new[] { 3, 0, 4, 7 } };
+            var triangles = quads.SelectMany(q => new[] { new IndexTriangle(q[0], q[1], q[2]), new IndexTriangle(q[0], q[2], q[3]) }).ToArray();
+
+            var shell = new Mesh(v, triangles).ToOccMesh(true);
+
+            Assert.Equal(12, shell.GetAllFaces().Count);
+            var edges = shell.GetAllEdges();
+            // Sewn: each of the 18 edges is shared by its two triangles.
+            Assert.Equal(18, edges.Where((e, i) => !edges.Take(i).Any(before => before.IsSame(e))).Count());
+            Assert.Equal(6.0, Volume(shell), 6);
+        }
+
+        private static double[] Bounds(TopoDS_Shape shape)
+        {
+            var box = new Bnd_Box();
+            BRepBndLib.Add(shape, ref box, false);
+            double x0 = 0, y0 = 0, z0 = 0, x1 = 0, y1 = 0, z1 = 0;
+            box.Get(ref x0, ref y0, ref z0, ref x1, ref y1, ref z1);
+            return new[] { x0, y0, z0, x1, y1, z1 };
+        }
+
+        // A skin (here the box's top face) offset by 0.5 moves along its normal, keeping its extent.
+        [Fact]
+        public void OffsetFaceMovesAlongItsNormal()
+        {
+            var tool = new OffsetShape(new BRepPrimAPI_MakeBox(1, 2, 3).TopFace(), 0.5);
+
+            Assert.True(tool.IsDone);
+            Assert.Equal(new[] { 0, 0, 3.5, 1, 2, 3.5 }, Bounds(tool.Shape), new Tolerance(1e-6));
+        }
+
+        // Rounding one 3 long edge with r = 0.2 takes (1 - pi/4) r^2 * 3 off the 1 x 2 x 3 box.
+        [Fact]
+        public void FilletRoundsTheGivenEdge()
+        {
+            var box = new BRepPrimAPI_MakeBox(1, 2, 3).Shape();
+            var edge = box.GetAllEdges().First(e => Bounds(e)[5] - Bounds(e)[2] > 2.9);
+
+            var filleted = box.FilletBrepEdges(new System.Collections.Generic.Dictionary<TopoDS_Edge, double> { { edge, 0.2 } });
+
+            Assert.Equal(7, filleted.GetAllFaces().Count);
+            Assert.Equal(6 - (1 - Math.PI / 4) * 0.04 * 3, Volume(filleted), 6);
+        }
+
+        // A segment just above the top face (within the tool's 0.01 reach) lands on it, straight below.
+        // (C1: OpenCascade 7.6's approximation takes no G1 for this projection.)
+        [Fact]
+        public void ProjectionPutsTheSegmentOnTheFace()
+        {
+            var segment = new BRepBuilderAPI_MakePolygon(new gp_Pnt(0.2, 0.5, 3.005), new gp_Pnt(0.8, 1.5, 3.005)).Wire();
+
+            var projection = new ProjectShape(new BRepPrimAPI_MakeBox(1, 2, 3).TopFace(), segment, GeomAbs_Shape.GeomAbs_C1);
+
+            Assert.True(projection.IsDone);
+            Assert.Equal(1, projection.NbEdges);
+            Assert.Equal(new[] { 0.2, 0.5, 3, 0.8, 1.5, 3 }, Bounds(projection.Projection), new Tolerance(1e-6));
+        }
+
+        // A failure inside OpenCascade comes back as an exception naming it, thrown once the call
+        // returns (here the projection's G1 default, which the 7.6 approximation refuses).
+        [Fact]
+        public void KernelFailureArrivesAsAnException()
+        {
+            var segment = new BRepBuilderAPI_MakePolygon(new gp_Pnt(0.2, 0.5, 3.005), new gp_Pnt(0.8, 1.5, 3.005)).Wire();
+
+            var ex = Assert.Throws<ApplicationException>(() => new ProjectShape(new BRepPrimAPI_MakeBox(1, 2, 3).TopFace(), segment));
+            Assert.StartsWith("Standard_ConstructionError", ex.Message);
+        }
+
+        // Cutting a unit box out of the corner of a 2 x 2 x 2 box leaves 7; the result is kept under
+        // the first input shape.
+        [Fact]
+        public void BooleanCutRemovesTheToolFromTheInput()
+        {
+            var op = new BooleanOp(new BRepPrimAPI_MakeBox(2, 2, 2).Shape(), new BRepPrimAPI_MakeBox(1, 1, 1).Shape(), BOPAlgo_Operation.BOPAlgo_CUT);
+            op.Process();
+
+            var result = Assert.Single(Assert.Single(op.InputShapesResults).Value);
+            Assert.Single(result.GetAllSolids());
+            Assert.Equal(7.0, Volume(result), 6);
+        }
+
+        private class Tolerance : System.Collections.Generic.IEqualityComparer<double>
+        {
+            private readonly double tol;
+            public Tolerance(double tol) { this.tol = tol; }
+            public bool Equals(double a, double b) => Math.Abs(a - b) <= tol;
+            public int GetHashCode(double d) => 0;
+        }
+    }
+}
