@@ -49,7 +49,7 @@ namespace MiteVex.LaserTools.Core.Commands
         /// Handlers are attached here, once per instance, so restarting the same command object
         /// does not stack them.
         /// </summary>
-        public ACommand(bool reqAccept, bool allowCancel, bool autoRestartDefault, string dispName, string intName, string cmdLineName, string statusBarText)
+        public ACommand(bool reqAccept, bool allowCancel, bool autoRestartDefault, string dispName, string intName, string cmdLineName = "", string statusBarText = "")
         {
             this.CommandFinish += this.ACommand_CommandFinish;
             this.CommandCancel += this.ACommand_CommandCancel;
