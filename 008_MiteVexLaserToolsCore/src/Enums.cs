@@ -38,6 +38,8 @@ namespace MiteVex.LaserTools.Core
     public enum BooleanBodyMode
     {
         NewBody,
+        // The name the extrusion work unit reads for "no boolean".
+        None = NewBody,
         Union,
         Subtract,
         Intersect

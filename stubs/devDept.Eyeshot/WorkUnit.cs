@@ -36,6 +36,14 @@ namespace devDept
         /// <summary>Stops the viewport's busy animation; the stand-in viewport draws none.</summary>
         protected void StopContinuousAnimation(BackgroundWorker worker) { }
 
+        /// <summary>Starts the viewport's busy animation with a text: the stand-in reports the text at 0%, when the worker reports progress.</summary>
+        protected void StartContinuousAnimation(string text, BackgroundWorker worker) => UpdateProgress(0, 1, text, worker);
+
+        /// <summary>The lines the work appended to its log.</summary>
+        public string LogText { get; private set; } = string.Empty;
+
+        protected void AppendToLog(string text) { LogText += text + Environment.NewLine; }
+
         /// <summary>Reports the work as done (100%) with a text, when the worker reports progress.</summary>
         protected void UpdateProgressTo100(string text, BackgroundWorker worker) => UpdateProgress(1, 1, text, worker);
     }

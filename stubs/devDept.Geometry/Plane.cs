@@ -83,7 +83,7 @@ namespace devDept.Geometry
         }
 
         /// <summary>a, b, c, d of a x + b y + c z + d = 0 (a, b, c the unit normal).</summary>
-        public double[] Equation => new[] { _axisZ.X, _axisZ.Y, _axisZ.Z, -Vector3D.Dot(_axisZ, _origin.AsVector) };
+        public PlaneEquation Equation => new PlaneEquation(_origin, _axisZ);
 
         /// <summary>Signed distance along the normal.</summary>
         public double DistanceTo(Point3D p) => Vector3D.Dot(p - _origin, _axisZ);

@@ -383,7 +383,7 @@ namespace MiteVex.LaserTools.Core.Util
             {
                 try
                 {
-                    m_TransformationLink.Activate(invalidateOnChange: true);
+                    m_TransformationLink.Activate(true);
                 }
                 catch
                 {

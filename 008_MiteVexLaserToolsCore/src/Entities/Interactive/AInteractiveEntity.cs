@@ -79,7 +79,7 @@ public abstract class AInteractiveEntity : IInteractiveEntity<Entity>, ITransfor
 
     public virtual void InitializeManipulators()
     {
-        RootManipulator = new ManipulatorBase(Model.UIContext, Model, GlobalFrame, "RootManipulator", handleSize: 10);
+        RootManipulator = new ManipulatorBase(Model.UIContext, Model, GlobalFrame, "RootManipulator", size: 10);
         Manipulators.Add(RootManipulator);
     }
 

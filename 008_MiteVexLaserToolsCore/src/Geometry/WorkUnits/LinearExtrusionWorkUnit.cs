@@ -5,6 +5,7 @@ using MiteVex.LaserTools.Core.Util;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using Region = devDept.Eyeshot.Entities.Region;
 
 namespace MiteVex.LaserTools.Core.Geometry.WorkUnits
 {

@@ -1,0 +1,10 @@
+namespace MiteVex.EyeshotVisualizer
+{
+    /// <summary>
+    /// Serialization of the data sent to the debug viewer.
+    /// </summary>
+    public enum BinaryDebugDataFormat
+    {
+        PBuf,
+    }
+}
