@@ -12,6 +12,10 @@ namespace devDept.Eyeshot.Entities
     {
         public Plane Plane { get; set; } = Plane.XY;
         public double Radius { get; set; }
+        /// <summary>The angular span around the axis (the U domain, radians).</summary>
+        public Interval Angle => DomainU;
+        public Vector3D Axis => Plane.AxisZ;
+        public Point3D Center => Plane.Origin;
 
         public CylindricalSurface() { }
         public CylindricalSurface(Plane plane, double radius) { Plane = plane; Radius = radius; Geometry = new CylindricalSurf(plane, radius); DomainU = new Interval(0, 2 * Math.PI); }
