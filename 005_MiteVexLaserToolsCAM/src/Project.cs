@@ -65,7 +65,7 @@ namespace MiteVex.LaserTools.CAM
 
             // An existing CAMDefinition in the document is reused rather than replaced, so a
             // loaded document keeps its jobs.
-            var existingJob = Doc.Features.GetFeatures<CAMDefinition>().FirstOrDefault();
+            var existingJob = Doc.Features.GetFeatures<CAMDefinition>(true).FirstOrDefault();
             if (existingJob == null)
             {
                 CreateCAMDefinition(camDefName);

@@ -8,5 +8,8 @@ namespace devDept
     {
         public WorkFailedEventArgs(WorkUnit workUnit, Exception error) : base(workUnit) { Error = error; }
         public Exception Error { get; }
+
+        /// <summary>The error the job failed with (as Error).</summary>
+        public Exception Exception => Error;
     }
 }

@@ -26,6 +26,12 @@ namespace devDept
             }
         }
 
+        /// <summary>Runs the job on the calling thread, without progress or cancellation.</summary>
+        public void DoWork()
+        {
+            DoWork((BackgroundWorker)null, null);
+        }
+
         public virtual void DoWork(IProgress<ProgressChangedEventArgs> progress, CancellationToken cancellationToken)
         {
             RunOnce(() => DoWork((BackgroundWorker)null, null));

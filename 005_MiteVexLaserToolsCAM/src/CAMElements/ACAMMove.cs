@@ -59,8 +59,8 @@ namespace MiteVex.LaserTools.CAM.CAMElements
 		{
 			m_LocalStart = elmt.Element("Start").FromXElement();
 			m_LocalEnd = elmt.Element("End").FromXElement();
-			LocalStartNormal = elmt.Element("StartNormal").FromXElement();
-			LocalEndNormal = elmt.Element("EndNormal").FromXElement();
+			LocalStartNormal = elmt.Element("StartNormal").FromXElement().AsVector;
+			LocalEndNormal = elmt.Element("EndNormal").FromXElement().AsVector;
 			Rapid = elmt.BoolAttribute("Rapid", false);
 			FeedRate = elmt.DoubleAttribute("FeedRate", 0d);
 			// Unlike the other constructors, a missing attribute gives 0 here rather than -1.

@@ -179,6 +179,19 @@ namespace MiteVex.LaserTools.CAM.CAMElements
             return false;
         }
 
+        /// <summary>
+        /// The nearest ancestor of type T, or default when there is none; the node itself is never returned.
+        /// </summary>
+        public T GetParent<T>()
+        {
+            for (ACAMParentNode p = Parent; p != null; p = p.Parent)
+            {
+                if (p is T t)
+                    return t;
+            }
+            return default(T);
+        }
+
         public override string ToString() { return "ACAMNode"; }
 
         private void Parent_FrameChanged(object sender, EventArgs e)

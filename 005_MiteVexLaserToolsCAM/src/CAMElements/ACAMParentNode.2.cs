@@ -122,7 +122,7 @@ namespace MiteVex.LaserTools.CAM.CAMElements
         /// <param name="recursive">if set to <c>true</c> the resulting includes children below the first level.</param>
         /// <param name="addEndOfParentElements"></param>
         /// <returns></returns>
-        public abstract List<R> GetElements<R>(bool recursive, bool addEndOfParentElements = false) where R : ACAMNode;
+        public abstract List<R> GetElements<R>(bool recursive = true, bool addEndOfParentElements = false) where R : ACAMNode;
 
         /// <summary>
         /// Gets the first element of the specified type. 
@@ -228,7 +228,7 @@ namespace MiteVex.LaserTools.CAM.CAMElements
         /// </summary>
         /// <param name="other">The other <see cref="ACAMParentNode" /> object.</param>
 		/// <param name="registerParentFrameChanges">if set to <c>true</c> the method registers a callback at <paramref name="p" /> that indicates changes in its <see cref="IGlobalFrameProvider">global frame</see>.</param>
-        protected ACAMParentNode(ACAMParentNode<T> other, Boolean registerParentFrameChanges)
+        protected ACAMParentNode(ACAMParentNode<T> other, Boolean registerParentFrameChanges = true)
             : base(other, registerParentFrameChanges)
         {
             // Call Constructor before adding elements
@@ -249,7 +249,7 @@ namespace MiteVex.LaserTools.CAM.CAMElements
         /// <param name="n">The name of the object (at least, can be empty).</param>
         /// <param name="p">The project the object belongs to.</param>
 		/// <param name="registerParentFrameChanges">if set to <c>true</c> the method registers a callback at <paramref name="p" /> that indicates changes in its <see cref="IGlobalFrameProvider">global frame</see>.</param>
-        protected ACAMParentNode(String n, Project p,Boolean registerParentFrameChanges)
+        protected ACAMParentNode(String n, Project p,Boolean registerParentFrameChanges = true)
             : base(n, p,registerParentFrameChanges)
         {
             // The collection has to exist before any derived constructor body adds children.
@@ -263,7 +263,7 @@ namespace MiteVex.LaserTools.CAM.CAMElements
         /// <param name="registerParentFrameChanges">if set to <c>true</c> the method registers a callback at <paramref name="p"/> that indicates changes in its <see cref="IGlobalFrameProvider">global frame</see>.</param>
         /// <param name="ctx">The context.</param>
         /// <exception cref="System.Exception"></exception>
-        protected ACAMParentNode(XElement elmt, CAMDefinitionSerializationContext ctx,Boolean registerParentFrameChanges)
+        protected ACAMParentNode(XElement elmt, CAMDefinitionSerializationContext ctx,Boolean registerParentFrameChanges = true)
 			: base(elmt, ctx,registerParentFrameChanges)
         {
             // Created before the loop below because Add writes into it.
@@ -456,7 +456,7 @@ namespace MiteVex.LaserTools.CAM.CAMElements
         /// <param name="recursive">if set to <c>true</c> the resulting includes children below the first level.</param>
         /// <param name="addEndOfParentElements">if set to <c>true</c> the resulting includes <see cref="EndOfParentElement"/>s added after each recursively resulting elements</param>
         /// <returns></returns>
-        public override List<R> GetElements<R>(bool recursive, bool addEndOfParentElements = false)
+        public override List<R> GetElements<R>(bool recursive = true, bool addEndOfParentElements = false)
         {
             // Example: children [A (a parent holding x, y), z] with recursive and
             // addEndOfParentElements give A, x, y, End(A), z, provided A is an R. A parent's own

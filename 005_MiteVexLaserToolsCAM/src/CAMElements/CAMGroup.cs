@@ -35,6 +35,16 @@ namespace MiteVex.LaserTools.CAM.CAMElements
 		}
 
 		/// <summary>
+		/// Create group with name and project, holding the given elements in their order.
+		/// </summary>
+		public CAMGroup(string name, Project p, params ACAMNode[] elmts)
+			: this(name, p)
+		{
+			foreach (ACAMNode elmt in elmts)
+				((ACAMParentNode)this).Add(elmt);
+		}
+
+		/// <summary>
 		/// Creat from xml element.
 		/// </summary>
 		/// <param name="elmt"></param>
@@ -55,7 +65,7 @@ namespace MiteVex.LaserTools.CAM.CAMElements
 		/// <summary>
 		/// This function computes the tangents of all CAMMoves in the group in a forward manner.
 		/// </summary>
-		public void ComputeMoveTangents(Vector3D initial)
+		public void ComputeMoveTangents(Vector3D initial = null)
 		{
 			List<ACAMMove> childMoves =
 				GetElements<ACAMMove>(true, false).ToList();

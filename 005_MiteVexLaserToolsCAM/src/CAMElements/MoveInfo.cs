@@ -66,8 +66,8 @@ namespace MiteVex.LaserTools.CAM.CAMElements
             {
                 // Only the data for the stored leading kind is read; the other kind stays empty or
                 // null.
-                StartNormal = elmt.Element("StartNormal").FromXElement();
-                EndNormal = elmt.Element("EndNormal").FromXElement();
+                StartNormal = elmt.Element("StartNormal").FromXElement().AsVector;
+                EndNormal = elmt.Element("EndNormal").FromXElement().AsVector;
             }
         }
 

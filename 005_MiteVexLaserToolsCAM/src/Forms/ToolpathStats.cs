@@ -156,7 +156,7 @@ namespace MiteVex.LaserTools.CAM.Forms
                     int samples = (int)(curveLen / AxisSampleStepMm) + 1;
                     JointConfiguration cfg = controller.GetSolution(m, AxisSampleStepMm, prevCfg, true);
                     foreach (KeyValuePair<Joint, double> kvp in probe) {
-                        if (kvp.Key.Type != JointType.Revolute) {
+                        if (kvp.Key.Type != JointType.Hinge) {
                             continue;
                         }
                         double valueInCfg, valueInPrev;

@@ -37,7 +37,7 @@ namespace MiteVex.LaserTools.CAM.Kinematics
 
             // Revolute values are stored in radians. Example: a 90° MaxRate is stored as π/2.
             // Prismatic values are kept as given.
-            if (Type == JointType.Revolute)
+            if (Type == JointType.Hinge)
             {
                 const double degToRad = 2.0 * Math.PI / 360.0;
                 this.DefinitionParam = ji.DefinitionParam * degToRad;
@@ -451,7 +451,7 @@ namespace MiteVex.LaserTools.CAM.Kinematics
                 if(Type == JointType.Prismatic)
                     m_CurrentFrame.Translate(this.m_CurrentFrame.Z * diff);
 
-                if(Type == JointType.Revolute)
+                if(Type == JointType.Hinge)
                     m_CurrentFrame.RotateAroundZ(diff);
             }
         }

@@ -391,7 +391,7 @@ namespace MiteVex.LaserTools.CAM.Kinematics
             var rotaries = new List<Joint>();
             foreach (Joint j in controller.GetControlledJoints(false))
             {
-                if (j != null && j.Type == JointType.Rotary)
+                if (j != null && j.Type == JointType.Hinge)
                     rotaries.Add(j);
             }
             if (rotaries.Count == 0)

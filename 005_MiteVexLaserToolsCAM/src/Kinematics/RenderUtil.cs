@@ -271,7 +271,7 @@ namespace MiteVex.LaserTools.CAM.Kinematics
             // Start with the coordinate frame at the joint
             List<Entity> jointList = DrawFrame(f, size);
 
-            if (j.Type == JointType.Revolute)
+            if (j.Type == JointType.Hinge)
             {
                 // Draw a cylinder
                 var solid = Solid.CreateCylinder(Math.Max(1.0, size * 0.25),

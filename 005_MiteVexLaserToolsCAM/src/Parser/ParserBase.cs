@@ -172,7 +172,7 @@ namespace MiteVex.LaserTools.CAM.Parser
                     // this restore is not in the finally block.
                     if (parentOfParentGroup != null)
                     {
-                        parentOfParentGroup.Insert(grpIdx, parent);
+                        ((ACAMParentNode)parentOfParentGroup).Insert(grpIdx, parent);
                         parent.LocalFrame = ownLocalFrame;
                     }
                 }

@@ -109,7 +109,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
 				// Factor from document unit to millimetres; with inches, 1 in becomes 25.4 mm.
 				m_ConvFactor = UnitConversion.ConversionFactor(doc.LinearUnits, devDept.Geometry.linearUnitsType.Millimeters);
 			}
-			else if (m_Joint.Type == JointType.Revolute)
+			else if (m_Joint.Type == JointType.Hinge)
 			{
 				format = "0.00°";
 
@@ -144,7 +144,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
 			{
 				// An open-ended revolute joint gets ±360° (±36000 hundredths); an open-ended
 				// linear joint has no slider range at all, so the slider is disabled.
-				if (m_Joint.Type == JointType.Revolute)
+				if (m_Joint.Type == JointType.Hinge)
 					m_TrackBar.Properties.Minimum = -36000; // We can use the whole angle range => Set the trackbar's "Minimum" and "Maximum" value according to active unit
 				else
 					m_TrackBar.Enabled = false;
@@ -157,7 +157,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
 			}
 			else
 			{
-				if (m_Joint.Type == JointType.Revolute)
+				if (m_Joint.Type == JointType.Hinge)
 					m_TrackBar.Properties.Maximum = 36000; // We can use the whole angle range => Set the trackbar's "Minimum" and "Maximum" value according to active unit
 				else
                     m_TrackBar.Enabled = false;

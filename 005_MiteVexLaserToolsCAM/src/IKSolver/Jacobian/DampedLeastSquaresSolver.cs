@@ -112,7 +112,7 @@ namespace MiteVex.LaserTools.CAM.IKSolver.Jacobian
             {
                 // Only part (0.4) of each step is applied, to limit overshoot.
                 double newTheta = m_CurrentJoints[j].Param + (dTheta[j] * m_StepFactor);
-                if (m_CurrentJoints[j].Type == JointType.Rotary)
+                if (m_CurrentJoints[j].Type == JointType.Hinge)
                 {
                     // create a valid range to accept an angle
                     m_CurrentJoints[j].Param = Math.Max(m_CurrentJoints[j].MinParam, Math.Min(newTheta, m_CurrentJoints[j].MaxParam));

@@ -36,7 +36,7 @@ namespace MiteVex.LaserTools.CAM.IKSolver.Jacobian
 			for (int i = 0; i < joints.Count; i++)
 			{
 				var joint = joints[i];
-				if (joint.Type == JointType.Revolute)
+				if (joint.Type == JointType.Hinge)
 				{
 					// Revolute column: axis × (target − joint origin) gives the point's velocity
 					// per unit rotation, measured at the target rather than at the tool.
@@ -87,7 +87,7 @@ namespace MiteVex.LaserTools.CAM.IKSolver.Jacobian
 			for (int i = 0; i < joints.Count; i++)
 			{
 				var joint = joints[i];
-				if (joint.Type == JointType.Revolute)
+				if (joint.Type == JointType.Hinge)
 				{
 					Vector3D J1 = Vector3D.Cross(joint.GlobalFrame.Z, new Vector3D(joint.GlobalFrame.Root, targetP));
 					// Rotating about the axis turns the normal by axis × normal, which matches the
@@ -133,7 +133,7 @@ namespace MiteVex.LaserTools.CAM.IKSolver.Jacobian
 			for (int i = 0; i < joints.Count; i++)
 			{
 				var joint = joints[i];
-				if (joint.Type == JointType.Revolute)
+				if (joint.Type == JointType.Hinge)
 				{
 					Vector3D J1 = Vector3D.Cross(joint.GlobalFrame.Z, new Vector3D(joint.GlobalFrame.Root, targetP));
 					Vector3D J2 = Vector3D.Cross(joint.GlobalFrame.Z, targetN);
@@ -177,7 +177,7 @@ namespace MiteVex.LaserTools.CAM.IKSolver.Jacobian
 			{
 				var joint = joints[i];
 				// Prismatic joints cannot change orientation, so they never appear in this matrix.
-				if (joint.Type == JointType.Revolute)
+				if (joint.Type == JointType.Hinge)
 				{
 					Vector3D J = Vector3D.Cross(joint.GlobalFrame.Z, targetN);
 					if (J.IsNonZero(0.001))
