@@ -5,6 +5,7 @@ using devDept.Eyeshot.Entities;
 using devDept.Eyeshot.Translators;
 using devDept.Geometry;
 using MiteVex.LaserTools.Meshing;
+using MiteVex.LaserTools.OCCT.EntityAdapters;
 using MiteVex.LaserTools.OCCT.Extensions;
 using MiteVex.LaserTools.OCCT.ShapeTools;
 using OCC.BOPAlgo;
@@ -12,6 +13,7 @@ using OCC.Bnd;
 using OCC.BRepBndLib;
 using OCC.BRepBuilderAPI;
 using OCC.BRepGProp;
+using OCC.BRepTools;
 using OCC.BRepPrimAPI;
 using OCC.GeomAbs;
 using OCC.gp;
@@ -195,6 +197,26 @@ namespace Tests.OCCT
             var result = Assert.Single(Assert.Single(op.InputShapesResults).Value);
             Assert.Single(result.GetAllSolids());
             Assert.Equal(7.0, Volume(result), 6);
+        }
+
+        // A .brep file read into an Eyeshot B-rep: the NURBS form of each face with its trimming loop.
+        [Fact]
+        public void BrepFileIsReadIntoAnEyeshotBrep()
+        {
+            string path = Path.ChangeExtension(Path.GetTempFileName(), ".brep");
+            try
+            {
+                Assert.True(BRepTools.Write(new BRepPrimAPI_MakeBox(1, 2, 3).Shape(), path));
+                var reader = new BrepReaderWorkUnit(path);
+                reader.DoWork(null, null);
+
+                var brep = (devDept.Eyeshot.Entities.Brep)Assert.Single(reader.ImportEntities);
+                Assert.Equal(6, brep.Faces.Length);
+                Assert.Equal(24, brep.Edges.Length);
+                Assert.Contains(brep.Vertices, v => v.X == 1 && v.Y == 2 && v.Z == 3);
+                Assert.Equal(Enumerable.Repeat("Geom_BSplineSurface", 6).Concat(Enumerable.Repeat("Geom_Plane", 6)), reader.SurfaceTypeNames);
+            }
+            finally { File.Delete(path); }
         }
 
         private class Tolerance : System.Collections.Generic.IEqualityComparer<double>
