@@ -219,6 +219,34 @@ namespace Tests.OCCT
             finally { File.Delete(path); }
         }
 
+        // A rational quadratic (a quarter circle) taken to an OpenCascade B-spline and back keeps its
+        // degree, knots, poles and weights.
+        [Fact]
+        public void EyeshotCurveSurvivesTheTripThroughOpenCascade()
+        {
+            double w = Math.Sqrt(0.5);
+            var curve = new Curve(2, new[] { 0.0, 0, 0, 1, 1, 1 }, new[] { new Point4D(1, 0, 0, 1), new Point4D(1, 1, 0, w), new Point4D(0, 1, 0, 1) }, true);
+
+            var back = curve.ToOccBSplineCurve().ToEyeShotBSpline();
+
+            Assert.Equal(2, back.Degree);
+            Assert.Equal(curve.KnotVector, back.KnotVector);
+            Assert.Equal(curve.ControlPoints.Select(p => new[] { p.X, p.Y, p.Z, p.W }), back.ControlPoints.Select(p => new[] { p.X, p.Y, p.Z, p.W }));
+        }
+
+        // A unit segment swept 2 up a straight spine makes the 1 x 2 upright face between them.
+        [Fact]
+        public void PipeSweepsTheProfileAlongTheSpine()
+        {
+            var profile = new Curve(1, new[] { new Point3D(0, 0, 0), new Point3D(1, 0, 0) }).ToOccBSplineCurve();
+            var spine = new Curve(1, new[] { new Point3D(0, 0, 0), new Point3D(0, 0, 2) }).ToOccBSplineCurve();
+
+            var pipe = OCCGeometryExtensions.MakePipe(profile, spine);
+
+            Assert.Single(pipe.GetAllFaces());
+            Assert.Equal(new[] { 0, 0, 0, 1, 0, 2.0 }, Bounds(pipe), new Tolerance(1e-6));
+        }
+
         private class Tolerance : System.Collections.Generic.IEqualityComparer<double>
         {
             private readonly double tol;
