@@ -5,6 +5,7 @@ using devDept.Eyeshot.Entities;
 using devDept.Eyeshot.Translators;
 using devDept.Geometry;
 using MiteVex.LaserTools.Meshing;
+using MiteVex.LaserTools.OCCT.EntityAdapters;
 using MiteVex.LaserTools.OCCT.Extensions;
 using MiteVex.LaserTools.OCCT.ShapeTools;
 using OCC.BOPAlgo;
@@ -12,6 +13,7 @@ using OCC.Bnd;
 using OCC.BRepBndLib;
 using OCC.BRepBuilderAPI;
 using OCC.BRepGProp;
+using OCC.BRepTools;
 using OCC.BRepPrimAPI;
 using OCC.GeomAbs;
 using OCC.gp;
@@ -195,6 +197,54 @@ namespace Tests.OCCT
             var result = Assert.Single(Assert.Single(op.InputShapesResults).Value);
             Assert.Single(result.GetAllSolids());
             Assert.Equal(7.0, Volume(result), 6);
+        }
+
+        // A .brep file read into an Eyeshot B-rep: the NURBS form of each face with its trimming loop.
+        [Fact]
+        public void BrepFileIsReadIntoAnEyeshotBrep()
+        {
+            string path = Path.ChangeExtension(Path.GetTempFileName(), ".brep");
+            try
+            {
+                Assert.True(BRepTools.Write(new BRepPrimAPI_MakeBox(1, 2, 3).Shape(), path));
+                var reader = new BrepReaderWorkUnit(path);
+                reader.DoWork(null, null);
+
+                var brep = (devDept.Eyeshot.Entities.Brep)Assert.Single(reader.ImportEntities);
+                Assert.Equal(6, brep.Faces.Length);
+                Assert.Equal(24, brep.Edges.Length);
+                Assert.Contains(brep.Vertices, v => v.X == 1 && v.Y == 2 && v.Z == 3);
+                Assert.Equal(Enumerable.Repeat("Geom_BSplineSurface", 6).Concat(Enumerable.Repeat("Geom_Plane", 6)), reader.SurfaceTypeNames);
+            }
+            finally { File.Delete(path); }
+        }
+
+        // A rational quadratic (a quarter circle) taken to an OpenCascade B-spline and back keeps its
+        // degree, knots, poles and weights.
+        [Fact]
+        public void EyeshotCurveSurvivesTheTripThroughOpenCascade()
+        {
+            double w = Math.Sqrt(0.5);
+            var curve = new Curve(2, new[] { 0.0, 0, 0, 1, 1, 1 }, new[] { new Point4D(1, 0, 0, 1), new Point4D(1, 1, 0, w), new Point4D(0, 1, 0, 1) }, true);
+
+            var back = curve.ToOccBSplineCurve().ToEyeShotBSpline();
+
+            Assert.Equal(2, back.Degree);
+            Assert.Equal(curve.KnotVector, back.KnotVector);
+            Assert.Equal(curve.ControlPoints.Select(p => new[] { p.X, p.Y, p.Z, p.W }), back.ControlPoints.Select(p => new[] { p.X, p.Y, p.Z, p.W }));
+        }
+
+        // A unit segment swept 2 up a straight spine makes the 1 x 2 upright face between them.
+        [Fact]
+        public void PipeSweepsTheProfileAlongTheSpine()
+        {
+            var profile = new Curve(1, new[] { new Point3D(0, 0, 0), new Point3D(1, 0, 0) }).ToOccBSplineCurve();
+            var spine = new Curve(1, new[] { new Point3D(0, 0, 0), new Point3D(0, 0, 2) }).ToOccBSplineCurve();
+
+            var pipe = OCCGeometryExtensions.MakePipe(profile, spine);
+
+            Assert.Single(pipe.GetAllFaces());
+            Assert.Equal(new[] { 0, 0, 0, 1, 0, 2.0 }, Bounds(pipe), new Tolerance(1e-6));
         }
 
         private class Tolerance : System.Collections.Generic.IEqualityComparer<double>
