@@ -1,6 +1,6 @@
 // Stand-in for the native side of the OpenCascade SWIG wrapper (OCCwrapCSharp): what reading a
 // .brep file into Eyeshot B-reps reaches (BRepTools read/write, BRep_Tool, NURBS conversion, surface
-// and curve adaptors, B-spline curves and surfaces, wire fixing, arrays, type names).
+// and curve adaptors, B-spline curves and surfaces, wire fixing and face loops, arrays, type names).
 // Conventions in swig_glue.h.
 #include "swig_glue.h"
 #include <Adaptor3d_Curve.hxx>
@@ -155,3 +155,6 @@ EXPORT TopoDS_Edge* CSharp_ShapeExtend_WireData_Edge(void* d, int n) { GUARD(nul
 // Run-time type names
 EXPORT void* CSharp_Standard_Transient_DynamicType(void* t) { GUARD(nullptr, return own(tr<Standard_Transient>(t)->DynamicType());) }
 EXPORT char* CSharp_Standard_Type_Name(void* t) { GUARD(nullptr, return SWIG_csharp_string(tr<Standard_Type>(t)->Name());) }
+EXPORT unsigned CSharp_ShapeFix_Wire_Perform(void* w) { GUARD(0, return tr<ShapeFix_Wire>(w)->Perform();) }
+EXPORT TopoDS_Wire* CSharp_ShapeFix_Wire_Wire(void* w) { GUARD(nullptr, return copy(tr<ShapeFix_Wire>(w)->Wire());) }
+EXPORT TopoDS_Wire* CSharp_BRepTools_OuterWire(TopoDS_Face* f) { NONNULL(f, nullptr) GUARD(nullptr, return copy(BRepTools::OuterWire(*f));) }

@@ -247,6 +247,27 @@ namespace Tests.OCCT
             Assert.Equal(new[] { 0, 0, 0, 1, 0, 2.0 }, Bounds(pipe), new Tolerance(1e-6));
         }
 
+        // The top face of a 4 x 4 plate with a square hole through it has two loops of four edges
+        // each, every edge meeting the next; the outer one spans the plate.
+        [Fact]
+        public void FaceLoopsComeOutInOrder()
+        {
+            var cut = new BooleanOp(new BRepPrimAPI_MakeBox(4, 4, 1).Shape(), new BRepPrimAPI_MakeBox(new gp_Pnt(1.5, 1.5, -1), 1, 1, 3).Shape(), BOPAlgo_Operation.BOPAlgo_CUT);
+            cut.Process();
+            var plate = Assert.Single(Assert.Single(cut.InputShapesResults).Value);
+            var top = plate.GetAllFaces().Single(f => Bounds(f)[2] > 0.999 && Bounds(f)[5] < 1.001);
+
+            var loops = top.GeEdgeLoopsInOrder();
+
+            Assert.Equal(new[] { 4, 4 }, loops.Select(l => l.Count));
+            foreach (var loop in loops)
+                for (int i = 0; i < 4; i++)
+                    Assert.Contains(loop[i].GetAllVertices(), v => loop[(i + 1) % 4].GetAllVertices().Any(n => n.IsSame(v)));
+            var outer = top.GetOuterEdgeLoopsInOrder();
+            Assert.Equal(4, outer.Count);
+            Assert.Equal(4.0, outer.Max(e => Bounds(e)[3]) - outer.Min(e => Bounds(e)[0]), 6);
+        }
+
         private class Tolerance : System.Collections.Generic.IEqualityComparer<double>
         {
             private readonly double tol;
