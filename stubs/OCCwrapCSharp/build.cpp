@@ -135,3 +135,7 @@ EXPORT TopoDS_Shape* CSharp_TopTools_ListOfShape_Iterator_Value(TopTools_ListOfS
 EXPORT BRepBuilderAPI_MakePolygon* CSharp_new_BRepBuilderAPI_MakePolygon__SWIG_1(gp_Pnt* p1, gp_Pnt* p2) {
   NONNULL(p1, nullptr) NONNULL(p2, nullptr) GUARD(nullptr, return new BRepBuilderAPI_MakePolygon(*p1, *p2);)
 }
+EXPORT BRepBuilderAPI_MakePolygon* CSharp_new_BRepBuilderAPI_MakePolygon__SWIG_4(gp_Pnt* p1, gp_Pnt* p2, gp_Pnt* p3, gp_Pnt* p4, unsigned close) {
+  NONNULL(p1, nullptr) NONNULL(p2, nullptr) NONNULL(p3, nullptr) NONNULL(p4, nullptr)
+  GUARD(nullptr, return new BRepBuilderAPI_MakePolygon(*p1, *p2, *p3, *p4, close != 0);)
+}

@@ -268,6 +268,29 @@ namespace Tests.OCCT
             Assert.Equal(4.0, outer.Max(e => Bounds(e)[3]) - outer.Min(e => Bounds(e)[0]), 6);
         }
 
+        // Six faces of a unit cube made apart (24 edges of their own) are sewn into one shell of 12
+        // shared edges, which the fixer keeps whole.
+        [Fact]
+        public void SewingAndFixingJoinLooseFacesIntoAClosedShell()
+        {
+            Func<double, double, double, gp_Pnt> p = (x, y, z) => new gp_Pnt(x, y, z);
+            var quads = new[]
+            {
+                new[] { p(0, 0, 0), p(0, 1, 0), p(1, 1, 0), p(1, 0, 0) }, new[] { p(0, 0, 1), p(1, 0, 1), p(1, 1, 1), p(0, 1, 1) },
+                new[] { p(0, 0, 0), p(1, 0, 0), p(1, 0, 1), p(0, 0, 1) }, new[] { p(1, 0, 0), p(1, 1, 0), p(1, 1, 1), p(1, 0, 1) },
+                new[] { p(1, 1, 0), p(0, 1, 0), p(0, 1, 1), p(1, 1, 1) }, new[] { p(0, 1, 0), p(0, 0, 0), p(0, 0, 1), p(0, 1, 1) },
+            };
+            var faces = quads.Select(q => new BRepBuilderAPI_MakeFace(new BRepBuilderAPI_MakePolygon(q[0], q[1], q[2], q[3], true).Wire()).Shape()).ToList();
+            Func<TopoDS_Shape, int> distinctEdges = s => { var e = s.GetAllEdges(); return e.Where((x, i) => !e.Take(i).Any(y => y.IsSame(x))).Count(); };
+            Assert.Equal(24, distinctEdges(faces.ToCompound()));
+
+            var repaired = faces.ToCompound().GetSewedBRep(1e-6).GetFixedBRep(1e-6, 1e-7, 1e-3);
+
+            Assert.Single(repaired.GetAllShells());
+            Assert.Equal(12, distinctEdges(repaired));
+            Assert.Equal(1.0, Volume(repaired), 6);
+        }
+
         private class Tolerance : System.Collections.Generic.IEqualityComparer<double>
         {
             private readonly double tol;
