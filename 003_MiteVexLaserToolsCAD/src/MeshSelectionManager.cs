@@ -347,7 +347,7 @@ namespace MiteVex.LaserTools.CAD
         #region Private Events
         private void M_Viewport_DrawingOverlay(object sender, DrawOverlayEventArgs e)
         {
-            if (m_MouseDown && Mode == SelectionModes.Box)
+            if (m_MouseDown && Mode == SelectionModes.ByBox)
             {
                 var rect  = GetSelectionRect(m_MouseDownLoc, m_MouseUpLoc, out var crossing, out var invert);
                 OverlayUtil.DrawRectangle(m_Viewport, rect, Color.Red);
@@ -360,7 +360,7 @@ namespace MiteVex.LaserTools.CAD
         private void M_Viewport_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             if (e.Button != System.Windows.Forms.MouseButtons.Left ||
-                Mode == SelectionModes.None || Mesh == null)
+                Mode == SelectionModes.Disabled || Mesh == null)
             {
                 return;
             }
@@ -372,7 +372,7 @@ namespace MiteVex.LaserTools.CAD
 
         private void M_Viewport_MouseMoved(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if (Mode == SelectionModes.None || Mesh == null)
+            if (Mode == SelectionModes.Disabled || Mesh == null)
             {
                 return;
             }
@@ -384,7 +384,7 @@ namespace MiteVex.LaserTools.CAD
                 m_MouseUpLoc = e.Location;
             }
 
-            if (Mode == SelectionModes.Pick)
+            if (Mode == SelectionModes.ByPick)
             {
                 // Hover highlight
                 if (m_MouseDown)
@@ -423,7 +423,7 @@ namespace MiteVex.LaserTools.CAD
         private void M_Viewport_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             if (!m_MouseDown || e.Button != System.Windows.Forms.MouseButtons.Left ||
-                Mode == SelectionModes.None || Mesh == null)
+                Mode == SelectionModes.Disabled || Mesh == null)
             {
                 return;
             }
@@ -435,12 +435,12 @@ namespace MiteVex.LaserTools.CAD
             m_MouseUpLoc = e.Location;
             // MouseDown resets the press point to Point.Empty, which blocks a box select for a
             // release that had no matching press.
-            if (Mode == SelectionModes.Box && m_MouseDownLoc != Point.Empty)
+            if (Mode == SelectionModes.ByBox && m_MouseDownLoc != Point.Empty)
             {
                 BoxSelect(m_MouseDownLoc, m_MouseUpLoc);
             }
 
-            if (Mode == SelectionModes.Pick)
+            if (Mode == SelectionModes.ByPick)
             {
                 PickSelect(e.Location);
             }

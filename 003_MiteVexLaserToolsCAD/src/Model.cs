@@ -352,7 +352,7 @@ namespace MiteVex.LaserTools.CAD
                     }
                     if (prevState == null)
                     {
-                        f.Status.Status = FeatureStatusEnum.Exception;
+                        f.Status.Status = FeatureStatusEnum.Error;
                         f.Status.Message = "Error in child feature computation";
                         return null;
                     }
@@ -378,7 +378,7 @@ namespace MiteVex.LaserTools.CAD
                 }
                 if (prevState == null)
                 {
-                    f.Status.Status = FeatureStatusEnum.Exception;
+                    f.Status.Status = FeatureStatusEnum.Error;
                     f.Status.Message = "Error in child feature computation";
                     return null;
                 }
@@ -388,11 +388,11 @@ namespace MiteVex.LaserTools.CAD
                 try
                 {
                     f.Compute();
-                    f.Status.Status = FeatureStatusEnum.Ok;
+                    f.Status.Status = FeatureStatusEnum.OK;
                 }
                 catch (Exception ex)
                 {
-                    f.Status.Status = FeatureStatusEnum.Exception;
+                    f.Status.Status = FeatureStatusEnum.Error;
                     f.Status.Message = ex.Message;
                     f.Status.Exception = ex;
                     return null;
@@ -400,7 +400,7 @@ namespace MiteVex.LaserTools.CAD
             }
             // Only Ok and Warning let computation continue; any other status reported by an
             // operator's Compute ends the chain.
-            if (f.Status.Status != FeatureStatusEnum.Ok && f.Status.Status != FeatureStatusEnum.Warning)
+            if (f.Status.Status != FeatureStatusEnum.OK && f.Status.Status != FeatureStatusEnum.Warning)
             {
                 return null;
             }
@@ -586,7 +586,7 @@ namespace MiteVex.LaserTools.CAD
                 return;
             }
             // A feature whose status drops below Ok invalidates every cached state from it on.
-            if (e.Feature.Status.Status != FeatureStatusEnum.Ok)
+            if (e.Feature.Status.Status != FeatureStatusEnum.OK)
             {
                 int idx = Features.IndexOf(e.Feature);
                 if (idx == -1)
@@ -628,9 +628,9 @@ namespace MiteVex.LaserTools.CAD
                 for (int i = fIdx; i < Features.Count; i++)
                 {
                     AFeature f = Features[i];
-                    if (f.Status.Status == FeatureStatusEnum.Ok)
+                    if (f.Status.Status == FeatureStatusEnum.OK)
                     {
-                        f.Status.Status = FeatureStatusEnum.Outdated;
+                        f.Status.Status = FeatureStatusEnum.OutOfDate;
                     }
                     ClearState(i + 1);
                 }

@@ -14,6 +14,12 @@ namespace devDept.Eyeshot
         public EntityList() { }
         public EntityList(IEnumerable<Entity> entities) : base(entities) { }
 
+        /// <summary>Deselects every entity of the list.</summary>
+        public void ClearSelection()
+        {
+            foreach (var e in this) e.Selected = false;
+        }
+
         /// <summary>Regenerates every entity (its bounding box), with the options' chordal error or the default one.</summary>
         public void Regen(RegenOptions options)
         {

@@ -12,6 +12,9 @@ namespace devDept.Eyeshot
     public enum actionType
     {
         None,
+        SelectAuto,
+        SelectLabels,
+        SelectWindowPolygon,
         SelectByPick,
         SelectByBox,
         SelectVisibleByPick,

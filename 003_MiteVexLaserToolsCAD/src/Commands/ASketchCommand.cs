@@ -63,7 +63,7 @@ namespace MiteVex.LaserTools.CAD.Commands
             if (vc != null)
             {
                 Sketch.SketchEntity.UpdateAndInvalidate();
-                if (Sketch.SolutionState == ConstraintSolver.solveFailureType.NoConvergence)
+                if (Sketch.SolutionState == devDept.Geometry.ConstraintSolver.solveFailureType.NoConvergence)
                 {
                     XtraMessageBox.Show("The system did not converge", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     // The failing constraint is removed and the sketch solved again, restoring the
@@ -100,17 +100,17 @@ namespace MiteVex.LaserTools.CAD.Commands
 
             switch (sp.SnapMode)
             {
-                case SnapModes.SketchEntity:
+                case SnapModes.PointOnCurve:
                     Sketch.SketchEntity.AddConstraintJoin(sketchPoint, sp.SourceEntity);
                     break;
-                case SnapModes.Model:
+                case SnapModes.Vertex:
                     Sketch.SketchEntity.AddConstraintJoin(sketchPoint, sp.SourceEntity);
                     break;
-                case SnapModes.Axis:
+                case SnapModes.Mid:
                     // Snapping to an axis places the point on the middle of the axis entity.
                     Sketch.SketchEntity.AddConstraintMidPoint(sketchPoint, sp.SourceEntity);
                     break;
-                case SnapModes.Endpoint:
+                case SnapModes.End:
                     Point start = Sketch.SketchEntity.StartPoint(sp.SourceEntity);
                     Point end = Sketch.SketchEntity.EndPoint(sp.SourceEntity);
                     if (start != null && end != null)

@@ -250,7 +250,7 @@ public class AxisByPlaneIntersectionComponent : AAxisComponent
 
         // Only a true intersection is accepted; parallel or coincident planes fall through to the
         // exception below.
-        if (Plane.Intersection(a, b, out var line) == planeIntersectionType.Intersecting)
+        if (Plane.Intersection(a, b, out var line))
         {
             // The direction is normalized so the axis always starts at P0 and is exactly one unit
             // long, whatever length the intersection line had.

@@ -157,7 +157,7 @@ namespace MiteVex.LaserTools.CAD.Components
                 throw new Exception($"{nameof(EdgeReferenceComponent)} can only be deserialized in a CADModelSerializationContext.");
 
             // Name fallbacks let elements saved under older component names still be found.
-            var xCMP = Util.GetChildElement(parent, Name, ctx.ComponentNameFallbacks);
+            var xCMP = Core.Serialization.Util.GetChildElement(parent, Name, ctx.ComponentNameFallbacks);
             // Bodies maps between saved identifiers and live bodies in both directions; the same
             // map is used on write.
             Body = mCTX.Bodies[xCMP.Attribute("Body")];

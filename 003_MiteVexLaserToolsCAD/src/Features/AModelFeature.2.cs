@@ -41,7 +41,7 @@ public abstract class AModelFeature<T> : AModelFeature where T : AModelFeatureDe
             if (m_Definition != null)
                 m_Definition.Changed += M_Definition_Changed;
             OnDefinitionChanged();
-            Status.Status = FeatureStatusEnum.Dirty;
+            Status.Status = FeatureStatusEnum.OutOfDate;
         }
     }
     private T? m_Definition;
@@ -60,10 +60,10 @@ public abstract class AModelFeature<T> : AModelFeature where T : AModelFeatureDe
     public sealed override ModelState Compute(ModelState previousState) {
         // A complete feature returns its cached result without recomputing. Only a Dirty or failed
         // status leads to a new computation.
-        if (Status.Status == FeatureStatusEnum.Complete)
+        if (Status.Status == FeatureStatusEnum.OK)
             return m_ResultState;
         try {
-            Status.Status = FeatureStatusEnum.InProcess;
+            Status.Status = FeatureStatusEnum.Computing;
             ErrorMessage = null;
             // Body slots are handed out again from zero on each run, so AddOrGetBody reuses the
             // bodies made on the previous run in the same order.
@@ -98,15 +98,15 @@ public abstract class AModelFeature<T> : AModelFeature where T : AModelFeatureDe
 
             // OnCompute may already have set another status, such as an error, and that status is
             // kept rather than overwritten with Complete.
-            if (Status.Status == FeatureStatusEnum.InProcess)
-                Status.Status = FeatureStatusEnum.Complete;
+            if (Status.Status == FeatureStatusEnum.Computing)
+                Status.Status = FeatureStatusEnum.OK;
             Dirty.Value = false; 
             NotifyAfterCompute();
             return m_ResultState;
         }
         catch (DefinitionException ex) {
             ErrorMessage = ex.Message;
-            Status.Status = FeatureStatusEnum.DefinitionError;
+            Status.Status = FeatureStatusEnum.InputError;
             Status.Message = ex.Message;
             return previousState;
         }
@@ -342,7 +342,7 @@ public abstract class AModelFeature<T> : AModelFeature where T : AModelFeatureDe
     /// the cached result.
     /// </summary>
     private void M_Definition_Changed(object? sender, EventArgs e) {
-        Status.Status = FeatureStatusEnum.Dirty;
+        Status.Status = FeatureStatusEnum.OutOfDate;
         OnDefinitionChanged();
     }
 

@@ -36,7 +36,7 @@ public abstract class AModelFeature : AFeature, IModelStateOperator
 	/// </summary>
 	private void AModelFeature_EnabledChanged(object sender, EventArgs e)
 	{
-		Status.Status = FeatureStatusEnum.Outdated;
+		Status.Status = FeatureStatusEnum.OutOfDate;
 	}
 	public abstract void DebugPrint(string prefix);
 	public abstract ModelState Compute(ModelState previousState);

@@ -137,7 +137,7 @@ namespace MiteVex.LaserTools.CAD.Features
 			{
 				// t carries over from the previous point, so each closest-point search starts near
 				// the last result.
-				curve.ClosestPointTo(pt, ref t);
+				curve.ClosestPointTo(pt, out t);
 				guideCrv.Add(curve.PointAt(t));
 				BuildLerpedValues(t, apexAParam, apexBParam, domain, Definition.Tension, invInnerRadius, invOuterRadius, innerParamExtents, outerParamExtents,
 					out var lerpF, out var invRadius);

@@ -258,7 +258,7 @@ namespace MiteVex.LaserTools.CAD.Features
                 if (c is TrimCurve)
                 {
                     var c2 = c as TrimCurve;
-                    if (CurveUtil.SimpleCurveCompare(c2.Edge, e.Curve, ref surfaceEdgeReversed))
+                    if (CurveUtil.SimpleCurveCompare(c2.Edge, e.Curve, out surfaceEdgeReversed))
                     {
                         trimCurve = c2;
                         return i;

@@ -72,7 +72,7 @@ namespace MiteVex.LaserTools.CAD.Features
         /// </summary>
         public List<Entity> ComputePreviewEntities()
         {
-            if (Definition.CheckTargetBody(Model))
+            if (Definition.CheckTargetBody(Model, true, false))
             {
                 BrepWithIDs brep = Model.GetBrep(Definition.TargetBody);
                 var decomposedFace = ComputeDecomposedFace(brep);
@@ -104,7 +104,7 @@ namespace MiteVex.LaserTools.CAD.Features
 
         protected override void OnCompute(ModelState previousState, ModelState resultState)
         {
-            Definition.CheckTargetBody(Model, throws: true);
+            Definition.CheckTargetBody(Model, true, true);
 
             // The face ID is checked before the decomposition so an empty selection gives a
             // user-facing error, not a null list.
@@ -113,7 +113,7 @@ namespace MiteVex.LaserTools.CAD.Features
                 throw new DefinitionException("No face selected.");
             }
 
-            Definition.CheckTargetBody(this.Model, throws: true);
+            Definition.CheckTargetBody(this.Model, true, true);
 
             var targetBody = new BrepWithIDs(Definition.TargetBody.Body.ID, previousState.GetBodyState(Definition.TargetBody) as Brep);
 

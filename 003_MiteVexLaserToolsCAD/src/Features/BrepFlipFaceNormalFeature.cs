@@ -27,7 +27,7 @@ public class BrepFlipFaceNormalFeature : AModelFeature<BrepFlipFaceNormalDefinit
 
 	protected override void OnCompute(ModelState previousState, ModelState resultState)
 	{
-		Definition.CheckTargetBody(Model, true);
+		Definition.CheckTargetBody(Model, true, true);
 
 		// Works on a copy built from the previous state's Brep, so the previous state is left as
 		// it was.

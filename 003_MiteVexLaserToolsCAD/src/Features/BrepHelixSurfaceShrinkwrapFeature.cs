@@ -69,7 +69,7 @@ namespace MiteVex.LaserTools.CAD.Features
 			}
 			var bodyRef = Definition.WorkFaces.First();
 			var sourceFeature = bodyRef.Body.CreatedBy as BrepHelixSurfaceFeature;
-			if (sourceFeature.Status.Status != FeatureStatusEnum.Valid)
+			if (sourceFeature.Status.Status != FeatureStatusEnum.OK)
 			{
 				throw new DefinitionException("Source feature is not valid.");
 			}

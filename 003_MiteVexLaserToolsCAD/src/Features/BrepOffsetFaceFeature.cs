@@ -22,7 +22,7 @@ namespace MiteVex.LaserTools.CAD.Features
         {
             // Fails early when the target body is not usable in this model, before any face
             // lookup.
-            Definition.CheckTargetBody(Model);
+            Definition.CheckTargetBody(Model, true, true);
             BrepWithIDs brep = new BrepWithIDs(
                 Definition.TargetBody.Body.ID,
                 previousState.GetBodyState(Definition.TargetBody) as devDept.Eyeshot.Entities.Brep

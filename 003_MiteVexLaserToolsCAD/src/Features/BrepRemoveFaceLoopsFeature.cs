@@ -28,7 +28,7 @@ namespace MiteVex.LaserTools.CAD.Features
 		{
 			// The target must be a Brep, because the face and loop lookups below only work on Brep
 			// geometry.
-			Definition.CheckTargetBody(Model, requireBrep: true, requireIntersects: true);
+			Definition.CheckTargetBody(Model, true, true);
 
 			BrepWithIDs brep = new BrepWithIDs(Definition.TargetBody.Body.ID, previousState.GetBodyState(Definition.TargetBody) as Brep);
 			var faces = brep.FacesByIds(Definition.FaceIDs);

@@ -38,7 +38,7 @@ namespace MiteVex.LaserTools.CAD.Features
         }
         protected override void OnCompute(ModelState previousState, ModelState resultState)
         {
-            Definition.CheckTargetBody(Model, throws: true);
+            Definition.CheckTargetBody(Model, true, true);
 
             ExecuteInThread(() =>
             {

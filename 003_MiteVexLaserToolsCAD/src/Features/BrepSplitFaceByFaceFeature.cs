@@ -68,7 +68,7 @@ namespace MiteVex.LaserTools.CAD.Features
                 ICurve[] aCurves = null;
                 // Surface intersection uses a tolerance of 0.01; chaining and edge matching below
                 // use 0.001.
-                if (Surface.Intersection(surfaces.ToList(), surfaces2.ToList(), 0.01, ref aCurves) != ssiFailureType.Success)
+                if (Surface.Intersection(surfaces.ToList(), surfaces2.ToList(), 0.01, out aCurves) != ssiFailureType.Success)
                 {
                     throw new Exception("Intersection failed.");
                 }

@@ -169,7 +169,7 @@ namespace MiteVex.LaserTools.CAD.Features
             if (!string.IsNullOrEmpty(solidifier.Log))
             {
                 Status.Message = solidifier.Log;
-                Status.Status = FeatureStatusEnum.FeatureWarning;
+                Status.Status = FeatureStatusEnum.Warning;
             }
         }
 

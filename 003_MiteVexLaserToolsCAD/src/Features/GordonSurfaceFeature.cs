@@ -92,7 +92,7 @@ public class GordonSurfaceFeature : AModelFeature<GordonSurfaceDefinition>
         var newVProfiles = new List<ICurve>();
         // Aligns the directions and order of the profiles before the surface is built; only the
         // new lists go into Surface.Gordon.
-        CurveUtil.OptimizeProfileUVDirections(uProfileCurves, vProfileCurves, ref newUProfiles, ref newVProfiles);
+        CurveUtil.OptimizeProfileUVDirections(uProfileCurves, vProfileCurves, out newUProfiles, out newVProfiles);
 
         var srf = Surface.Gordon(newUProfiles, newVProfiles, Definition.ErrorTolerance, Definition.MaxGap);
 

@@ -72,9 +72,9 @@ namespace MiteVex.LaserTools.CAD.Features
 
             // Each case must set both target and pc, because the two calls after the switch store
             // them.
-            switch ((MiteVex.LaserTools.CAD.PointCloudConvertMode)Definition.Mode.Value)
+            switch ((PointCloudConvertMode)Definition.Mode.Value)
             {
-                case MiteVex.LaserTools.CAD.PointCloudConvertMode.Remesh:
+                case PointCloudConvertMode.Remesh:
                     ExecuteInThread(() =>
                     {
                         // Remeshing uses MaxPointDistance for three size arguments and a tenth of
@@ -112,12 +112,12 @@ namespace MiteVex.LaserTools.CAD.Features
                     pc = new PointCloudWithIDs(target.ID, meshResult.Vertices);
                     break;
 
-                case MiteVex.LaserTools.CAD.PointCloudConvertMode.SampleAlongX:
-                case MiteVex.LaserTools.CAD.PointCloudConvertMode.SampleAlongY:
+                case PointCloudConvertMode.SampleAlongX:
+                case PointCloudConvertMode.SampleAlongY:
                     var samplePoints = new List<Point3D>();
                     // Both sampling modes share one loop; alongX only swaps which axis is outer
                     // (u) and which is inner (v).
-                    bool alongX = Definition.Mode.Value == (int)MiteVex.LaserTools.CAD.PointCloudConvertMode.SampleAlongX;
+                    bool alongX = Definition.Mode.Value == (int)PointCloudConvertMode.SampleAlongX;
                     double step = Definition.SampleDistance.Value;
 
                     ExecuteInThread(() =>
@@ -169,7 +169,7 @@ namespace MiteVex.LaserTools.CAD.Features
                     pc = new PointCloudWithIDs(target.ID, samplePoints);
                     break;
 
-                case MiteVex.LaserTools.CAD.PointCloudConvertMode.Default:
+                case PointCloudConvertMode.Default:
                 // Unknown mode values fall back to the vertex copy.
                 default:
                     target = AddOrGetBody(BodyTypes.PointCloud);

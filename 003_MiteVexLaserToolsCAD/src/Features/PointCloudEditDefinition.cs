@@ -81,7 +81,7 @@ namespace MiteVex.LaserTools.CAD.Features
         {
             // Each SelectedPoints element becomes one array, in document order, which keeps the
             // positional match with BodyIDs.
-            this.SelectedPoints = new ObservableCollection<int[]>(elmt.Elements("SelectedPoints").Select(e => Util.StringToIntList(e.Value).ToArray()));
+            this.SelectedPoints = new ObservableCollection<int[]>(elmt.Elements("SelectedPoints").Select(e => Core.Serialization.Util.StringToIntList(e.Value).ToArray()));
         }
 
         public override XElement ConvertToXElement(string name, FeatureSerializationContext ctx)
@@ -92,7 +92,7 @@ namespace MiteVex.LaserTools.CAD.Features
             // same order.
             foreach (var a in this.SelectedPoints)
             {
-                var sp = new XElement("SelectedPoints") { Value = Util.IntListToString(a) };
+                var sp = new XElement("SelectedPoints") { Value = Core.Serialization.Util.IntListToString(a) };
                 elmt.Add(sp);
             }
 

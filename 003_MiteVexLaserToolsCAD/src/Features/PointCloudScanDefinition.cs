@@ -84,7 +84,7 @@ namespace MiteVex.LaserTools.CAD.Features
       double[] machineCoordinates = null;
       foreach (var dataContent in elmt.Elements("ScanData"))
       {
-        var profiles = ScanDataSerializer.Deserialize(Convert.FromBase64String(dataContent.Value), ref scanSettings, ref machineCoordinates);
+        var profiles = ScanDataSerializer.Deserialize(Convert.FromBase64String(dataContent.Value), out scanSettings, out machineCoordinates);
         scanResult.Add(new ScanData
         {
           Profiles = new List<ProfileData>(profiles),
@@ -100,8 +100,8 @@ namespace MiteVex.LaserTools.CAD.Features
         // Without a Color attribute the cloud is read as plain points; this must match the flag
         // written on save or the byte layout is misread.
         var includeColor = cloudConent.BoolAttribute("Color", false);
-        var dataArray = Util.Decompress(Convert.FromBase64String(cloudConent.Value));
-        var cloud = new PointCloud(Util.ConvertByteArrayToPoints(dataArray, includeColor));
+        var dataArray = Core.Serialization.Util.Decompress(Convert.FromBase64String(cloudConent.Value));
+        var cloud = new PointCloud(Core.Serialization.Util.ConvertByteArrayToPoints(dataArray, includeColor));
         clouds.Add(cloud);
       }
       PointClouds = new ObservableCollection<PointCloud>(clouds);
@@ -122,7 +122,7 @@ namespace MiteVex.LaserTools.CAD.Features
         // Only the first vertex decides whether the cloud is stored as RGB. An empty cloud throws
         // here because First has no element to return.
         var isrgb = pc.Vertices.First() is PointRGB;
-        var dataArray = Convert.ToBase64String(Util.Compress(Util.ConvertPointArrayToByteArray(pc.Vertices)));
+        var dataArray = Convert.ToBase64String(Core.Serialization.Util.Compress(Util.ConvertPointArrayToByteArray(pc.Vertices)));
         var cloudElmt = new XElement("PointCloud", System.Security.SecurityElement.Escape(dataArray));
         cloudElmt.SetAttributeValue("Color", isrgb);
         elmt.Add(cloudElmt);

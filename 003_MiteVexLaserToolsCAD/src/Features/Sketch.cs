@@ -125,13 +125,13 @@ namespace MiteVex.LaserTools.CAD.Features
         {
             // Disabling the sketch disables only dependents that are OK; failed or in-progress
             // ones keep their status.
-            if (Status.Status == FeatureStatusEnum.Disabled)
+            if (Status.Status == FeatureStatusEnum.OutOfDate)
             {
                 foreach (AFeature feat in Features)
                 {
                     if (feat.Status.Status == FeatureStatusEnum.OK)
                     {
-                        feat.Status.Status = FeatureStatusEnum.Disabled;
+                        feat.Status.Status = FeatureStatusEnum.OutOfDate;
                     }
                 }
             }
@@ -210,7 +210,7 @@ namespace MiteVex.LaserTools.CAD.Features
 
         public ModelState Compute(ModelState input)
         {
-            Status.Status = FeatureStatusEnum.InProgress;
+            Status.Status = FeatureStatusEnum.Computing;
             ModelState output = new ModelState(input);
             output.Sketches.Add(this);
 
@@ -254,7 +254,7 @@ namespace MiteVex.LaserTools.CAD.Features
                 // later features uncomputed.
                 if (feat.Status.Status != FeatureStatusEnum.OK)
                 {
-                    Status.Status = FeatureStatusEnum.Failed;
+                    Status.Status = FeatureStatusEnum.Error;
                     return output;
                 }
 
@@ -372,7 +372,7 @@ namespace MiteVex.LaserTools.CAD.Features
             Dirty.Value = true;
             Dirty.Value = false;
 
-            Status.Status = FeatureStatusEnum.Disabled;
+            Status.Status = FeatureStatusEnum.OutOfDate;
             Status.Status = FeatureStatusEnum.OK;
 
             if (Model?.Viewport?.ParentForm is IMainAppForm docForm)
@@ -834,7 +834,7 @@ namespace MiteVex.LaserTools.CAD.Features
                 {
                     // A replacement that is not OK is not added to the sketch and disables the
                     // whole sketch.
-                    Status.Status = FeatureStatusEnum.Disabled;
+                    Status.Status = FeatureStatusEnum.OutOfDate;
                 }
             }
         }
@@ -872,7 +872,7 @@ namespace MiteVex.LaserTools.CAD.Features
             {
                 // A dependent added without OK status marks the sketch failed; its entities are
                 // not added.
-                Status.Status = FeatureStatusEnum.Failed;
+                Status.Status = FeatureStatusEnum.Error;
             }
         }
     }

@@ -76,13 +76,13 @@ namespace MiteVex.LaserTools.CAD.Features
         /// </summary>
         private void Status_StatusChanged(object sender, StatusEventArgs e)
         {
-            if (Status.Status == FeatureStatusEnum.Dirty)
+            if (Status.Status == FeatureStatusEnum.OutOfDate)
             {
                 foreach (AFeature f in Features)
                 {
-                    if (f.Status.Status == FeatureStatusEnum.Done)
+                    if (f.Status.Status == FeatureStatusEnum.OK)
                     {
-                        f.Status.Status = FeatureStatusEnum.Dirty;
+                        f.Status.Status = FeatureStatusEnum.OutOfDate;
                     }
                 }
             }
@@ -92,7 +92,7 @@ namespace MiteVex.LaserTools.CAD.Features
         {
             try
             {
-                Status.Status = FeatureStatusEnum.Dirty;
+                Status.Status = FeatureStatusEnum.OutOfDate;
 
                 // Changing the children while this sketch is being edited rolls the model back to
                 // the state after it, so the edit stays in view.
@@ -108,7 +108,7 @@ namespace MiteVex.LaserTools.CAD.Features
         {
             try
             {
-                Status.Status = FeatureStatusEnum.Dirty;
+                Status.Status = FeatureStatusEnum.OutOfDate;
 
                 if (Model.Doc.ActiveFeature == this)
                     Model.SetToStateAfter(this, true);
@@ -122,7 +122,7 @@ namespace MiteVex.LaserTools.CAD.Features
         {
             try
             {
-                Status.Status = FeatureStatusEnum.Dirty;
+                Status.Status = FeatureStatusEnum.OutOfDate;
                 if (Model.Doc.ActiveFeature == this)
                     Model.SetToStateAfter(this, true);
             }
@@ -165,7 +165,7 @@ namespace MiteVex.LaserTools.CAD.Features
 
                     // The first child that is not Done stops the loop and sets the sketch to
                     // Error.
-                    if (f.Status.Status != FeatureStatusEnum.Done)
+                    if (f.Status.Status != FeatureStatusEnum.OK)
                     {
                         Status.Status = FeatureStatusEnum.Error;
                         break;
@@ -227,7 +227,7 @@ namespace MiteVex.LaserTools.CAD.Features
             }
 
             if (Status.Status == FeatureStatusEnum.Computing)
-                Status.Status = FeatureStatusEnum.Done;
+                Status.Status = FeatureStatusEnum.OK;
 
             return nstate;
         }

@@ -11,6 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
+using MiteVex.LaserTools.Core.Exceptions;
 
 namespace MiteVex.LaserTools.CAD.Features
 {

@@ -136,7 +136,7 @@ namespace MiteVex.LaserTools.CAD.Features
             {
                 int rows = (int)grid.Attribute("Rows");
                 int cols = (int)grid.Attribute("Columns");
-                Point3D[] pts = Util.ConvertByteArrayToPoints(Convert.FromBase64String(grid.Value), false);
+                Point3D[] pts = Core.Serialization.Util.ConvertByteArrayToPoints(Convert.FromBase64String(grid.Value), false);
                 m_Grid = new Point3D[rows, cols];
                 for (int i = 0; i < rows; i++)
                     for (int j = 0; j < cols; j++)
@@ -146,7 +146,7 @@ namespace MiteVex.LaserTools.CAD.Features
             XElement sharp = elmt.Element("SharpVertices");
             if (sharp != null)
             {
-                m_SharpVertexIndices = Util.StringToIntList((string)sharp.Attribute("Indices") ?? string.Empty).ToArray();
+                m_SharpVertexIndices = Core.Serialization.Util.StringToIntList((string)sharp.Attribute("Indices") ?? string.Empty).ToArray();
                 m_SharpVertexWeights = ((string)sharp.Attribute("Weights") ?? string.Empty)
                     .Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries)
                     .Select(w => float.Parse(w, CultureInfo.InvariantCulture)).ToArray();
@@ -168,13 +168,13 @@ namespace MiteVex.LaserTools.CAD.Features
                 elmt.Add(new XElement("Grid",
                     new XAttribute("Rows", rows),
                     new XAttribute("Columns", cols),
-                    Convert.ToBase64String(Util.ConvertPointArrayToByteArray(pts))));
+                    Convert.ToBase64String(Core.Serialization.Util.ConvertPointArrayToByteArray(pts))));
             }
 
             if (m_SharpVertexIndices.Length > 0)
             {
                 elmt.Add(new XElement("SharpVertices",
-                    new XAttribute("Indices", Util.IntListToString(m_SharpVertexIndices)),
+                    new XAttribute("Indices", Core.Serialization.Util.IntListToString(m_SharpVertexIndices)),
                     new XAttribute("Weights", string.Join(";", m_SharpVertexWeights.Select(w => w.ToString(CultureInfo.InvariantCulture))))));
             }
 

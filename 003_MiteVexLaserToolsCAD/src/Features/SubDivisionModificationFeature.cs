@@ -47,7 +47,7 @@ namespace MiteVex.LaserTools.CAD.Features
 
             if (seedType == SubDivisionSeedAreaType.EditExistingFace)
             {
-                Definition.CheckTargetBody(Model, mustBeFrozen: true, mustBeSolid: true);
+                Definition.CheckTargetBody(Model, true, true);
                 BrepWithIDs brep = new BrepWithIDs(Definition.TargetBody.Body.ID,
                     previousState.GetBodyState(Definition.TargetBody.Body) as Brep);
 
@@ -128,7 +128,7 @@ namespace MiteVex.LaserTools.CAD.Features
                     newBrep.Rebuild(0.0, false);
 
                     // Propagate continuity constraints from original face to neighbors
-                    BrepManipulateFaceFeature.PropagateContinuityFromFace(brep, newBrep, faceIdx, extent: 2);
+                    BrepManipulateFaceFeature.PropagateContinuityFromFace(brep, newBrep, faceIdx, maxDepth: 2);
                     BrepWithIDs result = new BrepWithIDs(Definition.TargetBody.Body.ID, brep, newBrep);
                     resultState.SetBodyState(Definition.TargetBody.Body, result);
                 }
@@ -210,7 +210,7 @@ namespace MiteVex.LaserTools.CAD.Features
                         boxResult = ReplaceFaceSurfaceWithDomainMapping(box, topFaceIdx, newTopSurface, boxTopSurface);
 
                         // Propagate continuity constraints from original top face to side neighbors
-                        BrepManipulateFaceFeature.PropagateContinuityFromFace(box, boxResult, topFaceIdx, extent: 2);
+                        BrepManipulateFaceFeature.PropagateContinuityFromFace(box, boxResult, topFaceIdx, maxDepth: 2);
                     }
 
                     boxResult.Rebuild(0, false);

@@ -24,17 +24,17 @@ namespace MiteVex.LaserTools.CAD.Geometry
 
 		public DoubleComponent ToleranceFactor { get; } = new DoubleComponent(0.5);
 
-		public BoolComponent UseBestFitPlane { get; } = new BoolComponent(val: true);
+		public BoolComponent UseBestFitPlane { get; } = new BoolComponent(true);
 
 		public FeatureReferenceComponent<WorkPlaneFeature> WorkPlane { get; } = new FeatureReferenceComponent<WorkPlaneFeature>();
 
-		public BoolComponent UseWorkPlaneFilter { get; } = new BoolComponent(val: false);
+		public BoolComponent UseWorkPlaneFilter { get; } = new BoolComponent(false);
 
 		public DoubleComponent MinPlaneDistance { get; } = new DoubleComponent();
 
 		public DoubleComponent MaxPlaneDistance { get; } = new DoubleComponent();
 
-		public BoolComponent CreatePlanarCurve { get; } = new BoolComponent(val: true);
+		public BoolComponent CreatePlanarCurve { get; } = new BoolComponent(true);
 
 		public DoubleComponent Offset { get; } = new DoubleComponent();
 

@@ -185,7 +185,7 @@ namespace MiteVex.LaserTools.CAD.Serialization
 			{
 				// Loaded model features are marked NotRegenerated so that they get rebuilt rather
 				// than trusted from the file.
-				amf.Status.Status = FeatureStatusEnum.NotRegenerated;
+				amf.Status.Status = FeatureStatusEnum.OutOfDate;
 			});
 			base.Exceptions.AddRange(m_Context.Exceptions);
 			// Only features without a parent, or parented directly to the document, are roots; the

@@ -181,10 +181,10 @@ namespace MiteVex.LaserTools.CAD.Util
 
             if (target is Dimension dim)
             {
-                var unitType = UnitTypes.LengthAngle;
+                var unitType = UnitTypes.Linear;
                 if (dim is AngularDim)
                 {
-                    unitType = UnitTypes.Angle;
+                    unitType = UnitTypes.Angular;
                 }
 
                 // Only dimensions tied to a value constraint are editable; a plain dimension with

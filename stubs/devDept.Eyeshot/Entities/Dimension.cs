@@ -11,6 +11,9 @@ namespace devDept.Eyeshot.Entities
         public Dimension() { Vertices = new Point3D[0]; }
         public Dimension(IList<Point3D> vertices) { Vertices = new List<Point3D>(vertices).ToArray(); }
 
+        /// <summary>The measured value the dimension shows.</summary>
+        public double Distance { get; set; }
+
         protected override IEnumerable<Point3D> GetBoxPoints() => Vertices;
     }
 }

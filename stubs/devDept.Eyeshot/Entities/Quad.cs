@@ -11,6 +11,10 @@ namespace devDept.Eyeshot.Entities
         public Quad() { Vertices = new Point3D[0]; }
         public Quad(IList<Point3D> vertices) { Vertices = new List<Point3D>(vertices).ToArray(); }
 
+        /// <summary>The rectangle of the plane from (x, y) of the given width and height, in plane coordinates.</summary>
+        public Quad(Plane plane, double x, double y, double width, double height)
+            : this(new[] { plane.PointAt(x, y), plane.PointAt(x + width, y), plane.PointAt(x + width, y + height), plane.PointAt(x, y + height) }) { }
+
         protected override IEnumerable<Point3D> GetBoxPoints() => Vertices;
     }
 }

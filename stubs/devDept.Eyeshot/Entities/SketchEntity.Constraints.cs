@@ -35,14 +35,14 @@ namespace devDept.Eyeshot.Entities
 
         public class SketchCurveLinkedEventArgs : EventArgs
         {
-            public SketchCurveLinkedEventArgs(ICurve added) { AddedSketchCurve = added; }
-            public ICurve AddedSketchCurve { get; }
+            public SketchCurveLinkedEventArgs(Entity added) { AddedSketchCurve = added; }
+            public Entity AddedSketchCurve { get; }
         }
 
         public class SketchCurveDeletedEventArgs : EventArgs
         {
-            public SketchCurveDeletedEventArgs(ICurve deleted) { DeletedSketchCurve = deleted; }
-            public ICurve DeletedSketchCurve { get; }
+            public SketchCurveDeletedEventArgs(Entity deleted) { DeletedSketchCurve = deleted; }
+            public Entity DeletedSketchCurve { get; }
         }
 
         /// <summary>Degrees of freedom left: two per sketch point that no constraint ties.</summary>
@@ -120,10 +120,24 @@ namespace devDept.Eyeshot.Entities
             m_Redo.Clear();
         }
 
+        private Workspace m_EditedIn;
+        private int m_EditStart;
+
         /// <summary>Makes the sketch the one edited in the viewport.</summary>
         public void Edit(Workspace viewport)
         {
             viewport.CurrentSketch = this;
+            m_EditedIn = viewport;
+            m_EditStart = m_Undo.Count;
+        }
+
+        /// <summary>Ends the editing; without keeping the changes, those made since Edit are undone.</summary>
+        public void Exit(bool keepChanges)
+        {
+            if (!keepChanges)
+                while (m_Undo.Count > m_EditStart) Undo();
+            if (m_EditedIn != null && m_EditedIn.CurrentSketch == this) m_EditedIn.CurrentSketch = null;
+            m_EditedIn = null;
         }
 
         /// <summary>Solves the constraint system (the stand-in leaves the geometry as it is) and reports it.</summary>
@@ -166,13 +180,21 @@ namespace devDept.Eyeshot.Entities
             if (!(ent is ICurve c) || CurveList.Contains(c)) return;
             if (index < 0 || index > CurveList.Count) CurveList.Add(c);
             else CurveList.Insert(index, c);
-            SketchCurveLinked?.Invoke(this, new SketchCurveLinkedEventArgs(c));
+            SketchCurveLinked?.Invoke(this, new SketchCurveLinkedEventArgs(ent));
         }
 
         private void Unlink(Entity ent)
         {
             if (!(ent is ICurve c) || !CurveList.Remove(c)) return;
-            SketchCurveDeleted?.Invoke(this, new SketchCurveDeletedEventArgs(c));
+            SketchCurveDeleted?.Invoke(this, new SketchCurveDeletedEventArgs(ent));
         }
+    }
+
+    public static class SketchCurveExtensions
+    {
+        /// <summary>Whether the curve is a construction curve of its sketch; the stand-in keeps no construction curves.</summary>
+        public static bool IsConstruction(this ICurve curve) => false;
+
+        public static bool IsConstruction(this Entity entity) => false;
     }
 }

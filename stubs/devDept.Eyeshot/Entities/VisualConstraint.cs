@@ -11,6 +11,9 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>The sketch entities the constraint ties.</summary>
         public List<Entity> Constrained { get; }
+
+        /// <summary>The dimension showing the constraint, if any.</summary>
+        public Dimension ConstraintDimension { get; set; }
     }
 
     /// <summary>A constraint with a value (a distance or an angle), shown by a dimension.</summary>
@@ -27,8 +30,6 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>A reference value is shown, not enforced.</summary>
         public bool Reference { get; set; }
-
-        public Dimension ConstraintDimension { get; set; }
     }
 
     /// <summary>An angle constraint; its value is in radians.</summary>

@@ -275,7 +275,7 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
 
                 switch (Feature.Status.Status)
                 {
-                    case FeatureStatusEnum.Ok:
+                    case FeatureStatusEnum.OK:
                         return "OK";
                     case FeatureStatusEnum.OutOfDate:
                         return "Out of date";

@@ -185,16 +185,16 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
                 e.DefaultDraw();
 
                 var fs = fn.Feature.Status;
-                if (e.Column.FieldName == "Description" && fs.Status != FeatureStatusEnum.None)
+                if (e.Column.FieldName == "Description" && Enum.IsDefined(typeof(FeatureStatusEnum), fs.Status))
                 {
 
-                    // Only InProgress uses the real progress; every other status fills the whole
+                    // Only Computing uses the real progress; every other status fills the whole
                     // bar. For example, a 102-pixel-wide cell at progress 0.5 gives a 50-pixel
                     // bar.
                     var progress = fs.Progress;
                     switch (fs.Status)
                     {
-                        case FeatureStatusEnum.InProgress:
+                        case FeatureStatusEnum.Computing:
                             break;
                         default:
                             progress = 1;
@@ -208,24 +208,24 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
                     LinearGradientBrush? brush = null;
                     switch (fs.Status)
                     {
-                        case FeatureStatusEnum.InProgress:
+                        case FeatureStatusEnum.Computing:
                             // Gradients span the whole cell, not just the bar, so a partly filled
                             // bar shows only the left part of the color range.
                             brush = new LinearGradientBrush(e.Bounds, Color.CornflowerBlue, Color.LightSkyBlue, LinearGradientMode.Horizontal);
                             break;
-                        case FeatureStatusEnum.Fail:
+                        case FeatureStatusEnum.Error:
                             brush = new LinearGradientBrush(e.Bounds, Color.Red, Color.Red, LinearGradientMode.Horizontal);
                             break;
                         case FeatureStatusEnum.Warning:
                             brush = new LinearGradientBrush(e.Bounds, Color.Orange, Color.Orange, LinearGradientMode.Horizontal);
                             break;
-                        case FeatureStatusEnum.Suspend:
+                        case FeatureStatusEnum.InputError:
                             brush = new LinearGradientBrush(e.Bounds, Color.Yellow, Color.Yellow, LinearGradientMode.Horizontal);
                             break;
-                        case FeatureStatusEnum.NotComputed:
+                        case FeatureStatusEnum.OutOfDate:
                             brush = new LinearGradientBrush(e.Bounds, Color.Gray, Color.DarkGray, LinearGradientMode.Horizontal);
                             break;
-                        case FeatureStatusEnum.Ok:
+                        case FeatureStatusEnum.OK:
                             brush = new LinearGradientBrush(e.Bounds, Color.LightGreen, Color.LightGreen, LinearGradientMode.Horizontal);
                             break;
 
