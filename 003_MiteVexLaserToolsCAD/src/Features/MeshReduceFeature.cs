@@ -44,7 +44,7 @@ namespace MiteVex.LaserTools.CAD.Features
             {
                 resultMesh = QuadricClustering(meshWithIds);
             }
-            else if (Definition.DecimationType.Value == DecimationType.Decimation)
+            else if (Definition.DecimationType.Value == DecimationType.SimpleDecimation)
             {
                 resultMesh = SimpleDecimation(meshWithIds);
             }

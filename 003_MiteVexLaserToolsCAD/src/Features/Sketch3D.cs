@@ -8,6 +8,7 @@ using MiteVex.LaserTools.Core.Collections;
 using MiteVex.LaserTools.Core.Components;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Interfaces;
+using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.Serialization;
 using MiteVex.LaserTools.Core.Util;
 using System;

@@ -114,7 +114,7 @@ namespace MiteVex.LaserTools.CAD.Serialization
                 throw new Exception($"Unknown file format \"{ext}\"");
             }
 
-            if (type == FileTypes.ACAD_OLD)
+            if (type == FileTypes.ACAD)
             {
                 throw new Exception("Unsupported file type.");
             }
@@ -127,14 +127,14 @@ namespace MiteVex.LaserTools.CAD.Serialization
 
             switch (type)
             {
-                case FileTypes.CADMigrationModel:
+                case FileTypes.LTModel:
                 {
                     var wrapper = new DocumentWrapper();
                     wrapper.Definition = new Model(wrapper, Viewport, false);
                     workUnit = new ReadFileCADModel(wrapper, FilePath, new CADModelEyeshotSerializer(), false);
                     break;
                 }
-                case FileTypes.CADModel:
+                case FileTypes.LTCAMProject:
                     throw new Exception("CAM Project cannot be loaded as model file.");
                 case FileTypes.ACAD:
                     throw new Exception("ACAD document cannot be loaded as model file.");
@@ -157,10 +157,10 @@ namespace MiteVex.LaserTools.CAD.Serialization
                     workUnit = new ReadSTL(FilePath, lightweight, split, nature);
                     break;
                 }
-                case FileTypes.THREEDS:
+                case FileTypes.ADSK3DS:
                     workUnit = new ReadOBJ(FilePath);
                     break;
-                case FileTypes.RHINO:
+                case FileTypes.Rhino3DM:
                     workUnit = new RhinoImporterWorkUnit(FilePath);
                     break;
                 case FileTypes.DWF:
@@ -171,16 +171,12 @@ namespace MiteVex.LaserTools.CAD.Serialization
                     break;
                 // IGS, MGA and PTS leave workUnit null, so they fall through to the "Unsupported
                 // file format" exception below even though they are listed.
-                case FileTypes.IGS:
-                    break;
-                case FileTypes.BRep:
+                case FileTypes.OCC_BREP:
                     workUnit = new OCCT.EntityAdapters.BrepReaderWorkUnit(FilePath);
                     break;
-                case FileTypes.MGA:
-                    break;
-                case FileTypes.CATPart:
+                case FileTypes.CATIAV5_PART:
                 {
-                    var converter = new FileConversion.ConvertToSTEP();
+                    var converter = new ConvertToSTEP();
                     // The temporary name is given a .step extension so that ReadSTEP reads it as
                     // STEP. The file is deleted only in the ReadSTEP branch after reading.
                     tempFile = Path.ChangeExtension(Path.GetTempFileName(), stepExtension);
@@ -189,28 +185,28 @@ namespace MiteVex.LaserTools.CAD.Serialization
                     workUnit = new ReadSTEP(tempFile) { Simplify = STEPOptions?.Simplify ?? false };
                     break;
                 }
-                case FileTypes.CATProduct:
+                case FileTypes.CATIAV5_PRODUCT:
                 {
-                    var converter = new FileConversion.ConvertToSTEP();
+                    var converter = new ConvertToSTEP();
                     tempFile = Path.ChangeExtension(Path.GetTempFileName(), stepExtension);
                     converter.ConvertNX(FilePath, tempFile, out var log);
                     Log.Debug($"CATProduct conversion log:\r\n{string.Join("\n", log)}");
                     workUnit = new ReadSTEP(tempFile) { Simplify = STEPOptions?.Simplify ?? false };
                     break;
                 }
-                case FileTypes.NX_PRT:
+                case FileTypes.NX:
                 {
-                    var converter = new FileConversion.ConvertToSTEP();
+                    var converter = new ConvertToSTEP();
                     tempFile = Path.ChangeExtension(Path.GetTempFileName(), stepExtension);
                     converter.ConvertNX(FilePath, tempFile, out var log);
                     Log.Debug($"NX conversion log:\r\n{string.Join("\n", log)}");
                     workUnit = new ReadSTEP(tempFile) { Simplify = STEPOptions?.Simplify ?? false };
                     break;
                 }
-                case FileTypes.ASC:
+                case FileTypes.ASCIIPoints:
                     workUnit = new ReadASC(FilePath);
                     break;
-                case FileTypes.PTS:
+                case FileTypes.PointFile:
                     break;
                 case FileTypes.SAT:
                 {
@@ -241,7 +237,7 @@ namespace MiteVex.LaserTools.CAD.Serialization
             try
             {
                 Log.Debug($"Loaded model file: {FilePath}");
-                Log.Debug($"Reader Log:\r\n {workUnit.Log}");
+                Log.Debug($"Reader Log:\r\n {workUnit.LogText}");
             }
             catch { }
             

@@ -154,7 +154,7 @@ namespace MiteVex.LaserTools.CAD.Serialization
 			}
 			if (base.Entities.Length != 0)
 			{
-				base.Entities.Remove((Entity ent) => ent is EntityDictionary);
+				base.Entities = base.Entities.Where((Entity ent) => !(ent is EntityDictionary)).ToArray();
 			}
 			// Reference resolutions from this read replace any earlier hints, so the features
 			// resolve external files the same way the reader did.

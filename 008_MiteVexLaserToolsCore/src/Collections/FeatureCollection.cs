@@ -407,7 +407,7 @@ namespace MiteVex.LaserTools.Core.Collections
         /// Example: with "Hole" taken the result is "Hole 2", then "Hole 3". "Hole 1" is never
         /// produced, because the counter is pre-incremented from 1.
         /// </summary>
-        public string GenerateUniqueName(string template, bool recursive)
+        public string GenerateUniqueName(string template, bool recursive = true)
         {
             HashSet<string> names = new();
             if (recursive)

@@ -21,7 +21,7 @@ public static class EyeshotGeometry3
     /// Converts a DMesh3 to an Eyeshot Mesh, smooth when the source has vertex normals and basic
     /// otherwise.
     /// </summary>
-    public static Mesh DMesh3ToEyeshotMesh(DMesh3 dMesh3, bool flipYandZ = true)
+    public static Mesh DMesh3ToEyeshotMesh(this DMesh3 dMesh3, bool flipYandZ = true)
     {
         var isMeshSmooth = dMesh3.HasVertexNormals;
         var mesh = new Mesh(isMeshSmooth ? Mesh.natureType.Smooth : Mesh.natureType.Basic);
@@ -100,7 +100,7 @@ public static class EyeshotGeometry3
     /// Converts an Eyeshot Mesh to a DMesh3, keeping normals only for flat or smooth mesh natures
     /// and only when useNormals is true.
     /// </summary>
-    public static DMesh3 EyeshotMeshToDMesh3(Mesh mesh, bool flipYandZ = true, bool useNormals = true)
+    public static DMesh3 EyeshotMeshToDMesh3(this Mesh mesh, bool flipYandZ = true, bool useNormals = true)
     {
         bool isMeshSmooth =
             useNormals &&

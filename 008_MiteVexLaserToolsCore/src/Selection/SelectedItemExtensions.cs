@@ -175,6 +175,15 @@ namespace MiteVex.LaserTools.Core.Selection
         }
 
         public static Entity GetEntity(this SelectedSketchCurve ssc) { return (Entity)ssc.GetCurve(); }
+        /// <summary>The curve a picked item stands for: an edge's or sketch curve's curve, or a curve entity itself.</summary>
+        public static ICurve GetCurve(this SelectedItem si, bool clone = false)
+        {
+            if (si is SelectedEdge se) return se.GetCurve(clone);
+            if (si is SelectedSketchCurve ssc) return ssc.GetCurve(clone);
+            if (si is SelectedSubItem || !(si.Item is ICurve c)) return null;
+            return clone ? (ICurve)((Entity)c).Clone() : c;
+        }
+
         public static ICurve GetCurve(this SelectedSketchCurve ssc, bool clone = false)
         {
             var crv = (ssc.Item as SketchEntity).CurveList[ssc.Index];

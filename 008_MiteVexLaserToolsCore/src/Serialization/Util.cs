@@ -349,7 +349,7 @@ namespace MiteVex.LaserTools.Core.Serialization
         /// <summary>
         /// Tries the element under its own name, then each fallback name in list order.
         /// </summary>
-        public static XElement GetChildElement(XElement elmt, string attrOrElmtName, Dictionary<string, List<string>> fallbackDict)
+        public static XElement GetChildElement(this XElement elmt, string attrOrElmtName, Dictionary<string, List<string>> fallbackDict)
         {
             XElement elmtToRet = elmt.Element(attrOrElmtName);
             if (elmtToRet != null)
@@ -403,7 +403,7 @@ namespace MiteVex.LaserTools.Core.Serialization
         /// An attribute wins over a child element of the same name, for the primary name and for
         /// each fallback.
         /// </summary>
-        public static string GetValue(XElement elmt, string attrOrElmtName, Dictionary<string, List<string>> fallbackDict)
+        public static string GetValue(this XElement elmt, string attrOrElmtName, Dictionary<string, List<string>> fallbackDict)
         {
             XAttribute attrToRet;
             XElement elmtToRet;

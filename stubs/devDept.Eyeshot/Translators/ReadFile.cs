@@ -2,6 +2,7 @@
 using System;
 using System.ComponentModel;
 using System.IO;
+using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Serialization;
 
@@ -13,10 +14,13 @@ namespace devDept.Eyeshot.Translators
         private readonly bool m_LeaveOpen;
         private readonly contentType m_Content;
 
-        public Entity[] Entities { get; private set; } = new Entity[0];
+        public Entity[] Entities { get; protected set; } = new Entity[0];
         public MaterialKeyedCollection Materials { get; private set; } = new MaterialKeyedCollection();
         /// <summary>The blocks read (with their entities).</summary>
         public BlockKeyedCollection Blocks { get; private set; } = new BlockKeyedCollection();
+
+        /// <summary>The units of the document read; the stand-in's document layout keeps none.</summary>
+        public devDept.Geometry.linearUnitsType Units { get; } = devDept.Geometry.linearUnitsType.None;
 
         public ReadFile(string fileName, contentType content = contentType.GeometryAndTessellation)
             : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read), false, content) { }
@@ -64,6 +68,18 @@ namespace devDept.Eyeshot.Translators
         public void Dispose()
         {
             if (!m_LeaveOpen) m_Stream.Dispose();
+        }
+
+        /// <summary>Adds what was read to a document: the blocks (the root block replaced only when asked) and the entities.</summary>
+        public void AddTo(Workspace design, bool replaceRootBlock = false, object unused = null)
+        {
+            foreach (var b in Blocks)
+            {
+                if (b.Name == Blocks.RootBlockName && !replaceRootBlock) continue;
+                if (design.Document.Blocks.Contains(b.Name)) design.Document.Blocks.Remove(b.Name);
+                design.Document.Blocks.Add(b);
+            }
+            design.Entities.AddRange(Entities);
         }
     }
 }

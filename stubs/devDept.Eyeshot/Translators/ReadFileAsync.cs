@@ -18,6 +18,12 @@ namespace devDept.Eyeshot.Translators
 
         public Entity[] Entities { get; protected set; } = new Entity[0];
 
+        /// <summary>The blocks read (readers of flat files read none).</summary>
+        public BlockKeyedCollection Blocks { get; protected set; } = new BlockKeyedCollection();
+
+        /// <summary>The units of the file read; none when the file names none.</summary>
+        public devDept.Geometry.linearUnitsType Units { get; protected set; } = devDept.Geometry.linearUnitsType.None;
+
         /// <summary>The drawing units the reader can hand the entities over in.</summary>
         public virtual supportedLinearUnitsType SupportedLinearUnitsType => supportedLinearUnitsType.supportsAllUnits;
 

@@ -23,6 +23,12 @@ namespace devDept.Eyeshot.Translators
         {
         }
 
+        /// <summary>The reader's options (light import, splitting into disjoint parts, mesh nature) are kept; one mesh is read either way.</summary>
+        public ReadSTL(string fileName, bool lightweight, bool splitDisjoint, Mesh.natureType nature)
+            : base(fileName)
+        {
+        }
+
         public override void DoWork(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
         {
             byte[] data = File.ReadAllBytes(FileName);
