@@ -20,7 +20,6 @@ using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
 using MiteVex.LaserTools.Core.Util;
-using MiteVex.LaserTools.FileConversion;
 using MiteVex.LaserTools.Forms;
 using MiteVex.LaserTools.MachineEditor;
 using MiteVex.LaserTools.MachineEditor.Serialization;

@@ -12,7 +12,6 @@ using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.UserControls.SideControls;
-using MiteVex.LaserTools.UserControls.SideControls.MachineCreator.PropertyStoreItems;
 using Serilog;
 using System;
 using System.Collections.Generic;

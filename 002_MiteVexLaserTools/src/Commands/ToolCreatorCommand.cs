@@ -17,7 +17,6 @@ using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Core.Util;
-using MiteVex.LaserTools.Geometry2D;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.Resources;

@@ -21,7 +21,6 @@ using MiteVex.LaserTools.Commands.Dimensioning;
 using MiteVex.LaserTools.Commands.Modeling;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Collections;
-using MiteVex.LaserTools.Core.Control;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Help;
 using MiteVex.LaserTools.Core.UI;
@@ -29,7 +28,6 @@ using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.MachineSimulation.Commands;
 using MiteVex.LaserTools.MachineSimulation.Commands.Patterns;
 using MiteVex.LaserTools.UserControls.ContextMenus;
-using DevExpress.Data.Filtering;
 using DevExpress.Utils.Svg;
 
 #endregion

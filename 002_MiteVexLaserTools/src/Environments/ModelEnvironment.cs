@@ -5,27 +5,16 @@ using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.AppCore.Environments;
 using MiteVex.LaserTools.Core;
 using DevExpress.XtraBars;
-using MiteVex.LaserTools.BrepUtilities.BrepOperations2;
-using MiteVex.LaserTools.AppCore.Render2D;
-using MiteVex.LaserTools.Core.Render2D;
 using System.Reflection;
 using OCCTRep = MiteVex.LaserTools.DataRepresentation.OCCT;
 using MiteVex.LaserTools.CAD.UI;
 using MiteVex.LaserTools.Commands;
 using MiteVex.LaserTools.Commands.Meshes;
-using MiteVex.LaserTools.AppCore.Application;
-using MiteVex.LaserTools.AppCore.Render3D;
-using MiteVex.LaserTools.AppCore.Rendering;
-using MiteVex.LaserTools.BrepUtilities.Analysis;
-using MiteVex.LaserTools.AppCore.ErrorHandler;
-using MiteVex.LaserTools.AppCore.Utils;
-using MiteVex.LaserTools.AppCore.Command;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.Exceptions;
 using MiteVex.LaserTools.Core.UI;
 using Serilog;
 using System.Windows.Forms;
-using MiteVex.LaserTools.Core.Services;
 
 namespace MiteVex.LaserTools.Environments
 {

@@ -12,7 +12,6 @@ using devDept.Geometry;
 using devDept.Eyeshot.Control;
 
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -23,8 +22,6 @@ using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraEditors.Filtering;
 
 using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.AppCore.Forms;

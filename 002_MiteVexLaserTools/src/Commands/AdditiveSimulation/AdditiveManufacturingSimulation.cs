@@ -8,7 +8,6 @@ using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Graphics;
 using devDept.Geometry;
-using devDept.Eyeshot.Fem;
 
 using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.Core;

@@ -14,7 +14,6 @@ using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
-using MiteVex.LaserTools.Core.UI.CommandUI.SideControls;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.Resources;
 using MiteVex.LaserTools.UserControls.SideControls;

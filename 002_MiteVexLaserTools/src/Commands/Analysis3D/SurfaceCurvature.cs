@@ -9,7 +9,6 @@ using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
-using MiteVex.LaserTools.Core.UI.CommandUI.SideControls;
 
 using Serilog;
 

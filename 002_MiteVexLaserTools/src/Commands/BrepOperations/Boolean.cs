@@ -1,4 +1,3 @@
-using Eyeshot.CommandManager;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -7,7 +6,6 @@ using System.Drawing;
 using devDept.Graphics;
 using devDept.Eyeshot;
 using MiteVex.LaserTools.Core;
-using MiteVex.LaserTools.Resources.Extensions;
 using DevExpress;
 using DevExpress.XtraEditors;
 using MiteVex.LaserTools.Core.Commands;

@@ -1,4 +1,3 @@
-using Eyeshot.CommandManager;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -6,7 +5,6 @@ using devDept.Eyeshot.Control;
 using devDept.Graphics;
 using devDept.Eyeshot;
 using MiteVex.LaserTools.Core;
-using MiteVex.LaserTools.Resources.Extensions;
 using DevExpress;
 using DevExpress.XtraEditors;
 using MiteVex.LaserTools.Core.Commands;

@@ -7,7 +7,6 @@ using devDept.Eyeshot.Control;
 using devDept.Eyeshot;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Util;
-using MiteVex.LaserTools.Resources.Extensions;
 using MiteVex.LaserTools.Core.Commands;
 using System.ComponentModel;
 using devDept.Eyeshot.Entities;

@@ -1,7 +1,6 @@
 using System;
 using System.Resources;
 using System.Windows.Forms;
-using DevExpress.Skins;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
@@ -9,7 +8,6 @@ using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI;
-using MiteVex.LaserTools.CAM.Machining.MachiningPath.Trochoidal;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.UserControls.SideControls;
 using devDept.Geometry;
@@ -20,7 +18,6 @@ using System.Linq;
 using Color = System.Drawing.Color;
 
 using MiteVex.LaserTools.UserControls;
-using MiteVex.LaserTools.Core.Forms;
 
 namespace MiteVex.LaserTools.Commands.Curves3D
 {

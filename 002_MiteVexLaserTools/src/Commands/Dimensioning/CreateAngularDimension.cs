@@ -1,7 +1,6 @@
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using MiteVex.LaserTools.Commands.Split;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI;

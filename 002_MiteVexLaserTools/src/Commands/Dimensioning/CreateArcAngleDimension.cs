@@ -1,6 +1,4 @@
-using MiteVex.LaserTools.Commands.Modifying;
 using MiteVex.LaserTools.Core;
-using MiteVex.LaserTools.Core.Annotations;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;

@@ -1,10 +1,6 @@
-using DevExpress.Data.Async.Helpers;
 using DevExpress.Utils;
-using MiteVex.LaserTools.Commands.Modifying;
 using MiteVex.LaserTools.Core;
-using MiteVex.LaserTools.Core.Annotations;
 using MiteVex.LaserTools.Core.Commands;
-using MiteVex.LaserTools.Core.Geometry.Vectors;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;

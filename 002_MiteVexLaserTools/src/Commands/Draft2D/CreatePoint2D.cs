@@ -5,7 +5,6 @@ namespace MiteVex.LaserTools.Commands.Draft2D
     using DevExpress.XtraEditors;
     using MiteVex.LaserTools.AppCore;
     using MiteVex.LaserTools.CAD;
-    using MiteVex.LaserTools.FileConversion;
     using MiteVex.LaserTools.Commands;
     using MiteVex.LaserTools.Core;
     using MiteVex.LaserTools.Core.Commands;

@@ -4,7 +4,6 @@ using devDept.Geometry;
 using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
-using MiteVex.LaserTools.Core.Interop;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;

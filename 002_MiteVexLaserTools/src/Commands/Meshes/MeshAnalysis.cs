@@ -4,8 +4,6 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using devDept.Serialization;
 using MiteVex.LaserTools.Core;
-using MiteVex.LaserTools.Core.Interface;
-using MiteVex.LaserTools.Core.Profile;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;

@@ -5,8 +5,6 @@ using devDept.Eyeshot.Entities;
 using devDept.Serialization;
 using g3;
 using MiteVex.LaserTools.Core;
-using MiteVex.LaserTools.Core.Interface;
-using MiteVex.LaserTools.Core.Profile;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;

@@ -2,8 +2,6 @@ using DevExpress.XtraEditors;
 using devDept.Eyeshot.Entities;
 using devDept.Serialization;
 using MiteVex.LaserTools.Core;
-using MiteVex.LaserTools.Core.Interface;
-using MiteVex.LaserTools.Core.Profile;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using g3;
-using MiteVex.LaserTools.Commands.Mesh;
-using MiteVex.LaserTools.Commands.Telescoping.Telescoping_Util;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Collections;
 using MiteVex.LaserTools.Core.Commands;

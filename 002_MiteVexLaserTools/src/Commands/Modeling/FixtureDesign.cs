@@ -6,7 +6,6 @@ using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.Entities;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
-using MiteVex.LaserTools.Core.Resources;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;

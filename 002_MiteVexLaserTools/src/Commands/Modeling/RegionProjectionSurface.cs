@@ -1,5 +1,4 @@
 using DevExpress.Utils.Extensions;
-using DevExpress.XtraTreeList.Data;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;

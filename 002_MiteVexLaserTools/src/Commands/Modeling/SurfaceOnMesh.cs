@@ -1,8 +1,6 @@
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
-using devDept.Eyeshot.Control.ObjectManipulator;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Selection;
 using devDept.Geometry;
 
 using MiteVex.LaserTools.AppCore;

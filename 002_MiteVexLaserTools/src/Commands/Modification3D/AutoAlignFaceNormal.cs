@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
-using MiteVex.LaserTools.AppCore.UserControls.SideControls;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.Selection;

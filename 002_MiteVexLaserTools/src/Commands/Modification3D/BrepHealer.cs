@@ -5,7 +5,6 @@ using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
-using MiteVex.LaserTools.AppCore.UserControls.SideControls;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Resources;
 using Serilog;

@@ -4,7 +4,6 @@ using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using MiteVex.LaserTools.AppCore.UserControls.SideControls;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Selection;

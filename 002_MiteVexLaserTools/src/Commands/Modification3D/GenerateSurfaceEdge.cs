@@ -16,9 +16,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using devDept.Eyeshot.Control;
 using Serilog;
-using MiteVex.LaserTools.Core.Extensions;
 using MiteVex.LaserTools.AppCore;
-using devDept.Eyeshot.Entities.Brep;
 using Resources = MiteVex.LaserTools.Resources.Resources;
 
 namespace MiteVex.LaserTools.Commands.Modification3D

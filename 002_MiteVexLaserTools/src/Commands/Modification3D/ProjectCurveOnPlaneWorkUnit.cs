@@ -11,8 +11,6 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
-using MiteVex.LaserTools.Core.Datastructures.Quadtree;
-using MiteVex.LaserTools.Core.Definitions.Color;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.Resources;

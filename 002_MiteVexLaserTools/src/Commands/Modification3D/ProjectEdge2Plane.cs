@@ -15,7 +15,6 @@ using devDept.Geometry;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using devDept.Eyeshot.Entities.Brep;
 using Resources = MiteVex.LaserTools.Resources.Resources;
 
 namespace MiteVex.LaserTools.Commands.Modification3D

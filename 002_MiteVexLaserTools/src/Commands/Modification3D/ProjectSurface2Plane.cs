@@ -1,5 +1,3 @@
-using DevExpress.Data.NetCompatibility.Extensions;
-using Eyeshot.Toolkit.Comparers;
 using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;

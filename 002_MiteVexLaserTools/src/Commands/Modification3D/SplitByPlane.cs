@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Commands;
-using MiteVex.LaserTools.Core.Extensions;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
@@ -17,7 +16,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.Core.Actions;
-using devDept.Eyeshot.Entities.Brep;
 
 namespace MiteVex.LaserTools.Commands.Modification3D
 {

@@ -1,12 +1,10 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraWaitForm;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.AppCore;
-using MiteVex.LaserTools.Commands.Shaper3D;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Selection;

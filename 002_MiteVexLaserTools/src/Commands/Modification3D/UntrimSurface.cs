@@ -6,7 +6,6 @@ using MiteVex.LaserTools.Core.UI;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using MiteVex.LaserTools.AppCore;
-using MiteVex.LaserTools.AppCore.UserControls.SideControls;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Resources;
 

@@ -10,13 +10,9 @@ using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Settings;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
-using MiteVex.LaserTools.Core.Visualisation;
-using MiteVex.LaserTools.Math;
 using MiteVex.LaserTools.ProfileScanner;
-using MiteVex.LaserTools.ProfileScanner.LJX8000;
 using MiteVex.LaserTools.TrumpfOpcUa;
 using MiteVex.LaserTools.UserControls.SideControls;
-using MiteVex.LaserTools.Utility;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -32,17 +28,11 @@ using devDept.Eyeshot.Triangulation;
 using devDept.Geometry;
 using devDept.Graphics;
 using MiteVex.LaserTools.CAD;
-using MiteVex.LaserTools.CAD.Conversions;
-using MiteVex.LaserTools.CAD.Conversions.Export;
-using MiteVex.LaserTools.CAD.Primitives;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.Kinematics;
-using MiteVex.LaserTools.Core.Visualisations;
 using MiteVex.LaserTools.CAM.Toolpath;
 using Point2D = devDept.Geometry.Point2D;
 using Line = devDept.Eyeshot.Entities.Line;
-using MiteVex.LaserTools.Rhino3DM.Conversions;
-using MiteVex.LaserTools.Core.Entities.Geometrys;
 
 #endregion
 

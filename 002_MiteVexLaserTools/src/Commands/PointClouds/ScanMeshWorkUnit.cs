@@ -1,6 +1,5 @@
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.CAM.Kinematics;
-using MiteVex.LaserTools.CAM.Motions;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.ProfileScanner;
 

@@ -6,7 +6,6 @@ namespace MiteVex.LaserTools.Commands.Primitives
     using System.Windows.Forms;
     using devDept.Eyeshot;
     using devDept.Eyeshot.Control;
-    using devDept.Eyeshot.Control.ObjectManipulator;
     using devDept.Eyeshot.Entities;
     using devDept.Geometry;
     using MiteVex.LaserTools.AppCore;

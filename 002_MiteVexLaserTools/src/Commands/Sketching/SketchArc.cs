@@ -7,7 +7,6 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
-using MiteVex.LaserTools.AppCore.Util;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;

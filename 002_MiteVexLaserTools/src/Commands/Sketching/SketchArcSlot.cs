@@ -12,7 +12,6 @@ using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.AppCore;
-using MiteVex.LaserTools.AppCore.Util;
 using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 using MiteVex.LaserTools.Resources;
 using System.Windows.Forms;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
-using MiteVex.LaserTools.AppCore.Util;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Selection;

@@ -15,10 +15,7 @@ using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.CAD.UI.Selection;
 using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
-using MiteVex.LaserTools.AppCore.UserControls.OnScreen;
 using MiteVex.LaserTools.Resources;
-using MiteVex.LaserTools.Serialization;
-using MiteVex.LaserTools.UserControls.Helpers;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.UserControls.OnScreen;
 

@@ -7,7 +7,6 @@ using devDept.Geometry;
 using devDept.Geometry.ConstraintSolver;
 using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 using MiteVex.LaserTools.CAD.Commands;
-using MiteVex.LaserTools.CAD.Undo;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;

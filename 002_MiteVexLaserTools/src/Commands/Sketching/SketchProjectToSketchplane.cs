@@ -6,9 +6,7 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using devDept.Geometry.ConstraintSolver;
 using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
-using MiteVex.LaserTools.AppCore.Util;
 using MiteVex.LaserTools.CAD.Commands;
-using MiteVex.LaserTools.CAD.Entities;
 
 
 using MiteVex.LaserTools.Core.Commands;

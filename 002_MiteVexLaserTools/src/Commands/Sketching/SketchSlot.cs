@@ -8,13 +8,9 @@ using devDept.Eyeshot.Translators;
 using devDept.Geometry;
 using devDept.Geometry.ConstraintSolver;
 using MiteVex.LaserTools.AppCore;
-using MiteVex.LaserTools.AppCore.Util;
 using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 using MiteVex.LaserTools.CAD.Commands;
-using MiteVex.LaserTools.CAD.Entities;
-using MiteVex.LaserTools.Commands.Sketching.Model;
 
-using MiteVex.LaserTools.CAD.Undo;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.Selection;

@@ -6,7 +6,6 @@ using devDept.Eyeshot.Entities;
 using devDept.Eyeshot.Control;
 using devDept.Geometry;
 using MiteVex.LaserTools.AppCore;
-using MiteVex.LaserTools.AppCore.Util;
 using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;

@@ -1,9 +1,6 @@
 using MiteVex.LaserTools.Core.Commands;
-using MiteVex.LaserTools.Core.Tessellation;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.Util;
-using MiteVex.LaserTools.Resources.Extensions;
-using MiteVex.LaserTools.Resources.Resources;
 using System.Windows.Forms;
 
 namespace MiteVex.LaserTools.Commands.Tests

@@ -7,12 +7,10 @@ using System.Windows.Forms;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.Selection;
-using MiteVex.LaserTools.CAD.Selection;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.UserControls.SideControls;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.UserControls.ContextMenus;
-using MiteVex.LaserTools.AppCore.UserControls.SideControls;
 using MiteVex.LaserTools.Commands.Transform;
 using MiteVex.LaserTools.Core.Geometry.CM2;
 

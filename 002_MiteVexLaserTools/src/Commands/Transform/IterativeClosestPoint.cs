@@ -6,7 +6,6 @@ using MiteVex.LaserTools.UserControls.SideControls;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.UserControls.ContextMenus;
-using MiteVex.LaserTools.Core.MessageService;
 using MiteVex.LaserTools.Core.Conversions;
 
 using devDept.Eyeshot;

@@ -4,7 +4,6 @@ using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
-using MiteVex.LaserTools.Interface.DI;
 using MiteVex.LaserTools.Resources;
 using MiteVex.LaserTools.UserControls;
 using MiteVex.LaserTools.UserControls.SideControls;

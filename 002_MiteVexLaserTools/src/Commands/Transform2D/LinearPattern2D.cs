@@ -9,7 +9,6 @@ namespace MiteVex.LaserTools.Commands.Transform2D
 	using MiteVex.LaserTools.Core.Entities;
 	using MiteVex.LaserTools.Core.UI;
 	using MiteVex.LaserTools.Core.UI.CommandUI;
-	using MiteVex.LaserTools.CAD.Geometry.Raw;
 	using MiteVex.LaserTools.UserControls.OnScreen;
 	using Serilog;
 	using System;

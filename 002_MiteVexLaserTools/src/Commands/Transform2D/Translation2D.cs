@@ -10,7 +10,6 @@ namespace MiteVex.LaserTools.Commands.Transform2D
 	using System.Windows.Forms;
 	using Control=System.Windows.Forms.Control;
 	using Entity = devDept.Eyeshot.Entities.Entity;
-	using MiteVex.LaserTools.CAD.Geometry.Raw;
 	using MiteVex.LaserTools.Core.Entities;
 
 	/// <summary>

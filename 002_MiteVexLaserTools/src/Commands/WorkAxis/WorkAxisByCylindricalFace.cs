@@ -10,7 +10,6 @@ using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Features.References;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
-using MiteVex.LaserTools.AppCore.UserControls.SideControls;
 using MiteVex.LaserTools.UserControls.ContextMenus;
 using MiteVex.LaserTools.Resources;
 

@@ -1,17 +1,12 @@
 using MiteVex.LaserTools.AppCore;
-using MiteVex.LaserTools.AppCore.UserControls.SideControls;
-using MiteVex.LaserTools.Commands.Geometry3D.Creation;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
-using MiteVex.LaserTools.Core.Documents;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.Symbols;
 using MiteVex.LaserTools.Core.UI;
-using MiteVex.LaserTools.Core.UI.History;
 using MiteVex.LaserTools.Core.Util;
-using MiteVex.LaserTools.Core.Util.DCEUtil;
 using MiteVex.LaserTools.Resources;
 using MiteVex.LaserTools.UserControls.ContextMenus;
 using devDept.Eyeshot;

@@ -1,10 +1,8 @@
 using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
-using MiteVex.LaserTools.Core.Documents;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Features.References;
-using MiteVex.LaserTools.Core.Features.Sketch;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.Symbols;

@@ -2,7 +2,6 @@ using System.Linq;
 using System.Windows.Forms;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
-using devDept.Eyeshot.Control.ObjectManipulator;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.AppCore;

@@ -14,8 +14,6 @@ using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Interfaces;
-using MiteVex.LaserTools.Core.Motion;
-using MiteVex.LaserTools.Core.Primitves;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.Util;

@@ -6,7 +6,6 @@ using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Core.Util;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Entities.Brep;
 using devDept.Geometry;
 using System;
 using System.Collections.Generic;

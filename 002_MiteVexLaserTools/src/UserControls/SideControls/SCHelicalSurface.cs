@@ -1,4 +1,3 @@
-using DevExpress.Data.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraLayout;
-using MiteVex.LaserTools.AppCore.Bases;
 using MiteVex.LaserTools.Commands.WorkAxis;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI;

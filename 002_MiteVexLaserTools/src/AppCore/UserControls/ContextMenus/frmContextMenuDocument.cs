@@ -5,13 +5,9 @@ using System.Windows.Forms;
 
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.UI;
-using MiteVex.LaserTools.Core.ShapeEditor;
 using MiteVex.LaserTools.AppCore;
 
-using MiteVex.LaserTools.CAM.FileConversion;
-using MiteVex.LaserTools.Core.UI.PowerTips;
 
-using MiteVex.LaserTools.ExportPathStartWizard;
 
 namespace MiteVex.LaserTools.AppCore.UserControls.ContextMenus
 {

@@ -9,7 +9,6 @@ using devDept.Geometry;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Serializer;
 #endregion
 
 #region APPCORE DIRECTIVES
@@ -18,11 +17,9 @@ using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 
 #region CORE DIRECTIVES
 using MiteVex.LaserTools.Core;
-using MiteVex.LaserTools.Core.BaseObjects;
 using MiteVex.LaserTools.Core.Collections;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.Geometry;
-using MiteVex.LaserTools.Core.Helpers;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
@@ -32,16 +29,6 @@ using MouseEventArgs = System.Windows.Forms.MouseEventArgs;
 #endregion
 
 #region CAD DIRECTIVES
-using MiteVex.LaserTools.CAD.Constraints;
-using MiteVex.LaserTools.CAD.Constraints.ConstraintEvents;
-using MiteVex.LaserTools.CAD.Constraints.Relations;
-using MiteVex.LaserTools.CAD.Constraints.Snapping;
-using MiteVex.LaserTools.CAD.Constraints.Snapping.Snappers;
-using MiteVex.LaserTools.CAD.Constraints.Utilities;
-using MiteVex.LaserTools.CAD.DataModel;
-using MiteVex.LaserTools.CAD.Enumerations;
-using MiteVex.LaserTools.CAD.Sketching;
-using MiteVex.LaserTools.CAD.DataModel.Collections;
 using MiteVex.LaserTools.CAD.Commands;
 #endregion
 using SelectionMode = MiteVex.LaserTools.CAD.Enumerations.SelectionMode;

@@ -1,5 +1,4 @@
 using MiteVex.LaserTools.CAD.Commands;
-using MiteVex.LaserTools.Commands.Core.UI.Control;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Collections;
 using MiteVex.LaserTools.Core.Selection;

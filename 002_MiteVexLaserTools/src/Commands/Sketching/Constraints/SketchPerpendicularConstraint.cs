@@ -1,5 +1,4 @@
 using MiteVex.LaserTools.CAD.Commands;
-using MiteVex.LaserTools.Commands.Core.UI.Control;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Collections;
 using MiteVex.LaserTools.Core.Selection;
@@ -8,7 +7,6 @@ using MiteVex.LaserTools.Resources;
 using System;
 using System.Collections.Generic;
 using devDept.Eyeshot.Entities;
-using MiteVex.LaserTools.CAD.Sketching;
 
 namespace MiteVex.LaserTools.Commands.Sketching.Constraints
 {
