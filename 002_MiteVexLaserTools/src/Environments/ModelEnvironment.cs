@@ -6,7 +6,6 @@ using MiteVex.LaserTools.AppCore.Environments;
 using MiteVex.LaserTools.Core;
 using DevExpress.XtraBars;
 using System.Reflection;
-using OCCTRep = MiteVex.LaserTools.DataRepresentation.OCCT;
 using MiteVex.LaserTools.CAD.UI;
 using MiteVex.LaserTools.Commands;
 using MiteVex.LaserTools.Commands.Meshes;

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.AppCore;
+using MiteVex.LaserTools.UserControls.ContextMenus;
 
 
 
