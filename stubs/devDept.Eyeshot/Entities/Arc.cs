@@ -18,6 +18,8 @@ namespace devDept.Eyeshot.Entities
 
         public Arc(Point3D center, double radius, double startAngle, double endAngle) : this(Plane.XY, center, radius, startAngle, endAngle) { }
 
+        public Arc(double x, double y, double z, double radius, double startAngle, double endAngle) : this(new Point3D(x, y, z), radius, startAngle, endAngle) { }
+
         /// <summary>In <paramref name="plane"/>, centred at <paramref name="center"/>, from <paramref name="start"/> counter-clockwise to <paramref name="end"/>.</summary>
         public Arc(Plane plane, Point3D center, Point3D start, Point3D end) : base(plane, center, center.DistanceTo(start))
         {
@@ -30,14 +32,8 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Through three points: from <paramref name="first"/> by <paramref name="second"/> to <paramref name="third"/>.</summary>
         public Arc(Point3D first, Point3D second, Point3D third) : this(new Plane(first, second, third), CircumCenter(first, second, third), first, third) { }
 
-        static Point3D CircumCenter(Point3D a, Point3D b, Point3D c)
-        {
-            Vector3D ab = b - a, ac = c - a;
-            var n = Vector3D.Cross(ab, ac);
-            double d = 2 * Vector3D.Dot(n, n);
-            var toCenter = (Vector3D.Cross(n, ab) * ac.LengthSquared + Vector3D.Cross(ac, n) * ab.LengthSquared) / d;
-            return a + toCenter;
-        }
+        /// <summary>Through three points as above; the flag is taken and the arc runs from <paramref name="first"/> by <paramref name="second"/> to <paramref name="third"/> either way.</summary>
+        public Arc(Point3D first, Point3D second, Point3D third, bool flag) : this(first, second, third) { }
 
         public double StartAngle => _start;
         public double EndAngle => _end;

@@ -153,8 +153,18 @@ namespace devDept.Eyeshot.Entities
                     first = new Line(new Point3D(ln.StartPoint), p);
                     second = new Line(new Point3D(p), new Point3D(ln.EndPoint));
                     return true;
+                case Curve c:
+                    bool ok = c.SplitAt(t, out var ca, out var cb);
+                    first = ca; second = cb;
+                    return ok;
+                default:
+                    // Other curves are split in their NURBS form, at the parameter of the same point.
+                    var nurbs = curve.GetNurbsForm();
+                    nurbs.ClosestPointTo(curve.PointAt(t), out double tn);
+                    bool ok2 = nurbs.SplitAt(tn, out var na, out var nb);
+                    first = na; second = nb;
+                    return ok2;
             }
-            return false;
         }
 
         /// <summary>Whether the closed polyline runs clockwise seen against the plane's normal.</summary>

@@ -7,7 +7,7 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Entities
 {
     [Serializable]
-    public class Mesh : Entity
+    public partial class Mesh : Entity
     {
         /// <summary>What a mesh carries besides vertices and triangles (normals for smooth ones, colours for multicolour ones).</summary>
         public enum natureType
@@ -20,7 +20,11 @@ namespace devDept.Eyeshot.Entities
             MulticolorSmooth,
             SmoothPlain,
             SmoothWireframe,
-            Textured
+            Textured,
+            Basic,
+            Flat,
+            FlatWire,
+            FlatWireShaded
         }
 
         public override Point3D[] Vertices { get; set; } = new Point3D[0];
@@ -32,6 +36,21 @@ namespace devDept.Eyeshot.Entities
         public System.Drawing.PointF[] TextureCoords { get; set; }
 
         public void ApplyMaterial(string materialName) { MaterialName = materialName; }
+        /// <summary>Gives the mesh the material; the mapping is kept (the plain renderer maps no texture).</summary>
+        public void ApplyMaterial(string materialName, textureMappingType mapping) { MaterialName = materialName; TextureMapping = mapping; }
+        /// <summary>As above, with the texture's scale along U and V (kept).</summary>
+        public void ApplyMaterial(string materialName, textureMappingType mapping, double scaleU, double scaleV)
+        {
+            ApplyMaterial(materialName, mapping);
+            TextureScaleU = scaleU;
+            TextureScaleV = scaleV;
+        }
+        public double TextureScaleU { get; set; } = 1;
+        public double TextureScaleV { get; set; } = 1;
+
+        /// <summary>Prepares the edges to draw; the stand-in works Edges out from the triangles whenever it is read, so there is nothing to keep.</summary>
+        public void ComputeEdges() { }
+        public textureMappingType TextureMapping { get; set; }
 
         public void RemoveMaterial()
         {
@@ -75,6 +94,14 @@ namespace devDept.Eyeshot.Entities
         public Mesh() { }
         public Mesh(natureType nature) { MeshNature = nature; }
 
+        /// <summary>A mesh with room for the given numbers of vertices and triangles (all unset).</summary>
+        public Mesh(int vertexCount, int triangleCount, natureType nature)
+        {
+            Vertices = new Point3D[vertexCount];
+            Triangles = new IndexTriangle[triangleCount];
+            MeshNature = nature;
+        }
+
         public Mesh(IList<Point3D> vertices, IList<IndexTriangle> triangles)
         {
             Vertices = vertices.ToArray();
@@ -91,6 +118,8 @@ namespace devDept.Eyeshot.Entities
 
         protected override IEnumerable<Point3D> GetBoxPoints() => Vertices;
 
+        public override devDept.Serialization.EntitySurrogate ConvertToSurrogate() => new devDept.Serialization.MeshSurrogate(this);
+
         public override object Clone() => CopyAttributesTo(new Mesh(MeshNature)
         {
             Vertices = Vertices.Select(v => (Point3D)v.Clone()).ToArray(),
@@ -99,7 +128,7 @@ namespace devDept.Eyeshot.Entities
         });
     
         /// <summary>The triangles the segment passes through, nearest to its start first (the mesh placed by trans, when given).</summary>
-        public HitTriangle[] FindClosestTriangle(Transformation trans, Segment3D seg)
+        public List<HitTriangle> FindClosestTriangle(Transformation trans, Segment3D seg)
         {
             var hits = new List<HitTriangle>();
             var d = seg.P1 - seg.P0;
@@ -123,7 +152,7 @@ namespace devDept.Eyeshot.Entities
                 if (s < 0 || s > 1) continue;
                 hits.Add(new HitTriangle(this, i, seg.P0 + d * s));
             }
-            return hits.OrderBy(h => h.IntersectionPoint.DistanceTo(seg.P0)).ToArray();
+            return hits.OrderBy(h => h.IntersectionPoint.DistanceTo(seg.P0)).ToList();
         }
 
         /// <summary>Which edges of the triangles are drawn.</summary>
