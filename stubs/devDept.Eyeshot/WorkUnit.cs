@@ -69,8 +69,6 @@ namespace devDept
             public bool Continuous { get; }
         }
 
-        /// <summary>Runs the work on the calling thread.</summary>
-        public void DoWork() { DoWork(null, null); }
 
         public virtual void WorkCompleted(object environment) { }
         public virtual void WorkFailed(object environment) { }
