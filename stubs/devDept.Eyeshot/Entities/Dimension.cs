@@ -25,6 +25,9 @@ namespace devDept.Eyeshot.Entities
         public string TextPrefix { get; set; } = "";
         public string TextSuffix { get; set; } = "";
 
+        /// <summary>The measured value the dimension shows.</summary>
+        public double Distance { get; set; }
+
         protected override IEnumerable<Point3D> GetBoxPoints() => Vertices;
 
         /// <summary>The dimension's lines: the polyline through its points (its text is not built here).</summary>
