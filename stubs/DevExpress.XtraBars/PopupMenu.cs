@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public class PopupMenu : Component
+    public class PopupMenu : Component, ISupportInitialize
     {
         private ContextMenuStrip m_Menu;
 
@@ -28,6 +28,15 @@ namespace DevExpress.XtraBars
         }
 
         public event CancelEventHandler BeforePopup;
+
+        // The designer code brackets its settings with these; the menu takes each setting at once.
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
 
         public BarManager Manager { get; set; }
 

@@ -132,12 +132,14 @@ namespace MiteVex.LaserTools.Core.UI.CommandUI
             this.m_BBIOK.Caption = "OK";
             this.m_BBIOK.Id = 1;
             this.m_BBIOK.Name = "m_BBIOK";
+            this.m_BBIOK.ItemClick += this.m_ButtonItemOK_Click;
             // 
             // m_BBICancel
             // 
             this.m_BBICancel.Caption = "Cancel";
             this.m_BBICancel.Id = 2;
             this.m_BBICancel.Name = "m_BBICancel";
+            this.m_BBICancel.ItemClick += this.m_ButtonItemCancel_Click;
             // 
             // UserControlBaseUICommand
             // 

@@ -59,6 +59,8 @@ namespace MiteVex.LaserTools.Core.UI.CommandUI
                 // raising CommandStart into this control and keep the control alive.
                 UnregisterCommandEvents();
                 m_Command = value;
+                // The OK and Cancel buttons of the base panel act on the base's Command.
+                base.Command = value;
                 // Buttons are synced before handlers are attached, so they show the new viewport's
                 // snap mode even if the command never starts.
                 SetSnapButtonStates();
