@@ -69,7 +69,6 @@ namespace devDept
             public bool Continuous { get; }
         }
 
-
         public virtual void WorkCompleted(object environment) { }
         public virtual void WorkFailed(object environment) { }
         public virtual void WorkCancelled(object environment) { }
