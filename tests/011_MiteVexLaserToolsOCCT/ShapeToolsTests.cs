@@ -8,6 +8,7 @@ using MiteVex.LaserTools.Meshing;
 using MiteVex.LaserTools.OCCT.EntityAdapters;
 using MiteVex.LaserTools.OCCT.Extensions;
 using MiteVex.LaserTools.OCCT.ShapeTools;
+using MiteVex.LaserTools.OCCT.Util;
 using OCC.BOPAlgo;
 using OCC.Bnd;
 using OCC.BRepBndLib;
@@ -18,6 +19,7 @@ using OCC.BRepPrimAPI;
 using OCC.GeomAbs;
 using OCC.gp;
 using OCC.IFSelect;
+using OCC.Message;
 using OCC.STEPControl;
 using OCC.TopoDS;
 using Xunit;
@@ -289,6 +291,25 @@ namespace Tests.OCCT
             Assert.Single(repaired.GetAllShells());
             Assert.Equal(12, distinctEdges(repaired));
             Assert.Equal(1.0, Volume(repaired), 6);
+        }
+
+        // The kernel's shared messenger: every printer it holds takes the level set.
+        [Fact]
+        public void DefaultMessageGravityReachesEveryPrinter()
+        {
+            var printers = Message.DefaultMessenger().Printers().ToList();
+            var before = printers.Select(p => p.GetTraceLevel()).ToList();
+            try
+            {
+                OCCUtil.SetDefaultMessageGravitiy(Message_Gravity.Message_Fail);
+
+                Assert.NotEmpty(printers);
+                Assert.All(Message.DefaultMessenger().Printers(), p => Assert.Equal(Message_Gravity.Message_Fail, p.GetTraceLevel()));
+            }
+            finally
+            {
+                for (int i = 0; i < printers.Count; i++) printers[i].SetTraceLevel(before[i]);
+            }
         }
 
         private class Tolerance : System.Collections.Generic.IEqualityComparer<double>
