@@ -1,6 +1,7 @@
 // Stand-in for devDept Eyeshot's Dimension: a dimension annotation entity (its text and lines are not built here).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using devDept.Geometry;
 
 namespace devDept.Eyeshot.Entities
@@ -10,10 +11,26 @@ namespace devDept.Eyeshot.Entities
     {
         public Dimension() { Vertices = new Point3D[0]; }
         public Dimension(IList<Point3D> vertices) { Vertices = new List<Point3D>(vertices).ToArray(); }
+        /// <summary>A dimension in <paramref name="plane"/> on its definition points, with its text height.</summary>
+        protected Dimension(Plane plane, IList<Point3D> definitionPoints, double textHeight) : this(definitionPoints)
+        {
+            Plane = plane;
+            TextHeight = textHeight;
+        }
+
+        public Plane Plane { get; set; } = Plane.XY;
+        public double TextHeight { get; set; }
+        public arrowheadType LeftArrowhead { get; set; }
+        public arrowheadType RightArrowhead { get; set; }
+        public string TextPrefix { get; set; } = "";
+        public string TextSuffix { get; set; } = "";
 
         /// <summary>The measured value the dimension shows.</summary>
         public double Distance { get; set; }
 
         protected override IEnumerable<Point3D> GetBoxPoints() => Vertices;
+
+        /// <summary>The dimension's lines: the polyline through its points (its text is not built here).</summary>
+        public ICurve[] ConvertToCurves(object workspace) => Vertices.Length < 2 ? new ICurve[0] : new ICurve[] { new LinearPath(Vertices.Select(v => new Point3D(v))) };
     }
 }
