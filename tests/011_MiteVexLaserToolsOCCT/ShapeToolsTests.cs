@@ -113,22 +113,38 @@ namespace Tests.OCCT
             finally { File.Delete(notStep); }
         }
 
-        // An Eyeshot mesh of a 1 x 2 x 3 box, 12 triangles facing out, becomes one closed shell.
+        // A 1 x 2 x 3 box as 8 corners and 12 triangles facing out.
+        private static readonly double[][] BoxCorners = { new double[] { 0, 0, 0 }, new double[] { 1, 0, 0 }, new double[] { 1, 2, 0 }, new double[] { 0, 2, 0 },
+                                                          new double[] { 0, 0, 3 }, new double[] { 1, 0, 3 }, new double[] { 1, 2, 3 }, new double[] { 0, 2, 3 } };
+        private static readonly int[][] BoxTriangles = new[] { new[] { 0, 3, 2, 1 }, new[] { 4, 5, 6, 7 }, new[] { 0, 1, 5, 4 }, new[] { 1, 2, 6, 5 }, new[] { 2, 3, 7, 6 }, new[] { 3, 0, 4, 7 } }
+            .SelectMany(q => new[] { new[] { q[0], q[1], q[2] }, new[] { q[0], q[2], q[3] } }).ToArray();
+
+        // Sewn: 12 triangles sharing each of their 18 edges with a neighbour, closing around volume 6.
+        private static void AssertClosedBoxShell(TopoDS_Shape shell)
+        {
+            Assert.Equal(12, shell.GetAllFaces().Count);
+            var edges = shell.GetAllEdges();
+            Assert.Equal(18, edges.Where((e, i) => !edges.Take(i).Any(before => before.IsSame(e))).Count());
+            Assert.Equal(6.0, Volume(shell), 6);
+        }
+
         [Fact]
         public void EyeshotMeshBecomesASewnClosedShell()
         {
-            var v = new[] { new Point3D(0, 0, 0), new Point3D(1, 0, 0), new Point3D(1, 2, 0), new Point3D(0, 2, 0),
-                            new Point3D(0, 0, 3), new Point3D(1, 0, 3), new Point3D(1, 2, 3), new Point3D(0, 2, 3) };
-            int[][] quads = { new[] { 0, 3, 2, 1 }, new[] { 4, 5, 6, 7 }, new[] { 0, 1, 5, 4 }, new[] { 1, 2, 6, 5 }, new[] { 2, 3, 7, 6 }, new[] { 3, 0, 4, 7 } };
-            var triangles = quads.SelectMany(q => new[] { new IndexTriangle(q[0], q[1], q[2]), new IndexTriangle(q[0], q[2], q[3]) }).ToArray();
+            var mesh = new Mesh(BoxCorners.Select(c => new Point3D(c[0], c[1], c[2])).ToArray(), BoxTriangles.Select(t => new IndexTriangle(t[0], t[1], t[2])).ToArray());
 
-            var shell = new Mesh(v, triangles).ToOccMesh(true);
+            AssertClosedBoxShell(mesh.ToOccMesh(true));
+        }
 
-            Assert.Equal(12, shell.GetAllFaces().Count);
-            var edges = shell.GetAllEdges();
-            // Sewn: each of the 18 edges is shared by its two triangles.
-            Assert.Equal(18, edges.Where((e, i) => !edges.Take(i).Any(before => before.IsSame(e))).Count());
-            Assert.Equal(6.0, Volume(shell), 6);
+        // The g3 mesh overload (the CAM layers' route), whose vertex tolerances come from edge lengths.
+        [Fact]
+        public void G3MeshBecomesASewnClosedShell()
+        {
+            var mesh = new g3.DMesh3();
+            foreach (var c in BoxCorners) mesh.AppendVertex(new g3.Vector3d(c[0], c[1], c[2]));
+            foreach (var t in BoxTriangles) mesh.AppendTriangle(t[0], t[1], t[2]);
+
+            AssertClosedBoxShell(mesh.ToOccMesh(sewMesh: true));
         }
 
         private static double[] Bounds(TopoDS_Shape shape)
