@@ -630,7 +630,7 @@ namespace MiteVex.LaserTools.CAD.Actions
             else if (selectionMode == SelectionMode.Curve)
             {
                 // first try picking sketch points
-                model.Viewport.SelectionFilterMode = MiteVex.LaserTools.Core.Enumerations.selectionFilterActionType.SketchCurve.ToEyeshot();
+                model.Viewport.SelectionFilterMode = devDept.Eyeshot.selectionFilterType.SketchCurve;
                 // Sketch curves are tried before general curve entities.
                 var sketchPoint = (model.Viewport as Workspace).GetItemUnderMouseCursor(mouseLoc, true);
                 if (sketchPoint != null)
