@@ -10,7 +10,9 @@ namespace Tests.LaserTools
 {
     // The licence check of the program's start (LicensingProcess, which Program.Main calls after
     // settings, splash and logging): no licence exists here and none is made, so both ways of
-    // licensing refuse and the start ends.
+    // licensing refuse and the start ends. The tests that answer modal windows run one after
+    // another (one collection), so none answers another's window.
+    [Collection("Modal dialogs")]
     public class StartLicenceCheckTests
     {
         private static readonly Type s_Process = Type.GetType("MiteVex.LaserTools.LicensingProcess, MiteVex.LaserTools", true);

@@ -9,6 +9,7 @@ namespace Tests.Settings
 {
     // The settings file in the user's folder: what is saved comes back, and a file that cannot be
     // read gives defaults after the user is told (the message box is closed by the test).
+    [Collection("Modal dialogs")]
     public class SettingsFileTests
     {
         private static void WithSettingsFile(Action test)
