@@ -188,7 +188,7 @@ namespace MiteVex.LaserTools.Core
         }
 
 
-        public static void DrawBox(Design viewport, Transformation t, System.Drawing.Color color, bool xor = false)
+        public static void DrawBox(this Design viewport, Transformation t, System.Drawing.Color color, bool xor = false)
         {
             Point3D[] p =
               {
@@ -551,7 +551,7 @@ namespace MiteVex.LaserTools.Core
             viewport.RenderContext.SetColorWireframe(clr, true);
         }
 
-        public static void DrawHighlight(Design viewport, ICurve curve, int subdivisions, System.Drawing.Color color, int lineThickness = 2, bool xor = false)
+        public static void DrawHighlight(this Design viewport, ICurve curve, int subdivisions, System.Drawing.Color color, int lineThickness = 2, bool xor = false)
         {
             if (curve == null)
             {
@@ -574,7 +574,7 @@ namespace MiteVex.LaserTools.Core
 
         }
 
-        public static void DrawHighlight(Design viewport, Transformation transform, ICurve curve, int subdivisions, System.Drawing.Color color, int lineThickness = 2, bool xor = false)
+        public static void DrawHighlight(this Design viewport, Transformation transform, ICurve curve, int subdivisions, System.Drawing.Color color, int lineThickness = 2, bool xor = false)
         {
 
             // Any exception raised while tessellating, transforming or drawing is discarded here,
