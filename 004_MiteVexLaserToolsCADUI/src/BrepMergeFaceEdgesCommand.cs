@@ -21,6 +21,7 @@ using devDept.Eyeshot.Entities;
 using devDept.Eyeshot.Labels;
 using devDept.Geometry;
 using devDept.Graphics;
+using MiteVex.LaserTools.Core.UI;
 using Line = devDept.Eyeshot.Entities.Line;
 using Point = System.Drawing.Point;
 

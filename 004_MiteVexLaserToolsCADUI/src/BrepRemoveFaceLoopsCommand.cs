@@ -21,6 +21,7 @@ using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.Resources;
 using DevExpress.Utils.Extensions;
+using MiteVex.LaserTools.Core.UI;
 
 namespace MiteVex.LaserTools.CAD.UI
 {

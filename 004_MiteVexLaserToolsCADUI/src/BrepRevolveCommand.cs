@@ -18,6 +18,7 @@ namespace MiteVex.LaserTools.CAD.UI
   using System.Collections.Generic;
   using System.Linq;
   using System.Windows.Forms;
+  using MiteVex.LaserTools.Core.UI;
 
   /// <summary>
   /// CAD revolve command.

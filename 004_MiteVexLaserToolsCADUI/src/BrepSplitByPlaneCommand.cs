@@ -19,6 +19,7 @@ using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Resources;
 using System;
 using System.Linq;
+using MiteVex.LaserTools.CAD.Commands;
 
 namespace MiteVex.LaserTools.CAD.UI
 {

@@ -12,6 +12,7 @@ using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.Resources;
+using MiteVex.LaserTools.Core.UI;
 
 namespace MiteVex.LaserTools.CAD.UI
 {

@@ -15,6 +15,7 @@ using MiteVex.LaserTools.CAD.Components;
 using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 using devDept.Geometry;
 using devDept.Eyeshot.Entities;
+using MiteVex.LaserTools.CAD.Commands;
 
 namespace MiteVex.LaserTools.CAD.UI
 {
