@@ -1712,6 +1712,12 @@ namespace MiteVex.LaserTools.Resources {
             }
         }
         
+        public static string sCAMToolFileFilter {
+            get {
+                return ResourceManager.GetString("sCAMToolFileFilter", resourceCulture);
+            }
+        }
+        
         public static string sCldFileFilter {
             get {
                 return ResourceManager.GetString("sCldFileFilter", resourceCulture);
