@@ -25,6 +25,10 @@ namespace devDept.Geometry
         }
 
         public Vector3D AsVector => new Vector3D(X, Y, Z);
+        /// <summary>The coordinates as { X, Y, Z }.</summary>
+        public double[] ToArray() => new[] { X, Y, Z };
+        /// <summary>Signed distance to the plane (positive on the side its normal points to).</summary>
+        public double DistanceTo(Plane plane) => plane.DistanceTo(this);
 
         public double DistanceTo(Point3D p) => Math.Sqrt(DistanceSquared(this, p));
 
@@ -48,6 +52,8 @@ namespace devDept.Geometry
         public Point2D ToPoint2D() => new Point2D(X, Y);
 
         public virtual object Clone() => new Point3D(X, Y, Z);
+        /// <summary>A copy of this point as a plain Point3D.</summary>
+        public Point3D Copy() => new Point3D(X, Y, Z);
 
         public virtual bool Equals(Point3D p) => p is object && p.X == X && p.Y == Y && p.Z == Z;
         public override bool Equals(object obj) => obj is Point3D p && Equals(p);

@@ -49,7 +49,7 @@ namespace MiteVex.LaserTools.Core.Commands
         /// Handlers are attached here, once per instance, so restarting the same command object
         /// does not stack them.
         /// </summary>
-        public ACommand(bool reqAccept, bool allowCancel, bool autoRestartDefault, string dispName, string intName, string cmdLineName, string statusBarText)
+        public ACommand(bool reqAccept, bool allowCancel, bool autoRestartDefault, string dispName, string intName, string cmdLineName = "", string statusBarText = "")
         {
             this.CommandFinish += this.ACommand_CommandFinish;
             this.CommandCancel += this.ACommand_CommandCancel;
@@ -408,7 +408,7 @@ namespace MiteVex.LaserTools.Core.Commands
         /// <summary>
         /// Tears down preview, snapping, selection and event hooks; shared by accept and cancel.
         /// </summary>
-        private void Cleanup()
+        protected void Cleanup()
         {
             m_SnapPoints?.Cleanup();
             m_SnapPoints = null;

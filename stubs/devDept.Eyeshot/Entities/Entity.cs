@@ -7,16 +7,27 @@ using devDept.Graphics;
 namespace devDept.Eyeshot.Entities
 {
     [Serializable]
-    public abstract class Entity : ICloneable, ISelectableItem, IDisposable
+    public abstract partial class Entity : ICloneable, ISelectableItem, IDisposable
     {
         public Color Color { get; set; } = Color.Black;
         public colorMethodType ColorMethod { get; set; } = colorMethodType.byLayer;
         public string LayerName { get; set; } = "Default";
         public object EntityData { get; set; }
+        /// <summary>Index of the group the entity belongs to; -1 for none.</summary>
+        public int GroupIndex { get; set; } = -1;
+
+        /// <summary>Visible when the entity and every block reference it is reached through are visible.</summary>
+        public bool GetVisibility(System.Collections.Generic.IEnumerable<BlockReference> parents)
+        {
+            if (!Visible) return false;
+            if (parents != null) foreach (var p in parents) if (!p.Visible) return false;
+            return true;
+        }
         public bool Visible { get; set; } = true;
         public bool Selected { get; set; }
         public float LineWeight { get; set; } = 1;
         public colorMethodType LineWeightMethod { get; set; } = colorMethodType.byLayer;
+        public colorMethodType LineTypeMethod { get; set; } = colorMethodType.byLayer;
         public string MaterialName { get; set; }
 
         /// <summary>Corners of the axis-aligned box around the entity; set by Regen.</summary>
@@ -54,6 +65,8 @@ namespace devDept.Eyeshot.Entities
         public void Scale(double factor) => TransformBy(new Scaling(factor));
         public void Scale(Point3D center, double factor) => TransformBy(new Scaling(center, factor));
         public void Scale(double sx, double sy, double sz) => TransformBy(new Scaling(sx, sy, sz));
+        /// <summary>Scales about the origin by the vector's components along X, Y and Z.</summary>
+        public void Scale(Vector3D factors) => TransformBy(new Scaling(factors.X, factors.Y, factors.Z));
 
         /// <summary>A copy: the derived entity copies its geometry, this copies the common attributes (a member-wise copy where the entity adds nothing).</summary>
         public virtual object Clone() => CopyAttributesTo((Entity)MemberwiseClone());
@@ -119,6 +132,21 @@ namespace devDept.Eyeshot.Entities
 
         public virtual void UpdateOrientedBoundingBox(TraversalParams data, bool keepCurrent) { }
         public virtual bool IsInFrustum(FrustumParams data, Point3D center, double radius) => true;
+
+        /// <summary>Whether the entity's bounding box (its vertices without one) reaches into the frustum.</summary>
+        public virtual bool IsInFrustum(FrustumParams data)
+        {
+            if (BoxMin != null && BoxMax != null)
+            {
+                var corners = new System.Collections.Generic.List<Point3D>();
+                foreach (double x in new[] { BoxMin.X, BoxMax.X })
+                    foreach (double y in new[] { BoxMin.Y, BoxMax.Y })
+                        foreach (double z in new[] { BoxMin.Z, BoxMax.Z })
+                            corners.Add(new Point3D(x, y, z));
+                return data.MayContain(corners);
+            }
+            return Vertices == null || data.MayContain(Vertices);
+        }
         public virtual void Compile(CompileParams data) { }
         public virtual void Dispose() { }
         public virtual void MoveTo(DrawParams data) { }
