@@ -17,6 +17,17 @@ namespace MiteVex.LaserTools.Core.Entities
     /// </summary>
     public class BrepWithIDs : Brep, IHaveID
     {
+        /// <summary>Which edges of the body are shown: all, only the sharp ones, or none.</summary>
+        public enum EdgeDisplay
+        {
+            All,
+            SharpOnly,
+            None
+        }
+
+        /// <summary>Which edges of the body are shown (kept with the body for its display).</summary>
+        public EdgeDisplay EdgeDisplayMode { get; set; }
+
 		/// <summary>
 		/// Copy constructor used by Clone; the base is given false, and the face and edge ID
 		/// collections are rebuilt over this copy's own Faces and Edges, keyed by the copied body

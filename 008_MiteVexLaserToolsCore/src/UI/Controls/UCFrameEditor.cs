@@ -443,7 +443,7 @@ namespace MiteVex.LaserTools.Core.UI.Controls
 
 
 
-        private void SetTranslationStepSize(object tag)
+        protected void SetTranslationStepSize(object tag)
         {
             // A Tag that is neither a double nor parsable text leaves the increments and button
             // states unchanged.
@@ -497,7 +497,7 @@ namespace MiteVex.LaserTools.Core.UI.Controls
 
         }
 
-        private void SetRotationStepSize(object tag)
+        protected void SetRotationStepSize(object tag)
         {
             double d = double.NaN;
             if (tag is double)
