@@ -97,7 +97,7 @@ public abstract class AModelFeature<T> : AModelFeature where T : AModelFeatureDe
             }
 
             // OnCompute may already have set another status, such as an error, and that status is
-            // kept rather than overwritten with Complete.
+            // kept rather than overwritten with OK.
             if (Status.Status == FeatureStatusEnum.Computing)
                 Status.Status = FeatureStatusEnum.OK;
             Dirty.Value = false; 
