@@ -7,23 +7,22 @@ using devDept.Serialization;
 
 namespace devDept.Eyeshot.Translators
 {
-    public class ReadFile : WorkUnit, IDisposable
+    public class ReadFile : ReadFileAsync, IDisposable
     {
         private readonly Stream m_Stream;
         private readonly bool m_LeaveOpen;
         private readonly contentType m_Content;
 
-        public Entity[] Entities { get; private set; } = new Entity[0];
         public MaterialKeyedCollection Materials { get; private set; } = new MaterialKeyedCollection();
         /// <summary>The blocks read (with their entities).</summary>
         public BlockKeyedCollection Blocks { get; private set; } = new BlockKeyedCollection();
 
         public ReadFile(string fileName, contentType content = contentType.GeometryAndTessellation)
-            : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read), false, content) { }
+            : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read), false, content) { FileName = fileName; }
 
         /// <summary>Reads a document file with the caller's serializer for its own entity types; with headerOnly nothing past the header is read.</summary>
         public ReadFile(string fileName, FileSerializer serializer, bool headerOnly = false)
-            : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read), serializer, headerOnly) { }
+            : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read), serializer, headerOnly) { FileName = fileName; }
 
         public ReadFile(Stream stream, FileSerializer serializer, bool headerOnly = false)
             : this(stream, false, headerOnly ? contentType.Materials : contentType.GeometryAndTessellation)

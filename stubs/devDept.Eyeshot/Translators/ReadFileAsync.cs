@@ -20,8 +20,6 @@ namespace devDept.Eyeshot.Translators
 
         /// <summary>The drawing units the reader can hand the entities over in.</summary>
         public virtual supportedLinearUnitsType SupportedLinearUnitsType => supportedLinearUnitsType.supportsAllUnits;
-
-        public void DoWork() => DoWork(null, null);
     }
 
     public enum supportedLinearUnitsType

@@ -6,7 +6,7 @@ using devDept.Eyeshot.Entities;
 
 namespace devDept.Eyeshot.Translators
 {
-    public class WriteFile : WorkUnit
+    public class WriteFile : WriteFileAsync
     {
         protected readonly WriteFileParams m_Params;
         private readonly string m_FileName;
