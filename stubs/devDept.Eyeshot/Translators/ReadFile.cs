@@ -2,6 +2,7 @@
 using System;
 using System.ComponentModel;
 using System.IO;
+using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Serialization;
 
@@ -16,6 +17,9 @@ namespace devDept.Eyeshot.Translators
         public MaterialKeyedCollection Materials { get; private set; } = new MaterialKeyedCollection();
         /// <summary>The blocks read (with their entities).</summary>
         public BlockKeyedCollection Blocks { get; private set; } = new BlockKeyedCollection();
+
+        /// <summary>The units of the document read; the stand-in's document layout keeps none.</summary>
+        public devDept.Geometry.linearUnitsType Units { get; } = devDept.Geometry.linearUnitsType.None;
 
         public ReadFile(string fileName, contentType content = contentType.GeometryAndTessellation)
             : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read), false, content) { FileName = fileName; }
@@ -63,6 +67,18 @@ namespace devDept.Eyeshot.Translators
         public void Dispose()
         {
             if (!m_LeaveOpen) m_Stream.Dispose();
+        }
+
+        /// <summary>Adds what was read to a document: the blocks (the root block replaced only when asked) and the entities.</summary>
+        public void AddTo(Workspace design, bool replaceRootBlock = false, object unused = null)
+        {
+            foreach (var b in Blocks)
+            {
+                if (b.Name == Blocks.RootBlockName && !replaceRootBlock) continue;
+                if (design.Document.Blocks.Contains(b.Name)) design.Document.Blocks.Remove(b.Name);
+                design.Document.Blocks.Add(b);
+            }
+            design.Entities.AddRange(Entities);
         }
     }
 }
