@@ -1,4 +1,3 @@
-using DevExpress.Data.Extensions;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;

@@ -26,7 +26,6 @@ using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.Collections;
 using devDept.Eyeshot;
 using devDept.Graphics;
-using DevExpress.Data.Extensions;
 
 using Size = System.Drawing.Size;
 using System.Windows.Forms;

@@ -1,4 +1,3 @@
-using DevExpress.XtraBars.Docking2010.Dragging;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

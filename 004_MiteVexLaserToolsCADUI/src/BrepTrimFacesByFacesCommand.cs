@@ -21,7 +21,6 @@ using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 using MiteVex.LaserTools.Core.Collections;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
-using DevExpress.Data.ExpressionEditor;
 using DevExpress.XtraLayout;
 using Plane = devDept.Geometry.Plane;
 using Region = devDept.Eyeshot.Entities.Region;

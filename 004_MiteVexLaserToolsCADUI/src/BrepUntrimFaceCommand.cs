@@ -19,7 +19,6 @@ using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 using MiteVex.LaserTools.Core.Collections;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
-using DevExpress.Data.ExpressionEditor;
 using DevExpress.Utils.Extensions;
 using MiteVex.LaserTools.Core.UI.Controls;
 using MiteVex.LaserTools.Resources;

@@ -1,4 +1,3 @@
-using DevExpress.Utils.Layout;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.CAD.Components;
 using MiteVex.LaserTools.CAD.Features;

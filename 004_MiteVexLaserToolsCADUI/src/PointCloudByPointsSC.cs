@@ -1,5 +1,4 @@
 using devDept.Geometry;
-using DevExpress.XtraEditors.Container;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

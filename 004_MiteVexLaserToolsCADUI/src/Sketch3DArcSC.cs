@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
 
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Resources;

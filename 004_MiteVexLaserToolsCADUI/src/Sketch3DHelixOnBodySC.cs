@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using DevExpress.Data;
-using DevExpress.Data.Helpers;
 
 using devDept.Eyeshot;
 using devDept.Geometry;

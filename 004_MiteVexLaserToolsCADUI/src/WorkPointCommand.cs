@@ -1,6 +1,5 @@
 using System.Drawing;
 
-using DevExpress.Utils.Layout;
 
 using DevExpress.XtraLayout;
 

@@ -34,6 +34,8 @@ namespace DevExpress.XtraTreeList
 
         public event EventHandler SelectionChanged;
 
+        public event PopupMenuShowingEventHandler PopupMenuShowing;
+
         public TreeListColumnCollection Columns { get; }
 
         public new TreeListNodes Nodes { get; }
@@ -348,6 +350,41 @@ namespace DevExpress.XtraTreeList
         {
             DragInsertPosition = ControlHandler.DragOver(e);
             base.OnDragOver(e);
+        }
+
+        // A right click raises PopupMenuShowing with the node under the mouse and pops up the items the handlers added.
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            if (e.Button != MouseButtons.Right)
+            {
+                return;
+            }
+
+            var menu = new Menu.TreeListMenu(this);
+            var args = new PopupMenuShowingEventArgs(menu, e.Location, CalcHitInfo(e.Location));
+            PopupMenuShowing?.Invoke(this, args);
+            if (!args.Allow || menu.Items.Count == 0)
+            {
+                return;
+            }
+
+            var strip = new ContextMenuStrip();
+            foreach (var item in menu.Items.Where(i => i.Visible))
+            {
+                if (item.BeginGroup && strip.Items.Count > 0)
+                {
+                    strip.Items.Add(new ToolStripSeparator());
+                }
+
+                var check = item as DevExpress.Utils.Menu.DXMenuCheckItem;
+                var entry = new ToolStripMenuItem(item.Caption) { Enabled = item.Enabled, Checked = check != null && check.Checked };
+                var chosen = item;
+                entry.Click += (sender, ev) => chosen.PerformClick();
+                strip.Items.Add(entry);
+            }
+
+            strip.Show(this, e.Location);
         }
     }
 }

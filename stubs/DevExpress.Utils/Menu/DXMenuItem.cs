@@ -20,6 +20,12 @@ namespace DevExpress.Utils.Menu
 
         public object Tag { get; set; }
 
+        public bool BeginGroup { get; set; }
+
+        public bool Enabled { get; set; } = true;
+
+        public bool Visible { get; set; } = true;
+
         /// <summary>
         /// Chooses the item, as a click on it in its menu does.
         /// </summary>
