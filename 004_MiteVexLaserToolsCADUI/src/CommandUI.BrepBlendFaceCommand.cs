@@ -1,5 +1,4 @@
 using DevExpress.Utils.Extensions;
-using DevExpress.XtraEditors.Filtering.Templates;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.CAD.Util;

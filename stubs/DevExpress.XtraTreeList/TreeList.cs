@@ -36,6 +36,55 @@ namespace DevExpress.XtraTreeList
 
         public event PopupMenuShowingEventHandler PopupMenuShowing;
 
+        // Raised when an in-place editor changes a cell; the stand-in has no in-place editors, so only code that edits raises them.
+        public event CellValueChangedEventHandler CellValueChanging;
+
+        public event CellValueChangedEventHandler CellValueChanged;
+
+        public event EditFormShowingEventHandler EditFormShowing;
+
+        public event RowCellClickEventHandler RowCellClick;
+
+        public event NodeEventHandler AfterExpand;
+
+        public event NodeEventHandler AfterCollapse;
+
+        public event GetCustomNodeCellStyleEventHandler NodeCellStyle
+        {
+            add { m_NodeCellStyle += value; DrawMode = TreeViewDrawMode.OwnerDrawText; }
+            remove { m_NodeCellStyle -= value; }
+        }
+
+        public event CustomDrawNodeCellEventHandler CustomDrawNodeCell
+        {
+            add { m_CustomDrawNodeCell += value; DrawMode = TreeViewDrawMode.OwnerDrawText; }
+            remove { m_CustomDrawNodeCell -= value; }
+        }
+
+        public event CustomDrawNodeImagesEventHandler CustomDrawNodeImages
+        {
+            add { m_CustomDrawNodeImages += value; DrawMode = TreeViewDrawMode.OwnerDrawText; }
+            remove { m_CustomDrawNodeImages -= value; }
+        }
+
+        private GetCustomNodeCellStyleEventHandler m_NodeCellStyle;
+        private CustomDrawNodeCellEventHandler m_CustomDrawNodeCell;
+        private CustomDrawNodeImagesEventHandler m_CustomDrawNodeImages;
+
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+
+        // The column the stand-in edits: the first shown one.
+        public TreeListColumn FocusedColumn
+        {
+            get { return ShownColumns().FirstOrDefault() ?? Columns.FirstOrDefault(); }
+        }
+
+        // Whether the focused cell may be edited: when the tree allows editing and a node is focused.
+        public virtual bool CanShowEditor
+        {
+            get { return OptionsBehavior.Editable && FocusedNode != null && FocusedColumn != null; }
+        }
+
         public TreeListColumnCollection Columns { get; }
 
         public new TreeListNodes Nodes { get; }
@@ -107,8 +156,8 @@ namespace DevExpress.XtraTreeList
 
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
         {
-            TreeListNode node = new TreeListNode(this, parentNode, nodeData as object[] ?? new[] { nodeData }, null);
-            node.Id = m_NextNodeId++;
+            TreeListNode node = CreateNode(m_NextNodeId++, parentNode == null ? Nodes : parentNode.Nodes, null);
+            node.SetValues(nodeData as object[] ?? new[] { nodeData });
             (parentNode == null ? Nodes : parentNode.Nodes).Add(node);
             RefreshNode(node);
             return node;
@@ -244,8 +293,8 @@ namespace DevExpress.XtraTreeList
 
         private void AddRecord(object record, TreeListNode parentNode, PropertyDescriptor key, Dictionary<object, List<object>> children)
         {
-            TreeListNode node = new TreeListNode(this, parentNode, null, record);
-            node.Id = m_NextNodeId++;
+            TreeListNode node = CreateNode(m_NextNodeId++, parentNode == null ? Nodes : parentNode.Nodes, null);
+            node.Record = record;
             (parentNode == null ? Nodes : parentNode.Nodes).Add(node);
             RefreshNode(node);
             object nodeKey = key?.GetValue(record);
@@ -385,6 +434,95 @@ namespace DevExpress.XtraTreeList
             }
 
             strip.Show(this, e.Location);
+        }
+
+        protected virtual TreeListNode CreateNode(int nodeID, TreeListNodes owner, object tag)
+        {
+            return new TreeListNode(nodeID, owner) { Tag = tag };
+        }
+
+        // Edits a cell as an in-place editor does: CellValueChanging, the new value, CellValueChanged.
+        public void SetCellValueByUser(TreeListNode node, TreeListColumn column, object value)
+        {
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(column, node, value) { ChangedByUser = true });
+            node.SetValue(column, value);
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(column, node, value) { ChangedByUser = true });
+        }
+
+        protected override void OnAfterExpand(TreeViewEventArgs e)
+        {
+            base.OnAfterExpand(e);
+            if (e.Node?.Tag is TreeListNode node)
+                AfterExpand?.Invoke(this, new NodeEventArgs(node));
+        }
+
+        protected override void OnAfterCollapse(TreeViewEventArgs e)
+        {
+            base.OnAfterCollapse(e);
+            if (e.Node?.Tag is TreeListNode node)
+                AfterCollapse?.Invoke(this, new NodeEventArgs(node));
+        }
+
+        protected override void OnNodeMouseClick(TreeNodeMouseClickEventArgs e)
+        {
+            base.OnNodeMouseClick(e);
+            if (e.Node?.Tag is TreeListNode node)
+                RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, node, FocusedColumn));
+        }
+
+        // Owner drawing (set when a draw or style handler is attached): the cell look goes through NodeCellStyle, the text through
+        // CustomDrawNodeCell, and the area left of the text through CustomDrawNodeImages.
+        protected override void OnDrawNode(DrawTreeNodeEventArgs e)
+        {
+            if (!(e.Node?.Tag is TreeListNode node) || e.Bounds.IsEmpty)
+            {
+                e.DrawDefault = true;
+                base.OnDrawNode(e);
+                return;
+            }
+
+            var appearance = new DevExpress.Utils.AppearanceObject { Font = e.Node.NodeFont ?? Font, ForeColor = ForeColor, BackColor = BackColor };
+            bool selected = (e.State & TreeNodeStates.Selected) != 0;
+            if (selected)
+            {
+                appearance.ForeColor = SystemColors.HighlightText;
+                appearance.BackColor = SystemColors.Highlight;
+            }
+
+            TreeListColumn column = FocusedColumn;
+            m_NodeCellStyle?.Invoke(this, new GetCustomNodeCellStyleEventArgs(column, node, appearance));
+            using (var cache = new DevExpress.Utils.Drawing.GraphicsCache(e.Graphics))
+            {
+                if (m_CustomDrawNodeImages != null && e.Bounds.Left > 0)
+                {
+                    int size = Math.Min(ItemHeight, e.Bounds.Left);
+                    m_CustomDrawNodeImages(this, new CustomDrawNodeImagesEventArgs(cache, new Rectangle(e.Bounds.Left - size, e.Bounds.Top, size, e.Bounds.Height), node));
+                }
+
+                Action draw = () =>
+                {
+                    using (var back = new SolidBrush(appearance.BackColor))
+                        e.Graphics.FillRectangle(back, e.Bounds);
+                    TextRenderer.DrawText(e.Graphics, e.Node.Text, appearance.Font ?? Font, e.Bounds, appearance.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+                };
+                var args = new CustomDrawNodeCellEventArgs(cache, e.Bounds, appearance, column, node, e.Node.Text, draw);
+                m_CustomDrawNodeCell?.Invoke(this, args);
+                if (!args.Handled)
+                    args.DefaultDraw();
+            }
+        }
+
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            ToolTipController?.OnMouseMove(this, e.Location);
+        }
+
+        // The record of the node with the given id.
+        public object GetRow(int nodeID)
+        {
+            TreeListNode node = FindNode(Nodes, n => n.Id == nodeID);
+            return node == null ? null : GetDataRecordByNode(node);
         }
     }
 }

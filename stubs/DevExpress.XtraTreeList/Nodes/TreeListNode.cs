@@ -9,6 +9,13 @@ namespace DevExpress.XtraTreeList.Nodes
     {
         private object[] m_Values;
 
+        // Made by TreeList.CreateNode; the tree sets the values or record after.
+        protected internal TreeListNode(int id, TreeListNodes owner)
+            : this(owner.TreeList, owner.Owner, null, null)
+        {
+            Id = id;
+        }
+
         internal TreeListNode(TreeList treeList, TreeListNode parentNode, object[] values, object record)
         {
             TreeList = treeList;
@@ -77,7 +84,12 @@ namespace DevExpress.XtraTreeList.Nodes
         }
 
         // The data record the node shows, when the tree is bound to a data source.
-        internal object Record { get; }
+        internal object Record { get; set; }
+
+        internal void SetValues(object[] values)
+        {
+            m_Values = values ?? new object[0];
+        }
 
         // The Windows Forms node that shows this node.
         internal System.Windows.Forms.TreeNode ViewNode { get; }

@@ -10,6 +10,16 @@ namespace DevExpress.XtraTreeList.Nodes
         private readonly TreeList m_TreeList;
         private readonly TreeListNode m_Owner;
 
+        internal TreeList TreeList
+        {
+            get { return m_TreeList; }
+        }
+
+        internal TreeListNode Owner
+        {
+            get { return m_Owner; }
+        }
+
         internal TreeListNodes(TreeList treeList, TreeListNode owner)
         {
             m_TreeList = treeList;

@@ -1,0 +1,15 @@
+// Stand-in for DevExpress's DragEnterEventArgs: a drag-and-drop step, with the data, point, action and insert place of DragDropEventArgs.
+using System.Drawing;
+
+namespace DevExpress.Utils.DragDrop
+{
+    public class DragEnterEventArgs : DragDropEventArgs
+    {
+        public DragEnterEventArgs(object source, object target, object data, Point location, DragDropActions action, InsertType insertType)
+            : base(source, target, data, location, action, insertType)
+        {
+        }
+    }
+
+    public delegate void DragEnterEventHandler(object sender, DragEnterEventArgs e);
+}
