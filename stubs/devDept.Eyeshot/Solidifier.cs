@@ -19,9 +19,13 @@ namespace devDept.Eyeshot
 
         public Brep Result { get; private set; }
 
+        /// <summary>What the last DoWork reported.</summary>
+        public string Log { get; private set; }
+
         public void DoWork()
         {
             Result = null;
+            Log = "Stitching needs a modelling kernel this stand-in does not have.";
         }
     }
 }

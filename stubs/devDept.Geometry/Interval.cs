@@ -29,5 +29,7 @@ namespace devDept.Geometry
         public double t0 { get => Min; set => Min = value; }
         public double t1 { get => Max; set => Max = value; }
         public bool IsIncreasing => Max >= Min;
+        public double Low { get => Min; set => Min = value; }
+        public double High { get => Max; set => Max = value; }
     }
 }

@@ -6,6 +6,14 @@ namespace devDept.Geometry
     {
         Success,
         Failed,
-        NonIntersecting
+        NonIntersecting,
+        NoFailure,
+        GenericFailure,
+        Error,
+        Failure,
+        NoFacesSplit,
+        NoIntersections,
+        ParametricSubdivisionFailure,
+        notAvailable
     }
 }

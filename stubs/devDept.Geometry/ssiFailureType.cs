@@ -11,6 +11,8 @@ namespace devDept.Geometry
         InvalidFillet,
         InvalidIntersectCurves,
         FilletIntersectionNotFound,
-        BoundaryProcessingFailed
+        BoundaryProcessingFailed,
+        RecoverySuccessful,
+        OmmitedToCompute
     }
 }

@@ -70,6 +70,25 @@ namespace devDept.Eyeshot.Entities
             return true;
         }
 
+        /// <summary>The curve as Bezier pieces (each interior knot raised to full multiplicity, then cut between the spans).</summary>
+        public Curve[] GetBezierSegments()
+        {
+            var c = (Curve)Clone();
+            int p = c.Degree;
+            var d = c.Domain;
+            foreach (var t in c.KnotVector.Where(u => u > d.Min + 1e-12 && u < d.Max - 1e-12).Distinct().ToList())
+                c.InsertKnot(t, p);
+            var breaks = c.KnotVector.Where(u => u >= d.Min - 1e-12 && u <= d.Max + 1e-12).Distinct().ToList();
+            var pieces = new List<Curve>();
+            for (int i = 0; i + 1 < breaks.Count; i++)
+            {
+                var knots = Enumerable.Repeat(breaks[i], p + 1).Concat(Enumerable.Repeat(breaks[i + 1], p + 1)).ToArray();
+                var cps = c.ControlPoints.Skip(i * p).Take(p + 1).Select(q => (Point4D)q.Clone()).ToArray();
+                pieces.Add(CopyAttributesTo(new Curve(p, knots, cps)));
+            }
+            return pieces.ToArray();
+        }
+
         /// <summary>Cuts the curve at t, keeping the part after t (trimStart) or before it.</summary>
         public void TrimAt(double t, bool trimStart)
         {

@@ -181,6 +181,18 @@ namespace devDept.Eyeshot.Entities
             throw new NotSupportedException("Extending a " + curve.GetType().Name + " needs a modelling kernel this stand-in does not have.");
         }
 
+        /// <summary>Extends a line so that its start (<paramref name="atStart"/>) or end becomes <paramref name="point"/>; other curves need a modelling kernel.</summary>
+        public static void ExtendBy(this ICurve curve, Point3D point, bool atStart)
+        {
+            if (curve is Line l)
+            {
+                if (atStart) l.StartPoint = point;
+                else l.EndPoint = point;
+                return;
+            }
+            throw new NotSupportedException("Extending a " + curve.GetType().Name + " needs a modelling kernel this stand-in does not have.");
+        }
+
         /// <summary>The closed solid mesh swept by the closed planar curve moved by the vector.</summary>
         public static Mesh ExtrudeAsMesh(this ICurve curve, Vector3D amount, double chordalError, Mesh.natureType nature)
         {

@@ -1,0 +1,68 @@
+// Part of the devDept stand-in's Brep: flipping face orientations, a validity check of the topology's indices and loops, and the
+// modelling-kernel operations the project calls (chamfers, splitting by a plane or by curves on a face, orienting normals, healing),
+// which the stand-in does not have: those report that they cannot be done.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    public partial class Brep
+    {
+        const string OperationsKernelMessage = "This Brep operation needs a modelling kernel this stand-in does not have.";
+
+        /// <summary>The tolerance the body is rebuilt with (its Tolerance).</summary>
+        public double RebuildTolerance => Tolerance;
+
+        /// <summary>Turns every face the other way.</summary>
+        public void FlipNormal()
+        {
+            for (int i = 0; i < Faces.Length; i++) FlipFace(i);
+        }
+
+        /// <summary>Turns face <paramref name="faceIndex"/> the other way.</summary>
+        public void FlipFace(int faceIndex) => Faces[faceIndex].Sense = !Faces[faceIndex].Sense;
+
+        public bool IsValid() => IsValid(null);
+
+        /// <summary>True when every edge names existing vertices and every loop runs over existing edges, each segment starting where
+        /// the one before ends; the faults found are written to <paramref name="log"/>.</summary>
+        public bool IsValid(StringBuilder log)
+        {
+            bool ok = true;
+            void Fault(string s) { ok = false; log?.AppendLine(s); }
+            for (int e = 0; e < Edges.Length; e++)
+                if (Edges[e].StartPointIndex < 0 || Edges[e].StartPointIndex >= Vertices.Length || Edges[e].EndPointIndex < 0 || Edges[e].EndPointIndex >= Vertices.Length)
+                    Fault($"Edge {e} names a vertex that does not exist.");
+            if (!ok) return false;
+            for (int f = 0; f < Faces.Length; f++)
+            {
+                foreach (var loop in Faces[f].Loops ?? new Loop[0])
+                {
+                    var segs = loop.Segments ?? new OrientedEdge[0];
+                    if (segs.Any(s => s.CurveIndex < 0 || s.CurveIndex >= Edges.Length)) { Fault($"Face {f} has a loop over an edge that does not exist."); continue; }
+                    for (int i = 0; i < segs.Length; i++)
+                    {
+                        int end = segs[i].Sense ? Edges[segs[i].CurveIndex].EndPointIndex : Edges[segs[i].CurveIndex].StartPointIndex;
+                        var next = segs[(i + 1) % segs.Length];
+                        int start = next.Sense ? Edges[next.CurveIndex].StartPointIndex : Edges[next.CurveIndex].EndPointIndex;
+                        if (end != start) { Fault($"Face {f} has a loop that is not closed."); break; }
+                    }
+                }
+            }
+            return ok;
+        }
+
+        public bool FixTopology(StringBuilder log) => FixTopology();
+
+        public void FixNormals() => throw new NotSupportedException(OperationsKernelMessage);
+
+        public void Chamfer(int edgeIndex, double distance, double chainingTolerance) => throw new NotSupportedException(OperationsKernelMessage);
+
+        public booleanFailureType SplitBy(Plane plane, out Brep[] resultLeft, out Brep[] resultRight) => throw new NotSupportedException(OperationsKernelMessage);
+
+        public booleanFailureType SubdivideBy(int faceIndex, IList<ICurve> curves) => throw new NotSupportedException(OperationsKernelMessage);
+    }
+}

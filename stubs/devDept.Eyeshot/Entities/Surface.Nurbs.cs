@@ -1,0 +1,64 @@
+// Part of the devDept stand-in's Surface: NURBS surfaces from degrees, knots and control points, their knot vectors, reversing
+// and flipping of the parameter directions, and the surface-building and projection operations of a modelling kernel (lofts,
+// Gordon surfaces, projecting curves), which the stand-in does not have: those report that they cannot be done.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    public partial class Surface
+    {
+        const string NurbsKernelMessage = "This surface operation needs a modelling kernel this stand-in does not have.";
+
+        /// <summary>A NURBS surface; its domain runs over the knots the control points span.</summary>
+        public Surface(int degreeU, double[] knotVectorU, int degreeV, double[] knotVectorV, Point4D[,] controlPoints)
+        {
+            var g = new NurbsSurf(degreeU, knotVectorU, degreeV, knotVectorV, controlPoints);
+            Geometry = g;
+            DomainU = g.SearchDomainU;
+            DomainV = g.SearchDomainV;
+        }
+
+        public double[] KnotVectorU => (Geometry as NurbsSurf)?.KnotVectorU;
+        public double[] KnotVectorV => (Geometry as NurbsSurf)?.KnotVectorV;
+
+        /// <summary>Reverses the u direction of a NURBS surface (control point columns and knots mirrored); the shape stays.</summary>
+        public void ReverseU()
+        {
+            if (!(Geometry is NurbsSurf g)) throw new NotSupportedException(NurbsKernelMessage);
+            int nu = g.ControlPoints.GetLength(0), nv = g.ControlPoints.GetLength(1);
+            var cp = new Point4D[nu, nv];
+            for (int i = 0; i < nu; i++)
+                for (int j = 0; j < nv; j++)
+                    cp[i, j] = g.ControlPoints[nu - 1 - i, j];
+            double a = g.KnotVectorU[0], b = g.KnotVectorU[g.KnotVectorU.Length - 1];
+            g.KnotVectorU = g.KnotVectorU.Reverse().Select(k => a + b - k).ToArray();
+            g.ControlPoints = cp;
+        }
+
+        /// <summary>Turns the surface's normal the other way (a NURBS surface by reversing u).</summary>
+        public void FlipNormal() => ReverseU();
+
+        /// <summary>Rebuilds the boundary loops from the domain of an untrimmed surface (trimmed ones keep theirs).</summary>
+        public void RebuildEdges(double tolerance = 0)
+        {
+            if (!IsTrimmed) Loops3D = null;
+        }
+
+        /// <summary>(u, v) of the point of the surface closest to <paramref name="point"/>.</summary>
+        public bool Project(Point3D point, out Point2D uv)
+        {
+            bool ok = ClosestPointTo(point, out double u, out double v);
+            uv = new Point2D(u, v);
+            return ok;
+        }
+
+        public ICurve[] Project(ICurve curve, Vector3D direction, double tolerance) => throw new NotSupportedException(NurbsKernelMessage);
+
+        public static Surface[] Loft(IEnumerable<ICurve> curves, int degree = 3, bool splitAtCorners = false, bool speedChange = false) => throw new NotSupportedException(NurbsKernelMessage);
+
+        public static Surface Gordon(IEnumerable<ICurve> uCurves, IEnumerable<ICurve> vCurves, double tolerance, double maxGap) => throw new NotSupportedException(NurbsKernelMessage);
+    }
+}
