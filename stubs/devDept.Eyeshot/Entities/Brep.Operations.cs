@@ -1,5 +1,5 @@
 // Part of the devDept stand-in's Brep: flipping face orientations, a validity check of the topology's indices and loops, and the
-// modelling-kernel operations the project calls (chamfers, splitting by a plane or by curves on a face, orienting normals, healing),
+// modelling-kernel operations the project calls (chamfers, lofts, splitting by a plane or by curves on a face, orienting normals, healing),
 // which the stand-in does not have: those report that they cannot be done.
 using System;
 using System.Collections.Generic;
@@ -62,6 +62,8 @@ namespace devDept.Eyeshot.Entities
         public void Chamfer(int edgeIndex, double distance, double chainingTolerance) => throw new NotSupportedException(OperationsKernelMessage);
 
         public booleanFailureType SplitBy(Plane plane, out Brep[] resultLeft, out Brep[] resultRight) => throw new NotSupportedException(OperationsKernelMessage);
+
+        public static Brep Loft(System.Collections.Generic.IEnumerable<ICurve> curves, int degree, bool splitAtCorners, bool closed, bool speedChange) => throw new NotSupportedException(OperationsKernelMessage);
 
         public booleanFailureType SubdivideBy(int faceIndex, IList<ICurve> curves) => throw new NotSupportedException(OperationsKernelMessage);
     }

@@ -170,7 +170,7 @@ namespace devDept.Eyeshot.Entities
         public void TrimBy(ICurve curve, bool keepLeft) => throw new NotSupportedException("Trimming a surface by a curve needs a modelling kernel this stand-in does not have.");
 
         /// <summary>Surface-surface intersection needs a modelling kernel, which this stand-in does not have.</summary>
-        public static ssiFailureType Intersection(Surface[] first, Surface[] second, double tolerance, out ICurve[] curves) =>
+        public static ssiFailureType Intersection(IList<Surface> first, IList<Surface> second, double tolerance, out ICurve[] curves) =>
             throw new NotSupportedException("Surface intersection needs a modelling kernel this stand-in does not have.");
 
         /// <summary>Sections of surfaces by a plane need a modelling kernel, which this stand-in does not have.</summary>

@@ -1,0 +1,83 @@
+// Part of the devDept stand-in's Surface: untrimming, swapping u and v of a NURBS surface, the boundary edges, derivatives by central
+// differences, and the surface edits of a modelling kernel (extending, splitting, decomposing into Bezier patches, blends and ruled
+// surfaces), which the stand-in does not have: those report that they cannot be done.
+using System;
+using System.Linq;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    public partial class Surface
+    {
+        const string EditKernelMessage = "This surface edit needs a modelling kernel this stand-in does not have.";
+
+        /// <summary>Drops the trimming loops: the surface covers its whole domain again.</summary>
+        public void Untrim()
+        {
+            Loops3D = null;
+            Trimming = null;
+        }
+
+        /// <summary>Swaps the u and v directions of a NURBS surface (control grid transposed, degrees, knots and domains exchanged).</summary>
+        public void SwapUV()
+        {
+            if (!(Geometry is NurbsSurf g)) throw new NotSupportedException(EditKernelMessage);
+            int nu = g.ControlPoints.GetLength(0), nv = g.ControlPoints.GetLength(1);
+            var cp = new Point4D[nv, nu];
+            for (int i = 0; i < nu; i++)
+                for (int j = 0; j < nv; j++)
+                    cp[j, i] = g.ControlPoints[i, j];
+            g.ControlPoints = cp;
+            (g.DegreeU, g.DegreeV) = (g.DegreeV, g.DegreeU);
+            (g.KnotVectorU, g.KnotVectorV) = (g.KnotVectorV, g.KnotVectorU);
+            (DomainU, DomainV) = (DomainV, DomainU);
+        }
+
+        /// <summary>The boundary edges: the trimming loops, or the four domain edges of an untrimmed surface as separate curves.</summary>
+        public ICurve[] ExtractEdges()
+        {
+            if (Loops3D != null && Loops3D.Length > 0)
+                return ExtractLoops3D();
+            return new ICurve[] { IsocurveV(DomainV.Min), IsocurveU(DomainU.Max), IsocurveV(DomainV.Max), IsocurveU(DomainU.Min) };
+        }
+
+        /// <summary>Derivatives at (u, v) up to <paramref name="order"/>: [k, l] is d^k/du^k d^l/dv^l (k + l at most order; [0, 0] the
+        /// point as a vector), by central differences.</summary>
+        public Vector3D[,] Evaluate(Point2D uv, int order)
+        {
+            var d = new Vector3D[order + 1, order + 1];
+            double hu = DomainU.Length * 1e-4, hv = DomainV.Length * 1e-4;
+            for (int k = 0; k <= order; k++)
+                for (int l = 0; k + l <= order; l++)
+                {
+                    double x = 0, y = 0, z = 0;
+                    for (int i = 0; i <= k; i++)
+                        for (int j = 0; j <= l; j++)
+                        {
+                            double c = Binomial(k, i) * Binomial(l, j) * ((k - i + l - j) % 2 == 0 ? 1 : -1);
+                            var p = PointAt(uv.X + (i - k / 2.0) * hu, uv.Y + (j - l / 2.0) * hv);
+                            x += c * p.X; y += c * p.Y; z += c * p.Z;
+                        }
+                    double s = Math.Pow(hu, k) * Math.Pow(hv, l);
+                    d[k, l] = new Vector3D(x / s, y / s, z / s);
+                }
+            return d;
+        }
+
+        static double Binomial(int n, int k)
+        {
+            double r = 1;
+            for (int i = 1; i <= k; i++) r = r * (n - k + i) / i;
+            return r;
+        }
+
+        public void ExtendAtU(double u) => throw new NotSupportedException(EditKernelMessage);
+        public void ExtendAtV(double v) => throw new NotSupportedException(EditKernelMessage);
+        public bool SplitAtU(double u, out Surface lower, out Surface upper) => throw new NotSupportedException(EditKernelMessage);
+        public bool SplitAtV(double v, out Surface lower, out Surface upper) => throw new NotSupportedException(EditKernelMessage);
+        public Surface[,] Decompose() => throw new NotSupportedException(EditKernelMessage);
+
+        public static Surface Blend(Surface first, Surface second, int edgeIndex1, int edgeIndex2, double tolerance, bool reverseFirst, bool reverseSecond) => throw new NotSupportedException(EditKernelMessage);
+        public static Surface Ruled(ICurve first, ICurve second) => throw new NotSupportedException(EditKernelMessage);
+    }
+}
