@@ -87,6 +87,25 @@ namespace MiteVex.LaserTools.Core
         Feature6 = 32,
         Feature7 = 64,
         TechnologyOptimizer = 128,
-        All = 255
+        All = 255,
+
+        // The names the commands and tools ask for, each the module above it stands for: the base
+        // program (no module), cutting, welding, scanning, deposition (slicer and fill) and tools.
+        None = Default,
+        Core = Default,
+        Standard = Default,
+        CAM = Default,
+        MachineSimulation = Default,
+        Laser = LaserToolsCut,
+        Laser_Cutting = LaserToolsCut,
+        LasercuttingModule = LaserToolsCut,
+        LaserFiveAxisPremium = LaserToolsCut,
+        Cap51Ax = LaserToolsCut,
+        CapLas51Ax = LaserToolsCut,
+        CapLasPerc = LaserToolsScan,
+        Welding = LaserToolsWeld,
+        Mill = LaserToolsLMD,
+        Milling = LaserToolsLMD,
+        Tools = TechnologyOptimizer
     }
 }
