@@ -9,7 +9,31 @@ namespace MiteVex.LaserTools.Core {
         Disabled = 0x0,
         ByPick = 0x1,
         ByBox = 0x2,
-        ByPoly = 0x4
+        ByPoly = 0x4,
+
+        // The names the commands use for these modes.
+        None = Disabled,
+        NONE = Disabled,
+        Off = Disabled,
+        Single = ByPick,
+        single = ByPick,
+        SingleSelect = ByPick,
+        SingleSelection = ByPick,
+        SelectOne = ByPick,
+        Pick = ByPick,
+        PickEntity = ByPick,
+        Entity = ByPick,
+        ENTITY = ByPick,
+        ENTITYINFACE = ByPick,
+        SubEntity = ByPick,
+        SelectByFace = ByPick,
+        ByFace = ByPick,
+        Repeatable = ByPick,
+        Add = ByPick,
+        ReplaceCurrentSelection = ByPick,
+        NormalPlaneOfSelection = ByPick,
+        Window = ByBox,
+        Box = ByBox
     }
 
     /// <summary>

@@ -32,7 +32,15 @@ namespace MiteVex.LaserTools.Core
         XAxis,
         YAxis,
         ZAxis,
-        None = -1
+        None = -1,
+
+        // The names the parts use for these axes.
+        X = XAxis,
+        Y = YAxis,
+        Z = ZAxis,
+        NONE = None,
+        Unknown = None,
+        Undefined = None
     }
 
     public enum BooleanBodyMode
@@ -68,7 +76,45 @@ namespace MiteVex.LaserTools.Core
         Initial,
         InProgress,
         Finished,
-        Cancelled
+        Cancelled,
+
+        // The names the commands use for these states: waiting, running (selecting, previewing,
+        // working), done.
+        Idle = Initial,
+        StandBy = Initial,
+        Active = InProgress,
+        Running = InProgress,
+        Started = InProgress,
+        Selecting = InProgress,
+        Interactive = InProgress,
+        Dynamic = InProgress,
+        Run = InProgress,
+        ACTIVE = InProgress,
+        OnSelectionStep = InProgress,
+        ModalSelection = InProgress,
+        Working = InProgress,
+        SelectionActive = InProgress,
+        Paused = InProgress,
+        Interacting = InProgress,
+        DuringCommand = InProgress,
+        StarAndWaiting = InProgress,
+        Selection = InProgress,
+        IN_PROGRESS = InProgress,
+        Executing = InProgress,
+        Add = InProgress,
+        WaitForConfirmation = InProgress,
+        StartDBMode = InProgress,
+        SelectionStepRunning = InProgress,
+        SS_EDIT = InProgress,
+        Runnning = InProgress,
+        Previewing = InProgress,
+        DataCollection = InProgress,
+        Changing = InProgress,
+        BetweenStep = InProgress,
+        InFinish = Finished,
+        Stopped = Finished,
+        Complete = Finished,
+        Accept = Finished
     }
 
     /// <summary>

@@ -42,7 +42,18 @@ namespace MiteVex.LaserTools.Core
         Model = 1,
         CAMProject = 2,
         Drawing = 4,
-        MachineDefinition = 8
+        MachineDefinition = 8,
+
+        // The names the parts use for these document kinds.
+        Part = Model,
+        CAD = Model,
+        MachineSimModel = Model,
+        CAM = CAMProject,
+        MachineSimProject = CAMProject,
+        MelleroCAMPart = CAMProject,
+        Machine = MachineDefinition,
+        MachineEditor = MachineDefinition,
+        Invalid = Unknown
 
     }
 

@@ -31,6 +31,22 @@ namespace MiteVex.LaserTools.Core
         /// <summary>
         /// Covers every single kind except None.
         /// </summary>
-        AnyEntities    = AllPoints | AllCurves | AllBodies | Label | Dimension
+        AnyEntities    = AllPoints | AllCurves | AllBodies | Label | Dimension,
+
+        // The names the commands use for these filters; the ones that only narrow how entities
+        // are picked (visible, intact, no planes, current workspace) stand for any entity.
+        Faces          = Face,
+        FACES          = Face,
+        Surface        = Face,
+        WorkPlane      = Face,
+        Edges          = Edge,
+        EDGES          = Edge,
+        Curve          = AllCurves,
+        Solid          = Brep,
+        All            = AnyEntities,
+        CurrentWorkspace = AnyEntities,
+        VisibleOnly    = AnyEntities,
+        IntactOnly     = AnyEntities,
+        ExcludePlanes  = AnyEntities
     }
 }

@@ -6,6 +6,12 @@ namespace MiteVex.LaserTools.Core.Selection {
         None = 0,
         InnerLoops,
         OuterLoops,
-        Both
+        Both,
+
+        // The names the commands use for these modes.
+        Inner = InnerLoops,
+        Outer = OuterLoops,
+        Perimeter = OuterLoops,
+        BRepLoop = Both
     }
 }

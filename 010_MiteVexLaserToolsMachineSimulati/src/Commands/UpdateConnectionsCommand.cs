@@ -14,7 +14,6 @@ using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Resources;
 using System.Collections.Generic;
 using System.Linq;
-using MiteVex.LaserTools.AppCore.UserControls;
 using MiteVex.LaserTools.Core.UI;
 
 namespace MiteVex.LaserTools.MachineSimulation.Commands
