@@ -43,6 +43,9 @@ namespace MiteVex.LaserTools.Core
         CAMProject = 2,
         Drawing = 4,
         MachineDefinition = 8,
+        PostProcessor = 16,
+        CAM_Nesting = 32,
+        Any = Model | CAMProject | Drawing | MachineDefinition,
 
         // The names the parts use for these document kinds.
         Part = Model,
