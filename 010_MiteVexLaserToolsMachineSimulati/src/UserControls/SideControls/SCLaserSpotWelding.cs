@@ -8,6 +8,7 @@ using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.CAM.Operations;
 using MiteVex.LaserTools.CAM.Util;
+using MiteVex.LaserTools.AppCore.Security;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.MachineSimulation.Commands;

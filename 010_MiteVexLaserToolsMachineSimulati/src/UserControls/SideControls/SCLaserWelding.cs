@@ -10,6 +10,7 @@ using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.CAM.Operations;
 using MiteVex.LaserTools.CAM.Settings;
 using MiteVex.LaserTools.CAM.UserControls;
+using MiteVex.LaserTools.AppCore.Security;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI;
