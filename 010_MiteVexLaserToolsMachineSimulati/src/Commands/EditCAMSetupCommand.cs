@@ -1,3 +1,4 @@
+using MiteVex.LaserTools.Core.UI;
 using System;
 using System.Collections.Generic;
 using System.Linq;

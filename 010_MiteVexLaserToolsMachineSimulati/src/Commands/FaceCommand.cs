@@ -98,6 +98,15 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
         #region Constructor
         public FaceSetCommand(string jobDispName, string jobFullName, string statusBarText) : this(null, jobDispName, jobFullName, statusBarText) { }
 
+        /// <summary>
+        /// Editing form: the operation handed over is the one edited; InitializeOperation works on
+        /// a copy of it.
+        /// </summary>
+        public FaceSetCommand(object camObject, string jobDispName, string jobFullName, string statusBarText) : base(camObject, jobDispName, jobFullName, statusBarText)
+        {
+            Operation = camObject as TOperation;
+        }
+
         public void InitializeSelection()
         {
             // A running sequence is cancelled before it is replaced so that its handlers do not

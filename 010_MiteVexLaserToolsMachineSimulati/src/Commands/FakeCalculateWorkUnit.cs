@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
 using System.IO;
+using Path = System.IO.Path;
 using System.Threading;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.CAM;

@@ -1,5 +1,7 @@
+using MiteVex.LaserTools.Core.UI;
 using System;
 using System.IO;
+using Path = System.IO.Path;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;

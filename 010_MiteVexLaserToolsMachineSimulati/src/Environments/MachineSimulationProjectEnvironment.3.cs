@@ -1,3 +1,4 @@
+using MiteVex.LaserTools.Core.Help;
 using System;
 using Environment = System.Environment;
 using System.Collections.Generic;

@@ -29,6 +29,7 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Shapes;
+using Path = System.Windows.Shapes.Path;
 using Color = System.Drawing.Color;
 using Keys = System.Windows.Forms.Keys;
 using MessageBoxButtons = System.Windows.Forms.MessageBoxButtons;

@@ -1,3 +1,4 @@
+using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.CAMElements;

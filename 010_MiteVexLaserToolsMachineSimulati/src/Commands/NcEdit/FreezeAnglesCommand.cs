@@ -1,3 +1,4 @@
+using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.CAM.Parser;

@@ -51,7 +51,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
         {
             base.OnStart();
 
-            Project = m_App.ActiveProject;
+            Project = LaserToolsApp.Instance.ActiveProject;
 
             if (Project == null)
             {

@@ -219,7 +219,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
                 {
                     // The edited text is copied back into the program and reparsed so that the
                     // toolpath and simulation match the new coordinates.
-                    ProgramOp.SourceLines = m_App.MainWindow.NCEditor.CurrentContent;
+                    ProgramOp.SourceLines = LaserToolsApp.Instance.MainWindow.NCEditor.CurrentContent;
                     ProgramOp.StartUpdateWorkUnit(false, true, true, false);
                 }
                 catch (Exception e)

@@ -1,3 +1,4 @@
+using MiteVex.LaserTools.Core.UI;
 using System.Drawing;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI.CommandUI;

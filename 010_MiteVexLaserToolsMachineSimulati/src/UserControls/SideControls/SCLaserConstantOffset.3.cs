@@ -14,7 +14,6 @@ using ICSharpCode.AvalonEdit;
 using System.Windows;
 using MiteVex.LaserTools.CAM.UserControls;
 using MiteVex.LaserTools.Core.UI.Bindings;
-using geometry3Sharp;
 using MiteVex.LaserTools.CAM.Commands;
 using MiteVex.LaserTools.Core.Commands;
 

@@ -1,5 +1,6 @@
 namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls;
 
+using MiteVex.LaserTools.Core.Help;
 using System.Windows.Forms;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Settings;

@@ -1,3 +1,4 @@
+using MiteVex.LaserTools.Core.Help;
 using System;
 using System.Windows.Forms;
 

@@ -1,3 +1,4 @@
+using MiteVex.LaserTools.Core.Help;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using devDept.Eyeshot.Control;

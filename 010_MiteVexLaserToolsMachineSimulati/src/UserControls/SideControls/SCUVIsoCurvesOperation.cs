@@ -1,3 +1,4 @@
+using MiteVex.LaserTools.Core.Help;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using MiteVex.LaserTools.CAM;

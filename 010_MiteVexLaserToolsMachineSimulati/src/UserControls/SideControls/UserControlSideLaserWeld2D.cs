@@ -1,7 +1,7 @@
+using MiteVex.LaserTools.Core.Help;
 using DevExpress.XtraBars;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTab.ViewInfo;
-using geometry3Sharp;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.CAM.Operations;
