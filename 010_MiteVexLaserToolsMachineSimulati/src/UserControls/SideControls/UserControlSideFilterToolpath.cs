@@ -1,0 +1,11 @@
+using MiteVex.LaserTools.Core.UI;
+
+namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
+{
+    /// <summary>
+    /// Side control of the filter toolpath command: its OK and Cancel buttons accept or cancel the command.
+    /// </summary>
+    public class UserControlSideFilterToolpath : CommandSideControlBase
+    {
+    }
+}
