@@ -6,8 +6,6 @@ using System.Threading;
 using System.Windows.Forms;
 using Serilog;
 using MiteVex.LaserTools.Core;
-using MiteVex.LaserTools.CAM;
-using MiteVex.LaserTools.CAM.PostProcessing;
 using MiteVex.LaserTools.Licensing;
 
 namespace MiteVex.LaserTools.AppCore
@@ -19,7 +17,7 @@ namespace MiteVex.LaserTools.AppCore
     /// interface manager, the settings and the licence, and raises the document events.
     /// </summary>
     // =============================================================================================
-    public sealed class LaserToolsApp : IApplication
+    public sealed partial class LaserToolsApp : IApplication
     {
         // -------------------------------------------------------------------------------------
         #region Fields and Properties
@@ -32,7 +30,6 @@ namespace MiteVex.LaserTools.AppCore
         private DocumentWrapper m_ActiveDocument;
         private IMainAppForm m_MainWindow;
         private IDocumentProvider m_DocumentProvider;
-        private PostProcessorManager m_PostProcessorManager;
         private string m_PendingOpenPath;
         private DocumentWrapper m_PendingSaveDoc;
         private string m_PendingSavePath;
@@ -128,11 +125,6 @@ namespace MiteVex.LaserTools.AppCore
             }
         }
 
-        /// <summary>
-        /// The CAM project of the active document; null when the active document is no CAM project.
-        /// </summary>
-        public Project ActiveProject => m_ActiveDocument?.Definition as Project;
-
         public SynchronizationContext UIContext => m_MainWindow?.UIContext ?? m_UIContext;
 
         /// <summary>
@@ -143,24 +135,6 @@ namespace MiteVex.LaserTools.AppCore
 
         public MruFileList MruFileList { get; set; }
 
-        /// <summary>
-        /// The post processors of the folder the CAM settings name; read at the first access.
-        /// </summary>
-        public PostProcessorManager PostProcessorManager
-        {
-            get
-            {
-                if (m_PostProcessorManager == null)
-                {
-                    m_PostProcessorManager = new PostProcessorManager(this);
-                    string folder = Settings?.CAMSettings?.PostProcessorFolder;
-                    if (!String.IsNullOrEmpty(folder) && Directory.Exists(folder))
-                        m_PostProcessorManager.Initialise(folder);
-                }
-                m_PostProcessorManager.ActiveProject = ActiveProject;
-                return m_PostProcessorManager;
-            }
-        }
         #endregion
 
 
@@ -300,19 +274,6 @@ namespace MiteVex.LaserTools.AppCore
             if (doc == null) return null;
             if (m_MainWindow != null) return m_MainWindow.GetOrAddViewportForDocument(doc);
             return Viewports.FirstOrDefault(v => v.Doc == doc);
-        }
-
-        /// <summary>
-        /// Hands the CAM operations of the active project, just read from a file, to the post
-        /// processors and the simulation.
-        /// </summary>
-        public void LoadCAMOperations()
-        {
-            Project project = ActiveProject;
-            if (project == null) return;
-            if (m_PostProcessorManager != null)
-                m_PostProcessorManager.ActiveProject = project;
-            project.UpdateSimulation();
         }
 
         /// <summary>
