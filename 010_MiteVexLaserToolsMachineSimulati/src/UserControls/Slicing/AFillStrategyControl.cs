@@ -25,7 +25,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.Slicing
             SettingsChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        protected void UpdateValue(double value, Action<double> setter, Func<double> getter)
+        protected void UpdateValue(double val, Action<double> setVal, Func<double> getCurrentVal)
         {
             // With no strategy bound, edits are dropped and no change is reported.
             if (FillStrategy == null)
@@ -35,37 +35,37 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.Slicing
             const double epsilon = 0.0001;
             // Differences under 0.0001 count as equal, so 1.00005 against 1.0 neither sets the
             // value nor raises SettingsChanged.
-            if (Math.Abs(getter() - value) < epsilon)
+            if (Math.Abs(getCurrentVal() - val) < epsilon)
                 return;
 
             // The setter runs before the notification, so SettingsChanged handlers already read
             // the new value.
-            setter(value);
+            setVal(val);
             NotifySettingsChanged();
         }
 
-        protected void UpdateValue(int value, Action<int> setter, Func<int> getter)
+        protected void UpdateValue(int val, Action<int> setVal, Func<int> getCurrentVal)
         {
             if (FillStrategy == null)
                 return;
 
             // Exact equality suffices for int and bool; only a real change notifies listeners.
-            if (getter() == value)
+            if (getCurrentVal() == val)
                 return;
 
-            setter(value);
+            setVal(val);
             NotifySettingsChanged();
         }
 
-        protected void UpdateValue(bool value, Action<bool> setter, Func<bool> getter)
+        protected void UpdateValue(bool val, Action<bool> setVal, Func<bool> getCurrentVal)
         {
             if (FillStrategy == null)
                 return;
 
-            if (getter() == value)
+            if (getCurrentVal() == val)
                 return;
 
-            setter(value);
+            setVal(val);
             NotifySettingsChanged();
         }
 
