@@ -7,7 +7,18 @@ namespace MiteVex.LaserTools.CAM.Kinematics
 	{
 		Hinge,
 		Prismatic,
-		Fixed
+		Fixed,
+
+		// The names the parts use for these joint kinds: turning, sliding, not moving.
+		Revolute = Hinge,
+		Rotational = Hinge,
+		Rotary = Hinge,
+		Rotation = Hinge,
+		Linear = Prismatic,
+		Transaltional = Prismatic,
+		Static = Fixed,
+		Tool = Fixed,
+		Table = Fixed
 	}
 
 

@@ -6,6 +6,10 @@ namespace MiteVex.LaserTools.CAM.Modificators
         /// Chooses whether normals are rotated by hinge joints or in the tangent-bitangent frame.
         /// </summary>
         HingeJoints,
-        TangentBitangent
+        TangentBitangent,
+
+        // The names the modifier command uses for these modes.
+        Joint = HingeJoints,
+        Cartesian = TangentBitangent
     }
 }

@@ -100,5 +100,9 @@ public class RotationModifierControlPoint
             /// Edits the joint values independently
             /// </summary>
             EditAngles,
+
+            // The names the side control uses for these modes.
+            Joints = EditAngles,
+            Frozen = FreezeOriginalAngles,
       }
 }

@@ -14,6 +14,10 @@ namespace MiteVex.LaserTools.CAM.Toolpath
         NotIncluded,
         First,
         Last,
-		InBetween = 4
+		InBetween = 4,
+
+		// The names the callers use for "not included".
+		None = NotIncluded,
+		Skip = NotIncluded
     }
 }
