@@ -149,18 +149,18 @@ public class MachineEditor
 
 	public void ClearJointBodyHighlights()
 	{
-		m_JointBodyHighlightSet.Clear( updateView: true );
+		m_JointBodyHighlightSet.Clear( autoCompile: true );
 	}
 
 	public void HighlightJointBodies( JointInfo ji )
 	{
 		// Replaces any previous highlight without redrawing; the caller must refresh the view.
-		m_JointBodyHighlightSet.Add( GetEntities( ji ), updateView: false, clear: true );
+		m_JointBodyHighlightSet.Clear( autoCompile: false ); m_JointBodyHighlightSet.Add( GetEntities( ji ), autoCompile: false );
 	}
 
 	public void HighlightBody( SelectedItem it )
 	{
-		m_JointBodyHighlightSet.Add( it, updateView: false, clear: true );
+		m_JointBodyHighlightSet.Clear( autoCompile: false ); m_JointBodyHighlightSet.Add( it, autoCompile: false );
 	}
 
 	/// <summary>

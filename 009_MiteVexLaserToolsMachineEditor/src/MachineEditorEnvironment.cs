@@ -20,7 +20,7 @@ public class MachineEditorFileReference : ACAMComponent
 	/// Frame.
 	/// </summary>
 	public MachineEditorFileReference( DocumentWrapper doc, string path, IEnumerable<Entity> entities )
-		: base( System.IO.Path.GetFileName( path ), doc, path, new Frame(), entities, true, false )
+		: base( System.IO.Path.GetFileName( path ), doc, path, new Frame(), entities, null, true, false )
 	{
 	}
 

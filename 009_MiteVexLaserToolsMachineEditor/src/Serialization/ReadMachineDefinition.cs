@@ -5,10 +5,8 @@ using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Util;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Rendering;
 using devDept.Geometry;
 using devDept.Serialization;
-using devDept.Serialization.Step;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -59,7 +57,7 @@ namespace MiteVex.LaserTools.MachineEditor.Serialization
             {
                 // Without a viewport the definition is loaded with unspecified units instead of
                 // the document's units.
-                var units = Model != null ? Model.RootBlock.Units : linearUnitsType.Unspecified;
+                var units = Model != null ? Model.RootBlock.Units : linearUnitsType.None;
                 MachineEditor.MachineDefinition = MachineDefinition.Load(FilePath, units);
             }
             catch (Exception ex)
