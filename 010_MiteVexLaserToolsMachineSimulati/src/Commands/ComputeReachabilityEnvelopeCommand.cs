@@ -21,7 +21,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Point3D = devDept.Geometry.Point3D;
 using Point2D = devDept.Geometry.Point2D;
-using Line3D = devDept.Geometry.Line3D;
 using Serilog;
 
 namespace MiteVex.LaserTools.MachineSimulation.Commands

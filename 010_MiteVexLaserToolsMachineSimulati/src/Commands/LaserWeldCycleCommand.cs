@@ -93,7 +93,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
         /// </summary>
         protected override void OnAccept(ref bool veto)
         {
-            if (m_ContourPointSelection != ContourPointSelectionMode.None)
+            if (m_ContourPointSelection != ContourPointSelectionModes.None)
             {
                 StopContourPointSelection(true);
                 veto = true;

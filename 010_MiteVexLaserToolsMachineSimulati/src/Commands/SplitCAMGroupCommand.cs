@@ -42,11 +42,11 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
         /// </summary>
         public double RetractValue { get; set; } = 50;
 
-        public SplitCAMGroupCommand() : base(
-            caption: typeof(SplitCAMGroupCommand).Name,
-            description: typeof(SplitCAMGroupCommand).FullName,
-            name: typeof(SplitCAMGroupCommand).Name,
-            message: Resources.Resources.sCAMSplitCAMOperation
+        public SplitCAMGroupCommand() : base(true, true, false,
+            typeof(SplitCAMGroupCommand).Name,
+            typeof(SplitCAMGroupCommand).FullName,
+            typeof(SplitCAMGroupCommand).Name,
+            Resources.Resources.sCAMSplitCAMOperation
         )
         {
             UIProvider = new UserControlBaseUICommand()

@@ -40,11 +40,11 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
         /// A move passed in here is kept as the selection; OnStart then previews it instead of
         /// taking the animation's active move.
         /// </summary>
-        public SplitMoveCommand(ACAMMove mv = null) : base(
-            caption: typeof(SplitMoveCommand).Name,
-            description: typeof(SplitMoveCommand).FullName,
-            name: typeof(SplitMoveCommand).Name,
-            message: Resources.Resources.sCAMSelectToolpathSegment
+        public SplitMoveCommand(ACAMMove mv = null) : base(true, true, false,
+            typeof(SplitMoveCommand).Name,
+            typeof(SplitMoveCommand).FullName,
+            typeof(SplitMoveCommand).Name,
+            Resources.Resources.sCAMSelectToolpathSegment
         )
         {
             UIProvider = new UserControlBaseUICommand()

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using CAM = MiteVex.LaserTools.CAM;
-using Draw = MiteVex.LaserTools.Core.Draw;
 using MiteVex.LaserTools.CAM.Operations;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;

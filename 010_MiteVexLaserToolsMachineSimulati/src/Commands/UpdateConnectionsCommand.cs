@@ -97,7 +97,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
 							Rapid = true,
 						};
 						// The tag lets the next run find and strip these moves.
-						move.Data.Attributes.Add(s_ConnMoveTag);
+						move.Data.Attributes.Add(s_ConnMoveTag, true);
 						moves.Add(move);
 					}
 

@@ -118,6 +118,29 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls {
             m_SELayerHeight.Value = Command.Operation.LayerHeight;
         }
 
+        /// <summary>
+        /// Writes the inputs into the operation (the reverse of UpdateUI).
+        /// </summary>
+        private void UpdateOperation()
+        {
+            Command.Operation.ToolRadius = m_DIToolRadius.Value;
+            Command.Operation.ContourFeed = m_DIContourFeed.Value;
+            Command.Operation.ExtractionChainingThresholdAngle = m_DIExtractionChainingThresholdAngle.Value;
+            Command.Operation.ExtractionPositionTolerance = m_DIExtractionPositionTol.Value;
+            Command.Operation.FinalChainingPositionTolerance = m_DIFinalChainingPositionTol.Value;
+            Command.Operation.FinalChainingThresholdAngle = m_DIFinalChainingThresholdAngle.Value;
+            Command.Operation.NumBoundaryOffsets = Convert.ToInt32(m_SEBoundaryOffsetCount.Value);
+            Command.Operation.BoundaryOffsetOverlap = m_DIBoundaryOverlap.Value;
+            Command.Operation.BoundaryStockOffset = m_DIBoundaryStockOffset.Value;
+            Command.Operation.NumMedianOffsets = Convert.ToInt32(m_SEMedianContourOffsetCount.Value);
+            Command.Operation.MedianOverlap = m_DIMedianContourOverlap.Value;
+            m_UCMedianSmoothing.UpdateSettings();
+            m_UCToolpathOrderingSettings.UpdateSettings();
+            m_UCArcFitSettings.UpdateSettings();
+            Command.Operation.NumLayers = Convert.ToInt32(m_SELayerCount.Value);
+            Command.Operation.LayerHeight = m_SELayerHeight.Value;
+        }
+
         protected override void OnButtonOKClick()
         {
             // Edited values must be written into the operation before Accept, or the accepted
