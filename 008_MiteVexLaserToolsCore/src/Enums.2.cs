@@ -10,6 +10,7 @@ namespace MiteVex.LaserTools.Core {
         ByPick = 0x1,
         ByBox = 0x2,
         ByPoly = 0x4,
+        SmartSelect = 0x8,
 
         // The names the commands use for these modes.
         None = Disabled,

@@ -14,10 +14,25 @@ namespace devDept.Eyeshot.Translators
         private readonly contentType m_Content;
 
         public Entity[] Entities { get; private set; } = new Entity[0];
-        public Material[] Materials { get; private set; } = new Material[0];
+        public MaterialKeyedCollection Materials { get; private set; } = new MaterialKeyedCollection();
+        /// <summary>The blocks read (with their entities).</summary>
+        public BlockKeyedCollection Blocks { get; private set; } = new BlockKeyedCollection();
 
         public ReadFile(string fileName, contentType content = contentType.GeometryAndTessellation)
             : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read), false, content) { }
+
+        /// <summary>Reads a document file with the caller's serializer for its own entity types; with headerOnly nothing past the header is read.</summary>
+        public ReadFile(string fileName, FileSerializer serializer, bool headerOnly = false)
+            : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read), serializer, headerOnly) { }
+
+        public ReadFile(Stream stream, FileSerializer serializer, bool headerOnly = false)
+            : this(stream, false, headerOnly ? contentType.Materials : contentType.GeometryAndTessellation)
+        {
+            Serializer = serializer;
+        }
+
+        /// <summary>The serializer handed in by the caller (null for the built-in entity types only).</summary>
+        public FileSerializer Serializer { get; }
 
         public ReadFile(Stream stream, bool leaveOpen, contentType content)
         {
@@ -36,9 +51,14 @@ namespace devDept.Eyeshot.Translators
         public override void DoWork(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
         {
             GetThumbnail();
-            DocumentFile.ReadContent(m_Stream, out var entities, out var materials);
+            DocumentFile.ReadContent(m_Stream, Serializer, out var entities, out var blocks, out var materials);
             Entities = m_Content == contentType.Materials ? new Entity[0] : entities;
-            Materials = materials;
+            Blocks = new BlockKeyedCollection();
+            if (m_Content != contentType.Materials)
+                foreach (var b in blocks) Blocks.Add(b);
+            Materials = new MaterialKeyedCollection();
+            foreach (var m in materials)
+                Materials.Add(m);
         }
 
         public void Dispose()
