@@ -7,6 +7,7 @@ using System.Threading;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Geometry;
+using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Collision;
 using MiteVex.LaserTools.CAM.Errors;
