@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public class PopupMenu : Component
+    public class PopupMenu : Component, ISupportInitialize
     {
         private ContextMenuStrip m_Menu;
 
@@ -70,6 +70,10 @@ namespace DevExpress.XtraBars
         {
             m_Menu?.Close();
         }
+
+        /// <summary>Designer initialisation brackets; the menu is built when it opens, so nothing waits for them.</summary>
+        public void BeginInit() { }
+        public void EndInit() { }
 
         protected override void Dispose(bool disposing)
         {

@@ -1,0 +1,84 @@
+using System;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Docking;
+using DevExpress.XtraBars.Ribbon;
+using MiteVex.LaserTools.AppCore;
+using MiteVex.LaserTools.Core;
+using MiteVex.LaserTools.Core.Interfaces;
+using MiteVex.LaserTools.MachineSimulation.Commands;
+using Xunit;
+
+namespace Tests.MachineSimulation
+{
+    // A command as the program runs it: started through the application's command manager on the
+    // active document, finished by the user (Accept), then taken back through the document's undo.
+    public class CommandManagerTests
+    {
+        [Fact]
+        public void CommandStartedFinishedAndUndone()
+        {
+            LaserToolsApp app = LaserToolsApp.Instance;
+            DocumentWrapper doc = DocumentWrapper.CreateNewDocument(DocTypes.Model, false);
+            var viewport = new DocumentModel(false) { Doc = doc };
+            var window = new MainWindow(app, viewport);
+            app.UIManager.MainWindow = window;
+            app.MainWindow = window;
+            app.Viewports.Add(viewport);
+            app.ActivateDocument(doc);
+
+            var cmd = new NestingCommand();
+            app.CmdManager.StartCommand(cmd, false);
+            Assert.True(cmd.Active);
+            Assert.Same(cmd, app.CmdManager.CommandStack.ActiveCommand);
+
+            cmd.Accept();
+            Assert.False(cmd.Active);
+            Assert.Null(app.CmdManager.CommandStack.ActiveCommand);
+            Assert.Same(cmd, app.CmdManager.PreviousCommand);
+            Assert.True(doc.TransactionMgr.CanUndo);
+
+            doc.TransactionMgr.Undo();
+            Assert.False(doc.TransactionMgr.CanUndo);
+            Assert.True(doc.TransactionMgr.CanRedo);
+        }
+
+        // The main window as the commands see it: a status bar text and the one viewport.
+        private sealed class MainWindow : IMainAppForm
+        {
+            private readonly DocumentModel m_Viewport;
+
+            public MainWindow(IApplication app, DocumentModel viewport)
+            {
+                Application = app;
+                m_Viewport = viewport;
+            }
+
+            public IntPtr Handle => IntPtr.Zero;
+            public RibbonControl DevExpressRibbon => null;
+            public DockPanel CommandDockPanel => null;
+            public ControlContainer CommandControlContainer => null;
+            public DockPanel DocumentTreeDockPanel => null;
+            public DockPanel ErrorListDockPanel => null;
+            public DockPanel MachineTreeDockPanel => null;
+            public DockPanel SimulationControlsDockPanel => null;
+            public DockPanel NCEditorDockPanel => null;
+            public DockPanel MachineEditorDockPanel => null;
+            public DockManager DockManager => null;
+            public SynchronizationContext UIContext => SynchronizationContext.Current;
+            public DocumentModel ActiveViewport => m_Viewport;
+            public INCEditorControl NCEditor => null;
+            public IApplication Application { get; }
+            public string StatusBarText { get; set; }
+            public bool ShowUndoRedoButtons { get; set; }
+            public bool EnableUndoButton { get; set; }
+            public bool EnableRedoButton { get; set; }
+            public event EventHandler<DockPanelVisibilityEventArgs> DockPanelVisibilityChanged { add { } remove { } }
+            public event EventHandler ActiveViewportChanged { add { } remove { } }
+            public DocumentModel GetOrAddViewportForDocument(DocumentWrapper doc) => m_Viewport;
+            public bool CloseViewport(DocumentWrapper doc, bool force) => true;
+            public DocumentDrawingsLayout AddDrawing() => null;
+            public void TileViewports(bool horizontal, bool vertical) { }
+        }
+    }
+}
