@@ -11,8 +11,16 @@ using Xunit;
 
 namespace Tests.MachineSimulation
 {
+    // The command reads the settings file when created, which the settings tests rewrite: this
+    // collection runs on its own, after the parallel ones.
+    [CollectionDefinition("Application object", DisableParallelization = true)]
+    public class ApplicationObjectCollection
+    {
+    }
+
     // A command as the program runs it: started through the application's command manager on the
     // active document, finished by the user (Accept), then taken back through the document's undo.
+    [Collection("Application object")]
     public class CommandManagerTests
     {
         [Fact]
