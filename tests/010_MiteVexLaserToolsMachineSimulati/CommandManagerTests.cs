@@ -26,6 +26,25 @@ namespace Tests.MachineSimulation
         [Fact]
         public void CommandStartedFinishedAndUndone()
         {
+            // The command reads the user's settings file when it is made; the test runs on the
+            // defaults (no file) and puts a file that was there back afterwards.
+            string path = MiteVex.LaserTools.Settings.Settings.GetPath();
+            string backup = System.IO.File.Exists(path) ? System.IO.File.ReadAllText(path) : null;
+            if (backup != null)
+                System.IO.File.Delete(path);
+            try
+            {
+                RunCommand();
+            }
+            finally
+            {
+                if (backup != null)
+                    System.IO.File.WriteAllText(path, backup);
+            }
+        }
+
+        private static void RunCommand()
+        {
             LaserToolsApp app = LaserToolsApp.Instance;
             DocumentWrapper doc = DocumentWrapper.CreateNewDocument(DocTypes.Model, false);
             var viewport = new DocumentModel(false) { Doc = doc };
