@@ -29,6 +29,15 @@ namespace DevExpress.XtraBars
 
         public event CancelEventHandler BeforePopup;
 
+        // The designer code brackets its settings with these; the menu takes each setting at once.
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         public BarManager Manager { get; set; }
 
         public Ribbon.RibbonControl Ribbon { get; set; }

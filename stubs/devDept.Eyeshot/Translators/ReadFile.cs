@@ -2,28 +2,31 @@
 using System;
 using System.ComponentModel;
 using System.IO;
+using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Serialization;
 
 namespace devDept.Eyeshot.Translators
 {
-    public class ReadFile : WorkUnit, IDisposable
+    public class ReadFile : ReadFileAsync, IDisposable
     {
         private readonly Stream m_Stream;
         private readonly bool m_LeaveOpen;
         private readonly contentType m_Content;
 
-        public Entity[] Entities { get; private set; } = new Entity[0];
         public MaterialKeyedCollection Materials { get; private set; } = new MaterialKeyedCollection();
         /// <summary>The blocks read (with their entities).</summary>
         public BlockKeyedCollection Blocks { get; private set; } = new BlockKeyedCollection();
 
+        /// <summary>The units of the document read; the stand-in's document layout keeps none.</summary>
+        public devDept.Geometry.linearUnitsType Units { get; } = devDept.Geometry.linearUnitsType.None;
+
         public ReadFile(string fileName, contentType content = contentType.GeometryAndTessellation)
-            : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read), false, content) { }
+            : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read), false, content) { FileName = fileName; }
 
         /// <summary>Reads a document file with the caller's serializer for its own entity types; with headerOnly nothing past the header is read.</summary>
         public ReadFile(string fileName, FileSerializer serializer, bool headerOnly = false)
-            : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read), serializer, headerOnly) { }
+            : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read), serializer, headerOnly) { FileName = fileName; }
 
         public ReadFile(Stream stream, FileSerializer serializer, bool headerOnly = false)
             : this(stream, false, headerOnly ? contentType.Materials : contentType.GeometryAndTessellation)
@@ -64,6 +67,18 @@ namespace devDept.Eyeshot.Translators
         public void Dispose()
         {
             if (!m_LeaveOpen) m_Stream.Dispose();
+        }
+
+        /// <summary>Adds what was read to a document: the blocks (the root block replaced only when asked) and the entities.</summary>
+        public void AddTo(Workspace design, bool replaceRootBlock = false, object unused = null)
+        {
+            foreach (var b in Blocks)
+            {
+                if (b.Name == Blocks.RootBlockName && !replaceRootBlock) continue;
+                if (design.Document.Blocks.Contains(b.Name)) design.Document.Blocks.Remove(b.Name);
+                design.Document.Blocks.Add(b);
+            }
+            design.Entities.AddRange(Entities);
         }
     }
 }

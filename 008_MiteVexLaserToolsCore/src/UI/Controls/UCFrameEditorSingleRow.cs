@@ -1,51 +1,72 @@
 using System;
-using System.Linq;
-using System.Windows.Forms;
 using MiteVex.LaserTools.Core.Geometry;
 
 namespace MiteVex.LaserTools.Core.UI.Controls
 {
     /// <summary>
-    /// The frame editor as one row of inputs, with the step sizes of its translation and rotation
-    /// inputs settable and its parent frame taken from a frame provider (followed when that
-    /// provider's frame changes).
+    /// Frame editor of the side controls: the frame editor with its step increments set by value and its
+    /// parent frame taken from a frame provider, followed as the provider's frame changes.
     /// </summary>
     public class UCFrameEditorSingleRow : UCFrameEditor
     {
-        private static readonly string[] s_TranslationInputs = { "m_DITranslationX", "m_DITranslationY", "m_DITranslationZ" };
-        private static readonly string[] s_RotationInputs = { "m_DIRotationRoll", "m_DIRotationPitch", "m_DIRotationYaw" };
+        private double m_TranslationIncrement = 50.0;
+        private double m_RotationIncrement = 45.0;
         private IGlobalFrameProvider m_FrameProvider;
-        private double m_TranslationIncrement = 1.0;
-        private double m_RotationIncrement = 1.0;
 
+        /// <summary>
+        /// Step of the translation fields [mm].
+        /// </summary>
         public double TranslationIncrement
         {
             get { return m_TranslationIncrement; }
-            set { m_TranslationIncrement = value; SetIncrement(s_TranslationInputs, value); }
+            set
+            {
+                m_TranslationIncrement = value;
+                SetTranslationStepSize(value);
+            }
         }
 
+        /// <summary>
+        /// Step of the rotation fields [deg].
+        /// </summary>
         public double RotationIncrement
         {
             get { return m_RotationIncrement; }
-            set { m_RotationIncrement = value; SetIncrement(s_RotationInputs, value); }
+            set
+            {
+                m_RotationIncrement = value;
+                SetRotationStepSize(value);
+            }
         }
 
-        /// <summary>Whether the owner offers a button that opens the object manipulator beside the row.</summary>
+        /// <summary>
+        /// Whether a button to start the viewport manipulator is offered next to the fields; this editor has
+        /// no manipulator of its own, so the setting is kept for the hosting control.
+        /// </summary>
         public bool ShowManipulatorButton { get; set; }
 
         /// <summary>
-        /// The provider of the parent frame; null leaves the edited frame global.
+        /// The object whose global frame is the parent frame of the edited frame; the editor follows its
+        /// changes.
         /// </summary>
         public IGlobalFrameProvider FrameProvider
         {
             get { return m_FrameProvider; }
             set
             {
+                if (m_FrameProvider == value)
+                {
+                    return;
+                }
                 if (m_FrameProvider != null)
+                {
                     m_FrameProvider.FrameChanged -= FrameProvider_FrameChanged;
+                }
                 m_FrameProvider = value;
                 if (m_FrameProvider != null)
+                {
                     m_FrameProvider.FrameChanged += FrameProvider_FrameChanged;
+                }
                 GlobalParentFrame = m_FrameProvider?.GlobalFrame;
             }
         }
@@ -53,13 +74,6 @@ namespace MiteVex.LaserTools.Core.UI.Controls
         private void FrameProvider_FrameChanged(object sender, EventArgs e)
         {
             GlobalParentFrame = m_FrameProvider?.GlobalFrame;
-        }
-
-        private void SetIncrement(string[] names, double value)
-        {
-            foreach (string name in names)
-                foreach (var input in Controls.Find(name, true).OfType<DoubleInputSpinEdit>())
-                    input.Increment = value;
         }
     }
 }
