@@ -80,10 +80,6 @@ namespace DevExpress.XtraBars
             m_Menu?.Close();
         }
 
-        /// <summary>Designer initialisation brackets; the menu is built when it opens, so nothing waits for them.</summary>
-        public void BeginInit() { }
-        public void EndInit() { }
-
         protected override void Dispose(bool disposing)
         {
             if (disposing)
