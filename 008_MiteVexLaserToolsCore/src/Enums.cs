@@ -32,7 +32,15 @@ namespace MiteVex.LaserTools.Core
         XAxis,
         YAxis,
         ZAxis,
-        None = -1
+        None = -1,
+
+        // The names the parts use for these axes.
+        X = XAxis,
+        Y = YAxis,
+        Z = ZAxis,
+        NONE = None,
+        Unknown = None,
+        Undefined = None
     }
 
     public enum BooleanBodyMode
@@ -70,7 +78,45 @@ namespace MiteVex.LaserTools.Core
         Initial,
         InProgress,
         Finished,
-        Cancelled
+        Cancelled,
+
+        // The names the commands use for these states: waiting, running (selecting, previewing,
+        // working), done.
+        Idle = Initial,
+        StandBy = Initial,
+        Active = InProgress,
+        Running = InProgress,
+        Started = InProgress,
+        Selecting = InProgress,
+        Interactive = InProgress,
+        Dynamic = InProgress,
+        Run = InProgress,
+        ACTIVE = InProgress,
+        OnSelectionStep = InProgress,
+        ModalSelection = InProgress,
+        Working = InProgress,
+        SelectionActive = InProgress,
+        Paused = InProgress,
+        Interacting = InProgress,
+        DuringCommand = InProgress,
+        StarAndWaiting = InProgress,
+        Selection = InProgress,
+        IN_PROGRESS = InProgress,
+        Executing = InProgress,
+        Add = InProgress,
+        WaitForConfirmation = InProgress,
+        StartDBMode = InProgress,
+        SelectionStepRunning = InProgress,
+        SS_EDIT = InProgress,
+        Runnning = InProgress,
+        Previewing = InProgress,
+        DataCollection = InProgress,
+        Changing = InProgress,
+        BetweenStep = InProgress,
+        InFinish = Finished,
+        Stopped = Finished,
+        Complete = Finished,
+        Accept = Finished
     }
 
     /// <summary>
@@ -89,6 +135,25 @@ namespace MiteVex.LaserTools.Core
         Feature6 = 32,
         Feature7 = 64,
         TechnologyOptimizer = 128,
-        All = 255
+        All = 255,
+
+        // The names the commands and tools ask for, each the module above it stands for: the base
+        // program (no module), cutting, welding, scanning, deposition (slicer and fill) and tools.
+        None = Default,
+        Core = Default,
+        Standard = Default,
+        CAM = Default,
+        MachineSimulation = Default,
+        Laser = LaserToolsCut,
+        Laser_Cutting = LaserToolsCut,
+        LasercuttingModule = LaserToolsCut,
+        LaserFiveAxisPremium = LaserToolsCut,
+        Cap51Ax = LaserToolsCut,
+        CapLas51Ax = LaserToolsCut,
+        CapLasPerc = LaserToolsScan,
+        Welding = LaserToolsWeld,
+        Mill = LaserToolsLMD,
+        Milling = LaserToolsLMD,
+        Tools = TechnologyOptimizer
     }
 }

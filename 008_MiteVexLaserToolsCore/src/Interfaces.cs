@@ -42,7 +42,21 @@ namespace MiteVex.LaserTools.Core
         Model = 1,
         CAMProject = 2,
         Drawing = 4,
-        MachineDefinition = 8
+        MachineDefinition = 8,
+        PostProcessor = 16,
+        CAM_Nesting = 32,
+        Any = Model | CAMProject | Drawing | MachineDefinition,
+
+        // The names the parts use for these document kinds.
+        Part = Model,
+        CAD = Model,
+        MachineSimModel = Model,
+        CAM = CAMProject,
+        MachineSimProject = CAMProject,
+        MelleroCAMPart = CAMProject,
+        Machine = MachineDefinition,
+        MachineEditor = MachineDefinition,
+        Invalid = Unknown
 
     }
 

@@ -14,7 +14,6 @@ using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Resources;
 using System.Collections.Generic;
 using System.Linq;
-using MiteVex.LaserTools.AppCore.UserControls;
 using MiteVex.LaserTools.Core.UI;
 
 namespace MiteVex.LaserTools.MachineSimulation.Commands
@@ -98,7 +97,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
 							Rapid = true,
 						};
 						// The tag lets the next run find and strip these moves.
-						move.Data.Attributes.Add(s_ConnMoveTag);
+						move.Data.Attributes.Add(s_ConnMoveTag, true);
 						moves.Add(move);
 					}
 

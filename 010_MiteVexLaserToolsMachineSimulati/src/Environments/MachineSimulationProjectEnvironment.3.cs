@@ -1,4 +1,6 @@
+using MiteVex.LaserTools.Core.Help;
 using System;
+using Environment = System.Environment;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;

@@ -7,7 +7,6 @@ using System.Windows.Media;
 using DevExpress.XtraGrid;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Trimming;
 using devDept.Geometry;
 using ICSharpCode.AvalonEdit;
 using ICSharpCode.AvalonEdit.Document;
@@ -219,7 +218,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
                 {
                     // The edited text is copied back into the program and reparsed so that the
                     // toolpath and simulation match the new coordinates.
-                    ProgramOp.SourceLines = m_App.MainWindow.NCEditor.CurrentContent;
+                    ProgramOp.SourceLines = LaserToolsApp.Instance.MainWindow.NCEditor.CurrentContent;
                     ProgramOp.StartUpdateWorkUnit(false, true, true, false);
                 }
                 catch (Exception e)

@@ -1,3 +1,4 @@
+using MiteVex.LaserTools.Core.Help;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using devDept.Eyeshot.Control;
@@ -10,6 +11,7 @@ using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.CAM.Operations;
 using MiteVex.LaserTools.CAM.Settings;
 using MiteVex.LaserTools.CAM.UserControls;
+using MiteVex.LaserTools.AppCore.Security;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI;
