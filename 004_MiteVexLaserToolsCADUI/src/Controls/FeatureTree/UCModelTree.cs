@@ -1,4 +1,5 @@
 using DevExpress.Utils.Behaviors;
+using DevExpress.Utils.Behaviors.Common;
 using DevExpress.Utils.DragDrop;
 using DevExpress.Utils.Menu;
 using DevExpress.Utils;
