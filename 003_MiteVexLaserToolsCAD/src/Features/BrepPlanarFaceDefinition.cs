@@ -195,7 +195,7 @@ namespace MiteVex.LaserTools.CAD.Features
                 var profileElmt = new XElement("Profile");
                 foreach (var curve in comp)
                 {
-                    var curveElmt = curve.ToXElement("Curve", ctx);
+                    var curveElmt = ((AComponent)curve).ToXElement("Curve", ctx);
                     profileElmt.Add(curveElmt);
                 }
                 profilesElmt.Add(profileElmt);

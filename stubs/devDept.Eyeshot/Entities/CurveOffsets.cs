@@ -11,6 +11,9 @@ namespace devDept.Eyeshot.Entities
     public static class CurveOffsets
     {
         /// <summary>The curve as a polyline whose chords stay within chordalErr of it (lines and polylines as they are).</summary>
+        /// <summary>As ConvertToLinearPath(chordalErr); the stand-in's chords follow the chordal error only (no angular tolerance).</summary>
+        public static LinearPath ConvertToLinearPath(this ICurve curve, double chordalErr, double angularTol) => curve.ConvertToLinearPath(chordalErr);
+
         public static LinearPath ConvertToLinearPath(this ICurve curve, double chordalErr = 0.01)
         {
             switch (curve)

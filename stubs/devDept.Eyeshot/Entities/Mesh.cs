@@ -24,7 +24,8 @@ namespace devDept.Eyeshot.Entities
             Basic,
             Flat,
             FlatWire,
-            FlatWireShaded
+            FlatWireShaded,
+            ColorSmooth
         }
 
         public override Point3D[] Vertices { get; set; } = new Point3D[0];

@@ -60,6 +60,11 @@ namespace devDept.Eyeshot.Entities
 
         const string KernelMessage = "This operation on regions needs a modelling kernel this stand-in does not have.";
 
+        /// <summary>A planar surface on the region's plane, bounded by its contours.</summary>
+        public PlanarSurface ConvertToSurface() => new PlanarSurface(Plane) { Loops3D = ContourList.Select(c => (ICurve)((ICloneable)c).Clone()).ToArray() };
+
+        public Brep[] SweepAsBrep(ICurve rail, double tolerance, bool mergeSegments, sweepMethodType method) => throw new NotSupportedException(KernelMessage);
+
         public Brep ExtrudeAsBrep(double amount, double draftAngle, double tolerance) => throw new NotSupportedException(KernelMessage);
         public Brep ExtrudeAsBrep(Vector3D amount, double draftAngle, double tolerance) => throw new NotSupportedException(KernelMessage);
         public Brep ExtrudeAsBrep(Interval amount, double draftAngle, double tolerance) => throw new NotSupportedException(KernelMessage);
