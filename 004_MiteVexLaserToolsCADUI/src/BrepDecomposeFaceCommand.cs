@@ -1,6 +1,6 @@
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
-using devDept.Eyeshot.Entities.Brep;
+using static devDept.Eyeshot.Entities.Brep;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.CAD.Commands;

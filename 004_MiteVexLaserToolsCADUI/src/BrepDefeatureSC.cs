@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using devDept.Eyeshot.Entities.Brep;
+using static devDept.Eyeshot.Entities.Brep;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.Controls;
 using MiteVex.LaserTools.Resources;

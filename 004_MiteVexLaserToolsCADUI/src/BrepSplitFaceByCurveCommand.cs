@@ -2,7 +2,7 @@ using DevExpress.Utils.Extensions;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Entities.Brep;
+using static devDept.Eyeshot.Entities.Brep;
 using devDept.Geometry;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.CAD.Components;

@@ -13,6 +13,7 @@ using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.ProfileScanner;
+using ScanSettings = MiteVex.LaserTools.ProfileScanner.ScanSettings;
 using MiteVex.LaserTools.ProfileScanner.LJX8000;
 using MiteVex.LaserTools.ProfileScanner.TrumpfRCI;
 using MiteVex.LaserTools.Resources;

@@ -5,6 +5,7 @@ using System.Globalization;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
@@ -21,6 +22,8 @@ namespace DevExpress.XtraEditors
         }
 
         public event EventHandler ValueChanged;
+
+        public event SpinEventHandler Spin;
 
         public new RepositoryItemSpinEdit Properties
         {
@@ -91,7 +94,7 @@ namespace DevExpress.XtraEditors
             else if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down)
             {
                 TakeText();
-                Value = m_Value + (e.KeyCode == Keys.Up ? Properties.Increment : -Properties.Increment);
+                SpinStep(e.KeyCode == Keys.Up);
                 e.Handled = true;
             }
         }
@@ -100,7 +103,16 @@ namespace DevExpress.XtraEditors
         {
             base.OnMouseWheel(e);
             if (!ReadOnly && Focused && e.Delta != 0)
-                Value = m_Value + (e.Delta > 0 ? Properties.Increment : -Properties.Increment);
+                SpinStep(e.Delta > 0);
+        }
+
+        // A step up or down: Spin is raised first and a handler setting Handled skips the step.
+        private void SpinStep(bool up)
+        {
+            SpinEventArgs args = new SpinEventArgs(up);
+            Spin?.Invoke(this, args);
+            if (!args.Handled)
+                Value = m_Value + (up ? Properties.Increment : -Properties.Increment);
         }
 
         // Takes the number the text starts with (a unit after it is ignored); text without a number leaves the value.

@@ -106,6 +106,27 @@ namespace DevExpress.XtraGrid
             (m_MainView as ColumnView)?.OnSelectionChanged();
         }
 
+        protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            base.OnCellMouseClick(e);
+            if (m_MainView is GridView view && e.RowIndex >= 0 && e.ColumnIndex >= 0)
+                view.OnRowCellClick(e, e.RowIndex, Columns[e.ColumnIndex].DataPropertyName);
+        }
+
+        protected override void OnUserDeletingRow(DataGridViewRowCancelEventArgs e)
+        {
+            base.OnUserDeletingRow(e);
+            if (!e.Cancel && m_MainView is GridView view && view.OnRowDeleting(e.Row.Index))
+                e.Cancel = true;
+        }
+
+        protected override void OnRowValidated(DataGridViewCellEventArgs e)
+        {
+            base.OnRowValidated(e);
+            if (m_MainView is ColumnView view && e.RowIndex >= 0 && e.RowIndex < Rows.Count && !Rows[e.RowIndex].IsNewRow)
+                view.OnRowUpdated(e.RowIndex);
+        }
+
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
             base.OnCellValueChanged(e);

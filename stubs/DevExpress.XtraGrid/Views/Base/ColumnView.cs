@@ -22,6 +22,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public event CellValueChangedEventHandler CellValueChanged;
 
+        public event RowObjectEventHandler RowUpdated;
+
         public GridColumnCollection Columns { get; }
 
         public bool ActiveFilterEnabled { get; set; } = true;
@@ -122,6 +124,11 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void OnSelectionChanged()
         {
             SelectionChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        internal void OnRowUpdated(int rowIndex)
+        {
+            RowUpdated?.Invoke(this, new RowObjectEventArgs(rowIndex, GetRow(rowIndex)));
         }
 
         internal void OnCellValueChanged(int rowIndex, string fieldName, object value)

@@ -1,5 +1,7 @@
 // Stand-in for DevExpress's GridView: the table view of a GridControl with its option groups (editing, adding/deleting rows,
 // multi-select and the row indicator honoured; the rest kept).
+using System.Windows.Forms;
+using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
 
@@ -24,6 +26,23 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
 
         public int DetailHeight { get; set; } = 350;
+
+        public event RowCellClickEventHandler RowCellClick;
+
+        public event RowDeletingEventHandler RowDeleting;
+
+        internal void OnRowCellClick(MouseEventArgs mouse, int rowIndex, string fieldName)
+        {
+            RowCellClick?.Invoke(this, new RowCellClickEventArgs(mouse, rowIndex, Columns[fieldName]));
+        }
+
+        // True when a handler cancels the deletion.
+        internal bool OnRowDeleting(int rowIndex)
+        {
+            RowDeletingEventArgs args = new RowDeletingEventArgs(rowIndex, GetRow(rowIndex));
+            RowDeleting?.Invoke(this, args);
+            return args.Cancel;
+        }
     }
 
     public class GridOptionsView
