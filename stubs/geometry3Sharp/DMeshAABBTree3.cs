@@ -125,23 +125,11 @@ namespace g3
 			return a + ab * (vb * denom) + ac * (vc * denom);
 		}
 
-		/// <summary>Ray parameter of the hit on triangle t, or -1 (Möller-Trumbore).</summary>
+		/// <summary>Ray parameter of the hit on triangle t, or -1.</summary>
 		double RayHit(int t, Ray3d ray)
 		{
-			var tv = mesh.GetTriangle(t);
-			Vector3d a = mesh.GetVertex(tv.a), e1 = mesh.GetVertex(tv.b) - a, e2 = mesh.GetVertex(tv.c) - a;
-			var pv = ray.Direction.Cross(e2);
-			double det = e1.Dot(pv);
-			if (Math.Abs(det) < 1e-14) return -1;
-			double inv = 1 / det;
-			var tvec = ray.Origin - a;
-			double u = tvec.Dot(pv) * inv;
-			if (u < 0 || u > 1) return -1;
-			var qv = tvec.Cross(e1);
-			double v = ray.Direction.Dot(qv) * inv;
-			if (v < 0 || u + v > 1) return -1;
-			double s = e2.Dot(qv) * inv;
-			return s >= 0 ? s : -1;
+			var hit = MeshQueries.TriangleIntersection(mesh, t, ray);
+			return hit.Result ? hit.RayParameter : -1;
 		}
 
 		static bool RayBox(AxisAlignedBox3d b, Ray3d r, double maxT)

@@ -16,6 +16,7 @@ using System.Drawing;
 using System.Linq;
 using System.Xml.Linq;
 using Line = devDept.Eyeshot.Entities.Line;
+using Region = devDept.Eyeshot.Entities.Region;
 
 namespace MiteVex.LaserTools.CAD.Features
 {

@@ -122,7 +122,7 @@ namespace MiteVex.LaserTools.CAD.Features
         // Only the first vertex decides whether the cloud is stored as RGB. An empty cloud throws
         // here because First has no element to return.
         var isrgb = pc.Vertices.First() is PointRGB;
-        var dataArray = Convert.ToBase64String(Core.Serialization.Util.Compress(Util.ConvertPointArrayToByteArray(pc.Vertices)));
+        var dataArray = Convert.ToBase64String(Core.Serialization.Util.Compress(Core.Serialization.Util.ConvertPointArrayToByteArray(pc.Vertices)));
         var cloudElmt = new XElement("PointCloud", System.Security.SecurityElement.Escape(dataArray));
         cloudElmt.SetAttributeValue("Color", isrgb);
         elmt.Add(cloudElmt);

@@ -1,4 +1,4 @@
-// Stand-in for devDept Eyeshot's Curve (knot work): knot insertion, splitting and trimming at a parameter, order, evaluation and merging.
+// Stand-in for devDept Eyeshot's Curve (knot work): knot insertion, splitting and trimming at a parameter, order, evaluation with derivatives and merging.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -13,6 +13,36 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>The point at t (as PointAt).</summary>
         public Point3D Evaluate(double t) => PointAt(t);
+
+        /// <summary>The point at t (as a vector, index 0) and the derivatives up to <paramref name="order"/> (index k the k-th),
+        /// exact: basis function derivatives, then the quotient rule for the weights.</summary>
+        public Vector3D[] Evaluate(double t, int order)
+        {
+            int p = Degree;
+            int span = Nurbs.FindSpan(p, KnotVector, ControlPoints.Length, t);
+            var ders = Nurbs.BasisDerivatives(span, t, p, KnotVector, order);
+            var result = new Vector3D[order + 1];
+            var w = new double[order + 1];
+            for (int k = 0; k <= order; k++)
+            {
+                double x = 0, y = 0, z = 0;
+                for (int i = 0; i <= p; i++)
+                {
+                    var c = ControlPoints[span - p + i];
+                    double f = ders[k][i] * c.W;
+                    x += f * c.X; y += f * c.Y; z += f * c.Z; w[k] += f;
+                }
+                // C(k) = (A(k) - sum over i of binomial(k, i) w(i) C(k - i)) / w
+                double binomial = 1;
+                for (int i = 1; i <= k; i++)
+                {
+                    binomial = binomial * (k - i + 1) / i;
+                    x -= binomial * w[i] * result[k - i].X; y -= binomial * w[i] * result[k - i].Y; z -= binomial * w[i] * result[k - i].Z;
+                }
+                result[k] = new Vector3D(x / w[0], y / w[0], z / w[0]);
+            }
+            return result;
+        }
 
         /// <summary>Inserts the knot t times times (fewer when its multiplicity would pass the degree); the shape does not change.</summary>
         public void InsertKnot(double t, int times)

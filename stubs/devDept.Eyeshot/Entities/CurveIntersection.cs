@@ -9,9 +9,9 @@ namespace devDept.Eyeshot.Entities
     public static class CurveIntersection
     {
         /// <summary>
-        /// The points where the curves come within tol of each other, in the order met along the first curve.
+        /// The points where the curves come within tol (by default 1e-6) of each other, in the order met along the first curve.
         /// </summary>
-        public static Point3D[] IntersectWith(this ICurve curve, ICurve other, double tol, bool extend = false)
+        public static Point3D[] IntersectWith(this ICurve curve, ICurve other, double tol = 1e-6, bool extend = false)
         {
             var a = Sample(curve);
             var b = Sample(other);

@@ -136,11 +136,11 @@ namespace devDept.Eyeshot.Entities
             }
         }
 
-        /// <summary>Cuts the curve at the point of it closest to the given point, keeping the part before it (keepStart) or after it.</summary>
-        public static void TrimBy(this ICurve curve, Point3D point, bool keepStart)
+        /// <summary>Cuts the curve at the point of it closest to the given point, dropping the part before it (trimStart) or after it.</summary>
+        public static void TrimBy(this ICurve curve, Point3D point, bool trimStart = true)
         {
             curve.ClosestPointTo(point, out double t);
-            curve.TrimAt(t, !keepStart);
+            curve.TrimAt(t, trimStart);
         }
 
         /// <summary>Cuts the curve where it crosses the plane, keeping the part on the side the normal points to (or the other).</summary>

@@ -17,6 +17,8 @@ namespace devDept.Eyeshot.Entities
         public Line(double x1, double y1, double z1, double x2, double y2, double z2) : this(new Point3D(x1, y1, z1), new Point3D(x2, y2, z2)) { }
         public Line(Segment3D segment) : this(new Point3D(segment.P0), new Point3D(segment.P1)) { }
         public Line(Segment2D segment) : this(segment.P0.ToPoint3D(), segment.P1.ToPoint3D()) { }
+        /// <summary>The line between two points given in the plane's (u, v) coordinates.</summary>
+        public Line(Plane plane, Point2D start, Point2D end) : this(plane.PointAt(start), plane.PointAt(end)) { }
 
         public Vector3D Direction { get { var d = EndPoint - StartPoint; d.Normalize(); return d; } }
         public Point3D MidPoint => Point3D.MidPoint(StartPoint, EndPoint);

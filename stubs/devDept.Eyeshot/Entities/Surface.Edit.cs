@@ -1,7 +1,8 @@
 // Part of the devDept stand-in's Surface: untrimming, swapping u and v of a NURBS surface, the boundary edges, derivatives by central
 // differences, and the surface edits of a modelling kernel (extending, splitting, decomposing into Bezier patches, blends and ruled
-// surfaces), which the stand-in does not have: those report that they cannot be done.
+// surfaces, trimming surfaces by each other), which the stand-in does not have: those report that they cannot be done.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using devDept.Geometry;
 
@@ -79,5 +80,7 @@ namespace devDept.Eyeshot.Entities
 
         public static Surface Blend(Surface first, Surface second, int edgeIndex1, int edgeIndex2, double tolerance, bool reverseFirst, bool reverseSecond) => throw new NotSupportedException(EditKernelMessage);
         public static Surface Ruled(ICurve first, ICurve second) => throw new NotSupportedException(EditKernelMessage);
+        public static ssiFailureType Trim(IList<Surface> first, IList<Surface> second, double tolerance, bool reverseFirst, bool reverseSecond,
+            out Surface[] trimmedFirst, out Surface[] trimmedSecond) => throw new NotSupportedException(EditKernelMessage);
     }
 }
