@@ -47,7 +47,7 @@ namespace MiteVex.LaserTools.CAD.Features
                 // Reuses this feature's Brep body if one exists, so recomputing updates it instead
                 // of adding another.
                 Body body = AddOrGetBody(BodyTypes.Brep);
-                resultState.SetBodyState(body, new(body.ID, brep));
+                resultState.SetBodyState(body, new Core.Entities.BrepWithIDs(body.ID, brep));
             }
         }
 

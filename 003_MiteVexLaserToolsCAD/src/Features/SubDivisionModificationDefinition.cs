@@ -40,9 +40,9 @@ namespace MiteVex.LaserTools.CAD.Features
         #region Properties
 
         /// <summary>
-        /// Replace edits the face named by FaceID; NewList adds the result as a new body.
+        /// Modify edits the face named by FaceID; New adds the result as a new body.
         /// </summary>
-        public EnumComponent<FeatureOperation> Operation { get; } = new EnumComponent<FeatureOperation>(FeatureOperation.NewList);
+        public EnumComponent<FeatureOperation> Operation { get; } = new EnumComponent<FeatureOperation>(FeatureOperation.New);
 
         /// <summary>
         /// The face of the target body that is edited (EditExistingFace); empty otherwise.
