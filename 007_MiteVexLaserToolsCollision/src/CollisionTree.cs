@@ -101,6 +101,33 @@ namespace MiteVex.LaserTools.Collision
 		}
 		#endregion
 
+		/// <summary>
+		/// Moves the tree's geometry by the transformation: the mesh (a transformed copy, so the
+		/// entity it came from stays where it is) and the native tree rebuilt from it.
+		/// </summary>
+		public void TransformBy(Transformation transform)
+		{
+			var mesh = (Mesh)Mesh.Clone();
+			mesh.TransformBy(transform);
+			double[] pointCoords = new double[mesh.Vertices.Length * 3];
+			for (int i = 0, j = 0; i < mesh.Vertices.Length; ++i, j += 3)
+			{
+				pointCoords[j] = mesh.Vertices[i].X;
+				pointCoords[j + 1] = mesh.Vertices[i].Y;
+				pointCoords[j + 2] = mesh.Vertices[i].Z;
+			}
+			int[] indices = new int[mesh.Triangles.Length * 3];
+			for (int i = 0, j = 0; i < mesh.Triangles.Length; ++i, j += 3)
+			{
+				indices[j] = mesh.Triangles[i].V1;
+				indices[j + 1] = mesh.Triangles[i].V2;
+				indices[j + 2] = mesh.Triangles[i].V3;
+			}
+			m_CollisionTree?.Dispose();
+			this.Mesh = mesh;
+			BuildNativeTree(pointCoords, indices);
+		}
+
 		#region Intersectors
 		/// <summary>
 		/// Checks this tree against another tree placed with the given transformation. Returns true if they intersect.

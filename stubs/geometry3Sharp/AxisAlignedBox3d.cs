@@ -26,6 +26,10 @@ namespace g3
 			Max = Max + new Vector3d(d, d, d);
 		}
 		public double DiagonalLength => (Max - Min).Length;
+		/// <summary>The largest of width, height and depth.</summary>
+		public double MaxDim => Math.Max(Width, Math.Max(Height, Depth));
+		/// <summary>The box grown by d on every side.</summary>
+		public AxisAlignedBox3d Expanded(double d) => new AxisAlignedBox3d(Min - new Vector3d(d, d, d), Max + new Vector3d(d, d, d));
 		/// <summary>Half the size along each axis.</summary>
 		public Vector3d Extents => (Max - Min) * 0.5;
 

@@ -135,7 +135,7 @@ namespace MiteVex.LaserTools.CAM.Features
             MeshTree.Mesh.GetTriVertices(tID, ref tri.V0, ref tri.V1, ref tri.V2);
             Vector3d closestPoint = new Vector3d();
             Vector3d baryCoords = new Vector3d();
-            DistPoint3Triangle3.DistanceSqr(ref pt, ref tri, ref closestPoint, ref baryCoords);
+            DistPoint3Triangle3.DistanceSqr(ref pt, ref tri, out closestPoint, out baryCoords);
             var normal = MeshTree.Mesh.GetTriBaryNormal(tID, baryCoords.x, baryCoords.y, baryCoords.z);
             return Vector3d.Dot(pt - closestPoint, normal);
         }

@@ -13,8 +13,8 @@ namespace MiteVex.LaserTools.CAM.Features {
             // A plain string is not checked by the compiler, so renaming that command type will
             // not update it.
             CommandTypeName = "MiteVex.LaserTools.MachineSimulation.Commands.TechnologySettingsCommand";
-            // Every constructor and Compute leave the status at ShouldRegenerate.
-            Status.Status = FeatureStatusEnum.ShouldRegenerate;
+            // Every constructor and Compute leave the status at OutOfDate.
+            Status.Status = FeatureStatusEnum.OutOfDate;
         }
 
         /// <summary>
@@ -26,11 +26,11 @@ namespace MiteVex.LaserTools.CAM.Features {
         public TechnologySettingsFeature ( XElement elmt, FeatureSerializationContext ctx, AFeatureEntityCollection coll ) : base ( elmt, ctx, coll ) { 
             // By this point the base constructor has already called ReadXElement and loaded
             // Settings.
-            Status.Status = FeatureStatusEnum.ShouldRegenerate;
+            Status.Status = FeatureStatusEnum.OutOfDate;
         }
 
         public override void Compute () {
-            Status.Status = FeatureStatusEnum.ShouldRegenerate;
+            Status.Status = FeatureStatusEnum.OutOfDate;
         }
 
         #region Serialization

@@ -685,7 +685,7 @@ namespace MiteVex.LaserTools.CAM.Geometry
                     var tg = new Triangle3d();
                     baseD.GetTriVertices(nt, ref tg.V0, ref tg.V1, ref tg.V2);
                     Vector3d cp = default, bc = default;
-                    DistPoint3Triangle3.DistanceSqr(ref c, ref tg, ref cp, ref bc);
+                    DistPoint3Triangle3.DistanceSqr(ref c, ref tg, out cp, out bc);
                     var dv = c - cp;
                     double dist = dv.Length;
                     if (dist < 1e-6) { drop.Add(tri); continue; } // lies on the base
@@ -770,7 +770,7 @@ namespace MiteVex.LaserTools.CAM.Geometry
             var tr = new Triangle3d();
             mesh.GetTriVertices(t, ref tr.V0, ref tr.V1, ref tr.V2);
             Vector3d cp = default, bc = default;
-            DistPoint3Triangle3.DistanceSqr(ref p, ref tr, ref cp, ref bc);
+            DistPoint3Triangle3.DistanceSqr(ref p, ref tr, out cp, out bc);
             return p.Distance(cp);
         }
 
@@ -827,7 +827,7 @@ namespace MiteVex.LaserTools.CAM.Geometry
             var tg = new Triangle3d();
             targetD.GetTriVertices(tri, ref tg.V0, ref tg.V1, ref tg.V2);
             Vector3d cp = default, bary = default;
-            DistPoint3Triangle3.DistanceSqr(ref p, ref tg, ref cp, ref bary);
+            DistPoint3Triangle3.DistanceSqr(ref p, ref tg, out cp, out bary);
             double dist = p.Distance(cp);
             // The winding number is near ±1 inside a closed mesh and near 0 outside, so 0.5 splits
             // the two.
@@ -983,7 +983,7 @@ namespace MiteVex.LaserTools.CAM.Geometry
             var tg = new Triangle3d();
             baseMesh.GetTriVertices(tri, ref tg.V0, ref tg.V1, ref tg.V2);
             Vector3d cp = default, bary = default;
-            DistPoint3Triangle3.DistanceSqr(ref p, ref tg, ref cp, ref bary);
+            DistPoint3Triangle3.DistanceSqr(ref p, ref tg, out cp, out bary);
             double dist = p.Distance(cp);
 
             Vector3d nrm = baseMesh.HasVertexNormals

@@ -645,4 +645,37 @@ public static class EntityUtil
     }
 
 
+    #region Sketch curves
+
+    // Tags a loader puts into a curve's EntityData (one or more, separated by ';') to mark it as
+    // part of a loaded sketch, a construction curve of a sketch or a curve of a 3D sketch.
+    public static readonly string SketchCurveTag = "SketchCurve";
+    public static readonly string ConstructionCurveTag = "ConstructionCurve";
+    public static readonly string Sketch3DCurveTag = "Sketch3DCurve";
+
+    private static bool HasTag(Entity ent, string tag)
+    {
+        return ent?.EntityData is string data && data.Split(';').Contains(tag);
+    }
+
+    public static bool IsSketchCurve(Entity ent) => HasTag(ent, SketchCurveTag);
+
+    public static bool IsConstructionCurve(Entity ent) => HasTag(ent, ConstructionCurveTag);
+
+    public static bool IsSketch3DCurve(Entity ent) => HasTag(ent, Sketch3DCurveTag);
+
+    public static bool IsSketchOrConstructionCurve(Entity ent) => IsSketchCurve(ent) || IsConstructionCurve(ent);
+
+    /// <summary>
+    /// The layer a curve lies on; false when it has none.
+    /// </summary>
+    public static bool TryGetCurveLayer(Entity ent, ref string layerName)
+    {
+        if (ent == null || string.IsNullOrEmpty(ent.LayerName))
+            return false;
+        layerName = ent.LayerName;
+        return true;
+    }
+
+    #endregion
 }

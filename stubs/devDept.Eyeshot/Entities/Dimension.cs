@@ -25,6 +25,14 @@ namespace devDept.Eyeshot.Entities
         public string TextPrefix { get; set; } = "";
         public string TextSuffix { get; set; } = "";
 
+        /// <summary>Where the text sits along the dimension line.</summary>
+        public enum horizontalAlignmentType { left, middle, right }
+
+        public horizontalAlignmentType TextHorizontalPosition { get; set; } = horizontalAlignmentType.middle;
+
+        /// <summary>Decimal places of the shown value.</summary>
+        public int Precision { get; set; } = 2;
+
         /// <summary>The measured value the dimension shows.</summary>
         public double Distance { get; set; }
 

@@ -137,7 +137,7 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures
                 Contours.Add(new Contour("Contour", this.Project, contourEdges, cutFaces));
             }
 
-            Status.Status = FeatureStatusEnum.Ok;
+            Status.Status = FeatureStatusEnum.OK;
         }
 
         public override XElement ConvertToXElement(FeatureSerializationContext ctx)

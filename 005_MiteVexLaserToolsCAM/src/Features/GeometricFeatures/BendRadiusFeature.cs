@@ -33,7 +33,7 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures
         public override void Compute()
         {
             // Compute only marks the feature Ok and does no geometry work.
-            Status.Status = FeatureStatusEnum.Ok;
+            Status.Status = FeatureStatusEnum.OK;
         }
 
         public override XElement ConvertToXElement(FeatureSerializationContext ctx)

@@ -23,7 +23,7 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures
         public override void Compute()
         {
             // No geometry is computed here. The face references are set elsewhere.
-            Status.Status = FeatureStatusEnum.Ok;
+            Status.Status = FeatureStatusEnum.OK;
         }
 
         public override XElement ConvertToXElement(FeatureSerializationContext ctx)

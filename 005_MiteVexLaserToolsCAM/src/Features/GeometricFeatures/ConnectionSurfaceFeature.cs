@@ -23,7 +23,7 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures
         public override void Compute()
         {
             // Compute does no work beyond setting the status to Ok.
-            Status.Status = FeatureStatusEnum.Ok;
+            Status.Status = FeatureStatusEnum.OK;
         }
 
         public override XElement ConvertToXElement(FeatureSerializationContext ctx)

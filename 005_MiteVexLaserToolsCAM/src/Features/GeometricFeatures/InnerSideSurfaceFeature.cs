@@ -81,7 +81,7 @@ public class InnerSideSurfaceFeature : ASurfaceClassificationFeature
     public override void Compute()
     {
         // Nothing is computed here; the feature is only marked resolved.
-        Status.Status = Core.Features.FeatureStatusEnum.Resolved;
+        Status.Status = Core.Features.FeatureStatusEnum.OK;
     }
 
     /// <summary>

@@ -75,7 +75,7 @@ public class OuterSideSurfaceFeature : ASurfaceClassificationFeature
     public override void Compute()
     {
         // Nothing is computed here; the feature is only marked resolved.
-        Status.Status = Core.Features.FeatureStatusEnum.Resolved;
+        Status.Status = Core.Features.FeatureStatusEnum.OK;
     }
     /// <summary>
     /// Gets or sets the side surface side.

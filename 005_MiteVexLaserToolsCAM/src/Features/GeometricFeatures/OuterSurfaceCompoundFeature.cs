@@ -31,7 +31,7 @@ public class OuterSurfaceCompoundFeature : ASurfaceClassificationFeature
     public override void Compute()
     {
         // Nothing is computed here; the feature is only marked resolved.
-        Status.Status = Core.Features.FeatureStatusEnum.Resolved;
+        Status.Status = Core.Features.FeatureStatusEnum.OK;
     }
 
     /// <summary>

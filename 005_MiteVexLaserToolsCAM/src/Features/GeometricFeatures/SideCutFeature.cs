@@ -97,7 +97,7 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures
             }
 
             // The feature is marked resolved only when no exception was thrown above.
-            Status.Status = Core.Features.FeatureStatusEnum.Resolved;
+            Status.Status = Core.Features.FeatureStatusEnum.OK;
         }
 
         /// <summary>
