@@ -54,7 +54,7 @@ namespace MiteVex.LaserTools.CAD.Features
 
             List<Sketch3DHelixOnBodyFeature> helixFeats = Definition.Curves.ToList().ConvertAll(hf => hf.Feature);
             // Only up-to-date curves have valid HelixFrame and HelixVertices to read.
-            if (helixFeats.Any(h => h.Status.Status != FeatureStatus.StatusType.UpToDate))
+            if (helixFeats.Any(h => h.Status.Status != FeatureStatusEnum.OK))
             {
                 throw new Exception("Input curves are not up to date");
             }

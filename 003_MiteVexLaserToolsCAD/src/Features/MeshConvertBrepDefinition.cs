@@ -19,7 +19,7 @@ namespace MiteVex.LaserTools.CAD.Features
         public DoubleComponent MinEdgeLength { get; } = new DoubleComponent(2);
         public BoolComponent ConsumeInput { get; } = new BoolComponent(true);
         public EnumComponent<Mesh.natureType> MeshType { get; } = new EnumComponent<Mesh.natureType>(Mesh.natureType.Smooth);
-        public EnumComponent<MeshingOptions> MeshingOptions { get; } = new EnumComponent<MeshingOptions>(MiteVex.LaserTools.Core.UI.Controls.MeshingOptions.ANSA);
+        public EnumComponent<MeshingOptions> MeshingOptions { get; } = new EnumComponent<MeshingOptions>(MiteVex.LaserTools.Core.UI.Controls.MeshingOptions.Regular);
 
         #region construction
         public MeshConvertBrepDefinition() : base()

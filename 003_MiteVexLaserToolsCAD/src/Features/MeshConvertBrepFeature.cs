@@ -43,8 +43,11 @@ namespace MiteVex.LaserTools.CAD.Features
                 {
                     Mesh m;
                     // CM2 derives its first size argument from the tolerance, so a tolerance of
-                    // 0.01 gives 10 there.
-                    if (Definition.MeshingOptions == MeshingOptions.CM2)
+                    // 0.01 gives 10 there. Adaptive: the chordal tolerance sets the sizes;
+                    // ConstantEdgeLength: the minimum edge length does (the settings control shows
+                    // that length only for it); Regular: the plain conversion. Both CM2 calls use
+                    // the mesher's default chordal control (BrepExtensions' default).
+                    if (Definition.MeshingOptions == MeshingOptions.Adaptive)
                     {
                         m = ((Brep)brep).ConvertToCM2Mesh(
                                                 Definition.MeshTolerance.Value * 1000,
@@ -52,13 +55,13 @@ namespace MiteVex.LaserTools.CAD.Features
                                                 0.1,
                                                 -0.001,
                                                 0.5,
-                                                ChordalShapeControl.NormalError,
+                                                ChordalShapeControl.ApproximateAnisotropic,
                                                 1,
                                                 0,
                                                 true
                                                 );
                     }
-                    else if(Definition.MeshingOptions == MeshingOptions.GPF)
+                    else if(Definition.MeshingOptions == MeshingOptions.ConstantEdgeLength)
                     {
                         // This branch passes the negated tolerance and 1.1 times the tolerance, so
                         // a tolerance of 0.05 gives -0.05 and 0.055, with the minimum edge length
@@ -69,7 +72,7 @@ namespace MiteVex.LaserTools.CAD.Features
                                         Definition.MeshTolerance * 1.1,
                                         Definition.MinEdgeLength.Value,
                                         0.5,
-                                        ChordalShapeControl.MaxEdge,
+                                        ChordalShapeControl.ApproximateAnisotropic,
                                         1,
                                         0,
                                         true

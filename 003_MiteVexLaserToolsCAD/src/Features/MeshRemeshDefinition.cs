@@ -18,7 +18,7 @@ namespace MiteVex.LaserTools.CAD.Features
     {
         public StringComponent BodyID { get; } = new StringComponent();
         /// <summary>
-        /// Used only when RemeshType is Uniform. NoProjection skips projection onto the input
+        /// Used only when RemeshType is Iterative. NoProjection skips projection onto the input
         /// surface altogether.
         /// </summary>
         public EnumComponent<Remesher.TargetProjectionMode> TargetProjectionMode { get; } = new EnumComponent<Remesher.TargetProjectionMode>(Remesher.TargetProjectionMode.NoProjection);

@@ -35,7 +35,7 @@ namespace MiteVex.LaserTools.CAD.Features
             ExecuteInThread(() =>
             {
                 MeshWithIDs meshWithIds = previousState.GetBodyState(Definition.TargetBody) as MeshWithIDs;
-                if (Definition.RemeshType.Value == RemeshType.Uniform)
+                if (Definition.RemeshType.Value == RemeshType.Iterative)
                 {
                     resultMesh = G3Remesh(meshWithIds);
                 }
@@ -52,7 +52,7 @@ namespace MiteVex.LaserTools.CAD.Features
             // Sizes scale with the target edge length. For 0.5 the arguments are 0.05, 5, 0.5 and
             // 0.05.
             var reMesh = inputMesh.RemeshWithCM2(Definition.TargetEdgeLength *0.1, Definition.TargetEdgeLength*10,
-                Definition.TargetEdgeLength, Definition.TargetEdgeLength*0.1, cotTol: -0.01, improvEps: -0.01);
+                Definition.TargetEdgeLength, Definition.TargetEdgeLength*0.1, -0.01, -0.01);
             MeshWithIDs resultMesh = new MeshWithIDs(Definition.TargetBody.Body.ID, reMesh);
             return resultMesh;
         }

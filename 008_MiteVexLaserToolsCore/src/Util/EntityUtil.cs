@@ -439,7 +439,7 @@ public static class EntityUtil
     /// Returns world-space clones of all leaf entities. Every nested level is transformed by its
     /// own reference, so transforms stack from the innermost outward.
     /// </summary>
-    public static List<Entity> FlattenBlockReferences(IEnumerable<Entity> ents, IEnumerable<Block> blocks,
+    public static List<Entity> FlattenBlockReferences(this IEnumerable<Entity> ents, IEnumerable<Block> blocks,
         linearUnitsType units = linearUnitsType.Unitless, bool blockNameToEntities = false)
     {
         var l = new List<Entity>();

@@ -32,5 +32,8 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>The dimension's lines: the polyline through its points (its text is not built here).</summary>
         public ICurve[] ConvertToCurves(object workspace) => Vertices.Length < 2 ? new ICurve[0] : new ICurve[] { new LinearPath(Vertices.Select(v => new Point3D(v))) };
+
+        /// <summary>The dimension's lines as entities, with its attributes (its text is not built here).</summary>
+        public Entity[] Explode() => ConvertToCurves(null).Select(c => (Entity)CopyAttributesTo((Entity)c)).ToArray();
     }
 }

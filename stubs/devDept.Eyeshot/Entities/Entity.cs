@@ -28,6 +28,8 @@ namespace devDept.Eyeshot.Entities
         public float LineWeight { get; set; } = 1;
         public colorMethodType LineWeightMethod { get; set; } = colorMethodType.byLayer;
         public colorMethodType LineTypeMethod { get; set; } = colorMethodType.byLayer;
+        /// <summary>The name of the line type the entity is drawn with (null: its layer's).</summary>
+        public string LineTypeName { get; set; }
         public string MaterialName { get; set; }
 
         /// <summary>Corners of the axis-aligned box around the entity; set by Regen.</summary>
@@ -80,6 +82,7 @@ namespace devDept.Eyeshot.Entities
             target.Visible = Visible;
             target.LineWeight = LineWeight;
             target.MaterialName = MaterialName;
+            target.LineTypeName = LineTypeName;
             return target;
         }
             // ---- Drawing, bounding boxes, tessellation and serialization as the viewport calls them.

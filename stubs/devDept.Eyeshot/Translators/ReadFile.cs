@@ -14,9 +14,9 @@ namespace devDept.Eyeshot.Translators
         private readonly bool m_LeaveOpen;
         private readonly contentType m_Content;
 
-        public MaterialKeyedCollection Materials { get; private set; } = new MaterialKeyedCollection();
+        public MaterialKeyedCollection Materials { get; protected set; } = new MaterialKeyedCollection();
         /// <summary>The blocks read (with their entities).</summary>
-        public BlockKeyedCollection Blocks { get; private set; } = new BlockKeyedCollection();
+        public BlockKeyedCollection Blocks { get; protected set; } = new BlockKeyedCollection();
 
         /// <summary>The units of the document read; the stand-in's document layout keeps none.</summary>
         public devDept.Geometry.linearUnitsType Units { get; } = devDept.Geometry.linearUnitsType.None;
