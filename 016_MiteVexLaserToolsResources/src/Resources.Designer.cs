@@ -1340,6 +1340,18 @@ namespace MiteVex.LaserTools.Resources {
             }
         }
         
+        public static string sCAMPartUpdateContoursLost {
+            get {
+                return ResourceManager.GetString("sCAMPartUpdateContoursLost", resourceCulture);
+            }
+        }
+        
+        public static string sCAMPartUpdateFaceSetsLost {
+            get {
+                return ResourceManager.GetString("sCAMPartUpdateFaceSetsLost", resourceCulture);
+            }
+        }
+        
         public static string sCAMPositioningOp {
             get {
                 return ResourceManager.GetString("sCAMPositioningOp", resourceCulture);

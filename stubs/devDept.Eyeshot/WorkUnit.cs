@@ -82,7 +82,7 @@ namespace devDept
         }
 
         /// <summary>Reports i of total done (as a percentage) with a text, when the worker reports progress.</summary>
-        protected void UpdateProgress(int i, int total, string text, BackgroundWorker worker)
+        protected void UpdateProgress(double i, double total, string text, BackgroundWorker worker)
         {
             if (worker == null || !worker.WorkerReportsProgress || total <= 0) return;
             worker.ReportProgress((int)Math.Min(100, Math.Max(0, 100.0 * i / total)), text);

@@ -399,7 +399,7 @@ namespace MiteVex.LaserTools.CAM.Operations
 
             for (int i = 1; i < frames.Count; ++i)
             {
-                moves.Add(new LinearMove(Project, frames[i - 1].Root, frames[i].Root)
+                moves.Add(new LinearMove(Project, frames[i - 1], frames[i])
                 {
                     FeedRate = 10000,
                     Rapid = true,

@@ -1,4 +1,5 @@
 using System.Xml.Linq;
+using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Geometry;
 using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.LaserTools.Core;
@@ -52,7 +53,7 @@ namespace MiteVex.LaserTools.CAM.Operations
             NewTransformation = Frame.FromXElement(elmt.Element("NewTransformation"));
 
             // A loaded operation is marked Ready at once.
-            Status.Status = FeatureStatusEnum.Ready;
+            Status.Status = FeatureStatusEnum.OK;
         }
 
         public string OriginName { get; set; }
@@ -60,6 +61,25 @@ namespace MiteVex.LaserTools.CAM.Operations
         public bool Transform { get; set; }
 
         public override void HandlePartReplacement(PartReplacement replacement) { }
+
+        /// <summary>
+        /// Fills the group with the state changes the later moves run under: the switch to
+        /// OriginName, then its new definition frame when Redefine is set and its new
+        /// transformation when Transform is set.
+        /// </summary>
+        public override void Compute()
+        {
+            CAMGroup.Clear();
+            CAMGroup.Add(new ChangeOriginElement(Project) { NewOrigin = OriginName });
+            if (Redefine)
+                CAMGroup.Add(new RedefineOriginElement(Project) { NewOriginDefinition = NewDefinitionFrame.Copy() });
+            if (Transform)
+                CAMGroup.Add(new SetOriginTransformElement(Project) { NewOriginTransform = NewTransformation.Copy() });
+
+            if (m_ParentElement != null && !m_ParentElement.Contains(CAMGroup))
+                InsertCAMGroup();
+            Dirty.Value = false;
+        }
 
         /// <summary>
         /// The attribute and element names here must match the ones read in the XElement

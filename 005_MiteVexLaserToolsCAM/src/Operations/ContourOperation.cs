@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using Path = System.IO.Path;
 using System.Linq;
 using MiteVex.LaserTools.CAM.Geometry;
 using MiteVex.LaserTools.CAM.MicroJoints;

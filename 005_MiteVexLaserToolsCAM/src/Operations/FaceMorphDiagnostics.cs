@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
+using Path = System.IO.Path;
 using System.Text;
 using System.Threading.Tasks;
 using Point3D = devDept.Geometry.Point3D;

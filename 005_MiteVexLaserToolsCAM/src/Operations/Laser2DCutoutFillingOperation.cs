@@ -40,7 +40,7 @@ namespace MiteVex.LaserTools.CAM.Operations
         //hatch fill parameters
         public double HatchAngleDeg { get; set; } = 30.0;
         public double HatchAngleIncrement { get; set; } = 45.0;
-        public FillMethod HatchStrategy { get; set; } = FillMethod.Inset;
+        public MiteVex.Slicer.Data.FillMethod HatchStrategy { get; set; } = MiteVex.Slicer.Data.FillMethod.OneDirectional;
         public double OuterContourOverlap { get; set; } = 0.8;
         public double HoleContourOverlap { get; set; } = 0.8;
         public double HatchOverlap { get; set; } = 0.8;
@@ -205,7 +205,7 @@ namespace MiteVex.LaserTools.CAM.Operations
             this.TechnologySettings = techWrapper != null ? new TechnologySettings(techWrapper, ctx) : TechnologySettings.CreateForNewOperation(this.Project, this.Name + " technology");
             this.TechnologySettings.Project = this.Project;
 
-            this.HatchStrategy = elmt.EnumAttribute<MiteVex.Slicer.Data.FillMethod>("HatchStrategy", FillMethod.Inset);
+            this.HatchStrategy = elmt.EnumAttribute<MiteVex.Slicer.Data.FillMethod>("HatchStrategy", MiteVex.Slicer.Data.FillMethod.OneDirectional);
 
             this.AdvancingAngle = elmt.DoubleAttribute("AdvancingAngle");
             this.SideAngle = elmt.DoubleAttribute("SideAngle");
@@ -339,25 +339,25 @@ namespace MiteVex.LaserTools.CAM.Operations
                 {
                     foreach (var innerBoundary in innerBoundaries)
                     {
-                        resultContours.Add(this.BuildContourPath("Inner", segmentIndex1++, innerBoundary.Outer.ConvertToLinearPath(), opFrame, globalPlaneFrame, normal.Copy()));
+                        resultContours.Add(this.BuildContourPath("Inner", segmentIndex1++, GeometryUtil.ConvertToLinearPath(innerBoundary.Outer), opFrame, globalPlaneFrame, normal.Copy()));
                     }
                 }
                 if (ToolpathOrderSettings.OutputOuterBoundary == true)
                 {
-                    resultContours.Add(this.BuildContourPath("Outer", segmentIndex2++, outerBoundary.Outer.ConvertToLinearPath(), opFrame, globalPlaneFrame, normal.Copy()));
+                    resultContours.Add(this.BuildContourPath("Outer", segmentIndex2++, GeometryUtil.ConvertToLinearPath(outerBoundary.Outer), opFrame, globalPlaneFrame, normal.Copy()));
                 }
             }
             else
             {
                 if (ToolpathOrderSettings.OutputOuterBoundary == true)
                 {
-                    resultContours.Add(this.BuildContourPath("Outer", segmentIndex2++, outerBoundary.Outer.ConvertToLinearPath(), opFrame, globalPlaneFrame, normal.Copy()));
+                    resultContours.Add(this.BuildContourPath("Outer", segmentIndex2++, GeometryUtil.ConvertToLinearPath(outerBoundary.Outer), opFrame, globalPlaneFrame, normal.Copy()));
                 }
                 if (ToolpathOrderSettings.OutputInnerBoundary == true)
                 {
                     foreach (var innerBoundary in innerBoundaries)
                     {
-                        resultContours.Add(this.BuildContourPath("Inner", segmentIndex1++, innerBoundary.Outer.ConvertToLinearPath(), opFrame, globalPlaneFrame, normal.Copy()));
+                        resultContours.Add(this.BuildContourPath("Inner", segmentIndex1++, GeometryUtil.ConvertToLinearPath(innerBoundary.Outer), opFrame, globalPlaneFrame, normal.Copy()));
                     }
                 }
 

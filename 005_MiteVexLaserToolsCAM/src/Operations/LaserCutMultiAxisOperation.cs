@@ -1021,7 +1021,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                 frames[i] = this.GlobalFrame.ToLocalFrame(frames[i]);
             }
 
-            var frameComparer = new FrameComparer();
+            var frameComparer = new FrameComparer(0.001, Math.PI / 180d * 2);
             // The loop walks backwards, so removing i-1 never shifts a frame that is still to be
             // compared. Equal neighbours collapse into one frame.
             for (var i = frames.Count - 1; i > 0; i--)
@@ -1083,15 +1083,15 @@ namespace MiteVex.LaserTools.CAM.Operations
         protected CompositeCurve BuildOffsetCurve(CompositeCurve outerContour, Plane plane)
         {
             var offsetStartCurves = new List<ICurve>();
-            var leftCornerMode = OffsetCornerMode.Arc;
+            var leftCornerMode = OffsetCornerMode.Normal;
             double leftMaxCornerAngle = 0;
-            var rightCornerMode = OffsetCornerMode.Arc;
+            var rightCornerMode = OffsetCornerMode.Normal;
             double rightMaxCornerAngle = 0;
             var offsetResult = OffsetCurves.BuildOffsetCurves([outerContour], 0.0001, (Math.PI / 180), ContourOffset, (Vector3D)plane.AxisZ, leftCornerMode, leftMaxCornerAngle, rightCornerMode, rightMaxCornerAngle);
             offsetResult[0].ToList().ForEach(occ => { offsetStartCurves.AddRange(occ.CurveList); });
             offsetResult[1].ToList().Where(offC => offC != null).ToList().ForEach(occ => { offsetStartCurves.AddRange(occ.CurveList); });
 
-            return new CompositeCurve(offsetStartCurves.ExplodeCompositeCurves());
+            return new CompositeCurve(EntityUtil.ExplodeCompositeCurves(offsetStartCurves));
         }
     }
 }

@@ -521,7 +521,7 @@ namespace MiteVex.LaserTools.CAM.Operations
 			{
 				list[i] = GlobalFrame.ToLocalFrame( list[i] );
 			}
-			var FrameComparer = new FrameComparer();
+			var FrameComparer = new FrameComparer(0.001, Math.PI / 180d * 2);
 			// Walks backwards so RemoveAt(j - 1) never shifts an index still to be checked. With
 			// no lift and a ending where b starts, all four frames collapse to one.
 			for ( int j = list.Count - 1; j > 0; j-- )
@@ -588,9 +588,9 @@ namespace MiteVex.LaserTools.CAM.Operations
 			List<Eyeshot.ICurve> offsetStartCurves = [];
 
 			// Keeps sharp corners with no arc stepping or corner reduction.
-			OffsetCornerMode cornerMode = OffsetCornerMode.Sharp;							// Offset corners shapes; Sharp, Round, SmartSplit
+			OffsetCornerMode cornerMode = OffsetCornerMode.Normal;							// Offset corners shapes; Sharp, Round, SmartSplit
 			double arcAngleStep = 0.0;														// The step angle when making corners "round"
-			OffsetCornerMode reductionMode = OffsetCornerMode.Sharp;						// How corners are treated when a curve is narrow in places and wide in other areas (such as a concave curve)
+			OffsetCornerMode reductionMode = OffsetCornerMode.Normal;						// How corners are treated when a curve is narrow in places and wide in other areas (such as a concave curve)
 			double reductionFromLength = 0.0;												// Default is zero by convention
 
 			// Create the offsets

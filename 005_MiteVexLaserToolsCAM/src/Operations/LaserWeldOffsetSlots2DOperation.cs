@@ -692,9 +692,9 @@ namespace MiteVex.LaserTools.CAM.Operations
 		{
 			var slotCurves = new List<ICurve>();
 
-			var cornerMode = OffsetCornerMode.Round;
+			var cornerMode = OffsetCornerMode.Normal;
 			double arcChordTolerance = 0.0;
-			var arcContourMode = OffsetCornerMode.Round;
+			var arcContourMode = OffsetCornerMode.Normal;
 			double arcContourChordTolerance = 0.0;
 
 			var offsets = OffsetCurves.BuildOffsetCurves(
@@ -738,9 +738,9 @@ namespace MiteVex.LaserTools.CAM.Operations
 			{
 				var slotCurves = new List<ICurve>();
 
-				var cornerMode = OffsetCornerMode.Round;
+				var cornerMode = OffsetCornerMode.Normal;
 				double arcChordTolerance = 0.0;
-				var arcContourMode = OffsetCornerMode.Round;
+				var arcContourMode = OffsetCornerMode.Normal;
 				double arcContourChordTolerance = 0.0;
 
 				slotCurves.Clear();
@@ -854,9 +854,9 @@ namespace MiteVex.LaserTools.CAM.Operations
 			{
 				var slotCurves = new List<ICurve>();
 
-				var cornerMode = OffsetCornerMode.Round;
+				var cornerMode = OffsetCornerMode.Normal;
 				double arcChordTolerance = 0.0;
-				var arcContourMode = OffsetCornerMode.Round;
+				var arcContourMode = OffsetCornerMode.Normal;
 				double arcContourChordTolerance = 0.0;
 
 				var offsetsOuter = OffsetCurves.BuildOffsetCurves(

@@ -10,6 +10,7 @@ using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
 using MiteVex.LaserTools.CAM.Serialization;
+using MiteVex.LaserTools.CAM.CAMElements;
 
 namespace MiteVex.LaserTools.CAM.Operations {
   public class ManualMovesOperation : AOperation {
@@ -81,6 +82,27 @@ namespace MiteVex.LaserTools.CAM.Operations {
     public double FeedRate { get; set; } = 100; //mm/s
 
     public override void HandlePartReplacement(PartReplacement replacement) {
+    }
+
+    /// <summary>
+    /// Builds one linear move from each target to the next, rapid or at FeedRate. The targets
+    /// are kept relative to the CAM definition frame and are put into the group's frame here.
+    /// </summary>
+    public override void Compute() {
+      CAMGroup.Clear();
+      var targets = (MoveTargets ?? new List<Frame>())
+        .Select(t => CAMGroup.GlobalFrame.ToLocalFrame(Project.CAMDefinition.GlobalFrame.ToGlobalFrame(t))).ToList();
+      for (int i = 1; i < targets.Count; ++i) {
+        CAMGroup.Add(new LinearMove(Project, targets[i - 1], targets[i]) {
+          Rapid = Rapid,
+          FeedRate = FeedRate
+        });
+      }
+
+      if (m_ParentElement != null && !m_ParentElement.Contains(CAMGroup)) {
+        InsertCAMGroup();
+      }
+      Dirty.Value = false;
     }
 
     /// <summary>

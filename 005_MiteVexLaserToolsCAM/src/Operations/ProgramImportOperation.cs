@@ -20,6 +20,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
+using Path = System.IO.Path;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;

@@ -9,6 +9,8 @@ using MiteVex.LaserTools.Resources;
 using MiteVex.LaserTools.Settings;
 using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.CAM.Serialization;
+using MiteVex.LaserTools.CAM.CAMElements;
+using devDept.Geometry;
 
 namespace MiteVex.LaserTools.CAM.Operations
 {
@@ -103,6 +105,77 @@ namespace MiteVex.LaserTools.CAM.Operations
         public override void HandlePartReplacement(PartReplacement replacement)
         {
             return;
+        }
+
+        /// <summary>
+        /// One ScanGroup per complete scan line, holding three linear moves: the run-up of
+        /// PreScanLength before the line start, the scan pass from start to end at ScanFeed and the
+        /// run-out of PostScanLength past the end. Consecutive lines are joined by a group with a
+        /// connection move (rapid or at ConnectionMovesFeed). The frames stay in the setup's frame
+        /// the scan lines were taught in.
+        /// </summary>
+        public List<CAMGroup> BuildMoves(Frame parentGlobalFrame)
+        {
+            var groups = new List<CAMGroup>();
+            LinearMove lastMove = null;
+            var lineIdx = 0;
+            foreach (var line in ScanLines)
+            {
+                // A line whose start or end has not been taught yet produces nothing.
+                if (line == null || line[0] == null || line[1] == null)
+                    continue;
+
+                var dir = new Vector3D(line[0].Root, line[1].Root);
+                if (dir.Length > 0)
+                    dir.Normalize();
+
+                var preStart = line[0].Copy();
+                preStart.MoveTo(line[0].Root - dir * PreScanLength);
+                var postEnd = line[1].Copy();
+                postEnd.MoveTo(line[1].Root + dir * PostScanLength);
+
+                var scanGroup = new ScanGroup("Scan " + lineIdx++, Project)
+                {
+                    StartFrame = line[0].Copy(),
+                    EndFrame = line[1].Copy(),
+                    ScanFeed = ScanFeed,
+                    PreScanLength = PreScanLength,
+                    PostScanLength = PostScanLength
+                };
+                var runUp = new LinearMove(Project, preStart, line[0].Copy()) { FeedRate = ScanFeed };
+                var scan = new LinearMove(Project, line[0].Copy(), line[1].Copy()) { FeedRate = ScanFeed };
+                var runOut = new LinearMove(Project, line[1].Copy(), postEnd) { FeedRate = ScanFeed };
+
+                if (lastMove != null)
+                {
+                    var connection = new CAMGroup("Connection", Project);
+                    connection.Add(new LinearMove(Project, lastMove.LocalEndFrame, runUp.LocalStartFrame)
+                    {
+                        Rapid = ConnectionMovesRapid,
+                        FeedRate = ConnectionMovesFeed
+                    });
+                    groups.Add(connection);
+                }
+
+                scanGroup.Add(runUp);
+                scanGroup.Add(scan);
+                scanGroup.Add(runOut);
+                groups.Add(scanGroup);
+                lastMove = runOut;
+            }
+
+            return groups;
+        }
+
+        public override void Compute()
+        {
+            CAMGroup.Clear();
+            foreach (var group in BuildMoves(CAMGroup.GlobalFrame))
+                CAMGroup.Add(group);
+
+            if (m_ParentElement != null && !m_ParentElement.Contains(CAMGroup))
+                InsertCAMGroup();
+            Dirty.Value = false;
         }
 
         public override XElement ConvertToXElement(FeatureSerializationContext ctx)

@@ -10,6 +10,9 @@ namespace devDept.Eyeshot.Entities
     {
         const int CurveSamples = 16;
 
+        /// <summary>As the four-argument form with no angular tolerance, plain and welded.</summary>
+        public Mesh ConvertToMesh(double chordalError) => ConvertToMesh(chordalError, 0, Mesh.natureType.Plain, true);
+
         /// <summary>As the four-argument form, welding the faces' shared vertices.</summary>
         public Mesh ConvertToMesh(double chordalError, double angularTolerance, Mesh.natureType nature) => ConvertToMesh(chordalError, angularTolerance, nature, true);
 

@@ -211,5 +211,40 @@ namespace MiteVex.LaserTools.CAM.Operations.Patterns
         }
 
         public abstract List<Frame> ComputePatternFrames(Origin org);
+
+        /// <summary>
+        /// Repeats the source operations' toolpaths at each pattern frame of the active origin:
+        /// one group per step holding a copy of each source operation's group, moved by the step's
+        /// frame. With FlipOperationsPerStep the steps alternate the order of the operations,
+        /// beginning with the first copy (the source itself counts as the unflipped step).
+        /// </summary>
+        public override void Compute()
+        {
+            CAMGroup.Clear();
+            var frames = Project.ActiveOrigin != null ? ComputePatternFrames(Project.ActiveOrigin) : new List<Frame>();
+            for (int step = 0; step < frames.Count; step++)
+            {
+                var ops = m_SourceOps.Where(o => o?.CAMGroup != null).ToList();
+                if (FlipOperationsPerStep && step % 2 == 0)
+                {
+                    ops.Reverse();
+                }
+
+                var stepGroup = new CAMGroup(Name + " " + (step + 1), Project);
+                CAMGroup.Add(stepGroup);
+                foreach (var op in ops)
+                {
+                    var copy = new CAMGroup(op.CAMGroup);
+                    stepGroup.Add(copy);
+                    copy.GlobalFrame = frames[step].ToGlobalFrame(op.CAMGroup.GlobalFrame);
+                }
+            }
+
+            if (m_ParentElement != null && !m_ParentElement.Contains(CAMGroup))
+            {
+                InsertCAMGroup();
+            }
+            Dirty.Value = false;
+        }
     }
 }

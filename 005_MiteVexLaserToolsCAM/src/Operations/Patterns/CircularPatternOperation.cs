@@ -45,7 +45,7 @@ namespace  MiteVex.LaserTools.CAM.Operations.Patterns
 			while (elmt.Element("Axis_" + childIndex++) is XElement child)
             {
                 AxesRoots.Add(child.Element("Root").FromXElement());
-                AxesDirs.Add(child.Element("Dir").FromXElement());
+                AxesDirs.Add(Vector3DExtensions.FromXElement(child.Element("Dir")));
 				Intervals.Add(child.DoubleAttribute("Interval", 1));
 				InstanceCounts.Add(child.IntAttribute("InstanceCount", 1));
 				IntervalsPerStep.Add(child.BoolAttribute("IntervalPerStep", true));

@@ -39,7 +39,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Patterns
 			// Loading stops at the first missing Axis_i element.
 			while (elmt.Element("Axis_" + i++) is XElement child)
 			{
-				Axes.Add(child.Element("Vector").FromXElement());
+				Axes.Add(Vector3DExtensions.FromXElement(child.Element("Vector")));
 				StepSizes.Add(child.DoubleAttribute("StepSize", 1));
 				InstanceCounts.Add(child.IntAttribute("InstanceCount", 1));
 			}
