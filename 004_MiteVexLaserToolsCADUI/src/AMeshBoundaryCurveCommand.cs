@@ -21,6 +21,7 @@ using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.CAD.Geometry;
 using MiteVex.LaserTools.CAD.Serialization;
 using MiteVex.LaserTools.CAD.UI.Selection;
+using devDept;
 using MiteVex.LaserTools.Resources;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using devDept.Eyeshot.Entities;
-using gs = gsGeometry;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.CAD.UI.Selection;

@@ -5,7 +5,7 @@ using System.Linq;
 
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
-using devDept.Eyeshot.Control.ObjectManipulator;
+using static devDept.Eyeshot.Control.ObjectManipulator;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 

@@ -18,7 +18,6 @@ using MiteVex.LaserTools.Resources;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Labels;
 using devDept.Geometry;
 using devDept.Graphics;
 using MiteVex.LaserTools.Core.UI;

@@ -12,7 +12,6 @@ using MiteVex.LaserTools.Resources;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Control.Labels;
-using devDept.Eyeshot.Control.UI;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using System;

@@ -22,7 +22,6 @@ using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Resources;
-using PolyCurve = devDept.Eyeshot.Entities.PolyCurve;
 
 namespace MiteVex.LaserTools.CAD.UI
 {

@@ -2,7 +2,6 @@ using DevExpress.XtraBars.Ribbon;
 using devDept;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Labels;
 using devDept.Geometry;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.CAD.Features;

@@ -24,7 +24,6 @@ namespace MiteVex.LaserTools.CAD.UI
   using Plane = devDept.Geometry.Plane;
   using Point3D = devDept.Geometry.Point3D;
   using Vector3D = devDept.Geometry.Vector3D;
-  using Ray3D = devDept.Geometry.Ray3D;
   using devDept.Graphics;
   using MiteVex.LaserTools.CAD.Features;
   using DevExpress.XtraEditors;

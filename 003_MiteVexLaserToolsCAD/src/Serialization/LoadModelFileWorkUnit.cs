@@ -80,6 +80,15 @@ namespace MiteVex.LaserTools.CAD.Serialization
         public linearUnitsType TargetUnits { get; set; }
         public Transformation EntityTransform { get; set; }
 
+        /// <summary>The root features of a model file read (an LTModel); empty for other files.</summary>
+        public List<Core.Features.AFeature> RootFeatures { get; private set; } = new List<Core.Features.AFeature>();
+
+        /// <summary>Adds copies of the curves of the read model's 2D and 3D sketches to Entities.</summary>
+        public bool ExplodeSketches { get; set; }
+
+        /// <summary>With ExplodeSketches, the sketches' construction curves are added too.</summary>
+        public bool KeepSketchConstructionCurves { get; set; }
+
         protected override void Work(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
         {
             // A blank path is not an error. It yields empty results, so callers can always read
@@ -231,6 +240,7 @@ namespace MiteVex.LaserTools.CAD.Serialization
             }
 
             workUnit.DoWork();
+            RootFeatures = (workUnit as ReadFileCADModel)?.RootFeatures ?? new List<Core.Features.AFeature>();
 
             // Failures while logging the reader output are swallowed so that they cannot abort a
             // load that already succeeded.
@@ -367,7 +377,36 @@ namespace MiteVex.LaserTools.CAD.Serialization
                 Entities = brepReader.ImportEntities;
             }
 
+            if (ExplodeSketches && Entities != null)
+                Entities.AddRange(ExplodeSketchCurves(RootFeatures));
+
             PostProcess(docUnits);
+        }
+
+        private IEnumerable<Entity> ExplodeSketchCurves(IEnumerable<Core.Features.AFeature> features)
+        {
+            foreach (var f in features)
+            {
+                if (f is Features.Sketch || f is Features.Sketch3D)
+                    foreach (Entity ent in f.Entities.OwnedEntities)
+                        if (ent is ICurve && (KeepSketchConstructionCurves || !ent.IsConstruction()))
+                            yield return (Entity)ent.Clone();
+                foreach (var child in ExplodeSketchCurves(f.Features))
+                    yield return child;
+            }
+        }
+
+        /// <summary>
+        /// Adds the materials read to the viewport's document, those it holds no material of that
+        /// name for.
+        /// </summary>
+        public void ApplyMaterialsToTargetDocument()
+        {
+            if (Viewport == null || Materials == null)
+                return;
+            foreach (var m in Materials)
+                if (!Viewport.Materials.Contains(m.Name))
+                    Viewport.Materials.Add(m);
         }
 
         private void PostProcess(linearUnitsType docUnits)
@@ -475,6 +514,15 @@ namespace MiteVex.LaserTools.CAD.Serialization
         public static string LoadFile(string path, List<string> searchDirs, linearUnitsType targetUnits,
             out bool resetColors, out IEnumerable<Entity> entities, out IEnumerable<Block> blocks, DocumentModel viewport = null)
         {
+            return LoadFile(path, searchDirs, targetUnits, out resetColors, out entities, out blocks, out _, viewport);
+        }
+
+        /// <summary>
+        /// As above, also handing out the root features of a model file (empty for other files).
+        /// </summary>
+        public static string LoadFile(string path, List<string> searchDirs, linearUnitsType targetUnits,
+            out bool resetColors, out IEnumerable<Entity> entities, out IEnumerable<Block> blocks, out List<Core.Features.AFeature> features, DocumentModel viewport = null)
+        {
             var wu = new LoadModelFileWorkUnit(null)
             {
                 FilePath = path,
@@ -486,6 +534,7 @@ namespace MiteVex.LaserTools.CAD.Serialization
             resetColors = wu.ResetColors;
             blocks = wu.Blocks;
             entities = wu.Entities;
+            features = wu.RootFeatures;
             return wu.FilePath;
         }
     }

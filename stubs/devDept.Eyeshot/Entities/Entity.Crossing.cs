@@ -1,0 +1,16 @@
+// Stand-in for devDept Eyeshot's Entity (crossing selection): whether the entity crosses a selection frustum or screen polygon.
+using System.Linq;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    public abstract partial class Entity
+    {
+        /// <summary>Whether the entity crosses the selection frustum (here: whether its box points may lie in it).</summary>
+        protected virtual bool IsCrossing(FrustumParams data) => data.MayContain(GetBoxPoints().ToList());
+
+        /// <summary>Whether one of the entity's box points falls inside the screen polygon.</summary>
+        protected virtual bool IsCrossingScreenPolygon(ScreenPolygonParams data) =>
+            GetBoxPoints().Any(p => Utility.PointInPolygon(data.Viewport != null ? data.Viewport.WorldToScreen(p) : p, data.ScreenPolygon));
+    }
+}
