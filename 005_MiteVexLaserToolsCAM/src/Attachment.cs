@@ -132,7 +132,7 @@ namespace MiteVex.LaserTools.CAM
             // The new link is activated even if this attachment is disabled; m_Enabled is not
             // consulted here.
             m_Link = new FixedTransformationLink(parent, m_Attachable);
-            m_Link.Activate();
+            m_Link.Activate(true);
             m_AttachedTo = parent;
         }
 

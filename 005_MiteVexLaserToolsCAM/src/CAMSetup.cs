@@ -359,6 +359,38 @@ namespace MiteVex.LaserTools.CAM
             }
         }
 
+        /// <summary>
+        /// Rebuilds the connection moves of the job: the connection groups built last time are
+        /// taken out, then between each two consecutive groups of the job whose moves do not meet,
+        /// a connection path built with this setup's connection settings (feed, rapid, connection
+        /// joint, retract to the maximum radius) is put in.
+        /// </summary>
+        internal void UpdateConnectionMoves()
+        {
+            if (Job == null) return;
+            if (m_ConnectionMoveGroups == null)
+                m_ConnectionMoveGroups = new List<CAMGroup>();
+            foreach (var cg in m_ConnectionMoveGroups)
+                Job.Remove(cg);
+            m_ConnectionMoveGroups.Clear();
+
+            var groups = Job.GetElements<CAMGroup>(false).Where(g => g.GetFirstElement<ACAMMove>(true) != null).ToList();
+            var builder = new Util.ConnectionMoveBuilder(this);
+            for (int i = 1; i < groups.Count; i++)
+            {
+                var from = groups[i - 1].GetLastElement<ACAMMove>(true);
+                var to = groups[i].GetFirstElement<ACAMMove>(true);
+                if (from.GlobalEnd.DistanceTo(to.GlobalStart) < 1e-6)
+                    continue;
+                var moves = builder.BuildPathConnectionFromLocalGroups(groups[i - 1], groups[i], Job.GlobalFrame);
+                if (moves == null || moves.Count == 0)
+                    continue;
+                var connection = new ConnectionPath(m_ConnectionMoveGroups.Count, Project, moves);
+                Job.Insert(Job.IndexOf(groups[i]), connection);
+                m_ConnectionMoveGroups.Add(connection);
+            }
+        }
+
         internal void DuplicateFeatures(CAMSetup other)
         {
             foreach (var f in other.Features)
@@ -781,7 +813,7 @@ namespace MiteVex.LaserTools.CAM
                 // parts and 2 flags, the third part is set visible by the missing-attachment pass
                 // below.
                 var parts = serData.Features.GetObjectsForList<Part>(attElmt.Attribute("Parts")?.Value).ToList();
-                var vis = Util.StringToIntList(attElmt.Attribute("Vis")?.Value);
+                var vis = MiteVex.LaserTools.Core.Serialization.Util.StringToIntList(attElmt.Attribute("Vis")?.Value);
                 for (int m = 0; m < parts.Count && m < vis.Count; m++)
                 {
                     m_PartVisibility[parts[m]] = vis[m] != 0;
@@ -827,7 +859,7 @@ namespace MiteVex.LaserTools.CAM
                 m_ClampAttachments = new AttachmentDictionary(elmt.Element("ClampAttachments"), serData, camDefData);
                 attElmt = elmt.Element("ClampVis");
                 var clamps = serData.Features.GetObjectsForList<Clamp>(attElmt.Attribute("Clamps")?.Value).ToList();
-                var vis = Util.StringToIntList(attElmt.Attribute("Vis")?.Value);
+                var vis = MiteVex.LaserTools.Core.Serialization.Util.StringToIntList(attElmt.Attribute("Vis")?.Value);
                 for (int m = 0; m < clamps.Count && m < vis.Count; m++)
                 {
                     m_ClampVisibility[clamps[m]] = vis[m] != 0;
@@ -981,12 +1013,12 @@ namespace MiteVex.LaserTools.CAM
             // Keys and values come from the same dictionary with no change in between, so each
             // flag lines up with its part. One part visible and one hidden gives Vis "1" and "0"
             // in that order.
-            partVisElmt.SetAttributeValue("Vis", Util.IntListToString(m_PartVisibility.Values.Select(b => b ? 1 : 0)));
+            partVisElmt.SetAttributeValue("Vis", MiteVex.LaserTools.Core.Serialization.Util.IntListToString(m_PartVisibility.Values.Select(b => b ? 1 : 0)));
             elStep.Add(partVisElmt);
 
             var clampVisElmt = new XElement("ClampVis");
             clampVisElmt.SetAttributeValue("Clamps", ctx.Features.GetListString(m_ClampVisibility.Keys));
-            clampVisElmt.SetAttributeValue("Vis", Util.IntListToString(m_ClampVisibility.Values.Select(b => b ? 1 : 0)));
+            clampVisElmt.SetAttributeValue("Vis", MiteVex.LaserTools.Core.Serialization.Util.IntListToString(m_ClampVisibility.Values.Select(b => b ? 1 : 0)));
             elStep.Add(clampVisElmt);
 
             // Sonstiges

@@ -8,6 +8,7 @@ using MiteVex.LaserTools.Core.Geometry;
 using System.Xml.Linq;
 using MiteVex.LaserTools.Core.Serialization;
 using System.Xml.Serialization;
+using DevExpress.Utils.Extensions;
 
 namespace MiteVex.LaserTools.CAM {
     /// <summary>

@@ -20,7 +20,7 @@ namespace MiteVex.LaserTools.CAM
         private bool m_Disposed;
 
         protected ProjectItemCollection(Project p)
-            : base(p.Doc)
+            : base(p.Doc, p.Doc)
         {
             Project = p;
 
@@ -96,7 +96,7 @@ namespace MiteVex.LaserTools.CAM
 
             if (idx >= 0)
             {
-                Doc.Features.Insert(idx, feature);
+                Doc.Features.InsertAt(feature, idx);
                 return;
             }
             else
@@ -117,7 +117,7 @@ namespace MiteVex.LaserTools.CAM
 
             if (idx >= 0)
             {
-                Doc.Features.Insert(idx, feature);
+                Doc.Features.InsertAt(feature, idx);
                 return;
             }
 
@@ -146,7 +146,7 @@ namespace MiteVex.LaserTools.CAM
             // The color is only set when both an override color is given and resetColor is true.
             if (overrideColor.HasValue & resetColor)
             {
-                item.Entities.SetEntityColor(overrideColor.Value);
+                item.Entities.SetEntityColor(overrideColor.Value, devDept.Eyeshot.Entities.colorMethodType.byEntity);
             }
             return item;
         }

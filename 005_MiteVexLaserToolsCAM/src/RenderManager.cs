@@ -679,7 +679,7 @@ namespace MiteVex.LaserTools.CAM
             {
                 kvp.Value.ForEach(m =>
                 {
-                    kvp.Key.Entity.AddMoveData(m, Project.Machine);
+                    kvp.Key.Entity.AddMoveData(m, Project.Machine, null, null);
                 });
             });
             foreach (var ramp in allRamps)
@@ -893,7 +893,7 @@ namespace MiteVex.LaserTools.CAM
                 {
                     foreach (var item in m_DataDict)
                     {
-                        item.Value.Entity.HideAllMoves();
+                        item.Value.Entity.HideAllMoves(false, Project.Viewport);
                     }
                 }
 

@@ -363,7 +363,7 @@ namespace MiteVex.LaserTools.CAM
             // updates rebuild the deposition only once after the final update.
             var md = m_Project.UpdateService.HasPendingToolpathUpdates
                 ? null
-                : m_Project.Features.OfType<MaterialDeposition>().FirstOrDefault(m => m.Profile != null && m.CAMElement != null && m.IsInDocument);
+                : m_Project.Features.OfType<MaterialDeposition>().FirstOrDefault(m => m.Profile != null && m.CAMElement != null && !m.Disposed);
             if (md != null)
             {
                 
@@ -463,7 +463,7 @@ namespace MiteVex.LaserTools.CAM
                             catch (DefinitionException de)
                             {
                                 acf.Status.Exception = de;
-                                acf.Status.Status = FeatureStatusEnum.Info;
+                                acf.Status.Status = FeatureStatusEnum.InputError;
                                 acf.Status.Message = de.Message;
                                 // A failed feature contributes no moves instead of keeping
                                 // toolpaths that are out of date.
@@ -488,7 +488,7 @@ namespace MiteVex.LaserTools.CAM
                             {
                                 // The feature's reported fraction is shown on a scale of its own
                                 // from 0 to 100, not against the total for the setup.
-                                UpdateProgress(100 * fraction, 100, string.IsNullOrEmpty(text) ? $"Updating {acf.Name}..." : $"{acf.Name}: {text}", m_Worker);
+                                UpdateProgress((int)(100 * fraction), 100, string.IsNullOrEmpty(text) ? $"Updating {acf.Name}..." : $"{acf.Name}: {text}", m_Worker);
                             }
                             else
                             {
@@ -505,13 +505,13 @@ namespace MiteVex.LaserTools.CAM
                 // If the worker managed to work without error and the feature computes we will reset its status.
                 if (success && computed)
                 {
-                    // Only an error or warning left over from earlier is cleared; an info status
+                    // Only an error or warning left over from earlier is cleared; an input-error status
                     // is kept.
                     if (acf.Status.Status == FeatureStatusEnum.Error || acf.Status.Status == FeatureStatusEnum.Warning)
                     {
                         acf.Status.Message = string.Empty;
                         acf.Status.Exception = null;
-                        acf.Status.Status = FeatureStatusEnum.None;
+                        acf.Status.Status = FeatureStatusEnum.OK;
                     }
                 }
 

@@ -4562,6 +4562,54 @@ namespace MiteVex.LaserTools.Resources {
             }
         }
         
+        public static string sCAMChangeSetMoveRange {
+            get {
+                return ResourceManager.GetString("sCAMChangeSetMoveRange", resourceCulture);
+            }
+        }
+        
+        public static string sCAMChangeSetScope {
+            get {
+                return ResourceManager.GetString("sCAMChangeSetScope", resourceCulture);
+            }
+        }
+        
+        public static string sCAMChangeSetScopeMissing {
+            get {
+                return ResourceManager.GetString("sCAMChangeSetScopeMissing", resourceCulture);
+            }
+        }
+        
+        public static string sCAMLayer {
+            get {
+                return ResourceManager.GetString("sCAMLayer", resourceCulture);
+            }
+        }
+        
+        public static string sCAMMicroJointsNotApplied {
+            get {
+                return ResourceManager.GetString("sCAMMicroJointsNotApplied", resourceCulture);
+            }
+        }
+        
+        public static string sCAMOperation {
+            get {
+                return ResourceManager.GetString("sCAMOperation", resourceCulture);
+            }
+        }
+        
+        public static string sCAMTechModificatorUnresolvedChangeSets {
+            get {
+                return ResourceManager.GetString("sCAMTechModificatorUnresolvedChangeSets", resourceCulture);
+            }
+        }
+        
+        public static string sSaveFileTemplate {
+            get {
+                return ResourceManager.GetString("sSaveFileTemplate", resourceCulture);
+            }
+        }
+        
         public static string sZAxis {
             get {
                 return ResourceManager.GetString("sZAxis", resourceCulture);

@@ -88,6 +88,9 @@ namespace devDept
             worker.ReportProgress((int)Math.Min(100, Math.Max(0, 100.0 * i / total)), text);
         }
 
+        /// <summary>As above; the flag (whether the progress bar shows) changes nothing in the stand-in, which draws none.</summary>
+        protected void UpdateProgress(int i, int total, string text, BackgroundWorker worker, bool showProgressBar) => UpdateProgress(i, total, text, worker);
+
         /// <summary>Stops the viewport's busy animation; the stand-in viewport draws none.</summary>
         protected void StopContinuousAnimation(BackgroundWorker worker) { }
 

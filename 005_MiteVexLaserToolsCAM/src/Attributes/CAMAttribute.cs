@@ -21,12 +21,12 @@ namespace MiteVex.LaserTools.CAM.Attributes
             if (val != null)
             {
                 // A value that cannot be deserialized becomes null and does not stop the load.
-                try { Value = Util.DeserializePrimitive(val); } catch { Value = null; }
+                try { Value = MiteVex.LaserTools.Core.Serialization.Util.DeserializePrimitive(val); } catch { Value = null; }
             }
             val = elmt.Element("DefaultValue");
             if (val != null)
             {
-                try { DefaultValue = Util.DeserializePrimitive(val); } catch { DefaultValue = null; }
+                try { DefaultValue = MiteVex.LaserTools.Core.Serialization.Util.DeserializePrimitive(val); } catch { DefaultValue = null; }
             }
         }
 
@@ -63,9 +63,9 @@ namespace MiteVex.LaserTools.CAM.Attributes
             root.SetAttributeValue("Inherited", Inherited);
             // Null values are left out, and on reload they are null again.
             if (Value != null)
-                root.Add(Util.SerializePrimitive("Value", Value));
+                root.Add(MiteVex.LaserTools.Core.Serialization.Util.SerializePrimitive("Value", Value));
             if (DefaultValue != null)
-                root.Add(Util.SerializePrimitive("DefaultValue", DefaultValue));
+                root.Add(MiteVex.LaserTools.Core.Serialization.Util.SerializePrimitive("DefaultValue", DefaultValue));
             return root;
         }
     }

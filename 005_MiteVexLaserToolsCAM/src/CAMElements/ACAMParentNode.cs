@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 using devDept.Geometry;
+using devDept.Eyeshot.Entities;
 using MiteVex.LaserTools.CAD;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Serialization;
@@ -173,7 +174,7 @@ namespace MiteVex.LaserTools.CAM.CAMElements
 
         public abstract bool Contains(ACAMNode elmt);
         public abstract ACAMNode GetElementAt(int idx);
-        public abstract List<T> GetElements<T>(bool recurse, bool includeEndOfParentElements = false)
+        public abstract List<T> GetElements<T>(bool recurse = true, bool includeEndOfParentElements = false)
             where T : ACAMNode;
 
         public abstract T GetFirstElement<T>(bool recurse) where T : class;

@@ -47,7 +47,7 @@ namespace MiteVex.LaserTools.CAM.CAMElements
             UpdateMoveCurve();
         }
 
-        public ArcMove(Project p, Arc moveCurveArc, Vector3D localStartNormal, Vector3D localEndNormal, bool flipped)
+        public ArcMove(Project p, Arc moveCurveArc, Vector3D localStartNormal, Vector3D localEndNormal, bool flipped = false)
             : base(p, moveCurveArc.StartPoint, moveCurveArc.EndPoint, localStartNormal, localEndNormal)
         {
             // As in the copy constructor, the Point2D cast drops the center's Z.

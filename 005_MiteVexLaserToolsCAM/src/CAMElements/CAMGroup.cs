@@ -38,6 +38,11 @@ namespace MiteVex.LaserTools.CAM.CAMElements
 		/// Create group with name and project, holding the given elements in their order.
 		/// </summary>
 		public CAMGroup(string name, Project p, params ACAMNode[] elmts)
+			: this(name, p, (IEnumerable<ACAMNode>)elmts)
+		{
+		}
+
+		public CAMGroup(string name, Project p, IEnumerable<ACAMNode> elmts)
 			: this(name, p)
 		{
 			foreach (ACAMNode elmt in elmts)

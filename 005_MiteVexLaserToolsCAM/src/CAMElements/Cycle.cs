@@ -212,7 +212,7 @@ namespace MiteVex.LaserTools.CAM.CAMElements
                 {
                     FeedRate = 10000,
                     Rapid = true,
-                    Info = new MoveInfo { LeadingInfo = LeadingInfo.Normal, StartNormal = (FrameList[i - 1].Z as Vector2D).Clone() as Vector3D, EndNormal = (FrameList[i].Z as Vector2D).Clone() as Vector3D }
+                    Info = new MoveInfo { LeadingInfo = LeadingInfo.Normal, StartNormal = FrameList[i - 1].Z.Clone() as Vector3D, EndNormal = FrameList[i].Z.Clone() as Vector3D }
                 });
                 // idx counts one per move created, so the caller can keep numbering after the
                 // connection.

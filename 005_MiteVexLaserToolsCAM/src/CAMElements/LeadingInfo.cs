@@ -15,6 +15,11 @@ namespace MiteVex.LaserTools.CAM.CAMElements
 		/// <summary>
 		/// Target surface normal is directly used to define reference frame orientation.
 		/// </summary>
-		Normal
+		Normal,
+
+		/// <summary>
+		/// Machine axis values at the start and end of the move are given directly.
+		/// </summary>
+		Configuration
 	}
 }

@@ -288,13 +288,13 @@ namespace MiteVex.LaserTools.CAM.CAMElements
             Point3D[] points = relevantCurve.ComputeTessellation(tolerance);
             Frame[] frames = new Frame[points.Length];
             
-            var startEdge = rampEdges.ConvertAll(re => new { Re = re, Snc = re.ClosestPointToWithMaxDist(relevantCurve.StartPoint) }).OrderBy(snc => snc.Snc.MaxDist).ToList().First();
+            var startEdge = rampEdges.ConvertAll(re => new { Re = re, Snc = re.ClosestPointToWithMaxDist(relevantCurve.StartPoint) }).OrderBy(snc => snc.Snc.maxDistance).ToList().First();
 
             // Normals for a line ramp are looked up against the ramp line itself.
             GetTangentAndNormal(relevantCurve.StartPoint, relevantCurve, surfacesForNormals, fallbackSurfs, maxFaceDist, out Vector3D startTangent, out Vector3D startNormal, is2DOp);
 
             var rampEdgeList = rampEdges.ConvertAll(re => new { Re = re, Snc = re.ClosestPointToWithMaxDist(relevantCurve.EndPoint) });
-            rampEdgeList.OrderBy(snc => snc.Snc.MaxDist).ToList();
+            rampEdgeList.OrderBy(snc => snc.Snc.maxDistance).ToList();
             var start = rampEdgeList.First();
 
             GetTangentAndNormal(relevantCurve.EndPoint, relevantCurve, surfacesForNormals, fallbackSurfs, maxFaceDist, out Vector3D endTangent, out Vector3D endNormal, is2DOp);
@@ -348,12 +348,12 @@ namespace MiteVex.LaserTools.CAM.CAMElements
             // The three-point arc is only an approximation, so tangents are taken from the
             // original source edge nearest each arc end. Ordering by MaxDist picks the closest
             // edge.
-            var start = rampEdges.ConvertAll(re => new { Re = re, Snc = re.ClosestPointToWithMaxDist(relevantCurve.StartPoint) }).OrderBy(snc => snc.Snc.MaxDist).ToList().First();
+            var start = rampEdges.ConvertAll(re => new { Re = re, Snc = re.ClosestPointToWithMaxDist(relevantCurve.StartPoint) }).OrderBy(snc => snc.Snc.maxDistance).ToList().First();
 
             GetTangentAndNormal(relevantCurve.StartPoint, start.Re, surfacesForNormals, fallbackSurfs, maxFaceDist, out Vector3D startTangent, out Vector3D startNormal, is2DOp);
 
             var rampEdgeList = rampEdges.ConvertAll(re => new { Re = re, Snc = re.ClosestPointToWithMaxDist(relevantCurve.EndPoint) });
-            rampEdgeList = rampEdgeList.OrderBy(snc => snc.Snc.MaxDist).ToList();
+            rampEdgeList = rampEdgeList.OrderBy(snc => snc.Snc.maxDistance).ToList();
             var end = rampEdgeList.First();
 
             GetTangentAndNormal(relevantCurve.EndPoint, end.Re, surfacesForNormals, fallbackSurfs, maxFaceDist, out Vector3D endTangent, out Vector3D endNormal, is2DOp);

@@ -14,6 +14,7 @@ using MiteVex.LaserTools.CAM.Simulation;
 using MiteVex.LaserTools.Core.Entities;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Settings;
+using DevExpress.Utils.Extensions;
 
 namespace MiteVex.LaserTools.CAM.Entities
 {
@@ -76,7 +77,7 @@ namespace MiteVex.LaserTools.CAM.Entities
                 LineWeight = 8f
             };
             
-            m_NormalMeshes = new MoveQuadMeshes(maxQuadsPerCloud: m_MaxLinesPerCloud);
+            m_NormalMeshes = new MoveQuadMeshes(maxLinesPerCloud: m_MaxLinesPerCloud);
 
             DisplaySettings = new ToolpathDisplaySettings();
         }
@@ -584,7 +585,7 @@ namespace MiteVex.LaserTools.CAM.Entities
                     continue;
                 }
 
-                var points = move.GetPoints(0.01);
+                var points = move.GetPoints(0.01, false);
                 var transform = m_ParentNode.GlobalFrame.ToLocalFrame(move.GlobalFrame);
                 var rft = transform.GetTransform();
                 // TransformBy changes each point in place, which relies on the points being

@@ -21,7 +21,7 @@ namespace MiteVex.LaserTools.CAM.Errors
 		/// A warning tied to move mb at its midpoint, so inspecting it animates to halfway along
 		/// that move.
 		/// </summary>
-		public AxisFlipWarning(Joint joint, double diff, double rate, ACAMMove mb) : base(ErrorTypes.CAMWarning, "", string.Empty, mb, 0.5)
+		public AxisFlipWarning(Joint joint, double diff, double rate, ACAMMove mb) : base(ErrorTypes.Warning, "", string.Empty, mb, 0.5)
 		{
 			Message = $"Axis flip: {joint.Name}, diff {diff:F2}°, rate {rate:F2}°/mm";
 			Joint = joint;

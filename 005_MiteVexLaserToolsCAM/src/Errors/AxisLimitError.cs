@@ -17,7 +17,7 @@ namespace MiteVex.LaserTools.CAM.Errors
 		public List<ACAMMove> Moves { get; private set; } = new List<ACAMMove>();
 		public Dictionary<Joint, double> NegativeLimitErrors { get; private set; } = new Dictionary<Joint, double>();
 		public Dictionary<Joint, double> PositiveLimitErrors { get; private set; } = new Dictionary<Joint, double>();
-		public AxisLimitError() : base(ErrorTypes.CAMError, typeof(AxisLimitError).Name, string.Empty, null, 0)
+		public AxisLimitError() : base(ErrorTypes.Error, typeof(AxisLimitError).Name, string.Empty, null, 0)
 		{
 		}
 

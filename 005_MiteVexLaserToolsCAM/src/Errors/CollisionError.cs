@@ -16,7 +16,7 @@ namespace MiteVex.LaserTools.CAM.Errors
 		/// The middle collision, index Count / 2, picks the move shown for the error; with no
 		/// collisions the move is null.
 		/// </summary>
-		public CollisionError(PathSection cs, List<CollisionInfo> collisions) : base(ErrorTypes.CAMError, "", "", collisions.Count > 0 ? collisions[collisions.Count / 2].Move : null, 0)
+		public CollisionError(PathSection cs, List<CollisionInfo> collisions) : base(ErrorTypes.Error, "", "", collisions.Count > 0 ? collisions[collisions.Count / 2].Move : null, 0)
 		{
 			CollisionInfos = collisions.ToList();
 			Section = cs;

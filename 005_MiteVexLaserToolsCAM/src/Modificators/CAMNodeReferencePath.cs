@@ -380,7 +380,7 @@ namespace MiteVex.LaserTools.CAM.Modificators
         {
             // Path[0] indexes a child of the CAM definition; every step but the last must land on
             // a parent node.
-            var node = Project.CAMDefinition;
+            ACAMParentNode node = Project.CAMDefinition;
             if (Path == null || Path.Count == 0)
                 return null;
 

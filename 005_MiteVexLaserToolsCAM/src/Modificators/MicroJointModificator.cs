@@ -270,7 +270,7 @@ namespace MiteVex.LaserTools.CAM.Modificators
             double minCompensationDistance = 0d;
             // The minimum compensation distance is only taken for 2D laser cuts with radius
             // compensation switched on; every other case uses 0.
-            if (cop is LaserCut2DOperation laser2D && laser2D.RadiusCompensation != RadiusCompensationTypes.None)
+            if (cop is LaserCut2DOperation laser2D && laser2D.RadiusCompensation != RadiusCompensationMode.Off)
                 minCompensationDistance = laser2D.MinCompensationDistance;
 
             // A tab width of zero or less on the operation keeps the shared default width; a

@@ -668,7 +668,7 @@ namespace MiteVex.LaserTools.CAM.Modificators
                     if(isPrecedentJoint)
                     {
                         // Remove hierarchically lower joints.
-                        activeJoints.RemoveAll(j => !activeJointManipulator.Joint.RecursiveParents().Contains(j) && !j.RecursiveParents().Contains(activeJointManipulator.Joint));
+                        activeJoints.RemoveAll(j => !activeJointManipulator.Joint.RecursiveParents<Joint>().Contains(j) && !j.RecursiveParents<Joint>().Contains(activeJointManipulator.Joint));
                     }
                 }
                 passiveAxes = activeJoints.Select(j => j.Name).ToList(); // iterate the mfg hierarchy above attach point.

@@ -181,12 +181,12 @@ public class TechnologyModificator : ModificatorBase
 
         // The status is reset on every compute, so an earlier unresolved state never lingers once
         // all changesets resolve or the modificator is disabled.
-        Status.Status = FeatureStatusEnum.Valid;
+        Status.Status = FeatureStatusEnum.OK;
         Status.Message = string.Empty;
         Status.Exception = null;
 
         // Unresolved changesets are reported only while enabled. A disabled modificator always
-        // ends up Valid.
+        // ends up OK.
         if (Enabled)
         {
             // The message lists the count and the names, for example 2 and "A, B" when two
@@ -194,7 +194,7 @@ public class TechnologyModificator : ModificatorBase
             var unresolved = ChangeSets.Where(cs => !cs.IsResolved).ToList();
             if (unresolved.Count > 0)
             {
-                Status.Status = FeatureStatusEnum.Invalid;
+                Status.Status = FeatureStatusEnum.Error;
                 Status.Message = string.Format(Resources.Resources.sCAMTechModificatorUnresolvedChangeSets,
                     unresolved.Count,
                     string.Join(", ", unresolved.Select(cs => cs.Name)));

@@ -182,6 +182,52 @@ namespace MiteVex.LaserTools.CAM.Modificators
             }
         }
 
+
+        /// <summary>
+        /// Trims the group's moves with every trim tool in turn, run by run of consecutive moves;
+        /// sub-groups are trimmed the same way where they stand. The pieces the tools keep replace
+        /// the run, each joined to the piece before it in the same group by connection moves of the
+        /// connection move builder. con is the last move kept.
+        /// </summary>
+        private void TrimMoves(CAMGroup group, ref ACAMMove con)
+        {
+            var run = new List<ACAMMove>();
+            foreach (var elmt in group.GetElements<ACAMNode>(false, true))
+            {
+                if (elmt is ACAMMove move)
+                {
+                    run.Add(move);
+                    continue;
+                }
+                TrimRun(group, run, ref con);
+                run = new List<ACAMMove>();
+                if (elmt is CAMGroup sub)
+                    TrimMoves(sub, ref con);
+            }
+            TrimRun(group, run, ref con);
+        }
+
+        private void TrimRun(CAMGroup group, List<ACAMMove> run, ref ACAMMove con)
+        {
+            if (run.Count == 0)
+                return;
+            var pieces = new List<List<ACAMMove>> { run };
+            foreach (var tt in TrimTools)
+                pieces = pieces.SelectMany(p => tt.Trim(p)).Where(p => p.Count > 0).ToList();
+
+            var result = new List<ACAMNode>();
+            ACAMMove last = null;
+            foreach (var piece in pieces)
+            {
+                if (last != null)
+                    result.AddRange(m_ConnMoveBuilder.BuildPathConnectionFromLocalMoves(last, piece.First(), group.GlobalFrame));
+                result.AddRange(piece);
+                last = piece.Last();
+            }
+            group.Replace(run, result);
+            if (last != null)
+                con = last;
+        }
         
 
 

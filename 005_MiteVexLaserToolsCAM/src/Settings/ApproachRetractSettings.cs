@@ -17,7 +17,7 @@ namespace MiteVex.LaserTools.CAM.Settings
     {
         private CAMGeometryAxis m_ReferenceGeometryAxis = null;
         private bool m_Enabled = true;
-        private NormalProviderType m_NormalProviderType = NormalProviderType.ToolAxis;
+        private NormalProviderType m_NormalProviderType = NormalProviderType.MoveNormals;
         private double m_ApproachDistance = 20;
         private double m_RetractDistance = 20;
         private bool m_Rapid = true;
@@ -291,7 +291,7 @@ namespace MiteVex.LaserTools.CAM.Settings
         {
             switch (this.NormalProviderType)
             {
-                case NormalProviderType.ToolAxis:
+                case NormalProviderType.MoveNormals:
                     NormalProvider = null;
                     break;
                 case NormalProviderType.Cylinder:
@@ -305,12 +305,6 @@ namespace MiteVex.LaserTools.CAM.Settings
                 case NormalProviderType.Sphere:
                     NormalProvider = new SphereNormalProvider(new Frame(devDept.Geometry.Point3D.Origin, this.ReferenceGeometryAxis.AxisVector), 1e-1);
                    break;
-                case NormalProviderType.NegativeXAxis:
-                case NormalProviderType.PositiveXAxis:
-                case NormalProviderType.NegativeYAxis:
-                case NormalProviderType.PositiveYAxis:
-                case NormalProviderType.NegativeZAxis:
-                case NormalProviderType.PositiveZAxis:
                 default:
                     NormalProvider = new StaticAxisNormalProvider(globalPartFrame, this.NormalProviderType);
                     break;
@@ -322,7 +316,7 @@ namespace MiteVex.LaserTools.CAM.Settings
             // switch is kept.
             switch (this.NormalProviderType)
             {
-                case NormalProviderType.ToolAxis:
+                case NormalProviderType.MoveNormals:
                     NormalProvider = null;
                     break;
                 case NormalProviderType.Cylinder:

@@ -138,32 +138,32 @@ namespace MiteVex.LaserTools.CAM.Settings
                     {
                         // Machine-side elements are checked recursively so all sub-features of
                         // each chain count.
-                        sets.Add(new CollisionSet(new CollisionElement(f, checkRecursively: false, false), new CollisionElement(mf, checkRecursively: true, false)));
+                        sets.Add(new CollisionSet(new CollisionElement(f, checkSubElements: false, false), new CollisionElement(mf, checkSubElements: true, false)));
                     }
                 }
 
                 // Add machine model
-                sets.Add(new CollisionSet(new CollisionElement(f, checkRecursively: false, false), new CollisionElement(Project.Machine.ModelFeature, checkRecursively: true, false)));
+                sets.Add(new CollisionSet(new CollisionElement(f, checkSubElements: false, false), new CollisionElement(Project.Machine.ModelFeature, checkSubElements: true, false)));
             }
             if (includeParts && Project.Parts != null)
             {
                 foreach (var part in Project.Parts)
                 {
-                    sets.Add(new CollisionSet(new CollisionElement(f, checkRecursively: false, false), new CollisionElement(part, checkRecursively: false, false)));
+                    sets.Add(new CollisionSet(new CollisionElement(f, checkSubElements: false, false), new CollisionElement(part, checkSubElements: false, false)));
                 }
             }
             if (includeClamps && Project.Clamps != null)
             {
                 foreach (var clamp in Project.Clamps)
                 {
-                    sets.Add(new CollisionSet(new CollisionElement(f, checkRecursively: false, false), new CollisionElement(clamp, checkRecursively: false, false)));
+                    sets.Add(new CollisionSet(new CollisionElement(f, checkSubElements: false, false), new CollisionElement(clamp, checkSubElements: false, false)));
                 }
             }
             if (includeBlanks && Project.Blanks != null)
             {
                 foreach (var blank in Project.Blanks)
                 {
-                    sets.Add(new CollisionSet(new CollisionElement(f, checkRecursively: false, false), new CollisionElement(blank, checkRecursively: false, false)));
+                    sets.Add(new CollisionSet(new CollisionElement(f, checkSubElements: false, false), new CollisionElement(blank, checkSubElements: false, false)));
                 }
             }
 

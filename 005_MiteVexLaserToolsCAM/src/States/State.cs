@@ -24,7 +24,7 @@ namespace MiteVex.LaserTools.CAM.States
             {
                 { "Rapid", new Variant(false) },
                 { "Traori", new Variant(true) },
-                { "OriMode", new Variant((int)OriMode.Deactivated) },
+                { "OriMode", new Variant((int)OriMode.OriAxes) },
                 { "RelativeMotion", new Variant(false) },
                 { "ToolOn", new Variant(false) },
                 { "FeedRate", new Variant(100.0) },
@@ -37,7 +37,7 @@ namespace MiteVex.LaserTools.CAM.States
                 { "UseTechnologyTable", new Variant(false) },
                 { "LaserProgram", new Variant(0) },
                 { "TechnologyVariant", new Variant(0) },
-                { "RadiusCompensation", new Variant((int) RadiusCompensationMode.Deactivated) }
+                { "RadiusCompensation", new Variant((int) RadiusCompensationMode.Off) }
             };
 
             NCCoordinates = new NCCoordStateHandler(this);

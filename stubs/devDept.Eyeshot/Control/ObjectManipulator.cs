@@ -64,6 +64,9 @@ namespace devDept.Eyeshot.Control
             Visible = true;
         }
 
+        /// <summary>A copy with the same settings and transformations (its handles are shared).</summary>
+        public object Clone() => MemberwiseClone();
+
         /// <summary>Hides the manipulator and drops what was dragged.</summary>
         public void Cancel()
         {

@@ -29,6 +29,14 @@ namespace devDept.Eyeshot.Entities
             if (_end <= _start) _end += 2 * Math.PI;
         }
 
+        /// <summary>In <paramref name="plane"/> around <paramref name="center"/> with the given radius, from <paramref name="start"/> counter-clockwise to <paramref name="end"/>;
+        /// <paramref name="flip"/> runs the other way round (counter-clockwise about the reversed normal).</summary>
+        public Arc(Plane plane, Point3D center, double radius, Point3D start, Point3D end, bool flip)
+            : this(flip ? new Plane(center, plane.AxisY, plane.AxisX) : plane, center, start, end)
+        {
+            Radius = radius;
+        }
+
         /// <summary>Through three points: from <paramref name="first"/> by <paramref name="second"/> to <paramref name="third"/>.</summary>
         public Arc(Point3D first, Point3D second, Point3D third) : this(new Plane(first, second, third), CircumCenter(first, second, third), first, third) { }
 

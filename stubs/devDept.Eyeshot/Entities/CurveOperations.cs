@@ -47,6 +47,25 @@ namespace devDept.Eyeshot.Entities
             return true;
         }
 
+        /// <summary>The length from the start to the parameter t (interpolated in the same table); false when t is outside the domain.</summary>
+        public static bool GetLengthFromParam(this ICurve curve, double t, out double length)
+        {
+            if (curve is Line || curve is LinearPath) { length = t; return t >= -1e-9 && t <= curve.Length() + 1e-9; }
+            var (ts, ss) = LengthTable(curve);
+            bool inside = t >= Math.Min(ts[0], ts[Samples]) - 1e-9 && t <= Math.Max(ts[0], ts[Samples]) + 1e-9;
+            if (t <= ts[0]) { length = 0; return inside; }
+            if (t >= ts[Samples]) { length = ss[Samples]; return inside; }
+            int i = Array.BinarySearch(ts, t);
+            if (i >= 0) { length = ss[i]; return true; }
+            i = ~i;
+            double f = (t - ts[i - 1]) / (ts[i] - ts[i - 1]);
+            length = ss[i - 1] + f * (ss[i] - ss[i - 1]);
+            return true;
+        }
+
+        /// <summary>Points along the curve from start to end whose chords stay within the tolerance of it.</summary>
+        public static Point3D[] LinearApproximation(this ICurve curve, double tolerance) => curve.ComputeTessellation(tolerance);
+
         /// <summary>Points from the start, one each maxLength along the curve, and the end point.</summary>
         public static Point3D[] GetPointsByLength(this ICurve curve, double maxLength)
         {

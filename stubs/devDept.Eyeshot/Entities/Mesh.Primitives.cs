@@ -1,4 +1,4 @@
-// Stand-in for devDept Eyeshot's Mesh (more primitives): cones, tori, an arrow with default slices, merging meshes, and
+// Stand-in for devDept Eyeshot's Mesh (more primitives): boxes, cones, tori, an arrow with default slices, merging meshes, and
 // closed extrusions of planar outlines.
 using System;
 using System.Collections.Generic;
@@ -12,6 +12,24 @@ namespace devDept.Eyeshot.Entities
         /// <summary>An arrow with 16 slices and plain nature.</summary>
         public static Mesh CreateArrow(Point3D start, Vector3D direction, double stemRadius, double stemLength, double tipRadius, double tipLength)
             => CreateArrow(start, direction, stemRadius, stemLength, tipRadius, tipLength, 16, natureType.Plain, edgeStyleType.None);
+
+        /// <summary>A box from the origin to (width, depth, height), its 12 triangles facing out.</summary>
+        public static Mesh CreateBox(double width, double depth, double height, natureType nature = natureType.Plain)
+        {
+            var pts = new List<Point3D>();
+            for (int k = 0; k < 8; k++)
+                pts.Add(new Point3D((k & 1) != 0 ? width : 0, (k & 2) != 0 ? depth : 0, (k & 4) != 0 ? height : 0));
+            var quads = new[] { new[] { 0, 2, 3, 1 }, new[] { 4, 5, 7, 6 }, new[] { 0, 1, 5, 4 }, new[] { 2, 6, 7, 3 }, new[] { 0, 4, 6, 2 }, new[] { 1, 3, 7, 5 } };
+            var tris = new List<IndexTriangle>();
+            foreach (var q in quads)
+            {
+                tris.Add(new IndexTriangle(q[0], q[1], q[2]));
+                tris.Add(new IndexTriangle(q[0], q[2], q[3]));
+            }
+            var m = new Mesh(nature, pts, tris);
+            m.UpdateNormals();
+            return m;
+        }
 
         /// <summary>A cone (frustum) from the base at p1 with baseRadius to the top at p2 with topRadius (0: a tip), its ends closed.</summary>
         public static Mesh CreateCone(double baseRadius, double topRadius, Point3D p1, Point3D p2, int slices = 16, natureType nature = natureType.Plain)

@@ -68,14 +68,14 @@ namespace MiteVex.LaserTools.CAM.Modificators.AtomicModifications
 
                 if (newValueElmt != null)
                 {
-                    this.NewValue = (TPropertyType)Util.DeserializePrimitive(newValueElmt);
+                    this.NewValue = (TPropertyType)MiteVex.LaserTools.Core.Serialization.Util.DeserializePrimitive(newValueElmt);
                 }
 
                 XElement oldValueElmt = elmt.Element("OldValue");
 
                 if (oldValueElmt != null)
                 {
-                    this.OldValue = (TPropertyType)Util.DeserializePrimitive(oldValueElmt);
+                    this.OldValue = (TPropertyType)MiteVex.LaserTools.Core.Serialization.Util.DeserializePrimitive(oldValueElmt);
                 }
             }
         }
@@ -90,9 +90,9 @@ namespace MiteVex.LaserTools.CAM.Modificators.AtomicModifications
 
             // Both values go through the primitive serializer, so the type parameter must be a
             // type that serializer supports.
-            elmt.Add(Util.SerializePrimitive("NewValue", this.NewValue));
+            elmt.Add(MiteVex.LaserTools.Core.Serialization.Util.SerializePrimitive("NewValue", this.NewValue));
 
-            elmt.Add(Util.SerializePrimitive("OldValue", this.OldValue));
+            elmt.Add(MiteVex.LaserTools.Core.Serialization.Util.SerializePrimitive("OldValue", this.OldValue));
 
             return elmt;
         }

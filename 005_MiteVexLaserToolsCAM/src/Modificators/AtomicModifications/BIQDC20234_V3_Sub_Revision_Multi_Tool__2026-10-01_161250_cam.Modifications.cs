@@ -267,7 +267,7 @@ namespace MiteVex.LaserTools.CAM.Modificators.AtomicModifications
             XElement valueElement = elmt.Element("NewValue");
             if (valueElement != null)
             {
-                NewValue = Util.DeserializePrimitive(valueElement);
+                NewValue = MiteVex.LaserTools.Core.Serialization.Util.DeserializePrimitive(valueElement);
             }
             // When no type name is stored, or it does not resolve to a type, the type is taken
             // from the loaded value; with neither present ValueType stays null.
@@ -298,7 +298,7 @@ namespace MiteVex.LaserTools.CAM.Modificators.AtomicModifications
             // A null value writes no NewValue element, and reading it back leaves NewValue null.
             if (NewValue != null)
             {
-                elmt.Add(Util.SerializePrimitive("NewValue", NewValue));
+                elmt.Add(MiteVex.LaserTools.Core.Serialization.Util.SerializePrimitive("NewValue", NewValue));
             }
             return elmt;
         }
