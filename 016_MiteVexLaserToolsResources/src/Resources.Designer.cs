@@ -1340,6 +1340,18 @@ namespace MiteVex.LaserTools.Resources {
             }
         }
         
+        public static string sCAMPartUpdateContoursLost {
+            get {
+                return ResourceManager.GetString("sCAMPartUpdateContoursLost", resourceCulture);
+            }
+        }
+        
+        public static string sCAMPartUpdateFaceSetsLost {
+            get {
+                return ResourceManager.GetString("sCAMPartUpdateFaceSetsLost", resourceCulture);
+            }
+        }
+        
         public static string sCAMPositioningOp {
             get {
                 return ResourceManager.GetString("sCAMPositioningOp", resourceCulture);
@@ -4559,6 +4571,54 @@ namespace MiteVex.LaserTools.Resources {
         public static string sYAxis {
             get {
                 return ResourceManager.GetString("sYAxis", resourceCulture);
+            }
+        }
+        
+        public static string sCAMChangeSetMoveRange {
+            get {
+                return ResourceManager.GetString("sCAMChangeSetMoveRange", resourceCulture);
+            }
+        }
+        
+        public static string sCAMChangeSetScope {
+            get {
+                return ResourceManager.GetString("sCAMChangeSetScope", resourceCulture);
+            }
+        }
+        
+        public static string sCAMChangeSetScopeMissing {
+            get {
+                return ResourceManager.GetString("sCAMChangeSetScopeMissing", resourceCulture);
+            }
+        }
+        
+        public static string sCAMLayer {
+            get {
+                return ResourceManager.GetString("sCAMLayer", resourceCulture);
+            }
+        }
+        
+        public static string sCAMMicroJointsNotApplied {
+            get {
+                return ResourceManager.GetString("sCAMMicroJointsNotApplied", resourceCulture);
+            }
+        }
+        
+        public static string sCAMOperation {
+            get {
+                return ResourceManager.GetString("sCAMOperation", resourceCulture);
+            }
+        }
+        
+        public static string sCAMTechModificatorUnresolvedChangeSets {
+            get {
+                return ResourceManager.GetString("sCAMTechModificatorUnresolvedChangeSets", resourceCulture);
+            }
+        }
+        
+        public static string sSaveFileTemplate {
+            get {
+                return ResourceManager.GetString("sSaveFileTemplate", resourceCulture);
             }
         }
         
