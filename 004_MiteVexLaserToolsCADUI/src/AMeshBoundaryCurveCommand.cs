@@ -1,3 +1,4 @@
+using MiteVex.LaserTools.Core;
 using DevExpress.XtraBars;
 using g3;
 using DevExpress.XtraBars.Docking;
@@ -60,7 +61,7 @@ namespace MiteVex.LaserTools.CAD.UI
         public Point3D MeshMaxOnPlane { get; private set; }
 
         protected AMeshBoundaryCurveCommand(object feature, string dispName, string intName,
-            string statusBarText)
+            string statusBarText = "")
             : base(feature, Resources.Resources.sMeshBoundaryCurve, intName, string.Empty)
         {
             UIProvider = new UserControlBaseUICommand()
@@ -376,7 +377,7 @@ namespace MiteVex.LaserTools.CAD.UI
                 {
                     foreach (var curve in BoundaryCurves)
                     {
-                        curve.SetMeshData(mesh);
+                        curve.SetMeshData(mesh, null, null);
                     }
                 }
 
@@ -401,7 +402,7 @@ namespace MiteVex.LaserTools.CAD.UI
         protected override void OnAccept(ref bool veto)
         {
             // if step is active, accept the selection step
-            if (SelectionSequence.State == InteractionStates.InputActive)
+            if (SelectionSequence.State == InteractionStates.InProgress)
             {
                 SelectionSequence.CurrentStep.Accept();
                 veto = true;
@@ -419,7 +420,7 @@ namespace MiteVex.LaserTools.CAD.UI
         protected override void OnCancel(ref bool veto)
         {
             // if step is active, cancel the current step ( which cancels the whole command )
-            if (SelectionSequence.State == InteractionStates.InputActive)
+            if (SelectionSequence.State == InteractionStates.InProgress)
             {
                 SelectionSequence.CurrentStep?.Cancel();
                 SelectionSequence.Cancel();
@@ -460,7 +461,7 @@ namespace MiteVex.LaserTools.CAD.UI
                 }
                 foreach (var curve in BoundaryCurves)
                 {
-                    curve.SetMeshData(TargetMesh);
+                    curve.SetMeshData(TargetMesh, null, null);
                 }
                 OnBodySelectionChanged();
                 UpdatePlaneBounds();

@@ -70,7 +70,7 @@ namespace MiteVex.LaserTools.CAD.UI
                 if (!m_UpdatingUIFromCommand)
                 {
                     Command.UpdateWorkplane();
-                    Command.UpdatePreview();
+                    Command.UpdatePreview(true, true);
                 }
 
                 // Restricts the plane filter to the mesh's Z range measured on the new plane.
@@ -84,7 +84,7 @@ namespace MiteVex.LaserTools.CAD.UI
             if (!m_UpdatingUIFromCommand)
             {
                 Command.Definition.CreatePlanarCurve.Value = m_ToggleProjectToPlane.IsOn;
-                Command.UpdatePreview();
+                Command.UpdatePreview(true, true);
             }            
         }
 
@@ -92,7 +92,7 @@ namespace MiteVex.LaserTools.CAD.UI
         {
             try
             {
-                Command.UpdatePreview();
+                Command.UpdatePreview(true, true);
             }
             catch { }
         }

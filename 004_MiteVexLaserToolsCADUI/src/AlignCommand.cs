@@ -39,7 +39,7 @@ namespace MiteVex.LaserTools.CAD.UI
             UIProvider = new UserControlBaseUICommand() { Command = this, UseCommandSideControl = true, SideControlType = typeof(AlignSC) };
             m_SourcePlaneStep = new Selection.ModelFeatureSelectionStep(typeof(WorkPlaneFeature), "Select source plane");
             m_TargetPlaneStep = new Selection.ModelFeatureSelectionStep(typeof(WorkPlaneFeature), "Select target plane");
-            m_BodySelectionStep = new Selection.BodySelectionStep(BodyTypes.All & ~BodyTypes.Point, "Select bodies");
+            m_BodySelectionStep = new Selection.BodySelectionStep(BodyTypes.Any & ~BodyTypes.PointCloud, "Select bodies");
 
             // Both sequences share the same two plane step instances, so plane picks survive a
             // swap between them; only the body step is dropped.
@@ -140,6 +140,14 @@ namespace MiteVex.LaserTools.CAD.UI
         protected override void OnCancel(ref bool veto)
         {
             Cleanup();
+        }
+
+        /// <summary>
+        /// Whether the command has a shown viewport to work in (the check OnStart makes).
+        /// </summary>
+        private bool VerifyViewport()
+        {
+            return Viewport != null && Viewport.Visible;
         }
 
         protected override void OnStart()

@@ -38,9 +38,9 @@ namespace MiteVex.LaserTools.CAD.UI
                 UseCommandSideControl = true,
                 SideControlType = typeof(BestFitSC)
             };
-            m_WorkingBodySelectionStep = new BodySelectionStep(BodyTypes.Surface | BodyTypes.Polygon | BodyTypes.XML_Input, Resources.Resources.sBestFitSourceBody, 1, null);
+            m_WorkingBodySelectionStep = new BodySelectionStep(BodyTypes.Brep | BodyTypes.Mesh | BodyTypes.PointCloud, Resources.Resources.sBestFitSourceBody, 1, null);
             m_WorkingBodySelectionStep.OnAccept += M_WorkingBodySelectionStep_OnAccept;
-            m_MatchingBodySelectionStep = new BodySelectionStep(BodyTypes.Surface | BodyTypes.Polygon | BodyTypes.XML_Input, Resources.Resources.sBestFitTargetBody, 1, null);
+            m_MatchingBodySelectionStep = new BodySelectionStep(BodyTypes.Brep | BodyTypes.Mesh | BodyTypes.PointCloud, Resources.Resources.sBestFitTargetBody, 1, null);
             m_MatchingBodySelectionStep.OnAccept += M_MatchingBodySelectionStep_OnAccept;
 
             m_ReferenceBodySelectionStep = new EntityByTypeSelection(typeof(PointCloudWithIDs), SelectionModes.Direct, SelectionFilterTypes.PointCloud, Resources.Resources.sBestFitReferenceBody, 1);

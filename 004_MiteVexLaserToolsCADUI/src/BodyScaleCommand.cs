@@ -35,7 +35,7 @@ namespace MiteVex.LaserTools.CAD.UI
 				SideControlType = typeof(BodyScaleSC)
 			};
 
-			m_BodySelectionStep = new BodySelectionStep(BodyTypes.Entity, Resources.Resources.sSelectBodies);
+			m_BodySelectionStep = new BodySelectionStep(BodyTypes.Any, Resources.Resources.sSelectBodies);
 			m_BodySelectionStep.OnAccept += M_BodySelectionStep_OnAccept;
 
 			SelectionSequence = new SelectionSequence(new ASelectionStep[]

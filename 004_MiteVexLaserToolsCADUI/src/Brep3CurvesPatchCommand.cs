@@ -1,3 +1,4 @@
+using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.CAD.Components;
 using MiteVex.LaserTools.CAD.Features;
@@ -50,20 +51,20 @@ namespace MiteVex.LaserTools.CAD.UI
 			// The three selection steps
 			m_CurveOneSelectionStep = new CurveSelectionStep(
 
-				filter: SelectionFilterTypes.AllCurvesAndSketches
-				, prompt: Resources.sSelectProfile
+				filter: SelectionFilterTypes.AllCurves
+				, statusBarText: Resources.sSelectProfile
 			);
 			m_CurveOneSelectionStep.OnAccept += M_CurveOneSelectionStep_OnAccept;
 
 			m_CurveTwoSelectionStep = new CurveSelectionStep(
-				filter: SelectionFilterTypes.AllCurvesAndSketches
-				, prompt: Resources.sSelectProfile
+				filter: SelectionFilterTypes.AllCurves
+				, statusBarText: Resources.sSelectProfile
 			);
 			m_CurveTwoSelectionStep.OnAccept += M_CurveTwoSelectionStep_OnAccept;
 
 			m_CurveThreeSelectionStep = new CurveSelectionStep(
-				filter: SelectionFilterTypes.AllCurvesAndSketches
-				, prompt: Resources.sSelectProfile
+				filter: SelectionFilterTypes.AllCurves
+				, statusBarText: Resources.sSelectProfile
 			);
 			m_CurveThreeSelectionStep.OnAccept += M_CurveThreeSelectionStep_OnAccept;
 

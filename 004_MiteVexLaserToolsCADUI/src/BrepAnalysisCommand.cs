@@ -9,6 +9,7 @@ using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.Resources;
+using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using DevExpress.XtraEditors;

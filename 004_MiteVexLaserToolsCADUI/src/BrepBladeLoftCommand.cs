@@ -1,3 +1,4 @@
+using MiteVex.LaserTools.Core;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
@@ -129,7 +130,7 @@ namespace MiteVex.LaserTools.CAD.UI
         {
             // While the profile step is still collecting, Accept only confirms that step. The veto
             // keeps the command open so the target body and apexes can still be set.
-            if (this.SelectionSequence.State == InteractionStates.SelectionAccepting)
+            if (this.SelectionSequence.State == InteractionStates.InProgress)
             {
                 this.SelectionSequence.CurrentStep.Accept();
                 veto = true;
@@ -260,7 +261,7 @@ namespace MiteVex.LaserTools.CAD.UI
 
             var sketchEnt = (SketchEntity)curve.Item;
             var sketch = (this.Document.Definition as Model).Sketches.FirstOrDefault(s => s.SketchEntity == sketchEnt);
-            return sketch.GetConnectedCurves(curve);
+            return sketch.GetConnectedCurves(curve, false);
         }
 
         void M_ProfileSelectionStep_OnPreSelection(object sender, SelectionChangedEventArgs e)

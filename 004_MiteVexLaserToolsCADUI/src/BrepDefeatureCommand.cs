@@ -41,7 +41,7 @@ namespace MiteVex.LaserTools.CAD.UI
         {
             UIProvider = new UserControlBaseUICommand { Command = this, UseCommandSideControl = true, SideControlType = typeof(BrepDefeatureSC) };
 
-            m_BodySelectionStep = new BodySelectionStep(BodyTypes.Closed, Resources.Resources.sSelectBodies, 1, null);
+            m_BodySelectionStep = new BodySelectionStep(BodyTypes.Brep, Resources.Resources.sSelectBodies, 1, null);
             m_BodySelectionStep.OnAccept += M_BodySelectionStep_OnAccept;
             SelectionSequence = new SelectionSequence(new ASelectionStep[] { m_BodySelectionStep });
         }

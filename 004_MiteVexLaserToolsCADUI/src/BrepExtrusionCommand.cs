@@ -133,7 +133,7 @@ namespace MiteVex.LaserTools.CAD.UI
             Cleanup();
 
             // if the feature does not produce any volume, do not assign an input target body
-            if (Definition.Operation == FeatureOperation.Base)
+            if (Definition.Operation == FeatureOperation.New)
             {
                 // A Base operation creates a new body, so a stale target from an earlier pick must
                 // not be saved into the definition.

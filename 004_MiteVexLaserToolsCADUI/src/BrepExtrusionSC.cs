@@ -90,7 +90,7 @@ public class BrepExtrusionSC : CommandSideControlBase
         // values. Index 0 maps to value 0, and so on.
         Command.Definition.Operation.Value = (FeatureOperation)m_ComboOpMode.SelectedIndex;
 
-        if (Command.Definition.Operation == FeatureOperation.NewBody)
+        if (Command.Definition.Operation == FeatureOperation.New)
             m_LCGTargetBodySelection.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
         else
         {
@@ -118,16 +118,16 @@ public class BrepExtrusionSC : CommandSideControlBase
         // Creates ExtentB before Direction is assigned, so the preview triggered by the direction
         // change already finds a second extent. Its amount comes from the ExtentB editor, which
         // starts at 10 mm.
-        if (lNewDirection == ExtrudeDirection.TwoSidedSymmetric && Command.Definition.ExtentB == null)
-            Command.Definition.ExtentB = new ExtrusionExtent { Type = ExtentType.Distance, Amount = m_DIExtrusionExtentB.Value };
+        if (lNewDirection == ExtrudeDirection.Symmetric && Command.Definition.ExtentB == null)
+            Command.Definition.ExtentB = new ExtrusionExtent { Type = ExtentType.Absolute, Amount = m_DIExtrusionExtentB.Value };
 
         Command.Definition.Direction.Value = lNewDirection;
 
         // TwoSidedAsymmetric falls through both branches, so the ExtentB row keeps whatever
         // visibility it already had.
-        if (lNewDirection == ExtrudeDirection.TwoSidedSymmetric)
+        if (lNewDirection == ExtrudeDirection.Symmetric)
             m_LCIExtentB.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-        else if (lNewDirection != ExtrudeDirection.TwoSidedAsymmetric)
+        else if (lNewDirection != ExtrudeDirection.Asymmetric)
             m_LCIExtentB.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 
         Command?.UpdatePreview();
@@ -163,13 +163,13 @@ public class BrepExtrusionSC : CommandSideControlBase
             m_ComboDirection.SelectedIndex = (int)Command.Definition.Direction;
             m_ComboOpMode.SelectedIndex = (int)Command.Definition.Operation;
 
-            if ((ExtrudeDirection)Command.Definition.Direction == ExtrudeDirection.TwoSidedSymmetric)
+            if ((ExtrudeDirection)Command.Definition.Direction == ExtrudeDirection.Symmetric)
                 m_LCIExtentB.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             else
                 m_LCIExtentB.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 
             // This reads the operation from Feature, while the combo above is set from Definition.
-            if (Command.Feature.Operation == FeatureOperation.NewBody)
+            if (Command.Feature.Operation == FeatureOperation.New)
                 m_LCGTargetBodySelection.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             else
                 m_LCGTargetBodySelection.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;

@@ -43,7 +43,7 @@ namespace MiteVex.LaserTools.CAD.UI
 				SideControlType = typeof(BrepHelixSurfaceShrinkwrapSC)
 			};
 
-			this.m_TargetBodyStep = new BodySelectionStep(BodyTypes.Body | BodyTypes.SheetMetal, "Select target body", 1, null);
+			this.m_TargetBodyStep = new BodySelectionStep(BodyTypes.Brep, "Select target body", 1, null);
 			this.m_FaceSelectionStep = new AnyEntitySelection(SelectionModes.MultipleSelection, SelectionFilterTypes.Entity, "Select faces");
 			this.SelectionSequence = new SelectionSequence(new List<ASelectionStep>()
 			{

@@ -62,7 +62,7 @@ namespace MiteVex.LaserTools.CAD.UI
 
             // Only solid BrepWithIDs entities can be picked, and at least one is needed before the
             // step accepts.
-            m_TargetBodySelectionStep = new EntityByTypeSelection(typeof(BrepWithIDs), SelectionModes.MultiElement, SelectionFilterTypes.Solid, Resources.Resources.sSelectTargetBody, minSelCount: 1);
+            m_TargetBodySelectionStep = new EntityByTypeSelection(typeof(BrepWithIDs), SelectionModes.MultiElement, SelectionFilterTypes.Solid, Resources.Resources.sSelectTargetBody, count: 1);
             m_TargetBodySelectionStep.OnPreSelection += M_TargetBodySelectionStep_OnPreSelection;
             m_TargetBodySelectionStep.OnAccept += M_TargetBodySelectionStep_OnAccept;
             m_TargetBodySelectionSequence = new SelectionSequence(new[]
@@ -196,7 +196,7 @@ namespace MiteVex.LaserTools.CAD.UI
 
             // Join never keeps a target body, so any earlier choice is cleared before the feature
             // is written.
-            if (Definition.Operation == FeatureOperation.Join)
+            if (Definition.Operation == FeatureOperation.Add)
             {
                 Definition.TargetBody.Body = null;
             }

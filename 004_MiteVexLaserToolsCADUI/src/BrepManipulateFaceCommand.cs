@@ -1,3 +1,4 @@
+using MiteVex.LaserTools.Core.UI.CommandUI;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

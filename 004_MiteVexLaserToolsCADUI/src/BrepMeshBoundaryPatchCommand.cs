@@ -356,7 +356,7 @@ namespace MiteVex.LaserTools.CAD.UI {
         }
         public void HighlightEdgeLoop(EdgeLoop loop, bool invalidate) {
             if (loop != null) {
-                LinearPath crv = CurveUtil.ConvertEdgeLoopToCurve(loop);
+                LinearPath crv = CurveUtil.ConvertEdgeLoopToCurve(loop, false);
                 crv.LineWeight = 15;
                 crv.LineWeightMethod = colorMethodType.byEntity;
                 crv.Color = Color.Red;

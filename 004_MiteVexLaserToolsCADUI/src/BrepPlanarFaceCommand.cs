@@ -71,7 +71,7 @@ namespace MiteVex.LaserTools.CAD.UI
         {
 
             // Groups the picked curves into connected sets; each set becomes one profile.
-            var cgs = CurveUtil.BuildConnectedCurveSets(m_ProfileSelectionStep.SelectedCurves);
+            var cgs = CurveUtil.BuildConnectedCurveSets(m_ProfileSelectionStep.SelectedCurves, 0.01);
 
             Definition.Profiles.Clear();
 

@@ -467,9 +467,8 @@ namespace MiteVex.LaserTools.CAD.UI
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
-            this.Buttons = ((MiteVex.LaserTools.Core.UI.CommandSideControlButtons)(((MiteVex.LaserTools.Core.UI.CommandSideControlButtons.StopPreview | MiteVex.LaserTools.Core.UI.CommandSideControlButtons.Previous)
-            | MiteVex.LaserTools.Core.UI.CommandSideControlButtons.Next)
-            | MiteVex.LaserTools.Core.UI.CommandSideControlButtons.Accept));
+            // Accept is the side panel's OK; the panel has no previous/next/stop-preview buttons.
+            this.Buttons = MiteVex.LaserTools.Core.UI.CommandSideControlButtons.OK;
             this.Controls.Add(this.layoutControl1);
             this.Name = "BrepProblemFaceAnalysisSC";
             this.Size = new System.Drawing.Size(315, 637);

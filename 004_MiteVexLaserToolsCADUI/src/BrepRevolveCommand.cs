@@ -265,7 +265,7 @@ namespace MiteVex.LaserTools.CAD.UI
       SketchEntity sketchEnt = (SketchEntity)ssc.Item;
       Sketch refFeat = model.Sketches.FirstOrDefault(s => s.SketchEntity == sketchEnt);
 
-      return refFeat.GetConnectedCurves(ssc);
+      return refFeat.GetConnectedCurves(ssc, false);
     }
 
     /// <summary>
@@ -302,7 +302,7 @@ namespace MiteVex.LaserTools.CAD.UI
       this.Cleanup();
 
       // A new body has no target, so any body picked earlier is not kept.
-      if (this.Definition.Operation == FeatureOperation.NewBody)
+      if (this.Definition.Operation == FeatureOperation.New)
         this.Definition.TargetBody.Body = null;
 
       base.OnAccept(ref veto);

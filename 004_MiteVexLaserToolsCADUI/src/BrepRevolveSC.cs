@@ -78,7 +78,7 @@ namespace MiteVex.LaserTools.CAD.UI
                 m_ComboOpMode.SelectedIndex = (int)Command.Feature.Operation;
                 m_DIAngle.Value = (double)Command.Definition.Angle;
 
-                if (Command.Feature.Operation == FeatureOperation.Create)
+                if (Command.Feature.Operation == FeatureOperation.New)
                 {
                     this.m_LCGTargetBodySelection.Visibility = LayoutVisibility.Never;
                 }
@@ -138,7 +138,7 @@ namespace MiteVex.LaserTools.CAD.UI
             // Reads the new operation back from the definition so the target-body group follows
             // the stored value.
             Command.Definition.Operation.Value = (FeatureOperation)m_ComboOpMode.SelectedIndex;
-            if ((FeatureOperation)Command.Definition.Operation == FeatureOperation.Create)
+            if ((FeatureOperation)Command.Definition.Operation == FeatureOperation.New)
             {
                 this.m_LCGTargetBodySelection.Visibility = LayoutVisibility.Never;
             }

@@ -154,7 +154,7 @@ namespace MiteVex.LaserTools.CAD.UI
             Sketch sketch = sketch2DCurveComponent.Feature;
             var curve = sketch.CurveByID(sketch2DCurveComponent.CurveID);
             int curveIndex = sketch.SketchEntity.CurveList.IndexOf(curve);
-            m_SplitProfileSelection.Add(new SelectedSketchCurve(stack: null, sketch.SketchEntity, curveIndex));
+            m_SplitProfileSelection.Add(new SelectedSketchCurve(null, sketch.SketchEntity, curveIndex));
           }
           else if (component is Sketch3DCurveComponent sketch3DCurveComponent)
           {

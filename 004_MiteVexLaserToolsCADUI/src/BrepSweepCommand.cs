@@ -119,7 +119,7 @@ namespace MiteVex.LaserTools.CAD.UI
 
         private void M_RailSelectionStep_OnSelectionChanged(object sender, Eyeshot.Control.SelectionChangedEventArgs e)
         {
-            List<List<Eyeshot.Entities.ICurve>> curveSets = CurveUtil.BuildConnectedCurveSets(m_RailSelectionStep.SelectedCurves);
+            List<List<Eyeshot.Entities.ICurve>> curveSets = CurveUtil.BuildConnectedCurveSets(m_RailSelectionStep.SelectedCurves, 0.01);
 
             // The rail is rebuilt from scratch on every change so it always mirrors the current
             // selection.
@@ -178,7 +178,7 @@ namespace MiteVex.LaserTools.CAD.UI
                 }
             }
 
-            List<List<Eyeshot.Entities.ICurve>> curveSets = CurveUtil.BuildConnectedCurveSets(workingCurves);
+            List<List<Eyeshot.Entities.ICurve>> curveSets = CurveUtil.BuildConnectedCurveSets(workingCurves, 0.01);
 
             // The candidate selection would break the rail into more than one connected set, so
             // the whole change is dropped. Clearing both lists keeps the current selection as it
@@ -196,7 +196,7 @@ namespace MiteVex.LaserTools.CAD.UI
         /// </summary>
         private void M_ProfileSelectionStep_OnAccept(object sender, EventArgs e)
         {
-            List<List<Eyeshot.Entities.ICurve>> curveSets = CurveUtil.BuildConnectedCurveSets(m_ProfileSelectionStep.SelectedCurves);
+            List<List<Eyeshot.Entities.ICurve>> curveSets = CurveUtil.BuildConnectedCurveSets(m_ProfileSelectionStep.SelectedCurves, 0.01);
 
             Definition.Profiles.Clear();
 
@@ -261,7 +261,7 @@ namespace MiteVex.LaserTools.CAD.UI
             Cleanup();
 
             // A new body has no target, so any target picked earlier is dropped before committing.
-            if (Definition.Operation == FeatureOperation.NewBody)
+            if (Definition.Operation == FeatureOperation.New)
             {
                 Definition.TargetBody.Body = null;
             }

@@ -280,7 +280,7 @@ namespace MiteVex.LaserTools.CAD.UI
             // 
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
-            this.Buttons = MiteVex.LaserTools.Core.UI.CommandSideControlButtons.None;
+            this.Buttons = (MiteVex.LaserTools.Core.UI.CommandSideControlButtons)0;
             this.Controls.Add(this.m_LayoutControl);
             this.Name = "EditDisplayPropertiesSC";
             this.Load += new System.EventHandler(this.UserControlObjectDisplayProperties3D_Load);

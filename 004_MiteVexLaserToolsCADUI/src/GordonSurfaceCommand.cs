@@ -63,7 +63,7 @@ namespace MiteVex.LaserTools.CAD.UI
         {
             // Selected curves are grouped into connected sets, and each set becomes one profile.
             // For example, five picked curves forming two chains give two V profiles.
-            var list1 = CurveUtil.BuildConnectedCurveSets(m_VProfilesSelectionStep.SelectedCurves);
+            var list1 = CurveUtil.BuildConnectedCurveSets(m_VProfilesSelectionStep.SelectedCurves, 0.01);
 
             // The V profiles are rebuilt from scratch on every accept, so accepting the step again
             // replaces the earlier profiles instead of adding to them.
@@ -100,7 +100,7 @@ namespace MiteVex.LaserTools.CAD.UI
         private void M_UProfilesSelectionStep_OnAccept(object sender, EventArgs e)
         {
             // Each connected set of picked curves becomes one U profile.
-            var list1 = CurveUtil.BuildConnectedCurveSets(m_UProfilesSelectionStep.SelectedCurves);
+            var list1 = CurveUtil.BuildConnectedCurveSets(m_UProfilesSelectionStep.SelectedCurves, 0.01);
 
             // The U profiles are rebuilt from scratch on every accept, so accepting the step again
             // replaces the earlier profiles instead of adding to them.

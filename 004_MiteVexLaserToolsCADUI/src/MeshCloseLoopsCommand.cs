@@ -257,7 +257,7 @@ namespace MiteVex.LaserTools.CAD.UI
          if (m_SelectedLoops.ContainsKey(el))
             return;
 
-         devDept.Eyeshot.Entities.LinearPath curve = CurveUtil.ConvertEdgeLoopToCurve(el);
+         devDept.Eyeshot.Entities.LinearPath curve = CurveUtil.ConvertEdgeLoopToCurve(el, false);
 
          // Thick green line, coloured by entity so it does not take the layer's style.
          curve.LineWeight = 8;
@@ -321,7 +321,7 @@ namespace MiteVex.LaserTools.CAD.UI
       {
          if (loop != null)
          {
-            devDept.Eyeshot.Entities.LinearPath el = CurveUtil.ConvertEdgeLoopToCurve(loop);
+            devDept.Eyeshot.Entities.LinearPath el = CurveUtil.ConvertEdgeLoopToCurve(loop, false);
             // Wider than the green preview (8) so the red highlight stays visible on top of a
             // chosen loop.
             el.LineWeight = 15;

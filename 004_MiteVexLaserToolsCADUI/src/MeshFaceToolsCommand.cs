@@ -294,7 +294,7 @@ namespace MiteVex.LaserTools.CAD.UI
             {
                 Viewport = null,
                 Mode = Core.SelectionModes.NONE,
-                Filter = devDept.Eyeshot.selectionFilterType.Triangles,
+                Filter = devDept.Eyeshot.selectionFilterType.Face,
                 Mesh = null
             };
 
@@ -452,13 +452,13 @@ namespace MiteVex.LaserTools.CAD.UI
         {
             switch (m_MeshSelMgr.Filter)
             {
-                case devDept.Eyeshot.selectionFilterType.Vertices:
+                case devDept.Eyeshot.selectionFilterType.Vertex:
                     OnVertexSelectionChanged(sender, e);
                     break;
-                case devDept.Eyeshot.selectionFilterType.Edges:
+                case devDept.Eyeshot.selectionFilterType.Edge:
                     OnEdgeSelectionChanged(sender, e);
                     break;
-                case devDept.Eyeshot.selectionFilterType.Triangles:
+                case devDept.Eyeshot.selectionFilterType.Face:
                     OnTriangleSelectionChanged(sender, e);
                     break;
                 default:

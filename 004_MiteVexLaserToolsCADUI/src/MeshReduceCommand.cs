@@ -61,7 +61,7 @@ namespace MiteVex.LaserTools.CAD.UI
     private void M_MeshSelectionStep_OnAccept(object sender, EventArgs e)
     {
       this.m_HighlightMesh.Clear(true);
-      this.m_HighlightMesh.Add(this.m_MeshSelectionStep.Selection, invalidate: true);
+      this.m_HighlightMesh.Add(this.m_MeshSelectionStep.Selection, autoCompile: true);
       this.SelectionChanged?.Invoke((object) this, EventArgs.Empty);
     }
 
@@ -112,7 +112,7 @@ namespace MiteVex.LaserTools.CAD.UI
           if (mesh != null)
             this.m_MeshSelectionStep.Add(new SelectedItem(new Stack<BlockReference>(), (mesh as ISelectableItem)));
           this.m_HighlightMesh.Clear(true);
-          this.m_HighlightMesh.Add(this.m_MeshSelectionStep.Selection, invalidate: true);
+          this.m_HighlightMesh.Add(this.m_MeshSelectionStep.Selection, autoCompile: true);
         }
         else
           this.SelectionSequence.Start();

@@ -89,16 +89,16 @@ namespace MiteVex.LaserTools.CAD.UI
 
         private void m_CBERemeshType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Index 0 is StandAlone and disables the remeshing parameters. Any other index is
-            // ReMesh.
+            // Index 0 is Adaptive and disables the remeshing parameters (they set the iterative
+            // remesher). Any other index is Iterative.
             if (m_CBERemeshType.SelectedIndex == 0)
             {
-                Command.Definition.RemeshType.Value = RemeshType.StandAlone;
+                Command.Definition.RemeshType.Value = RemeshType.Adaptive;
                 UpdateUI(false);
             }
             else
             {
-                Command.Definition.RemeshType.Value = RemeshType.ReMesh;
+                Command.Definition.RemeshType.Value = RemeshType.Iterative;
                 UpdateUI(true);
             }
         }

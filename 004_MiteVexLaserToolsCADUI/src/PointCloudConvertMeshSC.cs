@@ -58,7 +58,7 @@ namespace MiteVex.LaserTools.CAD.UI
             // enum's order.
             PointCloudConvertMode mode = (PointCloudConvertMode)m_CBEMode.SelectedIndex;
             bool showConvOptions = mode == PointCloudConvertMode.Remesh;
-            bool showSampleDist = mode == PointCloudConvertMode.SampleX || mode == PointCloudConvertMode.SampleY;
+            bool showSampleDist = mode == PointCloudConvertMode.SampleAlongX || mode == PointCloudConvertMode.SampleAlongY;
 
             m_LCIConversionTol.Visibility = showConvOptions ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             m_LCIMaxPointDist.Visibility = showConvOptions ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;

@@ -167,7 +167,7 @@ namespace MiteVex.LaserTools.CAD.UI
                 }
                 m_ActiveEditors.Clear();
             }
-            Viewport.SelectionMgr.ClearSelection(triggerEvent: false, triggerDefaultProperties: true);
+            Viewport.SelectionMgr.ClearSelection(false, true);
             Viewport.SelectionMgr.Mode = SelectionModes.Default;
         }
 
@@ -532,7 +532,7 @@ namespace MiteVex.LaserTools.CAD.UI
             m_WorkplanePoints = new List<Point3D>();
             m_Workplane = null;
 
-            SelectionMode = actionType.SelectVisiblePoints;
+            SelectionMode = actionType.SelectVisibleByPick;
 
             Viewport.Focus();
             // The view is set to top for the three-point plane pick. The distance pick below keeps
@@ -553,7 +553,7 @@ namespace MiteVex.LaserTools.CAD.UI
 
             m_Step = CommandStep.SetWorkplaneDistance;
 
-            SelectionMode = actionType.SelectVisiblePoints;
+            SelectionMode = actionType.SelectVisibleByPick;
 
             Viewport.Focus();
 

@@ -193,7 +193,7 @@ namespace MiteVex.LaserTools.CAD.UI
       m_CBBoxSelect.Checked = true;
       m_CBPickSelect.Checked = false;
 
-      Command.SelectionMode = devDept.Eyeshot.actionType.SelectVisibleByWindow;
+      Command.SelectionMode = devDept.Eyeshot.actionType.SelectVisibleByBox;
     }
 
     private void m_TBPickSize_EditValueChanged( object sender, EventArgs e )

@@ -46,7 +46,7 @@ namespace MiteVex.LaserTools.CAD.UI
       ClearPreview();
       // The selection is cleared without raising events, so clearing does not feed back into the
       // selection step.
-      Viewport.SelectionMgr.ClearSelection(callEvent: false, ignorePostSelection: true);
+      Viewport.SelectionMgr.ClearSelection(false, true);
       Viewport.SelectionMgr.Mode = Core.SelectionModes.None;
     }
     #endregion

@@ -1,3 +1,4 @@
+using MiteVex.LaserTools.Core.Components;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -194,7 +194,7 @@ namespace MiteVex.LaserTools.CAD.UI
         {
             // A step still being edited is accepted first so its selection is written into the
             // definition before the feature is updated.
-            if (SelectionSequence.State == InteractionStates.Update)
+            if (SelectionSequence.State == InteractionStates.Selecting)
             {
                 SelectionSequence.CurrentStep.Accept();
             }
@@ -371,7 +371,7 @@ namespace MiteVex.LaserTools.CAD.UI
             // Recorded on mouse down, because by the time the click arrives the selection step may
             // already have moved to Accept; that would turn the selecting click into a control
             // point.
-            m_Selecting = SelectionSequence.State == InteractionStates.Update;
+            m_Selecting = SelectionSequence.State == InteractionStates.Selecting;
         }
 
         protected override void OnMouseUp(MouseEventArgs args)

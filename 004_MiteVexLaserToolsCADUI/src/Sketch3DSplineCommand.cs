@@ -35,7 +35,7 @@ namespace MiteVex.LaserTools.CAD.UI
             this.UIProvider = new UserControlBaseUICommand() { Command = this, ContextFormType = typeof(frmMenuSketch3DDefault), UseContextForm = true, UseCommandSideControl = true, SideControlType = typeof(Sketch3DSplineSC) };
 
             // Only points can be picked; lines and planes are switched off.
-            m_SplinePointSelection = new GeometryComponentSelectionStep(Resources.sSelect3DSplinePoints, 0, null) { SelectLines = false, SelectPlanes = false, SelectPoints = true };
+            m_SplinePointSelection = new GeometryComponentSelectionStep(Resources.Resources.sSelect3DSplinePoints, 0, null) { SelectLines = false, SelectPlanes = false, SelectPoints = true };
             this.SelectionSequence = new SelectionSequence(m_SplinePointSelection);
 
             m_SplinePointSelection.OnAccept += this.M_SplinePointSelection_OnAccept;

@@ -803,12 +803,12 @@ namespace MiteVex.LaserTools.CAD.UI
                     return;
                 }
 
-                Definition.Operation.Value = FeatureOperation.Replace;
+                Definition.Operation.Value = FeatureOperation.Modify;
                 Definition.FaceID.Value = BRepUtil.GetFace(m_SelectedFace)?.FaceData?.ToString();
             }
             else
             {
-                Definition.Operation.Value = FeatureOperation.NewList;
+                Definition.Operation.Value = FeatureOperation.New;
                 Definition.FaceID.Value = string.Empty;
                 // A new surface is not attached to any body.
                 Definition.TargetBody.Body = null;

@@ -35,7 +35,7 @@ namespace MiteVex.LaserTools.CAD.UI
                 SideControlType = typeof(TransformBodiesSC)
             };
 
-            m_BodySelection = new BodySelectionStep(BodyTypes.SolidBody | BodyTypes.SheetBody, Resources.Resources.sSelectBodies);
+            m_BodySelection = new BodySelectionStep(BodyTypes.Brep, Resources.Resources.sSelectBodies);
             m_BodySelection.OnAccept += M_BodySelection_OnAccept;
             SelectionSequence = new SelectionSequence(m_BodySelection);
 

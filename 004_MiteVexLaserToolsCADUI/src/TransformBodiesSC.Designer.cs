@@ -113,7 +113,7 @@ namespace MiteVex.LaserTools.CAD.UI
       this.m_UCFrameEditRotationCenter.Location = new System.Drawing.Point(5, 80);
       this.m_UCFrameEditRotationCenter.Margin = new System.Windows.Forms.Padding(0);
       this.m_UCFrameEditRotationCenter.Name = "m_UCFrameEditRotationCenter";
-      this.m_UCFrameEditRotationCenter.RotationAngleDisplay = Core.UI.Controls.UCFrameEditor.RotationAngleDisplayModes.Degree;
+      this.m_UCFrameEditRotationCenter.RotationAngleDisplay = Core.UI.Controls.UCFrameEditor.RotationAngleDisplayModes.XYZ;
       this.m_UCFrameEditRotationCenter.ShowStepButtons = false;
       this.m_UCFrameEditRotationCenter.Size = new System.Drawing.Size(384, 234);
       this.m_UCFrameEditRotationCenter.TabIndex = 12;
@@ -202,7 +202,7 @@ namespace MiteVex.LaserTools.CAD.UI
       this.m_UCRelativeFrame.Location = new System.Drawing.Point(0, 345);
       this.m_UCRelativeFrame.Margin = new System.Windows.Forms.Padding(0);
       this.m_UCRelativeFrame.Name = "m_UCRelativeFrame";
-      this.m_UCRelativeFrame.RotationAngleDisplay = Core.UI.Controls.UCFrameEditor.RotationAngleDisplayModes.Degree;
+      this.m_UCRelativeFrame.RotationAngleDisplay = Core.UI.Controls.UCFrameEditor.RotationAngleDisplayModes.XYZ;
       this.m_UCRelativeFrame.ShowStepButtons = false;
       this.m_UCRelativeFrame.Size = new System.Drawing.Size(394, 236);
       this.m_UCRelativeFrame.TabIndex = 8;

@@ -52,7 +52,7 @@ namespace MiteVex.LaserTools.CAD.UI
             // leaves the radio group unchanged.
             switch (Command.PointDefinitionAction.ActiveSelectionMode)
             {
-                case PointDefinitionAction.SelectionMode.FixedPoint:
+                case PointDefinitionAction.SelectionMode.None:
                     m_RadioGroupSelectionMode.SelectedIndex = 0;
                     break;
                 case PointDefinitionAction.SelectionMode.BodyElement:
@@ -88,7 +88,7 @@ namespace MiteVex.LaserTools.CAD.UI
                     Command.PointDefinitionAction.ActiveSelectionMode = PointDefinitionAction.SelectionMode.Curve;
                     break;
                 default:
-                    Command.PointDefinitionAction.ActiveSelectionMode = PointDefinitionAction.SelectionMode.FixedPoint;
+                    Command.PointDefinitionAction.ActiveSelectionMode = PointDefinitionAction.SelectionMode.None;
                     break;
             }
 

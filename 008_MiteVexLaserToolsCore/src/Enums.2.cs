@@ -34,7 +34,38 @@ namespace MiteVex.LaserTools.Core {
         ReplaceCurrentSelection = ByPick,
         NormalPlaneOfSelection = ByPick,
         Window = ByBox,
-        Box = ByBox
+        Box = ByBox,
+
+        // 004's names: the modes its selection steps pick in (the step's count sets how many), a
+        // mesh face brush that selects while moving (MOVED) or by a box (SELECTED), picking on a
+        // point cloud editor by a box (Cloud), and the mode its commands leave behind on cleanup.
+        Multiple = ByPick,
+        MultiElement = ByPick,
+        MultipleSelection = ByPick,
+        MultipleItems = ByPick,
+        Boundary = ByPick,
+        Alternate = ByPick,
+        Preselect = ByPick,
+        OneShot = ByPick,
+        Direct = ByPick,
+        AUTO = ByPick,
+        Auto = ByPick,
+        AutomaticSingle = ByPick,
+        Remove = ByPick,
+        RemoveFromSelection = ByPick,
+        Grid = ByPick,
+        MOVED = ByPick,
+        SELECTED = ByBox,
+        Cloud = ByBox,
+        Normal = Disabled,
+        Default = Disabled,
+        Nothing = Disabled,
+        off = Disabled,
+        Clear = Disabled,
+        SelectEntity = Disabled,
+        Face = Disabled,
+        Brep = Disabled,
+        Bodies = Disabled
     }
 
     /// <summary>

@@ -47,6 +47,38 @@ namespace MiteVex.LaserTools.Core
         CurrentWorkspace = AnyEntities,
         VisibleOnly    = AnyEntities,
         IntactOnly     = AnyEntities,
-        ExcludePlanes  = AnyEntities
+        ExcludePlanes  = AnyEntities,
+
+        // 004's names for these filters; DoNotConsumeSelection only says how a step keeps its
+        // selection and filters nothing.
+        Points         = AllPoints,
+        Grips          = AllPoints,
+        Vertices       = Vertex,
+        Cloud          = PointCloud,
+        MC_Mesh        = Mesh,
+        Body           = AllBodies,
+        AllBody        = AllBodies,
+        Works3D        = AllBodies,
+        Blocks         = AllBodies,
+        FaceWithoutHoles = Face,
+        FaceEntity     = Face,
+        Planes         = Face,
+        EdgeEntities   = Edge,
+        EdgeReference  = Edge,
+        NonBrepEdge    = Edge,
+        SketchCurve    = AllSketchCurves,
+        SketchCurveEntity = AllSketchCurves,
+        Sketch2DCurve  = SketchCurve2D,
+        Sketch3DCurve  = SketchCurve3D,
+        CurveEntities  = AllCurves,
+        CurveSelection = AllCurves,
+        ModelCurveEntity = AllCurves,
+        Line           = AllCurves,
+        Lines          = AllCurves,
+        Arc            = AllCurves,
+        Entity         = AnyEntities,
+        Entity3D       = AnyEntities,
+        SELECT         = AnyEntities,
+        DoNotConsumeSelection = None
     }
 }

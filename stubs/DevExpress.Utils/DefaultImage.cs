@@ -3,7 +3,7 @@ namespace DevExpress.Utils
 {
     public class DefaultImage
     {
-        public DefaultImage(ImageLocator locator, DPIAwareImage[] dpiImages)
+        public DefaultImage(ImageLocator locator, params DPIAwareImage[] dpiImages)
         {
             Locator = locator;
             DpiImages = dpiImages ?? new DPIAwareImage[0];

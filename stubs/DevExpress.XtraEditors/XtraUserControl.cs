@@ -5,5 +5,16 @@ namespace DevExpress.XtraEditors
 {
     public class XtraUserControl : UserControl
     {
+        /// <summary>The control's look: its font (when UseFont is set) and back colour are taken on when it loads.</summary>
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+
+        protected override void OnLoad(System.EventArgs e)
+        {
+            if (Appearance.Options.UseFont && Appearance.Font != null)
+                Font = Appearance.Font;
+            if (!Appearance.BackColor.IsEmpty)
+                BackColor = Appearance.BackColor;
+            base.OnLoad(e);
+        }
     }
 }

@@ -8,6 +8,18 @@ namespace DevExpress.XtraLayout
         ResizeToMinSize = 2,
         UseMinimumSize = 3,
         UseMaximumSize = 4,
-        UseMinSizeAsMaxSize = 5
+        UseMinSizeAsMaxSize = 5,
+
+        // The names 004's side panels use for these modes.
+        UseMinSize = UseMinimumSize,
+        UseMinSizeMode = UseMinimumSize,
+        UseMinimumSizeAndLocation = UseMinimumSize,
+        UseMinAndMaxSizeConstraints = UseMinAndMaxSize,
+        UseMinimumSizeAndMaximumSize = UseMinAndMaxSize,
+        UseMinSizeAndMaxSize = UseMinAndMaxSize,
+        UseMaximumSizeForControlsWithMaximumSize = UseMaximumSize,
+        UseMaximumAllowedSize = UseMaximumSize,
+        UseLayoutSize = UseMinSizeAndGrow,
+        GrowAndShrink = UseMinSizeAndGrow
     }
 }

@@ -12,7 +12,7 @@ using DevExpress.XtraTreeList.Nodes;
 
 namespace DevExpress.XtraTreeList
 {
-    public class TreeList : TreeView, ISupportInitialize
+    public partial class TreeList : TreeView, ISupportInitialize
     {
         private int m_NextNodeId;
         private object m_DataSource;

@@ -10,6 +10,8 @@ namespace DevExpress.XtraTreeList
         public bool EnableAppearanceFocusedCell { get; set; } = true;
 
         public bool EnableAppearanceFocusedRow { get; set; } = true;
+
+        public bool UseIndicatorForSelection { get; set; } = true;
     }
 
     public class TreeListOptionsBehavior
@@ -19,6 +21,16 @@ namespace DevExpress.XtraTreeList
         public bool AutoPopulateColumns { get; set; } = true;
 
         public bool ReadOnly { get; set; }
+
+        public bool AllowExpandOnDblClick { get; set; } = true;
+
+        public bool AllowRecursiveNodeChecking { get; set; }
+
+        public bool EnableFiltering { get; set; }
+
+        public TreeListEditingMode EditingMode { get; set; }
+
+        public TreeListEditorShowMode EditorShowMode { get; set; }
     }
 
     public class TreeListOptionsMenu
@@ -45,5 +57,7 @@ namespace DevExpress.XtraTreeList
         public bool AllowColumnMoving { get; set; } = true;
 
         public bool AllowColumnResizing { get; set; } = true;
+
+        public bool ShowBandsInCustomizationForm { get; set; } = true;
     }
 }

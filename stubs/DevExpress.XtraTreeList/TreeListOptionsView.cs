@@ -44,6 +44,28 @@ namespace DevExpress.XtraTreeList
 
         public bool ShowIndicator { get; set; } = true;
 
+        /// <summary>Check boxes before the nodes (the TreeView's).</summary>
+        public bool ShowCheckBoxes
+        {
+            get { return m_TreeList.CheckBoxes; }
+            set { m_TreeList.CheckBoxes = value; }
+        }
+
+        /// <summary>The expand buttons of nodes with children (the TreeView's plus/minus signs).</summary>
+        public bool ShowButtons
+        {
+            get { return m_TreeList.ShowPlusMinus; }
+            set { m_TreeList.ShowPlusMinus = value; }
+        }
+
+        public bool ShowBands { get; set; } = true;
+
+        public bool AutoWidth { get; set; } = true;
+
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+
+        public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
+
         public bool ShowVertLines { get; set; } = true;
 
         public bool ShowHorzLines { get; set; } = true;

@@ -14,6 +14,14 @@ namespace devDept.Eyeshot
         public EntityList() { }
         public EntityList(IEnumerable<Entity> entities) : base(entities) { }
 
+        /// <summary>Adds the entity drawn in the given colour (its own colour, no longer its layer's).</summary>
+        public void Add(Entity entity, System.Drawing.Color color)
+        {
+            entity.Color = color;
+            entity.ColorMethod = colorMethodType.byEntity;
+            Add(entity);
+        }
+
         /// <summary>Deselects every entity of the list.</summary>
         public void ClearSelection()
         {

@@ -26,7 +26,7 @@ namespace MiteVex.LaserTools.CAD.Commands
         private TDef m_Definition;
         protected TFeat m_InputFeature;
 
-        protected AModelFeatureCommand(object feature, string dispName, string intName, string statusBarText) :
+        protected AModelFeatureCommand(object feature, string dispName, string intName, string statusBarText = "") :
             base(true, true, false, dispName, intName, null, statusBarText)
         {
             // Anything not of type TFeat gives null here, so the command creates a new feature.

@@ -232,9 +232,9 @@ namespace MiteVex.LaserTools.CAD.UI.Controls
 
             // Any index other than 1, including -1 for no selection, maps to OnBody.
             if (this.m_RadioGroupMode.SelectedIndex == 1)
-                this.m_Action.ActiveSelectionMode = PointDefinitionAction.SelectionMode.OnCurve;
+                this.m_Action.ActiveSelectionMode = PointDefinitionAction.SelectionMode.Curve;
             else
-                this.m_Action.ActiveSelectionMode = PointDefinitionAction.SelectionMode.OnBody;
+                this.m_Action.ActiveSelectionMode = PointDefinitionAction.SelectionMode.BodyElement;
         }
 
         /// <summary>

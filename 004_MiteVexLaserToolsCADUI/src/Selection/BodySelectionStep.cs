@@ -51,7 +51,7 @@ namespace MiteVex.LaserTools.CAD.UI.Selection
                 case BodyTypes.PointCloud:
                     si = new SelectedItem(new Stack<BlockReference>(), Model.GetPointCloud(b));
                     break;
-                case BodyTypes.Multiple:
+                case BodyTypes.Any:
                     break;
                 default:
                     break;
@@ -81,7 +81,7 @@ namespace MiteVex.LaserTools.CAD.UI.Selection
                 case BodyTypes.PointCloud:
                     si = new SelectedItem(new Stack<BlockReference>(), Model.GetPointCloud(b));
                     break;
-                case BodyTypes.Multiple:
+                case BodyTypes.Any:
                     break;
                 default:
                     break;

@@ -373,6 +373,15 @@ namespace MiteVex.LaserTools.Core.Selection
 		public Func<SelectedItem, List<SelectedItem>> ExpandSelectedItemFunc {get;set ;}
 	
 		/// <summary>
+		/// Whether the step's selection can be accepted: it holds items, at least EntityCount of
+		/// them when a count is set.
+		/// </summary>
+		public bool IsValidStep()
+		{
+			return Selection.Count > 0 && (EntityCount <= 0 || Selection.Count >= EntityCount);
+		}
+
+		/// <summary>
 		/// Accepts this selection step and stops.
 		/// </summary>
 		public void Accept()

@@ -356,7 +356,7 @@ namespace MiteVex.LaserTools.Core.Util
         /// <param name="ignoreEdges">Edges to ignore.</param>
         /// <param name="candidates">Candidate edges.</param>
         /// <returns>Found edge strip.</returns>
-        public static EdgeStrip GetConnectedEdges(SelectedEdge se, double distTol, double angleTolRad, List<int> ignoreEdges, List<int> candidates = null)
+        public static EdgeStrip GetConnectedEdges(this SelectedEdge se, double distTol, double angleTolRad, List<int> ignoreEdges, List<int> candidates = null)
         {
             var edgeIdx = se.Index;
             if (edgeIdx == -1)

@@ -13,6 +13,11 @@ namespace DevExpress.Utils.Drawing
 
         public Graphics Graphics { get; }
 
+        public void FillRectangle(Brush brush, Rectangle rect)
+        {
+            Graphics.FillRectangle(brush, rect);
+        }
+
         public void Dispose()
         {
         }

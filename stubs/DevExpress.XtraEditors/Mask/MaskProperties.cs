@@ -8,5 +8,8 @@ namespace DevExpress.XtraEditors.Mask
         public string EditMask { get; set; } = string.Empty;
 
         public bool UseMaskAsDisplayFormat { get; set; }
+
+        /// <summary>The culture numbers and dates are read and shown in.</summary>
+        public System.Globalization.CultureInfo Culture { get; set; } = System.Globalization.CultureInfo.CurrentCulture;
     }
 }

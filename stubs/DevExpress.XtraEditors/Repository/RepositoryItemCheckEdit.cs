@@ -20,6 +20,16 @@ namespace DevExpress.XtraEditors.Repository
             set { m_GlyphAlignment = value; OnChanged(); }
         }
 
+        /// <summary>Whether the check box has a third, grayed state.</summary>
+        public bool AllowGrayed { get; set; }
+
+        public Controls.CheckBoxOptions CheckBoxOptions { get; } = new Controls.CheckBoxOptions();
+
+        /// <summary>The edit values the checked, grayed and unchecked states stand for.</summary>
+        public object ValueChecked { get; set; } = true;
+        public object ValueGrayed { get; set; }
+        public object ValueUnchecked { get; set; } = false;
+
         public override Drawing.BaseEditPainter CreatePainter()
         {
             return new Drawing.CheckEditPainter();

@@ -6,6 +6,9 @@ namespace DevExpress.XtraEditors.Repository
         private decimal m_MinValue;
         private decimal m_MaxValue;
 
+        /// <summary>The border style of the spin buttons (kept).</summary>
+        public Controls.BorderStyles ButtonsStyle { get; set; }
+
         public decimal MinValue
         {
             get { return m_MinValue; }

@@ -17,6 +17,15 @@ namespace DevExpress.XtraEditors.Repository
 
         public int TickFrequency { get; set; } = 1;
 
+        /// <summary>Whether the editor sizes itself to its content (kept).</summary>
+        public bool AutoSize { get; set; } = true;
+
+        /// <summary>Whether tick labels are shown (kept).</summary>
+        public bool ShowLabels { get; set; }
+
+        /// <summary>Whether the value tooltip is shown (the stand-in always keeps it set).</summary>
+        public bool ShowValueToolTip { get; set; }
+
         // Lets a handler set the tooltip showing the track bar's value.
         public event TrackBarValueToolTipEventHandler BeforeShowValueToolTip;
 

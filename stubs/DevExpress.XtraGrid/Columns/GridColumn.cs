@@ -26,6 +26,9 @@ namespace DevExpress.XtraGrid.Columns
 
         public RepositoryItem ColumnEdit { get; set; }
 
+        /// <summary>The look of the column's cells (kept).</summary>
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
 
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
@@ -62,7 +65,7 @@ namespace DevExpress.XtraGrid.Columns
 
         public bool ReadOnly { get; set; }
 
-        public bool AllowGroup { get; set; } = true;
+        public DefaultBoolean AllowGroup { get; set; }
 
         public bool AllowIncrementalSearch { get; set; } = true;
 

@@ -16,6 +16,12 @@ namespace DevExpress.XtraTreeList.Nodes
             Id = id;
         }
 
+        /// <summary>A node that belongs to no tree yet (derived nodes used as data holders).</summary>
+        protected TreeListNode()
+            : this(null, null, null, null)
+        {
+        }
+
         internal TreeListNode(TreeList treeList, TreeListNode parentNode, object[] values, object record)
         {
             TreeList = treeList;
@@ -49,6 +55,26 @@ namespace DevExpress.XtraTreeList.Nodes
         public int Level
         {
             get { return ParentNode == null ? 0 : ParentNode.Level + 1; }
+        }
+
+        /// <summary>The index of the node's state image (kept).</summary>
+        public int StateImageIndex { get; set; } = -1;
+
+        /// <summary>Expands the node, with all its descendants when recursive.</summary>
+        public void Expand(bool recursive = false)
+        {
+            Expanded = true;
+            if (recursive)
+                foreach (TreeListNode child in Nodes)
+                    child.Expand(true);
+        }
+
+        public void Collapse(bool recursive = false)
+        {
+            Expanded = false;
+            if (recursive)
+                foreach (TreeListNode child in Nodes)
+                    child.Collapse(true);
         }
 
         public bool Expanded

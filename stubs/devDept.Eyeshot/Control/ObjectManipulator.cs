@@ -57,7 +57,7 @@ namespace devDept.Eyeshot.Control
         public event ObjectManipulatorEventHandler MouseUp;
 
         /// <summary>Shows the manipulator at the given transformation for the entities it will move.</summary>
-        public void Enable(Transformation initial, bool center, IList<Entity> entities = null)
+        public void Enable(Transformation initial, bool center = false, IList<Entity> entities = null)
         {
             InitialTransformation = initial;
             Transformation = new Identity();

@@ -37,6 +37,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         // True when a handler cancels the deletion.
+        /// <summary>Deletes the selected data rows (each one a handler of RowDeleting lets go).</summary>
+        public void DeleteSelectedRows()
+        {
+            var grid = GridControl;
+            if (grid == null)
+                return;
+            foreach (int row in System.Linq.Enumerable.OrderByDescending(GetSelectedRows(), r => r))
+                if (row >= 0 && row < grid.Rows.Count && !grid.Rows[row].IsNewRow && !OnRowDeleting(row))
+                    grid.Rows.RemoveAt(row);
+        }
+
         internal bool OnRowDeleting(int rowIndex)
         {
             RowDeletingEventArgs args = new RowDeletingEventArgs(rowIndex, GetRow(rowIndex));
@@ -47,6 +58,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridOptionsView
     {
+        /// <summary>Where the row for a new record is shown (the grid's own new row is at the bottom).</summary>
+        public NewItemRowPosition NewItemRowPosition { get; set; }
+
         public bool ShowGroupPanel { get; set; } = true;
 
         public bool ShowDetailButtons { get; set; } = true;
