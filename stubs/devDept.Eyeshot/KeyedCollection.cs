@@ -15,6 +15,12 @@ namespace devDept.Eyeshot
 
         public KeyedCollection(Func<T, string> key) : base(StringComparer.OrdinalIgnoreCase) { m_Key = key; }
 
+        /// <summary>Adds each item in turn (an item whose name is taken throws, as Add does).</summary>
+        public void AddRange(IEnumerable<T> items)
+        {
+            foreach (var item in items) Add(item);
+        }
+
         protected override string GetKeyForItem(T item) => m_Key(item);
 
         public bool TryGetValue(string key, out T value)

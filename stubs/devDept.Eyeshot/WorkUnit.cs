@@ -62,6 +62,12 @@ namespace devDept
                 Text = text;
             }
 
+            /// <summary>With the flag saying whether the progress is continuous (no percentage known).</summary>
+            public ProgressChangedEventArgs(int progress, string text, bool continuous) : this(progress, text)
+            {
+                Continuous = continuous;
+            }
+
             public int Progress { get; }
 
             public string Text { get; }

@@ -10,6 +10,9 @@ namespace g3
 	{
 		protected List<Vector2d> vertices;
 
+		/// <summary>Counts the changes made through the vertex setters and appenders, so a copy can tell whether its source changed.</summary>
+		public int Timestamp;
+
 		public Polygon2d() { vertices = new List<Vector2d>(); }
 		public Polygon2d(Polygon2d copy) { vertices = new List<Vector2d>(copy.vertices); }
 		public Polygon2d(IEnumerable<Vector2d> points) { vertices = new List<Vector2d>(points); }
@@ -18,7 +21,7 @@ namespace g3
 		public Vector2d this[int key]
 		{
 			get { return vertices[key]; }
-			set { vertices[key] = value; }
+			set { vertices[key] = value; Timestamp++; }
 		}
 
 		public List<Vector2d> Vertices => vertices;
@@ -30,10 +33,10 @@ namespace g3
 		public int VertexCount => vertices.Count;
 		public Vector2d Start => vertices[0];
 
-		public void AppendVertex(Vector2d v) { vertices.Add(v); }
-		public void AppendVertices(IEnumerable<Vector2d> v) { vertices.AddRange(v); }
-		public void SetVertex(int i, Vector2d v) { vertices[i] = v; }
-		public void Reverse() { vertices.Reverse(); }
+		public void AppendVertex(Vector2d v) { vertices.Add(v); Timestamp++; }
+		public void AppendVertices(IEnumerable<Vector2d> v) { vertices.AddRange(v); Timestamp++; }
+		public void SetVertex(int i, Vector2d v) { vertices[i] = v; Timestamp++; }
+		public void Reverse() { vertices.Reverse(); Timestamp++; }
 
 		/// <summary>Shoelace area: positive for counter-clockwise loops.</summary>
 		public double SignedArea

@@ -54,6 +54,34 @@ public class CAMOperationSerializationContext : FeatureSerializationContext {
 
     public Kinematics.Machine Machine { get; set; }
 
+    /// <summary>Folders where referenced files are looked for by name when their stored path does not exist.</summary>
+    public List<string> SearchDirs { get; } = new List<string>();
+
+    /// <summary>
+    /// When set, a file found only by its name in <see cref="SearchDirs"/> is recorded in
+    /// <see cref="FileNameMatches"/> but not used, so that the caller can confirm it.
+    /// </summary>
+    public bool ConfirmFileNameMatches { get; set; }
+
+    /// <summary>Stored path of a missing reference and the file of the same name found for it.</summary>
+    public Dictionary<string, string> FileNameMatches { get; } = new Dictionary<string, string>();
+
+    /// <summary>
+    /// The path as the base context resolves it; when no such file exists, the file of the same
+    /// name in the search folders (the first found), which is recorded in FileNameMatches and,
+    /// with ConfirmFileNameMatches, not used.
+    /// </summary>
+    public new string ResolvePath(string path) {
+        var resolved = base.ResolvePath(path);
+        if (string.IsNullOrEmpty(resolved) || System.IO.File.Exists(resolved))
+            return resolved;
+        var match = Core.Util.FileUtil.ResolvePath(System.IO.Path.GetFileName(path), SearchDirs);
+        if (match == null)
+            return resolved;
+        FileNameMatches[path] = match;
+        return ConfirmFileNameMatches ? resolved : match;
+    }
+
     public override XElement SerializeFeatures() {
         var featureCollection = new XElement("Features");
 

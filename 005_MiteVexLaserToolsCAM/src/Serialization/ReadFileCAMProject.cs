@@ -124,11 +124,11 @@ namespace MiteVex.LaserTools.CAM.Serialization
                 vp.Doc.Features.Clear();
                 Project.CAMDefinition.Clear();
             }
-            Project.FilePath = Path;
+            Project.FilePath = FileName;
 
             OpenTo(vp, null);
             vp.Doc.InsertLoadedBlocks(vp.Blocks, true);
-            vp.Doc.ApplyMaterialsToViewport(vp);
+            vp.Doc.UpdateMaterialsFromViewport(vp);
 
             if (replaceRootBlock)
             {
@@ -448,7 +448,7 @@ namespace MiteVex.LaserTools.CAM.Serialization
             // Projects store their entities either directly in Entities or inside the root block.
             // The root block is used only when Entities is empty and a root block name exists, and
             // the same test is repeated further down.
-            if (Entities.Count == 0 && !string.IsNullOrEmpty(Blocks.RootBlockName))
+            if (Entities.Length == 0 && !string.IsNullOrEmpty(Blocks.RootBlockName))
             {
                 // Entities tagged "HighlightEntity" are display helpers and are dropped before the
                 // project entities are scanned for data entities.
@@ -461,13 +461,12 @@ namespace MiteVex.LaserTools.CAM.Serialization
                 projEnts.RemoveAll(ent => ent.EntityData != null && ent.EntityData.ToString() == "HighlightEntity");
                 // Entities is rebuilt from the filtered copy so the highlight entities are also
                 // gone from this reader's own entity list.
-                Entities.Clear();
-                Entities.AddRange(projEnts);
+                Entities = projEnts.ToArray();
             }
 
             CollisionMonitor = new CollisionMonitor(Project);
 
-            m_ProjectCtx = new CAMDefinitionSerializationContext(Project, FilePath);
+            m_ProjectCtx = new CAMDefinitionSerializationContext(Project, FileName);
 
             // A file may carry its feature entities in an EntityDictionary. Without one, the
             // context indexes the plain entity list together with the blocks.
@@ -517,9 +516,9 @@ namespace MiteVex.LaserTools.CAM.Serialization
             // The search order is the application folder, then the project folder, then the
             // caller's SearchDirs. The migration may append more folders to this same list.
             m_FeatureCtx.SearchDirs.Add(System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location));
-            if (!string.IsNullOrEmpty(FilePath))
+            if (!string.IsNullOrEmpty(FileName))
             {
-                m_FeatureCtx.SearchDirs.Add(System.IO.Path.GetDirectoryName(FilePath));
+                m_FeatureCtx.SearchDirs.Add(System.IO.Path.GetDirectoryName(FileName));
             }
 
             m_FeatureCtx.SearchDirs.AddRange(SearchDirs);
@@ -543,7 +542,7 @@ namespace MiteVex.LaserTools.CAM.Serialization
 
             // The data entities are taken out of the root block so the block insert below does not
             // place them in the document as geometry.
-            if (Entities.Count == 0 && !string.IsNullOrEmpty(Blocks.RootBlockName))
+            if (Entities.Length == 0 && !string.IsNullOrEmpty(Blocks.RootBlockName))
             {
                 Blocks[Blocks.RootBlockName].Entities.Remove(m_FeatureCtx.Entities);
                 Blocks[Blocks.RootBlockName].Entities.Remove(fe);
@@ -949,7 +948,7 @@ namespace MiteVex.LaserTools.CAM.Serialization
 					string oldRefDir = System.IO.Path.GetDirectoryName(pathAtt.Value);
 					if (string.IsNullOrWhiteSpace(oldRefDir))
 					{
-						oldRefDir = System.IO.Path.GetDirectoryName(FilePath);
+						oldRefDir = System.IO.Path.GetDirectoryName(FileName);
 					}
 					Log.Information($"Old reference directory: \"{oldRefDir}\"");
                     string oldRefPath = System.IO.Path.Combine(oldRefDir, System.IO.Path.GetFileName(pathAtt.Value));
@@ -972,7 +971,7 @@ namespace MiteVex.LaserTools.CAM.Serialization
 
 					if (ltmodelPath == null || !Directory.Exists(System.IO.Path.GetDirectoryName(ltmodelPath)))
                     {
-                        ltmodelPath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(FilePath), System.IO.Path.GetFileName(pathAtt.Value).Replace(extension, ".ltmodel"));
+                        ltmodelPath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(FileName), System.IO.Path.GetFileName(pathAtt.Value).Replace(extension, ".ltmodel"));
                     }
 
                     if (!searchDirs.Contains(oldRefDir))
@@ -1017,7 +1016,7 @@ namespace MiteVex.LaserTools.CAM.Serialization
                         DocumentModel vp = new DocumentModel(true);
                         vp.InitializeViewports();
                         vp.Visible = false;
-                        vp.Settings = new Settings.Settings(Project.Settings);
+                        vp.Settings = new MiteVex.LaserTools.Settings.Settings(Project.Settings);
                         vp.CreateControl();
                         vp.Doc = DocumentWrapper.CreateNewDocument(DocTypes.Model, false, ltmodelPath);
 
@@ -1085,7 +1084,7 @@ namespace MiteVex.LaserTools.CAM.Serialization
 						string refDir = System.IO.Path.GetDirectoryName(sf.Value);
 						if (string.IsNullOrWhiteSpace(refDir))
 						{
-							refDir = System.IO.Path.GetDirectoryName(FilePath);
+							refDir = System.IO.Path.GetDirectoryName(FileName);
 						}
 
 						if (!searchDirs.Contains(refDir))

@@ -40,7 +40,7 @@ namespace MiteVex.LaserTools.CAM.Serialization
 		{
 			AppendTo(Project.Viewport);
 
-			Project.Doc.InsertLoadedBlocks(Blocks);
+			Project.Doc.InsertLoadedBlocks(Blocks, false);
 
 			Project.Features.Add(ResultMachine);
 			foreach (var mc in ResultMachine.Controllers)
@@ -65,7 +65,7 @@ namespace MiteVex.LaserTools.CAM.Serialization
 				m_OldMachineFeatures = new List<KinematicModelFeature> { Project.Machine.ModelFeature };
 			}
 
-			if (string.IsNullOrEmpty(FilePath))
+			if (string.IsNullOrEmpty(FileName))
 			{
 				throw new Exception("No file selected.");
 			}
@@ -74,15 +74,15 @@ namespace MiteVex.LaserTools.CAM.Serialization
 			// check below sees the final path.
 			if (m_SearchDirs != null && m_SearchDirs.Count > 0)
 			{
-				FilePath = Core.Util.FileUtil.ResolvePath(FilePath, m_SearchDirs);
+				FileName = Core.Util.FileUtil.ResolvePath(FileName, m_SearchDirs);
 			}
-			if (System.IO.Path.IsPathRooted(FilePath))
+			if (System.IO.Path.IsPathRooted(FileName))
 			{
 				if (m_SearchDirs == null)
 				{
 					m_SearchDirs = new List<string>();
 				}
-				var fileDir = System.IO.Path.GetDirectoryName(FilePath);
+				var fileDir = System.IO.Path.GetDirectoryName(FileName);
 				// The directory of the file is added once, compared case-insensitively, so that
 				// relative references inside the machine definition resolve next to it.
 				if (!m_SearchDirs.Any(sd => string.Compare(sd, fileDir, true) == 0))
@@ -91,7 +91,7 @@ namespace MiteVex.LaserTools.CAM.Serialization
 				}
 			}
 
-			ResultMachine = new Machine(FilePath, Project, m_SearchDirs);
+			ResultMachine = new Machine(FileName, Project, m_SearchDirs);
 
 			Blocks.AddRange(ResultMachine.ModelFeature.Blocks);
 		}

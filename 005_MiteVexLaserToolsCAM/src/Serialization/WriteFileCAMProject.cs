@@ -49,7 +49,7 @@ namespace MiteVex.LaserTools.CAM.Serialization
 			}
 
 			var szTemplate = Resources.Resources.sSaveFileTemplate;
-			progress?.Report(new devDept.WorkUnit.ProgressChangedEventArgs(1 * 100 / 3, string.Format(szTemplate, Path.GetFileName(FilePath)), true));
+			progress?.Report(new devDept.WorkUnit.ProgressChangedEventArgs(1 * 100 / 3, string.Format(szTemplate, System.IO.Path.GetFileName(FileName)), true));
 
 			Block rootB = blocks[blocks.RootBlockName];
 
@@ -128,7 +128,7 @@ namespace MiteVex.LaserTools.CAM.Serialization
 				}
 
 				// Project path info
-				cdefSerializer = new CAMDefinitionSerializationContext(m_Project, FilePath);
+				cdefSerializer = new CAMDefinitionSerializationContext(m_Project, FileName);
 				xelPrj = new XMLDataEntity("ProjectData", cdefSerializer.SerializeElements());
 
 				// Features info
@@ -160,10 +160,9 @@ namespace MiteVex.LaserTools.CAM.Serialization
 				xmlEntities.Add(new XMLDataEntity("SavedViewData", SavedViewSerializer.ToXElement("SavedViewData", m_Project.Viewport.SavedViews)));
 			}
 
-			foreach (var kv in m_Project.Viewport.SelectionSetMgr.SelectionSets)
-			{
-				xmlEntities.Add(kv.Value);
-			}
+			// Selection sets are saved among the entities when they are entities (the reader takes
+			// them back with OfType); this version's selection sets are named objects, not entities.
+			xmlEntities.AddRange(m_Project.Viewport.SelectionSetMgr.SelectionSets.Select(kv => kv.Value).OfType<DevEnt.Entity>());
 
 			// Save info
 			rootB.Entities.InsertRange(0, xmlEntities);

@@ -29,6 +29,22 @@ namespace MiteVex.LaserTools.Core.Serialization
         public Dictionary<string, string> ReferenceResolutions { get; }
 
         /// <summary>
+        /// Folders where referenced files are looked for by name when their stored path does not exist.
+        /// </summary>
+        public List<string> SearchDirs { get; } = new List<string>();
+
+        /// <summary>
+        /// When set, a referenced file found only by its name in a search folder is not used
+        /// silently: it is offered in <see cref="ReferenceSuggestions"/> for the caller to confirm.
+        /// </summary>
+        public bool ConfirmFileNameMatches { get; set; }
+
+        /// <summary>
+        /// Stored path of a missing reference and the file of the same name found for it.
+        /// </summary>
+        public Dictionary<string, string> ReferenceSuggestions { get; } = new Dictionary<string, string>();
+
+        /// <summary>
         /// Marks the top-level folder named "Root" and its direct children as system features;
         /// deeper descendants are left unchanged, and nothing happens when no Root folder exists.
         /// </summary>

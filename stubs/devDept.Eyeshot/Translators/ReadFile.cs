@@ -44,6 +44,9 @@ namespace devDept.Eyeshot.Translators
             m_Content = content;
         }
 
+        /// <summary>The stream the document is read from.</summary>
+        public Stream Stream => m_Stream;
+
         /// <summary>The PNG bytes of the thumbnail saved with the document.</summary>
         public byte[] GetThumbnail()
         {
@@ -68,6 +71,16 @@ namespace devDept.Eyeshot.Translators
         {
             if (!m_LeaveOpen) m_Stream.Dispose();
         }
+
+        /// <summary>Opens what was read in the design: its entities replace the design's, its root block the design's root block.</summary>
+        public void OpenTo(Workspace design, object unused = null)
+        {
+            design.Entities.Clear();
+            AddTo(design, true, unused);
+        }
+
+        /// <summary>Appends what was read to the design, keeping the design's root block.</summary>
+        public void AppendTo(Workspace design, object unused = null) => AddTo(design, false, unused);
 
         /// <summary>Adds what was read to a document: the blocks (the root block replaced only when asked) and the entities.</summary>
         public void AddTo(Workspace design, bool replaceRootBlock = false, object unused = null)

@@ -16,6 +16,9 @@ namespace devDept.Eyeshot.Translators
         protected readonly EntityList entities;
         protected readonly BlockKeyedCollection blocks;
 
+        /// <summary>The file written (null when writing to a stream).</summary>
+        public string FileName => m_FileName;
+
         public WriteFile(WriteFileParams writeFileParams, string fileName, FileSerializer serializer = null)
         {
             m_Params = writeFileParams;
