@@ -10,6 +10,8 @@ namespace devDept.Geometry
         public double Radius;
         public double HalfAngle;
         public ConicalSurf(Plane plane, double radius, double halfAngle) { Plane = plane; Radius = radius; HalfAngle = halfAngle; }
+        /// <summary>The apex: the point on the axis where the radius shrinks to zero.</summary>
+        public Point3D Tip => Plane.Origin + Plane.AxisZ * (-Radius / Math.Tan(HalfAngle));
         public override Point3D PointAt(double u, double v)
         {
             double r = Radius + v * Math.Tan(HalfAngle);

@@ -14,7 +14,40 @@ namespace g3
 			Closed = bClosed;
 		}
 
+		public DCurve3(DCurve3 copy) : this(copy.vertices, copy.Closed) { }
+		/// <summary>Copy of copy with every vertex moved by translation.</summary>
+		public DCurve3(DCurve3 copy, Vector3d translation) : this(copy.vertices.ConvertAll(v => v + translation), copy.Closed) { }
+
 		public bool Closed { get; set; }
+		public Vector3d Start => vertices[0];
+		public Vector3d End => Closed ? vertices[0] : vertices[vertices.Count - 1];
+		public Vector3d GetVertex(int i) => vertices[i];
+		public void Reverse() { vertices.Reverse(); }
+
+		/// <summary>Segment i runs from vertex i to vertex i+1 (the last one of a closed curve back to vertex 0).</summary>
+		public Segment3d GetSegment(int i) => new Segment3d(vertices[i], vertices[(i + 1) % vertices.Count]);
+
+		/// <summary>Unit tangent at vertex i: the central difference of its neighbours (one-sided at open ends).</summary>
+		public Vector3d Tangent(int i)
+		{
+			int n = vertices.Count;
+			if (n < 2) return Vector3d.AxisX;
+			Vector3d prev = (i > 0 || Closed) ? vertices[(i - 1 + n) % n] : vertices[i];
+			Vector3d next = (i < n - 1 || Closed) ? vertices[(i + 1) % n] : vertices[i];
+			return (next - prev).Normalized;
+		}
+
+		/// <summary>Index of the vertex nearest to p, or -1 for an empty curve.</summary>
+		public int NearestVertex(Vector3d p, double maxDistSqr = double.MaxValue)
+		{
+			int best = -1;
+			for (int i = 0; i < vertices.Count; i++)
+			{
+				double d = vertices[i].DistanceSquared(p);
+				if (d < maxDistSqr) { maxDistSqr = d; best = i; }
+			}
+			return best;
+		}
 		public int VertexCount => vertices.Count;
 		public int SegmentCount => Closed ? vertices.Count : vertices.Count - 1;
 		public List<Vector3d> Vertices => vertices;

@@ -197,5 +197,23 @@ namespace g3
 			var ray = new Ray3d(p, new Vector3d(0.5773, 0.5774, 0.5775));
 			return FindAllHitTriangles(ray) % 2 == 1;
 		}
+
+		/// <summary>Generalized winding number of the mesh at p: the summed solid angles of its triangles over 4 pi
+		/// (about 1 inside a closed outward-oriented mesh, 0 outside).</summary>
+		public double WindingNumber(Vector3d p)
+		{
+			double sum = 0;
+			Vector3d a = Vector3d.Zero, b = Vector3d.Zero, c = Vector3d.Zero;
+			foreach (int t in mesh.TriangleIndices())
+			{
+				mesh.GetTriVertices(t, ref a, ref b, ref c);
+				Vector3d va = a - p, vb = b - p, vc = c - p;
+				double la = va.Length, lb = vb.Length, lc = vc.Length;
+				double num = va.Dot(vb.Cross(vc));
+				double den = la * lb * lc + va.Dot(vb) * lc + vb.Dot(vc) * la + vc.Dot(va) * lb;
+				sum += 2 * System.Math.Atan2(num, den);
+			}
+			return sum / (4 * System.Math.PI);
+		}
 	}
 }

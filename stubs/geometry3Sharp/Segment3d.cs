@@ -24,6 +24,8 @@ namespace g3
 		public Vector3d P0 => Center - Extent * Direction;
 		public Vector3d P1 => Center + Extent * Direction;
 		public double Length => 2 * Extent;
+		/// <summary>Tangent at unit parameter t: the segment's direction everywhere.</summary>
+		public Vector3d TangentT(double t) => Direction;
 
 		public Vector3d PointAt(double t) => Center + t * Direction;
 		/// <summary>Point at unit parameter t (0 at P0, 1 at P1).</summary>

@@ -49,6 +49,7 @@ namespace g3
 		public static double Dot(Vector3d a, Vector3d b) => a.Dot(b);
 		public Vector3d Cross(Vector3d v) => new Vector3d(y * v.z - z * v.y, z * v.x - x * v.z, x * v.y - y * v.x);
 		public static Vector3d Cross(Vector3d a, Vector3d b) => a.Cross(b);
+		public Vector3d UnitCross(Vector3d v) => Cross(v).Normalized;
 		public double DistanceSquared(Vector3d v) { double dx = v.x - x, dy = v.y - y, dz = v.z - z; return dx * dx + dy * dy + dz * dz; }
 		public double Distance(Vector3d v) => Math.Sqrt(DistanceSquared(v));
 		public static double Distance(Vector3d a, Vector3d b) => a.Distance(b);

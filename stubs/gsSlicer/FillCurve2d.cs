@@ -10,5 +10,8 @@ namespace gs
 		public FillCurve2d(IEnumerable<Vector2d> points) : base(points) { }
 
 		public FillTypeFlags TypeFlags { get; set; }
+
+		/// <summary>The curve as a plain vertex chain.</summary>
+		public virtual PolyLine2d ToPolyLine() { return new PolyLine2d(Vertices); }
 	}
 }

@@ -6,6 +6,12 @@ namespace gs
 {
 	public class FillCurveSet2d
 	{
+		public FillCurveSet2d() { }
+		public FillCurveSet2d(string name) { Name = name; }
+
+		/// <summary>What the set is for (e.g. "Inner contour offset"); names the paths built from it.</summary>
+		public string Name { get; set; }
+
 		public List<FillPolyline2d> Curves = new List<FillPolyline2d>();
 		public List<FillPolygon2d> Loops = new List<FillPolygon2d>();
 		public List<FillCurve2d> FillCurvesInOrder = new List<FillCurve2d>();
@@ -20,6 +26,17 @@ namespace gs
 					Curves.Add(polyline);
 				FillCurvesInOrder.Add(curve);
 			}
+		}
+
+		public void Append(FillCurve2d curve) { Append(new[] { curve }); }
+
+		/// <summary>Reverses the order of the curves and the direction of each.</summary>
+		public void ReverseAll()
+		{
+			FillCurvesInOrder.Reverse();
+			Curves.Reverse();
+			foreach (FillCurve2d c in FillCurvesInOrder) c.Reverse();
+			foreach (FillPolygon2d l in Loops) l.Reverse();
 		}
 
 		public void Append(FillPolygon2d loop, FillTypeFlags flags) { loop.TypeFlags = flags; Loops.Add(loop); }

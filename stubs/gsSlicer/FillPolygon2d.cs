@@ -3,10 +3,17 @@ using g3;
 
 namespace gs
 {
-	public class FillPolygon2d : Polygon2d
+	public class FillPolygon2d : FillCurve2d
 	{
-		public FillPolygon2d(Polygon2d polygon) : base(polygon) { }
+		/// <summary>The polygon's vertices, without a closing repeat of the first one.</summary>
+		public FillPolygon2d(Polygon2d polygon) : base(polygon.Vertices) { }
 
-		public FillTypeFlags TypeFlags { get; set; }
+		/// <summary>The closed vertex chain: the vertices and the first one again.</summary>
+		public override PolyLine2d ToPolyLine()
+		{
+			var line = new PolyLine2d(Vertices);
+			if (VertexCount > 0) line.AppendVertex(Vertices[0]);
+			return line;
+		}
 	}
 }

@@ -22,6 +22,41 @@ namespace MiteVex.LaserTools.CAM.Operations
 		/// <summary>
 		/// Fills geometry using parallel lines arranged to be <b>optimized for minimal total lenght</b>.
 		/// </summary>
-		Optimized
+		Optimized,
+
+		/// <summary>
+		/// Hatch fill strategy (slicing): parallel lines in the order they are generated.
+		/// </summary>
+		Parallel,
+
+		/// <summary>
+		/// Hatch fill strategy (slicing): parallel lines in reverse order and direction.
+		/// </summary>
+		ParallelReverse,
+
+		/// <summary>
+		/// Hatch fill strategy (slicing): parallel lines as generated (the small-span variant of Parallel).
+		/// </summary>
+		ParallelSmallSpan,
+
+		/// <summary>
+		/// Hatch fill strategy (slicing): the offset passes of a region merged into one spiral (order and direction: HatchFillStrategy).
+		/// </summary>
+		SpiralInner,
+
+		/// <summary>
+		/// Hatch fill strategy (slicing): the offset passes of a region merged into one spiral (order and direction: HatchFillStrategy).
+		/// </summary>
+		SpiralOuter,
+
+		/// <summary>
+		/// Hatch fill strategy (slicing): the offset passes of a region merged into one spiral (order and direction: HatchFillStrategy).
+		/// </summary>
+		SpiralReverseInner,
+
+		/// <summary>
+		/// Hatch fill strategy (slicing): the offset passes of a region merged into one spiral (order and direction: HatchFillStrategy).
+		/// </summary>
+		SpiralReverseOuter
 	}
 }

@@ -18,6 +18,11 @@ namespace MiteVex.LaserTools.Core.Util;
 
 public static class EntityUtil
 {
+    /// <summary>
+    /// Coarse geometric tolerance: gaps and deviations up to this size count as none (planarity, end-to-start gaps).
+    /// </summary>
+    public const double EpsilonBig = 1e-3;
+
     #region Box
 
     /// <summary>

@@ -30,6 +30,25 @@ namespace devDept.Eyeshot.Entities
 
         public override Point3D[] Vertices { get; set; } = new Point3D[0];
         public IndexTriangle[] Triangles { get; set; } = new IndexTriangle[0];
+
+        /// <summary>True when every edge is shared by exactly two triangles (no open boundary).</summary>
+        public bool IsClosed
+        {
+            get
+            {
+                var edges = new Dictionary<(int, int), int>();
+                foreach (var t in Triangles)
+                {
+                    foreach (var (a, b) in new[] { (t.V1, t.V2), (t.V2, t.V3), (t.V3, t.V1) })
+                    {
+                        var key = a < b ? (a, b) : (b, a);
+                        edges.TryGetValue(key, out int n);
+                        edges[key] = n + 1;
+                    }
+                }
+                return Triangles.Length > 0 && edges.Values.All(n => n == 2);
+            }
+        }
         public Vector3D[] Normals { get; set; } = new Vector3D[0];
         public natureType MeshNature { get; set; }
 

@@ -59,7 +59,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
 						mAabb.Build(DMeshAABBTree3.BuildStrategy.TopDownMedian, DMeshAABBTree3.ClusterPolicy.MinimalVolume);
 						ToolpathNormalProvider = new MeshToolpathNormalProvider(dMesh, mAabb)
 						{
-							NormalsCalculationMode = MeshToolpathNormalProvider.NormalsType.ByFace,
+							NormalsCalculationMode = MeshToolpathNormalProvider.NormalsType.TriangleNormal,
 							FlipYZ = false,
 						};
 						UntrimmedBaseDMesh = (other.UntrimmedBaseDMesh != null) ? new DMesh3(other.UntrimmedBaseDMesh, false, true, true, true) : null;
@@ -78,6 +78,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
 			}
 		}
 
+		public PtrBrepOffset BrepOffset { get; set; }
 		public ConstantOffsetSettings ContourOptions { get; set; }
 		public DMesh3 DMesh { get; set; }
 		public Mesh EMesh { get; set; }

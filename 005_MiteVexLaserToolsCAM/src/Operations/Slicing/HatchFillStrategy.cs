@@ -69,7 +69,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
 
         public override CAMGroup Compute(Project project, Frame parentGlobalFrame, string regionName, GeneralPolygon2d input, double height)
         {
-            var result = new CAMGroup();
+            var result = new CAMGroup(regionName, project);
 
             // Returns an empty group before any technology is created, so skipped regions never
             // attach a technology.
@@ -86,7 +86,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
             {
                 // The check is on WrapPathFunc, but the wrap itself uses WrapCircumferenceFunc, so
                 // both must be set together.
-                var wrappingGp = WrapPathFunc != null ? GeometryUtil.Wrap(op, WrapCircumferenceFunc) : op;
+                var wrappingGp = WrapPathFunc != null ? SlicerFunctions.Wrap(op, WrapCircumferenceFunc) : op;
                 // With CrissCross on, the second angle is the hatch angle turned 90° and kept
                 // within 0–180. Example: 120° gives 30°.
                 var fillPath = SlicerFunctions.MakeFillSurface(wrappingGp, Settings.FillMethod, Settings.HatchAngleDeg, Settings.CrissCross ? (Settings.HatchAngleDeg + 90) % 180 : 0, 0, Settings.Stepover, Settings.SpacingMode, Settings.ToolRadius * 1.001, true, true);
@@ -122,7 +122,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                             foreach (var c in fillPath.CurveSets)
                             {
                                 c.FillCurvesInOrder.Reverse();
-                                polyLines.Add(c.FillCurvesInOrder.Select(x => x as FillPolyline2d).ToMergedPolyLine2d(ArcFitSettings.GeometryTolerance));
+                                polyLines.Add(c.FillCurvesInOrder.Select(x => x as FillPolyline2d).ToMergedPolyLine2d(ArcFitSettings.CIPTolerance));
                             }
                         }
                         break;
@@ -134,7 +134,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                                 foreach (var co in c.FillCurvesInOrder)
                                     co.Reverse();
 
-                                polyLines.Add(c.FillCurvesInOrder.Select(x => x as FillPolyline2d).ToMergedPolyLine2d(ArcFitSettings.GeometryTolerance));
+                                polyLines.Add(c.FillCurvesInOrder.Select(x => x as FillPolyline2d).ToMergedPolyLine2d(ArcFitSettings.CIPTolerance));
                             }
                         }
 
@@ -147,7 +147,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                                 foreach (var co in c.FillCurvesInOrder)
                                     co.Reverse();
 
-                                polyLines.Add(c.FillCurvesInOrder.Select(x => x as FillPolyline2d).ToMergedPolyLine2d(ArcFitSettings.GeometryTolerance));
+                                polyLines.Add(c.FillCurvesInOrder.Select(x => x as FillPolyline2d).ToMergedPolyLine2d(ArcFitSettings.CIPTolerance));
                             }
                         }
                         break;
@@ -155,7 +155,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                         {
                             foreach (var c in fillPath.CurveSets)
                             {
-                                polyLines.Add(c.FillCurvesInOrder.Select(x => x as FillPolyline2d).ToMergedPolyLine2d(ArcFitSettings.GeometryTolerance));
+                                polyLines.Add(c.FillCurvesInOrder.Select(x => x as FillPolyline2d).ToMergedPolyLine2d(ArcFitSettings.CIPTolerance));
                             }
                         }
 

@@ -14,6 +14,7 @@ using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Conversions;
 using MiteVex.LaserTools.Core.Util.SimplifyPolyline;
 using MiteVex.LaserTools.Core.Util;
+using MiteVex.LaserTools.CAM.CAMElements;
 
 namespace MiteVex.LaserTools.CAM.Operations.Slicing
 {
@@ -49,13 +50,26 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
             outerRest = [];
         }
 
+        /// <summary>
+        /// One path along each medial curve of the region (clipped BoundaryDistance inside its outline).
+        /// </summary>
+        public override CAMGroup Compute(Project project, Frame parentGlobalFrame, string regionName, GeneralPolygon2d input, double height)
+        {
+            if (FilterSettings.MinArea > input.Area || FilterSettings.MinPerimeter > input.Perimeter)
+                return new CAMGroup(regionName, project);
+
+            GetOrCreateTechnology(project);
+            var curves = GetMedialCurves(input).ConvertAll(pl => new gs.FillPolyline2d(pl, gs.FillTypeFlags.SolidInfill));
+            return BuildPathResult(project, parentGlobalFrame, regionName, curves, height);
+        }
+
         protected List<PolyLine2d> GetMedialCurves(GeneralPolygon2d input)
         {
             API vroniApi = new();
 
             try
             {
-                input.ToRegion(false).DebugView("MAT_Source_Poly");
+                input.ToRegion(false).DebugView(name: "MAT_Source_Poly");
 
                 List<InputSegment> segments = ConvertToSegments(input);
 
@@ -87,13 +101,13 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                     PolyLine2d pll = new(pts);
                     _allPolyLines.Add(pll);
                 }
-                var debugCurves = _allPolyLines.ConvertAll(pll => pll.ConvertToLinearPath());
-                debugCurves.DebugView("Vroni medial curves");
+                var debugCurves = _allPolyLines.ConvertAll(pll => GeometryUtil.ConvertToLinearPath(pll));
+                debugCurves.DebugView(name: "Vroni medial curves");
 
                 // Raw medial pieces are short disconnected polylines; joining tangentially
                 // continuous pieces within Tolerance gives longer curves to smooth and simplify.
                 var _medialCurves = CurveUtil.BuildTangentiallyConnectedCurveSets(debugCurves,
-                    Settings.Tolerance)
+                    Settings.Tolerance, Math.PI / 18)
                     .ConvertAll(lp => CurveUtil.BuildCompositeCurve(lp));
 
                 _allPolyLines.Clear();
@@ -135,7 +149,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
 
         protected List<InputSegment> ConvertToSegments(GeneralPolygon2d poly)
         {
-            var pLLin = poly.Outer.VerticesItr(reverse: false).ToList().ConvertAll(v => new InputPoint(v.x, v.y));
+            var pLLin = poly.Outer.VerticesItr(false).ToList().ConvertAll(v => new InputPoint(v.x, v.y));
 
             List<InputSegment> segs = [];
             for (int i = 1; i < pLLin.Count; i++)
@@ -153,7 +167,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
             // and the medial axis passes around them.
             foreach (var h in poly.Holes)
             {
-                pLLin = h.VerticesItr(reverse: false).ToList().ConvertAll(v => new InputPoint(v.x, v.y));
+                pLLin = h.VerticesItr(false).ToList().ConvertAll(v => new InputPoint(v.x, v.y));
                 for (int i = 1; i < pLLin.Count; i++)
                 {
                     segs.Add(new InputSegment(pLLin[i - 1].x1, pLLin[i - 1].y1, pLLin[i].x1, pLLin[i].y1));

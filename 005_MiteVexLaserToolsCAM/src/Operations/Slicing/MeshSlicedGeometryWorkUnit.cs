@@ -71,7 +71,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
             // has finished.
             slicer.ForceGarbageCollection = false;
 
-            this.UpdateProgress(0, 100, "Preparing data...", worker, true);
+            this.UpdateProgress(0, 100, "Preparing data...", worker);
 
             // BuildPart reads SlicePlaneFrame, so the frame has to be set before the work runs.
             Part part = this.BuildPart(this.Mesh, SourceFeature);
@@ -108,9 +108,9 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                         FirstLayerAngle = 0f,
                         ContourOverlap = 0f,
                         Distance = 0f,
-                        Strategy = HatchStrategies.Parallel
+                        Strategy = HatchStrategies.Meander
                     },
-                    FillType = FillType.Contour
+                    FillType = MiteVex.Slicer.Data.FillType.ContourOnly
                 }
             };
 
@@ -133,7 +133,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                 {
                     // Only open paths from the first contours (index 1 or below) are kept. ToList
                     // takes a snapshot before the loop starts.
-                    foreach (var subPath in plane.Paths.Where(pt => (pt.ContourIndex <= 1) && (pt.PathType == PathType.Open)).ToList())
+                    foreach (var subPath in plane.Paths.Where(pt => (pt.ContourIndex <= 1) && (pt.PathType == PathType.Contour)).ToList())
                     {
                         // Moves carry only X and Y, so each point takes the plane offset as its Z
                         // value. This puts every polyline at its own layer height.

@@ -27,6 +27,8 @@ using MiteVex.Slicer.Data;
 using Part = MiteVex.LaserTools.CAM.Features.Part;
 using MiteVex.LaserTools.CAM.CAMElements;
 using Serilog;
+using MiteVex.LaserTools.Core.Interfaces;
+using MiteVex.LaserTools.Core.Debugging;
 
 namespace MiteVex.LaserTools.CAM.Operations.Slicing
 {
@@ -514,7 +516,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
          var transformedMesh = WorkMesh.Clone() as E.Mesh;
          transformedMesh.TransformBy(partPlane.GetTransform());
 
-         D.BlinkCommands.Blink(transformedMesh);
+         transformedMesh.DebugView(name: "Slicer work mesh");
 
          var partMesh = BuildPart(EyeshotGeometry3.ToDMesh3(WorkMesh), Part, targetPlane);
 
@@ -561,7 +563,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
             slice.CAMGroup.GlobalFrame = f.Copy();
          }
 
-         var regionMoveBuilder = new ConnectionMoveBuilder(Project, ConnectionSettings);
+         var regionMoveBuilder = new ConnectionMoveBuilder(Project, ConnectionSettings, null);
 
          // Iterate over adjacent groups to create connection gaps where the end and start of the adjacent groups doesn't align
          ACAMMove prev = null;
@@ -591,7 +593,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                   ConnectionPath path = new ConnectionPath(prevIdx, Project, moves);
                   // The path is inserted at the slice index into this operation's own group, not
                   // into either slice's group, so connections sit between slice groups.
-                  CAMGroup.Insert(prevIdx, path);
+                  CAMGroup.Insert(prevIdx, (ACAMNode)path);
                   // Clearing both ends after a link stops a move from being reused across a later
                   // empty slice once it has been connected.
                   first = null;
@@ -629,7 +631,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                   ScanInsideOut = false,
                },
                HatchSettings = new HatchParameters(),
-               FillType = FillType.Both
+               FillType = MiteVex.Slicer.Data.FillType.ContourFill
             },
             AutoSupportSettings = new AutoSupportParameters()
             {
@@ -766,7 +768,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
          // Get the plane frame in local coordinates
          var localPlane = new Frame(plane);
          // Convert it to global
-         return new Frame(face.Parents.GetTransformation()).ToGlobalFrame(localPlane);
+         return new Frame(face.Parents).ToGlobalFrame(localPlane);
       }
 
       /// <summary>

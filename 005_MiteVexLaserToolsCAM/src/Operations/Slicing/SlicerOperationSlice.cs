@@ -25,6 +25,7 @@ using MiteVex.LaserTools.Collision;
 using Color = System.Drawing.Color;
 using Rectangle = System.Drawing.Rectangle;
 using System.Drawing;
+using MiteVex.LaserTools.CAM.Util;
 
 namespace MiteVex.LaserTools.CAM.Operations.Slicing
 {
@@ -101,6 +102,49 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                 strategy.HandlePartReplacement(replacement);
             }
         }
+        /// <summary>
+        /// Fills the slice's solid regions with the strategy tree (in ProcessingOrder, each strategy on the rest
+        /// material its parent leaves) and joins the regions' moves with region connections. Each region's group is
+        /// named after its strategy's next region index.
+        /// </summary>
+        public override void Compute()
+        {
+            CAMGroup.Clear();
+            if (SolidRegions == null || SolidRegions.Count == 0)
+            {
+                Status.Status = FeatureStatusEnum.OK;
+                return;
+            }
+
+            RootStrategy?.ResetRegionIndices();
+            var workloads = BuildWorkloads(out _, out _);
+            var connector = new ConnectionMoveBuilder(Project, ConnectionSettings, null);
+            ACAMMove prevLast = null;
+            foreach (var workload in workloads)
+            {
+                var strategy = workload.StrategyNode.Strategy;
+                string regionName = string.Format("Region {0}", strategy.NextRegionIndex());
+                var group = strategy.Compute(Project, GlobalFrame, regionName, workload.Region, Height);
+                if (group == null)
+                    continue;
+                (strategy as ASlicerFillStrategy)?.ApplyLayerRotation(group, workload.Region);
+
+                CAMGroup.Add(group);
+                var moves = group.GetElements<ACAMMove>(true);
+                var first = moves.FirstOrDefault();
+                // Regions whose moves meet end to start need no connection.
+                if (first != null && prevLast != null
+                    && prevLast.GlobalEndFrame.Root.DistanceTo(first.GlobalStartFrame.Root) > EntityUtil.EpsilonBig)
+                {
+                    var connection = connector.BuildRegionConnectionMoves(prevLast.GlobalEndFrame, first.GlobalStartFrame, CAMGroup.GlobalFrame);
+                    CAMGroup.Insert(CAMGroup.Count - 1, (ACAMNode)new ConnectionPath(CAMGroup.Count - 1, Project, connection));
+                }
+                prevLast = moves.LastOrDefault() ?? prevLast;
+            }
+
+            Status.Status = FeatureStatusEnum.OK;
+        }
+
         private static readonly double s_Tolerance = 0.01;
         /// <summary>
         /// Squared form of s_Tolerance, 0.0001, for comparing against DistanceSquared.
@@ -205,11 +249,11 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                         {
                             if (mvs[j].Rapid)
                             {
-                                lineCloudTransitioning.AddLineStrip(psp, Color.Red, ref segment);
+                                lineCloudTransitioning.AddLineStrip(psp, Color.Red, out segment);
                             }
                             else
                             {
-                                lineCloudTouching.AddLineStrip(psp, color, ref segment);
+                                lineCloudTouching.AddLineStrip(psp, color, out segment);
                             }
                         }
                     }
@@ -248,7 +292,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
 
                         pathEntities[workload.Region].Add(EntityUtil.BuildArrowTriangle(
                             rp + sepDir * 0.05, rpT, sepDir,
-                            color: Color.LightGreen, length: arrowlength, width: arrowwidth, preserveProportions: true));
+                            Color.LightGreen, arrowlength, arrowwidth, true));
 
                         var rp2 = localGlobalFrame.ToGlobalPoint(lastMv.LocalEnd);
                         var rpT2 = localGlobalFrame.ToGlobalVector(lastMv.LocalEndTangent);
@@ -258,7 +302,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                         // start arrow so the two stay apart when start and end meet.
                         pathEntities[workload.Region].Add(EntityUtil.BuildArrowTriangle(
                             rp2 + sepDir * 0.025 - rpT2 * arrowlength, rpT2, sepDir,
-                            color: Color.OrangeRed, length: arrowlength, width: arrowwidth, preserveProportions: true));
+                            Color.OrangeRed, arrowlength, arrowwidth, true));
                     }
                 }
 

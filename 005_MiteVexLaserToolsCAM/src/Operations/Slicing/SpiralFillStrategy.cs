@@ -7,6 +7,7 @@ using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.LaserTools.Core.Conversions;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.Slicer;
+using MiteVex.LaserTools.CAM.CAMElements;
 using Point3D = devDept.Geometry.Point3D;
 
 namespace MiteVex.LaserTools.CAM.Operations.Slicing
@@ -48,6 +49,43 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
       coveredArea = GeometryUtil.Union(coveredArea);
       outerRest = GeometryUtil.Difference(input, coveredArea);
       innerRest = new List<GeneralPolygon2d>();
+    }
+
+    /// <summary>
+    /// One Archimedean spiral about the centre of the region's bounds: it starts StartRadius out at SpiralAngleDeg,
+    /// widens by Stepover per turn (clockwise with InvertSpiralDirection) until it passes the farthest outline vertex
+    /// plus EndExtensionDeg of turn, and is trimmed BoundaryDistance inside the outline (TrimPath), sampled to Tolerance.
+    /// </summary>
+    public override CAMGroup Compute(Project project, Frame parentGlobalFrame, string regionName, GeneralPolygon2d input, double height)
+    {
+      if (FilterSettings.MinArea > input.Area || FilterSettings.MinPerimeter > input.Perimeter || Settings.Stepover <= 0)
+        return new CAMGroup(regionName, project);
+
+      GetOrCreateTechnology(project);
+
+      Vector2d center = input.Outer.Bounds.Center;
+      double maxRadius = input.Outer.Vertices.Max(v => v.Distance(center));
+      double tolerance = Settings.Tolerance > 0 ? Settings.Tolerance : 0.01;
+      double sign = Settings.InvertSpiralDirection ? -1.0 : 1.0;
+      double start = Settings.SpiralAngleDeg * System.Math.PI / 180.0;
+      double turnLength = Settings.Stepover / (2 * System.Math.PI);
+      double endAngle = System.Math.Max(0, maxRadius - Settings.StartRadius) / turnLength + Settings.EndExtensionDeg * System.Math.PI / 180.0;
+
+      List<Vector2d> points = new List<Vector2d>();
+      for (double a = 0; ; )
+      {
+        double r = Settings.StartRadius + turnLength * a;
+        double t = start + sign * a;
+        points.Add(center + new Vector2d(System.Math.Cos(t), System.Math.Sin(t)) * r);
+        if (a >= endAngle)
+          break;
+        // Angular step whose chord stays within tolerance of the arc at this radius.
+        a = System.Math.Min(endAngle, a + System.Math.Min(0.2, 2 * System.Math.Sqrt(2 * tolerance / System.Math.Max(r, tolerance))));
+      }
+
+      List<gs.FillPolyline2d> curves = TrimPath(input, points, Settings.BoundaryDistance, tolerance)
+        .ConvertAll(pl => new gs.FillPolyline2d(pl, gs.FillTypeFlags.SolidInfill));
+      return BuildPathResult(project, parentGlobalFrame, regionName, curves, height);
     }
 
     /// <summary>

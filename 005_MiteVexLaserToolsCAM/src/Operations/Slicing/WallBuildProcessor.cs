@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using g3;
+using cornerType = devDept.Eyeshot.Entities.cornerType;
 using MiteVex.LaserTools.CAM.Operations;
 using MiteVex.Slicer;
 using MiteVex.Slicer.Data;
@@ -66,7 +67,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
             children.ForEach(sc => sc.Reverse());
             foreach (GeneralPolygon2d child in children)
             {
-              allContourPolys.Add(BuildUtil.BuildContourPolys(child, count, -0.001f, -distance, cs.ScanInsideOut, false, cs.AlternateDirectionPerContour));
+              allContourPolys.Add(BuildUtil.BuildContourPolys(child, count, -0.001f, -distance, cs.ScanInsideOut, false, cs.AlternateDirectionPerContour, cs.RandomStartPoint));
             }
 
             break;
@@ -75,7 +76,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
             children = sd.Slice.Solids.Select(gp => new GeneralPolygon2d(gp.Outer)).ToList();
             foreach (GeneralPolygon2d child in children)
             {
-              allContourPolys.Add(BuildUtil.BuildContourPolys(child, count, 0.001f, distance, cs.ScanInsideOut, false, cs.AlternateDirectionPerContour));
+              allContourPolys.Add(BuildUtil.BuildContourPolys(child, count, 0.001f, distance, cs.ScanInsideOut, false, cs.AlternateDirectionPerContour, cs.RandomStartPoint));
             }
 
             break;
@@ -100,8 +101,8 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
             foreach (GeneralPolygon2d child in children)
             {
               // Build external outer contour just to extract first path
-              List<List<Polygon2d>> externalOuter = BuildUtil.BuildContourPolys(child, count, 0, distance, false, false, cs.AlternateDirectionPerContour);
-              List<List<Polygon2d>> externalInner = BuildUtil.BuildContourPolys(child, count, 0, -distance, false, cs.AlternateDirectionPerContour, cs.AlternateDirectionPerContour);
+              List<List<Polygon2d>> externalOuter = BuildUtil.BuildContourPolys(child, count, 0, distance, false, false, cs.AlternateDirectionPerContour, cs.RandomStartPoint);
+              List<List<Polygon2d>> externalInner = BuildUtil.BuildContourPolys(child, count, 0, -distance, false, cs.AlternateDirectionPerContour, cs.AlternateDirectionPerContour, cs.RandomStartPoint);
 
               // Get paths from both polys
               var allWallSeries = new List<List<Polygon2d>> { externalOuter[0] };

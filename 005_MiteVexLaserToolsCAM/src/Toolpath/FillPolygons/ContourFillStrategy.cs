@@ -5,6 +5,8 @@ using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.LaserTools.CAM.Settings;
 using MiteVex.LaserTools.Core.Serialization;
 using MiteVex.Slicer;
+using MiteVex.LaserTools.CAM.CAMElements;
+using MiteVex.LaserTools.Core.Geometry;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -221,6 +223,76 @@ namespace MiteVex.LaserTools.CAM.Toolpath.FillPolygons
         public override object Clone()
         {
             return new ContourFillStrategy(this);
+        }
+
+        /// <summary>
+        /// Count concentric passes, pass i BoundaryDistance + i * Stepover inside the outline (into the material from
+        /// the holes with UseInnerContours), as GetRestMaterial assumes. Each closed pass starts at its leftmost vertex
+        /// moved on by StartPointPercentage of its length; InvertContourOrder runs the passes innermost first,
+        /// InvertDirection (toggled per pass with AlternateDirectionPerContour) reverses them.
+        /// </summary>
+        public override CAMGroup Compute(Project project, Frame parentGlobalFrame, string regionName, GeneralPolygon2d input, double height)
+        {
+            if (FilterSettings.MinArea > input.Area || FilterSettings.MinPerimeter > input.Perimeter)
+                return new CAMGroup(regionName, project);
+
+            GetOrCreateTechnology(project);
+
+            List<GeneralPolygon2d> sources;
+            double sign;
+            if (Settings.UseInnerContours)
+            {
+                // As in GetRestMaterial: the reversed holes as standalone polygons, offset outward into the material.
+                var newPoly = new GeneralPolygon2d(input);
+                newPoly.Reverse();
+                sources = newPoly.Holes.Select(h => new GeneralPolygon2d(h)).ToList();
+                sign = -1;
+            }
+            else
+            {
+                sources = new List<GeneralPolygon2d>() { new GeneralPolygon2d(input.Outer) };
+                sign = 1;
+            }
+
+            var passes = new List<List<PolyLine2d>>();
+            for (int i = 0; i < Settings.Count; i++)
+            {
+                var loops = sources.Offset(sign * (Settings.BoundaryDistance + i * Settings.Stepover));
+                var polys = new List<PolyLine2d>();
+                foreach (var gp in loops)
+                {
+                    foreach (var loop in new[] { gp.Outer }.Concat(gp.Holes))
+                    {
+                        var pl = new PolyLine2d(loop.Vertices);
+                        pl.AppendVertex(loop.Vertices[0]);
+                        polys.Add(pl);
+                    }
+                }
+                // A pass that vanished leaves no room for the ones inside it.
+                if (polys.Count == 0)
+                    break;
+                passes.Add(polys);
+            }
+
+            if (Settings.InvertContourOrder)
+                passes.Reverse();
+
+            var curves = new List<FillPolyline2d>();
+            for (int i = 0; i < passes.Count; i++)
+            {
+                var polys = passes[i];
+                UnifyStartPoint(polys);
+                SetStartPoint(polys, Settings.StartPointPercentage);
+                bool invert = Settings.InvertDirection ^ (Settings.AlternateDirectionPerContour && i % 2 == 1);
+                foreach (var pl in polys)
+                {
+                    if (invert)
+                        pl.Reverse();
+                    curves.Add(new FillPolyline2d(pl, Settings.UseInnerContours ? FillTypeFlags.InnerContour : FillTypeFlags.OuterContour));
+                }
+            }
+
+            return BuildPathResult(project, parentGlobalFrame, regionName, curves, height);
         }
 
         private void UnifyStartPoint(List<PolyLine2d> polys)

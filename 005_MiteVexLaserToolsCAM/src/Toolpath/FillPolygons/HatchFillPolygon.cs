@@ -27,7 +27,7 @@ namespace MiteVex.LaserTools.CAM.Toolpath.FillPolygons
 
         public bool CenterHatches { get; set; } = true;
 
-        public FillMethod FillMethod { get; set; } = FillMethod.Meander;
+        public FillMethod FillMethod { get; set; } = FillMethod.Bidirectional;
 
         #endregion
 
@@ -48,12 +48,10 @@ namespace MiteVex.LaserTools.CAM.Toolpath.FillPolygons
                 Polygon,
                 HatchAreaBoundaryDistance,
                 HatchOffset,
-                ExactSpacing,
-                CenterHatches,
                 HatchAngleDeg,
                 false,
-                FillMethod.Meander, 
-                RegionType.Outer, 
+                FillMethod.Bidirectional, 
+                RegionType.Part, 
                 -1,
                 new SlicerParameters { });
 

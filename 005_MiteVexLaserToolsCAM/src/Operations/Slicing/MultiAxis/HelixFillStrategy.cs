@@ -9,6 +9,8 @@ using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.LaserTools.CAM.Settings;
 using MiteVex.LaserTools.Core.Serialization;
 using MiteVex.Slicer;
+using MiteVex.LaserTools.Core.Geometry;
+using MiteVex.LaserTools.CAM.CAMElements;
 
 namespace MiteVex.LaserTools.CAM.Operations.Slicing.MultiAxis
 {
@@ -138,6 +140,17 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing.MultiAxis
             innerBand = GeometryUtil.Union(innerBand);
             outerRest = GeometryUtil.Difference(input, innerBand);
             innerRest = new List<GeneralPolygon2d>();
+        }
+
+        ///<inheritdoc />
+        public override CAMGroup Compute(Project project, Frame parentGlobalFrame, string regionName, GeneralPolygon2d input, double height)
+        {
+            // Regions below the area or perimeter filter get an empty group.
+            if (FilterSettings.MinArea > input.Area || FilterSettings.MinPerimeter > input.Perimeter)
+                return new CAMGroup(regionName, project);
+
+            GetOrCreateTechnology(project);
+            return BuildPathResult(project, parentGlobalFrame, regionName, BuildHelixCurves(input), height);
         }
 
         #region Serialization

@@ -393,7 +393,7 @@ public class MultiAxisSlicerOperation : SlicerOperation
 
         Status.Exception = null;
         Status.Message = newSlices.Count > 0 ? string.Empty : "No intersection between base surface and body.";
-        Status.Status = FeatureStatusEnum.FeatureIsValid;
+        Status.Status = FeatureStatusEnum.OK;
     }
 
     private static void InstallWrapping( SlicerOperationSlice slice, MultiAxisSliceLayer layer )
@@ -455,6 +455,37 @@ public class MultiAxisSlicerOperation : SlicerOperation
         }
 
         return settings; // defaults if no fill strategy exists
+    }
+
+    /// <summary>
+    /// The layer's direct paths (3D point chains the engine gives in the slice's frame, the part frame) as paths of
+    /// linear moves appended to the slice, the tool along the layer's normal provider (the frame's Z without one).
+    /// </summary>
+    private void BuildDirectMoves( SlicerOperationSlice slice, MultiAxisSliceLayer layer )
+    {
+        int pathIndex = slice.CAMGroup.Count;
+
+        foreach( Point3D[] points in layer.DirectPaths )
+        {
+            List<ACAMNode> moves = [];
+
+            for( int i = 1; i < points.Length; i++ )
+            {
+                // Repeated points give no move.
+                if( points[i - 1].DistanceTo( points[i] ) <= 1e-9 )
+                    continue;
+
+                moves.Add( new LinearMove( Project, points[i - 1], points[i], DirectNormal( layer, points[i - 1] ), DirectNormal( layer, points[i] ) ) );
+            }
+
+            if( moves.Count > 0 )
+                slice.CAMGroup.Add( new Path( "Direct", pathIndex++, Project, moves.ToArray() ) );
+        }
+    }
+
+    private static Vector3D DirectNormal( MultiAxisSliceLayer layer, Point3D p )
+    {
+        return layer.NormalProvider?.GetNormalForPoint( p.ToVector3d(), double.MaxValue ).ToEyeshotVector() ?? Vector3D.AxisZ;
     }
 
     private void BuildInterSliceConnections( List<SlicerOperationSlice> slices )
