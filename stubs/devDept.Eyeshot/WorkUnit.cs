@@ -82,11 +82,14 @@ namespace devDept
         }
 
         /// <summary>Reports i of total done (as a percentage) with a text, when the worker reports progress.</summary>
-        protected void UpdateProgress(int i, int total, string text, BackgroundWorker worker)
+        protected void UpdateProgress(double i, double total, string text, BackgroundWorker worker)
         {
             if (worker == null || !worker.WorkerReportsProgress || total <= 0) return;
             worker.ReportProgress((int)Math.Min(100, Math.Max(0, 100.0 * i / total)), text);
         }
+
+        /// <summary>As above; the flag (whether the progress bar shows) changes nothing in the stand-in, which draws none.</summary>
+        protected void UpdateProgress(int i, int total, string text, BackgroundWorker worker, bool showProgressBar) => UpdateProgress(i, total, text, worker);
 
         /// <summary>Stops the viewport's busy animation; the stand-in viewport draws none.</summary>
         protected void StopContinuousAnimation(BackgroundWorker worker) { }
