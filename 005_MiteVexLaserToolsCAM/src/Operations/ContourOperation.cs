@@ -615,6 +615,27 @@ namespace MiteVex.LaserTools.CAM.Operations {
             }
         }
 
+        /// <summary>
+        /// Moves along a contour in the frame of this operation's group: one linear move per
+        /// tessellation step of the contour's curve (arcs where generateArcs is set and the curve has
+        /// them), normals from the contour's faces or else from the faces beside its edges, and
+        /// the tangents taken from each move.
+        /// </summary>
+        protected List<ACAMMove> BuildContourMoves(Contour contour, double tolerance, double maxFaceDist, bool generateArcs) {
+            var faceSurfaces = (contour.Faces ?? new List<SelectedFace>()).Where(sf => sf.Item is Brep)
+                .SelectMany(sf => ((Brep)sf.Item).Faces[sf.Index].Parametric).ToList();
+            var edgeSurfaces = contour.Edges.Where(e => !e.IsSketchCurve && e.Edge != null && e.Body != null)
+                .SelectMany(e => e.Edge.Parents.Select(i => e.Body.Faces[i]))
+                .SelectMany(f => f.Parametric).ToList();
+            var bodyFrame = contour.SourceFeature?.GlobalFrame ?? new Frame();
+            var moves = MoveBuilder.BuildMoves(Project, contour.GetCompositeCurve(tolerance), faceSurfaces, edgeSurfaces,
+                CAMGroup.GlobalFrame, bodyFrame, tolerance, maxFaceDist, generateArcs);
+            foreach (var move in moves) {
+                move.UpdateTangents(null, null);
+            }
+            return moves;
+        }
+
         protected IEnumerable<Brep> PrepareBReps() {
             // Each body appears once even when several contours or edges lie on it; edges that are
             // not CAM geometry edges contribute no body.

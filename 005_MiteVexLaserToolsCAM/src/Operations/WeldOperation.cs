@@ -261,6 +261,71 @@ namespace MiteVex.LaserTools.CAM.Operations
 
         #endregion
 
+        /// <summary>
+        /// One path per contour, in contour order: the weld moves at ContourFeed with the side and
+        /// advancing angles applied, the lead-in and lead-out of LeadInOutSettings on the left of
+        /// travel (the right with FlipLeadSide) at their feeds, and a connection path with the
+        /// safe retract from each path to the next.
+        /// </summary>
+        public override void Compute()
+        {
+            CAMGroup.Clear();
+            int idx = 0;
+            Path previous = null;
+            foreach (var contour in Contours)
+            {
+                var moves = BuildContourMoves(contour, ContourTolerance, MaxFaceDistance, GenerateArcs);
+                if (moves.Count == 0)
+                    continue;
+
+                foreach (var move in moves)
+                    move.FeedRate = ContourFeed;
+                if (AdvancingAngle != 0 || SideAngle != 0)
+                {
+                    MoveAdjustmentUtil.RotateNormals(moves, SideAngle / 180 * Math.PI, SideAngle / 180 * Math.PI,
+                        AdvancingAngle / 180 * Math.PI, AdvancingAngle / 180 * Math.PI);
+                }
+
+                var path = new Path("Weld", idx++, Project);
+                foreach (var move in moves)
+                    path.Add(move);
+
+                if (LeadsActive)
+                {
+                    var first = moves.First();
+                    var last = moves.Last();
+                    var inSide = Vector3D.Cross(first.LocalStartNormal, first.LocalStartTangent);
+                    var outSide = Vector3D.Cross(last.LocalEndNormal, last.LocalEndTangent);
+                    if (FlipLeadSide)
+                    {
+                        inSide = inSide * -1;
+                        outSide = outSide * -1;
+                    }
+                    var (leadIn, leadOut) = new LeadInOutBuilder(Project) { Settings = LeadInOutSettings }
+                        .ComputeLeadInOut(first, last, inSide, outSide);
+                    leadIn.ForEach(m => m.FeedRate = LeadInFeed);
+                    leadOut.ForEach(m => m.FeedRate = LeadOutFeed);
+                    if (leadIn.Count > 0)
+                        path.Insert(0, (ACAMNode)new LeadIn(Project, leadIn));
+                    if (leadOut.Count > 0)
+                        path.Add(new LeadOut(Project, leadOut));
+                }
+
+                CAMGroup.Add(path);
+                if (previous != null)
+                {
+                    var connection = BuildConnectionMoves(previous, path, ref idx);
+                    if (connection.Count > 0)
+                        CAMGroup.Insert(CAMGroup.IndexOf(path), (ACAMNode)new ConnectionPath(idx, Project, connection));
+                }
+                previous = path;
+            }
+
+            if (m_ParentElement != null && !m_ParentElement.Contains(CAMGroup))
+                InsertCAMGroup();
+            Dirty.Value = false;
+        }
+
         protected List<ACAMMove> BuildConnectionMoves(CAMGroup a, CAMGroup b, ref int idx)
         {
             // Both groups must hold at least one move, or Last() or First() throws
