@@ -54,7 +54,8 @@ namespace devDept.Eyeshot.Translators
             return DocumentFile.ReadThumbnail(new BinaryReader(m_Stream, System.Text.Encoding.UTF8, true));
         }
 
-        public override void DoWork(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
+        /// <summary>Reads the document. Readers deriving from this one may override either DoWork form and call the base one.</summary>
+        public override void DoWork(IProgress<ProgressChangedEventArgs> progress, System.Threading.CancellationToken cancellationToken)
         {
             GetThumbnail();
             DocumentFile.ReadContent(m_Stream, Serializer, out var entities, out var blocks, out var materials);

@@ -37,7 +37,8 @@ namespace devDept.Eyeshot.Translators
             blocks = writeFileParams.Document.Blocks;
         }
 
-        public override void DoWork(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
+        /// <summary>Writes the document. Writers deriving from this one may override either DoWork form and call the base one.</summary>
+        public override void DoWork(System.IProgress<ProgressChangedEventArgs> progress, System.Threading.CancellationToken cancellationToken)
         {
             if (m_Stream != null)
             {
