@@ -322,6 +322,19 @@ namespace g3
 			return new Index3i(FindEdge(t.a, t.b), FindEdge(t.b, t.c), FindEdge(t.c, t.a));
 		}
 
+		/// <summary>The triangles across the edges ab, bc, ca (InvalidID where an edge is on the boundary).</summary>
+		public Index3i GetTriNeighbourTris(int tid)
+		{
+			var e = GetTriEdges(tid);
+			int Other(int eid)
+			{
+				if (eid == InvalidID) return InvalidID;
+				var et = GetEdgeT(eid);
+				return et.a == tid ? et.b : et.a;
+			}
+			return new Index3i(Other(e.a), Other(e.b), Other(e.c));
+		}
+
 		// Takes the triangle off one of its edges; an edge left with no triangle dies.
 		void RemoveTriangleEdge(int tid, int a, int b)
 		{

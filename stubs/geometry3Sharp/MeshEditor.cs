@@ -1,4 +1,4 @@
-// Stand-in for geometry3Sharp's MeshEditor: edits that add to a mesh (here: appending another mesh).
+// Stand-in for geometry3Sharp's MeshEditor: edits that add to a mesh (appending another mesh) or take from it (removing triangles).
 using System.Collections.Generic;
 
 namespace g3
@@ -20,6 +20,18 @@ namespace g3
 				var t = append.GetTriangle(tid);
 				appendTo.AppendTriangle(map[t.a], map[t.b], map[t.c], append.GetTriangleGroup(tid));
 			}
+		}
+
+		/// <summary>Removes the given triangles (those still in the mesh); vertices left without a triangle go too when asked.</summary>
+		public static bool RemoveTriangles(DMesh3 mesh, IEnumerable<int> triangles, bool autoRemoveIsolatedVertices = true)
+		{
+			bool ok = true;
+			foreach (int tid in triangles)
+			{
+				if (!mesh.IsTriangle(tid)) continue;
+				ok &= mesh.RemoveTriangle(tid, autoRemoveIsolatedVertices) == MeshResult.Ok;
+			}
+			return ok;
 		}
 	}
 }

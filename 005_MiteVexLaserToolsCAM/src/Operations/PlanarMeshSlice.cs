@@ -46,9 +46,9 @@ namespace MiteVex.LaserTools.CAM.Operations
         public PlanarMeshSlice(XElement elmt, CAMOperationSerializationContext ctx,CAMDefinitionSerializationContext camDefData) : base(elmt, ctx, camDefData, new FixedFeatureEntityCollection())
         {           
             StartPoint = elmt.Element("StartPoint").FromXElement();
-            StartTangent = elmt.Element("StartTangent").FromXElement();
+            StartTangent = elmt.Element("StartTangent").FromXElement().AsVector;
             EndPoint = elmt.Element("EndPoint").FromXElement();
-            EndTangent = elmt.Element("EndTangent").FromXElement();
+            EndTangent = elmt.Element("EndTangent").FromXElement().AsVector;
 
             // A missing ZOffset attribute leaves the field at NaN rather than zero. It is written
             // straight to the field, so loading does not mark the operation dirty.
@@ -225,6 +225,43 @@ namespace MiteVex.LaserTools.CAM.Operations
         #endregion
 
         #region Methods - Public
+        /// <summary>
+        /// The slice's paths as moves in the operation's frame at the slice height (ZOffset): per sliced path a CAM
+        /// path of linear moves from its start point through its move targets, the tool along the frame's Z.
+        /// Connection paths are rapid when the settings of their region (support or part) say so.
+        /// </summary>
+        public override void Compute()
+        {
+            CAMGroup.Clear();
+            double z = double.IsNaN(ZOffset) ? SliceData?.PlaneOffset ?? 0 : ZOffset;
+            int pathIndex = 0;
+            foreach (var path in SliceData?.Paths ?? new MiteVex.Slicer.Data.Path[0])
+            {
+                if (path?.Moves == null || path.Moves.Length == 0)
+                    continue;
+
+                var settings = path.RegionType == RegionType.Support ? SupportSettings : Settings;
+                bool rapid = path.PathType == PathType.Connection && settings != null && settings.ConnectionsUseRapid;
+                var moves = new System.Collections.Generic.List<ACAMNode>();
+                var prev = new Point3D(path.StartPoint.X, path.StartPoint.Y, z);
+                foreach (var mv in path.Moves)
+                {
+                    var next = new Point3D(mv.Target.X, mv.Target.Y, z);
+                    // Repeated points give no move.
+                    if (prev.DistanceTo(next) <= 1e-9)
+                        continue;
+                    moves.Add(new LinearMove(Project, prev, next, Vector3D.AxisZ, Vector3D.AxisZ) { Rapid = rapid });
+                    prev = next;
+                }
+
+                if (moves.Count > 0)
+                    CAMGroup.Add(new CAMElements.Path(path.PathType.ToString(), pathIndex++, Project, moves.ToArray()));
+            }
+
+            Dirty.Value = false;
+            Status.Status = FeatureStatusEnum.OK;
+        }
+
         public override void HandlePartReplacement(PartReplacement replacement)
         {
         }

@@ -31,6 +31,48 @@ namespace devDept.Eyeshot.Entities
         public override Point3D[] Vertices { get; set; } = new Point3D[0];
         public IndexTriangle[] Triangles { get; set; } = new IndexTriangle[0];
 
+        /// <summary>
+        /// Merges vertices closer than tolerance (each to the first one met) and remaps the triangles; with
+        /// removeDegenerateTriangles, triangles left with two equal corners are dropped.
+        /// </summary>
+        public void Weld(double tolerance = 1e-6, bool removeDegenerateTriangles = true)
+        {
+            double cell = Math.Max(tolerance, 1e-12);
+            var grid = new Dictionary<(long, long, long), List<int>>();
+            var kept = new List<Point3D>();
+            var map = new int[Vertices.Length];
+            for (int i = 0; i < Vertices.Length; i++)
+            {
+                var p = Vertices[i];
+                long cx = (long)Math.Floor(p.X / cell), cy = (long)Math.Floor(p.Y / cell), cz = (long)Math.Floor(p.Z / cell);
+                int found = -1;
+                for (long dx = -1; dx <= 1 && found < 0; dx++)
+                    for (long dy = -1; dy <= 1 && found < 0; dy++)
+                        for (long dz = -1; dz <= 1 && found < 0; dz++)
+                            if (grid.TryGetValue((cx + dx, cy + dy, cz + dz), out var list))
+                                foreach (int k in list)
+                                    if (kept[k].DistanceTo(p) <= tolerance) { found = k; break; }
+                if (found < 0)
+                {
+                    found = kept.Count;
+                    kept.Add(p);
+                    if (!grid.TryGetValue((cx, cy, cz), out var list)) grid[(cx, cy, cz)] = list = new List<int>();
+                    list.Add(found);
+                }
+                map[i] = found;
+            }
+            var tris = new List<IndexTriangle>();
+            foreach (var t in Triangles)
+            {
+                var nt = new IndexTriangle(map[t.V1], map[t.V2], map[t.V3]);
+                if (removeDegenerateTriangles && (nt.V1 == nt.V2 || nt.V2 == nt.V3 || nt.V3 == nt.V1))
+                    continue;
+                tris.Add(nt);
+            }
+            Vertices = kept.ToArray();
+            Triangles = tris.ToArray();
+        }
+
         /// <summary>True when every edge is shared by exactly two triangles (no open boundary).</summary>
         public bool IsClosed
         {

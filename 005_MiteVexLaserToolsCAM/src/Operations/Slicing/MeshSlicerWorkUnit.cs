@@ -92,7 +92,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                 {
                     // Each support body is tessellated and then welded at 0.05, which merges
                     // near-coincident vertices before the mesh goes to the slicer.
-                    var supportMesh = supportBody.ConvertToMesh(0.01, 3, devDept.Eyeshot.Entities.Mesh.natureType.PlainMesh, true);
+                    var supportMesh = supportBody.ConvertToMesh(0.01, 3, devDept.Eyeshot.Entities.Mesh.natureType.Plain, true);
                     supportMesh.Weld(0.05, false);
                     var supportMesh3 = supportMesh.EyeshotMeshToDMesh3(false);
                     // All supports share the SupportsPart transform, not the transform of the main
@@ -232,10 +232,10 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                         FirstLayerAngle = (float)m_Op.RotationStartAngleDeg,
                         ContourOverlap = (float)m_Op.SliceSettings.FillContourOffset,
                         Distance = (float)m_Op.SliceSettings.PathSpacing,
-                        Strategy = HatchStrategies.AAA,
-                        FillMethod = m_Op.SliceSettings.FillMethod,
+                        Strategy = HatchStrategies.Meander,
+                        FillMethod = (MiteVex.Slicer.Data.FillMethod)m_Op.SliceSettings.FillMethod,
                     },
-                    FillType = m_Op.SliceSettings.FillType
+                    FillType = (MiteVex.Slicer.Data.FillType)m_Op.SliceSettings.FillType
                 },
                 AutoSupportSettings = new AutoSupportParameters()
                 {
@@ -357,10 +357,10 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                             FirstLayerAngle = (float)m_Op.RotationStartAngleDeg,
                             ContourOverlap = (float)pms.Settings.FillContourOffset,
                             Distance = (float)pms.Settings.PathSpacing,
-                            Strategy = HatchStrategies.AAA,
-                            FillMethod = m_Op.SliceSettings.FillMethod,
+                            Strategy = HatchStrategies.Meander,
+                            FillMethod = (MiteVex.Slicer.Data.FillMethod)m_Op.SliceSettings.FillMethod,
                         },
-                        FillType = pms.Settings.FillType
+                        FillType = (MiteVex.Slicer.Data.FillType)pms.Settings.FillType
                     },
 
                     AutoSupportSettings = new AutoSupportParameters()

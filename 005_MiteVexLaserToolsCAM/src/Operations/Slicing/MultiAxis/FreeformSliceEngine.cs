@@ -105,7 +105,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing.MultiAxis
                     Index2i ev = m_Base.GetEdgeV(eid);
                     if (m_Base.GetVertex(ev.a).DistanceSquared(m_Base.GetVertex(ev.b)) <= maxEdgeSquared) continue;
                     DMesh3.EdgeSplitInfo info = default;
-                    m_Base.SplitEdge(eid, ref info, 0.5);
+                    m_Base.SplitEdge(eid, out info, 0.5);
                 }
 
                 if (capped)                           break;
@@ -206,7 +206,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing.MultiAxis
             Triangle3d tri = new Triangle3d();
             m_Target.GetTriVertices(tid, ref tri.V0, ref tri.V1, ref tri.V2);
             Vector3d cn = default, bary = default;
-            DistPoint3Triangle3.DistanceSqr(ref p, ref tri, ref cn, ref bary);
+            DistPoint3Triangle3.DistanceSqr(ref p, ref tri, out cn, out bary);
             return p.Distance(cn);
         }
 
@@ -224,7 +224,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing.MultiAxis
             Triangle3d tri = new Triangle3d();
             m_Base.GetTriVertices(tid, ref tri.V0, ref tri.V1, ref tri.V2);
             Vector3d bary = default;
-            DistPoint3Triangle3.DistanceSqr(ref p, ref tri, ref near, ref bary);
+            DistPoint3Triangle3.DistanceSqr(ref p, ref tri, out near, out bary);
             return p.Distance(near);
         }
 
@@ -370,7 +370,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing.MultiAxis
             var layer = new MultiAxisSliceLayer { LayerIndex = index, Offset = level };
             try
             {
-                var loops = new MeshBoundaryLoops(m, autoBuild: true);
+                var loops = new MeshBoundaryLoops(m, true);
                 foreach (var loop in loops.Loops)
                 {
                     int n = loop.VertexCount;
@@ -548,7 +548,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing.MultiAxis
                 Triangle3d tri = new Triangle3d();
                 m_Target.GetTriVertices(tid, ref tri.V0, ref tri.V1, ref tri.V2);
                 Vector3d cn = default, bary = default;
-                DistPoint3Triangle3.DistanceSqr(ref p, ref tri, ref cn, ref bary);
+                DistPoint3Triangle3.DistanceSqr(ref p, ref tri, out cn, out bary);
                 double d = p.Distance(cn);
                 minD = Math.Min(minD, d);
                 maxD = Math.Max(maxD, d);
@@ -626,7 +626,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing.MultiAxis
             Triangle3d tri = new Triangle3d();
             m_Target.GetTriVertices(tid, ref tri.V0, ref tri.V1, ref tri.V2);
             Vector3d cn = default, bary = default;
-            DistPoint3Triangle3.DistanceSqr(ref p, ref tri, ref cn, ref bary);
+            DistPoint3Triangle3.DistanceSqr(ref p, ref tri, out cn, out bary);
             return p.Distance(cn) <= m_SnapTolerance;
         }
 
@@ -731,7 +731,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing.MultiAxis
             Triangle3d tri = new Triangle3d();
             m_Base.GetTriVertices(tid, ref tri.V0, ref tri.V1, ref tri.V2);
             Vector3d cn = default, bary = default;
-            DistPoint3Triangle3.DistanceSqr(ref p, ref tri, ref cn, ref bary);
+            DistPoint3Triangle3.DistanceSqr(ref p, ref tri, out cn, out bary);
             double dist = p.Distance(cn);
 
             // Side by surface normal: signed lift above the base surface.
@@ -788,7 +788,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing.MultiAxis
             Triangle3d tri = new Triangle3d();
             m_Base.GetTriVertices(tid, ref tri.V0, ref tri.V1, ref tri.V2);
             Vector3d cn = default, bary = default;
-            DistPoint3Triangle3.DistanceSqr(ref point, ref tri, ref cn, ref bary);
+            DistPoint3Triangle3.DistanceSqr(ref point, ref tri, out cn, out bary);
             Vector3d n = m_Base.HasVertexNormals
                 ? m_Base.GetTriBaryNormal(tid, bary[0], bary[1], bary[2])
                 : Vector3d.Zero;
