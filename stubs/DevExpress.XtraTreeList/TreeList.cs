@@ -419,21 +419,34 @@ namespace DevExpress.XtraTreeList
             }
 
             var strip = new ContextMenuStrip();
-            foreach (var item in menu.Items.Where(i => i.Visible))
+            AddMenuItems(strip.Items, menu.Items);
+            strip.Show(this, e.Location);
+        }
+
+        // Each visible item becomes a strip entry; a submenu's items become the entry's drop-down items.
+        private static void AddMenuItems(ToolStripItemCollection target, System.Collections.Generic.List<DevExpress.Utils.Menu.DXMenuItem> items)
+        {
+            foreach (var item in items.Where(i => i.Visible))
             {
-                if (item.BeginGroup && strip.Items.Count > 0)
+                if (item.BeginGroup && target.Count > 0)
                 {
-                    strip.Items.Add(new ToolStripSeparator());
+                    target.Add(new ToolStripSeparator());
                 }
 
                 var check = item as DevExpress.Utils.Menu.DXMenuCheckItem;
                 var entry = new ToolStripMenuItem(item.Caption) { Enabled = item.Enabled, Checked = check != null && check.Checked };
-                var chosen = item;
-                entry.Click += (sender, ev) => chosen.PerformClick();
-                strip.Items.Add(entry);
-            }
+                if (item is DevExpress.Utils.Menu.DXSubMenuItem sub)
+                {
+                    AddMenuItems(entry.DropDownItems, sub.Items);
+                }
+                else
+                {
+                    var chosen = item;
+                    entry.Click += (sender, ev) => chosen.PerformClick();
+                }
 
-            strip.Show(this, e.Location);
+                target.Add(entry);
+            }
         }
 
         protected virtual TreeListNode CreateNode(int nodeID, TreeListNodes owner, object tag)

@@ -126,7 +126,7 @@ namespace MiteVex.LaserTools.CAM.Attributes
             return EffectiveAttributes.TryGetValue(name, out attr);
         }
 
-        public bool Contains(string name, bool ownAttributesOnly)
+        public bool Contains(string name, bool ownAttributesOnly = false)
         {
             if (ownAttributesOnly)
             {

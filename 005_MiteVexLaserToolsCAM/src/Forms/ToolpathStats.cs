@@ -82,7 +82,7 @@ namespace MiteVex.LaserTools.CAM.Forms
 
             // Null moves, moves without a curve, and NaN or infinite lengths are skipped so they
             // cannot corrupt the totals.
-            foreach (ACAMMove m in root.GetElements<ACAMMove>(recurse: true, includeSelf: false)) {
+            foreach (ACAMMove m in root.GetElements<ACAMMove>(true)) {
                 if (m?.MoveCurve == null) {
                     continue;
                 }
@@ -129,7 +129,7 @@ namespace MiteVex.LaserTools.CAM.Forms
             }
 
             // Materialise nodes once – avoids re-running the tree drill-down per iterator step.
-            List<ACAMMove> moves = grp.GetElements<ACAMMove>(recurse: true, includeSelf: false)
+            List<ACAMMove> moves = grp.GetElements<ACAMMove>(true)
                 .Where(m => m?.MoveCurve != null)
                 .ToList();
             if (moves.Count == 0) {

@@ -79,7 +79,7 @@ namespace MiteVex.LaserTools.CAM.Forms
             this.layoutControl1.Controls.Add(this.btnClose);
             resources.ApplyResources(this.layoutControl1, "layoutControl1");
             this.layoutControl1.Name = "layoutControl1";
-            this.layoutControl1.OptionsView.AutoSizeInLayoutControl = DevExpress.XtraLayout.AutoSizeModes.UseMinMaxSize;
+            this.layoutControl1.OptionsView.AutoSizeInLayoutControl = DevExpress.XtraLayout.AutoSizeModes.UseMinAndMaxSize;
             this.layoutControl1.Root = this.Root;
             // 
             // m_PGCFileInfo

@@ -146,7 +146,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
         /// 
         /// Override BuildMenu to customize item ordering or custom items
         /// </summary>
-        public void OnPopupMenu(PopupMenuShowingEventArgs e)
+        public virtual void OnPopupMenu(PopupMenuShowingEventArgs e)
         {
             CAMMenuBuilder cmb = new CAMMenuBuilder(e);
             BuildMenu(cmb);

@@ -10,7 +10,6 @@ using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.StyleFormatConditions;
 using MiteVex.LaserTools.CAM.Operations;
 using MiteVex.LaserTools.CAM.Properties;
 using MiteVex.LaserTools.Core;

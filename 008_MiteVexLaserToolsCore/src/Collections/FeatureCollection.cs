@@ -361,7 +361,7 @@ namespace MiteVex.LaserTools.Core.Collections
         /// Matches R by type test. With recursive set, each feature is also cast to IFeatureParent
         /// and searched.
         /// </summary>
-        public List<R> GetFeatures<R>(bool recursive)
+        public List<R> GetFeatures<R>(bool recursive = true)
             where R : class
         {
             List<R> res = new();

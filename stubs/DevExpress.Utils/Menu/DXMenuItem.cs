@@ -3,7 +3,7 @@ using System;
 
 namespace DevExpress.Utils.Menu
 {
-    public class DXMenuItem
+    public class DXMenuItem : IDisposable
     {
         public DXMenuItem()
         {
@@ -12,6 +12,12 @@ namespace DevExpress.Utils.Menu
         public DXMenuItem(string caption)
         {
             Caption = caption;
+        }
+
+        public DXMenuItem(string caption, EventHandler click)
+            : this(caption)
+        {
+            Click += click;
         }
 
         public event EventHandler Click;
@@ -25,6 +31,13 @@ namespace DevExpress.Utils.Menu
         public bool Enabled { get; set; } = true;
 
         public bool Visible { get; set; } = true;
+
+        public MenuItemImageOptions ImageOptions { get; } = new MenuItemImageOptions();
+
+        public virtual void Dispose()
+        {
+            Click = null;
+        }
 
         /// <summary>
         /// Chooses the item, as a click on it in its menu does.

@@ -1,10 +1,7 @@
-// Stand-in for DevExpress's DXPopupMenu: a list of menu items an editor pops up.
-using System.Collections.Generic;
-
+// Stand-in for DevExpress's DXPopupMenu: a list of menu items an editor pops up (a submenu with no parent).
 namespace DevExpress.Utils.Menu
 {
-    public class DXPopupMenu
+    public class DXPopupMenu : DXSubMenuItem
     {
-        public List<DXMenuItem> Items { get; } = new List<DXMenuItem>();
     }
 }

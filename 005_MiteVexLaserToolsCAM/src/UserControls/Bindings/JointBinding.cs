@@ -70,9 +70,9 @@ namespace MiteVex.LaserTools.CAM.UserControls.Bindings
                     // Joint values are stored in millimetres for prismatic joints and radians
                     // otherwise; the limit is returned in the units shown in the control.
                     if (Joint.Type == JointType.Prismatic)
-                        return UnitConversion.Convert(Convert.ToDouble(Joint.MinParam), LengthUnits.Millimeter, UnitConversion.Convert(Joint.Model.ParentComponent.Doc.LinearUnits));
+                        return UnitConversion.Convert(Convert.ToDouble(Joint.MinParam), LengthUnits.mm, UnitConversion.Convert(Joint.Model.ParentComponent.Doc.LinearUnits));
                     else
-                        return UnitConversion.Convert(Convert.ToDouble(Joint.MinParam), AngleUnits.Radian, AngleUnits.Degree);
+                        return UnitConversion.Convert(Convert.ToDouble(Joint.MinParam), AngleUnits.rad, AngleUnits.deg);
                 }
                 else
                     return Joint.MinParam;
@@ -89,9 +89,9 @@ namespace MiteVex.LaserTools.CAM.UserControls.Bindings
                 if (ConvertUnits)
                 {
                     if (Joint.Type == JointType.Prismatic)
-                        return UnitConversion.Convert(Convert.ToDouble(Joint.MaxParam), LengthUnits.Millimeter, UnitConversion.Convert(Joint.Model.ParentComponent.Doc.LinearUnits));
+                        return UnitConversion.Convert(Convert.ToDouble(Joint.MaxParam), LengthUnits.mm, UnitConversion.Convert(Joint.Model.ParentComponent.Doc.LinearUnits));
                     else
-                        return UnitConversion.Convert(Convert.ToDouble(Joint.MaxParam), AngleUnits.Radian, AngleUnits.Degree);
+                        return UnitConversion.Convert(Convert.ToDouble(Joint.MaxParam), AngleUnits.rad, AngleUnits.deg);
                 }
                 else
                     return Joint.MaxParam;
@@ -117,9 +117,9 @@ namespace MiteVex.LaserTools.CAM.UserControls.Bindings
             if (ConvertUnits)
             {
                 if (Joint.Type == JointType.Prismatic)
-                    e.Value = UnitConversion.Convert(Convert.ToDouble(e.Value), UnitConversion.Convert(Joint.Model.ParentComponent.Doc.LinearUnits), LengthUnits.Millimeter);
+                    e.Value = UnitConversion.Convert(Convert.ToDouble(e.Value), UnitConversion.Convert(Joint.Model.ParentComponent.Doc.LinearUnits), LengthUnits.mm);
                 else
-                    e.Value = UnitConversion.Convert(Convert.ToDouble(e.Value), AngleUnits.Degree, AngleUnits.Radian);
+                    e.Value = UnitConversion.Convert(Convert.ToDouble(e.Value), AngleUnits.deg, AngleUnits.rad);
             }
 
             // For example, with limits 0 to 100 mm an entry of 120 becomes 100; an int target gets
@@ -155,9 +155,9 @@ namespace MiteVex.LaserTools.CAM.UserControls.Bindings
             if (ConvertUnits)
             {
                 if (Joint.Type == JointType.Prismatic)
-                    e.Value = UnitConversion.Convert(Convert.ToDouble(e.Value), LengthUnits.Millimeter, UnitConversion.Convert(Joint.Model.ParentComponent.Doc.LinearUnits));
+                    e.Value = UnitConversion.Convert(Convert.ToDouble(e.Value), LengthUnits.mm, UnitConversion.Convert(Joint.Model.ParentComponent.Doc.LinearUnits));
                 else
-                    e.Value = UnitConversion.Convert(Convert.ToDouble(e.Value), AngleUnits.Radian, AngleUnits.Degree);
+                    e.Value = UnitConversion.Convert(Convert.ToDouble(e.Value), AngleUnits.rad, AngleUnits.deg);
 
                 // Rounding happens after conversion, so 0.5 rad shows as 29 rather than 0 in an
                 // integer control.

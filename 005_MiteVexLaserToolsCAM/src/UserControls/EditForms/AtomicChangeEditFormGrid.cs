@@ -92,29 +92,29 @@ namespace MiteVex.LaserTools.CAM.UserControls.EditForms
 
         public Dictionary<Type, object> EnumDisplayMapOverrides { get; set; }
 
-        public static LengthUnits DisplayLengthUnits { get; set; } = LengthUnits.Millimeters;
+        public static LengthUnits DisplayLengthUnits { get; set; } = LengthUnits.mms;
 
         public static LinearVelocityUnit DisplayLinearVelocityUnits { get; set; } =
-            new LinearVelocityUnit { DistanceUnit = LengthUnits.Millimeters, TimeUnit = TimeUnits.Minutes };
+            new LinearVelocityUnit { DistanceUnit = LengthUnits.mms, TimeUnit = TimeUnits.Minutes };
 
         public static TimeUnits DisplayTimeUnits { get; set; } = TimeUnits.Minutes;
 
-        public static AngleUnits DisplayAngleUnits { get; set; } = AngleUnits.Degrees;
+        public static AngleUnits DisplayAngleUnits { get; set; } = AngleUnits.degs;
 
         public static AngularVelocityUnit DisplayAngularVelocityUnits { get; set; } =
-            new AngularVelocityUnit { AngleUnit = AngleUnits.Degrees, TimeUnit = TimeUnits.Minutes };
+            new AngularVelocityUnit { AngleUnit = AngleUnits.degs, TimeUnit = TimeUnits.Minutes };
 
-        public static LengthUnits InternalLengthUnits { get; set; } = LengthUnits.Millimeters;
+        public static LengthUnits InternalLengthUnits { get; set; } = LengthUnits.mms;
 
         public static LinearVelocityUnit InternalLinearVelocityUnits { get; set; } =
-            new LinearVelocityUnit { DistanceUnit = LengthUnits.Millimeters, TimeUnit = TimeUnits.Minutes };
+            new LinearVelocityUnit { DistanceUnit = LengthUnits.mms, TimeUnit = TimeUnits.Minutes };
 
         public static TimeUnits InternalTimeUnits { get; set; } = TimeUnits.Minutes;
 
-        public static AngleUnits InternalAngleUnits { get; set; } = AngleUnits.Degrees;
+        public static AngleUnits InternalAngleUnits { get; set; } = AngleUnits.degs;
 
         public static AngularVelocityUnit InternalAngularVelocityUnits { get; set; } =
-            new AngularVelocityUnit { AngleUnit = AngleUnits.Degrees, TimeUnit = TimeUnits.Minutes };
+            new AngularVelocityUnit { AngleUnit = AngleUnits.degs, TimeUnit = TimeUnits.Minutes };
 
         /// <summary>
         /// Only length follows the document setting; time, angle and angular velocity display units
@@ -130,10 +130,10 @@ namespace MiteVex.LaserTools.CAM.UserControls.EditForms
                 TimeUnit = TimeUnits.Minutes
             };
             DisplayTimeUnits = TimeUnits.Minutes;
-            DisplayAngleUnits = AngleUnits.Degrees;
+            DisplayAngleUnits = AngleUnits.degs;
             DisplayAngularVelocityUnits = new AngularVelocityUnit
             {
-                AngleUnit = AngleUnits.Degrees,
+                AngleUnit = AngleUnits.degs,
                 TimeUnit = TimeUnits.Minutes
             };
         }

@@ -50,16 +50,16 @@ namespace MiteVex.LaserTools.CAM.UserControls.GridConfig
             DisplayLengthUnits = UnitConversion.Convert(document.LinearUnits);
             DisplayLinearVelocityUnits = new LinearVelocityUnit() { DistanceUnit = UnitConversion.Convert(document.LinearUnits), TimeUnit = TimeUnits.Minutes };
             DisplayTimeUnits = TimeUnits.Minutes;
-            DisplayAngleUnits = AngleUnits.Degree;
-            DisplayAngularVelocityUnits = new AngularVelocityUnit() { AngleUnit = AngleUnits.Degree, TimeUnit = TimeUnits.Minutes };
+            DisplayAngleUnits = AngleUnits.deg;
+            DisplayAngularVelocityUnits = new AngularVelocityUnit() { AngleUnit = AngleUnits.deg, TimeUnit = TimeUnits.Minutes };
 
             // The internal units are fixed here and must match what the move stores, because every
             // value read or written converts between these and the display units.
-            InternalLengthUnits = LengthUnits.Millimeter;
-            InternalLinearVelocityUnits = new LinearVelocityUnit() { DistanceUnit = LengthUnits.Millimeter, TimeUnit = TimeUnits.Minutes };
+            InternalLengthUnits = LengthUnits.mm;
+            InternalLinearVelocityUnits = new LinearVelocityUnit() { DistanceUnit = LengthUnits.mm, TimeUnit = TimeUnits.Minutes };
             InternalTimeUnits = TimeUnits.Minutes;
-            InternalAngleUnits = AngleUnits.Degree;
-            InternalAngularVelocityUnits = new AngularVelocityUnit() { AngleUnit = AngleUnits.Degree, TimeUnit = TimeUnits.Minutes };
+            InternalAngleUnits = AngleUnits.deg;
+            InternalAngularVelocityUnits = new AngularVelocityUnit() { AngleUnit = AngleUnits.deg, TimeUnit = TimeUnits.Minutes };
         }
         #endregion
 

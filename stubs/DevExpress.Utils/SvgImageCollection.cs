@@ -1,0 +1,38 @@
+// Stand-in for DevExpress's SvgImageCollection: a component holding SVG images by key, in the order they were added.
+using System.Collections.Generic;
+using System.ComponentModel;
+using DevExpress.Utils.Svg;
+
+namespace DevExpress.Utils
+{
+    public class SvgImageCollection : Component
+    {
+        private readonly List<string> m_Keys = new List<string>();
+        private readonly Dictionary<string, SvgImage> m_Images = new Dictionary<string, SvgImage>();
+
+        public SvgImageCollection()
+        {
+        }
+
+        public SvgImageCollection(IContainer container)
+        {
+            container?.Add(this);
+        }
+
+        public IEnumerable<string> Keys => m_Keys;
+
+        public int Count => m_Keys.Count;
+
+        public SvgImage this[string key] => m_Images.TryGetValue(key, out SvgImage image) ? image : null;
+
+        public void Add(string key, SvgImage image)
+        {
+            if (!m_Images.ContainsKey(key))
+            {
+                m_Keys.Add(key);
+            }
+
+            m_Images[key] = image;
+        }
+    }
+}
