@@ -120,6 +120,7 @@ namespace MiteVex.LaserTools.Core
         event EventHandler<DocumentIOEventArgs> SaveDocumentCompleted;
         event EventHandler<DocumentIOEventArgs> SaveDocumentFailed;
 
+        void ActivateDocument(DocumentWrapper doc);
         bool AskForKeyPress(string text);
         void CloseDocument(DocumentModel doc);
         DocumentModel CreateDocument(DocTypes docType, bool createBaseFeatures);

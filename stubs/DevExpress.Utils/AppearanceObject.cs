@@ -20,5 +20,10 @@ namespace DevExpress.Utils
         public Color ForeColor { get; set; }
 
         public Color BackColor { get; set; }
+
+        // The second colour of a gradient background, and the gradient's direction (kept; backgrounds are painted in BackColor).
+        public Color BackColor2 { get; set; }
+
+        public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's CustomDrawNodeImagesEventArgs: the image area of a TreeList node being drawn; handlers draw on Cache.
+using System;
 using System.Drawing;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraTreeList.Nodes;
@@ -12,6 +13,20 @@ namespace DevExpress.XtraTreeList
         {
             Cache = cache;
             Bounds = bounds;
+        }
+
+        public CustomDrawNodeImagesEventArgs(GraphicsCache cache, Rectangle bounds, TreeListNode node, Action defaultDraw)
+            : this(cache, bounds, node)
+        {
+            m_DefaultDraw = defaultDraw;
+        }
+
+        private readonly Action m_DefaultDraw;
+
+        // Paints the node's images as the tree does when no handler draws them.
+        public void DefaultDraw()
+        {
+            m_DefaultDraw?.Invoke();
         }
 
         public GraphicsCache Cache { get; }

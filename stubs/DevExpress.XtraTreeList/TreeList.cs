@@ -49,6 +49,25 @@ namespace DevExpress.XtraTreeList
 
         public event NodeEventHandler AfterCollapse;
 
+        // Raised around a node drag started with the mouse: BeforeDragNode (CanDrag), BeforeDropNode (Cancel) and AfterDropNode on the drop,
+        // AfterDragNode when the drag has ended; the DragObject events accompany them.
+        public event BeforeDragNodeEventHandler BeforeDragNode;
+
+        public event AfterDragNodeEventHandler AfterDragNode;
+
+        public event BeforeDropNodeEventHandler BeforeDropNode;
+
+        public event AfterDropNodeEventHandler AfterDropNode;
+
+        public event DragObjectStartEventHandler DragObjectStart;
+
+        public event DragObjectOverEventHandler DragObjectOver;
+
+        public event DragObjectDropEventHandler DragObjectDrop;
+
+        // Raised after the nodes have been made again from the data source.
+        public event EventHandler NodesReloaded;
+
         public event GetCustomNodeCellStyleEventHandler NodeCellStyle
         {
             add { m_NodeCellStyle += value; DrawMode = TreeViewDrawMode.OwnerDrawText; }
@@ -98,6 +117,49 @@ namespace DevExpress.XtraTreeList
         public TreeListOptionsMenu OptionsMenu { get; } = new TreeListOptionsMenu();
 
         public TreeListOptionsCustomization OptionsCustomization { get; } = new TreeListOptionsCustomization();
+
+        public TreeListOptionsDragAndDrop OptionsDragAndDrop { get; } = new TreeListOptionsDragAndDrop();
+
+        public TreeListOptionsEditForm OptionsEditForm { get; } = new TreeListOptionsEditForm();
+
+        public TreeListOptionsFilter OptionsFilter { get; } = new TreeListOptionsFilter();
+
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+
+        // The looks the rows are painted with.
+        public ViewInfo.TreeListViewInfo ViewInfo
+        {
+            get { return new ViewInfo.TreeListViewInfo(Appearance); }
+        }
+
+        // Walks all nodes, depth first.
+        public TreeListNodesIterator NodesIterator
+        {
+            get { return new TreeListNodesIterator(this); }
+        }
+
+        // The name of the records' property holding their child records (a data-bound tree nests each record's children under it).
+        public string ChildListFieldName { get; set; }
+
+        // The name of the records' property holding the index of the node's image in SelectImageList.
+        public string ImageIndexFieldName { get; set; } = "ImageIndex";
+
+        private object m_SelectImageList;
+
+        // The images shown left of the nodes (an ImageList or an image collection that converts to one).
+        public object SelectImageList
+        {
+            get { return m_SelectImageList; }
+            set
+            {
+                m_SelectImageList = value;
+                ImageList = value as ImageList ?? (value is DevExpress.Utils.DPIAwareImageCollection collection ? (ImageList)collection : null);
+            }
+        }
+
+        public object ColumnsImageList { get; set; }
+
+        public DevExpress.Utils.DefaultBoolean UseDirectXPaint { get; set; }
 
         public new TreeListAppearanceCollection Appearance { get; } = new TreeListAppearanceCollection();
 
@@ -226,9 +288,12 @@ namespace DevExpress.XtraTreeList
             RefreshDisplay();
         }
 
+        private bool m_Loading;
+
         private void DataSource_ListChanged(object sender, ListChangedEventArgs e)
         {
-            LoadData();
+            if (!m_Loading)
+                LoadData();
         }
 
         private IList DataList
@@ -249,8 +314,12 @@ namespace DevExpress.XtraTreeList
                     Columns.AddField(property.Name).Visible = true;
             }
             BeginUpdate();
+            m_Loading = true;
             try
             {
+                foreach (IBindingList childList in m_ChildLists)
+                    childList.ListChanged -= DataSource_ListChanged;
+                m_ChildLists.Clear();
                 Nodes.Clear();
                 List<object> records = list.Cast<object>().ToList();
                 PropertyDescriptor key = string.IsNullOrEmpty(KeyFieldName) ? null : properties.Find(KeyFieldName, true);
@@ -284,11 +353,13 @@ namespace DevExpress.XtraTreeList
             }
             finally
             {
+                m_Loading = false;
                 EndUpdate();
             }
             if (focused != null)
                 FocusedNode = FindNode(Nodes, n => n.Record == focused);
             Selection.Prune();
+            NodesReloaded?.Invoke(this, EventArgs.Empty);
         }
 
         private void AddRecord(object record, TreeListNode parentNode, PropertyDescriptor key, Dictionary<object, List<object>> children)
@@ -297,12 +368,71 @@ namespace DevExpress.XtraTreeList
             node.Record = record;
             (parentNode == null ? Nodes : parentNode.Nodes).Add(node);
             RefreshNode(node);
+            if (!string.IsNullOrEmpty(ImageIndexFieldName) && TypeDescriptor.GetProperties(record).Find(ImageIndexFieldName, false)?.GetValue(record) is int imageIndex)
+                node.ViewNode.ImageIndex = node.ViewNode.SelectedImageIndex = imageIndex;
             object nodeKey = key?.GetValue(record);
             if (nodeKey != null && children.TryGetValue(nodeKey, out List<object> childRecords))
             {
                 foreach (object child in childRecords)
                     AddRecord(child, node, key, children);
             }
+
+            // A record's own child list nests its records under it; a change of the list makes the nodes again.
+            if (!string.IsNullOrEmpty(ChildListFieldName) && TypeDescriptor.GetProperties(record).Find(ChildListFieldName, false)?.GetValue(record) is IEnumerable childList)
+            {
+                if (childList is IBindingList bindingList)
+                {
+                    bindingList.ListChanged += DataSource_ListChanged;
+                    m_ChildLists.Add(bindingList);
+                }
+
+                foreach (object child in childList.Cast<object>().ToList())
+                    AddRecord(child, node, key, children);
+            }
+        }
+
+        private readonly List<IBindingList> m_ChildLists = new List<IBindingList>();
+
+        // Removes all nodes (the data source stays).
+        public void ClearNodes()
+        {
+            Nodes.Clear();
+        }
+
+        // Scrolls the node into view, expanding its parents.
+        public void MakeNodeVisible(TreeListNode node)
+        {
+            node?.ViewNode.EnsureVisible();
+        }
+
+        // Redraws the node.
+        public void InvalidateNode(TreeListNode node)
+        {
+            if (node?.ViewNode.TreeView != null)
+                Invalidate(node.ViewNode.Bounds);
+        }
+
+        // Opens the focused cell's editor: the node's text becomes the focused column's value, edited in place; the edited text is
+        // written to the cell as a user edit.
+        public void ShowEditor()
+        {
+            if (!CanShowEditor)
+                return;
+            LabelEdit = true;
+            FocusedNode.ViewNode.Text = FocusedNode.GetDisplayText(FocusedColumn);
+            FocusedNode.ViewNode.BeginEdit();
+        }
+
+        protected override void OnAfterLabelEdit(NodeLabelEditEventArgs e)
+        {
+            base.OnAfterLabelEdit(e);
+            LabelEdit = false;
+            if (!(e.Node?.Tag is TreeListNode node))
+                return;
+            e.CancelEdit = true;
+            if (e.Label != null && FocusedColumn != null)
+                SetCellValueByUser(node, FocusedColumn, e.Label);
+            RefreshNode(node);
         }
 
         private static TreeListNode FindNode(TreeListNodes nodes, Func<TreeListNode, bool> match)
@@ -398,7 +528,58 @@ namespace DevExpress.XtraTreeList
         protected override void OnDragOver(DragEventArgs e)
         {
             DragInsertPosition = ControlHandler.DragOver(e);
+            if (m_DraggedNode != null)
+                DragObjectOver?.Invoke(this, new DragObjectOverEventArgs(m_DraggedNode));
             base.OnDragOver(e);
+        }
+
+        private TreeListNode m_DraggedNode;
+
+        // A node dragged with the mouse: BeforeDragNode may stop it; the drag itself runs through the Windows Forms drag events.
+        protected override void OnItemDrag(ItemDragEventArgs e)
+        {
+            base.OnItemDrag(e);
+            if (!(e.Item is TreeNode viewNode) || !(viewNode.Tag is TreeListNode node) || OptionsDragAndDrop.DragNodesMode == DragNodesMode.None)
+                return;
+            var before = new BeforeDragNodeEventArgs(node);
+            BeforeDragNode?.Invoke(this, before);
+            if (!before.CanDrag)
+                return;
+            var start = new DragObjectStartEventArgs(node);
+            DragObjectStart?.Invoke(this, start);
+            if (!start.Allow)
+                return;
+            m_DraggedNode = node;
+            try
+            {
+                DoDragDrop(node, DragDropEffects.Move);
+            }
+            finally
+            {
+                m_DraggedNode = null;
+                AfterDragNode?.Invoke(this, new AfterDragNodeEventArgs(node));
+            }
+        }
+
+        // A dragged node dropped on a node: BeforeDropNode may refuse it; otherwise the Windows Forms DragDrop handlers run, then AfterDropNode.
+        protected override void OnDragDrop(DragEventArgs e)
+        {
+            TreeListNode source = m_DraggedNode;
+            TreeListNode destination = GetNodeAt(PointToClient(new Point(e.X, e.Y)));
+            if (source != null)
+            {
+                var before = new BeforeDropNodeEventArgs(source, destination);
+                BeforeDropNode?.Invoke(this, before);
+                if (before.Cancel)
+                {
+                    e.Effect = DragDropEffects.None;
+                    return;
+                }
+                DragObjectDrop?.Invoke(this, new DragObjectDropEventArgs(source));
+            }
+            base.OnDragDrop(e);
+            if (source != null)
+                AfterDropNode?.Invoke(this, new AfterDropNodeEventArgs(source, destination));
         }
 
         // A right click raises PopupMenuShowing with the node under the mouse and pops up the items the handlers added.
@@ -509,7 +690,14 @@ namespace DevExpress.XtraTreeList
                 if (m_CustomDrawNodeImages != null && e.Bounds.Left > 0)
                 {
                     int size = Math.Min(ItemHeight, e.Bounds.Left);
-                    m_CustomDrawNodeImages(this, new CustomDrawNodeImagesEventArgs(cache, new Rectangle(e.Bounds.Left - size, e.Bounds.Top, size, e.Bounds.Height), node));
+                    var imageBounds = new Rectangle(e.Bounds.Left - size, e.Bounds.Top, size, e.Bounds.Height);
+                    Action drawImage = () =>
+                    {
+                        int index = e.Node.ImageIndex;
+                        if (ImageList != null && index >= 0 && index < ImageList.Images.Count)
+                            e.Graphics.DrawImage(ImageList.Images[index], imageBounds);
+                    };
+                    m_CustomDrawNodeImages(this, new CustomDrawNodeImagesEventArgs(cache, imageBounds, node, drawImage));
                 }
 
                 Action draw = () =>

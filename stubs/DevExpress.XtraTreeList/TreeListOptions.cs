@@ -19,6 +19,12 @@ namespace DevExpress.XtraTreeList
         public bool AutoPopulateColumns { get; set; } = true;
 
         public bool ReadOnly { get; set; }
+
+        public bool AllowExpandOnDblClick { get; set; } = true;
+
+        public TreeListEditingMode EditingMode { get; set; }
+
+        public TreeListEditorShowMode EditorShowMode { get; set; }
     }
 
     public class TreeListOptionsMenu
@@ -45,5 +51,7 @@ namespace DevExpress.XtraTreeList
         public bool AllowColumnMoving { get; set; } = true;
 
         public bool AllowColumnResizing { get; set; } = true;
+
+        public bool ShowBandsInCustomizationForm { get; set; } = true;
     }
 }

@@ -301,7 +301,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
                             op.GetType(), op);
                     // The copy gets a unique name within the setup before it is added, so the two
                     // names never clash.
-                    dupOp.Name = setup.Features.GenerateDuplicateName(op.Name, false);
+                    dupOp.Name = setup.Features.GenerateUniqueName(op.Name, false);
                     setup.Features.Add(dupOp);
                 }
             }
@@ -329,7 +329,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
                     if (idx < setup.Features.Count() - 1)
                     {
                         setup.Features.Remove(Feature);
-                        setup.Features.Insert(idx + 1, Feature);
+                        setup.Features.InsertAt(Feature, idx + 1);
                     }
                 }
             }
@@ -350,7 +350,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
                     if (idx > 0)
                     {
                         setup.Features.Remove(Feature);
-                        setup.Features.Insert(idx - 1, Feature);
+                        setup.Features.InsertAt(Feature, idx - 1);
                     }
                 }
             }

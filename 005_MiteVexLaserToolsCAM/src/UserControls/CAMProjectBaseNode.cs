@@ -345,7 +345,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
 
             // Relative paths are resolved against the process working directory before the
             // existence check.
-            var path = Path.GetFullPath(sourceFile);
+            var path = System.IO.Path.GetFullPath(sourceFile);
 
             if (!File.Exists(path))
             {

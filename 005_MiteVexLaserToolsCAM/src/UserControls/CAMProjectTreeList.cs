@@ -126,7 +126,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
                 // The status badge only makes sense on feature nodes - operations tied to a feature reach
                 // the same object, so gating it by node type keeps it a single icon.
                 var status = (record as CAMFeatureNode)?.Feature?.Status;
-                badge = status != null && status.Status != MiteVex.LaserTools.Core.Features.FeatureStatusEnum.Passed
+                badge = status != null && status.Status != MiteVex.LaserTools.Core.Features.FeatureStatusEnum.OK
                     ? StatusBadge(status.Status)
                     : null;
             }
@@ -280,7 +280,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
             var status = (GetDataRecordByNode(hitInfo.Node) as CAMFeatureNode)?.Feature?.Status;
             // No tooltip appears for a passed feature, or for one whose status has no message
             // text.
-            if (status == null || status.Status == MiteVex.LaserTools.Core.Features.FeatureStatusEnum.Passed || string.IsNullOrEmpty(status.Message))
+            if (status == null || status.Status == MiteVex.LaserTools.Core.Features.FeatureStatusEnum.OK || string.IsNullOrEmpty(status.Message))
                 return;
 
             // Keyed on the node rather than the whole hit info object, which carries the mouse position and

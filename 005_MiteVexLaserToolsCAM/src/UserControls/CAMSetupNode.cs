@@ -400,14 +400,14 @@ namespace MiteVex.LaserTools.CAM.UserControls
                         Setup.Project.CAMSetups.Remove(Setup);
                         // The index was taken before the removal. Inserting at i + 1 therefore
                         // lands one place after the original position.
-                        Setup.Project.CAMSetups.Insert(i + 1, Setup);
+                        Setup.Project.CAMSetups.InsertAt(Setup, i + 1);
                         m_TreeList.UnlockReloadNodes();
                     }
                     else
                     {
                         m_TreeList.LockReloadNodes();
                         Setup.Project.CAMSetups.Remove(Setup);
-                        Setup.Project.CAMSetups.Insert(0, Setup);
+                        Setup.Project.CAMSetups.InsertAt(Setup, 0);
                         m_TreeList.UnlockReloadNodes();
                     }
                 }
@@ -429,7 +429,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
                     {
                         m_TreeList.LockReloadNodes();
                         Setup.Project.CAMSetups.Remove(Setup);
-                        Setup.Project.CAMSetups.Insert(i - 1, Setup);
+                        Setup.Project.CAMSetups.InsertAt(Setup, i - 1);
                         m_TreeList.UnlockReloadNodes();
                     }
                     else

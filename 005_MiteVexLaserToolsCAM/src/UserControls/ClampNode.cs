@@ -13,6 +13,8 @@ using MiteVex.LaserTools.CAM.Forms;
 
 namespace MiteVex.LaserTools.CAM.UserControls
 {
+	using Resources = MiteVex.LaserTools.Resources.Resources;
+
 	/// <summary>
 	/// Describes a CAM module "Clamp" in the TreeList
 	/// </summary>

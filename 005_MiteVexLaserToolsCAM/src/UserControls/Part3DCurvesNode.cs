@@ -19,7 +19,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
             ImageIndex = 45;
             // Visibility is set from the Part before the handler is attached, so this initial
             // assignment never writes back to the Part or forces a redraw.
-            Visibility = Parent.Show3DCurves ? DevExpress.XtraTreeList.Nodes.CheckState.Checked : DevExpress.XtraTreeList.Nodes.CheckState.Unchecked;
+            Visibility = Parent.Show3DCurves ? MiteVex.LaserTools.Core.Visibility.Visible : MiteVex.LaserTools.Core.Visibility.Hidden;
             VisibilityChanged += Part3DCurvesNode_VisibilityChanged;
         }
         #endregion
@@ -45,7 +45,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
         {
             // Any state above Unchecked counts as shown, so an Indeterminate checkbox still
             // displays the curves.
-            Parent.Show3DCurves = Visibility > DevExpress.XtraTreeList.Nodes.CheckState.Unchecked;
+            Parent.Show3DCurves = Visibility > MiteVex.LaserTools.Core.Visibility.Hidden;
             // If there is no project or viewport yet, the redraw is skipped and the Part flag is
             // still updated.
             m_TreeList?.Project?.Viewport?.Invalidate();

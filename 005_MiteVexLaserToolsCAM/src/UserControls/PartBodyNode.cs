@@ -23,7 +23,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
 			else
 				Description = desc;
 
-			Visibility = b.Visible ? CheckState.Checked : CheckState.Unchecked;
+			Visibility = b.Visible ? MiteVex.LaserTools.Core.Visibility.Visible : MiteVex.LaserTools.Core.Visibility.Hidden;
 			VisibilityChanged += BodyNode_VisibilityChanged;
 		}
 		public Part Parent { get; }
@@ -37,7 +37,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
 				return;
 
 			// Any state above Unchecked, including Indeterminate, counts as visible.
-			Parent?.SetEntityVisibility(brep, Visibility > CheckState.Unchecked);
+			Parent?.SetEntityVisibility(brep, Visibility > MiteVex.LaserTools.Core.Visibility.Hidden);
 			// The viewport is invalidated so the visibility change is redrawn at once.
 			m_TreeList?.Project?.Viewport?.Invalidate();
 		}

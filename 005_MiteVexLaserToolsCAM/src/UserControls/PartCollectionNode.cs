@@ -8,6 +8,8 @@ using MiteVex.LaserTools.CAM.Forms;
 
 namespace MiteVex.LaserTools.CAM.UserControls
 {
+	using Resources = MiteVex.LaserTools.Resources.Resources;
+
 	/// <summary>
 	/// CAM part collection tree node
 	/// </summary>

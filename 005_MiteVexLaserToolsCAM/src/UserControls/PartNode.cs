@@ -17,6 +17,8 @@ using MiteVex.LaserTools.Core.Entities;
 
 namespace MiteVex.LaserTools.CAM.UserControls
 {
+	using Resources = MiteVex.LaserTools.Resources.Resources;
+
 	/// <summary>
 	/// Describes a CAM module "Part" in the TreeList
 	/// </summary>

@@ -22,7 +22,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
             ImageIndex = 47;
             // Visibility is read per layer from the Part before the handler is attached, so
             // construction does not call SetLayerVisible.
-            Visibility = parent.GetLayerVisible(layerName) ? CheckState.Checked : CheckState.Unchecked;
+            Visibility = parent.GetLayerVisible(layerName) ? MiteVex.LaserTools.Core.Visibility.Visible : MiteVex.LaserTools.Core.Visibility.Hidden;
             VisibilityChanged += PartSketchCurvesLayerNode_VisibilityChanged;
         }
         #endregion
@@ -66,7 +66,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
         {
             // The layer is stored as visible for any state above Unchecked, including
             // Indeterminate.
-            Parent.SetLayerVisible(LayerName, Visibility > CheckState.Unchecked);
+            Parent.SetLayerVisible(LayerName, Visibility > MiteVex.LaserTools.Core.Visibility.Hidden);
             m_TreeList?.Project?.Viewport?.Invalidate();
         }
 

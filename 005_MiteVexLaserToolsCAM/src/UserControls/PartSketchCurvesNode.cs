@@ -22,7 +22,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
             ImageIndex = 44;
             // Visibility is set before the handler is attached, so loading the initial state does
             // not write back to the Part.
-            Visibility = Parent.ShowSketchCurves ? DevExpress.XtraTreeList.Nodes.CheckState.Checked : DevExpress.XtraTreeList.Nodes.CheckState.Unchecked;
+            Visibility = Parent.ShowSketchCurves ? MiteVex.LaserTools.Core.Visibility.Visible : MiteVex.LaserTools.Core.Visibility.Hidden;
             VisibilityChanged += PartSketchCurvesNode_VisibilityChanged;
         }
         #endregion
@@ -48,7 +48,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
         {
             // Checked and Indeterminate both count as visible, because only Unchecked sits at or
             // below the threshold.
-            Parent.ShowSketchCurves = Visibility > DevExpress.XtraTreeList.Nodes.CheckState.Unchecked;
+            Parent.ShowSketchCurves = Visibility > MiteVex.LaserTools.Core.Visibility.Hidden;
             m_TreeList?.Project?.Viewport?.Invalidate();
         }
 

@@ -64,7 +64,6 @@ namespace MiteVex.LaserTools.CAM.UserControls
         {
             this.Settings.Distance = m_DIDistance.Value;
             this.Settings.MaxAngleDelta = m_DIMaxAngleDelta.Value;
-            this.Settings.MaxChangeRate = m_DIMaxChangeRate.Value;
             this.Settings.Active = m_CBActive.Checked;
         }
 

@@ -929,6 +929,23 @@ namespace MiteVex.LaserTools.CAM.UserControls
                 e.Effect = DragDropEffects.None;
         }
 
+        private void m_ProjectTreeList_DragDrop(object sender, DragEventArgs e)
+        {
+            // The dragged operation lands right after the operation it was dropped on (see the
+            // DragDrop behaviour above), when both belong to the same setup.
+            var source = (m_DragNode as CAMFeatureNode)?.Feature as ACAMFeature;
+            var target = (m_DragNodeDestination as CAMFeatureNode)?.Feature as ACAMFeature;
+            if (source == null || target == null || source == target)
+                return;
+
+            var setup = source.GetAncestor<CAMSetup>();
+            if (setup == null || setup != target.GetAncestor<CAMSetup>())
+                return;
+
+            setup.Features.Remove(source);
+            setup.Features.InsertAt(source, setup.Features.IndexOf(target) + 1);
+        }
+
         private void m_ProjectTreeList_DragObjectDrop(object sender, DragObjectDropEventArgs e)
         {
 

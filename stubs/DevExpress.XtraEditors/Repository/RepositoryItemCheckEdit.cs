@@ -1,5 +1,6 @@
 // Stand-in for DevExpress's RepositoryItemCheckEdit: the caption and check-box placement of a CheckEdit.
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
@@ -19,6 +20,17 @@ namespace DevExpress.XtraEditors.Repository
             get { return m_GlyphAlignment; }
             set { m_GlyphAlignment = value; OnChanged(); }
         }
+
+        // A third, grayed state; the values the editor stores for checked, grayed and unchecked (true/null/false unless set).
+        public bool AllowGrayed { get; set; }
+
+        public object ValueChecked { get; set; } = true;
+
+        public object ValueGrayed { get; set; }
+
+        public object ValueUnchecked { get; set; } = false;
+
+        public CheckBoxOptions CheckBoxOptions { get; } = new CheckBoxOptions();
 
         public override Drawing.BaseEditPainter CreatePainter()
         {

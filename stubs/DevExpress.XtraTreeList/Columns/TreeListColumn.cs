@@ -30,6 +30,12 @@ namespace DevExpress.XtraTreeList.Columns
 
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
 
+        public DevExpress.XtraTreeList.Data.UnboundColumnType UnboundType { get; set; }
+
+        public string UnboundExpression { get; set; }
+
+        public TreeListColumnImageOptions ImageOptions { get; } = new TreeListColumnImageOptions();
+
         public int AbsoluteIndex
         {
             get { return TreeList == null ? -1 : TreeList.Columns.IndexOf(this); }

@@ -14,6 +14,8 @@ namespace DevExpress.XtraTreeList.Columns
         public bool AllowSize { get; set; } = true;
 
         public bool AllowMoveToCustomizationForm { get; set; } = true;
+
+        public bool ShowInCustomizationForm { get; set; } = true;
     }
 
     public class TreeListOptionsColumnFilter

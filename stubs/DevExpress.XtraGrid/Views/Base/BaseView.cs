@@ -15,6 +15,20 @@ namespace DevExpress.XtraGrid.Views.Base
             set { m_GridControl = value; m_GridControl?.ShowView(); }
         }
 
+        private int m_UpdateLocks;
+
+        // Changes between BeginUpdate and EndUpdate are shown once, at the last EndUpdate.
+        public virtual void BeginUpdate()
+        {
+            m_UpdateLocks++;
+        }
+
+        public virtual void EndUpdate()
+        {
+            if (m_UpdateLocks > 0 && --m_UpdateLocks == 0)
+                m_GridControl?.ShowView();
+        }
+
         public virtual void BeginInit()
         {
         }

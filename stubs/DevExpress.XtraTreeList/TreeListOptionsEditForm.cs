@@ -1,0 +1,34 @@
+// Stand-in for DevExpress's TreeList edit-form and filter options (kept).
+using DevExpress.Utils;
+
+namespace DevExpress.XtraTreeList
+{
+    public class TreeListOptionsEditForm
+    {
+        public DefaultBoolean ShowOnF2Key { get; set; }
+    }
+
+    public class TreeListOptionsFilter
+    {
+        public bool AllowFilterEditor { get; set; } = true;
+
+        public bool AllowMRUFilterList { get; set; } = true;
+    }
+
+    public enum TreeListEditingMode
+    {
+        Default,
+        Inplace,
+        EditForm
+    }
+
+    public enum TreeListEditorShowMode
+    {
+        Default,
+        MouseDown,
+        MouseUp,
+        Click,
+        MouseDownFocused,
+        DoubleClick
+    }
+}
