@@ -248,6 +248,12 @@ namespace MiteVex.LaserTools.Resources {
             }
         }
         
+        public static string sAutoUpdate {
+            get {
+                return ResourceManager.GetString("sAutoUpdate", resourceCulture);
+            }
+        }
+        
         public static string sAxisAccelerationModeDefault {
             get {
                 return ResourceManager.GetString("sAxisAccelerationModeDefault", resourceCulture);
@@ -398,6 +404,12 @@ namespace MiteVex.LaserTools.Resources {
             }
         }
         
+        public static string sCAMAddParametricTool {
+            get {
+                return ResourceManager.GetString("sCAMAddParametricTool", resourceCulture);
+            }
+        }
+        
         public static string sCAMAdjustAngles {
             get {
                 return ResourceManager.GetString("sCAMAdjustAngles", resourceCulture);
@@ -482,6 +494,12 @@ namespace MiteVex.LaserTools.Resources {
             }
         }
         
+        public static string sCAMCalculateToolpath {
+            get {
+                return ResourceManager.GetString("sCAMCalculateToolpath", resourceCulture);
+            }
+        }
+        
         public static string sCAMCircularPattern {
             get {
                 return ResourceManager.GetString("sCAMCircularPattern", resourceCulture);
@@ -515,6 +533,18 @@ namespace MiteVex.LaserTools.Resources {
         public static string sCAMCollsionResolutionAuto {
             get {
                 return ResourceManager.GetString("sCAMCollsionResolutionAuto", resourceCulture);
+            }
+        }
+        
+        public static string sCAMConfirmDeleteOperations {
+            get {
+                return ResourceManager.GetString("sCAMConfirmDeleteOperations", resourceCulture);
+            }
+        }
+        
+        public static string sCAMConfirmDeleteSetup {
+            get {
+                return ResourceManager.GetString("sCAMConfirmDeleteSetup", resourceCulture);
             }
         }
         
@@ -593,6 +623,12 @@ namespace MiteVex.LaserTools.Resources {
         public static string sCAMEdge {
             get {
                 return ResourceManager.GetString("sCAMEdge", resourceCulture);
+            }
+        }
+        
+        public static string sCAMEditAndCompare {
+            get {
+                return ResourceManager.GetString("sCAMEditAndCompare", resourceCulture);
             }
         }
         
@@ -1316,6 +1352,12 @@ namespace MiteVex.LaserTools.Resources {
             }
         }
         
+        public static string sCAMOperationsParameterEdit {
+            get {
+                return ResourceManager.GetString("sCAMOperationsParameterEdit", resourceCulture);
+            }
+        }
+        
         public static string sCAMOrigin {
             get {
                 return ResourceManager.GetString("sCAMOrigin", resourceCulture);
@@ -1577,6 +1619,18 @@ namespace MiteVex.LaserTools.Resources {
         public static string sCAMSetValue2Axis {
             get {
                 return ResourceManager.GetString("sCAMSetValue2Axis", resourceCulture);
+            }
+        }
+        
+        public static string sCAMShowConstructionCurves {
+            get {
+                return ResourceManager.GetString("sCAMShowConstructionCurves", resourceCulture);
+            }
+        }
+        
+        public static string sCAMShowSketchPoints {
+            get {
+                return ResourceManager.GetString("sCAMShowSketchPoints", resourceCulture);
             }
         }
         
@@ -1952,6 +2006,36 @@ namespace MiteVex.LaserTools.Resources {
             }
         }
         
+        public static string sEdgeDisplay {
+            get {
+                return ResourceManager.GetString("sEdgeDisplay", resourceCulture);
+            }
+        }
+        
+        public static string sEdgeDisplayAll {
+            get {
+                return ResourceManager.GetString("sEdgeDisplayAll", resourceCulture);
+            }
+        }
+        
+        public static string sEdgeDisplayNone {
+            get {
+                return ResourceManager.GetString("sEdgeDisplayNone", resourceCulture);
+            }
+        }
+        
+        public static string sEdgeDisplaySharpOnly {
+            get {
+                return ResourceManager.GetString("sEdgeDisplaySharpOnly", resourceCulture);
+            }
+        }
+        
+        public static string sEdit {
+            get {
+                return ResourceManager.GetString("sEdit", resourceCulture);
+            }
+        }
+        
         public static string sEditObjectProperties {
             get {
                 return ResourceManager.GetString("sEditObjectProperties", resourceCulture);
@@ -2318,6 +2402,12 @@ namespace MiteVex.LaserTools.Resources {
             }
         }
         
+        public static string sExport {
+            get {
+                return ResourceManager.GetString("sExport", resourceCulture);
+            }
+        }
+        
         public static string sExtendFace {
             get {
                 return ResourceManager.GetString("sExtendFace", resourceCulture);
@@ -2375,6 +2465,12 @@ namespace MiteVex.LaserTools.Resources {
         public static string sFileAlreadyExistsChooseDifferentName {
             get {
                 return ResourceManager.GetString("sFileAlreadyExistsChooseDifferentName", resourceCulture);
+            }
+        }
+        
+        public static string sFileInfo {
+            get {
+                return ResourceManager.GetString("sFileInfo", resourceCulture);
             }
         }
         
@@ -2894,6 +2990,108 @@ namespace MiteVex.LaserTools.Resources {
             }
         }
         
+        public static string sMultiOpEditAll {
+            get {
+                return ResourceManager.GetString("sMultiOpEditAll", resourceCulture);
+            }
+        }
+        
+        public static string sMultiOpEditAllHint {
+            get {
+                return ResourceManager.GetString("sMultiOpEditAllHint", resourceCulture);
+            }
+        }
+        
+        public static string sMultiOpEditApply {
+            get {
+                return ResourceManager.GetString("sMultiOpEditApply", resourceCulture);
+            }
+        }
+        
+        public static string sMultiOpEditApplyErrors {
+            get {
+                return ResourceManager.GetString("sMultiOpEditApplyErrors", resourceCulture);
+            }
+        }
+        
+        public static string sMultiOpEditBaseUnitsHint {
+            get {
+                return ResourceManager.GetString("sMultiOpEditBaseUnitsHint", resourceCulture);
+            }
+        }
+        
+        public static string sMultiOpEditDiffers {
+            get {
+                return ResourceManager.GetString("sMultiOpEditDiffers", resourceCulture);
+            }
+        }
+        
+        public static string sMultiOpEditFilter {
+            get {
+                return ResourceManager.GetString("sMultiOpEditFilter", resourceCulture);
+            }
+        }
+        
+        public static string sMultiOpEditFormula {
+            get {
+                return ResourceManager.GetString("sMultiOpEditFormula", resourceCulture);
+            }
+        }
+        
+        public static string sMultiOpEditFormulaError {
+            get {
+                return ResourceManager.GetString("sMultiOpEditFormulaError", resourceCulture);
+            }
+        }
+        
+        public static string sMultiOpEditFormulaHint {
+            get {
+                return ResourceManager.GetString("sMultiOpEditFormulaHint", resourceCulture);
+            }
+        }
+        
+        public static string sMultiOpEditNoNumericCells {
+            get {
+                return ResourceManager.GetString("sMultiOpEditNoNumericCells", resourceCulture);
+            }
+        }
+        
+        public static string sMultiOpEditNoOperations {
+            get {
+                return ResourceManager.GetString("sMultiOpEditNoOperations", resourceCulture);
+            }
+        }
+        
+        public static string sMultiOpEditNothingApplied {
+            get {
+                return ResourceManager.GetString("sMultiOpEditNothingApplied", resourceCulture);
+            }
+        }
+        
+        public static string sMultiOpEditOnlyCommon {
+            get {
+                return ResourceManager.GetString("sMultiOpEditOnlyCommon", resourceCulture);
+            }
+        }
+        
+        public static string sMultiOpEditOnlyDiffering {
+            get {
+                return ResourceManager.GetString("sMultiOpEditOnlyDiffering", resourceCulture);
+            }
+        }
+        
+        public static string sMultiOpEditTitle {
+            get {
+                return ResourceManager.GetString("sMultiOpEditTitle", resourceCulture);
+            }
+        }
+        
+        public static string sMultiOpEditType {
+            get {
+                return ResourceManager.GetString("sMultiOpEditType", resourceCulture);
+            }
+        }
+        
         public static string sName {
             get {
                 return ResourceManager.GetString("sName", resourceCulture);
@@ -3083,6 +3281,18 @@ namespace MiteVex.LaserTools.Resources {
         public static string sOffsetFace {
             get {
                 return ResourceManager.GetString("sOffsetFace", resourceCulture);
+            }
+        }
+        
+        public static string sOK {
+            get {
+                return ResourceManager.GetString("sOK", resourceCulture);
+            }
+        }
+        
+        public static string sOpenInExplorer {
+            get {
+                return ResourceManager.GetString("sOpenInExplorer", resourceCulture);
             }
         }
         
@@ -4289,6 +4499,12 @@ namespace MiteVex.LaserTools.Resources {
         public static string sTeachPositions {
             get {
                 return ResourceManager.GetString("sTeachPositions", resourceCulture);
+            }
+        }
+        
+        public static string sTechnologySlot_InactiveSuffix {
+            get {
+                return ResourceManager.GetString("sTechnologySlot_InactiveSuffix", resourceCulture);
             }
         }
         

@@ -82,15 +82,62 @@ namespace DevExpress.XtraGrid
                     };
                     if (column.DisplayFormat.FormatType != FormatType.None)
                         gridColumn.DefaultCellStyle.Format = column.DisplayFormat.FormatString;
+                    if (column.AppearanceCell.Options.UseBackColor)
+                        gridColumn.DefaultCellStyle.BackColor = column.AppearanceCell.BackColor;
+                    gridColumn.ToolTipText = column.ToolTip;
                     Columns.Add(gridColumn);
                 }
             }
             if (gridView != null)
             {
                 MultiSelect = gridView.OptionsSelection.MultiSelect;
+                SelectionMode = gridView.OptionsSelection.MultiSelectMode == GridMultiSelectMode.CellSelect
+                    ? DataGridViewSelectionMode.CellSelect
+                    : DataGridViewSelectionMode.FullRowSelect;
                 RowHeadersVisible = gridView.OptionsView.ShowIndicator;
                 AllowUserToAddRows = gridView.OptionsBehavior.AllowAddRows == DefaultBoolean.True;
                 AllowUserToDeleteRows = gridView.OptionsBehavior.AllowDeleteRows == DefaultBoolean.True;
+            }
+        }
+
+        // ShowingEditor may keep a cell closed.
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            base.OnCellBeginEdit(e);
+            if (!e.Cancel && m_MainView is ColumnView view && e.RowIndex >= 0 && e.ColumnIndex >= 0
+                && view.OnShowingEditor(e.RowIndex, Columns[e.ColumnIndex].DataPropertyName))
+                e.Cancel = true;
+        }
+
+        // RowCellStyle handlers set the look of each cell as it is painted.
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            base.OnCellFormatting(e);
+            if (m_MainView is GridView view && e.RowIndex >= 0 && e.ColumnIndex >= 0)
+            {
+                var appearance = new AppearanceObject { BackColor = e.CellStyle.BackColor, ForeColor = e.CellStyle.ForeColor, Font = e.CellStyle.Font };
+                view.OnRowCellStyle(e.RowIndex, Columns[e.ColumnIndex].DataPropertyName, appearance);
+                e.CellStyle.BackColor = appearance.BackColor;
+                e.CellStyle.ForeColor = appearance.ForeColor;
+                if (appearance.Font != null)
+                    e.CellStyle.Font = appearance.Font;
+            }
+        }
+
+        // Rows a CustomRowFilter handler hides are not shown.
+        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+        {
+            base.OnDataBindingComplete(e);
+            if (!(m_MainView is ColumnView view))
+                return;
+            foreach (DataGridViewRow row in Rows)
+            {
+                if (row.IsNewRow || !view.IsRowFilteredOut(row.Index))
+                    continue;
+                // The current row cannot be hidden: the focus leaves it first.
+                if (CurrentCell != null && CurrentCell.RowIndex == row.Index)
+                    CurrentCell = null;
+                row.Visible = false;
             }
         }
 

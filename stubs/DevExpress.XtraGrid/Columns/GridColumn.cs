@@ -32,6 +32,16 @@ namespace DevExpress.XtraGrid.Columns
 
         public OptionsColumnEditForm OptionsEditForm { get; } = new OptionsColumnEditForm();
 
+        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
+
+        // The look of the column's cells (the back and fore colours are used where Options say so).
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+
+        // Shown over the column's header.
+        public string ToolTip { get; set; }
+
+        public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
+
         public string Caption
         {
             get { return m_Caption ?? FieldName; }
@@ -79,6 +89,13 @@ namespace DevExpress.XtraGrid.Columns
         public bool ShowInExpressionEditor { get; set; } = true;
 
         public bool ShowInCustomizationForm { get; set; } = true;
+    }
+
+    public class OptionsColumnFilter
+    {
+        public bool AllowFilter { get; set; } = true;
+
+        public bool AllowAutoFilter { get; set; } = true;
     }
 
     public class OptionsColumnEditForm

@@ -1,6 +1,8 @@
 // Stand-in for DevExpress's ColumnView: a view with columns over the grid's rows; a row handle is the row's index in the grid
 // (rows are not grouped or reordered here), focus and selection are the grid's current row and selected rows.
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
@@ -23,6 +25,110 @@ namespace DevExpress.XtraGrid.Views.Base
         public event CellValueChangedEventHandler CellValueChanged;
 
         public event RowObjectEventHandler RowUpdated;
+
+        // Asks whether a data row is shown (raised for each row when the grid shows its data).
+        public event RowFilterEventHandler CustomRowFilter;
+
+        // Raised before a cell's editor opens; Cancel keeps the cell closed.
+        public event CancelEventHandler ShowingEditor;
+
+        // The control editing the focused cell, null when no cell is being edited.
+        public Control ActiveEditor
+        {
+            get { return GridControl?.EditingControl; }
+        }
+
+        // The shown columns, in their order.
+        public List<GridColumn> VisibleColumns
+        {
+            get { return Columns.Where(c => c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToList(); }
+        }
+
+        // A column for each field of the data source's rows.
+        public void PopulateColumns()
+        {
+            object source = GridControl?.DataSource;
+            if (source == null)
+                return;
+            foreach (PropertyDescriptor property in ListBindingHelper.GetListItemProperties(source, GridControl.DataMember, null))
+            {
+                if (Columns[property.Name] == null)
+                    Columns.AddVisible(property.Name);
+            }
+        }
+
+        public object GetRowCellValue(int rowHandle, GridColumn column)
+        {
+            object row = GetRow(rowHandle);
+            if (row == null || column == null)
+                return null;
+            return TypeDescriptor.GetProperties(row).Find(column.FieldName, true)?.GetValue(row);
+        }
+
+        public object GetRowCellValue(int rowHandle, string fieldName)
+        {
+            return GetRowCellValue(rowHandle, Columns[fieldName] ?? new GridColumn { FieldName = fieldName });
+        }
+
+        // Writes the value to the row's field and raises CellValueChanged.
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            object row = GetRow(rowHandle);
+            PropertyDescriptor property = row == null || column == null ? null : TypeDescriptor.GetProperties(row).Find(column.FieldName, true);
+            if (property == null)
+                return;
+            property.SetValue(row, value);
+            GridControl.InvalidateRow(rowHandle);
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+        }
+
+        // Commits the value being typed into the focused cell.
+        public void PostEditor()
+        {
+            GridControl?.EndEdit();
+        }
+
+        public void UpdateCurrentRow()
+        {
+            if (GridControl?.DataSource != null && GridControl.BindingContext != null)
+                (GridControl.BindingContext[GridControl.DataSource, GridControl.DataMember] as CurrencyManager)?.EndCurrentEdit();
+        }
+
+        public void RefreshRowCell(int rowHandle, GridColumn column)
+        {
+            DataGridViewColumn gridColumn = GridControl?.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.DataPropertyName == column?.FieldName);
+            if (gridColumn != null && IsDataRow(rowHandle))
+                GridControl.InvalidateCell(gridColumn.Index, rowHandle);
+        }
+
+        public GridCell[] GetSelectedCells()
+        {
+            if (GridControl == null)
+                return new GridCell[0];
+            return GridControl.SelectedCells.Cast<DataGridViewCell>()
+                .Where(c => IsDataRow(c.RowIndex))
+                .OrderBy(c => c.RowIndex).ThenBy(c => c.ColumnIndex)
+                .Select(c => new GridCell(c.RowIndex, Columns[GridControl.Columns[c.ColumnIndex].DataPropertyName]))
+                .ToArray();
+        }
+
+        // True when a handler hides the row.
+        internal bool IsRowFilteredOut(int rowIndex)
+        {
+            if (CustomRowFilter == null)
+                return false;
+            var args = new RowFilterEventArgs(rowIndex);
+            CustomRowFilter(this, args);
+            return args.Handled && !args.Visible;
+        }
+
+        // True when a handler keeps the cell's editor closed.
+        internal virtual bool OnShowingEditor(int rowIndex, string fieldName)
+        {
+            var args = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, args);
+            return args.Cancel;
+        }
 
         public GridColumnCollection Columns { get; }
 

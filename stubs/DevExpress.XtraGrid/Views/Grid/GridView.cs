@@ -3,6 +3,7 @@
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid.Views.Grid
@@ -31,6 +32,26 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public event RowDeletingEventHandler RowDeleting;
 
+        // Asks for the editor of a cell about to be edited (the stand-in's cells are edited as text).
+        public event CustomRowCellEditEventHandler CustomRowCellEdit;
+
+        // Asks for the look of each cell as it is painted.
+        public event RowCellStyleEventHandler RowCellStyle;
+
+        internal override bool OnShowingEditor(int rowIndex, string fieldName)
+        {
+            if (base.OnShowingEditor(rowIndex, fieldName))
+                return true;
+            GridColumn column = Columns[fieldName];
+            CustomRowCellEdit?.Invoke(this, new CustomRowCellEditEventArgs(rowIndex, column, column?.ColumnEdit));
+            return false;
+        }
+
+        internal void OnRowCellStyle(int rowIndex, string fieldName, AppearanceObject appearance)
+        {
+            RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(rowIndex, Columns[fieldName], appearance));
+        }
+
         internal void OnRowCellClick(MouseEventArgs mouse, int rowIndex, string fieldName)
         {
             RowCellClick?.Invoke(this, new RowCellClickEventArgs(mouse, rowIndex, Columns[fieldName]));
@@ -58,6 +79,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowIndicator { get; set; } = true;
 
         public bool ColumnAutoWidth { get; set; } = true;
+
+        public bool ShowAutoFilterRow { get; set; }
     }
 
     public class GridOptionsBehavior
@@ -88,6 +111,9 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsSelection
     {
         public bool MultiSelect { get; set; }
+
+        // Whether whole rows or single cells are selected.
+        public GridMultiSelectMode MultiSelectMode { get; set; }
 
         public bool EnableAppearanceFocusedCell { get; set; } = true;
 
@@ -135,5 +161,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowFindButton { get; set; } = true;
 
         public bool ShowSearchNavButtons { get; set; } = true;
+    }
+
+    public enum GridMultiSelectMode
+    {
+        RowSelect,
+        CellSelect,
+        CheckBoxRowSelect
     }
 }
