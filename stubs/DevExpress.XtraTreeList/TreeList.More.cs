@@ -1,5 +1,5 @@
 // Stand-in for DevExpress's TreeList (more members): appending nodes under a parent given by id or with a tag, finding nodes, selecting
-// one node, the remaining option groups (kept; ShowCheckBoxes and ShowButtons shown by the TreeView) and the image lists (kept).
+// one node, the find panel options (kept).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,20 +11,7 @@ namespace DevExpress.XtraTreeList
 {
     public partial class TreeList
     {
-        public TreeListOptionsFilter OptionsFilter { get; } = new TreeListOptionsFilter();
         public TreeListOptionsFind OptionsFind { get; } = new TreeListOptionsFind();
-        public TreeListOptionsEditForm OptionsEditForm { get; } = new TreeListOptionsEditForm();
-        public TreeListOptionsDragAndDrop OptionsDragAndDrop { get; } = new TreeListOptionsDragAndDrop();
-        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-
-        /// <summary>The field of a bound record that holds its child records (kept).</summary>
-        public string ChildListFieldName { get; set; }
-        public object ColumnsImageList { get; set; }
-        public object SelectImageList { get; set; }
-        public DefaultBoolean UseDirectXPaint { get; set; }
-
-        /// <summary>Every node of the tree, depth first.</summary>
-        public TreeListNodesIterator NodesIterator => new TreeListNodesIterator(this);
 
         /// <summary>Appends a node under the parent and gives it the tag.</summary>
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode, object tag)
@@ -78,41 +65,6 @@ namespace DevExpress.XtraTreeList
         {
             Refresh();
         }
-
-        public void InvalidateNode(TreeListNode node)
-        {
-            Invalidate();
-        }
-    }
-
-    /// <summary>Walks all nodes of a tree list.</summary>
-    public class TreeListNodesIterator
-    {
-        private readonly TreeList m_TreeList;
-
-        public TreeListNodesIterator(TreeList treeList)
-        {
-            m_TreeList = treeList;
-        }
-
-        public IEnumerable<TreeListNode> All => Walk(m_TreeList.Nodes);
-
-        private static IEnumerable<TreeListNode> Walk(TreeListNodes nodes)
-        {
-            foreach (TreeListNode node in nodes.ToList())
-            {
-                yield return node;
-                foreach (TreeListNode child in Walk(node.Nodes))
-                    yield return child;
-            }
-        }
-    }
-
-    public class TreeListOptionsFilter
-    {
-        public DefaultBoolean AllowAutoFilterConditionChange { get; set; }
-        public bool AllowFilterEditor { get; set; } = true;
-        public bool AllowMRUFilterList { get; set; } = true;
     }
 
     public class TreeListOptionsFind
@@ -126,21 +78,6 @@ namespace DevExpress.XtraTreeList
         public bool ShowFindButton { get; set; } = true;
         public bool ShowSearchNavButtons { get; set; } = true;
     }
-
-    public class TreeListOptionsEditForm
-    {
-        public DefaultBoolean ShowOnF2Key { get; set; }
-    }
-
-    public class TreeListOptionsDragAndDrop
-    {
-        public bool ExpandNodeOnDrag { get; set; } = true;
-        public bool InsertNodesInSelectionOrder { get; set; } = true;
-    }
-
-    public enum TreeListEditingMode { Default, Inplace, EditForm }
-
-    public enum TreeListEditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
 
     public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
 

@@ -24,13 +24,13 @@ namespace DevExpress.XtraTreeList
 
         public bool AllowExpandOnDblClick { get; set; } = true;
 
-        public bool AllowRecursiveNodeChecking { get; set; }
-
-        public bool EnableFiltering { get; set; }
-
         public TreeListEditingMode EditingMode { get; set; }
 
         public TreeListEditorShowMode EditorShowMode { get; set; }
+
+        public bool AllowRecursiveNodeChecking { get; set; }
+
+        public bool EnableFiltering { get; set; }
     }
 
     public class TreeListOptionsMenu

@@ -1,5 +1,6 @@
 // Stand-in for DevExpress's RepositoryItemCheckEdit: the caption and check-box placement of a CheckEdit.
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
@@ -20,15 +21,16 @@ namespace DevExpress.XtraEditors.Repository
             set { m_GlyphAlignment = value; OnChanged(); }
         }
 
-        /// <summary>Whether the check box has a third, grayed state.</summary>
+        // A third, grayed state; the values the editor stores for checked, grayed and unchecked (true/null/false unless set).
         public bool AllowGrayed { get; set; }
 
-        public Controls.CheckBoxOptions CheckBoxOptions { get; } = new Controls.CheckBoxOptions();
-
-        /// <summary>The edit values the checked, grayed and unchecked states stand for.</summary>
         public object ValueChecked { get; set; } = true;
+
         public object ValueGrayed { get; set; }
+
         public object ValueUnchecked { get; set; } = false;
+
+        public CheckBoxOptions CheckBoxOptions { get; } = new CheckBoxOptions();
 
         public override Drawing.BaseEditPainter CreatePainter()
         {

@@ -26,14 +26,21 @@ namespace DevExpress.XtraGrid.Columns
 
         public RepositoryItem ColumnEdit { get; set; }
 
-        /// <summary>The look of the column's cells (kept).</summary>
-        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
 
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
 
         public OptionsColumnEditForm OptionsEditForm { get; } = new OptionsColumnEditForm();
+
+        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
+
+        // The look of the column's cells (the back and fore colours are used where Options say so).
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+
+        // Shown over the column's header.
+        public string ToolTip { get; set; }
+
+        public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
 
         public string Caption
         {
@@ -82,6 +89,13 @@ namespace DevExpress.XtraGrid.Columns
         public bool ShowInExpressionEditor { get; set; } = true;
 
         public bool ShowInCustomizationForm { get; set; } = true;
+    }
+
+    public class OptionsColumnFilter
+    {
+        public bool AllowFilter { get; set; } = true;
+
+        public bool AllowAutoFilter { get; set; } = true;
     }
 
     public class OptionsColumnEditForm

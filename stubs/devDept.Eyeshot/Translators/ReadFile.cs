@@ -44,6 +44,9 @@ namespace devDept.Eyeshot.Translators
             m_Content = content;
         }
 
+        /// <summary>The stream the document is read from.</summary>
+        public Stream Stream => m_Stream;
+
         /// <summary>The PNG bytes of the thumbnail saved with the document.</summary>
         public byte[] GetThumbnail()
         {
@@ -51,7 +54,8 @@ namespace devDept.Eyeshot.Translators
             return DocumentFile.ReadThumbnail(new BinaryReader(m_Stream, System.Text.Encoding.UTF8, true));
         }
 
-        public override void DoWork(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
+        /// <summary>Reads the document. Readers deriving from this one may override either DoWork form and call the base one.</summary>
+        public override void DoWork(IProgress<ProgressChangedEventArgs> progress, System.Threading.CancellationToken cancellationToken)
         {
             GetThumbnail();
             DocumentFile.ReadContent(m_Stream, Serializer, out var entities, out var blocks, out var materials);
@@ -68,6 +72,16 @@ namespace devDept.Eyeshot.Translators
         {
             if (!m_LeaveOpen) m_Stream.Dispose();
         }
+
+        /// <summary>Opens what was read in the design: its entities replace the design's, its root block the design's root block.</summary>
+        public void OpenTo(Workspace design, object unused = null)
+        {
+            design.Entities.Clear();
+            AddTo(design, true, unused);
+        }
+
+        /// <summary>Appends what was read to the design, keeping the design's root block.</summary>
+        public void AppendTo(Workspace design, object unused = null) => AddTo(design, false, unused);
 
         /// <summary>Adds what was read to a document: the blocks (the root block replaced only when asked) and the entities.</summary>
         public void AddTo(Workspace design, bool replaceRootBlock = false, object unused = null)

@@ -16,6 +16,9 @@ namespace devDept.Eyeshot.Translators
         protected readonly EntityList entities;
         protected readonly BlockKeyedCollection blocks;
 
+        /// <summary>The file written (null when writing to a stream).</summary>
+        public string FileName => m_FileName;
+
         public WriteFile(WriteFileParams writeFileParams, string fileName, FileSerializer serializer = null)
         {
             m_Params = writeFileParams;
@@ -34,7 +37,8 @@ namespace devDept.Eyeshot.Translators
             blocks = writeFileParams.Document.Blocks;
         }
 
-        public override void DoWork(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
+        /// <summary>Writes the document. Writers deriving from this one may override either DoWork form and call the base one.</summary>
+        public override void DoWork(System.IProgress<ProgressChangedEventArgs> progress, System.Threading.CancellationToken cancellationToken)
         {
             if (m_Stream != null)
             {
