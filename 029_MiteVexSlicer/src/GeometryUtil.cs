@@ -707,7 +707,7 @@ namespace MiteVex.Slicer
             return points;
         }
 
-        public static PolyLine2d ConvertToPolyLine(LinearPath lp)
+        public static PolyLine2d ConvertToPolyLine(this LinearPath lp)
         {
             var count = lp.Vertices.Length;
             // A trailing vertex within 0.001 of the first is dropped only for paths not flagged
@@ -733,7 +733,7 @@ namespace MiteVex.Slicer
         }
 
 
-        public static PolyLine2d ConvertToPolyLine(Polygon2d poly, double z = 0)
+        public static PolyLine2d ConvertToPolyLine(this Polygon2d poly, double z = 0)
         {
             var p = new PolyLine2d(poly.ToArray());
             // The first vertex is repeated so the polyline traces the closing edge too.
@@ -741,7 +741,7 @@ namespace MiteVex.Slicer
             return p;
         }
 
-        public static LinearPath ConvertToLinearPath(Polygon2d poly, double z = 0)
+        public static LinearPath ConvertToLinearPath(this Polygon2d poly, double z = 0)
         {
             var vertices = poly.Vertices.Select(v => new Point3D(v.x, v.y, z)).ToList();
             // Explicitly closed, because LinearPath has no implicit closing edge.
@@ -749,7 +749,7 @@ namespace MiteVex.Slicer
             return new LinearPath(vertices.ToArray());
         }
 
-        public static LinearPath ConvertToLinearPath(PolyLine2d poly, double z = 0)
+        public static LinearPath ConvertToLinearPath(this PolyLine2d poly, double z = 0)
         {
             return new LinearPath(poly.Vertices.Select(v => new Point3D(v.x, v.y, z)).ToList().ToArray());
         }
@@ -843,7 +843,7 @@ namespace MiteVex.Slicer
         /// Same conversion as ConvertToPolygon(lp), then reversed so that IsClockwise equals
         /// shouldBeCW.
         /// </summary>
-        public static Polygon2d ConvertToPolygon(LinearPath lp, bool shouldBeCW)
+        public static Polygon2d ConvertToPolygon(this LinearPath lp, bool shouldBeCW)
         {
             var count = lp.Vertices.Length;
             // A closing vertex within 0.001 of the first is dropped because Polygon2d closes
@@ -868,7 +868,7 @@ namespace MiteVex.Slicer
             return poly;
         }
 
-        public static Polygon2d ConvertToPolygon(LinearPath lp)
+        public static Polygon2d ConvertToPolygon(this LinearPath lp)
         {
             var count = lp.Vertices.Length;
             if (lp.Vertices.Last().DistanceTo(lp.Vertices.First()) < 0.001)

@@ -12,6 +12,10 @@ namespace devDept.Geometry
 
         public virtual object Clone() => MemberwiseClone();
 
+        static int s_LastTranslationID;
+        /// <summary>Identifies the surface across copies: each new surface gets its own, a clone keeps it.</summary>
+        public int TranslationID { get; set; } = System.Threading.Interlocked.Increment(ref s_LastTranslationID);
+
         /// <summary>Unit normal at (u, v): the cross product of the two parameter derivatives (central differences).</summary>
         public virtual Vector3D Normal(double u, double v)
         {

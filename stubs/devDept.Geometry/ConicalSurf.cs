@@ -16,7 +16,7 @@ namespace devDept.Geometry
             return Plane.Origin + Plane.AxisX * (r * Math.Cos(u)) + Plane.AxisY * (r * Math.Sin(u)) + Plane.AxisZ * v;
         }
         public override void TransformBy(Transformation t) => Plane.TransformBy(t);
-        public override object Clone() => new ConicalSurf((Plane)Plane.Clone(), Radius, HalfAngle);
+        public override object Clone() => new ConicalSurf((Plane)Plane.Clone(), Radius, HalfAngle) { TranslationID = TranslationID };
         public override void Project(Point3D p, out double u, out double v)
         {
             var d = p - Plane.Origin;

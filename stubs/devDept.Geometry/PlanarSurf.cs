@@ -18,7 +18,7 @@ namespace devDept.Geometry
 
         public override void TransformBy(Transformation t) => Plane.TransformBy(t);
 
-        public override object Clone() => new PlanarSurf((Plane)Plane.Clone());
+        public override object Clone() => new PlanarSurf((Plane)Plane.Clone()) { TranslationID = TranslationID };
 
         /// <summary>How the plane is given.</summary>
         public enum Types { PlaneThruPointWithNormal, PlaneThruThreePoints }

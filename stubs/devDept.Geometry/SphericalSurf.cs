@@ -16,7 +16,7 @@ namespace devDept.Geometry
 
         public override void TransformBy(Transformation t) => Plane.TransformBy(t);
 
-        public override object Clone() => new SphericalSurf((Plane)Plane.Clone(), Radius);
+        public override object Clone() => new SphericalSurf((Plane)Plane.Clone(), Radius) { TranslationID = TranslationID };
 
         public override Vector3D Normal(double u, double v) => Plane.AxisX * (Math.Cos(v) * Math.Cos(u)) + Plane.AxisY * (Math.Cos(v) * Math.Sin(u)) + Plane.AxisZ * Math.Sin(v);
         public override void Project(Point3D p, out double u, out double v)

@@ -20,7 +20,7 @@ namespace devDept.Geometry
 
         public override void TransformBy(Transformation t) => Plane.TransformBy(t);
 
-        public override object Clone() => new ToroidalSurf((Plane)Plane.Clone(), MajorRadius, MinorRadius);
+        public override object Clone() => new ToroidalSurf((Plane)Plane.Clone(), MajorRadius, MinorRadius) { TranslationID = TranslationID };
 
         public override void Project(Point3D p, out double u, out double v)
         {

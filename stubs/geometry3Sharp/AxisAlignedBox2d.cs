@@ -29,6 +29,8 @@ namespace g3
 		}
 
 		public bool Contains(Vector2d v) => v.x >= Min.x && v.x <= Max.x && v.y >= Min.y && v.y <= Max.y;
+		public bool Contains(AxisAlignedBox2d b) => Contains(b.Min) && Contains(b.Max);
+		public double DiagonalLength => (Max - Min).Length;
 		public bool Intersects(AxisAlignedBox2d b) => !(b.Max.x < Min.x || b.Min.x > Max.x || b.Max.y < Min.y || b.Min.y > Max.y);
 	}
 }

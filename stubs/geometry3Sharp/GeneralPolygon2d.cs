@@ -19,6 +19,9 @@ namespace g3
 			foreach (var h in copy.holes) holes.Add(new Polygon2d(h));
 		}
 
+		/// <summary>A deep copy (its own outer loop and holes).</summary>
+		public GeneralPolygon2d Duplicate() => new GeneralPolygon2d(this);
+
 		public Polygon2d Outer
 		{
 			get { return outer; }

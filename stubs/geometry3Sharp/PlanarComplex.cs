@@ -7,8 +7,26 @@ namespace g3
 	public class PlanarComplex
 	{
 		readonly List<Polygon2d> loops = new List<Polygon2d>();
+		readonly List<Element> elements = new List<Element>();
 
-		public void Add(Polygon2d poly) { loops.Add(new Polygon2d(poly)); }
+		/// <summary>One loop of the complex; source is the curve it was added as.</summary>
+		public class Element
+		{
+			public object source;
+		}
+
+		/// <summary>An outer loop and its holes, as the elements they came from.</summary>
+		public class GeneralSolid
+		{
+			public Element Outer;
+			public List<Element> Holes = new List<Element>();
+		}
+
+		public void Add(Polygon2d poly)
+		{
+			loops.Add(new Polygon2d(poly));
+			elements.Add(new Element { source = new Polygon2DCurve { Polygon = poly } });
+		}
 
 		public class FindSolidsOptions
 		{
@@ -24,6 +42,8 @@ namespace g3
 		public class SolidRegionInfo
 		{
 			public List<GeneralPolygon2d> Polygons = new List<GeneralPolygon2d>();
+			/// <summary>For each of Polygons, the elements its loops came from.</summary>
+			public List<GeneralSolid> PolygonsSources = new List<GeneralSolid>();
 
 			public double Area => Polygons.Sum(p => p.Area);
 		}
@@ -34,7 +54,10 @@ namespace g3
 		/// </summary>
 		public SolidRegionInfo FindSolidRegions(FindSolidsOptions options)
 		{
-			var polys = loops.Select(l => new Polygon2d(l)).Where(p => p.VertexCount >= 3).ToList();
+			var polys = loops.Select(l => new Polygon2d(l)).ToList();
+			var sourceOf = new Dictionary<Polygon2d, Element>();
+			for (int k = 0; k < polys.Count; k++) sourceOf[polys[k]] = elements[k];
+			polys = polys.Where(p => p.VertexCount >= 3).ToList();
 			if (options.SimplifyDeviationTolerance > 0)
 				polys.ForEach(p => p.Simplify(options.SimplifyDeviationTolerance * options.SimplifyDeviationTolerance, options.SimplifyDeviationTolerance, true));
 			polys = polys.Where(p => p.Area > MathUtil.ZeroTolerance).OrderByDescending(p => p.Area).ToList();
@@ -59,6 +82,7 @@ namespace g3
 
 			var info = new SolidRegionInfo();
 			var solidOf = new Dictionary<int, GeneralPolygon2d>();
+			var sourcesOf = new Dictionary<int, GeneralSolid>();
 			for (int i = 0; i < n; i++)
 			{
 				var p = polys[i];
@@ -68,6 +92,8 @@ namespace g3
 					var gp = new GeneralPolygon2d(p);
 					solidOf[i] = gp;
 					info.Polygons.Add(gp);
+					sourcesOf[i] = new GeneralSolid { Outer = sourceOf[polys[i]] };
+					info.PolygonsSources.Add(sourcesOf[i]);
 				}
 			}
 			for (int i = 0; i < n; i++)
@@ -77,6 +103,7 @@ namespace g3
 					var h = polys[i];
 					if (!h.IsClockwise) h.Reverse();
 					gp.AddHole(h, false, false);
+					sourcesOf[parent[i]].Holes.Add(sourceOf[polys[i]]);
 				}
 			}
 			return info;

@@ -68,6 +68,7 @@ namespace g3
 
 		public double ArcLength => Perimeter;
 
+		public AxisAlignedBox2d GetBounds() => Bounds;
 		public AxisAlignedBox2d Bounds
 		{
 			get

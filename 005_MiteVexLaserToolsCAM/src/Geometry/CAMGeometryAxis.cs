@@ -182,7 +182,7 @@ namespace MiteVex.LaserTools.CAM.Geometry
             // FaceIndices is optional in saved data; when absent, Faces stays unset.
             if (elmt.Attribute("FaceIndices") != null)
             {
-                List<int> indices = Util.StringToIntList(elmt.Attribute("FaceIndices")?.Value);
+                List<int> indices = Core.Serialization.Util.StringToIntList(elmt.Attribute("FaceIndices")?.Value);
                 Faces = indices.ConvertAll(fi => Body.Faces[fi]);
             }
             m_Reversed = elmt.Attribute("Reversed").AsBool();

@@ -109,7 +109,7 @@ namespace MiteVex.LaserTools.CAM.Geometry
                     this.m_AlignmentFace = null;
                 }
                 List<int> faceIndices =
-                    Util.StringToIntList(elmt.Attribute("FaceIndices")?.Value);
+                    Core.Serialization.Util.StringToIntList(elmt.Attribute("FaceIndices")?.Value);
                 this.Faces = faceIndices.ConvertAll(fi => this.Body.Faces[fi]);
                 this.BisectingAngle = elmt.Attribute("Bisecting").AsBool();
                 this.Reverse = elmt.Attribute("Reverse").AsBool();
@@ -253,7 +253,7 @@ namespace MiteVex.LaserTools.CAM.Geometry
                 // Faces are stored as indices into Body.Faces. A sketch curve has no Body and
                 // stores an empty string.
                 retVal.SetAttributeValue("FaceIndices", this.Body != null ? (
-                    Util.IntListToString(this.Faces.ConvertAll(f => Array.IndexOf(this.Body.Faces, f))))
+                    Core.Serialization.Util.IntListToString(this.Faces.ConvertAll(f => Array.IndexOf(this.Body.Faces, f))))
                     : string.Empty);
                 // −1 stands for no alignment face, which is what the XML constructor expects.
                 retVal.SetAttributeValue("FaceIndex",

@@ -184,7 +184,7 @@ namespace MiteVex.LaserTools.CAM.Geometry {
             ContourMap.Clear();
             PolyContourMap.Clear();
 
-			m_RegionPolygon = new GeneralPolygon2d(boundaryCompCurve.ConvertToLinearPath().ConvertToPolygon(directed: false));
+			m_RegionPolygon = new GeneralPolygon2d(boundaryCompCurve.ConvertToLinearPath().ConvertToPolygon());
 			ContourMap[OuterContour] = m_RegionPolygon.Outer;
 			PolyContourMap[m_RegionPolygon.Outer] = OuterContour;
             var holes = new List<Contour>(Holes.ToList());

@@ -105,7 +105,7 @@ namespace MiteVex.LaserTools.CAM.Geometry
         {
             ReadFromXElement(elmt, ctx);
             ContourTolerance = elmt.DoubleAttribute("ContourTolerance", 0.001);
-            m_RegionPolygon = elmt.Element("RegionPolygon").GeneralPolygon2dFromXElement();
+            m_RegionPolygon = SerializationExtensions.GeneralPolygon2dFromXElement(elmt.Element("RegionPolygon"));
         }
 
         public override XElement ConvertToXElement(string name, FeatureSerializationContext ctx)

@@ -1,4 +1,5 @@
 using devDept.Eyeshot;
+using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.LaserTools.Core.Features;

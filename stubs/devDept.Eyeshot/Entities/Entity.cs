@@ -35,6 +35,8 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Corners of the axis-aligned box around the entity; set by Regen.</summary>
         public Point3D BoxMin { get; protected set; }
         public Point3D BoxMax { get; protected set; }
+        /// <summary>The size of the box between BoxMin and BoxMax (zero before the box is known).</summary>
+        public Size3D BoxSize => BoxMin == null || BoxMax == null ? new Size3D(0, 0, 0) : new Size3D(BoxMin, BoxMax);
 
         /// <summary>Recomputes what is derived from the geometry (here: the bounding box of <see cref="GetBoxPoints"/>).</summary>
         public virtual void Regen(double chordalErr)

@@ -144,7 +144,7 @@ public class BottomSurfaceFeatureDetector : IGeometricFeatureDetector
                     // The surface may need regenerating before Plane and GetArea are read. A
                     // failed regen is only logged, and the face is still evaluated with whatever
                     // state it has.
-                    if (surface.RegenMode != regenType.RegenNotNeeded)
+                    if (surface.RegenMode != regenType.None)
                         surface.Regen(new devDept.Eyeshot.RegenParams(AngleTolDeg, devDept.Geometry.Utility.DegToRad(MeshAngleTolDeg)));
                 }
                 catch (Exception exRegen)
@@ -163,7 +163,7 @@ public class BottomSurfaceFeatureDetector : IGeometricFeatureDetector
                     continue;
 
                 var pt = new devDept.Geometry.Point3D();
-                double area = surface.GetArea(ref pt);
+                double area = surface.GetArea(out pt);
                 candidates.Add((i, surface, area));
             }
             catch (Exception ex)

@@ -9,6 +9,7 @@ using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Grinding;
 using MiteVex.LaserTools.Settings;
 using Serilog;
+using devDept.Eyeshot.Entities;
 using AGeometricCAMFeature = MiteVex.LaserTools.CAM.Features.GeometricFeatures.AGeometricCAMFeature;
 using DetectionResult = MiteVex.LaserTools.CAM.Features.GeometricFeatures.GeometricFeatureDetectionResult;
 using Brep = devDept.Eyeshot.Entities.Brep;

@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using devDept.Eyeshot.Entities;
+using RegenParams = devDept.Eyeshot.RegenParams;
 using devDept.Geometry;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.Core;

@@ -149,7 +149,7 @@ public class OuterSideSurfaceFeatureDetector : IGeometricFeatureDetector
                 {
                     // Planar surfaces are regenerated before GetArea so the centroid comes from
                     // current tessellation.
-                    if (ps.RegenMode != regenType.DoNothing)
+                    if (ps.RegenMode != regenType.None)
                     {
                         ps.Regen(new RegenParams(AngleTolDeg, Utility.DegToRad(MeshAngleTolDeg), null));
                     }

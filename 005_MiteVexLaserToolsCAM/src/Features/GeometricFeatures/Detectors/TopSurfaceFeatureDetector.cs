@@ -1,4 +1,5 @@
 using devDept.Eyeshot.Entities;
+using RegenParams = devDept.Eyeshot.RegenParams;
 using devDept.Geometry;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.Features.GeometricFeatures;
@@ -74,7 +75,7 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures.Detectors
             {
                 // Bounds come from mesh vertices, so with MeshTol 0.05 a curved region can stay up
                 // to about that distance inside the true extent.
-                solidMesh = solid.ConvertToMesh(MeshTol, 0, Mesh.natureType.Plain, forceCCW: true);
+                solidMesh = solid.ConvertToMesh(MeshTol, 0, Mesh.natureType.Plain);
             }
             catch (Exception ex)
             {
@@ -309,7 +310,7 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures.Detectors
                     if (!touchesBounds) continue;
 
                     // Surface area via Eyeshot
-                    var area = face.GetArea(ref cenBuff);
+                    var area = face.GetArea(out cenBuff);
 
                     // Remember the Brep face index (faceIdx) and the underlying PlanarSurface/area
                     candidates.Add((faceIdx, face, area));
