@@ -81,6 +81,9 @@ namespace devDept
             return true;
         }
 
+        /// <summary>True when the token was asked to cancel.</summary>
+        public bool Cancelled(System.Threading.CancellationToken token) => token.IsCancellationRequested;
+
         /// <summary>Reports i of total done (as a percentage) with a text, when the worker reports progress.</summary>
         protected void UpdateProgress(double i, double total, string text, BackgroundWorker worker)
         {

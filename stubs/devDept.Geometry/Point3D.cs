@@ -31,6 +31,8 @@ namespace devDept.Geometry
         public double DistanceTo(Plane plane) => plane.DistanceTo(this);
 
         public double DistanceTo(Point3D p) => Math.Sqrt(DistanceSquared(this, p));
+        /// <summary>Whether the point lies in the box between the corners (inclusive).</summary>
+        public bool IsInside(Point3D min, Point3D max) => X >= min.X && X <= max.X && Y >= min.Y && Y <= max.Y && Z >= min.Z && Z <= max.Z;
 
         public static double Distance(Point3D a, Point3D b) => a.DistanceTo(b);
 

@@ -11,6 +11,12 @@ namespace devDept.Geometry
 
         public Transformation() { }
 
+        /// <summary>A transformation that moves by (dx, dy, dz).</summary>
+        public static Transformation CreateTranslation(double dx, double dy, double dz) => new Translation(dx, dy, dz);
+
+        /// <summary>A rotation by the angle (radians) about the axis through the origin.</summary>
+        public static Transformation CreateRotation(double angle, Vector3D axis) => new Rotation(angle, axis);
+
         /// <summary>A diagonal matrix: <paramref name="diagonal"/> on the 3x3 part, 1 in the last cell (1 gives the identity).</summary>
         public Transformation(double diagonal)
         {

@@ -215,5 +215,8 @@ namespace g3
 			}
 			return sum / (4 * System.Math.PI);
 		}
+
+		/// <summary>The winding number at p (as WindingNumber; the stand-in sums every triangle exactly rather than approximating far clusters).</summary>
+		public double FastWindingNumber(Vector3d p) => WindingNumber(p);
 	}
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using Path = System.IO.Path;
 using System.Linq;
 using System.Xml.Linq;
 using devDept.Eyeshot.Entities;

@@ -140,7 +140,7 @@ namespace MiteVex.LaserTools.CAM.Geometry {
                 // the trusting path skips this check entirely and just takes the hole at its word
                 if (m_SkipInnerContourChecks || m_RegionPolygon.Contains(holePoly)) {
                     // region polygons sort out holes for this contour
-                    m_RegionPolygon.AddHole(holePoly, regenerateHolesMaps: !m_SkipInnerContourChecks, simplify: true);
+                    m_RegionPolygon.AddHole(holePoly, false, false);
                     if (InvalidHoles.Contains(contour)) {
                         validHoles.Add(contour); // will be converted to valid below
                     }

@@ -9,6 +9,7 @@ using devDept.Geometry;
 
 using MiteVex.LaserTools.Core.Geometry;
 using System.Drawing;
+using Color = System.Drawing.Color;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.MathLib;
 using MiteVex.LaserTools.Core.Serialization;
@@ -43,10 +44,10 @@ namespace MiteVex.LaserTools.CAM.Geometry
                     // Each surface is regenerated with tolerance 0.05 before conversion to a Brep.
                     usurfs.ForEach(us => us.Regen(0.05));
                     var brs2 = usurfs.ConvertAll(surf => surf.ConvertToBrep());
-                    brs2 = brs2.ConvertAll(br => br.ConvertEdgesToNurbs(false));
+                    brs2 = brs2.ConvertAll(br => BodyOperations.ConvertEdgesToNurbs(br, false));
                     // Stitching joins the separate one-face Breps into one body; the result is
                     // cached until the faces change.
-                    m_ResultingBody = brs2.Stitch(null);
+                    m_ResultingBody = BodyOperations.Stitch(brs2, null);
                 }
                     
                 return m_ResultingBody;
@@ -138,8 +139,8 @@ namespace MiteVex.LaserTools.CAM.Geometry
             // Pieces closer than connectionTol are chained into sets, and each set becomes one
             // NURBS curve.
             return curvs.
-                BuildConnectedCurveSets(connectionTol).
-                ConvertAll<Curve>(cs=>cs. BuildCompositeCurve().GetNurbsForm());
+                ToConnectedCurveSets(connectionTol).
+                ConvertAll<Curve>(cs=>CurveUtil.BuildCompositeCurve(cs).GetNurbsForm());
         }
         public List<Curve> GetSeparatedIntersectionPlaneCurve(Plane intersectionPlane, Plane separationPlane, double tol, double connectionTol)
         {

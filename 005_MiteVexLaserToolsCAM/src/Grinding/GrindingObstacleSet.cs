@@ -66,7 +66,7 @@ namespace MiteVex.LaserTools.Grinding
             GrindingObstacleSet set = new GrindingObstacleSet { m_MachineClearance = machineClearance };
             if (part?.Entities != null)
             {
-                foreach (Entity entity in part.Entities)
+                foreach (Entity entity in part.Entities.OwnedEntities)
                 {
                     Brep body = entity as Brep;
                     if (body == null)
@@ -189,7 +189,7 @@ namespace MiteVex.LaserTools.Grinding
                 {
                     continue;
                 }
-                foreach (Mesh piece in face.Tessellation)
+                foreach (Mesh piece in new Mesh[] { face.Tessellation })
                 {
                     if (piece?.Vertices == null || piece.Triangles == null)
                     {
@@ -218,7 +218,7 @@ namespace MiteVex.LaserTools.Grinding
                 {
                     break;
                 }
-                element = element.Parent;
+                element = element.ParentElement;
             }
             return chain;
         }

@@ -46,6 +46,8 @@ namespace devDept.Eyeshot.Entities
         public double StartAngle => _start;
         public double EndAngle => _end;
         public double AngleInRadians => _end - _start;
+        /// <summary>Whether the arc runs the full circle.</summary>
+        public bool IsCircle => Math.Abs(Math.Abs(AngleInRadians) - 2 * Math.PI) < 1e-9;
         public double AngleInDegrees => AngleInRadians * 180.0 / Math.PI;
         public Point3D MidPoint => PointAt((_start + _end) / 2);
         public override bool IsClosed => Math.Abs(_end - _start) >= 2 * Math.PI - 1e-12;

@@ -8,6 +8,7 @@ namespace devDept.Eyeshot.Entities
     [Serializable]
     public partial class Circle : Entity, ICurve
     {
+        public bool IsPoint => Length() <= 1e-9;
         /// <summary>The circle's plane; its origin is the centre.</summary>
         public Plane Plane { get; set; }
         public double Radius { get; set; }

@@ -9,6 +9,7 @@ namespace devDept.Eyeshot.Entities
     [Serializable]
     public partial class CompositeCurve : Entity, ICurve
     {
+        public bool IsPoint => Length() <= 1e-9;
         public List<ICurve> CurveList { get; set; } = new List<ICurve>();
         public int EdgeIndex { get; set; } = -1;
 
@@ -88,6 +89,9 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>The parts' tessellations joined (each joint once).</summary>
+        /// <summary>True when the whole chain lies on the plane within the tolerance.</summary>
+        public bool IsInPlane(Plane plane, double tolerance) => ComputeTessellation(tolerance * 0.1).All(p => Math.Abs(plane.DistanceTo(p)) <= tolerance);
+
         public Point3D[] ComputeTessellation(double chordalError)
         {
             var pts = new List<Point3D>();

@@ -144,5 +144,12 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>True when every control point lies on the plane within the tolerance.</summary>
         public bool IsInPlane(Plane plane, double tolerance) => ControlPoints.All(p => Math.Abs(plane.DistanceTo(p)) <= tolerance);
+
+        /// <summary>The curve projected along the plane's normal onto the plane (its control points dropped onto it).</summary>
+        public static Curve Drop(Plane plane, Curve curve)
+        {
+            var cps = curve.ControlPoints.Select(p => new Point4D(plane.ProjectPoint(p), p.W)).ToArray();
+            return new Curve(curve.Degree, (double[])curve.KnotVector.Clone(), cps);
+        }
     }
 }

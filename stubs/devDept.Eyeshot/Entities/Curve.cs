@@ -9,6 +9,7 @@ namespace devDept.Eyeshot.Entities
     [Serializable]
     public partial class Curve : Entity, ICurve
     {
+        public bool IsPoint => Length() <= 1e-9;
         public int Degree { get; set; }
         public double[] KnotVector { get; set; }
         public Point4D[] ControlPoints { get; set; }

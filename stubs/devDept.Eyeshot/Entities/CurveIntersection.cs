@@ -26,6 +26,36 @@ namespace devDept.Eyeshot.Entities
             return result.ToArray();
         }
 
+        /// <summary>The points where the curve crosses the plane, in the order met along the curve (each refined to tol).</summary>
+        public static Point3D[] IntersectWith(this ICurve curve, Plane plane, double tol = 1e-6)
+        {
+            var d = curve.Domain;
+            int n = CurveMath.Samples;
+            Func<double, double> side = t => Vector3D.Dot(plane.AxisZ, curve.PointAt(t) - plane.Origin);
+            var result = new List<Point3D>();
+            double t0 = d.ParameterAt(0), f0 = side(t0);
+            for (int i = 1; i <= n; i++)
+            {
+                double t1 = d.ParameterAt(i / (double)n), f1 = side(t1);
+                if (Math.Abs(f0) <= tol || f0 * f1 < 0)
+                {
+                    double a = t0, b = t1, fa = f0;
+                    for (int k = 0; k < 60 && Math.Abs(fa) > tol; k++)
+                    {
+                        double m = 0.5 * (a + b), fm = side(m);
+                        if (fa * fm <= 0) b = m; else { a = m; fa = fm; }
+                    }
+                    var p = curve.PointAt(a);
+                    if (!result.Any(r => r.DistanceTo(p) <= tol))
+                        result.Add(p);
+                }
+                t0 = t1; f0 = f1;
+            }
+            if (Math.Abs(f0) <= tol && !result.Any(r => r.DistanceTo(curve.PointAt(t0)) <= tol))
+                result.Add(curve.PointAt(t0));
+            return result.ToArray();
+        }
+
         private static Point3D[] Sample(ICurve c)
         {
             if (c is Line l) return new[] { l.StartPoint, l.EndPoint };

@@ -170,6 +170,23 @@ namespace devDept.Eyeshot.Entities
             }
         }
 
+        /// <summary>Whether the closed curve runs clockwise seen against the plane's normal (on its polyline).</summary>
+        public static bool IsOrientedClockwise(this ICurve curve, Plane plane) => curve.ConvertToLinearPath(0.001).IsOrientedClockwise(plane);
+
+        /// <summary>
+        /// The curve approximated by pieces within the chordal tolerance, from start to end; the stand-in fits lines only (the
+        /// length and tangent tolerances are met by the chords).
+        /// </summary>
+        public static ICurve[] ConvertToArcsAndLines(this ICurve curve, double lengthTol, double chordalTol, double tangentTol)
+        {
+            var pts = curve.ComputeTessellation(chordalTol);
+            var pieces = new List<ICurve>();
+            for (int i = 1; i < pts.Length; i++)
+                if (pts[i - 1].DistanceTo(pts[i]) > 0)
+                    pieces.Add(new Line(pts[i - 1], pts[i]));
+            return pieces.ToArray();
+        }
+
         /// <summary>Whether the closed polyline runs clockwise seen against the plane's normal.</summary>
         public static bool IsOrientedClockwise(this LinearPath path, Plane plane)
         {

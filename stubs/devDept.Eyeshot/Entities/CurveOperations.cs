@@ -163,7 +163,7 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>Cuts the curve where it crosses the plane, keeping the part on the side the normal points to (or the other).</summary>
-        public static void TrimBy(this ICurve curve, Plane plane, double tolerance, bool keepPositive)
+        public static void TrimBy(this ICurve curve, Plane plane, double tolerance, bool keepPositive = true)
         {
             var d = curve.Domain;
             double prevT = d.Min, prevD = plane.DistanceTo(curve.PointAt(prevT));

@@ -33,6 +33,10 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Decimal places of the shown value.</summary>
         public int Precision { get; set; } = 2;
 
+        public double ArrowheadSize { get; set; }
+        public System.Drawing.Color TextColor { get; set; } = System.Drawing.Color.Black;
+        public colorMethodType TextColorMethod { get; set; } = colorMethodType.byLayer;
+
         /// <summary>The measured value the dimension shows.</summary>
         public double Distance { get; set; }
 

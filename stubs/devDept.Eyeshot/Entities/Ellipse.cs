@@ -10,6 +10,7 @@ namespace devDept.Eyeshot.Entities
     [Serializable]
     public class Ellipse : Entity, ICurve
     {
+        public bool IsPoint => Length() <= 1e-9;
         public Plane Plane { get; set; }
         public double RadiusX { get; set; }
         public double RadiusY { get; set; }

@@ -16,6 +16,8 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The vertices as x, y, z floats one after another.</summary>
         public float[] PointArray => Vertices.SelectMany(p => new[] { (float)p.X, (float)p.Y, (float)p.Z }).ToArray();
         /// <summary>The triangles as their three vertex indices one after another.</summary>
+        /// <summary>The triangles (as IndexTriangle).</summary>
+        public IndexTriangle[] GetTriangles() => Triangles.ToArray();
         public int[] TriangleArray => Triangles.SelectMany(t => new[] { t.V1, t.V2, t.V3 }).ToArray();
     }
 }

@@ -11,6 +11,8 @@ namespace devDept.Eyeshot.Entities
         Vector3D EndTangent { get; }
         Interval Domain { get; }
         bool IsClosed { get; }
+        /// <summary>Whether the curve has collapsed to a point (no length).</summary>
+        bool IsPoint { get; }
         /// <summary>Index of the Brep edge the curve belongs to, -1 for none.</summary>
         int EdgeIndex { get; set; }
 

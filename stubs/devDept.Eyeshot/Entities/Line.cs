@@ -8,6 +8,7 @@ namespace devDept.Eyeshot.Entities
     [Serializable]
     public class Line : Entity, ICurve
     {
+        public bool IsPoint => Length() <= 1e-9;
         public Point3D StartPoint { get; set; }
         public Point3D EndPoint { get; set; }
         public int EdgeIndex { get; set; } = -1;

@@ -9,6 +9,7 @@ namespace devDept.Eyeshot.Entities
     [Serializable]
     public class LinearPath : Entity, ICurve
     {
+        public bool IsPoint => Length() <= 1e-9;
         public override Point3D[] Vertices { get; set; }
         public int EdgeIndex { get; set; } = -1;
 

@@ -12,5 +12,11 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>The revolved profile curve.</summary>
         public ICurve Generatrix { get; set; }
+
+        /// <summary>The seam where the surface closes along U: the profile at the start angle (null without a profile).</summary>
+        public ICurve SeamU => Generatrix;
+
+        /// <summary>The seam along V: a revolved surface closes only around its axis, so it has none.</summary>
+        public ICurve SeamV => null;
     }
 }

@@ -55,6 +55,36 @@ namespace devDept.Eyeshot.Entities
             return ok;
         }
 
+        /// <summary>
+        /// (u, v) of the surface point closest to <paramref name="point"/>, by Newton steps from the start (u0, v0); false when
+        /// the steps do not settle within the tolerance (or leave the domain when <paramref name="keepInDomain"/> is set).
+        /// </summary>
+        public bool Project(Point3D point, double tolerance, bool keepInDomain, double u0, double v0, ref double u, ref double v)
+        {
+            const double h = 1e-6;
+            double uu = u0, vv = v0;
+            for (int it = 0; it < 30; it++)
+            {
+                var sp = PointAt(uu, vv);
+                var su = (PointAt(uu + h, vv) - PointAt(uu - h, vv)) / (2 * h);
+                var sv = (PointAt(uu, vv + h) - PointAt(uu, vv - h)) / (2 * h);
+                var r = sp - point;
+                double a = su * su, b = su * sv, c = sv * sv, e = -(r * su), f = -(r * sv);
+                double det = a * c - b * b;
+                if (Math.Abs(det) < 1e-18) return false;
+                double du = (e * c - b * f) / det, dv = (a * f - b * e) / det;
+                uu += du; vv += dv;
+                if (keepInDomain && (uu < DomainU.Min - tolerance || uu > DomainU.Max + tolerance || vv < DomainV.Min - tolerance || vv > DomainV.Max + tolerance))
+                    return false;
+                if (PointAt(uu - du, vv - dv).DistanceTo(PointAt(uu, vv)) <= tolerance)
+                {
+                    u = uu; v = vv;
+                    return true;
+                }
+            }
+            return false;
+        }
+
         public ICurve[] Project(ICurve curve, Vector3D direction, double tolerance) => throw new NotSupportedException(NurbsKernelMessage);
 
         public static Surface[] Loft(IEnumerable<ICurve> curves, int degree = 3, bool splitAtCorners = false, bool speedChange = false) => throw new NotSupportedException(NurbsKernelMessage);

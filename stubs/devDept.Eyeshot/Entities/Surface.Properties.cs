@@ -1,4 +1,5 @@
 // Part of the devDept stand-in's Surface: its area and centroid (integrated over its domain, trimming not taken off), and the NURBS data of a surface whose geometry is a NURBS.
+using System.Linq;
 using System;
 using devDept.Geometry;
 
@@ -31,6 +32,20 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The control points of a NURBS surface (U by V); null for other geometry.</summary>
         public Point4D[,] ControlPoints => (Geometry as NurbsSurf)?.ControlPoints;
         public int DegreeU => (Geometry as NurbsSurf)?.DegreeU ?? 0;
+
+        /// <summary>The box of the control points (of a 16 x 16 grid of surface points for other geometry).</summary>
+        public void ControlBoundingBox(out Point3D min, out Point3D max)
+        {
+            var pts = new System.Collections.Generic.List<Point3D>();
+            if (ControlPoints != null)
+                foreach (var p in ControlPoints) pts.Add(new Point3D(p.X, p.Y, p.Z));
+            else
+                for (int i = 0; i <= 16; i++)
+                    for (int j = 0; j <= 16; j++)
+                        pts.Add(PointAt(DomainU.ParameterAt(i / 16.0), DomainV.ParameterAt(j / 16.0)));
+            min = new Point3D(pts.Min(p => p.X), pts.Min(p => p.Y), pts.Min(p => p.Z));
+            max = new Point3D(pts.Max(p => p.X), pts.Max(p => p.Y), pts.Max(p => p.Z));
+        }
         public int DegreeV => (Geometry as NurbsSurf)?.DegreeV ?? 0;
     }
 }

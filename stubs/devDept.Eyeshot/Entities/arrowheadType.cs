@@ -3,6 +3,7 @@ namespace devDept.Eyeshot.Entities
 {
     public enum arrowheadType
     {
-        ClosedFilled
+        ClosedFilled,
+        closedFilled = ClosedFilled
     }
 }

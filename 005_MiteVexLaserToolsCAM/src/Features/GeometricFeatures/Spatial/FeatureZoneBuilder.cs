@@ -268,7 +268,7 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures.Spatial
 							if (brepEdge.Curve != null && !(brepEdge.Curve is Eyeshot.Line)) {
 								try {
 									var nurbsForm = brepEdge.Curve.GetNurbsForm();
-									var poly = nurbsForm.ConvertToLinearPath(MeshTol, 0.000);
+									var poly = Eyeshot.CurveOffsets.ConvertToLinearPath(nurbsForm, MeshTol, 0.000);
 									if (poly != null && poly.Vertices != null) {
 										foreach (var pt in poly.Vertices) {
 											if (pt != null) vertices.Add(pt);

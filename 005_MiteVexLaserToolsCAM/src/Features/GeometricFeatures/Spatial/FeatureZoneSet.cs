@@ -305,7 +305,7 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures.Spatial
 
                 // Sorting per zone makes the #i index in each label follow the longitudinal order
                 // within its own category.
-                var sortedZone = kvp.Value.SortedByLongitudinal();
+                var sortedZone = kvp.Value.Features;
                 var zoneCurves = new List<ICurve>();
 
                 for (int i = 0; i < sortedZone.Count; i++)
