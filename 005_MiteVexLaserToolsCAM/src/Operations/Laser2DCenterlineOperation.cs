@@ -584,7 +584,7 @@ namespace MiteVex.LaserTools.CAM.Operations
         }
         ConnectionMoveBuilder m_ConnectionMoveBuilder;
 
-        public void ReadXElement(XElement elmt, FeatureSerializationContext ctx)=> base.ReadXElement(elmt, ctx);
+        public void ReadXElement(XElement elmt, FeatureSerializationContext ctx)=> ReadPropertiesFromXElement(elmt, ctx);
 
         /// <summary>
         /// The name argument is ignored; the element name comes from ConvertToXElement.

@@ -137,7 +137,7 @@ namespace MiteVex.LaserTools.CAM.Operations
            
             // The face set is looked up by name, or created if missing, once the base copy has set
             // Part.
-            FaceSet = this.AddOrGetFaceSet(FaceSetName, Part, create: true);
+            FaceSet = this.AddOrGetFaceSet(FaceSetName, Part, activate: true);
         }
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace MiteVex.LaserTools.CAM.Operations
             }
             // As in the copy constructor, the named face set is looked up or created after Part is
             // known from the base read.
-            FaceSet = this.AddOrGetFaceSet(FaceSetName, Part, create: true);
+            FaceSet = this.AddOrGetFaceSet(FaceSetName, Part, activate: true);
 
         }
 
