@@ -75,7 +75,7 @@ namespace MiteVex.LaserTools.CAM.Serialization
         /// Throws if the Outer or Holes element is missing. Holes are added with both AddHole flags
         /// false.
         /// </summary>
-        public static GeneralPolygon2d GeneralPolygon2dFromXElement(XElement gPolyElt)
+        public static GeneralPolygon2d GeneralPolygon2dFromXElement(this XElement gPolyElt)
         {
             var outer = Polygon2dFromXElement(gPolyElt.Element("Outer"));
             var holesElt = gPolyElt.Element("Holes").Elements();
