@@ -23,9 +23,9 @@ namespace MiteVex.LaserTools.CAM.Operations
             // Missing elements here make the constructor fail, so a serialized operation must
             // carry all four endpoint elements.
             StartPoint = elmt.Element("StartPoint").FromXElement();
-            StartTangent = elmt.Element("StartTangent").FromXElement();
+            StartTangent = elmt.Element("StartTangent").FromXElement().AsVector;
             EndPoint = elmt.Element("EndPoint").FromXElement();
-            EndTangent = elmt.Element("EndTangent").FromXElement();
+            EndTangent = elmt.Element("EndTangent").FromXElement().AsVector;
         }
 
         /// <summary>
@@ -106,6 +106,63 @@ namespace MiteVex.LaserTools.CAM.Operations
             return moves;
         }
 
+
+        /// <summary>
+        /// The slice's part and support regions as moves (z = 0 in the slice's frame): per region ContourCount
+        /// contours (the outline inset by BeamCompensation, each further one by ContourOffset more; closed, tilted by
+        /// the outer or inner contour tilt angle) and raster fill lines PathSpacing apart at FillRotationAngleDeg
+        /// (BuildFillMoves), contours first unless the fill type puts the fill first or leaves one out.
+        /// </summary>
+        public override void Compute()
+        {
+            CAMGroup.Clear();
+            int pathIndex = 0;
+            foreach (var (regions, support) in new[] { (Slice?.Solids, false), (Slice?.SupportSolids, true) })
+            {
+                var settings = support ? SupportSettings : Settings;
+                foreach (var region in regions ?? new List<GeneralPolygon2d>())
+                {
+                    var contourMoves = new List<List<ACAMMove>>();
+                    var contours = new List<GeneralPolygon2d> { region };
+                    for (int c = 0; c < settings.ContourCount && contours.Count > 0; c++)
+                    {
+                        // A positive offset shrinks the region.
+                        contours = MiteVex.Slicer.GeometryUtil.Offset(contours, c == 0 ? settings.BeamCompensation : settings.ContourOffset);
+                        foreach (var gp in contours)
+                        {
+                            contourMoves.Add(BuildLinearMoves(gp.Outer.Vertices.Select(v => new Point3D(v.x, v.y, 0)).ToArray(), true, false, settings.OuterContourTiltAngle * Math.PI / 180, support));
+                            foreach (var hole in gp.Holes)
+                                contourMoves.Add(BuildLinearMoves(hole.Vertices.Select(v => new Point3D(v.x, v.y, 0)).ToArray(), true, false, settings.InnerContourTiltAngle * Math.PI / 180, support));
+                        }
+                    }
+
+                    var fillMoves = new List<List<ACAMMove>>();
+                    if (settings.FillType != FillType.ContourOnly && settings.PathSpacing > 0)
+                    {
+                        // The fill stays FillContourOffset inside the innermost contour.
+                        var fillArea = contours.Count > 0 ? contours : new List<GeneralPolygon2d> { region };
+                        foreach (var area in MiteVex.Slicer.GeometryUtil.Offset(fillArea, settings.FillContourOffset))
+                        {
+                            var raster = new RasterFillPolygon(area) { PathSpacing = settings.PathSpacing, AngleDeg = settings.FillRotationAngleDeg, InsetFromInputPolygon = false };
+                            if (raster.Compute())
+                                fillMoves.AddRange(BuildFillMoves(raster.FillCurves, support));
+                        }
+                    }
+                    if (settings.FillType == FillType.FillOnly)
+                        contourMoves.Clear();
+
+                    var ordered = settings.FillType == FillType.FillContour ? fillMoves.Concat(contourMoves) : contourMoves.Concat(fillMoves);
+                    foreach (var moves in ordered.Where(m => m.Count > 0))
+                        CAMGroup.Add(new CAMElements.Path(support ? "Support" : "Part", pathIndex++, Project, moves.ToArray()));
+                }
+            }
+
+            var last = CAMGroup.GetElements<ACAMMove>(true).LastOrDefault();
+            EndPoint = last?.LocalEnd;
+            EndTangent = last != null ? (last.LocalEnd - last.LocalStart).AsVector : null;
+            EndTangent?.Normalize();
+            Status.Status = FeatureStatusEnum.OK;
+        }
 
         public override XElement ConvertToXElement(FeatureSerializationContext ctx)
         {
