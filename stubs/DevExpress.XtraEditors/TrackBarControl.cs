@@ -22,6 +22,8 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemTrackBar Properties { get; }
 
+        public IStyleController StyleController { get; set; }
+
         public event EventHandler EditValueChanged;
 
         public object EditValue

@@ -12,8 +12,6 @@ namespace DevExpress.XtraEditors
 
         public event ChangingEventHandler EditValueChanging;
 
-        public IStyleController StyleController { get; set; }
-
         protected override void OnValueChanged(EventArgs e)
         {
             if (m_Reverting)

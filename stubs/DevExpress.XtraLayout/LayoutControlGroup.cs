@@ -103,6 +103,12 @@ namespace DevExpress.XtraLayout
             return item;
         }
 
+        // Takes the item out of the group.
+        public void Remove(BaseLayoutItem item)
+        {
+            Items.Remove(item);
+        }
+
         public LayoutControlGroup AddGroup()
         {
             LayoutControlGroup group = new LayoutControlGroup();

@@ -149,7 +149,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
             this.m_UCPathNormalProviderSelection.Command = null;
             this.m_UCPathNormalProviderSelection.Name = "m_UCPathNormalProviderSelection";
             this.m_UCPathNormalProviderSelection.ProviderAxis = null;
-            this.m_UCPathNormalProviderSelection.ProviderType = MiteVex.LaserTools.Core.Geometry.NormalProviderType.Toolpath;
+            this.m_UCPathNormalProviderSelection.ProviderType = MiteVex.LaserTools.Core.Geometry.NormalProviderType.MoveNormals;
             this.m_UCPathNormalProviderSelection.ToolpathMode = true;
             // 
             // m_UCRegionNormalProviderSelection
@@ -159,7 +159,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
             this.m_UCRegionNormalProviderSelection.Command = null;
             this.m_UCRegionNormalProviderSelection.Name = "m_UCRegionNormalProviderSelection";
             this.m_UCRegionNormalProviderSelection.ProviderAxis = null;
-            this.m_UCRegionNormalProviderSelection.ProviderType = MiteVex.LaserTools.Core.Geometry.NormalProviderType.Surface;
+            this.m_UCRegionNormalProviderSelection.ProviderType = MiteVex.LaserTools.Core.Geometry.NormalProviderType.SurfaceNormals;
             this.m_UCRegionNormalProviderSelection.ToolpathMode = true;
             // 
             // m_CBRegionRapidMoves

@@ -114,7 +114,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
 				format = "0.00°";
 
 				// Degrees to radians, so 90° is stored as about 1.5708.
-				m_ConvFactor = UnitConversion.ConversionFactor(AngleUnits.Deg, AngleUnits.Rad);
+				m_ConvFactor = UnitConversion.ConversionFactor(AngleUnits.deg, AngleUnits.rad);
 			}
 			else
 			{

@@ -74,7 +74,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
             this.layoutControl1.Controls.Add(this.m_LEMode);
             resources.ApplyResources(this.layoutControl1, "layoutControl1");
             this.layoutControl1.Name = "layoutControl1";
-            this.layoutControl1.OptionsView.AutoSizeInLayoutControl = DevExpress.XtraLayout.AutoSizeModes.UseMinSizeAndSizeableHeight;
+            this.layoutControl1.OptionsView.AutoSizeInLayoutControl = DevExpress.XtraLayout.AutoSizeModes.UseMinSizeAndGrow;
             this.layoutControl1.Root = this.Root;
             // 
             // m_DSIFeed

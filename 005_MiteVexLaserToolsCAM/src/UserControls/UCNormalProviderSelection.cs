@@ -148,9 +148,9 @@ namespace MiteVex.LaserTools.CAM.UserControls
                     if(m_CBENormalProviderType.SelectedIndex == 0)
                     {
                         if (value)
-                            ProviderType = NormalProviderType.SurfaceNormal;
+                            ProviderType = NormalProviderType.SurfaceNormals;
                         else
-                            ProviderType = NormalProviderType.Move;
+                            ProviderType = NormalProviderType.MoveNormals;
                     }
                 }
             }
@@ -172,9 +172,9 @@ namespace MiteVex.LaserTools.CAM.UserControls
             if (index == 0)
             {
                 if (m_ToolpathMode)
-                    ProviderType = NormalProviderType.SurfaceNormal;
+                    ProviderType = NormalProviderType.SurfaceNormals;
                 else
-                    ProviderType = NormalProviderType.Move;
+                    ProviderType = NormalProviderType.MoveNormals;
                 return;
             }
 
@@ -209,14 +209,14 @@ namespace MiteVex.LaserTools.CAM.UserControls
 
             // Both row-0 types select row 0, so the combo shows the first entry whichever mode is
             // active.
-            if (ProviderType == NormalProviderType.SurfaceNormal || ProviderType == NormalProviderType.Move)
+            if (ProviderType == NormalProviderType.SurfaceNormals || ProviderType == NormalProviderType.MoveNormals)
                 m_CBENormalProviderType.SelectedIndex = 0;
             else
                 m_CBENormalProviderType.SelectedIndex = (int)ProviderType-m_ProviderModeOffset;
 
             // The axis picker is only relevant for axis-based normals, so its layout item is
             // hidden for every other type.
-            m_LCICylinderAxis.Visibility = ProviderType == NormalProviderType.AxisNormal ? LayoutVisibility.Always : LayoutVisibility.Never;
+            m_LCICylinderAxis.Visibility = ProviderType == NormalProviderType.Cylinder ? LayoutVisibility.Always : LayoutVisibility.Never;
 
             // Visibility changes on layout items take effect after the layout control is told to
             // recalculate.

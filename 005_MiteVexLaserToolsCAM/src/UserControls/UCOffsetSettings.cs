@@ -29,6 +29,8 @@ namespace MiteVex.LaserTools.CAM.UserControls
         /// </summary>
         public Size MinSize { get { return ScaleDPI.ScaleSize(m_MinSize); } }
         public Size MaxSize { get { return ScaleDPI.ScaleSize(m_MaxSize); } }
+        public bool IsCaptionVisible => false;
+        public event System.EventHandler Changed;
 
         /// <summary>
         /// Writes nothing while m_Settings is null, so calling it before a settings object is

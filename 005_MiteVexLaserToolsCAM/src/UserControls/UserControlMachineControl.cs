@@ -116,6 +116,10 @@ namespace MiteVex.LaserTools.CAM.UserControls
             }
         }
 
+        public bool IsCaptionVisible => false;
+
+        public event EventHandler Changed;
+
         /// <summary>
         /// Joints from several models are merged; if two models report the same joint, the later
         /// model's value wins. Returns an empty map without a project.

@@ -18,6 +18,7 @@ using MiteVex.LaserTools.Core.UI.Controls;
 using MiteVex.LaserTools.CAM.Toolpath;
 using Serilog;
 using ASelectionStep = MiteVex.LaserTools.Core.Selection.ASelectionStep;
+using Point = System.Drawing.Point;
 
 namespace MiteVex.LaserTools.CAM.UserControls
 {
@@ -151,8 +152,8 @@ namespace MiteVex.LaserTools.CAM.UserControls
             // Single mode with one item collected, so the accept handler only has to look at
             // Selection[0].
             this.m_BodySelectionStep = new EntityByTypeSelection(new List<Type>() { typeof(Mesh), typeof(Brep) },
-                                                                 SelectionModes.Single, selectionFilterType.almostAll, "Select trim body",
-                                                                 maxNumberToCollect: 1)
+                                                                 SelectionModes.Single, selectionFilterType.Entity, "Select trim body",
+                                                                 count: 1)
             {
                 Viewport = Project.Viewport
             };

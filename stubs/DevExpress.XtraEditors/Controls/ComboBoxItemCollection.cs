@@ -45,6 +45,12 @@ namespace DevExpress.XtraEditors.Controls
                 Items.Add(item);
         }
 
+        public void AddRange(ICollection items)
+        {
+            foreach (object item in items)
+                Items.Add(item);
+        }
+
         public void Clear()
         {
             Items.Clear();

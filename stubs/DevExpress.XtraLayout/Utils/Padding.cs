@@ -23,5 +23,16 @@ namespace DevExpress.XtraLayout.Utils
         public int Top { get; set; }
 
         public int Bottom { get; set; }
+
+        // The space above and below together, and left and right together.
+        public int Height
+        {
+            get { return Top + Bottom; }
+        }
+
+        public int Width
+        {
+            get { return Left + Right; }
+        }
     }
 }

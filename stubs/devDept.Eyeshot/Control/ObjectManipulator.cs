@@ -12,7 +12,7 @@ namespace devDept.Eyeshot.Control
     public class ObjectManipulator
     {
         public enum actionType { None, Translate, Rotate, Scale, Resize }
-        public enum styleType { Flat, SemiMesh, SolidColor }
+        public enum styleType { Flat, SemiMesh, SolidColor, Standard }
 
         public class ObjectManipulatorEventArgs : EventArgs
         {

@@ -66,7 +66,7 @@ namespace MiteVex.LaserTools.CAM.UserControls.GridConfig
         #region Grid macros
 
         // Unit and number-format helpers used by the column captions and the cell values.
-        private static string Abbr(LengthUnits u) => u == LengthUnits.Inch ? "in" : u.ToString();
+        private static string Abbr(LengthUnits u) => u == LengthUnits.inch ? "in" : u.ToString();
         private static string Abbr(TimeUnits u) => u == TimeUnits.Seconds ? "s" : u == TimeUnits.Minutes ? "min" : u == TimeUnits.Hours ? "h" : u.ToString();
 
         private string LengthUnitLabel => Abbr(DisplayLengthUnits);
@@ -266,7 +266,7 @@ namespace MiteVex.LaserTools.CAM.UserControls.GridConfig
         {
             // Single-scope edits, or edits with no scope reference, are left to SetValue, so
             // nothing happens here.
-            if (changeSet == null || changeSet.Scope == ACAMNodeChangeSet.EditScope.Single || changeSet.ScopeReference == null)
+            if (changeSet == null || changeSet.Scope == ACAMNodeChangeScope.MoveRange || changeSet.ScopeReference == null)
             {
                 return;
             }

@@ -197,6 +197,12 @@ namespace DevExpress.XtraGrid.Views.Base
             return GridControl == null ? new int[0] : GridControl.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
         }
 
+        // Opens the focused cell's editor.
+        public void ShowEditor()
+        {
+            GridControl?.BeginEdit(true);
+        }
+
         public void CloseEditor()
         {
             GridControl?.EndEdit();
