@@ -4514,6 +4514,18 @@ namespace MiteVex.LaserTools.Resources {
             }
         }
         
+        public static string sTechnologySlot_BasePath {
+            get {
+                return ResourceManager.GetString("sTechnologySlot_BasePath", resourceCulture);
+            }
+        }
+        
+        public static string sTechnologySlot_ContourPasses {
+            get {
+                return ResourceManager.GetString("sTechnologySlot_ContourPasses", resourceCulture);
+            }
+        }
+        
         public static string sTechnologySlot_InactiveSuffix {
             get {
                 return ResourceManager.GetString("sTechnologySlot_InactiveSuffix", resourceCulture);

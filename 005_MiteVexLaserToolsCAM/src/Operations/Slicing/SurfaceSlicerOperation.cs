@@ -629,6 +629,165 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
 
         #region Compute
         /// <summary>
+        /// Cuts the body with the slice planes (the machining plane, then every LayerHeight further along its normal)
+        /// and machines each cut with the offset passes: every section curve becomes a group of linear moves along it
+        /// (offset by pass * ContourOffset in the plane, reversed for bidirectional sorting), the tool along the plane
+        /// normal tilted by the pass's side and advancing angles. ByLayer gives one layer per slice plane holding its
+        /// passes, ByPath one layer per pass holding the slice planes; LinkElements connects them.
+        /// </summary>
+        public override void Compute()
+        {
+            if (!Dirty)
+                return;
+
+            var body = GetBody();
+            // The sections are cut in body coordinates; the moves are given in the part frame.
+            var bodyFrame = Part != null ? new Frame(Part.GetReferenceStack()) : GlobalFrame.Copy();
+            var startPlane = bodyFrame.ToLocalFrame(BuildGlobalPlaneFrame());
+            int planeCount = ComputeLayerCount(body, startPlane);
+
+            var levels = new List<SliceLevel>();
+            for (int i = 0; i < planeCount; i++)
+            {
+                var planeFrame = startPlane.Copy();
+                planeFrame.Translate(planeFrame.Z * (i * LayerHeight));
+                var curves = SectionBody(body, planeFrame);
+                if (curves.Count > 0)
+                    levels.Add(new SliceLevel(i, planeFrame, curves));
+            }
+
+            CAMGroup.Clear();
+            CAMGroup.GlobalFrame = bodyFrame.Copy();
+            if (levels.Count == 0)
+            {
+                WarnNoSection(body, startPlane, planeCount);
+                Status.Status = FeatureStatusEnum.Warning;
+                Dirty.Value = false;
+                return;
+            }
+
+            var passes = BuildPassSequence();
+            var state = new EmitState();
+            var newElements = new List<ACAMNode>();
+            if (BuildOrder == SurfaceSlicerBuildOrder.ByPath)
+            {
+                for (int p = 0; p < passes.Count; p++)
+                {
+                    var layer = new Layer("Pass", p, Project);
+                    foreach (var level in levels)
+                        EmitSections(layer, level, passes[p], state);
+                    if (layer.Count > 0)
+                        newElements.Add(layer);
+                }
+            }
+            else
+            {
+                foreach (var level in levels)
+                {
+                    var layer = new Layer("Slice", level.Index, Project);
+                    foreach (int pass in passes)
+                        EmitSections(layer, level, pass, state);
+                    if (layer.Count > 0)
+                        newElements.Add(layer);
+                }
+            }
+
+            LinkElements(newElements);
+            foreach (var element in newElements)
+                CAMGroup.Add(element);
+
+            Status.Status = FeatureStatusEnum.OK;
+            Dirty.Value = false;
+        }
+
+        /// <summary>One group of moves per section curve of the level for the given pass, added to the layer.</summary>
+        private void EmitSections(Layer layer, SliceLevel level, int pass, EmitState state)
+        {
+            GetTiltAngles(pass, out double sideAngle, out double advancingAngle);
+            // Alternate: every other slice plane tilts the other way.
+            if (TiltOrientation == SurfaceSlicerTiltOrientation.Alternate && level.Index % 2 == 1)
+            {
+                sideAngle = -sideAngle;
+                advancingAngle = -advancingAngle;
+            }
+
+            string slot = TechnologySlotForPass(pass);
+            string techTable = SlotTechnologyTableName(slot);
+            double feed = SlotFeedRate(slot);
+            var planeNormal = level.PlaneFrame.Z;
+
+            foreach (var section in level.Curves)
+            {
+                var planar = ToPlanarCurve(section, level.PlaneFrame);
+                if (planar != null && ReverseSection(section, state.PrevSectionEnd, state.EmittedSections))
+                    planar = ReverseCopy(planar);
+                if (planar == null)
+                    continue;
+                var bodyCurves = ToBodyCurves(ApplyContourOffset(planar, pass * ContourOffset), level.PlaneFrame);
+                if (bodyCurves.Count == 0)
+                    continue;
+
+                var points = new List<Point3D>();
+                foreach (var curve in bodyCurves)
+                {
+                    foreach (var p in curve.ComputeTessellation(ContourTolerance))
+                    {
+                        // Repeated points (curve joints) give no move.
+                        if (points.Count == 0 || points[points.Count - 1].DistanceTo(p) > 1e-9)
+                            points.Add(p);
+                    }
+                }
+                if (points.Count < 2)
+                    continue;
+
+                var moves = new List<ACAMNode>();
+                for (int i = 1; i < points.Count; i++)
+                {
+                    var tangent = (points[i] - points[i - 1]).AsVector;
+                    tangent.Normalize();
+                    var normal = TiltNormal(planeNormal, tangent, sideAngle, advancingAngle);
+                    moves.Add(new LinearMove(Project, points[i - 1], points[i], normal, normal) { FeedRate = feed });
+                }
+
+                var group = new CAMGroup(string.Format("Slice {0} pass {1}", level.Index, pass), Project);
+                // The technology table is switched only where it changes.
+                if (!string.Equals(techTable, state.CurrentTechTable, StringComparison.Ordinal))
+                {
+                    group.Add(new TechnologyTableChangeElement(Project, techTable, true, slot, GetEffectiveTechnology(slot)));
+                    state.CurrentTechTable = techTable;
+                }
+                group.Add(new CAMElements.Path("Section", state.EmittedSections, Project, moves.ToArray()));
+                layer.Add(group);
+
+                state.PrevSectionEnd = points[points.Count - 1];
+                state.EmittedSections++;
+            }
+        }
+
+        /// <summary>
+        /// The plane normal turned by sideAngle (degrees) about the travel direction and by advancingAngle (degrees)
+        /// about the in-plane direction across it.
+        /// </summary>
+        private static Vector3D TiltNormal(Vector3D planeNormal, Vector3D tangent, double sideAngle, double advancingAngle)
+        {
+            var normal = Rotate(planeNormal, tangent, Utility.DegToRad(sideAngle));
+            var across = Vector3D.Cross(planeNormal, tangent);
+            if (across.Length > 1e-9)
+            {
+                across.Normalize();
+                normal = Rotate(normal, across, Utility.DegToRad(advancingAngle));
+            }
+            return normal;
+        }
+
+        // Rodrigues' rotation of v about the unit axis k by angle radians.
+        private static Vector3D Rotate(Vector3D v, Vector3D k, double angle)
+        {
+            double c = Math.Cos(angle), s = Math.Sin(angle);
+            return v * c + Vector3D.Cross(k, v) * s + k * (Vector3D.Dot(k, v) * (1 - c));
+        }
+
+        /// <summary>
         /// Pass indices run 0..OffsetCount-1, and at least one pass is always made even if
         /// OffsetCount is 0 or negative. OutermostFirst reverses the sequence, so for a count of 3
         /// the order is 2,1,0 instead of 0,1,2. Pass 0 is the base path, see TechnologySlotForPass
@@ -986,7 +1145,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                     var moves = builder.BuildPathConnectionFromLocalGroups((CAMGroup)group[previousIndex], (CAMGroup)group[groupIndexes[g]], CAMGroup.GlobalFrame);
                     // The connection id counts up from 1 in forward order: for 3 groups the pair
                     // (0,1) gets id 2 and the pair (1,2) gets id 1.
-                    group.Insert(previousIndex + 1, new ConnectionPath(groupIndexes.Count - g, Project, moves));
+                    group.Insert(previousIndex + 1, (ACAMNode)new ConnectionPath(groupIndexes.Count - g, Project, moves));
                 }
             }
 
@@ -1289,7 +1448,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
             {
                 // The file name is the full type name, so derived operation types each get their
                 // own defaults file.
-                var path = Path.Combine(targetFolder, GetType().FullName + ".xml");
+                var path = System.IO.Path.Combine(targetFolder, GetType().FullName + ".xml");
                 var elmt = new XElement(GetType().FullName);
                 WritePropertiesToXElement(elmt, null);
                 elmt.Save(path);
@@ -1303,7 +1462,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
         {
             try
             {
-                var path = Path.Combine(targetFolder, GetType().FullName + ".xml");
+                var path = System.IO.Path.Combine(targetFolder, GetType().FullName + ".xml");
                 try
                 {
                     // A delete failure is swallowed on purpose, so a file that is missing or
@@ -1323,7 +1482,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
         {
             try
             {
-                var path = Path.Combine(folder, GetType().FullName + ".xml");
+                var path = System.IO.Path.Combine(folder, GetType().FullName + ".xml");
                 // Without a defaults file the current values stay in place. A file that exists but
                 // is unreadable throws, with the type name in the message.
                 if (!File.Exists(path))
