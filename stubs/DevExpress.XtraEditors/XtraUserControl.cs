@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's XtraUserControl: a Windows Forms UserControl.
+// Stand-in for DevExpress's XtraUserControl: a Windows Forms UserControl with its DPI scale helper.
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
@@ -15,6 +15,12 @@ namespace DevExpress.XtraEditors
             if (!Appearance.BackColor.IsEmpty)
                 BackColor = Appearance.BackColor;
             base.OnLoad(e);
+        }
+
+        // Scales sizes given at 96 DPI to the control's DPI.
+        public DevExpress.Utils.ScaleHelper ScaleDPI
+        {
+            get { return new DevExpress.Utils.ScaleHelper(DeviceDpi / 96f); }
         }
     }
 }
