@@ -28,6 +28,8 @@ namespace devDept.Geometry
         // ---- Start and end of the range, as the project names them.
         public double t0 { get => Min; set => Min = value; }
         public double t1 { get => Max; set => Max = value; }
+        public double Left { get => Min; set => Min = value; }
+        public double Right { get => Max; set => Max = value; }
         public bool IsIncreasing => Max >= Min;
         public double Low { get => Min; set => Min = value; }
         public double High { get => Max; set => Max = value; }

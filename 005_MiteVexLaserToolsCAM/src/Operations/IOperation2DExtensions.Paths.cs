@@ -1,5 +1,7 @@
 using g3;
 using MiteVex.LaserTools.CAM.CAMElements;
+using MiteVex.LaserTools.CAM.Geometry;
+using MiteVex.LaserTools.CAM.Util;
 using MiteVex.LaserTools.Core.Conversions;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Util.SimplifyPolyline;
@@ -96,6 +98,67 @@ namespace MiteVex.LaserTools.CAM.Operations
         }
 
         /// <summary>
+        /// Builds the cut paths of one planar region from its offset polygons (UpdateOffsets must
+        /// have run): per offset polygon its holes first, in travel order from the outline's
+        /// start, then the outline. Each path carries its contour's own extra stock, is extended
+        /// by the contour's overlap, tagged with its radius compensation side and offset, and gets
+        /// the lead-in/out of the lead builder (or of the seam callback for its contour) on the
+        /// waste side. The moves are in the operation's frame with the given normal.
+        /// </summary>
+        public static List<CAMElements.Path> BuildRegionContourPaths(
+            this IOperation2D op,
+            CAMGeometryPlanarContourRegion region,
+            Frame opFrame,
+            Frame globalPlaneFrame,
+            devDept.Geometry.Vector3D normalRelativeToOpFrame,
+            bool cutInside,
+            bool planeMirrored,
+            LeadInOutBuilder leadBuilder,
+            Func<CAMElements.Path, Geometry.Contour, LeadInOutBuilder> seamLeadBuilder,
+            ref int pathIdx)
+        {
+            var paths = new List<CAMElements.Path>();
+            foreach (var offsetPolygon in region.OffsetPolygons)
+            {
+                var outer = ApplyContourStock(op, region, offsetPolygon.Outer, GeometryUtil.ConvertToLinearPath(offsetPolygon.Outer), cutInside);
+                var holes = new Dictionary<Polygon2d, LinearPath>();
+                foreach (var hole in offsetPolygon.Holes)
+                    holes[hole] = ApplyContourStock(op, region, hole, GeometryUtil.ConvertToLinearPath(hole), !cutInside);
+
+                var ordered = SortHolesForTravel(holes, FirstVertexOf(outer));
+                ordered.Add(new KeyValuePair<Polygon2d, LinearPath>(offsetPolygon.Outer, outer));
+                foreach (var item in ordered)
+                {
+                    bool isOuter = item.Key == offsetPolygon.Outer;
+                    var path = op.BuildContourPath(isOuter ? "Outer" : "Inner", pathIdx++, item.Value, opFrame, globalPlaneFrame, normalRelativeToOpFrame);
+                    if (path.GetElements<ACAMMove>().Count == 0)
+                        continue;
+
+                    ExtendByOverlap(op, region, item.Key, path);
+                    TagRadiusCompensationSide(path, item.Key, isOuter, planeMirrored, cutInside);
+                    TagContourOffset(path, op, region, item.Key);
+
+                    var builder = SelectLeadBuilder(region, item.Key, path, leadBuilder, seamLeadBuilder);
+                    if (builder?.Settings != null)
+                    {
+                        var moves = path.GetElements<ACAMMove>();
+                        var waste = GetWasteSideDirection(region, item.Key);
+                        var hint = waste != null
+                            ? opFrame.ToLocalVector(globalPlaneFrame.ToGlobalVector(waste))
+                            : devDept.Geometry.Vector3D.Cross(moves.First().LocalStartNormal, moves.First().LocalStartTangent);
+                        var (leadIn, leadOut) = builder.ComputeLeadInOut(moves.First(), moves.Last(), hint.Clone() as devDept.Geometry.Vector3D, hint.Clone() as devDept.Geometry.Vector3D);
+                        if (leadIn.Count > 0)
+                            path.Insert(0, (ACAMNode)new LeadIn(op.Project, leadIn));
+                        if (leadOut.Count > 0)
+                            path.Add(new LeadOut(op.Project, leadOut));
+                    }
+                    paths.Add(path);
+                }
+            }
+            return paths;
+        }
+
+        /// <summary>
         /// Extends a closed path past its start by the overlap length: the path's own moves from
         /// its start are repeated until the length is reached, the last one cut short. Nothing
         /// is added for a length of zero or less or an open path.
@@ -148,7 +211,9 @@ namespace MiteVex.LaserTools.CAM.Operations
                 if (points[last].DistanceTo(points[i]) < 1e-9)
                     continue;
 
-                path.Add(new LinearMove(op.Project, points[last], points[i], normals[last].Clone() as devDept.Geometry.Vector3D, normals[i].Clone() as devDept.Geometry.Vector3D));
+                var move = new LinearMove(op.Project, points[last], points[i], normals[last].Clone() as devDept.Geometry.Vector3D, normals[i].Clone() as devDept.Geometry.Vector3D);
+                move.UpdateTangents(null, null);
+                path.Add(move);
                 last = i;
             }
             return path;

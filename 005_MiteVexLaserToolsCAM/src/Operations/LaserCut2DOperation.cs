@@ -297,6 +297,124 @@ namespace MiteVex.LaserTools.CAM.Operations
         }
 
         #region Compute
+
+        /// <summary>
+        /// Builds the cut: the closed contours are joined into planar regions (in the cutting
+        /// plane when the contours are sketch curves of one); each region is offset by the tool
+        /// radius (unless the controller compensates it) plus the radial stock, inward for
+        /// regions cut inside, and gives one group of paths (holes first, then the outline) with
+        /// leads on the waste side. Open contours are cut along themselves with their leads on
+        /// OpenContourSide. The groups are then post-processed (tangents, arc fit, guide angles),
+        /// put in travel order unless the selection order is asked for, and smoothly bridged
+        /// when SmoothBridging is set.
+        /// </summary>
+        public override void Compute()
+        {
+            var swTangents = new Stopwatch();
+            var swArcFit = new Stopwatch();
+            this.CAMGroup.Clear();
+            this.SeamMicroJoints.Clear();
+            if (this.AlwaysStartAtMicroJoint)
+            {
+                this.MoveContourStartsToMicroJoints();
+            }
+
+            List<Contour> remaining;
+            var cuttingPlane = this.ResolveCuttingPlane();
+            var regions = cuttingPlane != null
+                ? CAMGeometryPlanarContourRegion.BuildFromContours(this.Contours, cuttingPlane, out remaining, this.ContourTolerance, this.ContourTolerance, this.SkipInnerContourChecks)
+                : CAMGeometryPlanarContourRegion.BuildFromContours(this.Contours, null, out remaining, this.ContourTolerance, this.ContourTolerance, this.SkipInnerContourChecks);
+            var insideRegions = this.ResolveInsideRegions(regions);
+
+            var opFrame = this.CAMGroup.GlobalFrame;
+            double toolOffset = (this.RadiusCompensation == RadiusCompensationMode.Off ? this.ToolRadius : 0) + this.RadialStock;
+            var leadBuilder = new LeadInOutBuilder(this.Project)
+            {
+                Settings = this.LeadInOutSettings,
+                MinCompensationDistance = this.RadiusCompensation != RadiusCompensationMode.Off ? this.MinCompensationDistance : 0
+            };
+
+            var pathGroups = new List<CAMGroup>();
+            int pathIdx = 0;
+            foreach (var region in regions)
+            {
+                bool inside = insideRegions.Contains(region);
+                region.UpdateOffsets(inside ? -toolOffset : toolOffset);
+                var globalPlaneFrame = new Frame(region.GlobalPlane);
+                var toolAxis = this.GetGlobalToolAxis(globalPlaneFrame);
+                bool mirrored = Vector3D.Dot(globalPlaneFrame.Z, toolAxis) < 0;
+                var paths = this.BuildRegionContourPaths(region, opFrame, globalPlaneFrame, opFrame.ToLocalVector(toolAxis),
+                    inside, mirrored, leadBuilder, null, ref pathIdx);
+                if (paths.Count == 0)
+                {
+                    continue;
+                }
+
+                var regionGroup = new CAMGroup("Region " + pathGroups.Count, this.Project);
+                this.CAMGroup.Add(regionGroup);
+                paths.ForEach(p => regionGroup.Add(p));
+                pathGroups.Add(regionGroup);
+            }
+
+            foreach (var contour in remaining ?? new List<Contour>())
+            {
+                var moves = this.BuildContourMoves(contour, this.ContourTolerance, this.ContourTolerance, false);
+                if (moves.Count == 0)
+                {
+                    continue;
+                }
+
+                var path = new Path("Open", pathIdx++, this.Project, moves.ToArray());
+                this.CAMGroup.Add(path);
+                var first = moves.First();
+                var last = moves.Last();
+                var inSide = this.SideDirection(first.LocalStartNormal, first.LocalStartTangent);
+                var outSide = this.SideDirection(last.LocalEndNormal, last.LocalEndTangent);
+                if (this.LeadInOutSettings != null && inSide != null && outSide != null)
+                {
+                    var (leadIn, leadOut) = leadBuilder.ComputeLeadInOut(first, last, inSide, outSide);
+                    if (leadIn.Count > 0)
+                    {
+                        path.Insert(0, (ACAMNode)new LeadIn(this.Project, leadIn));
+                    }
+                    if (leadOut.Count > 0)
+                    {
+                        path.Add(new LeadOut(this.Project, leadOut));
+                    }
+                }
+                pathGroups.Add(path);
+            }
+
+            foreach (var group in pathGroups)
+            {
+                foreach (var move in group.GetElements<ACAMMove>())
+                {
+                    move.FeedRate = this.ContourFeed;
+                }
+                this.PostProcessPathGroup(group, swTangents, swArcFit);
+            }
+
+            if (this.OrderBy != CuttingOrder.SelectionOrder)
+            {
+                this.SortRegionPathsForTravel(pathGroups, pathGroups.Count);
+                foreach (var group in pathGroups)
+                {
+                    this.CAMGroup.Remove(group);
+                    this.CAMGroup.Add(group);
+                }
+            }
+
+            this.ApplySmoothBridgingBetweenContours(pathGroups);
+
+            if (m_ParentElement != null && !m_ParentElement.Contains(this.CAMGroup))
+            {
+                this.InsertCAMGroup();
+            }
+            this.Dirty.Value = false;
+
+            Serilog.Log.Debug("{Operation}: tangents took {Tangents:F2}ms, arc fit {ArcFit:F2}ms", this.Name,
+                swTangents.Elapsed.TotalMilliseconds, swArcFit.Elapsed.TotalMilliseconds);
+        }
         
         /// <summary>
         /// Opens the seam of the path at the first enabled straight micro joint of the contour which has not been opened yet.
@@ -317,7 +435,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                 var hit = localJoint.MakeHit(jointPosition, jointContext);
                 // Only straight joints with a positive width that are not traversed directly can
                 // open a seam. Other hit kinds leave the path closed.
-                if (hit == null || hit.CutMode != MicroJointCutMode.Straight || hit.DirectTraversal || hit.Width <= 0)
+                if (hit == null || hit.CutMode != MicroJointCutMode.FullGap || hit.DirectTraversal || hit.Width <= 0)
                 {
                     continue;
                 }
@@ -384,7 +502,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                 {
                     // Each replacement swaps a run of linear moves for the fitted arcs. Markers
                     // keep the replaced segments traceable.
-                    pathGroup.ReplaceOperationElements(rp.Value, rp.Key, addMarker: true);
+                    pathGroup.ReplaceOperationElements(rp.Value, rp.Key, true);
                 }
 
                 swArcFit.Stop();
@@ -538,7 +656,7 @@ namespace MiteVex.LaserTools.CAM.Operations
 
                 foreach (var mj in this.LocalMicroJoints)
                 {
-                    if (!mj.Enabled || mj.Contour != contour || mj.CutMode != MicroJointCutMode.Straight ||
+                    if (!mj.Enabled || mj.Contour != contour || mj.CutMode != MicroJointCutMode.FullGap ||
                         mj.DirectTraversal)
                     {
                         continue;
@@ -1187,7 +1305,7 @@ namespace MiteVex.LaserTools.CAM.Operations
             {
                 // The lead is put back in front of the first move. This restores the original
                 // order only if that move's parent is where the lead used to be.
-                parent.Insert(index, lead);
+                parent.Insert(index, (ACAMNode)lead);
             }
         }
 
@@ -1209,7 +1327,7 @@ namespace MiteVex.LaserTools.CAM.Operations
             int index = parent.IndexOf(last);
             if (index >= 0)
             {
-                parent.Insert(index + 1, lead);
+                parent.Insert(index + 1, (ACAMNode)lead);
             }
         }
 
@@ -1281,7 +1399,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                 return false;
             }
 
-            parent.Insert(index + 1, new LeadOut(this.Project, leadOut));
+            parent.Insert(index + 1, (ACAMNode)new LeadOut(this.Project, leadOut));
             return true;
         }
 
@@ -1537,7 +1655,7 @@ namespace MiteVex.LaserTools.CAM.Operations
             // Result [0] and [1] hold two curve sets. Null entries are possible only in [1], so
             // only that set is filtered.
             var outerContourOffsetCurve = MiteVex.LaserTools.Core.Geometry.OffsetCurves.BuildOffsetCurves(new List<ICurve>() { outerContour },
-                0.0001, Math.PI / 180, contourOffset, this.GlobalFrame.Z);
+                0.0001, Math.PI / 180, contourOffset, this.GlobalFrame.Z, OffsetCornerMode.Normal, 0, OffsetCornerMode.Normal, 0);
             outerContourOffsetCurve[0].ToList().ForEach(
                 occ =>
                 {

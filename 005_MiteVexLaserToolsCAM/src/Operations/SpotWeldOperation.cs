@@ -155,6 +155,73 @@ namespace MiteVex.LaserTools.CAM.Operations
         }
 
         /// <summary>
+        /// One weld per contour, in contour order: the approach along the start normal (when
+        /// ApproachRetractSettings gives a distance), the moves along the contour at ContourFeed
+        /// with the side and advancing angles applied, and the retract along the end normal;
+        /// each weld joined to the next by a connection path with the safe retract.
+        /// </summary>
+        public override void Compute()
+        {
+            CAMGroup.Clear();
+            int idx = 0;
+            CAMGroup previous = null;
+            foreach (var contour in Contours)
+            {
+                var moves = BuildContourMoves(contour, ContourTolerance, MaxFaceDistance, GenerateArcs);
+                if (moves.Count == 0)
+                    continue;
+
+                foreach (var move in moves)
+                    move.FeedRate = ContourFeed;
+                if (AdvancingAngle != 0 || SideAngle != 0)
+                {
+                    MoveAdjustmentUtil.RotateNormals(moves, SideAngle / 180 * Math.PI, SideAngle / 180 * Math.PI,
+                        AdvancingAngle / 180 * Math.PI, AdvancingAngle / 180 * Math.PI);
+                }
+
+                var groups = new List<CAMGroup>();
+                var first = moves.First();
+                var last = moves.Last();
+                if (ApproachRetractSettings.ApproachDistance > 0)
+                {
+                    var from = first.LocalStartFrame.Copy();
+                    from.Translate(first.LocalStartNormal * ApproachRetractSettings.ApproachDistance);
+                    groups.Add(new ApproachPath(idx, Project, new LinearMove(Project, from, first.LocalStartFrame)
+                    {
+                        Rapid = ApproachRetractSettings.Rapid,
+                        FeedRate = ApproachRetractSettings.ApproachFeed
+                    }));
+                }
+                groups.Add(new Path("SpotWeld", idx, Project, moves.ToArray()));
+                if (ApproachRetractSettings.RetractDistance > 0)
+                {
+                    var to = last.LocalEndFrame.Copy();
+                    to.Translate(last.LocalEndNormal * ApproachRetractSettings.RetractDistance);
+                    groups.Add(new RetractPath(idx, Project, new LinearMove(Project, last.LocalEndFrame, to)
+                    {
+                        Rapid = ApproachRetractSettings.Rapid,
+                        FeedRate = ApproachRetractSettings.RetractFeed
+                    }));
+                }
+                idx++;
+
+                foreach (var group in groups)
+                    CAMGroup.Add(group);
+                if (previous != null)
+                {
+                    var connection = BuildConnectionMoves(previous, groups[0], ref idx);
+                    if (connection.Count > 0)
+                        CAMGroup.Insert(CAMGroup.IndexOf(groups[0]), (ACAMNode)new ConnectionPath(idx, Project, connection));
+                }
+                previous = groups.Last();
+            }
+
+            if (m_ParentElement != null && !m_ParentElement.Contains(CAMGroup))
+                InsertCAMGroup();
+            Dirty.Value = false;
+        }
+
+        /// <summary>
         /// Builds up connection moves between two subgroups. If SafeRetractDistance is greater than 0 then the moves retract along the tool axis first.
         /// </summary>
         /// <param name="a">The first (or earlier) group.</param>

@@ -1,4 +1,4 @@
-// Stand-in for devDept Eyeshot's CompositeCurve (pieces): joining with a tolerance, a rectangle about the origin, splitting at corners, approximate box.
+// Stand-in for devDept Eyeshot's CompositeCurve (pieces): joining with a tolerance, a rectangle about the origin, splitting at corners, approximate and tight box.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -59,6 +59,14 @@ namespace devDept.Eyeshot.Entities
         public void GetApproximatedBoundingBox(out Point3D min, out Point3D max)
         {
             var pts = CurveList.SelectMany(c => Enumerable.Range(0, 33).Select(i => c.PointAt(c.Domain.ParameterAt(i / 32.0)))).ToList();
+            min = new Point3D(pts.Min(p => p.X), pts.Min(p => p.Y), pts.Min(p => p.Z));
+            max = new Point3D(pts.Max(p => p.X), pts.Max(p => p.Y), pts.Max(p => p.Z));
+        }
+
+        /// <summary>The box of the curve's tessellation (chordal error 0.001).</summary>
+        public void GetTightBBox(out Point3D min, out Point3D max)
+        {
+            var pts = ComputeTessellation(0.001);
             min = new Point3D(pts.Min(p => p.X), pts.Min(p => p.Y), pts.Min(p => p.Z));
             max = new Point3D(pts.Max(p => p.X), pts.Max(p => p.Y), pts.Max(p => p.Z));
         }
