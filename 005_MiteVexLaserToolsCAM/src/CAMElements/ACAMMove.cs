@@ -656,7 +656,7 @@ namespace MiteVex.LaserTools.CAM.CAMElements
 		/// previous and next are global tangents of neighbouring moves; each is added to this
 		/// move's own tangent to get an averaged tangent at the joint.
 		/// </summary>
-		public void UpdateTangents(Vector3D previous, Vector3D next)
+		public void UpdateTangents(Vector3D previous = null, Vector3D next = null)
 		{
 			if (MoveCurve == null)
 			{

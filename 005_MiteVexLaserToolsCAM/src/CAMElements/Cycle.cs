@@ -149,6 +149,12 @@ namespace MiteVex.LaserTools.CAM.CAMElements
             set { Parameters["SafeRetractFeed"] = value; }
         }
 
+        /// <summary>
+        /// Expands the cycle into the moves it stands for, built with the given factory (the post
+        /// processor calls it after the cycle's handler has run).
+        /// </summary>
+        public abstract void Execute(Parser.KinematicMovesFactory moveFactory);
+
         public Frame GetGlobalTargetFrame(double normalizedProgress)
         {
             // normalizedProgress is not used; the frame is the same for every progress value.
