@@ -145,7 +145,7 @@ namespace MiteVex.LaserTools.CAM.Operations
 
         public ToolpathOrderSettings ToolpathOrderSettings { get; set; }
 
-        public MiteVex.Slicer.Data.FillMethod FillMethod { get; set; } = MiteVex.Slicer.Data.FillMethod.ContourParallelOffset;
+        public MiteVex.Slicer.Data.FillMethod FillMethod { get; set; } = MiteVex.Slicer.Data.FillMethod.Bidirectional;
 
         /// <summary>
         /// MedianOffsets also forces AddInfill on when the infill configuration is built.
@@ -272,6 +272,59 @@ namespace MiteVex.LaserTools.CAM.Operations
         public object Clone()
         {
             return new SlicedPlanarFillOperation(this);
+        }
+
+        /// <summary>
+        /// Slices the body of the face set LayerHeight apart (GenerateContours), keeps the first NumLayers layers (all for
+        /// 0) and fills every region of a layer with its cutout fill: contours and the infill of InfillMethod, the hatch
+        /// turned by HatchAngleIncrement per layer. The paths are tilted by the layer's normal providers and go into one
+        /// layer group per slice.
+        /// </summary>
+        public override void Compute()
+        {
+            if (!Dirty)
+                return;
+
+            var body = FaceSet?.Faces.FirstOrDefault()?.Body;
+            if (body == null)
+                throw new Exception("No body selected.");
+            // The mesh is kept between computes, like the slicer's work mesh.
+            if (WorkMesh == null)
+            {
+                body.Regen(MeshConversionSettings.MeshTesselationTolerance);
+                WorkMesh = ConvertMesh(false, false, body);
+            }
+
+            ExamineExtents(WorkMesh, out Point3D bMin, out Point3D bMax, out _);
+            var layers = GenerateContours(bMin.DistanceTo(bMax), WorkMesh, out _).OrderBy(kv => kv.Key).ToList();
+            if (NumLayers > 0)
+                layers = layers.Take(NumLayers).ToList();
+            var normalProviders = BuildLayerNormalProviders(layers);
+            var infillFactory = BuildInfillFactory();
+
+            CAMGroup.Clear();
+            var opFrame = CAMGroup.GlobalFrame;
+            for (int i = 0; i < layers.Count; i++)
+            {
+                var infillConfig = BuildInfillConfigAction(HatchAngleDeg + i * HatchAngleIncrement);
+                var layer = new CAMElements.Layer("Slice", i, Project);
+                foreach (var region in layers[i].Value)
+                {
+                    var fill = new CutoutFillPolygon(region, this, infillFactory, infillConfig);
+                    if (!fill.Compute())
+                        continue;
+                    var planeFrame = new Frame(region.GlobalPlane);
+                    var normal = opFrame.ToLocalVector(planeFrame.Z);
+                    foreach (var path in this.BuildFromPlanarFillPolygon(fill, normalProviders[i].Item1, normalProviders[i].Item2,
+                                 FilterTolerance, ContourTolerance, opFrame, planeFrame, normal))
+                        layer.Add(path);
+                }
+                if (layer.Count > 0)
+                    CAMGroup.Add(layer);
+            }
+
+            Status.Status = FeatureStatusEnum.OK;
+            Dirty.Value = false;
         }
 
         /// <summary>
