@@ -200,7 +200,7 @@ namespace MiteVex.LaserTools.CAD.UI
             // that are already selected.
             return selectedEdge.GetConnectedEdges(0, Definition.ChainingTolerance,
                 m_EdgeSelectionStep.Selection.OfType<SelectedEdge>().Select(edge => edge.Index).ToList())
-                .EdgeIndices.ConvertAll(idx => new SelectedEdge(item.Parents, item.Item, idx));
+                .EdgeIndices.ConvertAll(idx => (SelectedItem)new SelectedEdge(item.Parents, item.Item, idx));
         }
     }
 }

@@ -19,6 +19,7 @@ namespace MiteVex.LaserTools.CAD.UI
   using System.Linq;
   using System.Windows.Forms;
   using MiteVex.LaserTools.Core.UI;
+  using Model = MiteVex.LaserTools.CAD.Model;
 
   /// <summary>
   /// CAD revolve command.

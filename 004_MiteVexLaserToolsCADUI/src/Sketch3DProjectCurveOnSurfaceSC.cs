@@ -1,3 +1,4 @@
+using Point = System.Drawing.Point;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;

@@ -3,6 +3,9 @@ namespace DevExpress.Utils
 {
     public class DPIAwareImage
     {
+        /// <summary>The same, the DPI given as a float (designer code writes 144F).</summary>
+        public DPIAwareImage(ImageLocator locator, float dpi) : this(locator, (int)dpi) { }
+
         public DPIAwareImage(ImageLocator locator, int dpi)
         {
             Locator = locator;

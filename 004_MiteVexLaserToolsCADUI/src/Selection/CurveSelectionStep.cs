@@ -189,7 +189,7 @@ namespace MiteVex.LaserTools.CAD.UI.Selection
                 // pi accepts any angle. 0.01 is passed as the connection tolerance.
                 var maxAngle = SelectTangentialConnectedOnly ? Math.PI / 36 : Math.PI;
                 return se.GetConnectedEdges(0.01, maxAngle, new List<int>()).EdgeIndices
-                    .ConvertAll(idx => new SelectedEdge(se.Parents, se.Item, idx));
+                    .ConvertAll(idx => (SelectedItem)new SelectedEdge(se.Parents, se.Item, idx));
             }
             else if (item.Item is ICurve) // fallback for simple Entity curves
             {

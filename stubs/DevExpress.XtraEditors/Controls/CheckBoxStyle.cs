@@ -8,7 +8,8 @@ namespace DevExpress.XtraEditors.Controls
         Radio,
         SvgCheckBox1,
         SvgToggle1,
-        Custom
+        Custom,
+        CheckBox3State
     }
 
     public class CheckBoxOptions

@@ -26,6 +26,11 @@ namespace DevExpress.XtraTreeList.Nodes
             m_Owner = owner;
         }
 
+        public int IndexOf(TreeListNode node)
+        {
+            return m_Nodes.IndexOf(node);
+        }
+
         public int Count
         {
             get { return m_Nodes.Count; }

@@ -93,7 +93,7 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.ContextMenus
         {
             try
             {
-                m_Command?.Cancel(fullCancel: false);
+                m_Command?.Cancel(false);
             }
             catch
             {
