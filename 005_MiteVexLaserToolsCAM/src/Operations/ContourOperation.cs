@@ -618,10 +618,10 @@ namespace MiteVex.LaserTools.CAM.Operations {
         /// <summary>
         /// Moves along a contour in the frame of this operation's group: one linear move per
         /// tessellation step of the contour's curve (arcs where generateArcs is set and the curve has
-        /// them), normals from the contour's faces or else from the faces beside its edges, and
-        /// the tangents taken from each move.
+        /// them), normals from the contour's faces or else from the faces beside its edges (for a
+        /// 2D operation the body's Z axis), and the tangents taken from each move.
         /// </summary>
-        protected List<ACAMMove> BuildContourMoves(Contour contour, double tolerance, double maxFaceDist, bool generateArcs) {
+        protected List<ACAMMove> BuildContourMoves(Contour contour, double tolerance, double maxFaceDist, bool generateArcs, bool is2DOp = false) {
             var faceSurfaces = (contour.Faces ?? new List<SelectedFace>()).Where(sf => sf.Item is Brep)
                 .SelectMany(sf => ((Brep)sf.Item).Faces[sf.Index].Parametric).ToList();
             var edgeSurfaces = contour.Edges.Where(e => !e.IsSketchCurve && e.Edge != null && e.Body != null)
@@ -629,7 +629,7 @@ namespace MiteVex.LaserTools.CAM.Operations {
                 .SelectMany(f => f.Parametric).ToList();
             var bodyFrame = contour.SourceFeature?.GlobalFrame ?? new Frame();
             var moves = MoveBuilder.BuildMoves(Project, contour.GetCompositeCurve(tolerance), faceSurfaces, edgeSurfaces,
-                CAMGroup.GlobalFrame, bodyFrame, tolerance, maxFaceDist, generateArcs);
+                CAMGroup.GlobalFrame, bodyFrame, tolerance, maxFaceDist, generateArcs, is2DOp);
             foreach (var move in moves) {
                 move.UpdateTangents(null, null);
             }

@@ -358,7 +358,7 @@ namespace MiteVex.LaserTools.CAM.Operations
 
             foreach (var contour in remaining ?? new List<Contour>())
             {
-                var moves = this.BuildContourMoves(contour, this.ContourTolerance, this.ContourTolerance, false);
+                var moves = this.BuildContourMoves(contour, this.ContourTolerance, this.ContourTolerance, this.GenerateArcs, true);
                 if (moves.Count == 0)
                 {
                     continue;
