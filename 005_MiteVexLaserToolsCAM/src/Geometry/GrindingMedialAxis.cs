@@ -1,4 +1,5 @@
 using g3;
+using MedialAxisTransform.Interop.VroniLib;
 
 using System;
 using System.Collections.Generic;

@@ -59,10 +59,10 @@ namespace MiteVex.LaserTools.CAM.Geometry
                     return r;
                 }
 
-                // Any failure type other than NoFailure aborts the result even if partial curves
+                // Any failure type other than Success aborts the result even if partial curves
                 // were produced.
                 var failure = Surface.Intersection(baseSurfs, targetSurfs, tol, out ICurve[] curves);
-                if (failure != devDept.Geometry.ssiFailureType.NoFailure)
+                if (failure != devDept.Geometry.ssiFailureType.Success)
                 {
                     r.Message = "Surface intersection failed: " + failure;
                     return r;
@@ -119,8 +119,8 @@ namespace MiteVex.LaserTools.CAM.Geometry
 
                 // The base is welded as closed and the target as open; ComputeSignedDistances
                 // reads the target's per-vertex values by the target's vertex ids.
-                var baseD = EyeshotGeometry3.EyeshotMeshToDMesh3(baseMesh, removeFins: false, isClosed: true);
-                var targetD = EyeshotGeometry3.EyeshotMeshToDMesh3(targetMesh, removeFins: false, isClosed: false);
+                var baseD = EyeshotGeometry3.EyeshotMeshToDMesh3(baseMesh, false);
+                var targetD = EyeshotGeometry3.EyeshotMeshToDMesh3(targetMesh, false);
                 var baseTree = new DMeshAABBTree3(baseD, autoBuild: true);
                 var sd = ComputeSignedDistances(targetD, baseD, baseTree);
                 // The zero iso-contour of the signed distance to the base on the target mesh is
@@ -212,7 +212,7 @@ namespace MiteVex.LaserTools.CAM.Geometry
                 // Entity-level mesh: the whole brep tessellated in one pass.
                 var whole = SmoothMesh(body, meshTol);
                 if (whole?.Vertices == null || whole.Vertices.Length == 0) return null;
-                return WeldDuplicateVertices(EyeshotGeometry3.EyeshotMeshToDMesh3(whole, removeFins: false, isClosed: true));
+                return WeldDuplicateVertices(EyeshotGeometry3.EyeshotMeshToDMesh3(whole, false));
             }
 
             // Sub-area: mesh just the selected faces and append them.
@@ -222,10 +222,10 @@ namespace MiteVex.LaserTools.CAM.Geometry
             {
                 if (fi < 0 || fi >= body.Faces.Length) continue;
                 Mesh fm = null;
-                try { fm = body.Faces[fi].ConvertToMesh(Mesh.natureType.RichSmooth, body, false, 1f, (Color?)null); }
+                try { fm = body.Faces[fi].ConvertToMesh(Mesh.natureType.RichSmooth, body, false); }
                 catch { fm = null; }
                 if (fm?.Vertices == null || fm.Vertices.Length == 0) continue;
-                var welded = EyeshotGeometry3.EyeshotMeshToDMesh3(fm, removeFins: false, isClosed: true);
+                var welded = EyeshotGeometry3.EyeshotMeshToDMesh3(fm, false);
                 if (welded == null || welded.VertexCount == 0) continue;
                 // Appended face patches keep separate vertices along shared edges until
                 // WeldDuplicateVertices merges them.
@@ -238,7 +238,7 @@ namespace MiteVex.LaserTools.CAM.Geometry
             // Fallback: whole-body smooth mesh if no face patch produced triangles.
             var body2 = SmoothMesh(body, meshTol);
             if (body2?.Vertices == null || body2.Vertices.Length == 0) return null;
-            return WeldDuplicateVertices(EyeshotGeometry3.EyeshotMeshToDMesh3(body2, removeFins: false, isClosed: true));
+            return WeldDuplicateVertices(EyeshotGeometry3.EyeshotMeshToDMesh3(body2, false));
         }
 
         /// <summary>
@@ -342,7 +342,7 @@ namespace MiteVex.LaserTools.CAM.Geometry
                     0.06,
                     -1e-3,
                     0.2,
-                    CM2.ChordalShapeControl.EqualChordAngleLengthAndTriangleArea,
+                    Core.Geometry.CM2.ChordalShapeControl.ApproximateAnisotropic,
                     3u,
                     0u,
                     true);
@@ -369,7 +369,7 @@ namespace MiteVex.LaserTools.CAM.Geometry
             {
                 if (fi < 0 || fi >= body.Faces.Length) continue;
                 Mesh fm = null;
-                try { fm = body.Faces[fi].ConvertToMesh(Mesh.natureType.RichSmooth, body, false, 1f, (Color?)null); }
+                try { fm = body.Faces[fi].ConvertToMesh(Mesh.natureType.RichSmooth, body, false); }
                 catch { fm = null; }
                 if (fm == null || fm.Vertices == null || fm.Vertices.Length == 0) continue;
                 if (combined == null) combined = fm;
@@ -399,8 +399,8 @@ namespace MiteVex.LaserTools.CAM.Geometry
                     return result;
                 }
 
-                var baseD = EyeshotGeometry3.EyeshotMeshToDMesh3(baseMesh, removeFins: false, isClosed: true);
-                var targetD = EyeshotGeometry3.EyeshotMeshToDMesh3(targetMesh, removeFins: false, isClosed: false);
+                var baseD = EyeshotGeometry3.EyeshotMeshToDMesh3(baseMesh, false);
+                var targetD = EyeshotGeometry3.EyeshotMeshToDMesh3(targetMesh, false);
                 var baseTree = new DMeshAABBTree3(baseD, autoBuild: true);
                 var sd = ComputeSignedDistances(targetD, baseD, baseTree);
                 double wt = Math.Max(weldTol, 1e-6);
@@ -463,7 +463,7 @@ namespace MiteVex.LaserTools.CAM.Geometry
                     try { MeshNormals.QuickCompute(baseD); } catch { }
                 }
 
-                var targetD = EyeshotGeometry3.EyeshotMeshToDMesh3(targetMesh, removeFins: false, isClosed: false);
+                var targetD = EyeshotGeometry3.EyeshotMeshToDMesh3(targetMesh, false);
                 var baseTree = new DMeshAABBTree3(baseD, autoBuild: true);
                 var targetTree = new DMeshAABBTree3(targetD, autoBuild: true);
                 double wt = Math.Max(weldTol, 1e-6);
