@@ -8,20 +8,6 @@ namespace devDept.Eyeshot.Entities
 {
     public partial class Curve
     {
-        /// <summary>
-        /// The curve as a chain of pieces within linearTolerance of it. The stand-in fits no arcs: the pieces are the
-        /// lines of its tessellation at that tolerance (arcTolerance and the angle limit have nothing to act on).
-        /// </summary>
-        public ICurve[] ConvertToArcsAndLines(double linearTolerance, double arcTolerance, double angleLimit)
-        {
-            var pts = ComputeTessellation(linearTolerance);
-            var lines = new List<ICurve>();
-            for (int i = 1; i < pts.Length; i++)
-                if (pts[i - 1].DistanceTo(pts[i]) > 1e-12)
-                    lines.Add(new Line(pts[i - 1], pts[i]));
-            return lines.ToArray();
-        }
-
         /// <summary>A C2 cubic through the points (chord-length parameters on [0, 1]) with free ends; closed repeats the first point at the end.</summary>
         public static Curve CubicSplineInterpolation(IList<Point3D> points, bool closed = false)
         {
