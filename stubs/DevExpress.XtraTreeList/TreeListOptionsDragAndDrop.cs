@@ -6,6 +6,10 @@ namespace DevExpress.XtraTreeList
         public DragNodesMode DragNodesMode { get; set; }
 
         public DropNodesMode DropNodesMode { get; set; }
+
+        public bool ExpandNodeOnDrag { get; set; } = true;
+
+        public bool InsertNodesInSelectionOrder { get; set; } = true;
     }
 
     public enum DragNodesMode

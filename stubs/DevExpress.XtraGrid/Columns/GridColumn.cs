@@ -72,7 +72,7 @@ namespace DevExpress.XtraGrid.Columns
 
         public bool ReadOnly { get; set; }
 
-        public bool AllowGroup { get; set; } = true;
+        public DefaultBoolean AllowGroup { get; set; }
 
         public bool AllowIncrementalSearch { get; set; } = true;
 
