@@ -10,6 +10,8 @@ namespace DevExpress.XtraTreeList
         public bool EnableAppearanceFocusedCell { get; set; } = true;
 
         public bool EnableAppearanceFocusedRow { get; set; } = true;
+
+        public bool UseIndicatorForSelection { get; set; } = true;
     }
 
     public class TreeListOptionsBehavior
@@ -25,6 +27,10 @@ namespace DevExpress.XtraTreeList
         public TreeListEditingMode EditingMode { get; set; }
 
         public TreeListEditorShowMode EditorShowMode { get; set; }
+
+        public bool AllowRecursiveNodeChecking { get; set; }
+
+        public bool EnableFiltering { get; set; }
     }
 
     public class TreeListOptionsMenu
