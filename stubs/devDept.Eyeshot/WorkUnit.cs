@@ -97,6 +97,30 @@ namespace devDept
         /// <summary>Starts the viewport's busy animation with a text: the stand-in reports the text at 0%, when the worker reports progress.</summary>
         protected void StartContinuousAnimation(string text, BackgroundWorker worker) => UpdateProgress(0, 1, text, worker);
 
+        /// <summary>Reports current of total done with a text (when the worker reports progress); false (and the work marked cancelled) when the worker was asked to stop.</summary>
+        protected bool UpdateProgressAndCheckCancelled(double current, double total, string text, BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs, bool forceUpdate = false)
+        {
+            if (worker != null && worker.WorkerReportsProgress && total > 0)
+                worker.ReportProgress((int)Math.Min(100, Math.Max(0, 100.0 * current / total)), text);
+            return !Cancelled(worker, doWorkEventArgs);
+        }
+
+        /// <summary>Reports i of total done (as a percentage) with a text to the progress sink.</summary>
+        protected void UpdateProgress(double i, double total, string text, IProgress<ProgressChangedEventArgs> progress)
+        {
+            if (progress == null || total <= 0) return;
+            progress.Report(new ProgressChangedEventArgs((int)Math.Min(100, Math.Max(0, 100.0 * i / total)), text));
+        }
+
+        /// <summary>Reports the work as done (100%) with a text to the progress sink.</summary>
+        protected void UpdateProgressTo100(string text, IProgress<ProgressChangedEventArgs> progress) => UpdateProgress(1, 1, text, progress);
+
+        /// <summary>Starts the viewport's busy animation with a text (and further lines): the stand-in reports the text at 0% to the progress sink.</summary>
+        protected void StartContinuousAnimation(string text, IProgress<ProgressChangedEventArgs> progress, params string[] lines) => UpdateProgress(0, 1, text, progress);
+
+        /// <summary>Stops the viewport's busy animation; the stand-in viewport draws none.</summary>
+        protected void StopContinuousAnimation(IProgress<ProgressChangedEventArgs> progress) { }
+
         /// <summary>The lines the work appended to its log.</summary>
         public string LogText { get; private set; } = string.Empty;
 

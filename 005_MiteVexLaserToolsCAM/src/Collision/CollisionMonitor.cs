@@ -6,6 +6,7 @@ using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.Collision;
 using MiteVex.LaserTools.Core.Features;
+using MiteVex.LaserTools.Core.Geometry;
 
 namespace MiteVex.LaserTools.CAM.Collision
 {
@@ -89,8 +90,25 @@ namespace MiteVex.LaserTools.CAM.Collision
         }
 
         /// <summary>Every pair of colliders whose collision trees intersect at their current frames.</summary>
-        public List<(ICollider, ICollider)> CheckForCollision()
+        public List<(ICollider, ICollider)> CheckForCollision() => CheckForCollision(null, null);
+
+        /// <summary>
+        /// Every pair of colliders whose collision trees intersect when the links of the project's machine are posed as
+        /// the links of the same name in <paramref name="model"/> (a copy of the machine's model posed on its own), and
+        /// the colliders in <paramref name="transformOverrides"/> take the frames of their stand-ins.
+        /// </summary>
+        public List<(ICollider, ICollider)> CheckForCollision(KinematicModel model, Dictionary<ICollider, IGlobalFrameProvider> transformOverrides)
         {
+            var machineModel = m_Project?.Machine?.KinematicModel;
+            Func<ICollider, Frame> frameOf = c =>
+            {
+                if (transformOverrides != null && transformOverrides.TryGetValue(c, out var provider))
+                    return provider.GlobalFrame;
+                if (model != null && c is Link link && link.Model == machineModel)
+                    return model.Links.FirstOrDefault(l => l.Name == link.Name)?.GlobalFrame ?? link.GlobalFrame;
+                return c.GlobalFrame;
+            };
+
             List<(ICollider, ICollider)> collisions = new List<(ICollider, ICollider)>();
             for (int i = 0; i < m_Participants.Count; i++)
             {
@@ -102,7 +120,7 @@ namespace MiteVex.LaserTools.CAM.Collision
                     {
                         continue;
                     }
-                    if (Intersect(a, b))
+                    if (Intersect(a, b, frameOf(a), frameOf(b)))
                     {
                         collisions.Add((a, b));
                     }
@@ -125,14 +143,14 @@ namespace MiteVex.LaserTools.CAM.Collision
             }
         }
 
-        private static bool Intersect(ICollider a, ICollider b)
+        private static bool Intersect(ICollider a, ICollider b, Frame frameA, Frame frameB)
         {
-            if (a.CollisionTrees == null || b.CollisionTrees == null || a.GlobalFrame == null || b.GlobalFrame == null)
+            if (a.CollisionTrees == null || b.CollisionTrees == null || frameA == null || frameB == null)
             {
                 return false;
             }
-            Transformation placeA = a.GlobalFrame.GetTransform();
-            Transformation placeB = b.GlobalFrame.GetTransform();
+            Transformation placeA = frameA.GetTransform();
+            Transformation placeB = frameB.GetTransform();
             foreach (CollisionTree treeA in a.CollisionTrees)
             {
                 foreach (CollisionTree treeB in b.CollisionTrees)

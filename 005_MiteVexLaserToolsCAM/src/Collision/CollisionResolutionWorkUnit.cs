@@ -321,7 +321,7 @@ namespace MiteVex.LaserTools.CAM.Collision
                 int idx = -1;
                 // Index of the first solution at or after the queried length. A length past the
                 // last solution yields null, meaning no correction there.
-                idx = m_Solutions.Keys.FindIndex(l => l >= lengthAlongPath);
+                idx = m_Solutions.Keys.ToList().FindIndex(l => l >= lengthAlongPath);
                 if (idx < 0) return null;
                 Dictionary<Joint, double> currentDeltas = null;
                 // At or before the first key the first solution's deltas are used unchanged, with
@@ -444,7 +444,7 @@ namespace MiteVex.LaserTools.CAM.Collision
                         {
                             remainingErrors.Add(coll);
                         }
-                        UpdateProgressAndCheckCancelled(++current, collisionCount, Resources.sResolveCollisions, worker, doWorkEventArgs);
+                        UpdateProgressAndCheckCancelled(++current, collisionCount, Resources.Resources.sResolveCollisions, worker, doWorkEventArgs);
                     }
                 }));
                 threads[i].Start(i);
@@ -468,7 +468,7 @@ namespace MiteVex.LaserTools.CAM.Collision
             CompositeCurve comp = new CompositeCurve(lines);
             m_TouchedJobs = new HashSet<JobBase>();
             ApplySolutions(worker, doWorkEventArgs);
-            UpdateProgressTo100(Resources.sApplyCollisionSolutions, worker);
+            UpdateProgressTo100(Resources.Resources.sApplyCollisionSolutions, worker);
             watch.Stop();
         }
 
@@ -646,7 +646,7 @@ namespace MiteVex.LaserTools.CAM.Collision
                 {
                     return;
                 }
-                UpdateProgress(i, moves.Count, Resources.sApplyCollisionSolutions, worker);
+                UpdateProgress(i, moves.Count, Resources.Resources.sApplyCollisionSolutions, worker);
                 startL = endL;
                 endL = moveLengthsAlongPath[i];
                 lastDeltas = deltas;

@@ -239,11 +239,11 @@ namespace MiteVex.LaserTools.CAM.Collision
         protected override List<CollisionTree> BuildCollisionTrees(AFeature feature, double bodyTolerance)
         {
             var tool = feature as Tool;
-            if (tool != null && tool.CollisionBodies != null && tool.CollisionBodies.Count > 0)
+            if (tool != null && tool.ColliderBodies != null && tool.ColliderBodies.Count > 0)
             {
                 
                 List<CollisionTree> collTrees = new List<CollisionTree>();
-                foreach (var entity in tool.CollisionBodies)
+                foreach (var entity in tool.ColliderBodies)
                 {
                     if (entity is Brep brep)
                     {

@@ -87,15 +87,14 @@ namespace MiteVex.LaserTools.CAM.Collision
 				List<Brep> bodies = new List<Brep>();
 				Link[] links = this.Feature.Model.Links.ToArray();
 				
-				// CollisionBodies is read per link index, so it must have at least as many entries
-				// as the model has links.
+				// Each link's collider bodies are read by the link's index.
 				CollTrees = new List<CollisionTree>[links.Length];
 
 				for ( int i = 0; i < CollTrees.Length; i++ )
 				{
 					CollTrees[ i ] = new List<CollisionTree>();
 
-					foreach ( Brep body in this.Feature.CollisionBodies[ i ] )
+					foreach ( Brep body in links[ i ].ColliderBodies.OfType<Brep>() )
 					{
 						// A body listed under several links is meshed once per listing, and every
 						// copy goes to the first link that listed it.

@@ -84,6 +84,18 @@ namespace MiteVex.LaserTools.CAM.Collision
 			return colliding.Count > 0;
 		}
 
+		/// <summary>
+		/// Puts a copy of the move in the dummy group (in place of the one before), so this copy's
+		/// controller solves it relative to the copied machine's part attach point.
+		/// </summary>
+		public CAMElements.ACAMMove SetDummyMove(CAMElements.ACAMMove move)
+		{
+			DummyGroup.Clear();
+			var dummy = (CAMElements.ACAMMove)move.Clone();
+			DummyGroup.Add(dummy);
+			return dummy;
+		}
+
 		#endregion Public Methods
 
 		#region Private Methods

@@ -33,14 +33,14 @@ namespace MiteVex.LaserTools.CAM.Features
         public bool AllowTransform { get; set; } = true;
 
         internal Origin(OriginInfo oi, MachineController ctrl, Project project, bool machineDefined) :
-            base(oi.Name, project.Doc)
+            base(oi.Name, project.Doc, new FixedFeatureEntityCollection())
         {
             m_Project = project;
             Init(oi, ctrl, machineDefined);
         }
 
         internal Origin(OriginInfo oi, MachineController ctrl, DocumentWrapper doc, bool machineDefined) :
-            base(oi.Name, doc)
+            base(oi.Name, doc, new FixedFeatureEntityCollection())
         {
             m_Project = null;
             Init(oi, ctrl, machineDefined);
@@ -61,7 +61,7 @@ namespace MiteVex.LaserTools.CAM.Features
 
             // Only one symbol is created, and it starts hidden. Origin_FrameChanged keeps its
             // transformation in step with GlobalTransform.
-            OriginSymbols.Add(Util.CreateNewCoordinateSystem(Name, GlobalTransform, 1));
+            OriginSymbols.Add(Core.Symbols.Util.CreateNewCoordinateSystem(Name, GlobalTransform, 1));
 
             OriginSymbols.First().Visible = false;
 
@@ -81,7 +81,7 @@ namespace MiteVex.LaserTools.CAM.Features
             }
         }
 
-        public Origin(Origin other) : base(other.Name, other.Doc)
+        public Origin(Origin other) : base(other.Name, other.Doc, new FixedFeatureEntityCollection())
         {
             m_Project = other.m_Project;
             Controller = other.Controller;
@@ -102,7 +102,7 @@ namespace MiteVex.LaserTools.CAM.Features
                 m_ParentLink = new FixedTransformationLink(other.m_ParentLink.Parent, this, other.m_ParentLink.RelativeFrame);
             }
 
-            OriginSymbols.Add(Util.CreateNewCoordinateSystem(Name, GlobalTransform, 1));
+            OriginSymbols.Add(Core.Symbols.Util.CreateNewCoordinateSystem(Name, GlobalTransform, 1));
 
             OriginSymbols.First().Visible = false;
 
@@ -113,12 +113,12 @@ namespace MiteVex.LaserTools.CAM.Features
         /// <summary>
         /// Constructor
         /// </summary>
-        public Origin(string name, MachineController ctrl, Project project) : base(name, project.Doc)
+        public Origin(string name, MachineController ctrl, Project project) : base(name, project.Doc, new FixedFeatureEntityCollection())
         {
             Controller = ctrl;
             m_Project = project;
 
-            OriginSymbols.Add(Util.CreateNewCoordinateSystem(Name, GlobalTransform, 1));
+            OriginSymbols.Add(Core.Symbols.Util.CreateNewCoordinateSystem(Name, GlobalTransform, 1));
 
             OriginSymbols.First().Visible = false;
 
@@ -152,7 +152,7 @@ namespace MiteVex.LaserTools.CAM.Features
             DefinitionFrame = Frame.FromXElement(elmt.Element("DefinitionFrame"));
             AdditionalTransform = Frame.FromXElement(elmt.Element("AdditionalTransform"));
 
-            OriginSymbols.Add(Util.CreateNewCoordinateSystem(Name, GlobalTransform, 1));
+            OriginSymbols.Add(Core.Symbols.Util.CreateNewCoordinateSystem(Name, GlobalTransform, 1));
 
             OriginSymbols.First().Visible = false;
 

@@ -36,13 +36,13 @@ namespace MiteVex.LaserTools.CAM.Features
         /// carries a name and frames but no geometry.
         /// </summary>
         private ToolHolder(string name, Project project) : base(name, project, null, new Frame(),
-            new List<Entity>(), new List<MiteVex.LaserTools.Core.Features.AFeature>())
+            new List<Entity>(), new List<MiteVex.LaserTools.Core.Features.AFeature>(), false, false)
         {
             this.ToolMountFrame = new Frame();
             CollisionModelFile = null;
         }
 
-        public ToolHolder(string name, Project project, string definitionFile) : base(name, project, null, new Frame())
+        public ToolHolder(string name, Project project, string definitionFile) : base(name, project, null, new Frame(), false, false)
         {
             DefinitionFile = definitionFile;
             // Loads the definition at construction, so a missing file throws
@@ -50,7 +50,7 @@ namespace MiteVex.LaserTools.CAM.Features
             Reload(null, false, project.Viewport);
         }
 
-        public ToolHolder(XElement elmt, FeatureSerializationContext ctx) : base(elmt, ctx)
+        public ToolHolder(XElement elmt, FeatureSerializationContext ctx) : base(elmt, ctx, false, false)
         {
             // Read the definition file path
             DefinitionFile = elmt.Attribute("DefinitionFile")?.Value;

@@ -179,7 +179,7 @@ namespace MiteVex.LaserTools.CAM.Kinematics
 		/// The resolved path is used for loading. The search directory added below, however, is
 		/// taken from defFile as given.
 		/// </summary>
-		public Machine(string defFile, Project proj, List<string> searchDirs) : base(Path.GetFileNameWithoutExtension(defFile), proj, null, new Frame())
+		public Machine(string defFile, Project proj, List<string> searchDirs) : base(Path.GetFileNameWithoutExtension(defFile), proj, null, new Frame(), false, false)
 		{
 			ToolAttachment = new ToolAttachment();
 
@@ -300,7 +300,7 @@ namespace MiteVex.LaserTools.CAM.Kinematics
 				{
 					// Workaround for Eyeshot not showing e.g. Chinese chars in STEP feature names. Only the \M+#### unicode characters get properly resolved.
 					if (v.EntityData != null && v.EntityData is string)
-						v.EntityData = ((string)v.EntityData).ReplaceSTEPUnicodeChars();
+						v.EntityData = StringUtil.ReplaceSTEPUnicodeChars((string)v.EntityData);
 
 					// Loaded entities are removed from the document again. They reach the viewport
 					// only through ModelFeature, built from modelAABBSrc.
@@ -423,7 +423,7 @@ namespace MiteVex.LaserTools.CAM.Kinematics
 		/// The copy shares the template's Definition. It builds its own kinematic model and
 		/// controllers but no model feature, so it has no geometry to draw.
 		/// </summary>
-		private Machine(Machine template) : base(template.Name + "_LW", template.Project, template.SourceFile, new Frame())
+		private Machine(Machine template) : base(template.Name + "_LW", template.Project, template.SourceFile, new Frame(), false, false)
 		{
 			ToolAttachment = new ToolAttachment();
 
@@ -468,7 +468,7 @@ namespace MiteVex.LaserTools.CAM.Kinematics
 		/// Kinematics-only machine: no geometry files are loaded and syntax config files are
 		/// skipped. A definition without a file path gets an empty name.
 		/// </summary>
-		private Machine(MachineDefinition def, DocumentWrapper doc) : base(Path.GetFileNameWithoutExtension(def.FullFilePath ?? string.Empty), doc, def.FullFilePath ?? string.Empty, new Frame())
+		private Machine(MachineDefinition def, DocumentWrapper doc) : base(Path.GetFileNameWithoutExtension(def.FullFilePath ?? string.Empty), doc, def.FullFilePath ?? string.Empty, new Frame(), null, null, false, false)
 		{
 			ToolAttachment = new ToolAttachment();
 

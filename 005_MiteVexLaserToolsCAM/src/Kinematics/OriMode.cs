@@ -7,6 +7,10 @@ namespace MiteVex.LaserTools.CAM.Kinematics
 		/// </summary>
 		OriAxes,
 		OriVect,
-		OriPlane
+		OriPlane,
+		/// <summary>
+		/// The tool orientation stays fixed along the move (the machine controller then keeps direct control).
+		/// </summary>
+		FixedOriented
 	}
 }

@@ -86,7 +86,7 @@ namespace MiteVex.LaserTools.CAM.MachineControl
       {
          if (respectLimits)
          {
-            if (j.Type == Joint.JointType.Rotation)
+            if (j.Type == JointType.Rotation)
             {
                var cand = param;
 					while (cand > j.MaxParam) cand -= Math.PI * 2;

@@ -83,7 +83,7 @@ namespace MiteVex.LaserTools.CAM.MachineControl
 				return;
 			}
 
-			if (this.Joints[0].Type != Joint.JointType.Rotation || this.Joints[1].Type != Joint.JointType.Rotation)
+			if (this.Joints[0].Type != JointType.Rotation || this.Joints[1].Type != JointType.Rotation)
 			{
 				return;
 			}

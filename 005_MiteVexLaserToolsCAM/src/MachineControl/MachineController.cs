@@ -994,7 +994,7 @@ public class MachineController : IDisposable
             }
             // Between the ends of a non-linear move whose orientation is not fixed, the normal
             // must be followed, so direct control is turned off.
-            if (progressOnMove > 0.001 && progressOnMove < 0.999 && move is not LinearMove && move.OriMode != OrientationMode.FixedOriented)
+            if (progressOnMove > 0.001 && progressOnMove < 0.999 && move is not LinearMove && move.OriMode != OriMode.FixedOriented)
             {
                 preferDirectControl = false;
             }

@@ -271,7 +271,7 @@ namespace MiteVex.LaserTools.CAM.MachineControl
         /// </summary>
         private double EvaluateSolution(double s, Vector3D globalNormal)
         {
-            if (Controller.PartParent != null && Controller.PartParent.RecursiveParents().Contains(Joints[0]))
+            if (Controller.PartParent != null && Controller.PartParent.RecursiveParents<Joint>().Contains(Joints[0]))
             {
                 Vector3D targetDir = Joints[0].GlobalFrame.ToLocalVector(globalNormal);
                 Frame frame = Joints[0].GlobalFrame.Copy();

@@ -247,7 +247,7 @@ namespace MiteVex.LaserTools.CAM.MachineControl
         {
             // Parents are reversed so the chain is walked from the root down to gfp, building the
             // frame one level at a time.
-            List<IGlobalFrameProvider> gfps = Util.GetParentsRecursive(gfp).Reverse().ToList();
+            List<IGlobalFrameProvider> gfps = Kinematics.Util.GetParentsRecursive(gfp).Reverse().ToList();
             Frame pLocal = new Frame();
             AControlledComponent parentComponent = null;
             IModelElement parentEntity = null;

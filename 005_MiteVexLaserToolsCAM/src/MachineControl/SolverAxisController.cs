@@ -185,7 +185,7 @@ namespace MiteVex.LaserTools.CAM.MachineControl
         {
             addedTCPJoint = false;
             //if we are attached to the last controller but not the ToolAttachment point then we should add a new joint before the attachmentpoint so the solver can compute for the specified tool attachment.
-            if (Util.GetParentsRecursive(Controller.SolverToolAttachment.Parent).Contains(Joints[0]))
+            if (Kinematics.Util.GetParentsRecursive(Controller.SolverToolAttachment.Parent).Contains(Joints[0]))
             {
                 Frame toolTipFrame = Controller.SolverToolAttachment.GetGlobalTCPFrame();
                 // The fixed joint sits at the current tool tip frame, so the solver's end effector

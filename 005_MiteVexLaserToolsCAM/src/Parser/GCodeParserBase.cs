@@ -64,6 +64,334 @@ public class GCodeParserBase : ParserBase
     #endregion Fields
 
     /// <summary>
+    /// Parses the G-code lines one by one into <paramref name="parent"/>: G0/G1 give linear moves, G2/G3 and CIP arc
+    /// moves (through KinematicMovesFactory, which carries the machine state and joint configuration from move to move);
+    /// an axis word without a G word repeats the last motion command. Lines that move nothing go to
+    /// <see cref="HandleNonMoveLine"/>; what it leaves unparsed is kept, in order, in text elements. A line that fails
+    /// gives an error element with its index, and parsing goes on.
+    /// </summary>
+    public override void ParseStream(ICodeReader reader, CAMGroup parent, Point3D initialPosition, JointConfiguration initialCfg, Machine machine, Action<double> progressUpdateAction)
+    {
+        BuildAxisRegexMap();
+        BuildPosLimitsAxisRegexMap();
+
+        m_Project = parent.Project;
+        machine = machine ?? m_Project?.Machine;
+        if (machine == null)
+            throw new ArgumentNullException(nameof(machine), "G-code is parsed against a machine.");
+
+        MoveCurveFactory = new KinematicMovesFactory(m_Project) { InitialConfiguration = initialCfg, ParserParent = parent };
+
+        m_InitialConfig = initialCfg != null ? new JointConfiguration(initialCfg) : new JointConfiguration(machine);
+        m_CurrentConfig = new JointConfiguration(m_InitialConfig);
+        m_CurrentPos = initialPosition != null ? initialPosition.Copy() : new Point3D();
+        m_CurrentNormal = new Vector3D(0.0, 0.0, 1.0);
+        m_AbsoluteCoords = true;
+        m_TubeOn = false;
+        m_CurrentMoveType = CmdType.None;
+        m_IfBlocks.Clear();
+        m_DirectControllers = machine.ActiveController.AxisControllers.OfType<DirectAxisController>().ToList();
+        m_ParentRelativeFrame = machine.PartAttachPoint != null
+            ? machine.PartAttachPoint.GlobalFrame.ToLocalFrame(parent.GlobalFrame)
+            : parent.GlobalFrame.Copy();
+
+        // The state starts with every NC address known, so later lines may write any of them: X, Y, Z at the start
+        // point, the machine axes at the initial configuration, the rest at zero.
+        m_CurrentState = new State();
+        var initialNC = machine.ActiveController.ExtractNCCoordinates(m_InitialConfig, false);
+        foreach (var address in s_AxisNamesMap.Keys.Where(k => k != "F"))
+        {
+            double value = address == "X" ? m_CurrentPos.X : address == "Y" ? m_CurrentPos.Y : address == "Z" ? m_CurrentPos.Z
+                : initialNC.TryGetValue(address, out double v) ? v : 0.0;
+            m_CurrentState = m_CurrentState.NCCoordinates.Set(address, value);
+        }
+        m_CurrentAngles = new Point3D(m_CurrentState.NCCoordinates["A"], m_CurrentState.NCCoordinates["B"], m_CurrentState.NCCoordinates["C"]);
+        m_CurrentOrigin = machine.ActiveController.GetOrigin(m_CurrentState.ActiveOrigin);
+
+        var unparsed = new List<string>();
+        var coords = new Dictionary<string, double>();
+        var absFlags = new Dictionary<string, bool>();
+        CAMGroup opGroup = parent;
+        string line;
+        int index = -1;
+
+        while ((line = reader.ReadLine()) != null)
+        {
+            index++;
+            progressUpdateAction?.Invoke(reader.Progress);
+
+            // The comment part is kept as text; the code part before it is parsed.
+            int commentAt = line.IndexOf(m_CommentToken, StringComparison.Ordinal);
+            string lineVal = (commentAt >= 0 ? line.Substring(0, commentAt) : line).Trim();
+
+            if (lineVal.Length == 0 || IsIfStatement(lineVal))
+            {
+                if (line.Trim().Length > 0)
+                    unparsed.Add(line);
+                continue;
+            }
+
+            try
+            {
+                m_MoveType = GetMoveTypeFromLine(lineVal);
+                GetCoordinates(lineVal, ref coords, ref absFlags);
+                bool hasTarget = coords.Keys.Any(k => k == "X" || k == "Y" || k == "Z" || k == "A" || k == "B" || k == "C");
+
+                if (m_MoveType != CmdType.None && m_MoveType != CmdType.CIP)
+                    m_CurrentMoveType = m_MoveType;
+                if (m_MoveType == CmdType.CIP)
+                    m_CurrentMoveType = CmdType.ArcCw;
+
+                var motion = m_MoveType == CmdType.CIP ? CmdType.CIP : m_CurrentMoveType;
+                if (hasTarget && motion != CmdType.None)
+                {
+                    // Rapid by G0, a rapid feed keyword or a feed at the rapid threshold.
+                    m_CurrentState.Rapid = motion == CmdType.LinearRapid || IsBlockWithRapidFeed(lineVal);
+                    if (parsedFeed(coords, out double feed))
+                        m_CurrentState.FeedRate = feed;
+                    if (m_IsRapidByFeedrate && !IsBlockWithFeed(lineVal) && m_CurrentState.FeedRate >= m_RapidByFeedrateValue)
+                        m_CurrentState.Rapid = true;
+
+                    ACAMMove move = motion == CmdType.LinearRapid || motion == CmdType.LinearFeedrate
+                        ? CreateLinearMove(lineVal, index, opGroup, machine)
+                        : CreateArcMove(lineVal, motion, index, opGroup, machine);
+
+                    FlushText(unparsed, opGroup);
+                    opGroup.Add(move);
+                }
+                else
+                {
+                    HandleNonMoveLine(lineVal, new Dictionary<string, double>(coords), machine, opGroup, parent, unparsed);
+                    // A comment on a state line is kept beside it.
+                    if (commentAt >= 0 && !unparsed.Contains(line))
+                        unparsed.Add(line.Substring(commentAt));
+                }
+            }
+            catch (Exception e)
+            {
+                FlushText(unparsed, opGroup);
+                opGroup.Add(new ErrorElement(e.InnerException?.Message ?? e.Message, m_Project) { LineIndex = index });
+            }
+        }
+
+        FlushText(unparsed, opGroup);
+        progressUpdateAction?.Invoke(100.0);
+    }
+
+    /// <summary>
+    /// Handles a line that moves nothing: G90/G91, TRAORI/TRAFOOF, the ORI modes, origins G54..G599 and G500, a feed
+    /// alone, and the tool commands of the controller's syntax config. State changes go into <paramref name="opGroup"/>
+    /// as state elements; a line none of these take goes to <paramref name="unparsed"/>.
+    /// </summary>
+    protected virtual void HandleNonMoveLine(string lineVal, Dictionary<string, double> coordsFromCurrentLine, Machine machine, CAMGroup opGroup, CAMGroup parent, List<string> unparsed)
+    {
+        bool handled = false;
+        string upper = lineVal.ToUpperInvariant();
+
+        if (Regex.IsMatch(upper, @"(?:\W|\A)G90(?:\W|\Z)"))
+        {
+            m_AbsoluteCoords = true;
+            m_CurrentState.RelativeMotion = false;
+            handled = true;
+        }
+        if (Regex.IsMatch(upper, @"(?:\W|\A)G91(?:\W|\Z)"))
+        {
+            m_AbsoluteCoords = false;
+            m_CurrentState.RelativeMotion = true;
+            handled = true;
+        }
+
+        if (Regex.IsMatch(upper, @"(?:\W|\A)(TRAORI|TRAFOOF)(?:\W|\Z)"))
+        {
+            m_CurrentState.Traori = upper.Contains("TRAORI");
+            unparsed.Add(lineVal);
+            return;
+        }
+
+        var ori = Regex.Match(upper, @"(?:\W|\A)(ORIAXES|ORIVECT|ORIPLANE)(?:\W|\Z)");
+        if (ori.Success)
+        {
+            var mode = ori.Groups[1].Value == "ORIAXES" ? OriMode.OriAxes : ori.Groups[1].Value == "ORIVECT" ? OriMode.OriVect : OriMode.OriPlane;
+            m_CurrentState.OriMode = mode;
+            AddStateChange(opGroup, unparsed, "OriMode", (int)mode);
+            handled = true;
+        }
+
+        var origin = Regex.Match(upper, @"(?:\W|\A)(G5[4-9]|G50[5-9]|G5[1-9]\d|G500)(?:\W|\Z)");
+        if (origin.Success)
+        {
+            m_CurrentState.ActiveOrigin = origin.Groups[1].Value;
+            m_CurrentOrigin = machine.ActiveController.GetOrigin(m_CurrentState.ActiveOrigin);
+            FlushText(unparsed, opGroup);
+            opGroup.Add(new ChangeOriginElement(m_Project) { NewOrigin = origin.Groups[1].Value });
+            handled = true;
+        }
+
+        if (parsedFeed(coordsFromCurrentLine, out double feed))
+        {
+            ApplyFeed(coordsFromCurrentLine);
+            handled = true;
+        }
+
+        var syntax = machine.ActiveController.SyntaxConfig;
+        if (syntax != null && syntax.Elements.All(e => e.Regex != null))
+        {
+            var cmd = syntax.GetCmdType(lineVal, out _);
+            if (cmd == CmdType.ToolOn || cmd == CmdType.ToolOff)
+            {
+                m_CurrentState.ToolOn = cmd == CmdType.ToolOn;
+                AddStateChange(opGroup, unparsed, "ToolOn", cmd == CmdType.ToolOn);
+                return;
+            }
+        }
+
+        if (!handled)
+            unparsed.Add(lineVal);
+    }
+
+    /// <summary>
+    /// Creates an arc move: G2/G3 with the centre in I, J, K (from the start point; absolute with AC) or CIP with the
+    /// intermediate point in I1, J1, K1. The factory builds the arc from start through a point of the arc to the end,
+    /// so for G2/G3 the arc's middle point is passed in I, J, K.
+    /// </summary>
+    protected virtual ArcMove CreateArcMove(string line, CmdType cmdType, int index, CAMGroup currentOp, Machine machine)
+    {
+        try
+        {
+            Dictionary<string, bool> absFlags = new();
+            Dictionary<string, double> coord = new();
+            GetCoordinates(line, ref coord, ref absFlags);
+
+            bool relative = m_CurrentState.RelativeMotion;
+            var start = new Point3D(m_CurrentState.NCCoordinates["X"], m_CurrentState.NCCoordinates["Y"], m_CurrentState.NCCoordinates["Z"]);
+            Func<string, double, double> endOf = (a, cur) => coord.TryGetValue(a, out double v) ? (relative ? cur + v : v) : cur;
+            var end = new Point3D(endOf("X", start.X), endOf("Y", start.Y), endOf("Z", start.Z));
+
+            Point3D through;
+            if (cmdType == CmdType.CIP)
+            {
+                through = new Point3D(endOf("I", start.X), endOf("J", start.Y), endOf("K", start.Z));
+            }
+            else
+            {
+                // The centre is given from the start point unless AC( makes it absolute.
+                Func<string, double, double> centreOf = (a, cur) => coord.TryGetValue(a, out double v)
+                    ? (absFlags.TryGetValue(a, out bool abs) && abs && line.Contains("=AC(") ? v : cur + v) : cur;
+                var centre = new Point3D(centreOf("I", start.X), centreOf("J", start.Y), centreOf("K", start.Z));
+                through = ArcMiddle(start, centre, end, cmdType == CmdType.ArcCw);
+            }
+
+            coord["I"] = relative ? through.X - start.X : through.X;
+            coord["J"] = relative ? through.Y - start.Y : through.Y;
+            coord["K"] = relative ? through.Z - start.Z : through.Z;
+
+            var move = MoveCurveFactory.BuildMove(
+                                                m_CurrentState,
+                                                m_CurrentConfig,
+                                                m_CurrentPos,
+                                                m_CurrentNormal,
+                                                CmdType.ArcCw,
+                                                coord,
+                                                out var newState,
+                                                out var newConfig,
+                                                out var postProcessedPoint,
+                                                out var postProcessedNormal);
+
+            move.LineIndex = index;
+            SetCoordUsage(coord, move);
+
+            m_CurrentPos = postProcessedPoint.Copy();
+            m_CurrentAngles = new Point3D(newState.NCCoordinates["A"], newState.NCCoordinates["B"], newState.NCCoordinates["C"]);
+            m_CurrentNormal = postProcessedNormal.Copy();
+            m_CurrentConfig = new JointConfiguration(newConfig);
+            m_CurrentState = new State(newState);
+
+            // The arc's I, J, K are no positions: the state keeps the values of the line.
+            GetCoordinates(line, ref coord, ref absFlags);
+            coord.Remove("I"); coord.Remove("J"); coord.Remove("K");
+            ApplyCoordinates(coord);
+            ApplyFeed(coord);
+
+            return move as ArcMove;
+        }
+        catch (Exception e)
+        {
+            throw new Exception(string.Format("Could not parse arc move in line {0}", index), e);
+        }
+    }
+
+    /// <summary>
+    /// The middle point of the arc about <paramref name="centre"/> from <paramref name="start"/> to
+    /// <paramref name="end"/> in the XY plane (clockwise or counter-clockwise seen from +Z); Z goes halfway. A full
+    /// circle (end on start) is taken as half way round.
+    /// </summary>
+    private static Point3D ArcMiddle(Point3D start, Point3D centre, Point3D end, bool clockwise)
+    {
+        double a0 = Math.Atan2(start.Y - centre.Y, start.X - centre.X);
+        double a1 = Math.Atan2(end.Y - centre.Y, end.X - centre.X);
+        double sweep = a1 - a0;
+        if (clockwise)
+        {
+            while (sweep >= 0) sweep -= 2 * Math.PI;
+        }
+        else
+        {
+            while (sweep <= 0) sweep += 2 * Math.PI;
+        }
+        double r = Math.Sqrt((start.X - centre.X) * (start.X - centre.X) + (start.Y - centre.Y) * (start.Y - centre.Y));
+        double am = a0 + sweep / 2;
+        return new Point3D(centre.X + r * Math.Cos(am), centre.Y + r * Math.Sin(am), 0.5 * (start.Z + end.Z));
+    }
+
+    private static bool parsedFeed(Dictionary<string, double> coords, out double feed) => coords.TryGetValue("F", out feed);
+
+    /// <summary>Adds the lines kept so far as one text element, with the current TRAORI flag.</summary>
+    private void FlushText(List<string> unparsed, CAMGroup group)
+    {
+        if (unparsed.Count == 0)
+            return;
+        group.Add(new TextElement(new List<string>(unparsed), m_Project) { Traori = m_CurrentState.Traori });
+        unparsed.Clear();
+    }
+
+    private void AddStateChange(CAMGroup group, List<string> unparsed, string variable, object value)
+    {
+        FlushText(unparsed, group);
+        var element = new StateChangeElement(m_Project);
+        element.VariableChanges[variable] = new Variant(value);
+        group.Add(element);
+    }
+
+    /// <summary>Open IF blocks, innermost last: true while the lines of the block are taken.</summary>
+    private readonly Stack<bool> m_IfBlocks = new Stack<bool>();
+
+    /// <summary>
+    /// The lines of an IF branch are taken and those of its ELSE branch skipped (a condition is not evaluated); the
+    /// IF, ELSE and ENDIF lines themselves are not parsed either.
+    /// </summary>
+    private bool isBlockedByIfElseEndIfStatement(string line)
+    {
+        string upper = line.Trim().ToUpperInvariant();
+        if (Regex.IsMatch(upper, @"^(N\d+\s+)?IF\b"))
+        {
+            m_IfBlocks.Push(true);
+            return true;
+        }
+        if (Regex.IsMatch(upper, @"^(N\d+\s+)?ELSE\b") && m_IfBlocks.Count > 0)
+        {
+            m_IfBlocks.Pop();
+            m_IfBlocks.Push(false);
+            return true;
+        }
+        if (Regex.IsMatch(upper, @"^(N\d+\s+)?ENDIF\b") && m_IfBlocks.Count > 0)
+        {
+            m_IfBlocks.Pop();
+            return true;
+        }
+        return m_IfBlocks.Contains(false);
+    }
+
+    /// <summary>
     /// Determines whether the line contains a feed keyword.
     /// </summary>
     private static bool IsBlockWithFeed(string line)

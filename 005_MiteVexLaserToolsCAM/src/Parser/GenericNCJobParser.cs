@@ -162,7 +162,7 @@ namespace MiteVex.LaserTools.CAM.Parser
 
                     // Only this line's values are applied to a copy, so m_CurrentConfig is left
                     // unchanged if an exception is thrown before the assignment below.
-                    machine.ActiveController.ApplyNCCoordinates(newCfg, parsedCoords, absolute: true);
+                    machine.ActiveController.ApplyNCCoordinates(newCfg, parsedCoords, hingesOnly: false, relative: false);
 
                     Frame curRelFrame = machine.ActiveController.PartParent != null ? 
                         machine.ActiveController.GetGlobalFrame(newCfg, machine.ActiveController.PartParent).ToGlobalFrame(m_ParentRelativeFrame) : m_ParentRelativeFrame;
@@ -481,6 +481,94 @@ namespace MiteVex.LaserTools.CAM.Parser
         private static Dictionary<string, Regex[]> s_AxisRegexMap = null;
 
 
+
+        /// <summary>
+        /// Parses the NC lines one by one into <paramref name="parent"/>: every line with a G0 to G3 word (or an axis word
+        /// after one) gives a linear move to its end point, a rapid for G0 or a rapid feed keyword. TRAORI / TRAFOOF switch
+        /// between tool poses and joint values; lines that move nothing are kept, in order, in text elements. A line that
+        /// fails gives an error element with its index, and parsing goes on.
+        /// </summary>
+        public override void ParseStream(ICodeReader reader, CAMGroup parent, Point3D initialPosition, JointConfiguration initialCfg, Machine machine, Action<double> progressUpdateAction)
+        {
+            BuildAxisRegexMap();
+
+            machine = machine ?? parent.Project?.Machine;
+            m_CoordVals = new Dictionary<string, double>();
+            m_CurrentPos = initialPosition != null ? initialPosition.Copy() : new Point3D();
+            m_InitialConfig = initialCfg != null ? new JointConfiguration(initialCfg) : (machine != null ? new JointConfiguration(machine) : new JointConfiguration());
+            m_CurrentConfig = new JointConfiguration(m_InitialConfig);
+            m_CurrentNormal = new Vector3D(0, 0, 1);
+            m_CurrentAngles = new Point3D(double.NaN, 0, 0);
+            m_CurrentFeed = 10000.0;
+            m_MoveType = CmdType.None;
+            m_CurrentMoveType = CmdType.None;
+            m_ParentRelativeFrame = machine?.PartAttachPoint != null
+                ? machine.PartAttachPoint.GlobalFrame.ToLocalFrame(parent.GlobalFrame)
+                : parent.GlobalFrame.Copy();
+
+            bool traori = false;
+            var textLines = new List<string>();
+            var coords = new Dictionary<string, double>();
+            string line;
+            int index = -1;
+
+            while ((line = reader.ReadLine()) != null)
+            {
+                index++;
+                progressUpdateAction?.Invoke(reader.Progress);
+
+                int commentAt = line.IndexOf(m_CommentToken, StringComparison.Ordinal);
+                string lineVal = (commentAt >= 0 ? line.Substring(0, commentAt) : line).Trim();
+
+                try
+                {
+                    if (lineVal.Length > 0 && Regex.IsMatch(lineVal, @"(?:\W|\A)(TRAORI|TRAFOOF)(?:\W|\Z)"))
+                        traori = lineVal.Contains("TRAORI");
+
+                    var type = lineVal.Length > 0 ? GetMoveTypeFromLine(lineVal) : CmdType.None;
+                    if (type != CmdType.None)
+                        m_CurrentMoveType = type;
+
+                    coords.Clear();
+                    var absFlags = new Dictionary<string, bool>();
+                    if (lineVal.Length > 0)
+                        GetCoordinates(lineVal, ref coords, ref absFlags);
+                    bool hasTarget = coords.Keys.Any(k => k == "X" || k == "Y" || k == "Z" || k == "A" || k == "B" || k == "C");
+
+                    if (hasTarget && m_CurrentMoveType != CmdType.None)
+                    {
+                        bool isRapid = m_CurrentMoveType == CmdType.LinearRapid || IsBlockWithRapidFeed(lineVal);
+                        var move = CreateLinearMove(isRapid, traori, lineVal, index, parent, machine);
+                        FlushText(textLines, parent, traori);
+                        parent.Add(move);
+                    }
+                    else if (line.Trim().Length > 0)
+                    {
+                        // A feed alone holds for the moves after it.
+                        if (coords.TryGetValue("F", out double feed))
+                            m_CoordVals["F"] = feed;
+                        textLines.Add(line);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    FlushText(textLines, parent, traori);
+                    parent.Add(new ErrorElement(ex.InnerException?.Message ?? ex.Message, parent.Project) { LineIndex = index });
+                }
+            }
+
+            FlushText(textLines, parent, traori);
+            progressUpdateAction?.Invoke(100.0);
+        }
+
+        /// <summary>Adds the kept lines as one text element with the TRAORI flag, and clears them.</summary>
+        private static void FlushText(List<string> lines, CAMGroup group, bool traori)
+        {
+            if (lines.Count == 0)
+                return;
+            group.Add(new TextElement(new List<string>(lines), group.Project) { Traori = traori });
+            lines.Clear();
+        }
 
         /// <summary>Initializes a new instance of the <see cref="GenericNCJobParser" /> class.</summary>
         public GenericNCJobParser() { }

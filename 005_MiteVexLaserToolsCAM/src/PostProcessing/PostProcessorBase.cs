@@ -135,7 +135,7 @@ namespace MiteVex.LaserTools.CAM.PostProcessing
 				}
 				else
 				{
-					return Path.Combine(this.m_OutputFolder, this.m_Filename);
+					return System.IO.Path.Combine(this.m_OutputFolder, this.m_Filename);
 				}
 			}
 		}

@@ -84,7 +84,7 @@ namespace MiteVex.LaserTools.CAM.PostProcessing
                 {
                     if (kvp.Key != post.FullStandardFilePath)
                     {
-                        var outputFullPath = Path.Combine(post.OutputFolder, kvp.Key);
+                        var outputFullPath = System.IO.Path.Combine(post.OutputFolder, kvp.Key);
                         if (File.Exists(outputFullPath))
                         {
                             File.Delete(outputFullPath);

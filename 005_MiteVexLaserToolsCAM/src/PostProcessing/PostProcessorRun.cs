@@ -19,7 +19,7 @@ namespace MiteVex.LaserTools.CAM.PostProcessing
 				return null;
 			}
 
-			return Path.Combine(post.PostFolderPath, "default.xml");
+			return System.IO.Path.Combine(post.PostFolderPath, "default.xml");
 		}
 
 		public static void ApplyStoredOrDefaultParameters(IPostProcessor<IElementProcessor<ACAMNode>> post, CAMSetup setup)
@@ -118,8 +118,8 @@ namespace MiteVex.LaserTools.CAM.PostProcessing
 			}
 
 			post.CamProject = project;
-			post.OutputFolder = Path.GetDirectoryName(filePath);
-			post.StandardFilename = Path.GetFileName(filePath);
+			post.OutputFolder = System.IO.Path.GetDirectoryName(filePath);
+			post.StandardFilename = System.IO.Path.GetFileName(filePath);
 			post.SourceElements = elements;
 			post.SetVariable("OverrideFrame", frameOverride);
 
@@ -139,7 +139,7 @@ namespace MiteVex.LaserTools.CAM.PostProcessing
 				{
 					if (file != post.FullStandardFilePath)
 					{
-						outputFiles.Add(Path.Combine(post.OutputFolder, file));
+						outputFiles.Add(System.IO.Path.Combine(post.OutputFolder, file));
 					}
 				}
 			}

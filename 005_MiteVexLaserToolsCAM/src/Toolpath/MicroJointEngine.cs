@@ -38,7 +38,7 @@ namespace MiteVex.LaserTools.CAM.Toolpath
 
             // the group already carries some - running the same pass again would
             // insert nested copies of the existing joints into the window they bridged
-            if (group.GetElements<MicroJointPath>(deep: true).Count > 0)
+            if (group.GetElements<MicroJointPath>(recursive: true).Count > 0)
                 return 0;
 
             var failed = 0;
@@ -84,7 +84,7 @@ namespace MiteVex.LaserTools.CAM.Toolpath
 
             var best = double.MaxValue;
 
-            foreach (var node in group.GetElements<ACAMMove>(deep: true))
+            foreach (var node in group.GetElements<ACAMMove>(recursive: true))
             {
                 // Rapid moves and moves without a curve are never targets.
                 if (node.Rapid || node.MoveCurve == null)
@@ -376,8 +376,8 @@ namespace MiteVex.LaserTools.CAM.Toolpath
 
             if (settings != null)
             {
-                lastBeforeGap.UpdateTangents();
-                firstAfterGap.UpdateTangents();
+                lastBeforeGap.UpdateTangents(null, null);
+                firstAfterGap.UpdateTangents(null, null);
 
                 // The leads are placed on the waste side of the path; without a known waste side
                 // the direction hint falls back to the chord of the neighbouring move.
@@ -458,8 +458,8 @@ namespace MiteVex.LaserTools.CAM.Toolpath
             }
 
             // no explicit side attribute present - derive it from the start of the lead-in
-            var leadIn = path.GetElements<LeadIn>(deep: false).FirstOrDefault();
-            var firstStartMove = leadIn?.GetElements<ACAMMove>(deep: true).FirstOrDefault();
+            var leadIn = path.GetElements<LeadIn>(recursive: false).FirstOrDefault();
+            var firstStartMove = leadIn?.GetElements<ACAMMove>(recursive: true).FirstOrDefault();
 
             ACAMMove first = null;
             for (var i = 0; i < path.Count; i++)
@@ -654,7 +654,7 @@ namespace MiteVex.LaserTools.CAM.Toolpath
                     // The cut parameter is recovered by projecting the cut point onto the original
                     // curve.
                     am.MoveCurve.ClosestPointTo(points[i], out var t);
-                    rest.SplitAt(t, ref head, ref tail);
+                    rest.SplitAt(t, out head, out tail);
                     piece = (Arc) head;
                     rest = (Arc) tail;
                 }

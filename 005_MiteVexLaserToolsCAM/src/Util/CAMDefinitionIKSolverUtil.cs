@@ -93,11 +93,11 @@ namespace MiteVex.LaserTools.CAM.Util
                 return false;
             }
 
-            // Relies on the enum order PositionOnly < PositionAndNormal <
+            // Relies on the enum order Position < PositionAndNormal <
             // PositionNormalAndTangent, with each higher mode adding one axis check. cosTol is
             // compared with a dot product, so for unit axes it acts as the cosine of the largest
             // allowed angle, e.g. 0.9998 allows about 1.15 degrees.
-            if (mode > SolutionMode.PositionOnly)
+            if (mode > SolutionMode.Position)
             {
                 if (Vector3D.Dot(currentTip.Z, target.Z) < cosTol)
                 {
@@ -120,7 +120,7 @@ namespace MiteVex.LaserTools.CAM.Util
         {
             // The tool Z axis is built opposite the move normal. In tangent mode the frame uses
             // the negated X and the unchanged Y of the move frame. Any other mode, including
-            // PositionOnly, gives a frame from position alone.
+            // Position, gives a frame from position alone.
             if (start)
             {
                 switch (mode)

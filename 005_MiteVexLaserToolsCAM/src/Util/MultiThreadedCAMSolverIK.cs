@@ -26,6 +26,7 @@ namespace MiteVex.LaserTools.CAM.Util
     partial class MoveIKSolutionWorker
     {
         KinematicModel m_Model;
+        KinematicModel m_SourceModel;
         IKSolverBase m_Solver;
 
         Stack<MoveIKSolutionJob> m_Jobs;
@@ -40,6 +41,7 @@ namespace MiteVex.LaserTools.CAM.Util
             // state.
             m_Solver = solver.Clone();
             m_Model = new KinematicModel(model);
+            m_SourceModel = model;
             m_Jobs = jobs;
             m_JobsLock = jobsLock;
 

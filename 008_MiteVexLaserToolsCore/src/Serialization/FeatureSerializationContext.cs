@@ -76,6 +76,20 @@ namespace MiteVex.LaserTools.Core.Serialization
         /// </summary>
         public Dictionary<string, string> FileResolutionHints { get; }
 
+        /// <summary>
+        /// Resolves a file the document names: the path itself when it exists, else the hint stored
+        /// under it, else the hint whose file has the same name; otherwise the path unchanged.
+        /// </summary>
+        public string ResolvePath(string path)
+        {
+            if (string.IsNullOrEmpty(path) || System.IO.File.Exists(path))
+                return path;
+            if (FileResolutionHints.TryGetValue(path, out var hint))
+                return hint;
+            var name = System.IO.Path.GetFileName(path);
+            return FileResolutionHints.Values.FirstOrDefault(h => string.Equals(System.IO.Path.GetFileName(h), name, StringComparison.OrdinalIgnoreCase)) ?? path;
+        }
+
         public Dictionary<string, List<string>> ComponentNameFallbacks { get; set; }
 
         public int FeatureEntityIndexOffset { get; set; }

@@ -33,7 +33,7 @@ internal class FABRIKJoint
         TwistSource = fj.TwistSource;
         TwistJointIdx = fj.TwistJointIdx;
         // Null means the joint has no twist data.
-        LocalTwistAxis = fj.LocalTwistAxis != null ? new Vector3D(fj.LocalTwistAxis.ToArray()) : null;
+        LocalTwistAxis = fj.LocalTwistAxis != null ? (Vector3D)fj.LocalTwistAxis.Clone() : null;
         CurrentTwistParam = fj.CurrentTwistParam;
     }
 

@@ -90,7 +90,7 @@ namespace MiteVex.LaserTools.CAM.IKSolver.FABRIK
             m_Chain.SolveBackwards(Target, SolutionMode, RenderDebugSteps ? DbgRenderer : null);
 
             
-            if(DbgRenderer != null && DebugLevel != SolverDebugLevel.None) {
+            if(DbgRenderer != null && DebugLevel != SolverDebugLevel.Off) {
                 // Draw kinematic chain next...
                 var joints = m_Chain.GetJointFrames();
                 DbgRenderer.DrawKinematicChain(m_InputJoints, joints, true, true);
