@@ -1,0 +1,85 @@
+// Stand-in for DevExpress's TreeList (more members): appending nodes under a parent given by id or with a tag, finding nodes, selecting
+// one node, the find panel options (kept).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraTreeList.Nodes;
+
+namespace DevExpress.XtraTreeList
+{
+    public partial class TreeList
+    {
+        public TreeListOptionsFind OptionsFind { get; } = new TreeListOptionsFind();
+
+        /// <summary>Appends a node under the parent and gives it the tag.</summary>
+        public TreeListNode AppendNode(object nodeData, TreeListNode parentNode, object tag)
+        {
+            TreeListNode node = AppendNode(nodeData, parentNode);
+            node.Tag = tag;
+            return node;
+        }
+
+        /// <summary>Appends a node under the node of that id (-1 or an unknown id: at the root).</summary>
+        public TreeListNode AppendNode(object nodeData, int parentNodeId)
+        {
+            return AppendNode(nodeData, FindNodeByID(parentNodeId));
+        }
+
+        public TreeListNode FindNodeByID(int nodeID)
+        {
+            return NodesIterator.All.FirstOrDefault(n => n.Id == nodeID);
+        }
+
+        /// <summary>The first node (depth first) the predicate holds for; null when none.</summary>
+        public TreeListNode FindNode(Predicate<TreeListNode> match)
+        {
+            return NodesIterator.All.FirstOrDefault(n => match(n));
+        }
+
+        public void ClearSelection()
+        {
+            Selection.Clear();
+        }
+
+        /// <summary>Adds the node to the selection.</summary>
+        public void SelectNode(TreeListNode node)
+        {
+            Selection.Add(node);
+        }
+
+        /// <summary>Starts a batch of selection changes: the tree is drawn once, at EndSelection.</summary>
+        public void BeginSelection()
+        {
+            BeginUpdate();
+        }
+
+        public void EndSelection()
+        {
+            EndUpdate();
+        }
+
+        /// <summary>Redraws the tree after its layout changed.</summary>
+        public void LayoutChanged()
+        {
+            Refresh();
+        }
+    }
+
+    public class TreeListOptionsFind
+    {
+        public bool AllowFindPanel { get; set; }
+        public bool AllowMruItems { get; set; } = true;
+        public bool ClearFindOnClose { get; set; } = true;
+        public bool HighlightFindResults { get; set; } = true;
+        public bool ShowClearButton { get; set; } = true;
+        public bool ShowCloseButton { get; set; } = true;
+        public bool ShowFindButton { get; set; } = true;
+        public bool ShowSearchNavButtons { get; set; } = true;
+    }
+
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+
+    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+}
