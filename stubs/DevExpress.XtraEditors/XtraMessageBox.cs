@@ -25,6 +25,12 @@ namespace DevExpress.XtraEditors
             return MessageBox.Show(text, caption, buttons, icon);
         }
 
+        /// <summary>Shows the box in the given look and feel (the stand-in's boxes have one look).</summary>
+        public static DialogResult Show(DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            return MessageBox.Show(text, caption, buttons, icon);
+        }
+
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
             return MessageBox.Show(owner, text, caption, buttons, icon);

@@ -35,6 +35,8 @@ namespace devDept.Geometry
 
         public double Length => Math.Sqrt(X * X + Y * Y + Z * Z);
         public double LengthSquared => X * X + Y * Y + Z * Z;
+        /// <summary>The largest coordinate in absolute value.</summary>
+        public double MaximumCoordinate => Math.Max(Math.Abs(X), Math.Max(Math.Abs(Y), Math.Abs(Z)));
         public bool IsZero => X == 0 && Y == 0 && Z == 0;
         public Point3D AsPoint => new Point3D(X, Y, Z);
         public Vector3D AsVector => new Vector3D(X, Y, Z);

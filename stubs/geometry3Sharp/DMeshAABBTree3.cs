@@ -72,6 +72,14 @@ namespace g3
 			return dx * dx + dy * dy + dz * dz;
 		}
 
+		/// <summary>The triangle nearest p (InvalidID when none lies within fMaxDist) and its squared distance (double.MaxValue when none).</summary>
+		public int FindNearestTriangle(Vector3d p, out double fNearestDistSqr, double fMaxDist = double.MaxValue)
+		{
+			int t = FindNearestTriangle(p, fMaxDist);
+			fNearestDistSqr = t != DMesh3.InvalidID ? TriangleDistanceSquared(t, p) : double.MaxValue;
+			return t;
+		}
+
 		/// <summary>The triangle nearest p, or InvalidID when none lies within fMaxDist.</summary>
 		public int FindNearestTriangle(Vector3d p, double fMaxDist = double.MaxValue)
 		{

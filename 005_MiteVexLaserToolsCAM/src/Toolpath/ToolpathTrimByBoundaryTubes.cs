@@ -619,6 +619,44 @@ namespace MiteVex.LaserTools.CAM.Toolpath
         private Func<double, bool> m_ComparisonFunc;
         public double Tolerance { get; set; } = 0.01;
 
+        /// <summary>
+        /// Builds what Trim samples, as ToolpathTrimByMesh does: the body's g3 mesh and tree, the winding-number query
+        /// and the side comparison, and the voxel grid over the mesh (cells no larger than the largest cell size).
+        /// Parts already built are kept.
+        /// </summary>
+        private void PrepareData()
+        {
+            m_Transform = MeshParent.GlobalFrame.GetTransform();
+            m_InvTransform = MeshParent.GlobalFrame.GetInverseTransform();
+
+            if (m_Mesh == null && m_Body is Brep brep)
+            {
+                m_Mesh = brep.ConvertToMesh(Tolerance);
+            }
+            if (m_Mesh == null)
+            {
+                throw new InvalidOperationException("The trim body is neither a mesh nor a Brep.");
+            }
+
+            if (m_ConvMesh == null || m_MeshTree == null)
+            {
+                m_ConvMesh = ToolpathTrimByMesh.ToDMesh(m_Mesh);
+                m_MeshTree = new DMeshAABBTree3(m_ConvMesh, true);
+                m_VoxelGrid = null;
+            }
+
+            m_WindingNumberFunc = s_FastWindingNumber ? WindingNumberFast : WindingNumber;
+            m_ComparisonFunc = Comparison;
+
+            if (m_VoxelGrid == null)
+            {
+                var bounds = m_MeshTree.Bounds;
+                double cellSize = Math.Min(m_MaxCellSize, Math.Max(m_MinCellSize, bounds.MaxDim / (s_VoxelCells - 1)));
+                m_VoxelGrid = ToolpathTrimByMesh.BuildVoxelGrid(bounds, cellSize, m_WindingNumberFunc, m_ComparisonFunc, out var indexer);
+                m_Indexer = indexer;
+            }
+        }
+
         private double WindingNumberFast(Vector3d idx)
         {
             return m_MeshTree.FastWindingNumber(idx);

@@ -617,6 +617,104 @@ namespace MiteVex.LaserTools.CAM.Toolpath
             return result;
         }
 
+        /// <summary>
+        /// Builds what Trim samples: the body as a g3 mesh (a Brep tessellated at Tolerance) with its tree, the
+        /// winding-number query (fast or exact) and the side comparison, and the voxel grid over the mesh that tells
+        /// for each cell on which side its centre lies, so moves whose cells all agree are skipped. Parts already built
+        /// are kept. With <paramref name="buildDebugData"/> the centres of the cells on the compared side are listed in
+        /// DebugPointCloud.
+        /// </summary>
+        private void PrepareData(bool buildDebugData)
+        {
+            m_Transform = MeshParent.GlobalFrame.GetTransform();
+            m_InvTransform = MeshParent.GlobalFrame.GetInverseTransform();
+
+            if (m_Mesh == null && m_Body is Brep brep) {
+                m_Mesh = brep.ConvertToMesh(Tolerance);
+            }
+            if (m_Mesh == null) {
+                throw new InvalidOperationException("The trim body is neither a mesh nor a Brep.");
+            }
+
+            if (m_ConvMesh == null || m_MeshTree == null) {
+                m_ConvMesh = ToDMesh(m_Mesh);
+                m_MeshTree = new DMeshAABBTree3(m_ConvMesh, true);
+                m_VoxelGrid = null;
+            }
+
+            m_WindingNumberFunc = s_FastWindingNumber ? QueryVoxelDist : QueryWindingNumber;
+            m_ComparisonFunc = CompareWindingNumber;
+
+            if (m_VoxelGrid == null) {
+                var bounds = m_MeshTree.Bounds;
+                double cellSize = Math.Max(m_MinCellSize, bounds.MaxDim / (s_VoxelCells - 1));
+                m_VoxelGrid = BuildVoxelGrid(bounds, cellSize, m_WindingNumberFunc, m_ComparisonFunc, out var indexer);
+                m_Indexer = indexer;
+            }
+
+            if (buildDebugData) {
+                DebugPointCloud = new PointCloud(VoxelCentres(m_VoxelGrid, m_Indexer.Value, true));
+            }
+        }
+
+        /// <summary>The mesh's vertices and triangles as a g3 mesh.</summary>
+        internal static DMesh3 ToDMesh(Mesh mesh)
+        {
+            var result = new DMesh3(false);
+            foreach (var v in mesh.Vertices) {
+                result.AppendVertex(new Vector3d(v.X, v.Y, v.Z));
+            }
+            foreach (var t in mesh.Triangles) {
+                result.AppendTriangle(t.V1, t.V2, t.V3);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// A grid of cells of <paramref name="cellSize"/> over <paramref name="bounds"/> grown by two cells on each side;
+        /// a cell is set where the comparison holds for the winding number at its centre.
+        /// </summary>
+        internal static Bitmap3 BuildVoxelGrid(AxisAlignedBox3d bounds, double cellSize, Func<Vector3d, double> windingNumber,
+            Func<double, bool> comparison, out ShiftGridIndexer3 indexer)
+        {
+            var origin = bounds.Min - new Vector3d(2 * cellSize, 2 * cellSize, 2 * cellSize);
+            int nx = (int)Math.Ceiling(bounds.Width / cellSize) + 4;
+            int ny = (int)Math.Ceiling(bounds.Height / cellSize) + 4;
+            int nz = (int)Math.Ceiling(bounds.Depth / cellSize) + 4;
+            indexer = new ShiftGridIndexer3(origin, cellSize);
+
+            var values = new bool[nx * ny * nz];
+            System.Threading.Tasks.Parallel.For(0, values.Length, idx => {
+                int i = idx % nx, j = (idx / nx) % ny, k = idx / (nx * ny);
+                var centre = origin + new Vector3d((i + 0.5) * cellSize, (j + 0.5) * cellSize, (k + 0.5) * cellSize);
+                values[idx] = comparison(windingNumber(centre));
+            });
+
+            var grid = new Bitmap3(new Vector3i(nx, ny, nz));
+            for (int idx = 0; idx < values.Length; idx++) {
+                grid[new Vector3i(idx % nx, (idx / nx) % ny, idx / (nx * ny))] = values[idx];
+            }
+            return grid;
+        }
+
+        /// <summary>The centres of the cells whose value is <paramref name="value"/>.</summary>
+        internal static List<Point3D> VoxelCentres(Bitmap3 grid, ShiftGridIndexer3 indexer, bool value)
+        {
+            var result = new List<Point3D>();
+            var b = grid.GridBounds;
+            for (int k = b.Min.z; k < b.Max.z; k++) {
+                for (int j = b.Min.y; j < b.Max.y; j++) {
+                    for (int i = b.Min.x; i < b.Max.x; i++) {
+                        if (grid[new Vector3i(i, j, k)] == value) {
+                            result.Add(new Point3D(indexer.Origin.x + (i + 0.5) * indexer.CellSize,
+                                indexer.Origin.y + (j + 0.5) * indexer.CellSize, indexer.Origin.z + (k + 0.5) * indexer.CellSize));
+                        }
+                    }
+                }
+            }
+            return result;
+        }
+
         private double QueryVoxelDist(Vector3d idx)
         {
             return m_MeshTree.FastWindingNumber(idx);

@@ -31,7 +31,7 @@ namespace MiteVex.LaserTools.CAM.Util
         {
             if (performUnion)
             {
-                polys = polys.Union().ToList();
+                polys = GeometryUtil.Union(polys).ToList();
             }
             List<GeneralPolygon2d> output = [];
 
@@ -492,7 +492,7 @@ namespace MiteVex.LaserTools.CAM.Util
             {
                 var tp = par / len;
 
-                Frame endFrame = Frame.Lerp(lm.LocalStartFrame, lm.LocalEndFrame, tp, forceMinRotation: true);
+                Frame endFrame = Frame.Lerp(lm.LocalStartFrame, lm.LocalEndFrame, tp, useSlerpForRotation: true);
                 LinearMove segment = new(lm.Project, startFrame, endFrame)
                 {
                     Info = new MoveInfo()
@@ -687,13 +687,13 @@ namespace MiteVex.LaserTools.CAM.Util
                     if (movIdx > 0)
                     {
                         if (!pathMoves[movIdx - 1].Rapid)
-                            move.ConnectMoveStart(moveToStart: pathMoves[movIdx - 1], moveSelfCurve: false);
+                            move.ConnectMoveStart(pathMoves[movIdx - 1], false);
                     }
 
                     if (movIdx < pathMoves.Count - 1)
                     {
                         if (!pathMoves[movIdx + 1].Rapid)
-                            move.ConnectMoveEnd(moveToEnd: pathMoves[movIdx + 1], moveSelfCurve: true);
+                            move.ConnectMoveEnd(pathMoves[movIdx + 1], true);
                     }
                 }
             }
@@ -748,7 +748,7 @@ namespace MiteVex.LaserTools.CAM.Util
                     {
                         Segment3d seg = moves[i].GetSegment(vi);
                         List<int> intersections = [];
-                        _ = trees.AsParallel().ToList().ConvertAll(spat => spat.FindAllHitTriangles(new Ray3d(seg.P0, seg.Direction, false), intersections, null, seg.Length));
+                        _ = trees.AsParallel().ToList().ConvertAll(spat => spat.FindAllHitTriangles(new Ray3d(seg.P0, seg.Direction, false), intersections, seg.Length));
                     }
                 }
             }

@@ -40,8 +40,8 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Through three points: from <paramref name="first"/> by <paramref name="second"/> to <paramref name="third"/>.</summary>
         public Arc(Point3D first, Point3D second, Point3D third) : this(new Plane(first, second, third), CircumCenter(first, second, third), first, third) { }
 
-        /// <summary>Through three points as above; the flag is taken and the arc runs from <paramref name="first"/> by <paramref name="second"/> to <paramref name="third"/> either way.</summary>
-        public Arc(Point3D first, Point3D second, Point3D third, bool flag) : this(first, second, third) { }
+        /// <summary>Through three points as above; isCCW is taken and the arc runs from <paramref name="first"/> by <paramref name="second"/> to <paramref name="third"/> either way.</summary>
+        public Arc(Point3D first, Point3D second, Point3D third, bool isCCW) : this(first, second, third) { }
 
         public double StartAngle => _start;
         public double EndAngle => _end;

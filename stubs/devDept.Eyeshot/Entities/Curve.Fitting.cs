@@ -92,6 +92,25 @@ namespace devDept.Eyeshot.Entities
             return ctrl == null ? null : new Curve(p, knots, ctrl.Select(c => new Point4D(c, 1)).ToArray());
         }
 
+        /// <summary>
+        /// A cubic curve keeping every point within <paramref name="tolerance"/> (as <see cref="GlobalApproximation"/>), and the
+        /// unit tangent of the polyline at each point (the mean of its two chord directions; the chord itself at the ends).
+        /// </summary>
+        public static Curve LocalApproximation(IList<Point3D> points, double tolerance, out Vector3D[] tangents)
+        {
+            var pts = points.ToList();
+            tangents = new Vector3D[pts.Count];
+            for (int i = 0; i < pts.Count; i++)
+            {
+                var t = new Vector3D(0, 0, 0);
+                if (i > 0) { var d = pts[i] - pts[i - 1]; if (d.Normalize()) t = t + d; }
+                if (i < pts.Count - 1) { var d = pts[i + 1] - pts[i]; if (d.Normalize()) t = t + d; }
+                t.Normalize();
+                tangents[i] = t;
+            }
+            return GlobalApproximation(pts, 3, tolerance);
+        }
+
         /// <summary>A least-squares curve of the given degree ending at the first and last points, with as few control points as keep every point within <paramref name="tolerance"/>.</summary>
         public static Curve GlobalApproximation(IList<Point3D> points, int degree, double tolerance)
         {
