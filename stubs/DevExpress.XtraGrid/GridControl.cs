@@ -141,6 +141,12 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        protected override void OnDoubleClick(EventArgs e)
+        {
+            base.OnDoubleClick(e);
+            (m_MainView as ColumnView)?.OnDoubleClick();
+        }
+
         protected override void OnCurrentCellChanged(EventArgs e)
         {
             base.OnCurrentCellChanged(e);

@@ -3,5 +3,6 @@ namespace DevExpress.XtraLayout
 {
     public class SimpleLabelItem : BaseLayoutItem
     {
+        public TextAlignModeItem TextAlignMode { get; set; }
     }
 }

@@ -65,6 +65,33 @@ namespace DevExpress.XtraTreeList
 
         public event DragObjectDropEventHandler DragObjectDrop;
 
+        // Asks for and hands over the values of unbound columns (UnboundType other than Bound).
+        public event CustomColumnDataEventHandler CustomUnboundColumnData;
+
+        // Asks which editor a cell is edited with (raised when an editor is opened).
+        public event GetCustomNodeCellEditEventHandler CustomNodeCellEdit;
+
+        // The value of an unbound column's cell from the CustomUnboundColumnData handlers; false when the column is bound or no
+        // handler serves the unbound columns (the record's field of the column's name is used then).
+        internal bool TryGetUnboundValue(TreeListNode node, TreeListColumn column, out object value)
+        {
+            value = null;
+            if (column == null || column.UnboundType == Data.UnboundColumnType.Bound || CustomUnboundColumnData == null)
+                return false;
+            var args = new TreeListCustomColumnDataEventArgs(column, node, null, true);
+            CustomUnboundColumnData?.Invoke(this, args);
+            value = args.Value;
+            return true;
+        }
+
+        internal bool TrySetUnboundValue(TreeListNode node, TreeListColumn column, object value)
+        {
+            if (column == null || column.UnboundType == Data.UnboundColumnType.Bound || CustomUnboundColumnData == null)
+                return false;
+            CustomUnboundColumnData?.Invoke(this, new TreeListCustomColumnDataEventArgs(column, node, value, false));
+            return true;
+        }
+
         // Raised after the nodes have been made again from the data source.
         public event EventHandler NodesReloaded;
 
@@ -418,6 +445,7 @@ namespace DevExpress.XtraTreeList
         {
             if (!CanShowEditor)
                 return;
+            CustomNodeCellEdit?.Invoke(this, new GetCustomNodeCellEditEventArgs(FocusedColumn, FocusedNode, FocusedColumn.ColumnEdit));
             LabelEdit = true;
             FocusedNode.ViewNode.Text = FocusedNode.GetDisplayText(FocusedColumn);
             FocusedNode.ViewNode.BeginEdit();

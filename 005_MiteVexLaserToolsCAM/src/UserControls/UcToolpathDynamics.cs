@@ -8,6 +8,7 @@ using DevExpress.XtraCharts;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using Line = devDept.Eyeshot.Entities.Line;
+using Point = System.Drawing.Point;
 using MiteVex.LaserTools.CAM.Analysis.ToolpathDynamics;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Simulation;

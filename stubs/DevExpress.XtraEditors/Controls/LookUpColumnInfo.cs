@@ -10,7 +10,15 @@ namespace DevExpress.XtraEditors.Controls
             FieldName = fieldName;
         }
 
+        public LookUpColumnInfo(string fieldName, string caption)
+            : this(fieldName)
+        {
+            Caption = caption;
+        }
+
         public string FieldName { get; set; }
+
+        public string Caption { get; set; }
     }
 
     public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>

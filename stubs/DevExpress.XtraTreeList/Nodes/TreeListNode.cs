@@ -1,5 +1,6 @@
 // Stand-in for DevExpress's TreeListNode: a node of a TreeList holding one value per column (or a bound data record's field values), with child nodes.
 using System;
+using System.Linq;
 using System.ComponentModel;
 using DevExpress.XtraTreeList.Columns;
 
@@ -96,6 +97,8 @@ namespace DevExpress.XtraTreeList.Nodes
 
         public object GetValue(object column)
         {
+            if (TreeList != null && TreeList.TryGetUnboundValue(this, ColumnOf(column), out object unbound))
+                return unbound;
             if (Record != null)
             {
                 PropertyDescriptor property = RecordProperty(column);
@@ -107,6 +110,11 @@ namespace DevExpress.XtraTreeList.Nodes
 
         public void SetValue(object column, object value)
         {
+            if (TreeList != null && TreeList.TrySetUnboundValue(this, ColumnOf(column), value))
+            {
+                TreeList.RefreshNode(this);
+                return;
+            }
             if (Record != null)
             {
                 PropertyDescriptor property = RecordProperty(column);
@@ -141,6 +149,19 @@ namespace DevExpress.XtraTreeList.Nodes
                 fieldName = index >= 0 && index < TreeList.Columns.Count ? TreeList.Columns[index].FieldName : null;
             }
             return fieldName == null ? null : TypeDescriptor.GetProperties(Record).Find(fieldName, true);
+        }
+
+        // The column an object names: the column itself, its field name or its index.
+        private TreeListColumn ColumnOf(object column)
+        {
+            if (column is TreeListColumn treeListColumn)
+                return treeListColumn;
+            if (TreeList == null)
+                return null;
+            if (column is string fieldName)
+                return TreeList.Columns.FirstOrDefault(c => c.FieldName == fieldName);
+            int index = Convert.ToInt32(column);
+            return index >= 0 && index < TreeList.Columns.Count ? TreeList.Columns[index] : null;
         }
 
         private int IndexOf(object column)

@@ -1,7 +1,5 @@
-using DevExpress.Data;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Designer.Native;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -92,29 +90,29 @@ namespace MiteVex.LaserTools.CAM.UserControls.EditForms
 
         public Dictionary<Type, object> EnumDisplayMapOverrides { get; set; }
 
-        public static LengthUnits DisplayLengthUnits { get; set; } = LengthUnits.mms;
+        public static LengthUnits DisplayLengthUnits { get; set; } = LengthUnits.mm;
 
         public static LinearVelocityUnit DisplayLinearVelocityUnits { get; set; } =
-            new LinearVelocityUnit { DistanceUnit = LengthUnits.mms, TimeUnit = TimeUnits.Minutes };
+            new LinearVelocityUnit { DistanceUnit = LengthUnits.mm, TimeUnit = TimeUnits.Minutes };
 
         public static TimeUnits DisplayTimeUnits { get; set; } = TimeUnits.Minutes;
 
-        public static AngleUnits DisplayAngleUnits { get; set; } = AngleUnits.degs;
+        public static AngleUnits DisplayAngleUnits { get; set; } = AngleUnits.deg;
 
         public static AngularVelocityUnit DisplayAngularVelocityUnits { get; set; } =
-            new AngularVelocityUnit { AngleUnit = AngleUnits.degs, TimeUnit = TimeUnits.Minutes };
+            new AngularVelocityUnit { AngleUnit = AngleUnits.deg, TimeUnit = TimeUnits.Minutes };
 
-        public static LengthUnits InternalLengthUnits { get; set; } = LengthUnits.mms;
+        public static LengthUnits InternalLengthUnits { get; set; } = LengthUnits.mm;
 
         public static LinearVelocityUnit InternalLinearVelocityUnits { get; set; } =
-            new LinearVelocityUnit { DistanceUnit = LengthUnits.mms, TimeUnit = TimeUnits.Minutes };
+            new LinearVelocityUnit { DistanceUnit = LengthUnits.mm, TimeUnit = TimeUnits.Minutes };
 
         public static TimeUnits InternalTimeUnits { get; set; } = TimeUnits.Minutes;
 
-        public static AngleUnits InternalAngleUnits { get; set; } = AngleUnits.degs;
+        public static AngleUnits InternalAngleUnits { get; set; } = AngleUnits.deg;
 
         public static AngularVelocityUnit InternalAngularVelocityUnits { get; set; } =
-            new AngularVelocityUnit { AngleUnit = AngleUnits.degs, TimeUnit = TimeUnits.Minutes };
+            new AngularVelocityUnit { AngleUnit = AngleUnits.deg, TimeUnit = TimeUnits.Minutes };
 
         /// <summary>
         /// Only length follows the document setting; time, angle and angular velocity display units
@@ -130,10 +128,10 @@ namespace MiteVex.LaserTools.CAM.UserControls.EditForms
                 TimeUnit = TimeUnits.Minutes
             };
             DisplayTimeUnits = TimeUnits.Minutes;
-            DisplayAngleUnits = AngleUnits.degs;
+            DisplayAngleUnits = AngleUnits.deg;
             DisplayAngularVelocityUnits = new AngularVelocityUnit
             {
-                AngleUnit = AngleUnits.degs,
+                AngleUnit = AngleUnits.deg,
                 TimeUnit = TimeUnits.Minutes
             };
         }

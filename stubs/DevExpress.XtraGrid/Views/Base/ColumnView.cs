@@ -29,6 +29,14 @@ namespace DevExpress.XtraGrid.Views.Base
         // Asks whether a data row is shown (raised for each row when the grid shows its data).
         public event RowFilterEventHandler CustomRowFilter;
 
+        // Raised on a double click in the grid.
+        public event EventHandler DoubleClick;
+
+        internal void OnDoubleClick()
+        {
+            DoubleClick?.Invoke(this, EventArgs.Empty);
+        }
+
         // Raised before a cell's editor opens; Cancel keeps the cell closed.
         public event CancelEventHandler ShowingEditor;
 
