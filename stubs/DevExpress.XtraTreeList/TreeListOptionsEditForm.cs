@@ -13,6 +13,8 @@ namespace DevExpress.XtraTreeList
         public bool AllowFilterEditor { get; set; } = true;
 
         public bool AllowMRUFilterList { get; set; } = true;
+
+        public DevExpress.Utils.DefaultBoolean AllowAutoFilterConditionChange { get; set; }
     }
 
     public enum TreeListEditingMode
