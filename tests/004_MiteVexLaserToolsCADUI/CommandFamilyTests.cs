@@ -1,0 +1,151 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using DevExpress.XtraBars.Docking;
+using DevExpress.XtraBars.Ribbon;
+using devDept.Eyeshot;
+using devDept.Eyeshot.Entities;
+using MiteVex.LaserTools.AppCore;
+using MiteVex.LaserTools.CAD;
+using MiteVex.LaserTools.CAD.Features;
+using MiteVex.LaserTools.CAD.UI;
+using MiteVex.LaserTools.Core;
+using MiteVex.LaserTools.Core.Entities;
+using MiteVex.LaserTools.Core.Interfaces;
+using Xunit;
+
+namespace Tests.CADUI
+{
+    // The modelling commands as the program runs them: a model document made active in the
+    // application, the command started through the command manager, the body picked in the
+    // viewport's selection, the command accepted and the model recomputed.
+    [Collection("Application object")]
+    public class CommandFamilyTests
+    {
+        // Mesh family: reducing a picked mesh body leaves at most the asked triangles in the model.
+        [Fact]
+        public void MeshReduceCommandReducesThePickedMeshBody()
+        {
+            WithoutSettingsFile(() =>
+            {
+            var session = new ModelSession();
+            var sphere = Mesh.CreateSphere(10, 16, 12);
+            int trianglesBefore = sphere.Triangles.Length;
+            Body body = session.Import(sphere);
+
+            var cmd = new MeshReduceCommand();
+            session.App.CmdManager.StartCommand(cmd, false);
+            Assert.True(cmd.Active);
+            session.Pick(session.Model.GetMesh(body));
+            cmd.Definition.DecimationType.Value = DecimationType.g3Decimation;
+            cmd.Definition.TargetTriCount.Value = trianglesBefore / 4;
+            cmd.Accept();
+
+            Assert.False(cmd.Active);
+            Assert.Same(body, cmd.Definition.TargetBody.Body);
+            session.Model.Update(true);
+            Assert.InRange(session.Model.GetMesh(body).Triangles.Length, 1, trianglesBefore / 4);
+            });
+        }
+
+        // A command reads the user's settings file when it is made; the tests run on the defaults
+        // (no file) and put a file that was there back afterwards.
+        private static void WithoutSettingsFile(Action run)
+        {
+            string path = MiteVex.LaserTools.Settings.Settings.GetPath();
+            string backup = System.IO.File.Exists(path) ? System.IO.File.ReadAllText(path) : null;
+            if (backup != null)
+                System.IO.File.Delete(path);
+            try
+            {
+                run();
+            }
+            finally
+            {
+                if (backup != null)
+                    System.IO.File.WriteAllText(path, backup);
+            }
+        }
+
+        // A model document active in the application, with one viewport and a main window.
+        private sealed class ModelSession
+        {
+            public ModelSession()
+            {
+                App = LaserToolsApp.Instance;
+                Doc = DocumentWrapper.CreateNewDocument(DocTypes.Model, false);
+                Viewport = new DocumentModel(false) { Settings = new MiteVex.LaserTools.Settings.Settings(), Doc = Doc };
+                Model = new Model(Doc, Viewport, false);
+                Doc.Definition = Model;
+                // Shown, as the program's viewport is while a command runs in it.
+                Viewport.Visible = true;
+                var window = new MainWindow(App, Viewport);
+                App.UIManager.MainWindow = window;
+                App.MainWindow = window;
+                App.Viewports.Add(Viewport);
+                App.ActivateDocument(Doc);
+            }
+
+            public LaserToolsApp App { get; }
+            public DocumentWrapper Doc { get; }
+            public DocumentModel Viewport { get; }
+            public Model Model { get; }
+
+            // The entity becomes a body of the model as an imported file's would.
+            public Body Import(Entity entity)
+            {
+                var definition = new ModelImportDefinition("", new MiteVex.LaserTools.Core.Geometry.Frame());
+                definition.SuppressLink.Value = true;
+                var import = new ModelImportFeature("Import", Model, definition, new[] { entity }, new Block[0]);
+                Model.Features.Add(import);
+                Model.Update(true);
+                return Model.Bodies.Last();
+            }
+
+            // The user's pick in the viewport.
+            public void Pick(ISelectableItem item)
+            {
+                Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), item));
+            }
+        }
+
+        // The main window as the commands see it: a status bar text and the one viewport.
+        private sealed class MainWindow : IMainAppForm
+        {
+            private readonly DocumentModel m_Viewport;
+
+            public MainWindow(IApplication app, DocumentModel viewport)
+            {
+                Application = app;
+                m_Viewport = viewport;
+            }
+
+            public IntPtr Handle => IntPtr.Zero;
+            public RibbonControl DevExpressRibbon => null;
+            public DockPanel CommandDockPanel => null;
+            public ControlContainer CommandControlContainer => null;
+            public DockPanel DocumentTreeDockPanel => null;
+            public DockPanel ErrorListDockPanel => null;
+            public DockPanel MachineTreeDockPanel => null;
+            public DockPanel SimulationControlsDockPanel => null;
+            public DockPanel NCEditorDockPanel => null;
+            public DockPanel MachineEditorDockPanel => null;
+            public DockManager DockManager => null;
+            public SynchronizationContext UIContext => SynchronizationContext.Current;
+            public DocumentModel ActiveViewport => m_Viewport;
+            public INCEditorControl NCEditor => null;
+            public IApplication Application { get; }
+            public string StatusBarText { get; set; }
+            public bool ShowUndoRedoButtons { get; set; }
+            public bool EnableUndoButton { get; set; }
+            public bool EnableRedoButton { get; set; }
+            public event EventHandler<DockPanelVisibilityEventArgs> DockPanelVisibilityChanged { add { } remove { } }
+            public event EventHandler ActiveViewportChanged { add { } remove { } }
+            public DocumentModel GetOrAddViewportForDocument(DocumentWrapper doc) => m_Viewport;
+            public bool CloseViewport(DocumentWrapper doc, bool force) => true;
+            public DocumentDrawingsLayout AddDrawing() => null;
+            public void TileViewports(bool horizontal, bool vertical) { }
+        }
+    }
+}
