@@ -401,6 +401,66 @@ namespace MiteVex.LaserTools.CAM.Operations
         // ------------------------------------------------------------------
 
         /// <summary>
+        /// Grinds each contour with the wheel: the contour (in the part's frame) is solved in its
+        /// work plane for the wheel's stations, every station gets a roll that clears the part
+        /// (colliding stations are marked), the machine is checked along the path when asked, and
+        /// each continuous run of the solved path becomes one path of moves at GrindFeed, in the
+        /// part's frame.
+        /// </summary>
+        public override void Compute()
+        {
+            CAMGroup.Clear();
+            ToolSilhouette tool = Wheel?.Silhouette;
+            Vec2 measurementOffset = Wheel != null ? Wheel.MeasurementPointLocal : new Vec2(0.0, 0.0);
+            GrindingContourSolveSettings settings = BuildSolveSettings();
+            var solver = new PlanarGrindingContourSolver();
+            GrindingObstacleSet obstacles = tool != null ? BuildObstacles(tool) : null;
+
+            int idx = 0;
+            foreach (Contour contour in Contours)
+            {
+                CompositeCurve curve = contour.GetCompositeCurve(0.01);
+                var exactCurves = new List<ContourCurve>();
+                foreach (ICurve c in curve.CurveList)
+                {
+                    if (c is Line line)
+                        exactCurves.Add(ContourCurve.Seg(line.StartPoint, line.EndPoint));
+                    else if (c is Arc arc)
+                        exactCurves.Add(ContourCurve.Arc(arc.StartPoint, arc.MidPoint, arc.EndPoint));
+                    else
+                    {
+                        Point3D[] pts = c.ComputeTessellation(0.01);
+                        for (int i = 1; i < pts.Length; i++)
+                            exactCurves.Add(ContourCurve.Seg(pts[i - 1], pts[i]));
+                    }
+                }
+
+                GrindingContourSolveResult solve = solver.Solve(curve.ComputeTessellation(0.01), exactCurves, tool, measurementOffset, settings);
+                if (solve == null)
+                {
+                    Log.Warning("ContourGrinding \"{Name}\": contour {Contour} could not be solved (no wheel or too few points).", Name, contour.Name);
+                    continue;
+                }
+
+                var rolls = new double[solve.CenterPath.Count];
+                MarkCollisions(solve, tool, obstacles, rolls);
+                CheckMachineAlongPath(solve, rolls, obstacles);
+
+                foreach (List<ACAMMove> run in BuildMoveRuns(solve, measurementOffset, rolls))
+                {
+                    var path = new Path("Grind", idx++, Project, run.ToArray());
+                    CAMGroup.Add(path);
+                    if (Part != null)
+                        path.GlobalFrame = Part.GlobalFrame;
+                }
+            }
+
+            if (m_ParentElement != null && !m_ParentElement.Contains(CAMGroup))
+                InsertCAMGroup();
+            Dirty.Value = false;
+        }
+
+        /// <summary>
         /// Collects the operation's settings for the contour solver, with angles converted to radians.
         /// </summary>
         private GrindingContourSolveSettings BuildSolveSettings()

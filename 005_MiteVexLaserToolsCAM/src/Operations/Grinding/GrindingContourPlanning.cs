@@ -4,6 +4,7 @@ using devDept.Geometry;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using MiteVex.LaserTools.Grinding;
+using MiteVex.LaserTools.Grinding.Eyeshot;
 using MiteVex.LaserTools.CAM.Geometry;
 
 namespace MiteVex.LaserTools.CAM.Operations.Grinding
