@@ -501,6 +501,18 @@ namespace MiteVex.LaserTools.Core
             DrawText(x, y, text, font, textColor, alignment);
         }
 
+        /// <summary>
+        /// Draws a tooltip with the text just below and right of the given mouse position while the
+        /// overlay is drawn (text y counts from the bottom, as for the coordinate readout); a null
+        /// text colour is black. The background colour is taken but no box is drawn behind the text.
+        /// </summary>
+        public void DrawOverlayTooltip(DrawSceneParams myParams, string text, Point location, Color? backColor, Color? textColor)
+        {
+            if (string.IsNullOrEmpty(text))
+                return;
+            DrawText(location.X + 16, Height - location.Y - 16, text, m_CoordFont, textColor ?? Color.Black, ContentAlignment.TopLeft);
+        }
+
         #region csharpworks
 
         public void LookAtPlane(Plane plane, bool animate = false)

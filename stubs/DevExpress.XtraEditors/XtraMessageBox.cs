@@ -30,7 +30,13 @@ namespace DevExpress.XtraEditors
             return MessageBox.Show(owner, text, caption, buttons, icon);
         }
 
-        public static DialogResult Show(XtraMessageBoxArgs args)
+        /// <summary>With the look and feel of the application's skin (the stand-in shows the Windows Forms box).</summary>
+        public static DialogResult Show(DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            return MessageBox.Show(text, caption, buttons, icon);
+        }
+
+                public static DialogResult Show(XtraMessageBoxArgs args)
         {
             using (var form = new XtraMessageBoxForm(args))
             {
