@@ -25,15 +25,15 @@ namespace DevExpress.XtraEditors
             return MessageBox.Show(text, caption, buttons, icon);
         }
 
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
-        {
-            return MessageBox.Show(owner, text, caption, buttons, icon);
-        }
-
-        /// <summary>With the look and feel of the application's skin (the stand-in shows the Windows Forms box).</summary>
+        /// <summary>Shows the box in the given look and feel (the stand-in's boxes have one look).</summary>
         public static DialogResult Show(DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
             return MessageBox.Show(text, caption, buttons, icon);
+        }
+
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            return MessageBox.Show(owner, text, caption, buttons, icon);
         }
 
                 public static DialogResult Show(XtraMessageBoxArgs args)
