@@ -36,7 +36,7 @@ namespace DevExpress.XtraEditors
             return MessageBox.Show(owner, text, caption, buttons, icon);
         }
 
-        public static DialogResult Show(XtraMessageBoxArgs args)
+                public static DialogResult Show(XtraMessageBoxArgs args)
         {
             using (var form = new XtraMessageBoxForm(args))
             {
