@@ -450,6 +450,39 @@ namespace MiteVex.Slicer
 
 
         /// <summary>
+        /// The band around an open curve as one closed curve: the band ThickenToPolygon builds round the curve's
+        /// polyline (chords within 0.001), its sides and end caps joined; null when neither side could be offset.
+        /// </summary>
+        public static Curve ThickenToPolygon(this Curve curve, double offset)
+        {
+            ThickenToPolygon(ConvertToPolyLine(curve.ConvertToLinearPath(0.001)), offset, out List<ICurve> components);
+            return components == null ? null : new CompositeCurve(components, true).GetNurbsForm();
+        }
+
+        /// <summary>
+        /// One segment across the polyline at each vertex, along the normal there (at the ends the normal of the end
+        /// segment, inside the average of the two segments' normals), centred on the vertex; halfLength defaults to ten
+        /// times the polyline's bounding diagonal, so the segments reach across the region the polyline runs through.
+        /// </summary>
+        public static List<Segment2d> GetAllNormalSegments(this PolyLine2d line, double halfLength = 0)
+        {
+            var result = new List<Segment2d>();
+            int n = line.VertexCount;
+            if (n < 2) return result;
+            if (halfLength <= 0) halfLength = 10 * Math.Max(line.Bounds.DiagonalLength, 1e-6);
+            for (int i = 0; i < n; i++)
+            {
+                Vector2d dir = i == 0 ? line[1] - line[0]
+                    : i == n - 1 ? line[n - 1] - line[n - 2]
+                    : (line[i] - line[i - 1]).Normalized + (line[i + 1] - line[i]).Normalized;
+                if (dir.LengthSquared == 0) dir = line[Math.Min(i + 1, n - 1)] - line[Math.Max(i - 1, 0)];
+                var normal = dir.Normalized.Perp;
+                result.Add(new Segment2d(line[i] - normal * halfLength, line[i] + normal * halfLength));
+            }
+            return result;
+        }
+
+        /// <summary>
         /// Uses Clipper's own open-path offset in integer space. The miter limit is 2 and the arc
         /// tolerance is 0.25. Only the outer loop of the first resulting polygon is returned, or
         /// null if there is none.

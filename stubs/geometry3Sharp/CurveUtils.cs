@@ -25,5 +25,23 @@ namespace g3
 				for (int i = 0; i < n; i++) vertices[i] = next[i];
 			}
 		}
+
+		/// <summary>
+		/// As above on a 2D chain, for the vertices iStart to iEnd (inclusive) only; every other vertex stays where it is.
+		/// </summary>
+		public static void IterativeSmooth(ref IList<Vector2d> vertices, int iStart, int iEnd, double alpha, int nIterations)
+		{
+			int n = vertices.Count;
+			iStart = System.Math.Max(iStart, 1);
+			iEnd = System.Math.Min(iEnd, n - 2);
+			if (iEnd < iStart) return;
+			var next = new Vector2d[n];
+			for (int it = 0; it < nIterations; it++)
+			{
+				for (int i = iStart; i <= iEnd; i++)
+					next[i] = vertices[i] * (1 - alpha) + (vertices[i - 1] + vertices[i + 1]) * 0.5 * alpha;
+				for (int i = iStart; i <= iEnd; i++) vertices[i] = next[i];
+			}
+		}
 	}
 }

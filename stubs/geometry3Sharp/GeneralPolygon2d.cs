@@ -43,6 +43,14 @@ namespace g3
 			holes.Add(hole);
 		}
 
+		/// <summary>The vertices of the outer loop, then of each hole.</summary>
+		public IEnumerable<Vector2d> AllVerticesItr()
+		{
+			foreach (var v in outer.Vertices) yield return v;
+			foreach (var h in holes)
+				foreach (var v in h.Vertices) yield return v;
+		}
+
 		public void ClearHoles() { holes.Clear(); }
 
 		public double SignedArea => outer.SignedArea + holes.Sum(h => h.SignedArea);

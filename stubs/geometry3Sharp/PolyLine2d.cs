@@ -54,6 +54,13 @@ namespace g3
 			for (int i = 0; i < vertices.Count; i++) vertices[i] += d;
 		}
 
+		/// <summary>The segments between consecutive vertices.</summary>
+		public IEnumerable<Segment2d> SegmentItr()
+		{
+			for (int i = 0; i + 1 < vertices.Count; i++)
+				yield return new Segment2d(vertices[i], vertices[i + 1]);
+		}
+
 		public IEnumerator<Vector2d> GetEnumerator() => vertices.GetEnumerator();
 		IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 	}

@@ -1,6 +1,7 @@
 // Stand-in for gsSlicer's FillCurveSet2d: the fill paths produced for one region: open paths (Curves, and in the order
 // they were added, FillCurvesInOrder) and closed loops (Loops).
 using System.Collections.Generic;
+using g3;
 
 namespace gs
 {
@@ -40,5 +41,11 @@ namespace gs
 		}
 
 		public void Append(FillPolygon2d loop, FillTypeFlags flags) { loop.TypeFlags = flags; Loops.Add(loop); }
+
+		/// <summary>An open path of the given kind.</summary>
+		public void Append(PolyLine2d path, FillTypeFlags flags) { Append(new FillPolyline2d(path, flags)); }
+
+		/// <summary>Open paths of the given kind, in order.</summary>
+		public void Append(List<PolyLine2d> paths, FillTypeFlags flags) { foreach (var p in paths) Append(p, flags); }
 	}
 }

@@ -16,6 +16,16 @@ namespace devDept.Eyeshot.Entities
         public LinearPath(IEnumerable<Point3D> vertices) { Vertices = vertices.ToArray(); }
         public LinearPath(params Point3D[] vertices) { Vertices = vertices; }
 
+        /// <summary>The path's segments as lines, from start to end (zero-length ones left out).</summary>
+        public Line[] ConvertToLines()
+        {
+            var lines = new List<Line>();
+            for (int i = 0; i + 1 < Vertices.Length; i++)
+                if (Vertices[i].DistanceTo(Vertices[i + 1]) > 0)
+                    lines.Add(new Line(Vertices[i], Vertices[i + 1]));
+            return lines.ToArray();
+        }
+
         public Point3D StartPoint => Vertices[0];
         public Point3D EndPoint => Vertices[Vertices.Length - 1];
         public Vector3D StartTangent => SegmentDirection(0);

@@ -128,7 +128,7 @@ namespace MiteVex.CAM.Geometry
 
                 // Pieces whose ends meet within 1e-6 and whose tangents differ by at most PI/18
                 // (10 degrees) are chained into one composite curve.
-                var docCurves = medialPolylines.BuildTangentiallyConnectedCurveSets(1e-6, Math.PI/18).ConvertAll(lp => lp.BuildCompositeCurve());
+                var docCurves = CurveUtil.BuildTangentiallyConnectedCurveSets(medialPolylines, 1e-6, Math.PI/18).ConvertAll(lp => CurveUtil.BuildCompositeCurve(lp));
                 docCurves.DebugView(default(Color), "medial path: tang sets");
 
                 // Only the longest chained curve is kept; if the solver returns no segments, First
@@ -141,7 +141,7 @@ namespace MiteVex.CAM.Geometry
                 }
 
                 medialCurves.Clear();
-                var points = longestMedialCurve.ComputeTessellation(0.01).Simplify(MedianExtractionSettings.ExtractionPositionTolerance, MedianExtractionSettings.ExtractionPositionTolerance);
+                var points = SimplificationHelpers.Simplify(longestMedialCurve.ComputeTessellation(0.01), MedianExtractionSettings.ExtractionPositionTolerance, MedianExtractionSettings.ExtractionPositionTolerance).ToList();
                 // The point order is reversed, which sets the direction of the median path and of
                 // everything built from it.
                 points.Reverse();
