@@ -25,6 +25,14 @@ namespace g3
 		public void Reverse() { vertices.Reverse(); }
 
 		/// <summary>Segment i runs from vertex i to vertex i+1 (the last one of a closed curve back to vertex 0).</summary>
+		/// <summary>The box around the curve's vertices.</summary>
+		public AxisAlignedBox3d GetBoundingBox()
+		{
+			var box = AxisAlignedBox3d.Empty;
+			foreach (var v in vertices) box.Contain(v);
+			return box;
+		}
+
 		public Segment3d GetSegment(int i) => new Segment3d(vertices[i], vertices[(i + 1) % vertices.Count]);
 
 		/// <summary>Unit tangent at vertex i: the central difference of its neighbours (one-sided at open ends).</summary>

@@ -1,4 +1,5 @@
 using devDept;
+using devDept.Eyeshot.Entities;
 using Eyeshot = devDept.Eyeshot.Entities;
 using Geo = devDept.Geometry;
 using MiteVex.LaserTools.CAM.CAMElements;
@@ -329,7 +330,7 @@ namespace MiteVex.LaserTools.CAM.Util
             // The spline is given half of ArcConversionTolerance. The later arc conversion then
             // adds its own deviation on top of it.
             var splineCurve = Eyeshot.Curve.LocalApproximation(curvePoints, this.ArcConversionTolerance / 2, out _);
-            var arcCurve = splineCurve.ConvertToArcsAndLines();
+            var arcCurve = splineCurve.ConvertToArcsAndLines(this.ArcConversionTolerance / 2, this.ArcConversionTolerance / 2, Geo.Utility.DegToRad(this.MaxNormalDeviation));
 
             List<ACAMMove> result = new List<ACAMMove>();
 

@@ -37,7 +37,7 @@ namespace MiteVex.LaserTools.CAM.Util
 
             foreach (GeneralPolygon2d p in polys)
             {
-                List<Point3D> simplifiedList = p.Outer.ConvertToLinearPath().Vertices.ToList().Simplify(contourTol, contourTol * 0.1f, false).ToList();
+                List<Point3D> simplifiedList = SimplificationHelpers.Simplify(p.Outer.ConvertToLinearPath().Vertices.ToList(), contourTol, contourTol * 0.1f, false).ToList();
                 // Drops a closing vertex that duplicates the first one within tolerance, because
                 // the polygon is closed implicitly.
                 if (simplifiedList.Last().DistanceTo(simplifiedList.First()) < contourTol) simplifiedList.Remove(simplifiedList.Last());
@@ -178,7 +178,7 @@ namespace MiteVex.LaserTools.CAM.Util
             }
             var pathA = new LinearPath(controlPoints);
             IList<Vector3d> controlPoints2 = controlPoints.ConvertAll(p => p.ToVector3d());
-            CurveUtils.IterativeSmooth(ref controlPoints2, 0.02, 400);
+            CurveUtils.IterativeSmooth(ref controlPoints2, 0.02, 400, false);
             controlPoints = controlPoints2.Select(p => p.ToEyeshotPoint()).ToList();
 
             d3e.Curve spline = d3e.Curve.GlobalApproximation(controlPoints, splineDegree * 2, maxSmoothingError * 20);
