@@ -113,6 +113,20 @@ namespace DevExpress.XtraGrid
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             base.OnCellFormatting(e);
+            // Unbound cells show the CustomUnboundColumnData value, every cell the CustomColumnDisplayText text.
+            if (m_MainView is ColumnView columnView && e.RowIndex >= 0 && e.ColumnIndex >= 0)
+            {
+                GridColumn column = columnView.Columns[Columns[e.ColumnIndex].DataPropertyName];
+                object value = e.Value;
+                if (columnView.TryGetUnboundValue(column, e.RowIndex, out object unbound))
+                    value = unbound;
+                string text = columnView.GetDisplayText(column, e.RowIndex, value, Convert.ToString(value));
+                if (!ReferenceEquals(value, e.Value) || text != Convert.ToString(value))
+                {
+                    e.Value = text;
+                    e.FormattingApplied = true;
+                }
+            }
             if (m_MainView is GridView view && e.RowIndex >= 0 && e.ColumnIndex >= 0)
             {
                 var appearance = new AppearanceObject { BackColor = e.CellStyle.BackColor, ForeColor = e.CellStyle.ForeColor, Font = e.CellStyle.Font };

@@ -20,7 +20,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
 
-        public event EventHandler SelectionChanged;
+        public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
 
         public event CellValueChangedEventHandler CellValueChanged;
 
@@ -28,6 +28,34 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // Asks whether a data row is shown (raised for each row when the grid shows its data).
         public event RowFilterEventHandler CustomRowFilter;
+
+        // Asks for and hands over the values of unbound columns (UnboundType other than Bound).
+        public event CustomColumnDataEventHandler CustomUnboundColumnData;
+
+        // Asks for the text each cell shows.
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+
+        // The value of an unbound column's cell from the CustomUnboundColumnData handlers; false for bound columns.
+        internal bool TryGetUnboundValue(GridColumn column, int rowHandle, out object value)
+        {
+            value = null;
+            if (column == null || column.UnboundType == DevExpress.Data.UnboundColumnType.Bound || CustomUnboundColumnData == null)
+                return false;
+            var args = new CustomColumnDataEventArgs(column, GetDataSourceRowIndex(rowHandle), null, true);
+            CustomUnboundColumnData(this, args);
+            value = args.Value;
+            return true;
+        }
+
+        // The text a cell shows, as the CustomColumnDisplayText handlers give it.
+        internal string GetDisplayText(GridColumn column, int rowHandle, object value, string text)
+        {
+            if (CustomColumnDisplayText == null || column == null)
+                return text;
+            var args = new CustomColumnDisplayTextEventArgs(GetDataSourceRowIndex(rowHandle), column, value, text);
+            CustomColumnDisplayText(this, args);
+            return args.DisplayText;
+        }
 
         // Raised on a double click in the grid.
         public event EventHandler DoubleClick;
@@ -70,6 +98,8 @@ namespace DevExpress.XtraGrid.Views.Base
             object row = GetRow(rowHandle);
             if (row == null || column == null)
                 return null;
+            if (TryGetUnboundValue(column, rowHandle, out object unbound))
+                return unbound;
             return TypeDescriptor.GetProperties(row).Find(column.FieldName, true)?.GetValue(row);
         }
 
@@ -82,6 +112,13 @@ namespace DevExpress.XtraGrid.Views.Base
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             object row = GetRow(rowHandle);
+            if (row != null && column != null && column.UnboundType != DevExpress.Data.UnboundColumnType.Bound && CustomUnboundColumnData != null)
+            {
+                CustomUnboundColumnData(this, new CustomColumnDataEventArgs(column, GetDataSourceRowIndex(rowHandle), value, false));
+                GridControl.InvalidateRow(rowHandle);
+                CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+                return;
+            }
             PropertyDescriptor property = row == null || column == null ? null : TypeDescriptor.GetProperties(row).Find(column.FieldName, true);
             if (property == null)
                 return;
@@ -243,7 +280,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void OnSelectionChanged()
         {
-            SelectionChanged?.Invoke(this, EventArgs.Empty);
+            SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle));
         }
 
         internal void OnRowUpdated(int rowIndex)
