@@ -49,6 +49,63 @@ namespace Tests.CADUI
             });
         }
 
+        // Mesh family: splitting a picked mesh made of two separate spheres gives two mesh bodies,
+        // one per sphere, in place of the picked one.
+        [Fact]
+        public void MeshSplitDisjointCommandGivesOneBodyPerSeparatePart()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession();
+                var sphere = Mesh.CreateSphere(5, 12, 8);
+                var vertices = sphere.Vertices.Select(v => new devDept.Geometry.Point3D(v.X, v.Y, v.Z)).ToList();
+                vertices.AddRange(sphere.Vertices.Select(v => new devDept.Geometry.Point3D(v.X + 50, v.Y, v.Z)));
+                int n = sphere.Vertices.Length;
+                var triangles = sphere.Triangles.Select(t => new devDept.Geometry.IndexTriangle(t.V1, t.V2, t.V3)).ToList();
+                triangles.AddRange(sphere.Triangles.Select(t => new devDept.Geometry.IndexTriangle(t.V1 + n, t.V2 + n, t.V3 + n)));
+                Body body = session.Import(new Mesh(Mesh.natureType.Plain, vertices, triangles));
+
+                var cmd = new MeshSplitDisjointCommand();
+                session.App.CmdManager.StartCommand(cmd, false);
+                session.Pick(session.Model.GetMesh(body));
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.Null(session.Model.GetMesh(body));
+                var parts = session.Model.Bodies.Select(b => session.Model.GetMesh(b)).Where(m => m != null).ToList();
+                Assert.Equal(2, parts.Count);
+                Assert.All(parts, m => Assert.Equal(sphere.Triangles.Length, m.Triangles.Length));
+                // One part on each side of the gap between the spheres.
+                Assert.Single(parts, m => m.Vertices.All(v => v.X < 25));
+            });
+        }
+
+        // Point cloud family: merging two picked clouds gives one cloud body holding the points of
+        // both.
+        [Fact]
+        public void PointCloudMergeCommandMergesThePickedClouds()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession();
+                Body first = session.Import(new PointCloud(new[] { new devDept.Geometry.Point3D(0, 0, 0), new devDept.Geometry.Point3D(1, 0, 0) }));
+                Body second = session.Import(new PointCloud(new[] { new devDept.Geometry.Point3D(0, 5, 0), new devDept.Geometry.Point3D(0, 6, 0), new devDept.Geometry.Point3D(0, 7, 0) }));
+
+                var cmd = new PointCloudMergeCommand();
+                session.App.CmdManager.StartCommand(cmd, false);
+                session.Pick(session.Model.GetPointCloud(first));
+                session.Pick(session.Model.GetPointCloud(second));
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.Equal(new[] { first.ID, second.ID }, cmd.Definition.BodyIDs.Data.ToArray());
+                var clouds = session.Model.Bodies.Select(b => session.Model.GetPointCloud(b)).Where(pc => pc != null).ToList();
+                var merged = Assert.Single(clouds);
+                Assert.Equal(5, merged.Vertices.Length);
+                Assert.Contains(merged.Vertices, v => v.Y == 7);
+            });
+        }
+
         // A command reads the user's settings file when it is made; the tests run on the defaults
         // (no file) and put a file that was there back afterwards.
         private static void WithoutSettingsFile(Action run)
