@@ -192,6 +192,45 @@ namespace MiteVex.LaserTools.CAM.Operations
 
         public double StartHeight { get; set; }
 
+        /// <summary>
+        /// Builds the spiral on the base body (its face set, else the operation's face set): the
+        /// body is meshed, sliced at SpiralPitch about RotationCenterFrame, gaps between slice levels
+        /// filled, the slices sampled in step and blended layer by layer into one spiral with the
+        /// surface normals, smoothed and filtered into moves at ContourFeed, in the part's frame.
+        /// </summary>
+        public override void Compute()
+        {
+            CAMGroup.Clear();
+            FaceSet baseBody;
+            if (!FaceSetsByName.TryGetValue(BaseBodyFaceSetName, out baseBody) || baseBody == null)
+                baseBody = FaceSet;
+            var body = baseBody?.Faces.FirstOrDefault()?.Body;
+            if (body == null)
+            {
+                Log.Warning("{Name}: no base body to build the spiral on.", Name);
+                return;
+            }
+
+            var mesh = ConvertMesh(true, false, body);
+            ExamineExtents(mesh, out var bMin, out var bMax, out var virtualRotationAxis);
+            GenerateContours(bMin.DistanceTo(bMax), mesh, out var contourTargetResolution, out var contours, out var contourPoints);
+            FixSlicerLevelGaps(contours);
+            GenerateContourPoints(contourTargetResolution, contours, contourPoints);
+            InterpolateSpiral(contours, contourPoints, virtualRotationAxis, bMin,
+                out var pathSegments, out var pathNormalSegments, out _, out _);
+
+            var spiralGroup = new CAMGroup(Name + " spiral", Project);
+            CAMGroup.Add(spiralGroup);
+            foreach (var move in BuildSpiralMoves(spiralGroup, pathSegments, pathNormalSegments))
+                spiralGroup.Add(move);
+            if (Part != null)
+                spiralGroup.GlobalFrame = Part.GlobalFrame;
+
+            if (m_ParentElement != null && !m_ParentElement.Contains(CAMGroup))
+                InsertCAMGroup();
+            Dirty.Value = false;
+        }
+
         public override void HandlePartReplacement(PartReplacement replacement)
         {
             base.HandlePartReplacement(replacement);

@@ -188,6 +188,15 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>Whether the closed polyline runs clockwise seen against the plane's normal.</summary>
+        /// <summary>As the plane form, in the XY plane of the frame the transformation places.</summary>
+        public static bool IsOrientedClockwise(this LinearPath path, Transformation frame)
+        {
+            var origin = frame * Point3D.Origin;
+            var x = frame * new Point3D(1, 0, 0) - origin;
+            var y = frame * new Point3D(0, 1, 0) - origin;
+            return path.IsOrientedClockwise(new Plane(origin, x, y));
+        }
+
         public static bool IsOrientedClockwise(this LinearPath path, Plane plane)
         {
             var p = path.Vertices.Select(v => plane.Project(v)).ToList();

@@ -12,6 +12,9 @@ namespace devDept.Eyeshot.Entities
         /// points, within tolerance, into polylines: closed ones where the cut goes round, open ones where it ends at the
         /// mesh boundary.
         /// </summary>
+        /// <summary>As the two-argument form; the per-vertex shared-edge lists are the caller's adjacency cache and are not needed here.</summary>
+        public ICurve[] Section(Plane plane, double tolerance, System.Collections.Generic.LinkedList<devDept.Geometry.SharedEdge>[] edgesPerVertex) => Section(plane, tolerance);
+
         public ICurve[] Section(Plane plane, double tolerance)
         {
             var segments = new List<(Point3D a, Point3D b)>();

@@ -24,6 +24,9 @@ namespace devDept.Eyeshot.Entities
             return result.ToArray();
         }
 
+        /// <summary>As Offset: the quick (polyline) offset of the region's contours in its own plane.</summary>
+        public static ICurve[] QuickOffset(this Region region, double distance) => region.Offset(distance);
+
         /// <summary>Whether the point, projected on the region's plane, lies inside an odd number of contours.</summary>
         public static bool IsPointInside(this Region region, Point3D point)
         {
