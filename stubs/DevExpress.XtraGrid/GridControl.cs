@@ -155,6 +155,20 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
+        {
+            base.OnColumnWidthChanged(e);
+            if (m_MainView is ColumnView view)
+                view.OnColumnWidthChanged(view.Columns[e.Column.DataPropertyName]);
+        }
+
+        protected override void OnColumnDisplayIndexChanged(DataGridViewColumnEventArgs e)
+        {
+            base.OnColumnDisplayIndexChanged(e);
+            if (m_MainView is ColumnView view)
+                view.OnColumnPositionChanged(view.Columns[e.Column.DataPropertyName]);
+        }
+
         protected override void OnDoubleClick(EventArgs e)
         {
             base.OnDoubleClick(e);
@@ -165,6 +179,7 @@ namespace DevExpress.XtraGrid
         {
             base.OnCurrentCellChanged(e);
             (m_MainView as ColumnView)?.OnCurrentRowChanged();
+            (m_MainView as ColumnView)?.OnFocusedColumnChanged();
         }
 
         protected override void OnSelectionChanged(EventArgs e)

@@ -92,6 +92,11 @@ namespace DevExpress.XtraTreeList
             return true;
         }
 
+        // Raised when the user moves or resizes a column (the stand-in's columns are not moved or resized on screen).
+        public event EventHandler ColumnPositionChanged;
+
+        public event EventHandler ColumnWidthChanged;
+
         // Raised after the nodes have been made again from the data source.
         public event EventHandler NodesReloaded;
 

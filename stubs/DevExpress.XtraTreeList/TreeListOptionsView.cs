@@ -7,7 +7,7 @@ namespace DevExpress.XtraTreeList
     {
         private readonly TreeList m_TreeList;
         private bool m_ShowColumns = true;
-        private bool m_ShowTreeLines = true;
+        private DefaultBoolean m_ShowTreeLines = DefaultBoolean.Default;
         private bool m_ShowRoot = true;
         private DefaultNodeCheckBoxStyle m_CheckBoxStyle;
 
@@ -22,10 +22,11 @@ namespace DevExpress.XtraTreeList
             set { m_ShowColumns = value; m_TreeList.RefreshDisplay(); }
         }
 
-        public bool ShowTreeLines
+        // Default shows the lines.
+        public DefaultBoolean ShowTreeLines
         {
             get { return m_ShowTreeLines; }
-            set { m_ShowTreeLines = value; m_TreeList.ShowLines = value; }
+            set { m_ShowTreeLines = value; m_TreeList.ShowLines = value != DefaultBoolean.False; }
         }
 
         public bool ShowRoot

@@ -867,7 +867,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
 
                 PreviewRenderManager.Selection.Clear();
 
-                TreeListSelection currentSelection = m_NodeTreeList.Selection;
+                TreeListMultiSelection currentSelection = m_NodeTreeList.Selection;
                 if (currentSelection.Count > 0)
                 {
                     List<ACAMMove> previewMoves = null;
@@ -962,7 +962,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
 
         private bool CanModifyTechnologyForTreeSelection()
         {
-            TreeListSelection currentSelection = m_NodeTreeList.Selection;
+            TreeListMultiSelection currentSelection = m_NodeTreeList.Selection;
             if (currentSelection.Count == 0)
             {
                 return false;
@@ -1188,7 +1188,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
                     existingTargets = new HashSet<ACAMParentNode>();
                     foreach (ACAMNodeChangeSet count in technologyModificator.ChangeSets)
                     {
-                        if (count.Scope != ACAMNodeChangeScope.None)
+                        if (count.Scope != ACAMNodeChangeScope.MoveRange)
                         {
                             ACAMParentNode countScope = count.ResolveScopeGroup();
                             if (countScope != null)
@@ -1570,7 +1570,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
                 // When every row of a scope set is selected, the value is stored once on the scope
                 // through the adapter, rather than once per move. With one row fewer selected,
                 // each move gets its own atomic change.
-                if (changeSet.Scope != ACAMNodeChangeScope.None && selectedHandles.Count == m_RangeMoves.Count)
+                if (changeSet.Scope != ACAMNodeChangeScope.MoveRange && selectedHandles.Count == m_RangeMoves.Count)
                 {
                     // All moves of a scope are selected, so the value is set once for the scope.
                     IACAMNodeGridDataAdapter adapter = m_Configs.FirstOrDefault(c => c.NodeType.IsAssignableFrom(typeof(ACAMMove)));

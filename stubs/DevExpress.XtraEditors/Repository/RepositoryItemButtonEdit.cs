@@ -9,6 +9,9 @@ namespace DevExpress.XtraEditors.Repository
 
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
 
+        // Raised when one of the buttons is clicked in an editor made from these settings.
+        public event ButtonPressedEventHandler ButtonClick;
+
         public TextEditStyles TextEditStyle
         {
             get { return m_TextEditStyle; }

@@ -32,6 +32,14 @@ namespace DevExpress.XtraGrid.Columns
                 Add(column);
         }
 
+        // A new column (not shown until it gets a visible index).
+        public GridColumn Add()
+        {
+            GridColumn column = new GridColumn();
+            Add(column);
+            return column;
+        }
+
         public GridColumn AddVisible(string fieldName)
         {
             return AddVisible(fieldName, fieldName);

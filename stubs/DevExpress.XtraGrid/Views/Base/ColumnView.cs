@@ -57,6 +57,39 @@ namespace DevExpress.XtraGrid.Views.Base
             return args.DisplayText;
         }
 
+        // Raised when the user moves or resizes a column.
+        public event EventHandler ColumnPositionChanged;
+
+        public event EventHandler ColumnWidthChanged;
+
+        // Raised when the focus moves to another column.
+        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
+
+        // Raised before a cell takes a new value (SetRowCellValue).
+        public event CellValueChangedEventHandler CellValueChanging;
+
+        private GridColumn m_LastFocusedColumn;
+
+        internal void OnColumnPositionChanged(GridColumn column)
+        {
+            ColumnPositionChanged?.Invoke(column, EventArgs.Empty);
+        }
+
+        internal void OnColumnWidthChanged(GridColumn column)
+        {
+            ColumnWidthChanged?.Invoke(column, EventArgs.Empty);
+        }
+
+        internal void OnFocusedColumnChanged()
+        {
+            GridColumn focused = FocusedColumn;
+            if (focused == m_LastFocusedColumn)
+                return;
+            GridColumn previous = m_LastFocusedColumn;
+            m_LastFocusedColumn = focused;
+            FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(previous, focused));
+        }
+
         // Raised on a double click in the grid.
         public event EventHandler DoubleClick;
 
@@ -112,6 +145,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             object row = GetRow(rowHandle);
+            if (row != null && column != null)
+                CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             if (row != null && column != null && column.UnboundType != DevExpress.Data.UnboundColumnType.Bound && CustomUnboundColumnData != null)
             {
                 CustomUnboundColumnData(this, new CustomColumnDataEventArgs(column, GetDataSourceRowIndex(rowHandle), value, false));

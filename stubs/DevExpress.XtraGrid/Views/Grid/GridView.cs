@@ -120,6 +120,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AutoSelectAllInEditor { get; set; } = true;
 
         public bool AutoUpdateTotalSummary { get; set; } = true;
+
+        public bool ImmediateUpdateRowPosition { get; set; } = true;
     }
 
     public class GridOptionsSelection
