@@ -20,6 +20,9 @@ using MiteVex.LaserTools.Core.Settings;
 using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.CAM.Geometry;
 using MiteVex.LaserTools.Core.Selection;
+using MiteVex.LaserTools.Core.Features;
+using MiteVex.LaserTools.Core.Geometry;
+using MiteVex.Slicer;
 
 
 namespace MiteVex.LaserTools.CAM.Operations
@@ -245,6 +248,75 @@ namespace MiteVex.LaserTools.CAM.Operations
         #endregion
 
        
+
+        #region Compute
+
+        /// <summary>
+        /// Builds the toolpath of each closed region of the contours, layer by layer (NumLayers, at least one,
+        /// LayerHeight apart along the region's normal): NumBoundaryOffsets contours along the boundary, the first
+        /// ToolRadius + BoundaryStockOffset inside it and each next one a tool width less BoundaryOffsetOverlap percent
+        /// further in, then the median curve of what is left and NumMedianOffsets offsets of it, a tool width less
+        /// MedianOverlap percent apart. Open contours are followed as they are. Every move is cut at ContourFeed.
+        /// </summary>
+        public override void Compute()
+        {
+            CAMGroup.Clear();
+
+            var regions = CAMGeometryPlanarContourRegion.BuildFromContours(Contours, out var remaining, ContourTolerance, ContourTolerance);
+            var opFrame = CAMGroup.GlobalFrame;
+            double boundaryStep = 2.0 * ToolRadius * (1.0 - BoundaryOffsetOverlap / 100.0);
+            double medianSpacing = 2.0 * ToolRadius * (1.0 - MedianOverlap / 100.0);
+            int contourIdx = 0;
+
+            for (int layerIdx = 0; layerIdx < Math.Max(1, NumLayers); layerIdx++)
+            {
+                var layer = new CAMElements.Layer("Layer", layerIdx, Project);
+                foreach (var region in regions)
+                {
+                    var planeFrame = new Frame(region.GlobalPlane);
+                    planeFrame.Translate(planeFrame.Z * (layerIdx * LayerHeight));
+                    var normal = opFrame.ToLocalVector(planeFrame.Z);
+
+                    // The first boundary pass lies ToolRadius + BoundaryStockOffset inside the region.
+                    var start = GeometryUtil.Offset(region.RegionPolygon, ToolRadius + BoundaryStockOffset - boundaryStep);
+                    var paths = this.BuildOffsetContourPaths(NumBoundaryOffsets, boundaryStep, start, new List<GeneralPolygon2d>(),
+                        new List<GeneralPolygon2d>(), opFrame, planeFrame, normal, ref contourIdx, out var innermost);
+                    if (NumBoundaryOffsets <= 0)
+                        innermost = GeometryUtil.Offset(region.RegionPolygon, BoundaryStockOffset);
+
+                    foreach (var area in innermost)
+                    {
+                        var median = new MedianCurveFillPolygon(area, new List<GeneralPolygon2d> { area }, medianSpacing, NumMedianOffsets,
+                            0.0, 0.0, this);
+                        if (median.Compute())
+                            paths.AddRange(this.BuildCurvesInfill(median, opFrame, planeFrame, normal));
+                    }
+
+                    paths.ForEach(p => layer.Add(p));
+                }
+
+                if (layerIdx == 0)
+                {
+                    foreach (var contour in remaining ?? new List<Contour>())
+                    {
+                        var moves = BuildContourMoves(contour, ContourTolerance, ContourTolerance, false, true);
+                        if (moves.Count > 0)
+                            layer.Add(new CAMElements.Path("Open", contourIdx++, Project, moves.ToArray()));
+                    }
+                }
+
+                if (layer.Count > 0)
+                    CAMGroup.Add(layer);
+            }
+
+            foreach (var move in CAMGroup.GetElements<ACAMMove>(true))
+                move.FeedRate = ContourFeed;
+
+            Status.Status = FeatureStatusEnum.OK;
+            Dirty.Value = false;
+        }
+
+        #endregion
 
         #region ICloneable members
 
