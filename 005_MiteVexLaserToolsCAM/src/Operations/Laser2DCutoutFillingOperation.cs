@@ -3,6 +3,7 @@ using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Geometry;
 using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.LaserTools.CAM.Settings;
+using MiteVex.LaserTools.CAM.Toolpath.FillPolygons;
 using MiteVex.LaserTools.CAM.Util;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
@@ -304,6 +305,88 @@ namespace MiteVex.LaserTools.CAM.Operations
             elmt.Add((object)this.ToolpathOrderSettings.ToXElement("ToolpathOrder", ctx));
             elmt.Add((object)this.ApproachRetractSettings.ToXElement("ApproachRetract", ctx));
             elmt.Add((object)this.LeadInOutSettings.ToXElement("LeadInOut", ctx));
+        }
+
+        /// <summary>
+        /// Fills each region (the selected faces' regions and the closed regions of the contours) layer by layer
+        /// (NumLayers, LayerHeight apart along the region's normal, each next layer shifted by LayerDx/LayerDy and
+        /// turned by LayerTorsionAngle degrees): the boundaries as ToolpathOrderSettings asks, OuterBuildContours
+        /// contours inside them (the first a tool radius plus OuterContourCorrection in, then a tool width less
+        /// OuterContourOverlap apart), then the rest either hatched (HatchAngleDeg, turned by HatchAngleIncrement per
+        /// layer, a tool width less HatchOverlap apart) or filled with contours (ContourCount, all when 0, a tool width
+        /// less ContourFillOverlap apart; inside out when InsideOut). Every move is cut at ContourFeed.
+        /// </summary>
+        public override void Compute()
+        {
+            CAMGroup.Clear();
+
+            var regions = CAMGeometryPlanarContourRegion.BuildFromContours(Contours, out _, ContourTolerance, ContourTolerance);
+            regions.AddRange(Regions.Where(r => r.OuterContour != null)
+                .Select(r => new CAMGeometryPlanarContourRegion(r.OuterContour, r.Holes, null, ContourTolerance)));
+
+            var opFrame = CAMGroup.GlobalFrame;
+            double toolWidth = 2.0 * ToolRadius;
+            int contourIdx = 0;
+
+            for (int layerIdx = 0; layerIdx < Math.Max(1, NumLayers); layerIdx++)
+            {
+                var layer = new Layer("Layer", layerIdx, Project);
+                foreach (var region in regions)
+                {
+                    var planeFrame = new Frame(region.GlobalPlane);
+                    planeFrame.Translate(planeFrame.Z * (layerIdx * LayerHeight) + planeFrame.X * (layerIdx * LayerDx) + planeFrame.Y * (layerIdx * LayerDy));
+                    planeFrame.RotateAroundZ(devDept.Geometry.Utility.DegToRad(layerIdx * LayerTorsionAngle));
+                    var normal = opFrame.ToLocalVector(planeFrame.Z);
+                    var polygon = region.RegionPolygon;
+
+                    var paths = new List<Path>();
+                    AddBoundaries(paths, polygon, polygon.Holes.Select(h => new GeneralPolygon2d(h)).ToList(), opFrame, planeFrame, normal);
+
+                    double buildStep = toolWidth * (1.0 - OuterContourOverlap);
+                    var start = GeometryUtil.Offset(polygon, ToolRadius + OuterContourCorrection - buildStep);
+                    paths.AddRange(this.BuildOffsetContourPaths(OuterBuildContours, buildStep, start, new List<GeneralPolygon2d>(),
+                        new List<GeneralPolygon2d>(), opFrame, planeFrame, normal, ref contourIdx, out var rest));
+                    if (OuterBuildContours <= 0)
+                        rest = GeometryUtil.Offset(polygon, ToolRadius + OuterContourCorrection);
+
+                    var fillPaths = new List<Path>();
+                    if (HatchFill)
+                    {
+                        foreach (var area in rest)
+                        {
+                            var hatch = new HatchFillPolygon
+                            {
+                                Polygon = area,
+                                HatchOffset = toolWidth * (1.0 - HatchOverlap),
+                                HatchAngleDeg = HatchAngleDeg + layerIdx * HatchAngleIncrement
+                            };
+                            if (hatch.Compute())
+                                fillPaths.AddRange(this.BuildCurvesInfill(hatch, opFrame, planeFrame, normal));
+                        }
+                    }
+                    else
+                    {
+                        double fillStep = toolWidth * (1.0 - ContourFillOverlap);
+                        fillPaths.AddRange(this.BuildOffsetContourPaths(ContourCount > 0 ? ContourCount : int.MaxValue, fillStep,
+                            GeometryUtil.Offset(rest, -fillStep), new List<GeneralPolygon2d>(), new List<GeneralPolygon2d>(),
+                            opFrame, planeFrame, normal, ref contourIdx, out _));
+                        if (InsideOut)
+                            fillPaths.Reverse();
+                    }
+
+                    paths.AddRange(fillPaths);
+                    paths.ForEach(p => layer.Add(p));
+                }
+
+                if (layer.Count > 0)
+                    CAMGroup.Add(layer);
+            }
+
+            foreach (var move in CAMGroup.GetElements<ACAMMove>(true))
+                move.FeedRate = ContourFeed;
+
+            Status.Status = FeatureStatusEnum.OK;
+            Dirty.Value = false;
         }
 
         public object Clone()
