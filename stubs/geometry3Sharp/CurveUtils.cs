@@ -9,7 +9,7 @@ namespace g3
 		/// Moves each vertex towards the midpoint of its neighbours by alpha, nIterations times. The ends of an open
 		/// chain stay fixed; a closed chain wraps around.
 		/// </summary>
-		public static void IterativeSmooth(ref IList<Vector3d> vertices, double alpha, int nIterations, bool bClosed)
+		public static void IterativeSmooth(ref IList<Vector3d> vertices, double alpha, int nIterations, bool bClosed = false)
 		{
 			int n = vertices.Count;
 			if (n < 3) return;
