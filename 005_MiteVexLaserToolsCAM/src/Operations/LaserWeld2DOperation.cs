@@ -4,6 +4,7 @@ using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Geometry;
 using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.LaserTools.CAM.Settings;
+using MiteVex.LaserTools.CAM.Util;
 using MiteVex.LaserTools.Core.Attributes;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
@@ -494,6 +495,82 @@ namespace MiteVex.LaserTools.CAM.Operations
 
 			elmt.SetAttributeValue( nameof( AdvancingAngle ), AdvancingAngle );
 			elmt.SetAttributeValue( nameof( SideAngle ), SideAngle );
+		}
+
+		/// <summary>
+		/// One weld per contour: the contour in its plane, taken into the group's frame and offset by
+		/// ContourOffset in that plane (to the other side with FlipWeldingSide, which reverses the
+		/// run), welded at ContourFeed with the plane normal as tool axis and the side/advancing
+		/// angles applied; lead-in/out of LeadInOutSettings when IsLeadIn/IsLeadOut, on the side the
+		/// weld is offset to; consecutive welds joined by connections lifted by SafeRetractDistance.
+		/// </summary>
+		public override void Compute()
+		{
+			CAMGroup.Clear();
+			int idx = 0;
+			CAMGroup previous = null;
+			foreach ( var contour in Contours )
+			{
+				var curve = contour.GetPlanarCompositeCurve( out Plane plane, ContourTolerance );
+				if ( curve == null || plane == null )
+					continue;
+
+				var sourceFrame = contour.SourceFeature?.GlobalFrame ?? new Frame();
+				curve.TransformBy( CAMGroup.GlobalFrame.GetInverseTransform() * sourceFrame.GetTransform() );
+				if ( FlipWeldingSide )
+					curve.Reverse();
+				var weldCurve = Math.Abs( ContourOffset ) > 1e-9 ? BuildOffsetCurve( curve, plane ) : curve;
+
+				var normal = CAMGroup.GlobalFrame.ToLocalVector( sourceFrame.ToGlobalVector( plane.AxisZ ) );
+				normal.Normalize();
+				var points = weldCurve.ComputeTessellation( ContourTolerance );
+				var moves = new List<ACAMMove>();
+				for ( int i = 1; i < points.Length; i++ )
+				{
+					if ( points[i - 1].DistanceTo( points[i] ) < 1e-9 )
+						continue;
+					var move = new LinearMove( Project, points[i - 1], points[i], (Vector3D)normal.Clone(), (Vector3D)normal.Clone() ) { FeedRate = ContourFeed };
+					move.UpdateTangents( null, null );
+					moves.Add( move );
+				}
+				if ( moves.Count == 0 )
+					continue;
+				if ( AdvancingAngle != 0 || SideAngle != 0 )
+				{
+					MoveAdjustmentUtil.RotateNormals( moves, SideAngle / 180 * Math.PI, SideAngle / 180 * Math.PI,
+						AdvancingAngle / 180 * Math.PI, AdvancingAngle / 180 * Math.PI );
+				}
+
+				var path = new Path( "Weld", idx++, Project, moves.ToArray() );
+				if ( ( IsLeadIn || IsLeadOut ) && LeadInOutSettings != null )
+				{
+					var first = moves.First();
+					var last = moves.Last();
+					// The offset side: positive offsets lie to the right of the run.
+					double side = ContourOffset >= 0 ? -1 : 1;
+					var (leadIn, leadOut) = new LeadInOutBuilder( Project ) { Settings = LeadInOutSettings }
+						.ComputeLeadInOut( first, last,
+							Vector3D.Cross( first.LocalStartNormal, first.LocalStartTangent ) * side,
+							Vector3D.Cross( last.LocalEndNormal, last.LocalEndTangent ) * side );
+					if ( IsLeadIn && leadIn.Count > 0 )
+						path.Insert( 0, (ACAMNode)new LeadIn( Project, leadIn ) );
+					if ( IsLeadOut && leadOut.Count > 0 )
+						path.Add( new LeadOut( Project, leadOut ) );
+				}
+
+				CAMGroup.Add( path );
+				if ( previous != null )
+				{
+					var connection = BuildConnectionMoves( previous, path, ref idx, SafeRetractDistance );
+					if ( connection.Count > 0 )
+						CAMGroup.Insert( CAMGroup.IndexOf( path ), (ACAMNode)new ConnectionPath( idx, Project, connection ) );
+				}
+				previous = path;
+			}
+
+			if ( m_ParentElement != null && !m_ParentElement.Contains( CAMGroup ) )
+				InsertCAMGroup();
+			Dirty.Value = false;
 		}
 
 		protected List<ACAMMove> BuildConnectionMoves( CAMGroup a, CAMGroup b, ref int idx, double distanceFromPlane )
