@@ -26,7 +26,7 @@ namespace MiteVex.LaserTools.CAM.Util
 
         /// <summary>
         /// Create solutions for the moves <paramref name="moves"/> using IKSolverBase <paramref name="solver"/> on the
-        /// serial chain of <paramref name="model"/> (its first to its last joint).
+        /// serial chain of <paramref name="model"/> (its last joint and the joints above it).
         /// </summary>
         /// <param name="solver">Solver instance; each worker thread solves with its own clone</param>
         /// <param name="model">The kinematics model; it is left posed in <paramref name="initialConfiguration"/></param>

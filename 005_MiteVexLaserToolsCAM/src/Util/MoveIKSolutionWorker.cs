@@ -7,7 +7,7 @@ namespace MiteVex.LaserTools.CAM.Util
 {
     /// <summary>
     /// Work loop of <see cref="MoveIKSolutionWorker"/>: solves the moves of the shared job stack on the worker's own
-    /// model copy, on the serial chain from its first to its last joint, and stores the solutions keyed by the joints
+    /// model copy, on the serial chain down to its last joint, and stores the solutions keyed by the joints
     /// of the source model.
     /// </summary>
     partial class MoveIKSolutionWorker
@@ -20,8 +20,13 @@ namespace MiteVex.LaserTools.CAM.Util
                 return;
             }
 
-            Joint root = joints.First();
+            // The serial chain ends at the model's last joint and starts at the topmost joint above it.
             Joint tip = joints.Last();
+            Joint root = tip;
+            while (root.ParentJoint != null)
+            {
+                root = root.ParentJoint;
+            }
             // The model copy lists its joints in the order of the source model.
             var toSource = new Dictionary<Joint, Joint>();
             var sourceJoints = m_SourceModel.Joints.ToList();
