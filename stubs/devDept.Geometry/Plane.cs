@@ -116,6 +116,9 @@ namespace devDept.Geometry
         public void Translate(Vector3D delta) => _origin = _origin + delta;
         public void Translate(double dx, double dy, double dz) => Translate(new Vector3D(dx, dy, dz));
 
+        /// <summary>Turns the plane by the angle (radians) about the axis through the world origin.</summary>
+        public void Rotate(double angle, Vector3D axis) => TransformBy(new Rotation(angle, axis));
+
         public void TransformBy(Transformation t)
         {
             _origin = t * _origin;

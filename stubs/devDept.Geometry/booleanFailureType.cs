@@ -14,6 +14,8 @@ namespace devDept.Geometry
         NoFacesSplit,
         NoIntersections,
         ParametricSubdivisionFailure,
-        notAvailable
+        notAvailable,
+        PartiallySucceeded,
+        noIntersection = NoIntersections
     }
 }

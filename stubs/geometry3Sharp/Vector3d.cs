@@ -46,6 +46,8 @@ namespace g3
 		}
 
 		public double Dot(Vector3d v) => x * v.x + y * v.y + z * v.z;
+		/// <summary>The angle to v in degrees (0 to 180).</summary>
+		public double AngleD(Vector3d v) { double l = Length * v.Length; return l == 0 ? 0 : Math.Acos(Math.Max(-1, Math.Min(1, Dot(v) / l))) * 180.0 / Math.PI; }
 		public static double Dot(Vector3d a, Vector3d b) => a.Dot(b);
 		public Vector3d Cross(Vector3d v) => new Vector3d(y * v.z - z * v.y, z * v.x - x * v.z, x * v.y - y * v.x);
 		public static Vector3d Cross(Vector3d a, Vector3d b) => a.Cross(b);

@@ -173,6 +173,9 @@ namespace devDept.Eyeshot.Entities
         public static ssiFailureType Intersection(IList<Surface> first, IList<Surface> second, double tolerance, out ICurve[] curves) =>
             throw new NotSupportedException("Surface intersection needs a modelling kernel this stand-in does not have.");
 
+        /// <summary>Where the plane cuts the surface: the section of its tessellation (chords within the tolerance).</summary>
+        public ICurve[] Section(Plane plane, double tolerance) => ConvertToMesh(tolerance, 0, Mesh.natureType.Plain, true).Section(plane, tolerance);
+
         /// <summary>Sections of surfaces by a plane need a modelling kernel, which this stand-in does not have.</summary>
         public static ICurve[] Section(IList<Surface> surfaces, Plane plane, double tolerance) =>
             throw new NotSupportedException("Sectioning surfaces needs a modelling kernel this stand-in does not have.");
