@@ -26,7 +26,7 @@ namespace MiteVex.LaserTools.CAD.Components
         /// </summary>
         /// <param name="si">The selected item to create the component from.</param>
         /// <returns>The <see cref="AComponent"/> representing the <see cref="SelectedItem"/></returns>
-        public static AComponent ComponentFromSelectedItem(Model mdl, SelectedItem si, bool alternateMode)
+        public static AComponent ComponentFromSelectedItem(this Model mdl, SelectedItem si, bool alternateMode)
         {
             // The order matters only for readability: each selection type maps to exactly one
             // component, and anything else falls through to a lookup by owning feature.
