@@ -3,10 +3,8 @@ using System.Collections.Generic;
 
 namespace gs
 {
-	public interface ICurvesFillPolygon
+	public interface ICurvesFillPolygon : IFillPolygon
 	{
-		bool Compute();
-
 		List<FillCurveSet2d> GetFillCurves();
 	}
 }

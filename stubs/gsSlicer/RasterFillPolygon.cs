@@ -7,7 +7,7 @@ using g3;
 
 namespace gs
 {
-	public class RasterFillPolygon
+	public class RasterFillPolygon : IFillPolygon
 	{
 		public RasterFillPolygon(GeneralPolygon2d poly)
 		{
