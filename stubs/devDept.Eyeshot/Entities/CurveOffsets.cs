@@ -174,17 +174,57 @@ namespace devDept.Eyeshot.Entities
         public static bool IsOrientedClockwise(this ICurve curve, Plane plane) => curve.ConvertToLinearPath(0.001).IsOrientedClockwise(plane);
 
         /// <summary>
-        /// The curve approximated by pieces within the chordal tolerance, from start to end; the stand-in fits lines only (the
-        /// length and tangent tolerances are met by the chords).
+        /// The curve as a chain of lines and arcs within the chordal tolerance, from start to end: points along the curve
+        /// are taken in turn and each piece is the longest run of them that a line, or else an arc through the run's ends
+        /// and middle point, passes within the tolerance. Runs shorter than lengthTol join the next piece; the tangent
+        /// tolerance is taken but the stand-in does not check the tangents at the joints.
         /// </summary>
         public static ICurve[] ConvertToArcsAndLines(this ICurve curve, double lengthTol, double chordalTol, double tangentTol)
         {
-            var pts = curve.ComputeTessellation(chordalTol);
+            var pts = curve.ComputeTessellation(chordalTol / 4).ToList();
+            for (int k = pts.Count - 1; k > 0; k--)
+                if (pts[k].DistanceTo(pts[k - 1]) < 1e-12) pts.RemoveAt(k);
             var pieces = new List<ICurve>();
-            for (int i = 1; i < pts.Length; i++)
-                if (pts[i - 1].DistanceTo(pts[i]) > 0)
-                    pieces.Add(new Line(pts[i - 1], pts[i]));
+            int i = 0;
+            while (i < pts.Count - 1)
+            {
+                int bestLine = i + 1, bestArc = -1;
+                for (int j = i + 2; j < pts.Count; j++)
+                {
+                    if (FitsLine(pts, i, j, chordalTol)) { bestLine = j; continue; }
+                    if (FitsArc(pts, i, j, chordalTol)) bestArc = j;
+                    else if (bestArc >= 0 || j > bestLine + 2) break;
+                }
+                int end = Math.Max(bestLine, bestArc);
+                while (end < pts.Count - 1 && pts[i].DistanceTo(pts[end]) < lengthTol) end++;
+                if (end == bestArc && end > bestLine)
+                    pieces.Add(new Arc(pts[i], pts[(i + end) / 2], pts[end]));
+                else
+                    pieces.Add(new Line(new Point3D(pts[i]), new Point3D(pts[end])));
+                i = end;
+            }
             return pieces.ToArray();
+        }
+
+        private static bool FitsLine(List<Point3D> pts, int from, int to, double tol)
+        {
+            var seg = new Segment3D(pts[from], pts[to]);
+            for (int k = from + 1; k < to; k++)
+                if (seg.DistanceTo(pts[k]) > tol) return false;
+            return true;
+        }
+
+        private static bool FitsArc(List<Point3D> pts, int from, int to, double tol)
+        {
+            Point3D a = pts[from], b = pts[(from + to) / 2], c = pts[to];
+            if (Vector3D.Cross(b - a, c - a).Length < 1e-12) return false;
+            var arc = new Arc(a, b, c);
+            for (int k = from + 1; k < to; k++)
+            {
+                if (Math.Abs(pts[k].DistanceTo(arc.Center) - arc.Radius) > tol) return false;
+                if (Math.Abs(arc.Plane.DistanceTo(pts[k])) > tol) return false;
+            }
+            return true;
         }
 
         /// <summary>Whether the closed polyline runs clockwise seen against the plane's normal.</summary>

@@ -10,7 +10,7 @@ namespace MiteVex.LaserTools.Core.Util.SimplifyPolyline
     /// Static entry points that wrap Simplifier2D and Simplifier3D. The extractors tell the
     /// simplifier how to read coordinates from any point type T.
     /// </summary>
-    public static class SimplificationHelpers
+    public class SimplificationHelpers
     {
         public static IList<T> Simplify<T>(
             IList<T> points,
@@ -109,7 +109,7 @@ namespace MiteVex.LaserTools.Core.Util.SimplifyPolyline
         /// Point3D uses uppercase members and DistanceTo, but the equality rule is the same.
         /// </summary>
         public static IList<Point3D> Simplify(
-         this IList<Point3D> points,
+         IList<Point3D> points,
          double pointEqualityTolerance,
          double tolerance = 1,
          bool highestQuality = false)
