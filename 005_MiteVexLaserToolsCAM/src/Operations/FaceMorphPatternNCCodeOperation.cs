@@ -31,17 +31,5 @@ namespace MiteVex.LaserTools.CAM.Operations
             if (dropped > 0)
                 Log.Warning("Face morph operation \"{Name}\": {Count} target face(s) could not be assigned to the updated part.", Name, dropped);
         }
-
-        /// <summary>
-        /// The morphing of the layers' NC code onto their faces is not part of the files; the
-        /// operation's group stays empty and the status says so.
-        /// </summary>
-        public override void Compute()
-        {
-            CAMGroup.Clear();
-            Status.Message = "The face morph computation is not available.";
-            Status.Status = FeatureStatusEnum.Warning;
-            Dirty.Value = false;
-        }
     }
 }
