@@ -644,7 +644,7 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
             if (Feature.Enabled != Enabled)
             {
                 Feature.Enabled = Enabled;
-                Visual.Model doc = (Feature.Doc.Definition as Visual.Model);
+                CAD.Model doc = (Feature.Doc.Definition as CAD.Model);
                 doc?.Update(false);
             }
 

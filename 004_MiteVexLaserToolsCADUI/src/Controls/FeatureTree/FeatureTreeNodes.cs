@@ -599,6 +599,12 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
             }
         }
 
+        /// <summary>The values Visibility takes (the visibility check column's unchecked/grayed/checked values).</summary>
+        public static class VisibilityType
+        {
+            public const int No = 0, Ghosted = 1, Yes = 2;
+        }
+
         /// <summary>
         /// 0 hidden, 1 transparent, 2 shown when transparency is supported; 1 is silently dropped
         /// for nodes without it.
@@ -700,13 +706,13 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
                 }
                 else
                 {
-                    if ( Visibility == ( int ) entityVisibileState.Hidden )
+                    if ( Visibility == ( int ) AModelNode.VisibilityType.No )
                     {
-                        Visibility = ( int ) entityVisibileState.Shown;
+                        Visibility = ( int ) AModelNode.VisibilityType.Yes;
                     }
                     else
                     {
-                        Visibility = ( int ) entityVisibileState.Hidden;
+                        Visibility = ( int ) AModelNode.VisibilityType.No;
                     }
                 }
             }
@@ -812,7 +818,7 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
             Description = b.Name;
             // Set while SupportsTransparency is still false and before the handlers are hooked, so
             // it does not write back to the body.
-            Visibility = b.Visible ? (int)entityVisibileState.Shown : (int) entityVisibileState.Hidden;
+            Visibility = b.Visible ? (int)AModelNode.VisibilityType.Yes : (int) AModelNode.VisibilityType.No;
             SupportsTransparency = false;
 
             DescriptionChanged += BodyNode_DescriptionChanged;
@@ -884,7 +890,7 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
                 return;
 
             // Transparent counts as visible, though this node never takes that value.
-            Body.Visible = ( Visibility > ( int ) entityVisibileState.Hidden );
+            Body.Visible = ( Visibility > ( int ) AModelNode.VisibilityType.No );
 
             // Static event: every handler hears about every body node, and handlers are held for
             // the program's lifetime.
@@ -921,7 +927,7 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
 
         public bool Active => false;
 
-        public int Visibility => (int)entityVisibileState.Hidden;
+        public int Visibility => (int)AModelNode.VisibilityType.No;
 
         #endregion
 

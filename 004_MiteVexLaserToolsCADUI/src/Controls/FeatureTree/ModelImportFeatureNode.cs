@@ -58,7 +58,7 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
                 // model update follow so the tree shows the new name and state.
                 var mifa = (Feature as ModelImportFeature)!;
                 mifa.Definition.SourceFile.Value = dlg.FileName;
-                mifa.Reload(new List<string>());
+                mifa.Reload(new List<string>(), false, mifa.Model.Viewport);
 
                 mifa.Name = "Import " + Path.GetFileName(dlg.FileName);
                 mifa.Model.Update();
