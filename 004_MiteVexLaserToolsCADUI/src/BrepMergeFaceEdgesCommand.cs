@@ -366,7 +366,7 @@ namespace MiteVex.LaserTools.CAD.UI
 
                 // An edge is kept only if it lies on face A itself, not just anywhere on the same
                 // body.
-                List<int> usedEdges = brep.GetUsedEdges(m_SelectedFaceA.Index, true, true);
+                HashSet<int> usedEdges = BRepUtil.GetUsedEdges(brep, m_SelectedFaceA.Index, true, true);
                 if (!usedEdges.Contains(selectedEdge.Index))
                 {
                     e.AddedItems.RemoveAt(i);
@@ -436,7 +436,7 @@ namespace MiteVex.LaserTools.CAD.UI
                     continue;
                 }
 
-                List<int> usedEdges = brep.GetUsedEdges(m_SelectedFaceB.Index, true, true);
+                HashSet<int> usedEdges = BRepUtil.GetUsedEdges(brep, m_SelectedFaceB.Index, true, true);
                 if (!usedEdges.Contains(selectedEdge.Index))
                 {
                     e.AddedItems.RemoveAt(i);
