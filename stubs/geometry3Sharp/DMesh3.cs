@@ -152,6 +152,15 @@ namespace g3
 			return tid;
 		}
 
+		/// <summary>Named values attached to the mesh by its users.</summary>
+		public Dictionary<string, object> Metadata { get; private set; }
+
+		public void AttachMetadata(string key, object o)
+		{
+			if (Metadata == null) Metadata = new Dictionary<string, object>();
+			Metadata[key] = o;
+		}
+
 		public const int InvalidID = -1;
 		public const int NonManifoldID = -2;
 

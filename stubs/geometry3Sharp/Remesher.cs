@@ -17,11 +17,16 @@ namespace g3
 
 		public double TargetEdgeLength => m_TargetEdgeLength;
 
-		public void SetTargetEdgeLength(double fLength) { m_TargetEdgeLength = fLength; }
+		public void SetTargetEdgeLength(double fLength) { m_TargetEdgeLength = fLength; m_MinEdgeLength = null; }
+
+		double? m_MinEdgeLength;
+
+		/// <summary>Edges shorter than this are collapsed; 4/5 of the target edge length until set (setting the target resets it).</summary>
+		public double MinEdgeLength { get => m_MinEdgeLength ?? m_TargetEdgeLength * 4.0 / 5.0; set => m_MinEdgeLength = value; }
 
 		public virtual void BasicRemeshPass()
 		{
-			double hi = m_TargetEdgeLength * 4.0 / 3.0, lo = m_TargetEdgeLength * 4.0 / 5.0;
+			double hi = m_TargetEdgeLength * 4.0 / 3.0, lo = MinEdgeLength;
 			var fixedPositions = FixedPositions();
 
 			// Split: each long edge that is not fixed gets a vertex in its middle.
@@ -106,6 +111,9 @@ namespace g3
 	public class RemesherPro : Remesher
 	{
 		public RemesherPro(DMesh3 mesh) : base(mesh) { }
+
+		/// <summary>This remesher keeps no edge queues between passes, so there is nothing to prepare.</summary>
+		public void Precompute() { }
 
 		public void SharpEdgeReprojectionRemesh(int remeshRounds, int projectionRounds)
 		{

@@ -247,7 +247,7 @@ public class ConstantOffsetOperation
     {
         // The sender must be a BlockingProperty<bool>. The OR means a settings change can set
         // Dirty but never clear it.
-        var d = (BlockingProperty<bool>)sender;
+        var d = (Flag)sender;
         Dirty.Value |= d.Value;
     }
 
@@ -405,7 +405,7 @@ public class ConstantOffsetOperation
         if (CAMGroup == null)
             return false;
 
-        var existing = CAMGroup.GetElements<TechnologyTableChangeElement>(includeSubGroups: true);
+        var existing = CAMGroup.GetElements<TechnologyTableChangeElement>(true);
         if (existing.Count == 0)
             return false;
 
@@ -765,7 +765,7 @@ public class ConstantOffsetOperation
                 // curve already added. If nothing precedes it, it is added as stored.
                 if (StartCurveInclusion == StartCurveInclusionMode.InBetween)
                 {
-                    var lastCurveLeft = moveCurves[item.Key].LastOrDefault()?.Path;
+                    var lastCurveLeft = moveCurves[item.Key].LastOrDefault().Path;
                     if (lastCurveLeft != null)
                         if (
                             item.Value.StartCurve.Path.Start.Distance(lastCurveLeft.End)
@@ -802,7 +802,7 @@ public class ConstantOffsetOperation
 
                 if (StartCurveInclusion == StartCurveInclusionMode.InBetween)
                 {
-                    var lastCurveRight = moveCurves[item.Key].LastOrDefault()?.Path;
+                    var lastCurveRight = moveCurves[item.Key].LastOrDefault().Path;
                     if (lastCurveRight != null)
                         if (
                             item.Value.StartCurve.Path.Start.Distance(lastCurveRight.End)
@@ -919,6 +919,11 @@ public class ConstantOffsetOperation
     public FemMesh OperationWorkMesh { get; set; }
 
     /// <summary>
+    /// The native offset engine of the last calculation; cleared when the offsets must be recalculated.
+    /// </summary>
+    public MiteVex.LaserTools.OCCT.CAM.PtrBrepOffset BrepOffset { get; set; }
+
+    /// <summary>
     /// a dMesh used for temporary storage of descretized/tessellated geometry -> aka. Parts Mesh
     /// </summary>
     public DMesh3 DMesh { get; set; }
@@ -1029,7 +1034,7 @@ public class ConstantOffsetOperation
 
         NormalProviderType = elmt.EnumAttribute<NormalProviderType>(
             "NormalProviderType",
-            NormalProviderType.Mesh
+            NormalProviderType.SurfaceNormals
         );
 
         // Both attribute spellings are accepted, and the writer emits "StartCurveInlcusion". If
@@ -1160,17 +1165,7 @@ public class ConstantOffsetOperation
 
                 sw.Restart();
                 Mesh cwrMesh = null;
-                cwrMesh = Brep.ConvertToCM2Mesh(
-                    tol: 1.0,
-                    cSTol: -0.010,
-                    cETol: 0.15,
-                    eSTol: -0.001,
-                    eETol: 0.50,
-                    chordalShapeControl: ChordalShapeControl.MagicDA,
-                    normalThreshold: 3,
-                    rebuildNormals: 0,
-                    useAverageNormals: true
-                );
+                cwrMesh = Brep.ConvertToCM2Mesh(1.0, -0.010, 0.15, -0.001, 0.50, optimLevel: 3, numThreads: 0, updateNormals: true);
                 // The mesh is rebuilt as smooth with SmoothTriangles, so that the normals are kept
                 // per vertex instead of per face.
                 var workingMesh = new Mesh(Mesh.natureType.MulticolorSmooth)
@@ -1249,12 +1244,11 @@ public class ConstantOffsetOperation
         sw.Start();
         switch (NormalProviderType)
         {
-            case NormalProviderType.Mesh:
-            case NormalProviderType.BrepSurface:
+            case NormalProviderType.SurfaceNormals:
                 BuildMeshNormalProvider(token);
                 break;
 
-            case NormalProviderType.Cylindrical:
+            case NormalProviderType.Cylinder:
                 // The curved-axis providers need ReferenceGeometryAxis to be set. The frame is
                 // always placed at the global origin, with only the axis direction taken from the
                 // reference.
@@ -1264,14 +1258,14 @@ public class ConstantOffsetOperation
                 );
                 break;
 
-            case NormalProviderType.Conical:
+            case NormalProviderType.Cone:
                 ToolpathNormalProvider = new ConeNormalProvider(
                     new Frame(Point3D.Origin, ReferenceGeometryAxis.AxisVector),
                     0.1
                 );
                 break;
 
-            case NormalProviderType.Spherical:
+            case NormalProviderType.Sphere:
                 ToolpathNormalProvider = new SphereNormalProvider(
                     new Frame(Point3D.Origin, ReferenceGeometryAxis.AxisVector),
                     0.1
@@ -1281,9 +1275,9 @@ public class ConstantOffsetOperation
             case NormalProviderType.GlobalX:
             case NormalProviderType.GlobalY:
             case NormalProviderType.GlobalZ:
-            case NormalProviderType.GlobalXNeg:
-            case NormalProviderType.GlobalYNeg:
-            case NormalProviderType.GlobalZNeg:
+            case NormalProviderType.PartX:
+            case NormalProviderType.PartY:
+            case NormalProviderType.PartZ:
                 ToolpathNormalProvider = new StaticAxisNormalProvider(
                     Part.GlobalFrame,
                     NormalProviderType
@@ -1301,7 +1295,7 @@ public class ConstantOffsetOperation
     {
         // With a BRep source, no mesh is built and FallbackToolpathNormalProvider is left
         // untouched.
-        if (ToolpathNormalSource == ToolpathNormalsSource.BRep)
+        if (ToolpathNormalSource == ToolpathNormalsSource.Analytic)
         {
             ToolpathNormalProvider = new BrepSurfaceNormalProvider(Brep);
         }
@@ -1329,7 +1323,7 @@ public class ConstantOffsetOperation
             // normals.
             ToolpathNormalProvider = new MeshToolpathNormalProvider(NormalsDMesh, NormalMeshBVH)
             {
-                NormalsCalculationMode = MeshToolpathNormalProvider.NormalsType.PerFace
+                NormalsCalculationMode = MeshToolpathNormalProvider.NormalsType.TriangleNormal
             };
             token?.ThrowIfCancellationRequested();
             // The fallback is created once and then reused. It does not follow later Brep changes

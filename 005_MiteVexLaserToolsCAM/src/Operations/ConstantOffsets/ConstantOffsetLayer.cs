@@ -33,7 +33,8 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
         public int LayerIndex { get; set; }
         public TopoDS_Shape? Mesh { get; set; }
         public TopoDS_Shape? OccStartCurve { get; set; }
-        public OffsetPath? OffsetStartPath { get; set; }
+        public OffsetPath OffsetStartPath { get; set; }
+        public PtrBrepOffset BrepOffset { get; set; }
         public double Progress { get; private set; }
         public LayerData Result { get; set; }
         public List<devDept.Eyeshot.Entities.ICurve> SelectedCurves { get; set; }
@@ -175,7 +176,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
                     TopoDS_Shape.getCPtr(OccStartCurve),
                     (int)ContourOptions.StraighteningMode,
                     ContourOptions.OffsetCount, ContourOptions.Offset, ContourOptions.CalculationTolerance, false,
-                    ContourOptions.CalculationTolerance * 0.5, 0.5.ToRadians());
+                    ContourOptions.CalculationTolerance * 0.5, devDept.Geometry.Utility.DegToRad(0.5));
                    var offsetResult = BrepOffset.Calculate();
                    sw.Stop();
                    Log.Debug("calculating offset curves took {0:F2}ms", sw.Elapsed.TotalMilliseconds);

@@ -80,10 +80,10 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets {
                 TopTools_IndexedMapOfShape mapOfAllEdges = new TopTools_IndexedMapOfShape();
                 // TopTools indexed maps are 1-based, which matches the indices stored in
                 // StartCurveMap.
-                TopExp.MapShapes(workMesh, TopAbs_ShapeEnum.EDGE, ref mapOfAllEdges);
+                TopExp.MapShapes(workMesh, TopAbs_ShapeEnum.TopAbs_EDGE, ref mapOfAllEdges);
                 foreach (var item in this.StartCurveMap) {
                     var shape = mapOfAllEdges.FindKey(item.edgeIndex);
-                    var edg = shape.ToEdge();
+                    var edg = TopoDS.ToEdge(shape);
                     if (item.isReversed) {
                         edg.Reverse();
                     }
@@ -120,12 +120,12 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets {
                 List<TopoDS_Edge> mergedStartCurveEdges = new List<TopoDS_Edge>();
                 TopTools_IndexedDataMapOfShapeListOfShape mapOfVertices = new TopTools_IndexedDataMapOfShapeListOfShape();
                 TopTools_IndexedMapOfShape mapOfAllEdges = new TopTools_IndexedMapOfShape();
-                TopExp.MapShapes(workMesh, TopAbs_ShapeEnum.EDGE, ref mapOfAllEdges);
-                TopExp.MapShapesAndUniqueAncestors(workMesh, TopAbs_ShapeEnum.VERTEX, TopAbs_ShapeEnum.EDGE, ref mapOfVertices, false);
+                TopExp.MapShapes(workMesh, TopAbs_ShapeEnum.TopAbs_EDGE, ref mapOfAllEdges);
+                TopExp.MapShapesAndUniqueAncestors(workMesh, TopAbs_ShapeEnum.TopAbs_VERTEX, TopAbs_ShapeEnum.TopAbs_EDGE, ref mapOfVertices, false);
                 var vertCount = mapOfVertices.Size();
                 // The data map is 1-based, so the loop runs from 1 through Size() inclusive.
                 for (int i = 1; i <= vertCount; i++) {
-                    var v = mapOfVertices.FindKey(i).ToVertex();
+                    var v = TopoDS.ToVertex(mapOfVertices.FindKey(i));
                     var pt = v.ToVector3d();
                     if (tesBoxTree.Distance(pt) < inflateBy) {
                         startCurveSelectionVertices.Add(v);
@@ -152,7 +152,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets {
                 foreach (var v in startCurveSelectionVertices) {
                     if (edgesByVertex.ContainsKey(v) == false) {
                         drawOrder.Add(v);
-                        edges = mapOfVertices.FindFromKey(v).ToList().ConvertAll(edg => edg.ToEdge());
+                        edges = mapOfVertices.FindFromKey(v).ToList().ConvertAll(edg => TopoDS.ToEdge(edg));
                         edgesByVertex.Add(v, edges);
                     }
                 }
@@ -168,14 +168,14 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets {
                     startVertex = edgesByVertex.Keys.ElementAt(i);
                     endVertex = edgesByVertex.Keys.ElementAt(j);
                     var comparisonResults = edgesByVertex[startVertex].ConvertAll(edg => (edg, edg.EvaluateEdgeByVertices(startVertex, endVertex)));
-                    if (comparisonResults.Count() == 0 || comparisonResults.Any(tup => tup.Item2.isValid) == false) {
+                    if (comparisonResults.Count() == 0 || comparisonResults.Any(tup => tup.Item2.right) == false) {
                         comparisonResults = edgesByVertex[endVertex].ConvertAll(edg => (edg, edg.EvaluateEdgeByVertices(startVertex, endVertex)));
                     }
 
-                    var (foundEdge, edgeInfo) = comparisonResults.FirstOrDefault(fe => fe.Item2.isValid);
+                    var (foundEdge, edgeInfo) = comparisonResults.FirstOrDefault(fe => fe.Item2.right);
                     // A pair with no connecting edge is skipped rather than failing, so gaps in
                     // the mapped curve are possible. Only a completely empty result throws below.
-                    if (foundEdge == null && edgeInfo.isValid == false && edgeInfo.reversed == false && edgeInfo.verticesOfEdge == null) {
+                    if (foundEdge == null && edgeInfo.right == false && edgeInfo.reversed == false && edgeInfo.vertices == null) {
                         Log.Debug("Could not find matching edge or vertices.");
                         continue;
                     }
@@ -263,7 +263,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets {
             Brep result;
             if (alternativeGenerateTriangulation) {
                 result = stitchedBrep;
-                mesh = result.ConvertToCM2Mesh(maxMeshEdgeLength, -triangulationDeviation, weldTolerance, -maxMeshEdgeLength * 0.001, 0.5f, ChordalShapeControl.NeighborOnlyLookup, 1, 0, true);
+                mesh = result.ConvertToCM2Mesh(maxMeshEdgeLength, -triangulationDeviation, weldTolerance, -maxMeshEdgeLength * 0.001, 0.5f, ChordalShapeControl.ApproximateAnisotropic, 1, 0, true);
                 mesh.DebugView(default(Color), "cm2 workmesh");
             }
             else {
@@ -284,7 +284,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets {
 
                 mesh.EdgeStyle = Mesh.edgeStyleType.Free;
                 mesh.ComputeEdges();
-                mesh.WeldFreeEdges(weldTolerance);
+                mesh.Weld(weldTolerance);
                 mesh.UpdateNormals();
                 result = stitchedBrep;
                 if (generateMissingTriangulation) {
@@ -314,7 +314,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets {
             List<Mesh> nonTriangulatedFaceMeshes = new List<Mesh>();
             foreach (var face in stitchedBrep.Faces) {
                 if (face.Tessellation == null) {
-                    nonTriangulatedFaceMeshes.Add(face.ConvertToMesh(Mesh.natureType.RichSmooth, stitchedBrep));
+                    nonTriangulatedFaceMeshes.Add(face.ConvertToMesh(Mesh.natureType.RichSmooth, stitchedBrep, false));
                 }
                 else {
                     nonTriangulatedFaceMeshes.Add(new Mesh(face.Tessellation.Vertices, face.Tessellation.GetTriangles()));
@@ -394,7 +394,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets {
                 face => {
                     return face.Parametric.All(
                         fac => {
-                            return fac.IsPlanar(0.01, out var plane);
+                            return fac.Geometry.IsPlanar(0.01, out var plane);
                         }
                     );
                 }
@@ -409,7 +409,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets {
                         Operation.OperationWorkMesh = ConvertToFemMesh(Operation.Brep, out bool meshNeedsStiching, selectedBrepFaces, weldTolerance, maxMeshEdgeLength, triangulationDeviation, triangulationAngleDeviation, generateMissingTriangulations, experimentalMeshPreparation, experimentalMeshRepair, makeFmmMesh);
                         sw.Stop();
                         Log.Debug("preparing mesh for calculations took {0:F2}ms", sw.Elapsed.TotalMilliseconds);
-                    });
+                    }, 20);
 
                 if (experimentalAlternateCalculation) {
                     return new Dictionary<int, LayerData>();
@@ -423,7 +423,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets {
             // The average normal mesh is built asynchronously and only once per work unit. The
             // task is awaited further down, after all layers have been dispatched, and each
             // layer's Process receives it to wait on.
-            if (this.Operation.NormalProviderType == NormalProviderType.Average && prepareAverageNormalMesh && this.m_NormalMeshTask == null) {
+            if (this.Operation.NormalProviderType == NormalProviderType.SurfaceNormals && prepareAverageNormalMesh && this.m_NormalMeshTask == null) {
                 this.m_NormalMeshTask = this.Operation.InitializeNormalMeshAndProviderAsync(this.m_CancelTokenSource);
             }
             else {
@@ -438,7 +438,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets {
                         Operation.WorkShape = Operation.DMesh.ToOccMesh(0.001);
                         sw.Stop();
                         Log.Debug("Transferring mesh to OCC took {0:F2}ms", sw.Elapsed.TotalMilliseconds);
-                    });
+                    }, 20);
             }
 
             if (this.Cancelled(worker, doWorkEventArgs)) {
@@ -456,7 +456,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets {
                         Operation.OffsetCalculationStartCurve = MakeOffsetStartCurve(Operation.WorkShape, selectedEdgeCurves, 0.01, 0.5 * Math.PI / 180, maxMeshEdgeLength, maxMeshEdgeLength * 0.5, maxMeshEdgeLength * 0.1);
                         sw.Stop();
                         Log.Debug("Matching offset start curve to mesh took {0:F2}ms", sw.Elapsed.TotalMilliseconds);
-                    });
+                    }, 20);
             }
 
             if (this.Cancelled(worker, doWorkEventArgs)) {
@@ -507,7 +507,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets {
                 ExecuteInThread(worker,
                     () => {
                         firstLayer.Process(this.m_NormalMeshTask);
-                    });
+                    }, 20);
 
                 if (this.Cancelled(worker, doWorkEventArgs)) {
                     throw new OperationCanceledException();
@@ -699,7 +699,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets {
                     workUnit.ExtrusionVector = Operation.Part.GlobalFrame.Z * (Operation.OffsetOptions.LayerCount + 1) * Operation.OffsetOptions.LayerHeight * 6;
                     workUnit.OffsetVector = -1.0 * Operation.Part.GlobalFrame.Z * (Operation.OffsetOptions.LayerCount + 1) * Operation.OffsetOptions.LayerHeight * 3;
                     workUnit.DraftAngle = 0.0;
-                    workUnit.BooleanMode = BooleanBodyMode.Add;
+                    workUnit.BooleanMode = BooleanBodyMode.Union;
                     workUnit.MeshTesselationTolerance = Operation.OffsetOptions.ChordTolerance;
                     workUnit.BrepForBoolean = null;
                     workUnit.ExtrudeAsMesh = true;
@@ -732,7 +732,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets {
                 remesher.MinEdgeLength = minEdgeLength;
                 // Boundary loops are preserved so that remeshing does not move the mapped start
                 // curve or the cavity loops.
-                MeshConstraintUtil.PreserveBoundaryLoops(remesher);
+                MeshConstraintUtil.FixAllBoundaryEdges(remesher);
 
                 if (targetProjectionMode != Remesher.TargetProjectionMode.NoProjection) {
                     remesher.SetProjectionTarget(MeshProjectionTarget.Auto(Operation.DMesh));

@@ -181,7 +181,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
             IsBoundaryPath = false;
         }
 
-        public OffsetPath(IHasNormalToolpathProvider op, Eyeshot.Entities.ICurve offsetPath, double deviation, int numSamplePoints, double segmentLength = 0)
+        public OffsetPath(IHasNormalToolpathProvider op, Eyeshot.Entities.ICurve offsetPath, double deviation, int numSamplePoints = 50, double segmentLength = 0)
         {
             RingIndex = 0;
             Operation = op;
@@ -218,7 +218,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
             DistanceToStartCurve = 0;
         }
 
-        public OffsetPath(IHasNormalToolpathProvider op, Eyeshot.Entities.ICurve offsetPath, OffsetPath startCurve, double deviation, int numSamplePoints, double segmentLength = 0)
+        public OffsetPath(IHasNormalToolpathProvider op, Eyeshot.Entities.ICurve offsetPath, OffsetPath startCurve, double deviation, int numSamplePoints = 50, double segmentLength = 0)
         {
             RingIndex = 0;
             Operation = op;
