@@ -3,6 +3,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using devDept.Eyeshot.Control;
+using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.UI;
 using System.Collections.Generic;
