@@ -155,12 +155,12 @@ namespace MiteVex.LaserTools.CAM.Operations
 
 					layers[i].EMesh = layers[i].AnalyticBaseGeometry.ConvertToCM2Mesh(MeshConversionSettings.MaxEdgeLength,
 							-Math.Min(MeshConversionSettings.MeshTesselationTolerance * 3/*Tolerance needs to be tighter here. Other wise faces will be skipped, leading to non manifold tris*/, .01),
-							normalDeviation: .06,
-							minMeshEdgeLength: -.001,
-							speedToQualityRatio: 0.2,
-							chordalControl: ChordalShapeControl.Hybrid,
-							controlNumber: 3,
-							planarControl: 0);
+							fixTol: .06,
+							minElementSize: -.001,
+							maxGradation: 0.2,
+							chordalControl: ChordalShapeControl.ApproximateAnisotropic,
+							optimLevel: 3,
+							numThreads: 0);
 
 
 					// An empty mesh means the offset cylinder missed the build body, so the later

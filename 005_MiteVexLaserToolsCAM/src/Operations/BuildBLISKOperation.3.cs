@@ -94,7 +94,7 @@ namespace MiteVex.LaserTools.CAM.Operations
             fullBuildBrep.Rebuild(0.001, treatAsVolume: false);
             fullBaseBrep.Regen(0.01);
             fullBuildBrep.Regen(0.01);
-            fullBuildBrep.DebugView("Eyeshot BuildBody");
+            fullBuildBrep.DebugView(name: "Eyeshot BuildBody");
 
             // build body as occ shape
             var buildShape = fullBuildBrep.ToOccShapeIGES().First();
@@ -115,14 +115,14 @@ namespace MiteVex.LaserTools.CAM.Operations
             {
                 buildShape = buildShape.ToSolid();
 
-                buildShape.ToEyeshotBrep().DebugView("OCC BuildBody");
+                buildShape.ToEyeshotBrep().DebugView(name: "OCC BuildBody");
             }
             catch (Exception ex)
             {
                 Log.Warning(ex, "BuildBody is not convertible to a solid.");
             }
-            WrappedGeometryUtil.GetCoveredAngleIntervalFromBodyBBox(
-                fullBuildBrep, Part.GlobalFrame, RotationCenterFrame, ref minSupportAngle, ref maxSupportAngle);
+            WrappedGeometryUtil.GetCoveredAngleIntervalFromPointsBBox(
+                fullBuildBrep.Vertices, Part.GlobalFrame, RotationCenterFrame, out minSupportAngle, out maxSupportAngle);
 
             var zero = RotationCenterFrame.Root.Copy();
 
@@ -280,7 +280,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                                     newPlane.GetTransform());
                             }
 
-                            layer.AnalyticBaseGeometry.DebugView($"Base body layer_{li}");
+                            layer.AnalyticBaseGeometry.DebugView(name: $"Base body layer_{li}");
 
                             layer.AnalyticBaseGeometry.Rebuild(0.001, treatAsVolume: false);
                             layer.AnalyticBaseGeometry.Regen(0.01);
@@ -397,7 +397,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                     if (layerHeight < minZAbortLevel || layerHeight > maxZAbortLevel)
                         continue;
 
-                    layer.AnalyticBaseGeometry.DebugView($"layer{li} boolean result brep");
+                    layer.AnalyticBaseGeometry.DebugView(name: $"layer{li} boolean result brep");
                     Surface surface = null;
                     AnalyticSurf newCircularSurface = null;
                     if (isCylindrical)
@@ -405,7 +405,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                     else if(isConical)
                         surface = ExtractConicalBuildSurface(li, layers, layerHeight, out newCircularSurface);
 
-                    surface.DebugView($"layer{li} surface");
+                    surface.DebugView(name: $"layer{li} surface");
                     var curveSets = surface.ExtractLoops3D();
 
                     CompositeCurve masterCurve = null;
@@ -425,7 +425,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                             {
                                 // The built tmp is not used; the raw composite curve is what gets
                                 // added.
-                                var tmp = new CompositeCurve(cc.CurveList.ToArray(), maxToll * 1.1, ensureG1Continuity: true);
+                                var tmp = new CompositeCurve(cc.CurveList.ToArray(), maxToll * 1.1);
                                 extendedCompositeLines.Add(cc);
                             }
                         }
@@ -442,7 +442,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                         if (!makeOutlineCurvedGeometry)
                         {
                             var compCurves = CurveUtil.BuildConnectedCurveSets(curveSets, this.ContourTolerance * 5).ConvertAll(cs =>
-                                CurveUtil.BuildCompositeCurve(cs, freezeDirection: false, mergeTolerance: maxToll*1.1));
+                                CurveUtil.BuildCompositeCurve(cs, sortAndOrient: true, closureTol: maxToll*1.1));
                             compCurves = compCurves
                                 .OrderByDescending(cs => cs.Length())
                                 .ToList();
@@ -482,8 +482,7 @@ namespace MiteVex.LaserTools.CAM.Operations
 
                             LinearPath unwrappedPath2d = null;
                             if (isCylindrical)
-                                unwrappedPath2d = loopIn.UnwrapCylindricalPathUsingArcLength(
-                                    Part.GlobalFrame,
+                                unwrappedPath2d = WrappedGeometryUtil.UnwrapCylindricalPathUsingArcLength(loopIn, Part.GlobalFrame,
                                     RotationCenterFrame);
                             else if (isConical)
                             {
@@ -493,30 +492,29 @@ namespace MiteVex.LaserTools.CAM.Operations
                                 var zAxis = xAxis.NormalizedCopy();
                                 var envFrame = new Frame(tip, zAxis);
 
-                                unwrappedPath2d = loopIn.UnwrapConicalPath(cone.Radius, xAxis.Length, envFrame);
+                                unwrappedPath2d = WrappedGeometryUtil.UnwrapConicalPath(loopIn, cone.Radius, xAxis.Length, envFrame);
                                 
                                 // The return value is discarded here, so unwrappedPath2d keeps the
                                 // flat result.
-                                unwrappedPath2d.WrapPathOntoCone(
-                                    layerHeight,
+                                WrappedGeometryUtil.WrapPathOntoCone(unwrappedPath2d, layerHeight,
                                     xAxis.Length,
                                     layerAbortSize,
                                     envFrame);
                             }
 
-                            unwrappedPath2d.DebugView($"BLISK layer_{li} 2D unwrapped boundary");
+                            unwrappedPath2d.DebugView(name: $"BLISK layer_{li} 2D unwrapped boundary");
                             allLoops2dUnwrapped[li] = unwrappedPath2d;
                             resultLoops.Add(unwrappedPath2d);
                         }
 
-                        var generalPolygon2Ds = resultLoops.ConvertToGeneralPolygon(0.001);
+                        var generalPolygon2Ds = GeometryUtil.ConvertToGeneralPolygon(resultLoops, 0.001);
 
                         foreach (var polygon in generalPolygon2Ds)
                         {
                             List<Path> paths = new List<Path>();
                                 
                             BuildUtil.AppendMeanderHatching(ref paths, polygon, this.Offset, this.Offset, 
-                                layer.LayerAngle, false, FillMethod.Zigzag, RegionType.Polygon, -1, new SlicerParameters(), 0);
+                                layer.LayerAngle, false, MiteVex.Slicer.Data.FillMethod.Bidirectional, RegionType.Part, -1, new SlicerParameters(), 0);
 
                             ConcurrentDictionary<int, ICurve> finishedMovesFixedAx = new ConcurrentDictionary<int, ICurve>();
                             ConcurrentDictionary<int, LinearPath> finishedMovesNotTransformed =
@@ -530,9 +528,9 @@ namespace MiteVex.LaserTools.CAM.Operations
                             for (int ie = 0; ie < paths.Count; ++ie)
                             {
                                 var path = paths[ie];
-                                // Only non-Shape hatch paths become moves, flattened to Z = 0
+                                // Only non-contour hatch paths become moves, flattened to Z = 0
                                 // before wrapping back onto the surface.
-                                if (path.PathType != PathType.Shape)
+                                if (path.PathType != PathType.Contour)
                                 {
                                     var points = new List<Point3D> { new Point3D(path.StartPoint.X, path.StartPoint.Y, 0) };
                                     foreach (var move in path.Moves)
@@ -544,8 +542,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                                         finishedMovesNotTransformed[ie] = linearPath;
 
                                         if (isCylindrical)
-                                            linearPath = linearPath.WrapPathOntoCylinder(
-                                                layerHeight,
+                                            linearPath = WrappedGeometryUtil.WrapPathOntoCylinder(linearPath, layerHeight,
                                                 layerAbortSize,
                                                 Part.GlobalFrame,
                                                 RotationCenterFrame);
@@ -557,8 +554,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                                             var zAxis = xAxis.NormalizedCopy();
                                             var envFrame = new Frame(tip, zAxis);
 
-                                            linearPath = linearPath.WrapPathOntoCone(
-                                                layerHeight,
+                                            linearPath = WrappedGeometryUtil.WrapPathOntoCone(linearPath, layerHeight,
                                                 xAxis.Length,
                                                 layerAbortSize,
                                                 envFrame);
@@ -647,8 +643,8 @@ namespace MiteVex.LaserTools.CAM.Operations
                 }
             }
 
-            allLoops2dUnwrapped.Values.ToList().DebugView("2D Boundary");
-            mergedCurves.Values.ToList().DebugView("3D Boundary");
+            allLoops2dUnwrapped.Values.ToList().DebugView(name: "2D Boundary");
+            mergedCurves.Values.ToList().DebugView(name: "3D Boundary");
             sw.Stop();
             return layers;
         }

@@ -14,6 +14,7 @@ using devDept.Geometry;
 using cm = System.Math;
 using devDept.Eyeshot;
 using OCC.Geom;
+using Face = devDept.Eyeshot.Entities.Brep.Face;
 
 
 namespace MiteVex.LaserTools.CAM.Operations

@@ -38,9 +38,9 @@ namespace MiteVex.LaserTools.CAM.Operations
             
             buildBody.DebugView();
 
-            WrappedGeometryUtil.GetCoveredAngleIntervalFromBodyBBox(buildBody, Part.GlobalFrame, RotationCenterFrame, ref minAngle, ref maxAngle);
+            WrappedGeometryUtil.GetCoveredAngleIntervalFromPointsBBox(buildBody.Vertices, Part.GlobalFrame, RotationCenterFrame, out minAngle, out maxAngle);
 
-            var newbody = buildBody.ConvertToCM2Mesh(MeshConversionSettings.MaxEdgeLength, -Math.Min(ContourTolerance * 3.0, 0.1), 0.06, -0.001, 0.2,ChordalShapeControl.ReduceNumberOfPoints,3,0,true);
+            var newbody = buildBody.ConvertToCM2Mesh(MeshConversionSettings.MaxEdgeLength, -Math.Min(ContourTolerance * 3.0, 0.1), 0.06, -0.001, 0.2,ChordalShapeControl.ApproximateAnisotropic,3,0,true);
 
             RotationCenterFrame.Root.Copy();
 
@@ -155,9 +155,9 @@ namespace MiteVex.LaserTools.CAM.Operations
                     bliskLayers1[i].AnalyticBaseGeometry =
                     layerCurve.RevolveAsBrep(newMinAt, newMaxAt, RotationCenterFrame.Z, RotationCenterFrame.Root, 0);
 
-                    layerCurve.DebugView($"layer{i} base curve");
-                    bliskLayers1[i].AnalyticBaseGeometry.DebugView($"layer{i} analytic base geometry");
-                    bliskLayers1[i].UntrimmedBaseMesh = bliskLayers1[i].AnalyticBaseGeometry.ConvertToCM2Mesh(MeshConversionSettings.MaxEdgeLength, -Math.Min(ContourTolerance * 3.0, 0.01), 0.06, -0.001, 0.2, ChordalShapeControl.LargestDeviation, 3, 0, true);
+                    layerCurve.DebugView(name: $"layer{i} base curve");
+                    bliskLayers1[i].AnalyticBaseGeometry.DebugView(name: $"layer{i} analytic base geometry");
+                    bliskLayers1[i].UntrimmedBaseMesh = bliskLayers1[i].AnalyticBaseGeometry.ConvertToCM2Mesh(MeshConversionSettings.MaxEdgeLength, -Math.Min(ContourTolerance * 3.0, 0.01), 0.06, -0.001, 0.2, ChordalShapeControl.ApproximateAnisotropic, 3, 0, true);
 
                     bliskLayers1[i].UntrimmedBaseDMesh = bliskLayers1[i].UntrimmedBaseMesh.ToDMesh3();
                 }
@@ -289,7 +289,7 @@ namespace MiteVex.LaserTools.CAM.Operations
 
                     bliskLayers1[i].ToolpathNormalProvider = new MeshToolpathNormalProvider(normalDmesh30, nMeshaabbTree0)
                     {
-                        NormalsCalculationMode = MiteVex.LaserTools.Core.Geometry.MeshToolpathNormalProvider.NormalsType.TriangleSizeInterpolated,
+                        NormalsCalculationMode = MiteVex.LaserTools.Core.Geometry.MeshToolpathNormalProvider.NormalsType.InterpolatedVertexNormal,
                         FlipYZ = false
                     };
                 }
@@ -402,7 +402,7 @@ namespace MiteVex.LaserTools.CAM.Operations
 
                     var untrimmedReferenceGeometry = FaceSetsByName[BaseBodyFaceSetName].OriginalBody.Clone() as Brep;
                     untrimmedReferenceGeometry.Rebuild(0.0);
-                    untrimmedReferenceGeometry.DebugView(itemName:"baseBody");
+                    untrimmedReferenceGeometry.DebugView(name: "baseBody");
 
                     stopWatch.Stop();
                     stopWatch.Restart();
@@ -421,7 +421,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                     baseCurve = CreateStartCurve(RotationCenterFrame.Root, untrimmedReferenceGeometry);
 
 
-                    baseCurve.DebugView(itemName: "BaseCurve");
+                    baseCurve.DebugView(name: "BaseCurve");
 
                     BLISKLayers = BuildNonplanarLayers(baseCurve, NumLayers, LayerHeight);
 

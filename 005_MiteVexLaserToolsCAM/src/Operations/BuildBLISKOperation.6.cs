@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using System.Xml.Linq;
 
 using devDept.Geometry;
+using devDept.Eyeshot.Entities;
 
 using MiteVex.LaserTools.CAM.Settings;
 using MiteVex.LaserTools.CAM.Util;
@@ -400,7 +401,7 @@ namespace MiteVex.LaserTools.CAM.Operations
             // Without sample points, the height range is taken from the coarse bounding box of the
             // build body.
             if (points is null || points.Count() == 0)
-                WrappedGeometryUtil.GetCoveredHeightIntervalFromCoarseBodyBBox(FaceSetsByName[BuildBodyFaceSetName].OriginalBody, RotationCenterFrame, out lowerBound, out upperBound, 1.0, 0.1);
+                WrappedGeometryUtil.GetCoveredHeightInterval(FaceSetsByName[BuildBodyFaceSetName].OriginalBody.Vertices, RotationCenterFrame, out lowerBound, out upperBound, 0.1);
             else
                 WrappedGeometryUtil.GetCoveredHeightInterval(points, RotationCenterFrame, out lowerBound, out upperBound, 0.1);
 
@@ -409,7 +410,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                 // Trimming at the lower bound keeps the lower or upper part depending on inverted.
                 // A failed trim is ignored, so that end of the curve stays untrimmed.
                 baseCurve.TrimBy(new devDept.Geometry.Plane(new Point3D(0, 0, lowerBound), RotationAxisVector),
-                                    ContourTolerance, keepLowerPart: !inverted);
+                                    ContourTolerance, keepPositive: inverted);
             }
             catch 
             { 
@@ -419,7 +420,7 @@ namespace MiteVex.LaserTools.CAM.Operations
             {
                 // The upper trim keeps the side opposite to the lower trim, so together they clip
                 // the curve to the range [lowerBound, upperBound].
-                baseCurve.TrimBy(new devDept.Geometry.Plane(new Point3D(0, 0, upperBound), RotationAxisVector), ContourTolerance, keepLowerPart: inverted);
+                baseCurve.TrimBy(new devDept.Geometry.Plane(new Point3D(0, 0, upperBound), RotationAxisVector), ContourTolerance, keepPositive: !inverted);
             }
             catch 
             { 

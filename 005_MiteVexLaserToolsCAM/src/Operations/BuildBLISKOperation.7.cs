@@ -8,6 +8,7 @@ using MiteVex.LaserTools.CAM.Entities;
 using MiteVex.LaserTools.CAM.Operations.ConstantOffsets;
 using MiteVex.LaserTools.CAM.Settings;
 using MiteVex.LaserTools.CAM.Toolpath;
+using MiteVex.LaserTools.CAM.Util;
 using MiteVex.LaserTools.Collision;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Conversions;
@@ -384,7 +385,7 @@ namespace MiteVex.LaserTools.CAM.Operations
 					{
 						if (kvp.Value.StartCurve.NumSamplePoints > 0)
 						{
-							var temp = defLayerPaths[kvp.Key].LastOrDefault()?.Path;
+							var temp = defLayerPaths[kvp.Key].LastOrDefault().Path;
 							if (temp is not null)
 							{
 								// The start curve is oriented against the previous path's start
@@ -466,7 +467,7 @@ namespace MiteVex.LaserTools.CAM.Operations
 								// Closes the boundary polyline by repeating its first vertex.
 								pointList.Add(pointList.First());
 								var pl = new Eyeshot.Entities.LinearPath(pointList).GetNurbsForm();
-								var op = new OffsetPath(BLISKLayers[kvp.Key], pl, ContourTolerance) { IsBoundaryPath = true };
+								var op = new OffsetPath(BLISKLayers[kvp.Key], pl, ContourTolerance, 50) { IsBoundaryPath = true };
 
 								if (BLISKLayers[kvp.Key].ContourOptions.BoundaryOptions.BoundaryFirst)
 								{
@@ -510,6 +511,66 @@ namespace MiteVex.LaserTools.CAM.Operations
 				|| bl.UntrimmedBaseDMesh is null);
 			return ret;
 
+		}
+
+		/// <summary>
+		/// Turns the sorted offset paths of every layer (GetSortedMoveCurves) into moves: one path
+		/// per offset curve, its points at least positionTolerance apart (a closed curve ends on
+		/// its first point), tool directions from the layer's normal provider
+		/// (ComputeTangentsAndNormals), ContourFeed, the side and advancing angles applied, and a
+		/// connection path (BuildConnectionMoves) from each path to the next.
+		/// </summary>
+		protected void BuildMoves(double chordTolerance, double positionTolerance)
+		{
+			var idx = 0;
+			CAMElements.Path previous = null;
+			foreach (var kvp in GetSortedMoveCurves(chordTolerance).OrderBy(k => k.Key))
+			{
+				var layer = BLISKLayers[kvp.Key];
+				foreach (var offsetPath in kvp.Value)
+				{
+					if (offsetPath.Path == null)
+						continue;
+					var points = new List<Vector3d>();
+					foreach (var v in offsetPath.Path.Vertices)
+						if (points.Count == 0 || points[points.Count - 1].Distance(v) > positionTolerance)
+							points.Add(v);
+					if (offsetPath.Path.Closed && points.Count > 2 && points[0].Distance(points[points.Count - 1]) > positionTolerance)
+						points.Add(points[0]);
+					if (points.Count < 2)
+						continue;
+
+					var (_, normals) = ComputeTangentsAndNormals(points.ToArray(), layer);
+					var moves = new List<ACAMMove>();
+					for (var i = 1; i < points.Count; i++)
+					{
+						moves.Add(new LinearMove(Project, points[i - 1].ToEyeshotPoint(), points[i].ToEyeshotPoint(),
+							normals[i - 1].ToEyeshotVector(), normals[i].ToEyeshotVector())
+						{
+							FeedRate = ContourFeed
+						});
+					}
+					if (AdvancingAngle != 0 || SideAngle != 0)
+					{
+						MoveAdjustmentUtil.RotateNormals(moves, SideAngle / 180 * Math.PI, SideAngle / 180 * Math.PI,
+							AdvancingAngle / 180 * Math.PI, AdvancingAngle / 180 * Math.PI);
+					}
+
+					var path = new CAMElements.Path("Layer" + kvp.Key + "_", idx++, Project);
+					foreach (var move in moves)
+						path.Add(move);
+					CAMGroup.Add(path);
+
+					if (previous != null)
+					{
+						var connection = BuildConnectionMoves(CAMGroup.GlobalFrame, previous, path, layer);
+						connection.ForEach(m => m.FeedRate = ConnectionFeed);
+						if (connection.Count > 0)
+							CAMGroup.Insert(CAMGroup.IndexOf(path), (ACAMNode)new ConnectionPath(idx++, Project, connection));
+					}
+					previous = path;
+				}
+			}
 		}
 	}
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using MiteVex.LaserTools.OCCT.Extensions;
 using OCC.TopoDS;
@@ -8,6 +9,9 @@ namespace MiteVex.LaserTools.CAM.Operations
 	{
 		private sealed partial class EdgeVertexScope
 		{
+			internal Func<TopoDS_Vertex, double> parFunc;
+			internal TopoDS_Vertex startVertex, endVertex;
+
 			/// <summary>
 			/// Pairs the vertex with its parameter from parFunc so vertices can be ordered along
 			/// the edge by that key.

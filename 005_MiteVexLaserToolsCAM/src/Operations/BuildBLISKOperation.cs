@@ -289,13 +289,13 @@ namespace MiteVex.LaserTools.CAM.Operations
 		} = 2.0;
 
 		/// <summary>
-		/// Always reports Axis. Assigned values are not stored.
+		/// Always reports Cylinder (normals about the reference axis). Assigned values are not stored.
 		/// </summary>
 		public MiteVex.LaserTools.Core.Geometry.NormalProviderType NormalProviderType
 		{
 			get
 			{
-				return MiteVex.LaserTools.Core.Geometry.NormalProviderType.Axis;
+				return MiteVex.LaserTools.Core.Geometry.NormalProviderType.Cylinder;
 			}
 			set
 			{

@@ -268,7 +268,7 @@ namespace MiteVex.LaserTools.CAM.Operations
         {
             // The normal provider is always the specified axis, and the setter discards any value
             // given to it.
-            get { return NormalProviderType.SpecifiedAxis; }
+            get { return NormalProviderType.Cylinder; }
             set { }
         }
 

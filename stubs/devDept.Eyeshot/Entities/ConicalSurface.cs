@@ -11,6 +11,7 @@ namespace devDept.Eyeshot.Entities
         public double Radius { get; set; }
         public double HalfAngle { get; set; }
         public Vector3D Axis => Plane.AxisZ;
+        public Point3D Tip => new ConicalSurf(Plane, Radius, HalfAngle).Tip;
 
         public ConicalSurface() { }
         public ConicalSurface(Plane plane, double radius, double halfAngle)
