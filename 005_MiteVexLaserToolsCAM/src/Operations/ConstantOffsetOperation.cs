@@ -897,6 +897,82 @@ public class ConstantOffsetOperation
         return GetSortedMoveCurves(deviation);
     }
 
+    /// <summary>
+    /// Turns the sorted offset curves into the CAM group: one layer per offset layer, one group per
+    /// offset path holding a technology table change where the path's slot changes the table, then a
+    /// path of linear moves through the path's points (points closer than positionTolerance to the
+    /// previous one give no move), the tool along the provider's normals tilted by the side and
+    /// advancing angles, at the slot's feed. The groups of a layer and the layers are linked with
+    /// connection paths.
+    /// </summary>
+    public virtual void BuildMoves(double deviation, double positionTolerance)
+    {
+        var moveCurves = GetSortedMoveCurves(deviation);
+        CAMGroup.Clear();
+        // The offset curves are computed on the brep in global coordinates.
+        var frame = CAMGroup.GlobalFrame;
+        var newElements = new List<ACAMNode>();
+        string currentTable = null;
+        int pathCount = 0;
+        foreach (var item in moveCurves.OrderBy(kv => kv.Key))
+        {
+            var layer = new Layer("Layer", item.Key, Project);
+            for (int pathIdx = 0; pathIdx < item.Value.Count; pathIdx++)
+            {
+                var offsetPath = item.Value[pathIdx];
+                if (offsetPath.Path == null || offsetPath.Path.VertexCount < 2)
+                    continue;
+                var points = new List<Vector3d>();
+                foreach (var v in offsetPath.Path.Vertices)
+                    if (points.Count == 0 || points[points.Count - 1].Distance(v) > positionTolerance)
+                        points.Add(v);
+                if (points.Count < 2)
+                    continue;
+                var (tangents, normals) = ComputeTangentsAndNormals(points.ToArray());
+
+                string slot = GetPathTechnologySlot(offsetPath);
+                double feed = SlotFeedRate(slot);
+                var moves = new List<ACAMMove>();
+                for (int i = 1; i < points.Count; i++)
+                {
+                    var start = frame.ToLocalPoint(new Point3D(points[i - 1].x, points[i - 1].y, points[i - 1].z));
+                    var end = frame.ToLocalPoint(new Point3D(points[i].x, points[i].y, points[i].z));
+                    var n0 = frame.ToLocalVector(new Vector3D(normals[i - 1].x, normals[i - 1].y, normals[i - 1].z));
+                    var n1 = frame.ToLocalVector(new Vector3D(normals[i].x, normals[i].y, normals[i].z));
+                    moves.Add(new LinearMove(Project, start, end, n0, n1) { FeedRate = feed });
+                }
+                RotateToolpathNormals(pathIdx, moves, AdvancingAngle, SideAngle, OverallSortingMode);
+
+                var group = new CAMGroup(string.Format("Layer {0} path {1}", item.Key, pathIdx), Project);
+                string table = SlotTechnologyTableName(slot);
+                if (!string.Equals(table, currentTable, StringComparison.Ordinal))
+                {
+                    group.Add(new TechnologyTableChangeElement(Project, table, !string.IsNullOrWhiteSpace(table), slot, GetEffectiveTechnology(slot)));
+                    currentTable = table;
+                }
+                var pathGroup = new Path("Offset", pathCount++, Project, moves.ToArray());
+                PostProcessPathGroup(pathGroup, offsetPath);
+                group.Add(pathGroup);
+                layer.Add(group);
+            }
+            if (layer.Count > 0)
+                newElements.Add(layer);
+        }
+
+        if (newElements.Count > 0)
+        {
+            var builder = new ConnectionMoveBuilder(Project, ConnectionSettings, ConnectionSettings.PathConnectionApproachRetractSettings);
+            foreach (var layer in newElements.OfType<Layer>())
+                for (int g = layer.Count - 1; g > 0; g--)
+                    layer.Insert(g, (ACAMNode)new ConnectionPath(g, Project, builder.BuildPathConnectionFromLocalGroups((CAMGroup)layer[g - 1], (CAMGroup)layer[g], frame)));
+            for (int i = newElements.Count - 1; i > 0; i--)
+                newElements.Insert(i, new ConnectionPath(i, Project, builder.BuildPathConnectionFromLocalGroups((CAMGroup)newElements[i - 1], (CAMGroup)newElements[i], frame)));
+        }
+        foreach (var element in newElements)
+            CAMGroup.Add(element);
+        ClearConsumedSettingsDirtyFlags();
+    }
+
     #endregion // ComputeHelpers
 
     /// <summary>
