@@ -96,6 +96,12 @@ namespace MiteVex.LaserTools.CAD.UI
       command.UpdateManipulator();
     }
 
+    private void m_ToggleAxisByTwoPointsInvert_Toggled(object sender, EventArgs e)
+    {
+      // The toggle sits on the dynamic tab, whose axis component is the definition's axis then.
+      Command.Feature.Definition.Axis.Invert.Value = m_ToggleAxisByTwoPointsInvert.IsOn;
+    }
+
     /// <summary> 
     /// Clean up any resources being used.
     /// </summary>
