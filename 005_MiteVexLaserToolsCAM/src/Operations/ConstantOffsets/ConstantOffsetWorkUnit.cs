@@ -4,6 +4,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets {
     using Core;
     using Core.Conversions;
     using Core.Debugging;
+    using Core.Geodesics;
     using Core.Geometry;
     using Core.Geometry.CM2;
     using Core.Geometry.WorkUnits;
