@@ -230,6 +230,99 @@ namespace MiteVex.LaserTools.CAM.Operations
             ContourPoints.AddRange(list);
         }
 
+        /// <summary>
+        /// One path per contour, the contours taken ring by ring around the centre of their start
+        /// points (reversed with ReverseOrder): a copy of the cycle laid on the contour's curve - one
+        /// per contour point on it when the cycle works on contour points - followed by the contour's
+        /// moves at ContourFeed when the cycle needs geometry, and a connection with the safe retract
+        /// from each path with moves to the next.
+        /// </summary>
+        public override void Compute()
+        {
+            CAMGroup.Clear();
+            if (Cycle == null)
+            {
+                Serilog.Log.Warning("{Name}: no cycle is chosen; nothing is built.", Name);
+                Dirty.Value = false;
+                return;
+            }
+
+            UpdateContourPoints();
+            var contours = Contours.Where(c => c != null).ToList();
+            if (contours.Count > 1)
+            {
+                var center = new Point3D(
+                    contours.Average(c => c.Start.Position.X),
+                    contours.Average(c => c.Start.Position.Y),
+                    contours.Average(c => c.Start.Position.Z));
+                Sort(contours, center);
+            }
+            if (ReverseOrder)
+                contours.Reverse();
+
+            int idx = 0;
+            CAMGroup previous = null;
+            foreach (Contour contour in contours)
+            {
+                // The cycle's curve is put in the group's frame, as the moves are.
+                var curve = contour.GetCompositeCurve(ContourTolerance);
+                var sourceFrame = contour.SourceFeature?.GlobalFrame ?? new Core.Geometry.Frame();
+                curve.TransformBy(CAMGroup.GlobalFrame.GetInverseTransform() * sourceFrame.GetTransform());
+
+                var path = new Path("Cycle", idx++, Project);
+                if (Cycle.SupportsContourPoints)
+                {
+                    foreach (CAMContourPoint point in ContourPoints.Where(p => p.Contour == contour).OrderBy(p => p.Parameter))
+                        path.Add(PlaceCycle(curve, point));
+                }
+                else
+                {
+                    path.Add(PlaceCycle(curve, null));
+                }
+
+                var moves = Cycle.NeedsGeometry
+                    ? BuildContourMoves(contour, ContourTolerance, ContourTolerance, GenerateArcs)
+                    : new List<ACAMMove>();
+                foreach (var move in moves)
+                    move.FeedRate = ContourFeed;
+                if (moves.Count > 0)
+                    path.Add(new CAMGroup(contour.Name, Project, moves));
+
+                // A contour without a cycle on it (no contour point on it) is left out.
+                if (path.Count == 0)
+                    continue;
+
+                CAMGroup.Add(path);
+                if (moves.Count > 0)
+                {
+                    if (previous != null)
+                    {
+                        var connection = BuildConnectionMoves(previous, path, ref idx);
+                        if (connection.Count > 0)
+                            CAMGroup.Insert(CAMGroup.IndexOf(path), (ACAMNode)new ConnectionPath(idx, Project, connection));
+                    }
+                    previous = path;
+                }
+            }
+
+            if (m_ParentElement != null && !m_ParentElement.Contains(CAMGroup))
+                InsertCAMGroup();
+            Dirty.Value = false;
+        }
+
+        /// <summary>
+        /// A copy of the chosen cycle on the curve, at the contour point when one is given (the
+        /// curve is set first, as the point is placed on it).
+        /// </summary>
+        private Cycle PlaceCycle(devDept.Eyeshot.Entities.ICurve curve, CAMContourPoint point)
+        {
+            var cycle = (Cycle)Cycle.Clone();
+            cycle.Curve = curve;
+            if (point != null)
+                cycle.ContourPoint = point;
+            return cycle;
+        }
+
         public override XElement ConvertToXElement(Core.Serialization.FeatureSerializationContext ctx)
         {
             var elmt = base.ConvertToXElement(ctx);

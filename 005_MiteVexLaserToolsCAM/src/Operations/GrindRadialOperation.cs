@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Xml.Linq;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
@@ -12,6 +13,9 @@ using MiteVex.LaserTools.Core.Serialization;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.LaserTools.Grinding;
+using MiteVex.LaserTools.Grinding.Eyeshot;
+using MiteVex.LaserTools.CAM.CAMElements;
+using MiteVex.LaserTools.CAM.Geometry;
 
 namespace MiteVex.LaserTools.CAM.Operations
 {
@@ -274,6 +278,122 @@ namespace MiteVex.LaserTools.CAM.Operations
         /// 0 = strict (any measured out-of-plane offset is non-planar);
         /// >0 = relaxed by this tolerance. Keep small.
         public double NonPlanarTolerance { get; set; } = 0.1;
+
+        /// <summary>
+        /// One path per contour at GrindFeed, in the part's frame: the contour laid into its work
+        /// plane (the best-fit plane of its samples, or WorkPlaneOverride), the wheel's stations
+        /// solved along it by the envelope solver from the wheel, attack and sampling settings, each
+        /// station's measurement point carried back into space with the tool axis turned in the plane
+        /// by the station's angle. A contour further out of its plane than NonPlanarTolerance is left
+        /// out with a warning.
+        /// </summary>
+        public override void Compute()
+        {
+            CAMGroup.Clear();
+            ToolSilhouette tool;
+            try
+            {
+                tool = ToolSilhouette.Build(WheelCrownRA > 0.0 ? WheelType.Crowned : WheelType.Straight,
+                    WheelThicknessLS, WheelUsableDepthD, WheelCornerRR, WheelCrownRA, WheelOuterRadiusR, WheelShoulderRadius);
+            }
+            catch (ArgumentException ex)
+            {
+                Serilog.Log.Warning("GrindRadial \"{Name}\": the wheel does not fit ({Reason}); nothing is built.", Name, ex.Message);
+                Dirty.Value = false;
+                return;
+            }
+
+            Vec2 measurement = new Vec2(MeasurementOffsetX, MeasurementOffsetY);
+            var orientation = new OrientationConfig
+            {
+                Mode = (OrientationMode)OrientationModeIndex,
+                FixedAngle = FixedAngle,
+                LeadAngle = LeadAngle,
+                WindowHalfWidth = WindowHalfWidth,
+                MaxAngularRate = MaxAngularRate,
+                WindowSamples = WindowSamples,
+                CornerRounding = (CornerRounding)CornerRoundingIndex,
+                CornerAngleThreshold = CornerAngleThreshold,
+                CornerRollStep = CornerRollStep
+            };
+            var solver = new GrindingEnvelopeSolver(new EyeshotGeometryEngine(0.0001, 64));
+
+            // The tool axis at a station points from the measurement point to the wheel's axis; with
+            // the measurement point on the axis a quarter turn is taken.
+            Vec2 measureToAxis = new Vec2(0.0, tool.AxisY) - measurement;
+            double normalOffset = measureToAxis.Length > 1e-9 ? measureToAxis.Angle : Math.PI / 2.0;
+
+            int idx = 0;
+            foreach (Contour contour in Contours)
+            {
+                CompositeCurve curve = contour.GetCompositeCurve(0.01);
+                Point3D[] samples = curve.GetPointsByLength(SampleStep > 1e-6 ? SampleStep : 0.5);
+                if (samples.Length < 2)
+                    continue;
+
+                Frame workPlane = WorkPlaneOverride;
+                if (workPlane == null)
+                {
+                    Plane plane = BuildWorkPlane(samples);
+                    if (plane == null)
+                    {
+                        Serilog.Log.Warning("GrindRadial \"{Name}\": contour {Contour} spans no plane.", Name, contour.Name);
+                        continue;
+                    }
+                    workPlane = new Frame(plane);
+                }
+                var bridge = new WorkPlaneBridge(workPlane);
+
+                double outOfPlane = samples.Max(p => Math.Abs(bridge.OutOfPlane(p)));
+                if (outOfPlane > NonPlanarTolerance)
+                {
+                    Serilog.Log.Warning("GrindRadial \"{Name}\": contour {Contour} lies up to {Distance:F3} mm off its work plane (tolerance {Tolerance:F3} mm); it is left out.",
+                        Name, contour.Name, outOfPlane, NonPlanarTolerance);
+                    continue;
+                }
+
+                GrindingResult result = solver.Solve(new GrindingParameters
+                {
+                    Contour = EyeshotGeometryEngine.Wrap(bridge.BuildPlanarContour(curve, SampleStep > 1e-6 ? SampleStep : 0.5)),
+                    MaterialSide = (MaterialSide)MaterialSideIndex,
+                    Tool = tool,
+                    Measurement = new MeasurementFrame(measurement),
+                    Orientation = orientation,
+                    SampleStep = SampleStep,
+                    SafetyClearance = SafetyClearance
+                });
+
+                var moves = new List<ACAMMove>();
+                for (int i = 1; i < result.ProbePath.Count; i++)
+                {
+                    Pose2 a = result.ProbePath[i - 1];
+                    Pose2 b = result.ProbePath[i];
+                    Point3D pa = bridge.To3D(a.Position);
+                    Point3D pb = bridge.To3D(b.Position);
+                    // Stations rolled round a corner share their point; such a turn has no length.
+                    if (pa.DistanceTo(pb) < 1e-6)
+                        continue;
+                    moves.Add(new LinearMove(Project, pa, pb, bridge.LiftAxis(a.Theta + normalOffset), bridge.LiftAxis(b.Theta + normalOffset))
+                    {
+                        FeedRate = GrindFeed
+                    });
+                }
+                if (moves.Count == 0)
+                {
+                    Serilog.Log.Warning("GrindRadial \"{Name}\": contour {Contour} gave no stations.", Name, contour.Name);
+                    continue;
+                }
+
+                var path = new CAMElements.Path("Grind", idx++, Project, moves.ToArray());
+                CAMGroup.Add(path);
+                if (Part != null)
+                    path.GlobalFrame = Part.GlobalFrame;
+            }
+
+            if (m_ParentElement != null && !m_ParentElement.Contains(CAMGroup))
+                InsertCAMGroup();
+            Dirty.Value = false;
+        }
 
         private void AddCollisionMarker(Point3D local)
         {

@@ -4,6 +4,7 @@ using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Geometry;
 using MiteVex.LaserTools.CAM.Serialization;
 using MiteVex.LaserTools.CAM.Settings;
+using MiteVex.LaserTools.CAM.Util;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
@@ -581,6 +582,119 @@ namespace MiteVex.LaserTools.CAM.Operations
 		#endregion
 
 		#region Func
+		/// <summary>
+		/// Per contour, in contour order: the slots' centre line offset from the planar contour by
+		/// ContourDistance plus half the slot width (the other side with FlipWeldingSide), cut into
+		/// pieces of at most MaxSlotLength; round each piece the closed slot outline the tool runs
+		/// along (narrowed by the tool radius on each side) as one path at ContourFeed with the side
+		/// and advancing angles applied, the approach and retract of ApproachRetractSettings, and a
+		/// connection with the safe retract from each slot to the next.
+		/// </summary>
+		public override void Compute()
+		{
+			CAMGroup.Clear();
+			int idx = 0;
+			CAMGroup previous = null;
+			foreach (var contour in Contours)
+			{
+				var curve = contour.GetPlanarCompositeCurve(out Plane plane, ContourTolerance);
+				if (curve == null || plane == null)
+					continue;
+
+				var sourceFrame = contour.SourceFeature?.GlobalFrame ?? new Frame();
+				var toLocal = CAMGroup.GlobalFrame.GetInverseTransform() * sourceFrame.GetTransform();
+				curve.TransformBy(toLocal);
+				plane.TransformBy(toLocal);
+				var normal = (Vector3D)plane.AxisZ.Clone();
+				normal.Normalize();
+
+				// The track runs on the tool's centre, a tool radius inside the slot's edge.
+				double trackWidth = SlotDiameter - 2.0 * ToolRadius;
+				CompositeCurve centre = BuildOffsetCurve(curve, plane, SlotDiameter);
+				foreach (CompositeCurve piece in SplitByLength(centre, MaxSlotLength))
+				{
+					CompositeCurve track;
+					try
+					{
+						track = trackWidth > 1e-6 ? CreateSlotByCenterContour(piece, plane, trackWidth) : piece;
+					}
+					catch (Exception ex)
+					{
+						Serilog.Log.Warning(ex, "{Name}: a slot of contour {Contour} could not be built.", Name, contour.Name);
+						continue;
+					}
+
+					var points = track.ComputeTessellation(ContourTolerance);
+					var moves = new List<ACAMMove>();
+					for (int i = 1; i < points.Length; i++)
+					{
+						if (points[i - 1].DistanceTo(points[i]) < 1e-9)
+							continue;
+						var move = new LinearMove(Project, points[i - 1], points[i], (Vector3D)normal.Clone(), (Vector3D)normal.Clone()) { FeedRate = ContourFeed };
+						move.UpdateTangents(null, null);
+						moves.Add(move);
+					}
+					if (moves.Count == 0)
+						continue;
+					if (AdvancingAngle != 0 || SideAngle != 0)
+					{
+						MoveAdjustmentUtil.RotateNormals(moves, SideAngle / 180 * Math.PI, SideAngle / 180 * Math.PI,
+							AdvancingAngle / 180 * Math.PI, AdvancingAngle / 180 * Math.PI);
+					}
+
+					var path = new Path("Slot", idx++, Project, moves.ToArray());
+					if (ApproachRetractSettings != null)
+					{
+						var approach = GetApproach(moves.First());
+						var retract = GetRetract(moves.Last());
+						if (approach != null)
+							path.Insert(0, (ACAMNode)approach);
+						if (retract != null)
+							path.Add(retract);
+					}
+
+					CAMGroup.Add(path);
+					if (previous != null)
+					{
+						var connection = BuildConnectionMoves(previous, path, ref idx);
+						if (connection.Count > 0)
+							CAMGroup.Insert(CAMGroup.IndexOf(path), (ACAMNode)new ConnectionPath(idx, Project, connection));
+					}
+					previous = path;
+				}
+			}
+
+			if (m_ParentElement != null && !m_ParentElement.Contains(CAMGroup))
+				InsertCAMGroup();
+			Dirty.Value = false;
+		}
+
+		/// <summary>
+		/// The curve cut into the fewest pieces of equal length no longer than maxLength (whole when
+		/// maxLength is not positive).
+		/// </summary>
+		private static List<CompositeCurve> SplitByLength(CompositeCurve curve, double maxLength)
+		{
+			var pieces = new List<CompositeCurve>();
+			double length = curve.Length();
+			int count = maxLength > 1e-9 ? Math.Max(1, (int)Math.Ceiling(length / maxLength - 1e-9)) : 1;
+			ICurve rest = curve;
+			for (int k = 1; k < count; k++)
+			{
+				if (!rest.GetParamFromLength(length / count, out double t) || !rest.SplitAt(t, out ICurve first, out ICurve second))
+					break;
+				pieces.Add(AsComposite(first));
+				rest = second;
+			}
+			pieces.Add(AsComposite(rest));
+			return pieces;
+		}
+
+		private static CompositeCurve AsComposite(ICurve curve)
+		{
+			return curve as CompositeCurve ?? new CompositeCurve(new List<ICurve> { curve });
+		}
+
 		/// <summary>
 		/// Builds the connection moves.
 		/// </summary>

@@ -105,6 +105,58 @@ namespace MiteVex.LaserTools.CAM.Operations
         {
         }
 
+        /// <summary>
+        /// One rapid move to the target frame, taken in the operation's own frame (so moving the
+        /// operation moves its target): from the end of the last move before this operation's group,
+        /// or from the setup's initial tool position when nothing runs before it.
+        /// </summary>
+        public override void Compute()
+        {
+            CAMGroup.Clear();
+            if (m_ParentElement != null && !m_ParentElement.Contains(CAMGroup))
+                InsertCAMGroup();
+
+            Frame target = GlobalFrame.ToGlobalFrame(TargetFrame ?? new Frame());
+            Frame start = PreviousEndFrame() ?? InitialToolFrame() ?? target;
+
+            CAMGroup.Add(new LinearMove(Project, CAMGroup.GlobalFrame.ToLocalFrame(start), CAMGroup.GlobalFrame.ToLocalFrame(target))
+            {
+                FeedRate = 10000,
+                Rapid = true
+            });
+            Dirty.Value = false;
+        }
+
+        /// <summary>
+        /// The global end frame of the last move that runs before this operation's group in its parent
+        /// element, or null.
+        /// </summary>
+        private Frame PreviousEndFrame()
+        {
+            if (m_ParentElement == null)
+                return null;
+            int index = m_ParentElement.IndexOf(CAMGroup);
+            for (int i = (index < 0 ? m_ParentElement.Count : index) - 1; i >= 0; i--)
+            {
+                ACAMNode node = m_ParentElement.GetElementAt(i);
+                ACAMMove last = node as ACAMMove ?? (node as ACAMParentNode)?.GetLastElement<ACAMMove>(true);
+                if (last != null)
+                    return last.GlobalEndFrame;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The tool centre point the setup starts from, or null without a setup or machine.
+        /// </summary>
+        private Frame InitialToolFrame()
+        {
+            CAMSetup setup = GetAncestor<CAMSetup>();
+            if (setup == null || Project.Machine?.ActiveController == null)
+                return null;
+            return Project.Machine.ActiveController.GetGlobalTCP(setup.InitialJointConfig);
+        }
+
         public override XElement ConvertToXElement(FeatureSerializationContext ctx)
         {
             XElement elem = base.ConvertToXElement(ctx);

@@ -43,6 +43,9 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Through three points as above; isCCW is taken and the arc runs from <paramref name="first"/> by <paramref name="second"/> to <paramref name="third"/> either way.</summary>
         public Arc(Point3D first, Point3D second, Point3D third, bool isCCW) : this(first, second, third) { }
 
+        /// <summary>Through three points lying in <paramref name="plane"/>, from <paramref name="first"/> by <paramref name="second"/> to <paramref name="third"/>; the three points fix the arc, so flip changes nothing.</summary>
+        public Arc(Plane plane, Point3D first, Point3D second, Point3D third, bool flip) : this(first, second, third) { }
+
         public double StartAngle => _start;
         public double EndAngle => _end;
         public double AngleInRadians => _end - _start;
