@@ -25,6 +25,24 @@ namespace DevExpress.XtraLayout
             Root = new LayoutControlGroup { GroupBordersVisible = false, TextVisible = false };
         }
 
+        /// <summary>Raised before a group expands or collapses; a handler may cancel it.</summary>
+        public event Utils.LayoutGroupCancelEventHandler GroupExpandChanging;
+
+        /// <summary>Raised after a group expanded or collapsed.</summary>
+        public event Utils.LayoutGroupEventHandler GroupExpandChanged;
+
+        internal bool RaiseGroupExpandChanging(LayoutGroup group)
+        {
+            Utils.LayoutGroupCancelEventArgs args = new Utils.LayoutGroupCancelEventArgs(group);
+            GroupExpandChanging?.Invoke(this, args);
+            return !args.Cancel;
+        }
+
+        internal void RaiseGroupExpandChanged(LayoutGroup group)
+        {
+            GroupExpandChanged?.Invoke(this, new Utils.LayoutGroupEventArgs(group));
+        }
+
         public event EventHandler LayoutUpdate;
 
         public OptionsView OptionsView { get; } = new OptionsView();

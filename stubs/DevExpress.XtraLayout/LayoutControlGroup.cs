@@ -31,7 +31,17 @@ namespace DevExpress.XtraLayout
         public bool Expanded
         {
             get { return m_Expanded; }
-            set { m_Expanded = value; OnChanged(); }
+            set
+            {
+                if (m_Expanded == value)
+                    return;
+                LayoutControl owner = Owner;
+                if (owner != null && !owner.RaiseGroupExpandChanging(this))
+                    return;
+                m_Expanded = value;
+                OnChanged();
+                owner?.RaiseGroupExpandChanged(this);
+            }
         }
 
         public OptionsItemTextGroup OptionsItemText { get; } = new OptionsItemTextGroup();

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress's TreeList (more members): appending nodes under a parent given by id or with a tag, finding nodes, selecting
-// one node, the find panel options (kept).
+// one node, the find panel options (kept), row clicks and refusable collapses.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,6 +12,31 @@ namespace DevExpress.XtraTreeList
     public partial class TreeList
     {
         public TreeListOptionsFind OptionsFind { get; } = new TreeListOptionsFind();
+
+        /// <summary>A mouse click on a row, with the node clicked.</summary>
+        public event RowClickEventHandler RowClick;
+
+        /// <summary>Raised before a node collapses; a handler may refuse it.</summary>
+        public event BeforeCollapseEventHandler BeforeCollapse;
+
+        protected override void OnBeforeCollapse(System.Windows.Forms.TreeViewCancelEventArgs e)
+        {
+            if (e.Node?.Tag is TreeListNode node && BeforeCollapse != null)
+            {
+                BeforeCollapseEventArgs args = new BeforeCollapseEventArgs(node);
+                BeforeCollapse(this, args);
+                e.Cancel = !args.CanCollapse;
+            }
+            base.OnBeforeCollapse(e);
+        }
+
+        protected override void OnMouseClick(System.Windows.Forms.MouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            TreeListNode node = base.GetNodeAt(e.Location)?.Tag as TreeListNode;
+            if (node != null)
+                RowClick?.Invoke(this, new RowClickEventArgs(e, node));
+        }
 
         /// <summary>Appends a node under the parent and gives it the tag.</summary>
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode, object tag)

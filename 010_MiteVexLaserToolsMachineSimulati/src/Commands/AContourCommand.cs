@@ -183,7 +183,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                 m_ContourSequence.Cancel();
             }
 
-            if (SelectionMethod == ContourSelectionMethod.Loop)
+            if (SelectionMethod == ContourSelectionMethod.FaceLoops)
             {
                 m_FaceLoopSelectionStep.LoopSelectionMode = LoopSelectionMode;
 
@@ -905,10 +905,10 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
 
 
 
-            // For a pending or modified contour, moving the start shifts the end by the same
+            // For a contour whose end lies on its start, or a complete one, moving the start shifts the end by the same
             // amount, so the span between them is kept. Example: start 10, end 60, new start 30
             // gives an end of 80. In other states only the start moves.
-            if (Contour.State == ContourState.Pending || Contour.State == ContourState.Modified)
+            if (Contour.State == ContourState.Overlap || Contour.State == ContourState.Complete)
             {
                 double oldTotalLength = Contour.EndPointLength - Contour.StartPointLength;
 
@@ -1023,9 +1023,9 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                     m_ContourStartArrow.Visible = true;
 
                     m_ContourEndArrow.Transformation = new Frame(endPos, endVec).GetTransform();
-                    // The end arrow is hidden for a pending closed loop, where the end lies on the
+                    // The end arrow is hidden for a closed loop, where the end lies on the
                     // start.
-                    m_ContourEndArrow.Visible = Contour.State != ContourState.Pending || !Contour.ClosedEdgeLoop;
+                    m_ContourEndArrow.Visible = Contour.State != ContourState.Overlap || !Contour.ClosedEdgeLoop;
                 }
                 else
                 {

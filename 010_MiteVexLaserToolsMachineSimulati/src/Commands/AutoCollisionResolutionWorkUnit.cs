@@ -6,6 +6,7 @@ using System.Linq;
 using System.Threading;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
+using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.CAMElements;
@@ -267,12 +268,11 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             };
         }
 
-        private bool CheckConfiguration(JointConfiguration cfg, Machine simMachine, 
-            CollisionMonitor collMon)
+        private bool CheckConfiguration(JointConfiguration cfg, ThreadedCollisionData collData)
         {
-            var cfgToCheck = ConvertConfig(cfg, simMachine);
+            var cfgToCheck = ConvertConfig(cfg, collData.Machine);
             cfgToCheck.Apply();
-            return collMon.CheckForCollision();
+            return collData.CheckForCollision();
         }
 
         private double ComputeCost(Dictionary<Joint, double> offset, 
@@ -421,7 +421,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                 var newCfg = Project.Controller.GetSolution(
                     localTCPNewToAttach, globalTCPNew, state, testConfig, revoluteJoints, false);
 
-                if (!CheckConfiguration(newCfg, collData.Machine, collData.CollisionMonitor))
+                if (!CheckConfiguration(newCfg, collData))
                 {
                     //Convert to this format, since we want to return offsets, not solutions
                     return (Dictionary<Joint, double>)ConvertConfig((JointConfiguration)offset, Project.Machine);

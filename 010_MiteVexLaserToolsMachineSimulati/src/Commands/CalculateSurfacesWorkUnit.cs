@@ -126,7 +126,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                             Surface offset = null;
                             // An offset that fails can leave null here; it is still added and may
                             // throw in ConvertToBrep, ending the loop at the outer catch.
-                            s.Offset(build, Tolerance, ref offset);
+                            s.Offset(build, Tolerance, out offset);
 
                             offsetSurfaces.Add(offset);
                         }
@@ -189,10 +189,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                             var partSurfaceClone = m_PartSurfaces.ConvertAll(s => (s as Entity).Clone() as Surface);
                             var partOffsetSurfaces = offsetSurfaces.ConvertAll(s => (s as Entity).Clone() as Surface);
 
-                            // bo1 and bo2 are declared outside the loop and passed by ref, so a
-                            // value left from an earlier step can be added again if Trim does not
-                            // assign it.
-                            Surface.Trim(partSurfaceClone, partOffsetSurfaces, 0.1, false, true, ref bo1, ref bo2);
+                            Surface.Trim(partSurfaceClone, partOffsetSurfaces, 0.1, false, true, out bo1, out bo2);
 
                             if (partSurfaceClone != null)
                             {

@@ -4,7 +4,6 @@ using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Resources;
 using System.Collections.Generic;
-using System.ComponentModel.Composition;
 using MiteVex.LaserTools.MachineSimulation.UserControls.SideControls;
 using devDept.Eyeshot.Control;
 using MiteVex.LaserTools.MachineSimulation.UserControls;

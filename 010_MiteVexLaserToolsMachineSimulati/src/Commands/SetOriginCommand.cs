@@ -1,6 +1,5 @@
 #region Using Directives
 
-using DevExpress.Utils.About;
 
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;

@@ -1,6 +1,5 @@
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Rendering;
 using devDept.Geometry;
 using devDept.Graphics;
 using devDept.Serialization;
@@ -12,16 +11,11 @@ using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Util;
-using static MiteVex.LaserTools.CAM.CAMElements.LaserMove;
-using static MiteVex.LaserTools.Core.VectorMath;
-using devDept.Eyeshot.Entities.Collections;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.MachineSimulation.UserControls.SideControls;
 using MiteVex.LaserTools.Resources;
-using static MiteVex.LaserTools.CAM.Operations.ProfileCutRectangularOperation;
 using static MiteVex.LaserTools.Core.Commands.AGeometry3DCommand;
-using HatchOperation = MiteVex.LaserTools.CAM.Operations.HatchOperation;
 
 namespace MiteVex.LaserTools.MachineSimulation.Commands
 {

@@ -1,6 +1,3 @@
-using DevExpress.UnitConverter;
-using DevExpress.XtraEditors.Filtering;
-using DevExpress.XtraTreeList.Nodes.Operations;
 using DevExpress.XtraVerticalGrid;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;

@@ -11,13 +11,27 @@ namespace DevExpress.XtraEditors.Controls
             CheckState = isChecked ? CheckState.Checked : CheckState.Unchecked;
         }
 
+        public CheckedListBoxItem(object value, string description)
+            : this(value, description, CheckState.Unchecked)
+        {
+        }
+
+        public CheckedListBoxItem(object value, string description, CheckState checkState)
+        {
+            Value = value;
+            Description = description;
+            CheckState = checkState;
+        }
+
         public object Value { get; set; }
+
+        public string Description { get; set; }
 
         public CheckState CheckState { get; set; }
 
         public override string ToString()
         {
-            return Value?.ToString() ?? string.Empty;
+            return Description ?? Value?.ToString() ?? string.Empty;
         }
     }
 }

@@ -14,7 +14,6 @@ using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.CAM.Manipulators;
 using MiteVex.LaserTools.CAM.Modificators;
-using MiteVex.LaserTools.Commands;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Collections;
 using MiteVex.LaserTools.Core.Commands;

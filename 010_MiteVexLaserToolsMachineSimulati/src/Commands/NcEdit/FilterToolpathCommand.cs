@@ -14,7 +14,6 @@ using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Features;
 using Serilog;
-using PostProcessorID = MiteVex.LaserTools.Core.PostProcessors.PostProcessorID;
 using DevExpress.XtraEditors;
 using MiteVex.LaserTools.CAM.Util;
 using MiteVex.LaserTools.MachineSimulation.UserControls.SideControls;

@@ -6,7 +6,6 @@ using System.Windows.Media;
 using DevExpress.XtraGrid;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Trimming;
 using devDept.Geometry;
 using ICSharpCode.AvalonEdit;
 using ICSharpCode.AvalonEdit.Document;

@@ -7,8 +7,6 @@ using System.Collections.Generic;
 using System.ComponentModel.Design;
 using System.Linq;
 using MiteVex.LaserTools.MachineSimulation.UserControls.SideControls;
-using Point = devDept.Geometry.Point;
-using Range = devDept.Geometry.Range;
 using MiteVex.LaserTools.Resources;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.Core.Features;
@@ -16,10 +14,7 @@ using MiteVex.LaserTools.CAM.Features;
 using devDept.Geometry;
 using MiteVex.LaserTools.Core;
 using devDept.Eyeshot.Entities;
-using devDept.LinearMath;
 using MiteVex.LaserTools.CAM.CAMElements;
-using devDept.Eyeshot.Rendering;
-using devDept.Eyeshot.Entities.Collections;
 
 namespace MiteVex.LaserTools.MachineSimulation.Commands.Simulation
 {

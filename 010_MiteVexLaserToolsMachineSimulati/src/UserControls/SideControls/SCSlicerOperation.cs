@@ -1,4 +1,3 @@
-using DevExpress.Data.Extensions;
 using DevExpress.Utils;
 using DevExpress.Utils.DragDrop;
 using DevExpress.XtraEditors;

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing.Design;
 using System.Windows.Forms;
-using DevExpress.XtraTreeList.Nodes.Operations;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.CAM.Operations;
