@@ -41,6 +41,8 @@ namespace g3
 
 		public double Dot(Vector2d v) => x * v.x + y * v.y;
 		public static double Dot(Vector2d a, Vector2d b) => a.x * b.x + a.y * b.y;
+		/// <summary>Unsigned angle between a and b in radians (0..pi), from their normalized dot product.</summary>
+		public static double AngleR(Vector2d a, Vector2d b) => Math.Acos(Math.Max(-1, Math.Min(1, Dot(a.Normalized, b.Normalized))));
 		/// <summary>z of the 3D cross product: positive when v lies counter-clockwise of this.</summary>
 		public double Cross(Vector2d v) => x * v.y - y * v.x;
 		public double DistanceSquared(Vector2d v) { double dx = v.x - x, dy = v.y - y; return dx * dx + dy * dy; }

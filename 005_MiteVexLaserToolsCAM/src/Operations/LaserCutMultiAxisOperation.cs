@@ -200,6 +200,288 @@ namespace MiteVex.LaserTools.CAM.Operations
         }
 
         /// <summary>
+        /// One cut per contour, in the order of the contours. A contour with cut faces (the walls
+        /// the beam runs along) is cut on those walls offset by ContourOffset: the offset
+        /// surface's boundary beside the contour is the path and the tool axis runs from its
+        /// lower boundary up to it, or along the cylinder axis where all walls are cylindrical.
+        /// Without an offset surface the wall boundary is offset along the wall normals (undercut
+        /// points dropped) and the tool axis lies in the wall across the travel. A contour without
+        /// faces is offset by ContourOffset in its plane and cut along the plane normal; one that
+        /// is not planar either follows its edges with the normals of the faces beside them.
+        /// Each cut gets its lead-in/out on the offset side, the contour and lead feeds, flipped
+        /// normals and the side/advancing tilt; consecutive cuts are joined by connections
+        /// lifted by SafeRetractDistance.
+        /// </summary>
+        public override void Compute()
+        {
+            CAMGroup.Clear();
+            int idx = 0;
+            int failed = 0;
+            CAMGroup previous = null;
+            foreach (var contour in Contours)
+            {
+                Path path = null;
+                try
+                {
+                    path = BuildContourPath(contour, ref idx);
+                }
+                catch (Exception ex)
+                {
+                    Log.Warning(ex, "{Operation}: could not cut contour {Contour}.", Name, contour.Name);
+                }
+                if (path == null)
+                {
+                    failed++;
+                    continue;
+                }
+
+                CAMGroup.Add(path);
+                if (previous != null)
+                {
+                    var connection = BuildConnectionMoves(previous, path, ref idx);
+                    if (connection.Count > 0)
+                    {
+                        CAMGroup.Insert(CAMGroup.IndexOf(path), (ACAMNode)new ConnectionPath(idx, Project, connection));
+                    }
+                }
+                previous = path;
+            }
+
+            if (failed > 0)
+            {
+                Status.Status = FeatureStatusEnum.Warning;
+                Status.Message = failed + " of " + Contours.Count + " contours could not be cut.";
+            }
+            if (m_ParentElement != null && !m_ParentElement.Contains(CAMGroup))
+            {
+                InsertCAMGroup();
+            }
+            Dirty.Value = false;
+        }
+
+        /// <summary>
+        /// The cut of one contour with its leads, in the frame of this operation's group; null
+        /// when the contour gives no moves.
+        /// </summary>
+        private Path BuildContourPath(Contour contour, ref int idx)
+        {
+            var sourceFrame = contour.SourceFeature?.GlobalFrame ?? new Frame();
+            List<ACAMMove> moves;
+            Vector3D leadInHint = null, leadOutHint = null;
+            if (contour.Faces != null && contour.Faces.Any(f => f.Item is Brep))
+            {
+                moves = BuildWallCutMoves(contour, sourceFrame, out leadInHint, out leadOutHint);
+            }
+            else
+            {
+                var curve = contour.GetCompositeCurve(ContourTolerance);
+                if (curve.IsPlanar(ContourTolerance, out Plane plane))
+                {
+                    // In the contour's plane the beam goes along the plane normal and the offset
+                    // stays in the plane.
+                    var cutCurve = Math.Abs(ContourOffset) > 1e-9 ? BuildOffsetCurve(curve, plane) : curve;
+                    moves = BuildMovesAlongCurve(cutCurve, new PlaneNormalProvider(plane.AxisZ), true, sourceFrame);
+                    leadInHint = ToGroupVector(sourceFrame, (cutCurve.StartPoint - curve.StartPoint).AsVector);
+                    leadOutHint = ToGroupVector(sourceFrame, (cutCurve.EndPoint - curve.EndPoint).AsVector);
+                }
+                else
+                {
+                    moves = BuildContourMoves(contour, ContourTolerance, ContourMatchingTolerance, GenerateArcs);
+                }
+            }
+            if (moves == null || moves.Count == 0)
+            {
+                return null;
+            }
+
+            AverageNormalSmoothing(moves);
+            foreach (var move in moves)
+            {
+                if (FlipNormals)
+                {
+                    var startNormal = (Vector3D)move.LocalStartNormal.Clone();
+                    var endNormal = (Vector3D)move.LocalEndNormal.Clone();
+                    startNormal.Invert();
+                    endNormal.Invert();
+                    move.LocalStartNormal = startNormal;
+                    move.LocalEndNormal = endNormal;
+                }
+                move.FeedRate = ContourFeed;
+                move.UpdateTangents(null, null);
+            }
+            if (AdvancingAngle != 0 || SideAngle != 0)
+            {
+                MiteVex.LaserTools.CAM.Util.MoveAdjustmentUtil.RotateNormals(moves, SideAngle / 180 * Math.PI, SideAngle / 180 * Math.PI,
+                    AdvancingAngle / 180 * Math.PI, AdvancingAngle / 180 * Math.PI);
+            }
+
+            var path = new Path("Cut", idx++, Project, moves.ToArray());
+            if (LeadInOutSettings != null)
+            {
+                var first = moves.First();
+                var last = moves.Last();
+                // Without an offset the leads go to the right of the travel.
+                if (leadInHint == null || leadInHint.Length < 1e-9)
+                {
+                    leadInHint = Vector3D.Cross(first.LocalStartTangent, first.LocalStartNormal);
+                }
+                if (leadOutHint == null || leadOutHint.Length < 1e-9)
+                {
+                    leadOutHint = Vector3D.Cross(last.LocalEndTangent, last.LocalEndNormal);
+                }
+                var (leadIn, leadOut) = new MiteVex.LaserTools.CAM.Util.LeadInOutBuilder(Project) { Settings = LeadInOutSettings }
+                    .ComputeLeadInOut(first, last, leadInHint, leadOutHint);
+                leadIn.ForEach(m => m.FeedRate = LeadInFeed);
+                leadOut.ForEach(m => m.FeedRate = LeadOutFeed);
+                if (leadIn.Count > 0)
+                {
+                    path.Insert(0, (ACAMNode)new LeadIn(Project, leadIn));
+                }
+                if (leadOut.Count > 0)
+                {
+                    path.Add(new LeadOut(Project, leadOut));
+                }
+            }
+            return path;
+        }
+
+        /// <summary>
+        /// Moves of a contour cut on its walls (the contour's faces): on the boundary of the
+        /// walls offset by ContourOffset, or, when they cannot be offset, on the wall boundary
+        /// sampled and offset along the wall normals. The hints point from the contour's ends to
+        /// the path's ends, to the side the path was offset to.
+        /// </summary>
+        private List<ACAMMove> BuildWallCutMoves(Contour contour, Frame sourceFrame, out Vector3D leadInHint, out Vector3D leadOutHint)
+        {
+            var contourBrep = Contour.BuildContourFacesBRep(contour, null, null, out _);
+            var wallSurfaces = contourBrep.Faces.Where(f => f.Parametric != null).SelectMany(f => f.Parametric).ToList();
+            bool cuttingSurfacesCylindrical = wallSurfaces.Count > 0 && wallSurfaces.All(s => s is CylindricalSurface);
+            IToolpathNormalProvider cylinderAxes = cuttingSurfacesCylindrical
+                ? new CylindricalCuttingSurfacesNormalProvider(wallSurfaces.Cast<CylindricalSurface>().ToList(), ContourMatchingTolerance + Math.Abs(ContourOffset))
+                : null;
+            var contourCurve = contour.GetCompositeCurve(ContourTolerance);
+
+            ICurve cutCurve = null;
+            IToolpathNormalProvider normalProvider = null;
+            try
+            {
+                var offsetSurface = contourBrep.AdvancedOffset(ContourOffset, out _, ContourTolerance, ContourTolerance, RemoveSelfIntersections);
+                if (s_DebugOffsetSurface)
+                {
+                    offsetSurface.DebugView(Color.Orange, "OffsetSurface");
+                }
+                var offsetCurve = MatchContourToOffsetSurface(contour, offsetSurface, out var startOffsetDir, out var endOffsetDir, ContourMatchingTolerance);
+                if (s_DebugContourMatching)
+                {
+                    offsetCurve.ICurveDebugView(Color.Yellow, "MatchedOffsetCurve");
+                }
+                normalProvider = cylinderAxes ?? BuildNormalProvider(offsetSurface, offsetCurve, ContourMatchingTolerance);
+                cutCurve = offsetCurve;
+                // The axis comes straight from the provider (cylinder axis or lower to upper
+                // boundary), so it is not crossed with the travel.
+                cuttingSurfacesCylindrical = true;
+            }
+            catch (Exception ex)
+            {
+                Log.Information(ex, "{Operation}: no offset surface for contour {Contour}, the wall boundary is offset along the wall normals.", Name, contour.Name);
+            }
+
+            if (cutCurve == null)
+            {
+                var sampled = ComputeSampledOffsetPathWithoutUndercuts(contour, contourBrep, ContourOffset, ContourTolerance);
+                if (sampled == null || sampled.Vertices.Length < 2)
+                {
+                    leadInHint = leadOutHint = null;
+                    return null;
+                }
+                cutCurve = sampled;
+                if (cylinderAxes != null)
+                {
+                    normalProvider = cylinderAxes;
+                }
+                else
+                {
+                    BuildNormalsDMesh(contourBrep, out var normalsDMesh, out var normalMeshBVH);
+                    normalProvider = new MeshToolpathNormalProvider(normalsDMesh, normalMeshBVH) { NormalsCalculationMode = MeshToolpathNormalProvider.NormalsType.TriangleNormal, FlipYZ = false };
+                }
+            }
+
+            leadInHint = ToGroupVector(sourceFrame, (cutCurve.StartPoint - contourCurve.StartPoint).AsVector);
+            leadOutHint = ToGroupVector(sourceFrame, (cutCurve.EndPoint - contourCurve.EndPoint).AsVector);
+            return BuildMovesAlongCurve(cutCurve, normalProvider, cuttingSurfacesCylindrical, sourceFrame);
+        }
+
+        /// <summary>
+        /// Moves along the curve (given in the contour's source frame), arcs and lines where
+        /// GenerateArcs is set and else one line per tessellation step at ContourTolerance, each
+        /// with normals from the provider; the moves are put into the frame of this operation's
+        /// group.
+        /// </summary>
+        private List<ACAMMove> BuildMovesAlongCurve(ICurve curve, IToolpathNormalProvider normalProvider, bool cuttingSurfacesCylindrical, Frame sourceFrame)
+        {
+            var groupFrame = CAMGroup.GlobalFrame;
+            var toGroup = groupFrame.GetInverseTransform() * sourceFrame.GetTransform();
+            var moves = new List<ACAMMove>();
+            Vector3D sNorm = null;
+            Vector3D previousEndNormal = null;
+
+            var segments = new List<ICurve>();
+            if (GenerateArcs)
+            {
+                segments.AddRange(curve.ConvertToArcsAndLines(ContourTolerance, ContourTolerance, AngleResolution / 180 * Math.PI));
+            }
+            else
+            {
+                var points = curve.ComputeTessellation(ContourTolerance);
+                for (int i = 1; i < points.Length; i++)
+                {
+                    segments.Add(new Line(points[i - 1], points[i]));
+                }
+            }
+
+            foreach (var segment in segments)
+            {
+                if (segment.StartPoint.DistanceTo(segment.EndPoint) < 1e-9 && !(segment is Arc))
+                {
+                    continue;
+                }
+                Vector3D endNormal = segment is Arc arc
+                    ? CalculateArcNormals(normalProvider, ref sNorm, arc, cuttingSurfacesCylindrical)
+                    : CalculateTwoPointNormals(normalProvider, ref sNorm, segment.StartPoint, segment.EndPoint, cuttingSurfacesCylindrical, curve);
+                var startNormal = previousEndNormal ?? sNorm;
+                previousEndNormal = endNormal;
+
+                var localStartNormal = ToGroupVector(sourceFrame, startNormal);
+                var localEndNormal = ToGroupVector(sourceFrame, endNormal);
+                if (segment is Arc a)
+                {
+                    var groupArc = (Arc)a.Clone();
+                    groupArc.TransformBy(toGroup);
+                    moves.Add(new ArcMove(Project, groupArc, localStartNormal, localEndNormal));
+                }
+                else
+                {
+                    moves.Add(new LinearMove(Project, groupFrame.ToLocalPoint(sourceFrame.ToGlobalPoint(segment.StartPoint)),
+                        groupFrame.ToLocalPoint(sourceFrame.ToGlobalPoint(segment.EndPoint)), localStartNormal, localEndNormal));
+                }
+            }
+            return moves;
+        }
+
+        /// <summary>
+        /// A direction of the contour's source frame in the frame of this operation's group, of unit length (or zero).
+        /// </summary>
+        private Vector3D ToGroupVector(Frame sourceFrame, Vector3D v)
+        {
+            var local = CAMGroup.GlobalFrame.ToLocalVector(sourceFrame.ToGlobalVector(v));
+            if (local.Length > 1e-12)
+            {
+                local.Normalize();
+            }
+            return local;
+        }
+
+        /// <summary>
         /// Builds a point path offset from the contour's BRep boundary by offsetAmount along the
         /// face normals. Offset points that land closer to the surface mesh than offsetAmount minus
         /// offsetUndercutTolerance are dropped as undercuts. Any exception is logged and null is
@@ -225,11 +507,11 @@ namespace MiteVex.LaserTools.CAM.Operations
                 boundaryEdges = boundaryEdges.Except(boundaryEdges.Where(edge => edge.Parents.Length > 1)).ToList();
                 var boundaryEdgeSets = BRepUtil.BuildConnectedEdgeSets(boundaryEdges, offsetUndercutTolerance);
 
-                var gBody = contourBrep.ConvertToCM2Mesh(1, -0.01, 0.2, 0, 0.5, ChordalShapeControl.WalkOn3DCurve);
+                var gBody = contourBrep.ConvertToCM2Mesh(1, -0.01, 0.2, 0, 0.5, ChordalShapeControl.ApproximateAnisotropic);
                 var normalsDMesh = EyeshotGeometry3.ToDMesh3(gBody, false, true);
                 var normalMeshBVH = new DMeshAABBTree3(normalsDMesh, false); //the spatial data structure for nearest-neighbour lookup
                 normalMeshBVH.Build(DMeshAABBTree3.BuildStrategy.TopDownMedian, DMeshAABBTree3.ClusterPolicy.MinimalVolume);
-                var normalProvider = new MeshToolpathNormalProvider(normalsDMesh, normalMeshBVH) { NormalsCalculationMode = MeshToolpathNormalProvider.NormalsType.MeshFaceNormals, FlipYZ = false };
+                var normalProvider = new MeshToolpathNormalProvider(normalsDMesh, normalMeshBVH) { NormalsCalculationMode = MeshToolpathNormalProvider.NormalsType.TriangleNormal, FlipYZ = false };
 
                 // The boundary set whose first edge starts nearest the contour's first curve is
                 // taken as the path to offset. If there are no boundary sets, First throws and the
@@ -297,7 +579,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                 // path follows the chosen edge set.
                 var pointsList = lowerContoursData.SelectMany(ed => ed.offsetEdge.Where(op => op != null)).ToList();
 
-                return new LinearPathEx(pointsList);
+                return new LinearPath(pointsList);
             }
             catch (Exception ex)
             {
