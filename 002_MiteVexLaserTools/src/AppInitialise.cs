@@ -8,6 +8,8 @@ using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.Contexts;
 using MiteVex.LaserTools.Core;
 using Serilog;
+using MiteVex.LaserTools;
+using MiteVex.LaserTools.MachineEditor;
 
 namespace MiteVex.LaserTools
 {

@@ -65,7 +65,35 @@ namespace MiteVex.LaserTools.Core {
         SelectEntity = Disabled,
         Face = Disabled,
         Brep = Disabled,
-        Bodies = Disabled
+        Bodies = Disabled,
+
+        // 002's names: the modes its commands' selection steps and viewports pick in (the step's
+        // count sets how many; a hover-highlighting step still picks on click).
+        BulkSelection = ByPick,
+        OnlySingleEntity = ByPick,
+        HoverHighlightOnly = ByPick,
+        PointIdle = ByPick,
+        Pickbox = ByPick,
+        Picking = ByPick,
+        OneByOne = ByPick,
+        One = ByPick,
+        OneObject = ByPick,
+        ReplaceSelection = ByPick,
+        REPLACE = ByPick,
+        MultipleEntities = ByPick,
+        MULTIPLE_ENTITIES = ByPick,
+        FREE_SELECTION = ByPick,
+        GraphicsEntities = ByPick,
+        Entities = ByPick,
+        EntityGrip = ByPick,
+        AddRange = ByPick,
+        AddRemove = ByPick,
+        Inclusion = ByPick,
+        Items = ByPick,
+        Manual = ByPick,
+        ParentBoundary = ByPick,
+        ProvideFromCalling = ByPick,
+        Set = ByPick
     }
 
     /// <summary>

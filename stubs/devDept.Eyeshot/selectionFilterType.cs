@@ -24,6 +24,23 @@ namespace devDept.Eyeshot
         FACE,
         VERTEX,
         POINTXYZ,
-        POLYLINE
+        POLYLINE,
+
+        // Names of another version the program's commands pass: a whole entity (a mesh, a point
+        // cloud, a curve entity, a body) or a face.
+        Standard = Entity,
+        EntireEntity = Entity,
+        Single = Entity,
+        Mesh = Entity,
+        CurvesOnly = Entity,
+        IsAny = Entity,
+        Solids = Entity,
+        Union = Entity,
+        crossing = Entity,
+        EdgeOrFaceOrSolidEntity = Entity,
+        Faces = Face,
+        CompleteFace = Face,
+        FaceBrep = Face,
+        Surface = Face
     }
 }

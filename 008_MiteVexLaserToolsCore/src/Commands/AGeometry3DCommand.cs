@@ -10,8 +10,9 @@ namespace MiteVex.LaserTools.Core.Commands
     {
         public abstract void Add3DPoint(double x, double y, double z);
 
+        // The program's 3D commands leave out the command-line name and status text (none, as null/empty).
         public AGeometry3DCommand(bool reqAccept, bool allowCancel, bool autoRestart, string dispName,
-            string intName, string cmdLineName, string statusBarText)
+            string intName, string cmdLineName = null, string statusBarText = "")
             : base(reqAccept, allowCancel, autoRestart, dispName, intName, cmdLineName, statusBarText)
         {
         }

@@ -23,6 +23,7 @@ namespace MiteVex.LaserTools.Core.Selection
                 step.OnAccept += Step_OnAccept;
                 step.OnCancel += Step_OnCancel;
                 step.OnSelectionChanged += Step_OnSelectionChanged;
+                step.OnValidateSelection += Step_OnValidateSelection;
             }
         }
 
@@ -48,6 +49,11 @@ namespace MiteVex.LaserTools.Core.Selection
         /// Fired when the selection of any step changed.
         /// </summary>
         public event EventHandler<SelectionChangedEventArgs> OnSelectionChanged;
+        /// <summary>
+        /// Fired when a step validates the items just selected; handlers put the rejected ones
+        /// into VetoItems (the step's OnValidateSelection, for every step).
+        /// </summary>
+        public event EventHandler<SelectionValidationArgs> OnValidateSelection;
 
         public IApplication App
         {
@@ -160,6 +166,11 @@ namespace MiteVex.LaserTools.Core.Selection
 
             State = InteractionStates.Cancelled;
             OnCancel?.Invoke(this, new SelectionStepEventArgs(this[idx], idx));
+        }
+
+        private void Step_OnValidateSelection(object sender, SelectionValidationArgs e)
+        {
+            OnValidateSelection?.Invoke(this, e);
         }
 
         private void Step_OnSelectionChanged(object sender, SelectionChangedEventArgs e)

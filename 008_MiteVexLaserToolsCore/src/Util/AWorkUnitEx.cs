@@ -199,8 +199,9 @@ namespace MiteVex.LaserTools.Core.Util
 
         /// <summary>
         /// A null worker means the job can't be cancelled: the loop waits until act finishes.
+        /// Without a ping time the worker is polled every 50 ms (the interval the callers give).
         /// </summary>
-        protected bool ExecuteInThread(System.ComponentModel.BackgroundWorker worker, System.Action act, int pingTimeMS, string threadName = null)
+        protected bool ExecuteInThread(System.ComponentModel.BackgroundWorker worker, System.Action act, int pingTimeMS = 50, string threadName = null)
         {
             System.Exception threadEx = null;
             var thread = new System.Threading.Thread(() => SafeExecute(act, out threadEx));

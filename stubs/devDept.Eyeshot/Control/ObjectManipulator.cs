@@ -19,6 +19,9 @@ namespace devDept.Eyeshot.Control
             public ObjectManipulatorEventArgs(actionType actionMode) { ActionMode = actionMode; }
 
             public actionType ActionMode { get; }
+
+            /// <summary>The direction of the handle being dragged (a unit axis of the manipulator); null for the ball.</summary>
+            public Vector3D Axis { get; set; }
         }
 
         public delegate void ObjectManipulatorEventHandler(object sender, ObjectManipulatorEventArgs e);

@@ -15,7 +15,6 @@ using MiteVex.LaserTools.Core.Selection;
 using devDept.Eyeshot.Entities;
 using MiteVex.LaserTools.UserControls.SideControls;
 using Curve = devDept.Eyeshot.Entities.Curve;
-using Quaternion = devDept.Geometry.Quaternion;
 using UserControlBaseUICommand = MiteVex.LaserTools.Core.UI.CommandUI.UserControlBaseUICommand;
 
 namespace MiteVex.LaserTools.Commands.BrepOperations

@@ -1,5 +1,4 @@
 using Curve = devDept.Eyeshot.Entities.Curve;
-using Quaternion = devDept.Geometry.Quaternion;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -13,6 +13,7 @@ using MiteVex.LaserTools.Core.Selection;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using MiteVex.LaserTools.AppCore.UserControls.SideControls;
 
 namespace MiteVex.LaserTools.Commands.BrepOperations
 {

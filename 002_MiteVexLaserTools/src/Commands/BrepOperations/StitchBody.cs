@@ -19,6 +19,7 @@ using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using System;
 using System.ComponentModel;
+using devDept;
 
 namespace MiteVex.LaserTools.Commands.BrepOperations
 {

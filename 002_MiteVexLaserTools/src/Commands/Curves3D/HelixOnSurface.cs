@@ -1,3 +1,4 @@
+using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
@@ -21,6 +22,7 @@ using System.Windows.Forms;
 
 namespace MiteVex.LaserTools.Commands.Curves3D
 {
+    using WorkAxis = MiteVex.LaserTools.Core.Features.WorkAxis;
    /// <summary>
    /// Command that builds or edits a helix feature on a picked mesh: select the mesh, then a work
    /// axis, then click a start vertex, an end vertex and optional control vertices while the

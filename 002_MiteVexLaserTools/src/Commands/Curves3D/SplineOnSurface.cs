@@ -906,7 +906,7 @@ namespace MiteVex.LaserTools.Commands.Curves3D
             Viewport.ObjectManipulator.MouseDrag -= ObjectManipulator_MouseDrag;
         }
 
-        void ObjectManipulator_MouseDrag(object sender, ObjectManipulatorEventArgs e)
+        void ObjectManipulator_MouseDrag(object sender, devDept.Eyeshot.Control.ObjectManipulator.ObjectManipulatorEventArgs e)
         {
             if (CurrentCurve == null)
             {

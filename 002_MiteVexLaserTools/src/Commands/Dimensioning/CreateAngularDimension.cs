@@ -8,6 +8,7 @@ using MiteVex.LaserTools.UserControls.ContextMenus;
 using MiteVex.LaserTools.UserControls.SideControls;
 using System;
 using System.Windows.Forms;
+using MiteVex.LaserTools.UserControls.Dimensioning;
 
 namespace MiteVex.LaserTools.Commands.Dimensioning
 {

@@ -15,6 +15,7 @@ using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
+using MiteVex.LaserTools.UserControls.Dimensioning;
 
 namespace MiteVex.LaserTools.Commands.Dimensioning
 {

@@ -11,6 +11,7 @@ using MiteVex.LaserTools.UserControls.ContextMenus;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Windows.Forms;
+using devDept.Eyeshot;
 
 namespace MiteVex.LaserTools.Commands.Draft2D
 {

@@ -31,7 +31,7 @@ namespace MiteVex.LaserTools.Commands.Draft2D
     private devDept.Eyeshot.Entities.Circle m_CircleA;
     private Point2D m_SelectionPointCircleA;
     Point3D m_RootPoint;
-    Point m_MouseLocation;
+    System.Drawing.Point m_MouseLocation;
 
     public CreateLineTangent2CircleFromPoint()
         : base(true, true, false,

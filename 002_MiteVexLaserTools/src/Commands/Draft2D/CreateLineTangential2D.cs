@@ -27,7 +27,7 @@ namespace MiteVex.LaserTools.Commands.Draft2D
         /// Screen-space mouse position from the last move event, kept alongside the snapped draft
         /// point.
         /// </summary>
-        private Point m_MouseLocation;
+        private System.Drawing.Point m_MouseLocation;
         /// <summary>
         /// Draft-local 2D point from the last mouse move; converted to global coordinates before
         /// any geometry is built from it.

@@ -12,6 +12,7 @@ using System.ComponentModel;
 using devDept.Eyeshot;
 using MiteVex.LaserTools.Resources;
 using Serilog;
+using MiteVex.LaserTools.AppCore.UserControls.SideControls;
 
 namespace MiteVex.LaserTools.Commands.Meshes
 {

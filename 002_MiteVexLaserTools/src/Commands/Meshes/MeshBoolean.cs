@@ -32,13 +32,13 @@ namespace MiteVex.LaserTools.Commands.Meshes
     public class MeshBoolean : AGeometry3DCommand
     {
         public MeshBoolean() : base (
-            hasPropertySidControl: true,
-            isAliasCapable: true,
-            disableMessageLoop: false,
-            commandName: typeof(MeshBoolean).Name,
-            commandFullName: typeof(MeshBoolean).FullName,
-            shortName: typeof(MeshBoolean).Name,
-            helpFileName: string.Empty)
+            true,
+            true,
+            false,
+            typeof(MeshBoolean).Name,
+            typeof(MeshBoolean).FullName,
+            typeof(MeshBoolean).Name,
+            string.Empty)
         {
             UIProvider = new Core.UI.CommandUI.UserControlBaseUICommand
             {

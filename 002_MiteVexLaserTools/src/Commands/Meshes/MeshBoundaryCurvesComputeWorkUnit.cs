@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using devDept.Eyeshot;
 using devDept.Geometry;
+using Entities = devDept.Eyeshot.Entities;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Util;

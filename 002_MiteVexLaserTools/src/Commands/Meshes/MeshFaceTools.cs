@@ -23,6 +23,7 @@ using MiteVex.LaserTools.UserControls.SideControls;
 
 using Serilog;
 using devDept.Graphics;
+using MiteVex.LaserTools.CAD;
 
 namespace MiteVex.LaserTools.Commands.Meshes
 {

@@ -15,6 +15,7 @@ using MiteVex.LaserTools.Core.UI;
 using System;
 using System.Drawing;
 using System.Linq;
+using MiteVex.LaserTools.Core;
 
 namespace MiteVex.LaserTools.Commands.Meshes
 {

@@ -27,13 +27,13 @@ namespace MiteVex.LaserTools.Commands.Meshes
     public class MeshSplitByMesh : AGeometry3DCommand
     {
         public MeshSplitByMesh() : base(
-           hasPropertySidControl: true,
-           isAliasCapable: true,
-           disableMessageLoop: false,
-           commandName: typeof(MeshSplitByMesh).Name,
-           commandFullName: typeof(MeshSplitByMesh).FullName,
-           shortName: typeof(MeshSplitByMesh).Name,
-           helpFileName: string.Empty)
+           true,
+           true,
+           false,
+           typeof(MeshSplitByMesh).Name,
+           typeof(MeshSplitByMesh).FullName,
+           typeof(MeshSplitByMesh).Name,
+           string.Empty)
         {
             UIProvider = new Core.UI.CommandUI.UserControlBaseUICommand
             {

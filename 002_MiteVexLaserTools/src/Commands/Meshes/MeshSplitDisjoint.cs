@@ -26,13 +26,13 @@ namespace MiteVex.LaserTools.Commands.Meshes
     public class MeshSplitDisjoint : AGeometry3DCommand
     {
         public MeshSplitDisjoint() : base(
-           hasPropertySidControl: true,
-           isAliasCapable: true,
-           disableMessageLoop: false,
-           commandName: typeof(MeshSplitDisjoint).Name,
-           commandFullName: typeof(MeshSplitDisjoint).FullName,
-           shortName: typeof(MeshSplitDisjoint).Name,
-           helpFileName: string.Empty)
+           true,
+           true,
+           false,
+           typeof(MeshSplitDisjoint).Name,
+           typeof(MeshSplitDisjoint).FullName,
+           typeof(MeshSplitDisjoint).Name,
+           string.Empty)
         {
             UIProvider = new Core.UI.CommandUI.UserControlBaseUICommand
             {

@@ -19,6 +19,7 @@ using System.Drawing;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
+using MiteVex.LaserTools.Core;
 
 namespace MiteVex.LaserTools.Commands.Modeling
 {

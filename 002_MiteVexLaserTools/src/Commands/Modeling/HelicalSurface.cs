@@ -11,6 +11,7 @@ using MiteVex.LaserTools.UserControls.SideControls;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using MiteVex.LaserTools.Core;
 
 namespace MiteVex.LaserTools.Commands.Modeling
 {

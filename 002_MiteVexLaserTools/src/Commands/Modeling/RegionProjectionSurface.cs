@@ -16,6 +16,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using MiteVex.LaserTools.Core;
 using Color = System.Drawing.Color;
 
 namespace MiteVex.LaserTools.Commands.Modeling
@@ -55,7 +56,7 @@ namespace MiteVex.LaserTools.Commands.Modeling
             SelectionSequence = new SelectionSequence([
                 new AnyEntitySelection(
                     SelectionModes.Pick,
-                    selectionFilterType.Curve,
+                    selectionFilterType.Entity,
                     "Select region",
                     1, null),
                 new AnyEntitySelection(

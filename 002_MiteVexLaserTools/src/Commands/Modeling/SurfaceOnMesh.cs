@@ -433,7 +433,7 @@ namespace MiteVex.LaserTools.Commands.Modeling
 		/// Moves the edited grid point to the manipulator origin, then rebuilds only the affected
 		/// row and column splines and the surface preview.
 		/// </summary>
-		private void ObjectManipulator_MouseDrag(object sender, ObjectManipulatorEventArgs e)
+		private void ObjectManipulator_MouseDrag(object sender, devDept.Eyeshot.Control.ObjectManipulator.ObjectManipulatorEventArgs e)
 		{
 			if (CommandState != SurfaceOnMeshCmdState.PointEdit) return;
 

@@ -22,7 +22,7 @@ namespace MiteVex.LaserTools.Commands.Modification2D
     {
         #region Fields
 
-        private Point m_MouseLocation;
+        private System.Drawing.Point m_MouseLocation;
         /// <summary>
         /// Mouse point in draft coordinates; null when the cursor is not over the draft, which
         /// disables preview and trimming.

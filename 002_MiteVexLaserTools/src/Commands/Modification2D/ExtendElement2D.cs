@@ -21,7 +21,7 @@ namespace MiteVex.LaserTools.Commands.Modification2D
         private Entity m_MouseOverEntity;
         private Line m_HoverExtension;
         private Point2D m_MouseMovePoint;
-        private Point m_MouseLocation;
+        private System.Drawing.Point m_MouseLocation;
 
         #endregion Fields
 

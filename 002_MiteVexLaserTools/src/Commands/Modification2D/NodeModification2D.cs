@@ -9,6 +9,7 @@ using MiteVex.LaserTools.Core.UI;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using devDept.Eyeshot;
 using Control = System.Windows.Forms.Control;
 using Point = devDept.Eyeshot.Entities.Point;
 
@@ -39,7 +40,7 @@ public class NodeModification2D : AGeometry2DCommand
 	public override CommandUIControl UIProvider { get; protected set; }
 
 	public NodeModification2D()
-		: base(selectable: true, letMove: true, letSavePosition: false, "Knotenbearbeitung", "MiteVex.LaserTools.Commands.Modification2D.NodeModification2D", string.Empty, "Knoten editieren")
+		: base(true, true, false, "Knotenbearbeitung", "MiteVex.LaserTools.Commands.Modification2D.NodeModification2D", string.Empty, "Knoten editieren")
 	{
 	}
 

@@ -48,7 +48,7 @@ namespace MiteVex.LaserTools.Commands.Modification2D
             this.SelectionSequence = new Core.Selection.SelectionSequence(
                 new List<Core.Selection.ASelectionStep>
                 {
-                    new Core.Selection.AnyEntitySelection(Core.SelectionModes.GraphicsEntities, devDept.Eyeshot.selectionFilterType.Curve, "Curve", 0, null)
+                    new Core.Selection.AnyEntitySelection(Core.SelectionModes.GraphicsEntities, devDept.Eyeshot.selectionFilterType.Entity, "Curve", 0, null)
                 });
 
             // Step results are collected here, so the selection gathers curves while the vetoes

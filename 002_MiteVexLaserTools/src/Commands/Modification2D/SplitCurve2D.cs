@@ -45,7 +45,7 @@ internal class SplitCurve2D : AGeometry2DCommand
 	}
 
 	public SplitCurve2D()
-		: base(selectable: false, letMove: true, letSavePosition: false, "Split", "MiteVex.LaserTools.Commands.Modification2D.SplitCurve2D", "SplitCurve2D", string.Empty)
+		: base(false, true, false, "Split", "MiteVex.LaserTools.Commands.Modification2D.SplitCurve2D", "SplitCurve2D", string.Empty)
 	{
 		UIProvider = new UserControlCreateGeometry2DCommand
 		{

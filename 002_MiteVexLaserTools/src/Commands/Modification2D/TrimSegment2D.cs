@@ -30,7 +30,7 @@ public class TrimSegment2D : AGeometry2DCommand
 	public override CommandUIControl UIProvider { get; protected set; }
 
 	public TrimSegment2D()
-		: base(selectable: false, letMove: true, letSavePosition: true, "Objekte trimmen", "MiteVex.LaserTools.Commands.Modification2D.TrimSegment2D", string.Empty, "2D Objekte trimmen")
+		: base(false, true, true, "Objekte trimmen", "MiteVex.LaserTools.Commands.Modification2D.TrimSegment2D", string.Empty, "2D Objekte trimmen")
 	{
 	}
 

@@ -14,6 +14,7 @@ using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.Resources;
 using Serilog;
+using MiteVex.LaserTools.AppCore.UserControls.SideControls;
 
 namespace MiteVex.LaserTools.Commands.Modification3D
 {
@@ -24,13 +25,13 @@ namespace MiteVex.LaserTools.Commands.Modification3D
     public class AutoAlignFaceNormal : AGeometry3DCommand
     {
         public AutoAlignFaceNormal() : base(
-              allow2D: true
-            , allow3D: true
-            , useAsRibbonCommand: false
-            , resourceKey: typeof(AutoAlignFaceNormal).Name
-            , fullname: typeof(AutoAlignFaceNormal).FullName
-            , text: typeof(AutoAlignFaceNormal).Name
-            , description: string.Empty)
+              true
+            , true
+            , false
+            , typeof(AutoAlignFaceNormal).Name
+            , typeof(AutoAlignFaceNormal).FullName
+            , typeof(AutoAlignFaceNormal).Name
+            , string.Empty)
         {
             UIProvider = new UserControlBaseUICommand()
             {

@@ -14,6 +14,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using MiteVex.LaserTools.AppCore.UserControls.SideControls;
 
 namespace MiteVex.LaserTools.Commands.Modification3D
 {
@@ -51,7 +52,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
 
             this.SelectionSequence = new SelectionSequence(new List<ASelectionStep>
             {
-                new AnyEntitySelection(SelectionModes.Single, selectionFilterType.Curve, "Edge A", 1)
+                new AnyEntitySelection(SelectionModes.Single, selectionFilterType.Edge, "Edge A", 1)
                 {
                     PostSelectionColor = LaserToolsApp.Instance.Settings.SelectionSettings.PostSelectionColor1
                 },
@@ -61,7 +62,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
                     PostSelectionColor = LaserToolsApp.Instance.Settings.SelectionSettings.PostSelectionColor2
                 },
 
-                new AnyEntitySelection(SelectionModes.Single, selectionFilterType.Curve, "Edge B", 1)
+                new AnyEntitySelection(SelectionModes.Single, selectionFilterType.Edge, "Edge B", 1)
                 {
                     PostSelectionColor = LaserToolsApp.Instance.Settings.SelectionSettings.PostSelectionColor3
                 },

@@ -49,7 +49,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
             };
             this.SelectionSequence = new SelectionSequence(new List<ASelectionStep>
             {
-                new AnyEntitySelection(SelectionModes.Multiple, selectionFilterType.Curve, Resources.Resources.sSelectEdges, 0),
+                new AnyEntitySelection(SelectionModes.Multiple, selectionFilterType.Edge, Resources.Resources.sSelectEdges, 0),
             });
             this.SelectionSequence.OnStepFinish += this.SelectionSequence_OnStepFinish;
             this.Dirty = new Flag(this);

@@ -13,6 +13,8 @@ using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.Resources;
 using Serilog;
+using devDept;
+using MiteVex.LaserTools.AppCore.UserControls.SideControls;
 
 namespace MiteVex.LaserTools.Commands.Modification3D
 {
@@ -23,13 +25,13 @@ namespace MiteVex.LaserTools.Commands.Modification3D
     public class BrepExplode : AGeometry3DCommand
     {
         public BrepExplode() : base(
-              allow2D: true
-            , allow3D: true
-            , useAsRibbonCommand: false
-            , resourceKey: typeof(BrepExplode).Name
-            , fullname: typeof(BrepExplode).FullName
-            , text: typeof(BrepExplode).Name
-            , description: string.Empty)
+              true
+            , true
+            , false
+            , typeof(BrepExplode).Name
+            , typeof(BrepExplode).FullName
+            , typeof(BrepExplode).Name
+            , string.Empty)
         {
             UIProvider = new UserControlBaseUICommand()
             {

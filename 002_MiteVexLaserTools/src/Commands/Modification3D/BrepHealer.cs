@@ -9,6 +9,7 @@ using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Resources;
 using Serilog;
 using MiteVex.LaserTools;
+using MiteVex.LaserTools.AppCore.UserControls.SideControls;
 
 namespace MiteVex.LaserTools.Commands.Modification3D
 {

@@ -9,6 +9,8 @@ using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Resources;
+using MiteVex.LaserTools.Core.UI;
+using MiteVex.LaserTools.AppCore.UserControls.SideControls;
 
 namespace MiteVex.LaserTools.Commands.Modification3D {
     /// <summary>

@@ -14,6 +14,7 @@ using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.Resources;
 using Serilog;
+using MiteVex.LaserTools.AppCore.UserControls.SideControls;
 
 namespace MiteVex.LaserTools.Commands.Modification3D
 {
@@ -23,13 +24,13 @@ namespace MiteVex.LaserTools.Commands.Modification3D
     public class FlipFaceNormal : AGeometry3DCommand
     {
         public FlipFaceNormal() : base(
-              allow2D: true
-            , allow3D: true
-            , useAsRibbonCommand: false
-            , resourceKey: typeof(FlipFaceNormal).Name
-            , fullname: typeof(FlipFaceNormal).FullName
-            , text: typeof(FlipFaceNormal).Name
-            , description: string.Empty)
+              true
+            , true
+            , false
+            , typeof(FlipFaceNormal).Name
+            , typeof(FlipFaceNormal).FullName
+            , typeof(FlipFaceNormal).Name
+            , string.Empty)
         {
             UIProvider = new UserControlBaseUICommand()
             {

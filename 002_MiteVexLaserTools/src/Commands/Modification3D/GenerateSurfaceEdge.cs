@@ -50,7 +50,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
             };
             SelectionSequence = new SelectionSequence(new List<ASelectionStep>()
             {
-                new AnyEntitySelection(SelectionModes.Pick, selectionFilterType.Curve, Resources.sSelectEdges,
+                new AnyEntitySelection(SelectionModes.Pick, selectionFilterType.Edge, Resources.sSelectEdges,
                     0, null)
             });
             SelectionSequence[0].OnStart += GenerateSurfaceEdge_OnStart;

@@ -32,7 +32,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
             UIProvider = new CommandUIControl() { ContextFormType = typeof(DefaultCommandContextForm), UseContextForm = true };
             SelectionSequence = new SelectionSequence(new List<ASelectionStep>()
             {
-                new AnyEntitySelection(SelectionModes.Pick, selectionFilterType.Curve, Resources.sSelectEdge)
+                new AnyEntitySelection(SelectionModes.Pick, selectionFilterType.Edge, Resources.sSelectEdge)
             });
             SelectionSequence.OnStepFinish += SelectionSequence_OnStepFinish;
         }

@@ -24,13 +24,13 @@ namespace MiteVex.LaserTools.Commands.Modification3D
         private ShrinkWrapFeature m_InputFeature;
 
         public ShrinkWrap() : base(
-                                  allow2D: true
-                                , allow3D: true
-                                , useAsRibbonCommand: false
-                                , resourceKey: typeof(ShrinkWrap).Name
-                                , fullname: typeof(ShrinkWrap).FullName
-                                , text: null
-                                , description: null)
+                                  true
+                                , true
+                                , false
+                                , typeof(ShrinkWrap).Name
+                                , typeof(ShrinkWrap).FullName
+                                , null
+                                , null)
         {
             // The target must be a Mesh that belongs to a feature; the first selected item becomes
             // the definition's target.

@@ -20,6 +20,8 @@ using Serilog;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using MiteVex.LaserTools.Core.UI;
+using MiteVex.LaserTools.Core;
 
 namespace MiteVex.LaserTools.Commands.Modification3D
 {
@@ -46,7 +48,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
       this.m_FaceSelection = new AnyEntitySelection(SelectionModes.Multi, DEF_ET: selectionFilterType.Face,
         Resources.Resources.sSelectFaces);
       this.m_CurveSelection = new EntityByTypeSelection(new List<Type> { typeof(ICurve) },
-        SelectionModes.Multi, DEF_ET: selectionFilterType.Curve,
+        SelectionModes.Multi, DEF_ET: selectionFilterType.Entity,
         Resources.Resources.sSelectCurves);
 
       this.m_FaceSelection.OnSelectionChanged += this.M_FaceSelection_OnSelectionChanged;

@@ -15,6 +15,7 @@ using MiteVex.LaserTools.UserControls.SideControls;
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using MiteVex.LaserTools.Core;
 
 namespace MiteVex.LaserTools.Commands.Modification3D
 {

@@ -8,6 +8,7 @@ using devDept.Eyeshot.Entities;
 using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Resources;
+using MiteVex.LaserTools.AppCore.UserControls.SideControls;
 
 
 namespace MiteVex.LaserTools.Commands.Modification3D

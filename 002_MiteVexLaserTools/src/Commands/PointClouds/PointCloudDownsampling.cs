@@ -67,7 +67,7 @@ public class PointCloudDownsampling : AGeometry3DCommand
 	public event EventHandler DirtyChanged;
 
 	public PointCloudDownsampling()
-		: base(selectable: true, letMove: true, letSavePosition: false, "Punktewolke filtern", typeof(PointCloudDownsampling).FullName, null, string.Empty)
+		: base(true, true, false, "Punktewolke filtern", typeof(PointCloudDownsampling).FullName, null, string.Empty)
 	{
 		UIProvider = new UserControlBaseUICommand
 		{

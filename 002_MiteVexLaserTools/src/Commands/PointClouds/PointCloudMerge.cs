@@ -19,7 +19,7 @@ public class PointCloudMerge : ACommand
     public override CommandUIControl UIProvider { get; protected set; }
 
     public PointCloudMerge()
-        : base(selectable: true, letMove: true, letSavePosition: false, "Merge pointclouds", typeof(PointCloudMerge).FullName, null, "Select pointclouds")
+        : base(true, true, false, "Merge pointclouds", typeof(PointCloudMerge).FullName, null, "Select pointclouds")
     {
         UIProvider = new UserControlBaseUICommand
         {

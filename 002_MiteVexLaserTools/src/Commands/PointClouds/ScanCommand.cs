@@ -31,6 +31,8 @@ using MiteVex.LaserTools.CAD;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.CAM.Toolpath;
+using MiteVex.LaserTools.ProfileScanner.LJX8000;
+using devDept;
 using Point2D = devDept.Geometry.Point2D;
 using Line = devDept.Eyeshot.Entities.Line;
 

@@ -1,3 +1,5 @@
+using devDept.Eyeshot.Control;
+using MiteVex.LaserTools.UserControls.ContextMenus;
 namespace MiteVex.LaserTools.Commands.Primitives
 {
     using System;
@@ -405,7 +407,7 @@ namespace MiteVex.LaserTools.Commands.Primitives
         /// </summary>
         /// <param name="sender">Event sender.</param>
         /// <param name="e">Event data.</param>
-        private void ObjectManipulator_MouseDrag(object sender, ObjectManipulatorEventArgs e)
+        private void ObjectManipulator_MouseDrag(object sender, devDept.Eyeshot.Control.ObjectManipulator.ObjectManipulatorEventArgs e)
         {
             if (e.Axis == null)
             {
@@ -472,7 +474,7 @@ namespace MiteVex.LaserTools.Commands.Primitives
         /// </summary>
         /// <param name="sender">Event sender.</param>
         /// <param name="e">Event data.</param>
-        private void ObjectManipulator_MouseUp(object sender, ObjectManipulatorEventArgs e)
+        private void ObjectManipulator_MouseUp(object sender, devDept.Eyeshot.Control.ObjectManipulator.ObjectManipulatorEventArgs e)
         {
             if (!this.m_ArrowDragging)
             {

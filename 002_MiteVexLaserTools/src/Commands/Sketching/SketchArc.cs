@@ -13,6 +13,8 @@ using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Core.Util;
+using MiteVex.LaserTools.CAD.Util;
+using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 using Resources = MiteVex.LaserTools.Resources.Resources;
 
 namespace MiteVex.LaserTools.Commands.Sketching

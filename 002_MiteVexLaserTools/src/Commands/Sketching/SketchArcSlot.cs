@@ -15,6 +15,8 @@ using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 using MiteVex.LaserTools.Resources;
 using System.Windows.Forms;
+using MiteVex.LaserTools.CAD.Util;
+using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 using Color = System.Drawing.Color;
 
 namespace MiteVex.LaserTools.Commands.Sketching

@@ -10,6 +10,8 @@ using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.Util;
+using MiteVex.LaserTools.CAD.Util;
+using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 using Entity = devDept.Eyeshot.Entities.Entity;
 
 namespace MiteVex.LaserTools.Commands.Sketching

@@ -18,6 +18,7 @@ using MiteVex.LaserTools.CAD.UI.Selection;
 using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 using MiteVex.LaserTools.Resources;
+using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 
 
 namespace MiteVex.LaserTools.Commands.Sketching

@@ -18,6 +18,8 @@ using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 using MiteVex.LaserTools.Resources;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.UserControls.OnScreen;
+using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
+using MiteVex.LaserTools.Commands.Sketching;
 
 namespace MiteVex.LaserTools.Commands.Sketching
 {

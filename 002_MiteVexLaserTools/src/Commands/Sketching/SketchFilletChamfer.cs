@@ -14,6 +14,8 @@ using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Resources;
+using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
+using MiteVex.LaserTools.Commands.Sketching;
 using Entity = devDept.Eyeshot.Entities.Entity;
 
 namespace MiteVex.LaserTools.Commands.Sketching
@@ -482,7 +484,7 @@ namespace MiteVex.LaserTools.Commands.Sketching
 
         private void AddPoint(double x, double y) => Viewport.Invalidate();
 
-        private Point m_MouseLocation;
+        private System.Drawing.Point m_MouseLocation;
         private Entity m_EntToTrim;
         private List<Entity> m_LeftOvers = new List<Entity>();
     }

@@ -12,6 +12,8 @@ using MiteVex.LaserTools.Resources;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using MiteVex.LaserTools.CAD.Util;
+using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 
 namespace MiteVex.LaserTools.Commands.Sketching
 {

@@ -17,6 +17,8 @@ using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.CAD.Commands;
+using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
+using MiteVex.LaserTools.Commands.Sketching;
 
 namespace MiteVex.LaserTools.Commands.Sketching
 {

@@ -17,6 +17,8 @@ using MiteVex.LaserTools.Resources;
 using Timer = System.Windows.Forms.Timer;
 using System.Linq;
 using MiteVex.LaserTools.Core.Util;
+using MiteVex.LaserTools.CAD.Util;
+using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 
 namespace MiteVex.LaserTools.Commands.Sketching
 {

@@ -16,6 +16,9 @@ using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.Resources;
 using MiteVex.LaserTools.Settings;
+using MiteVex.LaserTools.CAD.Util;
+using MiteVex.LaserTools.Core;
+using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 
 namespace MiteVex.LaserTools.Commands.Sketching
 {

@@ -11,6 +11,8 @@ using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.Util;
+using MiteVex.LaserTools.CAD.Util;
+using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 using Point2D = devDept.Geometry.Point2D;
 using Point3D = devDept.Geometry.Point3D;
 

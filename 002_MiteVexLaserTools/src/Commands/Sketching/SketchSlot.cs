@@ -19,6 +19,8 @@ using MiteVex.LaserTools.Core.UI.CommandUI;
 using Timer = System.Windows.Forms.Timer;
 using MiteVex.LaserTools.Resources;
 using MiteVex.LaserTools.Core.Util;
+using MiteVex.LaserTools.CAD.Util;
+using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 
 namespace MiteVex.LaserTools.Commands.Sketching
 {

@@ -14,6 +14,8 @@ using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.Resources;
+using MiteVex.LaserTools.CAD.Util;
+using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 
 namespace MiteVex.LaserTools.Commands.Sketching
 {

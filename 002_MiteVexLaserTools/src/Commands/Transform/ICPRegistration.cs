@@ -7,6 +7,7 @@ using MiteVex.LaserTools.Core.UI;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using MiteVex.LaserTools.Core;
 
 namespace MiteVex.LaserTools.Commands.Transform
 {

@@ -18,6 +18,7 @@ using System.ComponentModel;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Core.Selection;
 using g3;
+using MiteVex.LaserTools.Core;
 
 namespace MiteVex.LaserTools.Commands.Transform
 {

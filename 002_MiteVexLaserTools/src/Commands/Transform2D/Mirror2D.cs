@@ -13,6 +13,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using devDept.Eyeshot;
 using Point = System.Drawing.Point;
 
 namespace MiteVex.LaserTools.Commands.Transform2D

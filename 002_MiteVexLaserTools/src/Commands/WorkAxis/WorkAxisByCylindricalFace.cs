@@ -12,6 +12,7 @@ using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.UserControls.ContextMenus;
 using MiteVex.LaserTools.Resources;
+using MiteVex.LaserTools.AppCore.UserControls.SideControls;
 
 namespace MiteVex.LaserTools.Commands.WorkAxis;
 

@@ -18,6 +18,7 @@ using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
 using System.Windows;
+using MiteVex.LaserTools.AppCore.UserControls.SideControls;
 
 namespace MiteVex.LaserTools.Commands.WorkAxis
 {

@@ -17,6 +17,8 @@ using MiteVex.LaserTools.Core.Selection;
 using System.Windows.Forms;
 using MiteVex.LaserTools.UserControls.ContextMenus;
 using MiteVex.LaserTools.Resources;
+using MiteVex.LaserTools.Core;
+using MiteVex.LaserTools.AppCore.UserControls.SideControls;
 
 namespace MiteVex.LaserTools.Commands.WorkAxis
 {

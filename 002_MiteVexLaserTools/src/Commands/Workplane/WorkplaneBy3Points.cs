@@ -19,6 +19,7 @@ using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Eyeshot.Translators;
 using devDept.Geometry;
+using devDept.Eyeshot;
 using Point = devDept.Geometry.Point3D;
 using Vector = devDept.Geometry.Vector3D;
 

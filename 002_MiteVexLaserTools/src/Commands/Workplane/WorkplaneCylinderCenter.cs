@@ -181,7 +181,7 @@ public class WorkplaneCylinderCenter : AGeometry3DCommand
         Viewport.ObjectManipulator.Transformation = WorkObject.GlobalFrame.GetTransform();
     }
 
-    private void UpdateHoverFrame(Point mousePosition)
+    private void UpdateHoverFrame(System.Drawing.Point mousePosition)
     {
         // Writes the field, not the property, so the symbol is updated only in the finally block
         // below.
@@ -290,7 +290,7 @@ public class WorkplaneCylinderCenter : AGeometry3DCommand
     {
     }
 
-    private void ObjectManipulator_MouseDrag(object sender, ObjectManipulatorEventArgs e)
+    private void ObjectManipulator_MouseDrag(object sender, devDept.Eyeshot.Control.ObjectManipulator.ObjectManipulatorEventArgs e)
     {
         // Dragging turns the manipulator's transformation back into the work object's frame.
         WorkObject.GlobalFrame = new Frame(Viewport.ObjectManipulator.Transformation);

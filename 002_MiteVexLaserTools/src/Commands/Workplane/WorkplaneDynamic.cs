@@ -41,6 +41,7 @@ using MiteVex.LaserTools.Core.Settings;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.UserControls.ContextMenus;
 using MiteVex.LaserTools.CAD.Components;
+using MiteVex.LaserTools.Core.Commands;
 
 namespace MiteVex.LaserTools.Commands.Workplane
 {

@@ -293,15 +293,15 @@ namespace MiteVex.LaserTools.Commands.Workplane {
 			Viewport.Invalidate();
 		}
 
-		private void ObjectManipulator_MouseDown(object sender, ObjectManipulatorEventArgs e) {
+		private void ObjectManipulator_MouseDown(object sender, devDept.Eyeshot.Control.ObjectManipulator.ObjectManipulatorEventArgs e) {
 			m_ManipulatorDragging = true;
 		}
 
-		private void ObjectManipulator_MouseDrag(object sender, ObjectManipulatorEventArgs e) {
+		private void ObjectManipulator_MouseDrag(object sender, devDept.Eyeshot.Control.ObjectManipulator.ObjectManipulatorEventArgs e) {
 			WorkObject.GlobalFrame = new Frame(Viewport.ObjectManipulator.Transformation);
 		}
 
-		private void ObjectManipulator_MouseUp(object sender, ObjectManipulatorEventArgs e) {
+		private void ObjectManipulator_MouseUp(object sender, devDept.Eyeshot.Control.ObjectManipulator.ObjectManipulatorEventArgs e) {
 			m_ManipulatorDragging = false;
 		}
 
@@ -397,7 +397,7 @@ namespace MiteVex.LaserTools.Commands.Workplane {
 		/// m_HoverFrame is cleared through the field, not the property, so the hover symbol keeps
 		/// its last placement when this method returns early.
 		/// </summary>
-		private void UpdateHoverFrame(Point mousePos) {
+		private void UpdateHoverFrame(System.Drawing.Point mousePos) {
 			m_HoverFrame = null;
 			if (Mode == SetWorkplaneCommandModes.Dynamic) {
 				return;
@@ -723,7 +723,7 @@ namespace MiteVex.LaserTools.Commands.Workplane {
 			// Dynamic mode, so the manipulator opens on the picked frame.
 			if (m_SelectionStep.Selection.Count > 0 && Mode != SetWorkplaneCommandModes.Dynamic) {
 				m_HoverItem = m_SelectionStep.Selection[0];
-				Point mousePos = Viewport.PointToClient(Cursor.Position);
+				System.Drawing.Point mousePos = Viewport.PointToClient(Cursor.Position);
 				UpdateHoverFrame(mousePos);
 				if (HoverFrame != null) {
 					WorkObject.GlobalFrame = HoverFrame;

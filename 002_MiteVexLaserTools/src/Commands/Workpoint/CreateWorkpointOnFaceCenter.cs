@@ -1,3 +1,4 @@
+using MiteVex.LaserTools.UserControls.ContextMenus;
   using System.IO;
   using System.Windows.Forms;
   using devDept.Geometry;

@@ -1,3 +1,4 @@
+using MiteVex.LaserTools.Commands.Draft2D;
 namespace MiteVex.LaserTools.UserControls.ContextMenus
 {
     // Using

@@ -10,6 +10,7 @@ using MiteVex.LaserTools.Commands.PointClouds;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.ProfileScanner;
 using System.ComponentModel;
+using MiteVex.LaserTools.CAD.UI;
 
 #endregion
 
