@@ -93,7 +93,15 @@ namespace MiteVex.LaserTools.Core {
         Manual = ByPick,
         ParentBoundary = ByPick,
         ProvideFromCalling = ByPick,
-        Set = ByPick
+        Set = ByPick,
+        Select = ByPick,
+        AddSelect = ByPick,
+        Multi = ByPick,
+        SingleStep = ByPick,
+        StandardSelectionMode = ByPick,
+        AllowEmptySelection = ByPick,
+        AllowMultipleSelection = ByPick,
+        AUTOMATIC_CLEAR = ByPick
     }
 
     /// <summary>
@@ -167,6 +175,10 @@ namespace MiteVex.LaserTools.Core {
         /// added here as well.
         /// </summary>
         AllPoints = Mid | End | Center | Point | Quad | PointOnCurve | Intersections | Vertex | Grid,
+
+        // 002's names for no snapping and for every mode.
+        SM_None = None,
+        All = AllPoints,
     }
 
     /// <summary>

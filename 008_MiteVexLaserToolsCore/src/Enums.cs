@@ -98,6 +98,7 @@ namespace MiteVex.LaserTools.Core
         SelectionActive = InProgress,
         Paused = InProgress,
         Interacting = InProgress,
+        MultiInput = InProgress,
         DuringCommand = InProgress,
         StarAndWaiting = InProgress,
         Selection = InProgress,

@@ -46,6 +46,14 @@ namespace MiteVex.LaserTools.Core
         All            = AnyEntities,
         CurrentWorkspace = AnyEntities,
         VisibleOnly    = AnyEntities,
+        // 002's names: anything under the pick box or visible, whole curves, an outside body.
+        Visible        = AnyEntities,
+        PickBox        = AnyEntities,
+        AnyEntity      = AnyEntities,
+        Curves         = AllCurves,
+        CurveOnly      = AllCurves,
+        CurveEntity    = AllCurves,
+        ExternalBrep   = Brep,
         IntactOnly     = AnyEntities,
         ExcludePlanes  = AnyEntities,
 

@@ -26,6 +26,8 @@ namespace devDept.Eyeshot
         Pan,
         Rotate,
         ZoomWindow,
-        FrameManipulator
+        FrameManipulator,
+        SelectVisibleByPickDynamic,
+        SelectVisibleByPickLabel
     }
 }

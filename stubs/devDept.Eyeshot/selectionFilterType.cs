@@ -41,6 +41,9 @@ namespace devDept.Eyeshot
         Faces = Face,
         CompleteFace = Face,
         FaceBrep = Face,
-        Surface = Face
+        Surface = Face,
+        And = Entity,
+        Normal = Entity,
+        Triangle = Face
     }
 }

@@ -33,7 +33,18 @@ namespace devDept.Geometry
             set { if (index == 0) X = value; else if (index == 1) Y = value; else Z = value; }
         }
 
-        public double Length => Math.Sqrt(X * X + Y * Y + Z * Z);
+        /// <summary>The length; setting it scales the vector to that length (a zero vector stays zero).</summary>
+        public double Length
+        {
+            get => Math.Sqrt(X * X + Y * Y + Z * Z);
+            set
+            {
+                double l = Math.Sqrt(X * X + Y * Y + Z * Z);
+                if (l == 0) return;
+                double f = value / l;
+                X *= f; Y *= f; Z *= f;
+            }
+        }
         public double LengthSquared => X * X + Y * Y + Z * Z;
         /// <summary>The largest coordinate in absolute value.</summary>
         public double MaximumCoordinate => Math.Max(Math.Abs(X), Math.Max(Math.Abs(Y), Math.Abs(Z)));

@@ -16,6 +16,8 @@ namespace devDept.Geometry
         ParametricSubdivisionFailure,
         notAvailable,
         PartiallySucceeded,
-        noIntersection = NoIntersections
+        noIntersection = NoIntersections,
+        ProcessStopped,
+        NoError = Success
     }
 }

@@ -13,6 +13,12 @@ namespace devDept.Geometry
         FilletIntersectionNotFound,
         BoundaryProcessingFailed,
         RecoverySuccessful,
-        OmmitedToCompute
+        OmmitedToCompute,
+        Cancel,
+        Error,
+        NoIntersections,
+        OutOfRange,
+        Ok = Success,
+        NoError = Success
     }
 }

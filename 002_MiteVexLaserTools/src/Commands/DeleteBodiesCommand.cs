@@ -26,7 +26,7 @@ namespace MiteVex.LaserTools.Commands
 
         public DeleteBodiesCommand(object feature) : base(feature, "Delete bodies", typeof(DeleteBodiesCommand).FullName, "Select bodies")
         {
-            m_BodySelectionStep = new BodySelectionStep(BodyTypes.Volume | BodyTypes.SurfaceUV | BodyTypes.Mesh, "Select bodies");
+            m_BodySelectionStep = new BodySelectionStep(BodyTypes.Brep | BodyTypes.Mesh, "Select bodies");
 
             SelectionSequence = new SelectionSequence([m_BodySelectionStep]);
 

@@ -39,7 +39,7 @@ namespace MiteVex.LaserTools.Commands.Analysis3D
 
       SelectionSequence = new SelectionSequence(new List<ASelectionStep>
       {
-       new AnyEntitySelection(SelectionModes.ParentBoundary, selectionFilterType.EdgeOrFaceOrSolidEntity, Resources.sSelectFaces)
+       new AnyEntitySelection(SelectionModes.ParentBoundary, selectionFilterType.EdgeOrFaceOrSolidEntity, Resources.Resources.sSelectFaces)
       }
       );
       SelectionSequence.OnStepFinish += SelectionSequence_OnStepFinish;

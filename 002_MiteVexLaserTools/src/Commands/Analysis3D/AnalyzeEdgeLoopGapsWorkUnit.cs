@@ -32,7 +32,7 @@ namespace MiteVex.LaserTools.Commands.Analysis3D
     {
       try
       {
-        StartContinuousAnimation(Resources.sWorkUnitWorking, worker);
+        StartContinuousAnimation(Resources.Resources.sWorkUnitWorking, worker);
         foreach (var item in InputFaces)
         {
           // Cancellation is only checked between faces, so a face that has started is finished

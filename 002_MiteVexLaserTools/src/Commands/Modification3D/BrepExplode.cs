@@ -150,7 +150,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
         protected override void OnStart()
         {
             if (Viewport == null || Viewport.Visible == false) 
-                Cancel(doAssistantAction: false);
+                Cancel();
             SelectionSequence.Start();
         }
         #endregion

@@ -36,7 +36,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
         /// </summary>
         private List<Curve> m_EdgeCurves;
 
-        private Edge m_SelectedEdge;
+        private Brep.Edge m_SelectedEdge;
 
         public GenerateSurfaceEdge() : base(true, true, false, typeof(GenerateSurfaceEdge).Name, 
             typeof(GenerateSurfaceEdge).FullName, typeof(GenerateSurfaceEdge).Name, string.Empty)

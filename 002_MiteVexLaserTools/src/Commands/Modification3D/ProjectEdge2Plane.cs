@@ -25,7 +25,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
     /// </summary>
     public class ProjectEdge2Plane : AGeometry3DCommand
     {
-        private Edge m_SelectedEdge;
+        private Brep.Edge m_SelectedEdge;
 
         public ProjectEdge2Plane() : base(true, true, true, "GenerateSurfaceEdge", typeof(ProjectEdge2Plane).FullName, null, string.Empty)
         {

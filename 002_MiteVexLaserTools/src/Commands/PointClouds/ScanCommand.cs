@@ -80,8 +80,8 @@ namespace MiteVex.LaserTools.Commands.PointClouds
         #region Event Handlers
 
         public event EventHandler LastProfileChanged;
-        public event EventHandler<Log.LogEventArgs> Log;
-        public event EventHandler<Log.LogEventArgs> LogOPC;
+        public event EventHandler<LogEventArgs> Log;
+        public event EventHandler<LogEventArgs> LogOPC;
         public event EventHandler ScansChanged;
         public event EventHandler ZFlagChanged;
 
@@ -467,12 +467,12 @@ namespace MiteVex.LaserTools.Commands.PointClouds
             // position.
             if (cs == null) // we didn't find any coordinates for the scan, scrap it
             {
-                Log?.Invoke(this, new Log.LogEventArgs("No RCI coordinates after 10 seconds, discarding scan."));
+                Log?.Invoke(this, new LogEventArgs("No RCI coordinates after 10 seconds, discarding scan."));
                 return;
             }
 
 
-            Log?.Invoke(this, new Log.LogEventArgs($"Adding scan {cs.Index}"));
+            Log?.Invoke(this, new LogEventArgs($"Adding scan {cs.Index}"));
 
             double[] coordinates = cs.Values;
 
@@ -776,7 +776,7 @@ namespace MiteVex.LaserTools.Commands.PointClouds
                 }
                 catch (Exception e)
                 {
-                    LogOPC?.Invoke(this, new Log.LogEventArgs($"User message subscribe failed: {e.Message}"));
+                    LogOPC?.Invoke(this, new LogEventArgs($"User message subscribe failed: {e.Message}"));
                 }
             }
         }
@@ -786,16 +786,16 @@ namespace MiteVex.LaserTools.Commands.PointClouds
         /// </summary>
         private void HandleOPCUserMessages(UserMessageEventArgs args)
         {
-            LogOPC?.Invoke(this, new Log.LogEventArgs($"Unpacking received messages..."));
+            LogOPC?.Invoke(this, new LogEventArgs($"Unpacking received messages..."));
             List<string> allMessages = new List<string>();
             foreach (string inputMsg in args.UserMessages)// there can be more than one entry
                 allMessages.AddRange(ConvertOPCPackedMessage(inputMsg));
 
-            LogOPC?.Invoke(this, new Log.LogEventArgs($"Processing unpacked messages..."));
+            LogOPC?.Invoke(this, new LogEventArgs($"Processing unpacked messages..."));
             string error;
             foreach (string message in allMessages)
             {
-                LogOPC?.Invoke(this, new Log.LogEventArgs(message));
+                LogOPC?.Invoke(this, new LogEventArgs(message));
                 //try to add it to the current coordinateset
                 //if cs is null or completed we need to create a new one
                 if (m_CurrentCoordSet == null)
@@ -814,7 +814,7 @@ namespace MiteVex.LaserTools.Commands.PointClouds
                             m_CurrentCoordSet = newCS;
                         else
                         {
-                            LogOPC?.Invoke(this, new Log.LogEventArgs($"Coordinate parse failed: {error}"));
+                            LogOPC?.Invoke(this, new LogEventArgs($"Coordinate parse failed: {error}"));
                         }
                     }
                 }
@@ -834,18 +834,18 @@ namespace MiteVex.LaserTools.Commands.PointClouds
         /// </summary>
         private List<string> ConvertOPCPackedMessage(string inputMsg)
         {
-            LogOPC?.Invoke(this, new Log.LogEventArgs($"Unpacking message \"{inputMsg}\"..."));
+            LogOPC?.Invoke(this, new LogEventArgs($"Unpacking message \"{inputMsg}\"..."));
             var m = s_PackedOPCMessageRegex.Match(inputMsg);
             if (m.Success)
             {
-                LogOPC?.Invoke(this, new Log.LogEventArgs($"Success."));
+                LogOPC?.Invoke(this, new LogEventArgs($"Success."));
                 var index = m.Groups["Index"];
                 var msgnum = m.Groups["MsgNum"];
                 var num1 = m.Groups["Num1"];
                 var num2 = m.Groups["Num2"];
                 var num3 = m.Groups["Num3"];
-                LogOPC?.Invoke(this, new Log.LogEventArgs($"Index={index.Value}, MsgNum={msgnum.Value}"));
-                LogOPC?.Invoke(this, new Log.LogEventArgs($"Num1={num1.Value}, Num2={num2.Value}, Num3={num3.Value}"));
+                LogOPC?.Invoke(this, new LogEventArgs($"Index={index.Value}, MsgNum={msgnum.Value}"));
+                LogOPC?.Invoke(this, new LogEventArgs($"Num1={num1.Value}, Num2={num2.Value}, Num3={num3.Value}"));
 
                 // int.Parse accepts leading and trailing spaces, so padded fields such as "  7" or
                 // "  -12345" parse. A field with a space after the sign does not parse and throws.
@@ -887,7 +887,7 @@ namespace MiteVex.LaserTools.Commands.PointClouds
                     // CoordinateSet then gets a chance to parse it as it is.
                     default:
                         {
-                            LogOPC?.Invoke(this, new Log.LogEventArgs($"Invalid message number {intMsgNum}."));
+                            LogOPC?.Invoke(this, new LogEventArgs($"Invalid message number {intMsgNum}."));
                             outputMsgRes=new List<string>() { inputMsg };
                             break;
                         }
@@ -897,7 +897,7 @@ namespace MiteVex.LaserTools.Commands.PointClouds
             }
             else
             {
-                LogOPC?.Invoke(this, new Log.LogEventArgs($"\tunpacking failed. Format mismatch."));
+                LogOPC?.Invoke(this, new LogEventArgs($"\tunpacking failed. Format mismatch."));
                 return new List<string> { inputMsg };
             }
         }
@@ -908,7 +908,7 @@ namespace MiteVex.LaserTools.Commands.PointClouds
 
         private void OPCClient_LogMessage(object sender, TrumpfOpcUa.LogEventArgs e)
         {
-            LogOPC?.Invoke(this, new Log.LogEventArgs(e.Message));
+            LogOPC?.Invoke(this, new LogEventArgs(e.Message));
         }
 
         /// <summary>
@@ -920,7 +920,7 @@ namespace MiteVex.LaserTools.Commands.PointClouds
             m_ReceivedCoords.Enqueue(cs);
             //log some messages
             double[] a = cs.Values;
-            Log?.Invoke(this, new Log.LogEventArgs(string.Format(CultureInfo.InvariantCulture,
+            Log?.Invoke(this, new LogEventArgs(string.Format(CultureInfo.InvariantCulture,
                 "Received coordinates for scan {0}: \r\n\tP2: ({1:F2}; {2:F2}; {3:F2}) (B: {4:F2}, C1: {5:F2}, C2: {6:F2})\r\n\tP3: ({7:F2}; {8:F2}; {9:F2}) (B: {10:F2}, C1: {11:F2}, C2: {12:F2})",
                 cs.Index, a[0], a[1], a[2], a[3], a[4], a[5], a[6], a[7], a[8], a[9], a[10], a[11])));
         }

@@ -46,8 +46,8 @@ namespace MiteVex.LaserTools.Commands.Sketching
         {
             base.OnStart();
 
-            LaserToolsApp.Instance.UIManager.MainWindow.StatusBarText = Resources.sSelectStartPointOfArc + " / " + Resources.sEsc_Enter;
-            Viewport.MouseCursorText = Resources.sSelectStartPointOfArc;
+            LaserToolsApp.Instance.UIManager.MainWindow.StatusBarText = Resources.Resources.sSelectStartPointOfArc + " / " + Resources.Resources.sEsc_Enter;
+            Viewport.MouseCursorText = Resources.Resources.sSelectStartPointOfArc;
             Viewport.SnappingMgr.Mode = SnapModes.AtEnd | SnapModes.AtKnot | SnapModes.AtMid | SnapModes.AtPoint | SnapModes.AtQuadrant | SnapModes.FirstPoint | SnapModes.OnCurve | SnapModes.OnEntity | SnapModes.Tangent;
             Viewport.DrawSnapPoint = true;
 
@@ -60,13 +60,13 @@ namespace MiteVex.LaserTools.Commands.Sketching
         {
             if (m_ClickTracker.Clicks.Count == 1)
             {
-                LaserToolsApp.Instance.UIManager.MainWindow.StatusBarText = Resources.sSelectEndPointOfArc + " / " + Resources.sEsc_Enter;
-                Viewport.MouseCursorText = Resources.sSelectEndPointOfArc;
+                LaserToolsApp.Instance.UIManager.MainWindow.StatusBarText = Resources.Resources.sSelectEndPointOfArc + " / " + Resources.Resources.sEsc_Enter;
+                Viewport.MouseCursorText = Resources.Resources.sSelectEndPointOfArc;
             }
             else if (m_ClickTracker.Clicks.Count == 2)
             {
-                LaserToolsApp.Instance.UIManager.MainWindow.StatusBarText = Resources.sSelectPointForArc + " / " + Resources.sEsc_Enter;
-                Viewport.MouseCursorText = Resources.sSelectPointForArc;
+                LaserToolsApp.Instance.UIManager.MainWindow.StatusBarText = Resources.Resources.sSelectPointForArc + " / " + Resources.Resources.sEsc_Enter;
+                Viewport.MouseCursorText = Resources.Resources.sSelectPointForArc;
             }
 
             if (m_ClickTracker.Clicks.Count == 3) Accept();

@@ -118,7 +118,7 @@ namespace MiteVex.LaserTools.Commands.Sketching
             {
                 // Opens the value prompt at the cursor with a default of 10 mm; a null form means
                 // the user dismissed it, and nothing is added.
-                frmSketcherInputValue inputValueForm = SketcherUtil.UserValueUpdate(Cursor.Position, 10, UnitTypes.Millimeters, null, false); 
+                ValueInputForm inputValueForm = SketcherUtil.UserValueUpdate(Cursor.Position, 10, UnitTypes.Millimeters, null, false); 
 
                 if (inputValueForm == null)
                 {

@@ -54,8 +54,8 @@ public class SketchEllipse : ASketchCommand
     {
         base.OnStart();
 
-        LaserToolsApp.Instance.UIManager.MainWindow.StatusBarText = Resources.sSelectCenterPoint + " / " + Resources.sEsc_Enter;
-        Viewport.MouseCursorText = Resources.sSelectCenterPoint;
+        LaserToolsApp.Instance.UIManager.MainWindow.StatusBarText = Resources.Resources.sSelectCenterPoint + " / " + Resources.Resources.sEsc_Enter;
+        Viewport.MouseCursorText = Resources.Resources.sSelectCenterPoint;
         Viewport.SnappingMgr.Mode = SnapModes.AtEnd | SnapModes.AtKnot | SnapModes.AtMid | SnapModes.AtPoint | SnapModes.AtQuadrant | SnapModes.FirstPoint | SnapModes.OnCurve | SnapModes.OnEntity | SnapModes.Tangent;
         Viewport.DrawSnapPoint = true;
 
@@ -187,13 +187,13 @@ public class SketchEllipse : ASketchCommand
     {
         if (m_ClickTracker.Clicks.Count == 1)
         {
-            LaserToolsApp.Instance.UIManager.MainWindow.StatusBarText = Resources.sSelectPointOnAxis + " / " + Resources.sEsc_Enter;
-            Viewport.MouseCursorText = Resources.sSelectPointOnAxis;
+            LaserToolsApp.Instance.UIManager.MainWindow.StatusBarText = Resources.Resources.sSelectPointOnAxis + " / " + Resources.Resources.sEsc_Enter;
+            Viewport.MouseCursorText = Resources.Resources.sSelectPointOnAxis;
         }
         else if (m_ClickTracker.Clicks.Count == 2)
         {
-            LaserToolsApp.Instance.UIManager.MainWindow.StatusBarText = Resources.sSelectPointOnEllipse + " / " + Resources.sEsc_Enter;
-            Viewport.MouseCursorText = Resources.sSelectPointOnEllipse;
+            LaserToolsApp.Instance.UIManager.MainWindow.StatusBarText = Resources.Resources.sSelectPointOnEllipse + " / " + Resources.Resources.sEsc_Enter;
+            Viewport.MouseCursorText = Resources.Resources.sSelectPointOnEllipse;
         }
 
         if (m_ClickTracker.Clicks.Count == 3) Accept();

@@ -18,7 +18,7 @@ namespace MiteVex.LaserTools.Commands.Sketching
         /// constraint stores radians. It returns the form on OK and null on cancel, and the
         /// constraint is changed only on OK.
         /// </summary>
-        public static frmSketcherInputValue UserValueUpdate(System.Drawing.Point location, decimal defaultInput, UnitTypes unit = UnitTypes.None,
+        public static ValueInputForm UserValueUpdate(System.Drawing.Point location, decimal defaultInput, UnitTypes unit = UnitTypes.None,
                                                             ValueVisualConstraint valueCon = null, bool isOrientationVisible = false)
         {
             var currentValue = PrepareValue(valueCon);
@@ -28,7 +28,8 @@ namespace MiteVex.LaserTools.Commands.Sketching
 
             // The dialog always shows a magnitude; the sign is restored from currentValue only for
             // angles.
-            frmSketcherInputValue asd = new frmSketcherInputValue(location, Math.Abs(defaultInput), unit, true, isOrientationVisible);
+            // The on-screen value form of the sketcher; it has no orientation toggle, so isOrientationVisible is not shown.
+            ValueInputForm asd = new ValueInputForm(location, Math.Abs(defaultInput), unit, true);
             if (valueCon != null)
                 asd.Reference = valueCon.Reference;
 

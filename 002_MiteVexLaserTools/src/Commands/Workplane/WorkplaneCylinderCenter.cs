@@ -100,8 +100,8 @@ public class WorkplaneCylinderCenter : AGeometry3DCommand
         var frame = new Frame(App.ActiveViewport.ObjectManipulator.Transformation);
         // The root point and the X and Y axes hang off one root, so the work plane follows them.
         var frameRoot = new WorkPoint("WPRoot", Document, frame.Root);
-        var xAxis = new WorkAxis("X", App.ActiveDocument, frameRoot, frame.X);
-        var yAxis = new WorkAxis("Y", App.ActiveDocument, frameRoot, frame.Y);
+        var xAxis = new Core.Features.WorkAxis("X", App.ActiveDocument, frameRoot, frame.X);
+        var yAxis = new Core.Features.WorkAxis("Y", App.ActiveDocument, frameRoot, frame.Y);
 
         var wp = new WorkPlane("WP", App.ActiveDocument, frameRoot, xAxis, yAxis);
 

@@ -58,9 +58,9 @@ public class WorkplaneOnFace : AGeometry3DCommand
 
         var wpRoot = new WorkPoint("WPRoot", Document, frame.Root);
 
-        var wpAxisX = new WorkAxis("X", App.ActiveDocument, wpRoot, frame.X);
+        var wpAxisX = new Core.Features.WorkAxis("X", App.ActiveDocument, wpRoot, frame.X);
 
-        var wpAxisY = new WorkAxis("Y", App.ActiveDocument, wpRoot, frame.Y);
+        var wpAxisY = new Core.Features.WorkAxis("Y", App.ActiveDocument, wpRoot, frame.Y);
 
         var workplane = new WorkPlane("WP", App.ActiveDocument, wpRoot, wpAxisX, wpAxisY);
 

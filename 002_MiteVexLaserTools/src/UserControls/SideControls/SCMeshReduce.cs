@@ -6,6 +6,7 @@ using MiteVex.LaserTools.Core.UI;
 using System;
 using System.Drawing;
 using devDept.Eyeshot.Entities;
+using Point = System.Drawing.Point;
 
 using DevExpress.XtraBars;
 
