@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using DevExpress.XtraBars.Docking;
+using DevExpress.XtraBars.Ribbon;
+using devDept.Eyeshot;
+using devDept.Eyeshot.Entities;
+using MiteVex.LaserTools.AppCore;
+using MiteVex.LaserTools.CAD;
+using MiteVex.LaserTools.CAD.Features;
+using MiteVex.LaserTools.Commands;
+using MiteVex.LaserTools.Core;
+using MiteVex.LaserTools.Core.Entities;
+using MiteVex.LaserTools.Core.Interfaces;
+using Xunit;
+
+namespace Tests.LaserTools
+{
+    // The model environment's "delete bodies" button as the program runs it: the command started
+    // through the application's command manager on the active model, a body picked in the viewport,
+    // the command accepted and the model recomputed.
+    [Collection("Application object")]
+    public class DeleteBodiesCommandTests
+    {
+        // Only the picked body leaves the model; the other stays with its mesh.
+        [Fact]
+        public void DeletesThePickedBodyOnly()
+        {
+            string path = MiteVex.LaserTools.Settings.Settings.GetPath();
+            string backup = System.IO.File.Exists(path) ? System.IO.File.ReadAllText(path) : null;
+            if (backup != null)
+                System.IO.File.Delete(path);
+            try
+            {
+                var session = new ModelSession();
+                Body kept = session.Import(Mesh.CreateBox(10, 10, 10));
+                Body picked = session.Import(Mesh.CreateBox(5, 5, 5));
+
+                var cmd = new DeleteBodiesCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                Assert.True(cmd.Active);
+                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), session.Model.GetMesh(picked)));
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                Assert.Null(session.Model.GetMesh(picked));
+                Assert.NotNull(session.Model.GetMesh(kept));
+            }
+            finally
+            {
+                if (backup != null)
+                    System.IO.File.WriteAllText(path, backup);
+            }
+        }
+
+        // A model document active in the application, with one viewport and a main window.
+        private sealed class ModelSession
+        {
+            public ModelSession()
+            {
+                App = LaserToolsApp.Instance;
+                Doc = DocumentWrapper.CreateNewDocument(DocTypes.Model, false);
+                Viewport = new DocumentModel(false) { Settings = new MiteVex.LaserTools.Settings.Settings(), Doc = Doc };
+                Model = new Model(Doc, Viewport, false);
+                Doc.Definition = Model;
+                Viewport.Visible = true;
+                var window = new MainWindow(App, Viewport);
+                App.UIManager.MainWindow = window;
+                App.MainWindow = window;
+                App.Viewports.Add(Viewport);
+                App.ActivateDocument(Doc);
+            }
+
+            public LaserToolsApp App { get; }
+            public DocumentWrapper Doc { get; }
+            public DocumentModel Viewport { get; }
+            public Model Model { get; }
+
+            // The entity becomes a body of the model as an imported file's would.
+            public Body Import(Entity entity)
+            {
+                var definition = new ModelImportDefinition("", new MiteVex.LaserTools.Core.Geometry.Frame());
+                definition.SuppressLink.Value = true;
+                Model.Features.Add(new ModelImportFeature("Import", Model, definition, new[] { entity }, new Block[0]));
+                Model.Update(true);
+                return Model.Bodies.Last();
+            }
+        }
+
+        // The main window as the commands see it: a status bar text and the one viewport.
+        private sealed class MainWindow : IMainAppForm
+        {
+            private readonly DocumentModel m_Viewport;
+
+            public MainWindow(IApplication app, DocumentModel viewport)
+            {
+                Application = app;
+                m_Viewport = viewport;
+            }
+
+            public IntPtr Handle => IntPtr.Zero;
+            public RibbonControl DevExpressRibbon => null;
+            public DockPanel CommandDockPanel => null;
+            public ControlContainer CommandControlContainer => null;
+            public DockPanel DocumentTreeDockPanel => null;
+            public DockPanel ErrorListDockPanel => null;
+            public DockPanel MachineTreeDockPanel => null;
+            public DockPanel SimulationControlsDockPanel => null;
+            public DockPanel NCEditorDockPanel => null;
+            public DockPanel MachineEditorDockPanel => null;
+            public DockManager DockManager => null;
+            public SynchronizationContext UIContext => SynchronizationContext.Current;
+            public DocumentModel ActiveViewport => m_Viewport;
+            public INCEditorControl NCEditor => null;
+            public IApplication Application { get; }
+            public string StatusBarText { get; set; }
+            public bool ShowUndoRedoButtons { get; set; }
+            public bool EnableUndoButton { get; set; }
+            public bool EnableRedoButton { get; set; }
+            public event EventHandler<DockPanelVisibilityEventArgs> DockPanelVisibilityChanged { add { } remove { } }
+            public event EventHandler ActiveViewportChanged { add { } remove { } }
+            public DocumentModel GetOrAddViewportForDocument(DocumentWrapper doc) => m_Viewport;
+            public bool CloseViewport(DocumentWrapper doc, bool force) => true;
+            public DocumentDrawingsLayout AddDrawing() => null;
+            public void TileViewports(bool horizontal, bool vertical) { }
+        }
+    }
+}
