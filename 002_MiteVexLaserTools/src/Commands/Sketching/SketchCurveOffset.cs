@@ -18,6 +18,8 @@ using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 using MiteVex.LaserTools.Resources;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.UserControls.OnScreen;
+using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
+using MiteVex.LaserTools.Commands.Sketching;
 
 namespace MiteVex.LaserTools.Commands.Sketching
 {
@@ -116,7 +118,7 @@ namespace MiteVex.LaserTools.Commands.Sketching
             {
                 // Opens the value prompt at the cursor with a default of 10 mm; a null form means
                 // the user dismissed it, and nothing is added.
-                frmSketcherInputValue inputValueForm = SketcherUtil.UserValueUpdate(Cursor.Position, 10, UnitTypes.Millimeters, null, false); 
+                ValueInputForm inputValueForm = SketcherUtil.UserValueUpdate(Cursor.Position, 10, UnitTypes.Millimeters, null, false); 
 
                 if (inputValueForm == null)
                 {
