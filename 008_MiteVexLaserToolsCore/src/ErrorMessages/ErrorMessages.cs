@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using devDept.Geometry;
 using MiteVex.LaserTools.Resources;
+using MiteVex.LaserTools.Core.Geodesics;
 
 namespace MiteVex.LaserTools.Core.ErrorMessages
 {
@@ -45,6 +46,52 @@ namespace MiteVex.LaserTools.Core.ErrorMessages
                 default:
                     return string.Empty;
             }
+        }
+
+        /// <summary>
+        /// Readable message of a geodesic offset failure; the arguments fill its placeholders (the
+        /// deepest exception message for MovesFailed and GenerationFailed).
+        /// </summary>
+        public static string GetReadable(GeodesicOffsetFailure failure, params object[] args)
+        {
+            string text;
+            switch (failure)
+            {
+                case GeodesicOffsetFailure.ContourMissing: text = "No contour selected."; break;
+                case GeodesicOffsetFailure.MeshMissing: text = "No mesh selected."; break;
+                case GeodesicOffsetFailure.BaseCurveMissing: text = "No base curve selected."; break;
+                case GeodesicOffsetFailure.MovesFailed: text = "The moves could not be built: {0}"; break;
+                case GeodesicOffsetFailure.BaseCurveOffSurface: text = "The base curve does not lie on the surface."; break;
+                case GeodesicOffsetFailure.GenerationFailed: text = "The geodesic offsets could not be generated: {0}"; break;
+                case GeodesicOffsetFailure.ContourOnlyMachiningRequiresCladding: text = "An offset of zero machines the contour pass only; set the offset count to 1 or less."; break;
+                case GeodesicOffsetFailure.MeshPartMissing: text = "The mesh has no part."; break;
+                case GeodesicOffsetFailure.MeshSourceEmpty: text = "The mesh is empty."; break;
+                case GeodesicOffsetFailure.WorkingMeshFailed: text = "The surface could not be meshed."; break;
+                case GeodesicOffsetFailure.BaseCurveSamplingFailed: text = "The base curve could not be sampled."; break;
+                case GeodesicOffsetFailure.NoOffsetsGenerated: text = "No offsets were generated."; break;
+                case GeodesicOffsetFailure.NoCladdingPass: text = "No cladding pass and no boundary pass: nothing to machine."; break;
+                case GeodesicOffsetFailure.ZeroOffset: text = "The offset is zero."; break;
+                case GeodesicOffsetFailure.NoContour: text = "No contour selected."; break;
+                case GeodesicOffsetFailure.MeshSourceMissing: text = "The mesh and its base curve must both be selected."; break;
+                case GeodesicOffsetFailure.BrepBaseCurveMissing: text = "No base curve selected for the faces."; break;
+                default: text = failure.ToString(); break;
+            }
+
+            return args != null && args.Length > 0 ? string.Format(text, args) : text.Replace("{0}", string.Empty);
+        }
+
+        /// <summary>Readable text of a geodesic offset warning; the arguments fill its placeholders.</summary>
+        public static string GetReadable(GeodesicOffsetWarning warning, params object[] args)
+        {
+            string text;
+            switch (warning)
+            {
+                case GeodesicOffsetWarning.OffsetElementSizeStale: text = "The geodesic element size was enlarged for this surface; distances finer than {0} mm are not resolved."; break;
+                case GeodesicOffsetWarning.GeodesicElementSizeExceedsOffset: text = "The offset {0} mm is smaller than the geodesic element size {1} mm; reduce the element size."; break;
+                default: text = warning.ToString(); break;
+            }
+
+            return args != null && args.Length > 0 ? string.Format(text, args) : text;
         }
 
         public static void ErrorMessageSurfaceSurfaceIntersection(ssiFailureType type, string DialogTitle)

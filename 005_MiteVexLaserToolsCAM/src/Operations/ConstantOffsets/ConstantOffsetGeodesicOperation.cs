@@ -22,6 +22,7 @@ using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
 using MiteVex.LaserTools.Resources;
 using Serilog;
+using MiteVex.LaserTools.Core.Geodesics;
 
 namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
 {

@@ -15,6 +15,7 @@ using System.Globalization;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using MiteVex.LaserTools.Core.Geodesics;
 using Point3D = devDept.Geometry.Point3D;
 using Vector3D = devDept.Geometry.Vector3D;
 using IndexTriangle = devDept.Geometry.IndexTriangle;

@@ -17,6 +17,7 @@ using Curve = devDept.Eyeshot.Entities.Curve;
 using DMesh3 = g3.DMesh3;
 using MiteVex.LaserTools.Core.Util;
 using System.Diagnostics;
+using MiteVex.LaserTools.Core.Geodesics;
 
 namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
 {

@@ -9,6 +9,7 @@ using Serilog;
 using System;
 using System.IO;
 using System.Linq;
+using MiteVex.LaserTools.Core.Geodesics;
 using Point3D = devDept.Geometry.Point3D;
 using Vector3D = devDept.Geometry.Vector3D;
 

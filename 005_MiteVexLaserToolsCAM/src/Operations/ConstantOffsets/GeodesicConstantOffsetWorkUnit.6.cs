@@ -12,6 +12,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
+using MiteVex.LaserTools.Core.Geodesics;
 
 namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
 {

@@ -4,6 +4,7 @@ using MiteVex.LaserTools.Core.Conversions;
 using MiteVex.LaserTools.Core.Util;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
+using MiteVex.LaserTools.Core.Geodesics;
 
 namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets {
 

@@ -18,6 +18,7 @@ using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.Core.ErrorMessages;
 using Serilog;
+using MiteVex.LaserTools.Core.Geodesics;
 
 namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
 {

@@ -16,6 +16,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Xml.Linq;
+using MiteVex.LaserTools.Core.Geodesics;
 
 namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
 {

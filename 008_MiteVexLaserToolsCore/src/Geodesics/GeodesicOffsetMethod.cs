@@ -1,0 +1,21 @@
+namespace MiteVex.LaserTools.Core.Geodesics
+{
+    /// <summary>How the geodesic distance field of the offset rings is solved.</summary>
+    public enum GeodesicOffsetMethod
+    {
+        /// <summary>Fast marching from the seed band, one field for every level.</summary>
+        Default,
+        /// <summary>Heat-method distance (diffuse, normalise the gradient, solve the Poisson equation).</summary>
+        DhmField,
+        /// <summary>The passes follow a direction across the surface instead of the distance to the curve.</summary>
+        Direction
+    }
+
+    /// <summary>The side of the base curve the offset rings are generated on.</summary>
+    public enum OffsetSide
+    {
+        Left,
+        Right,
+        Both
+    }
+}
