@@ -4883,5 +4883,71 @@ namespace MiteVex.LaserTools.Resources {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+        
+        public static string sTechnologySlot_Cladding {
+            get {
+                return ResourceManager.GetString("sTechnologySlot_Cladding", resourceCulture);
+            }
+        }
+        
+        public static string sTechnologySlot_Boundary {
+            get {
+                return ResourceManager.GetString("sTechnologySlot_Boundary", resourceCulture);
+            }
+        }
+        
+        public static string sCAMProgressStep {
+            get {
+                return ResourceManager.GetString("sCAMProgressStep", resourceCulture);
+            }
+        }
+        
+        public static string sCAMBuildingMoves {
+            get {
+                return ResourceManager.GetString("sCAMBuildingMoves", resourceCulture);
+            }
+        }
+        
+        public static string sCAMWritingDiagnostics {
+            get {
+                return ResourceManager.GetString("sCAMWritingDiagnostics", resourceCulture);
+            }
+        }
+        
+        public static string sCAMPreparingGeometry {
+            get {
+                return ResourceManager.GetString("sCAMPreparingGeometry", resourceCulture);
+            }
+        }
+        
+        public static string sCAMPreparingMesh {
+            get {
+                return ResourceManager.GetString("sCAMPreparingMesh", resourceCulture);
+            }
+        }
+        
+        public static string sCAMMeshingSurface {
+            get {
+                return ResourceManager.GetString("sCAMMeshingSurface", resourceCulture);
+            }
+        }
+        
+        public static string sCAMPreparingFieldMesh {
+            get {
+                return ResourceManager.GetString("sCAMPreparingFieldMesh", resourceCulture);
+            }
+        }
+        
+        public static string sCAMDeterminingBaseCurve {
+            get {
+                return ResourceManager.GetString("sCAMDeterminingBaseCurve", resourceCulture);
+            }
+        }
+        
+        public static string sCAMCalculatingGeodesicOffsets {
+            get {
+                return ResourceManager.GetString("sCAMCalculatingGeodesicOffsets", resourceCulture);
+            }
+        }
     }
 }

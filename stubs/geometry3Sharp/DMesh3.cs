@@ -272,6 +272,17 @@ namespace g3
 		/// <summary>True when every edge has two triangles.</summary>
 		public bool IsClosed() => EdgeIndices().All(e => edges[e].d != -1);
 
+		/// <summary>Same as IsClosed() (this stand-in keeps no cache).</summary>
+		public bool CachedIsClosed => IsClosed();
+
+		/// <summary>True when an open (boundary) edge touches the vertex.</summary>
+		public bool IsBoundaryVertex(int vID)
+		{
+			foreach (int eid in VtxEdgesItr(vID))
+				if (edges[eid].d == -1) return true;
+			return false;
+		}
+
 		public AxisAlignedBox3d GetBounds()
 		{
 			var box = AxisAlignedBox3d.Empty;

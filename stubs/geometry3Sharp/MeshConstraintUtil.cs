@@ -14,6 +14,12 @@ namespace g3
 			}
 		}
 
+		/// <summary>Keeps the open boundary: in this stand-in its edges and vertices are fixed like FixAllBoundaryEdges (no boundary splits); setID is not used.</summary>
+		public static void FixAllBoundaryEdges_AllowSplit(MeshConstraints cons, DMesh3 mesh, int setID)
+		{
+			FixAllBoundaryEdges(cons, mesh);
+		}
+
 		public static void FixAllBoundaryEdges(MeshRefinerBase refiner)
 		{
 			FixAllBoundaryEdges(refiner.EnsureConstraints(), refiner.Mesh);

@@ -15,6 +15,9 @@ namespace g3
 
 		public bool PreventNormalFlips { get; set; }
 
+		/// <summary>Share of the way to the neighbours' mean a smoothed vertex moves per pass.</summary>
+		public double SmoothSpeedT { get; set; } = 0.5;
+
 		public double TargetEdgeLength => m_TargetEdgeLength;
 
 		public void SetTargetEdgeLength(double fLength) { m_TargetEdgeLength = fLength; m_MinEdgeLength = null; }
@@ -85,7 +88,7 @@ namespace g3
 				var n = normals.TryGetValue(v, out var nv) ? nv.Normalized : Vector3d.Zero;
 				var d = mean - p;
 				d = d - n * d.Dot(n);
-				moved[v] = ProjectIfInline(p + d * 0.5);
+				moved[v] = ProjectIfInline(p + d * SmoothSpeedT);
 			}
 			foreach (var kv in moved)
 			{
@@ -114,6 +117,13 @@ namespace g3
 
 		/// <summary>This remesher keeps no edge queues between passes, so there is nothing to prepare.</summary>
 		public void Precompute() { }
+
+		/// <summary>Up to maxRounds remesh passes; this stand-in has no fast-split mode, so bDoFastSplits is not used.</summary>
+		public void FastestRemesh(int maxRounds = 25, bool bDoFastSplits = true)
+		{
+			for (int i = 0; i < maxRounds; i++)
+				BasicRemeshPass();
+		}
 
 		public void SharpEdgeReprojectionRemesh(int remeshRounds, int projectionRounds)
 		{

@@ -8,12 +8,11 @@ namespace MiteVex.LaserTools.CAM.Toolpath
     /// </summary>
     public enum StartCurveInclusionMode
     {
-        /// <summary>
-        /// InBetween is 4, not 3, so no member holds the value 3.
-        /// </summary>
         NotIncluded,
         First,
         Last,
+		/// <summary>The start curve is machined only as a boundary pass, not as a cladding pass.</summary>
+		AsBoundaryOnly = 3,
 		InBetween = 4,
 
 		// The names the callers use for "not included".

@@ -28,6 +28,27 @@ namespace MiteVex.LaserTools.Core.Util
     public static class BRepUtil
     {
         /// <summary>
+        /// A copy of the body whose faces keep only their outer (first) loop, so holes are closed by
+        /// the faces' own surfaces. removed counts the inner loops dropped.
+        /// </summary>
+        public static Brep WithoutInnerLoops(Brep brep, out int removed)
+        {
+            removed = 0;
+            if (brep == null)
+                return null;
+            var copy = (Brep)brep.Clone();
+            foreach (Face face in copy.Faces)
+            {
+                if (face?.Loops == null || face.Loops.Length <= 1)
+                    continue;
+                removed += face.Loops.Length - 1;
+                face.Loops = new[] { face.Loops[0] };
+            }
+
+            return copy;
+        }
+
+        /// <summary>
         /// Builds a rectangle with given x and y length.
         /// </summary>
         /// <param name="frame">Frame to place rectangle.</param>

@@ -7,5 +7,6 @@ namespace devDept.Eyeshot.Control
         public bool Visible { get; set; }
         public string Text { get; set; }
         public int Value { get; set; }
+        public bool ShowPercentText { get; set; } = true;
     }
 }

@@ -11,6 +11,24 @@ namespace devDept.Eyeshot.Entities
         const int CurveSamples = 16;
 
         /// <summary>As the four-argument form with no angular tolerance, plain and welded.</summary>
+        /// <summary>Area of the faces, measured on their tessellation (chordal error 0.05), and its area-weighted centroid.</summary>
+        public double GetArea(out Point3D centroid)
+        {
+            var m = ConvertToMesh(0.05);
+            double area = 0, x = 0, y = 0, z = 0;
+            foreach (var t in m.Triangles)
+            {
+                Point3D a = m.Vertices[t.V1], b = m.Vertices[t.V2], c = m.Vertices[t.V3];
+                double ar = 0.5 * Vector3D.Cross(b - a, c - a).Length;
+                area += ar;
+                x += ar * (a.X + b.X + c.X) / 3;
+                y += ar * (a.Y + b.Y + c.Y) / 3;
+                z += ar * (a.Z + b.Z + c.Z) / 3;
+            }
+            centroid = area > 0 ? new Point3D(x / area, y / area, z / area) : new Point3D();
+            return area;
+        }
+
         public Mesh ConvertToMesh(double chordalError) => ConvertToMesh(chordalError, 0, Mesh.natureType.Plain, true);
 
         /// <summary>As the four-argument form, welding the faces' shared vertices.</summary>

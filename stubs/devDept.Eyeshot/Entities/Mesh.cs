@@ -73,6 +73,60 @@ namespace devDept.Eyeshot.Entities
             Triangles = tris.ToArray();
         }
 
+        /// <summary>
+        /// Welds only the vertices on free edges (edges of one triangle) that lie within tolerance of one
+        /// another, so faces meshed apart are joined along their seams; other vertices stay as they are.
+        /// </summary>
+        public void WeldFreeEdges(double tolerance)
+        {
+            var uses = new Dictionary<(int, int), int>();
+            foreach (var t in Triangles)
+                for (int k = 0; k < 3; k++)
+                {
+                    int a = t[k], b = t[(k + 1) % 3];
+                    var key = a < b ? (a, b) : (b, a);
+                    uses[key] = uses.TryGetValue(key, out var n) ? n + 1 : 1;
+                }
+            var free = new HashSet<int>();
+            foreach (var kv in uses)
+                if (kv.Value == 1) { free.Add(kv.Key.Item1); free.Add(kv.Key.Item2); }
+            var map = new int[Vertices.Length];
+            for (int i = 0; i < map.Length; i++) map[i] = i;
+            var freeList = new List<int>(free);
+            double cell = Math.Max(tolerance, 1e-12);
+            var grid = new Dictionary<(long, long, long), List<int>>();
+            foreach (int i in freeList)
+            {
+                var p = Vertices[i];
+                long cx = (long)Math.Floor(p.X / cell), cy = (long)Math.Floor(p.Y / cell), cz = (long)Math.Floor(p.Z / cell);
+                int found = -1;
+                for (long dx = -1; dx <= 1 && found < 0; dx++)
+                    for (long dy = -1; dy <= 1 && found < 0; dy++)
+                        for (long dz = -1; dz <= 1 && found < 0; dz++)
+                            if (grid.TryGetValue((cx + dx, cy + dy, cz + dz), out var list))
+                                foreach (int k in list)
+                                    if (Vertices[k].DistanceTo(p) <= tolerance) { found = k; break; }
+                if (found >= 0) { map[i] = found; continue; }
+                if (!grid.TryGetValue((cx, cy, cz), out var cellList)) grid[(cx, cy, cz)] = cellList = new List<int>();
+                cellList.Add(i);
+            }
+            var tris = new List<IndexTriangle>();
+            foreach (var t in Triangles)
+            {
+                var nt = new IndexTriangle(map[t.V1], map[t.V2], map[t.V3]);
+                if (nt.V1 != nt.V2 && nt.V2 != nt.V3 && nt.V3 != nt.V1) tris.Add(nt);
+            }
+            // Vertices no triangle uses any more are dropped and the rest renumbered.
+            var used = new int[Vertices.Length];
+            for (int i = 0; i < used.Length; i++) used[i] = -1;
+            var kept = new List<Point3D>();
+            foreach (var t in tris)
+                for (int k = 0; k < 3; k++)
+                    if (used[t[k]] < 0) { used[t[k]] = kept.Count; kept.Add(Vertices[t[k]]); }
+            Vertices = kept.ToArray();
+            Triangles = tris.Select(t => new IndexTriangle(used[t.V1], used[t.V2], used[t.V3])).ToArray();
+        }
+
         /// <summary>True when every edge is shared by exactly two triangles (no open boundary).</summary>
         public bool IsClosed
         {

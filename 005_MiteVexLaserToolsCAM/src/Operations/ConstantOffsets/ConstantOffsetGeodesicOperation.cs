@@ -543,11 +543,11 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
                 string resolutionWarning = GeodesicResolutionWarning();
                 // The Ok status clears any earlier warning message.
                 if (string.IsNullOrEmpty(resolutionWarning))
-                    SetComputeStatus(FeatureStatusEnum.Ok, string.Empty, null);
+                    SetComputeStatus(FeatureStatusEnum.OK, string.Empty, null);
                 else
                 {
                     Log.Warning("Geodesic offset resolution: {0}", resolutionWarning);
-                    SetComputeStatus(FeatureStatusEnum.HasWarning, resolutionWarning, null);
+                    SetComputeStatus(FeatureStatusEnum.Warning, resolutionWarning, null);
                 }
             }
             stopwatch.Stop();
@@ -628,6 +628,32 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
         {
             if (LeadsActive)
                 BuildLeadInOut(pathGroup);
+        }
+
+        /// <summary>
+        /// Puts the lead-in before and the lead-out after the moves of one path, on the side the
+        /// toolpath normal and the tangent give at its ends (the other side with FlipLeadSide).
+        /// </summary>
+        void BuildLeadInOut(Path pathGroup)
+        {
+            var moves = pathGroup.OfType<ACAMMove>().ToList();
+            if (moves.Count == 0)
+                return;
+            var first = moves.First();
+            var last = moves.Last();
+            var inSide = Vector3D.Cross(first.LocalStartNormal, first.LocalStartTangent);
+            var outSide = Vector3D.Cross(last.LocalEndNormal, last.LocalEndTangent);
+            if (FlipLeadSide)
+            {
+                inSide = inSide * -1;
+                outSide = outSide * -1;
+            }
+            var (leadIn, leadOut) = new MiteVex.LaserTools.CAM.Util.LeadInOutBuilder(Project) { Settings = LeadInOutSettings }
+                .ComputeLeadInOut(first, last, inSide, outSide);
+            if (leadIn.Count > 0)
+                pathGroup.Insert(0, (ACAMNode)new LeadIn(Project, leadIn));
+            if (leadOut.Count > 0)
+                pathGroup.Add(new LeadOut(Project, leadOut));
         }
 
         static LeadInOutSettings CreateDisabledLeadInOutSettings()
@@ -1064,8 +1090,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
         {
             if (GeometrySource == GeometrySourceMode.MeshAndCurve && MeshSourceEntity != null)
             {
-                if (NormalProviderType == NormalProviderType.MeshInterpolation ||
-                    NormalProviderType == NormalProviderType.MeshInterpolation2)
+                if (NormalProviderType == NormalProviderType.SurfaceNormals)
                 {
                     // The mesh is converted in the part frame so normals match the part-local
                     // toolpaths.
@@ -1091,7 +1116,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
                         NormalMeshBVH = bvh;
                         var provider = new MeshToolpathNormalProvider(NormalsDMesh, NormalMeshBVH)
                         {
-                            NormalsCalculationMode = MeshToolpathNormalProvider.NormalsType.Vertex
+                            NormalsCalculationMode = MeshToolpathNormalProvider.NormalsType.InterpolatedVertexNormal
                         };
                         ToolpathNormalProvider = provider;
                         FallbackToolpathNormalProvider = provider;
@@ -1124,8 +1149,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
             if (GeometrySource == GeometrySourceMode.MeshAndCurve && MeshSourceEntity != null)
             {
                 // Only for the mesh-interpolation normal provider types; others stay untouched.
-                if (NormalProviderType == NormalProviderType.MeshInterpolation ||
-                    NormalProviderType == NormalProviderType.MeshInterpolation2)
+                if (NormalProviderType == NormalProviderType.SurfaceNormals)
                 {
                     foreach (int vid in dm.VertexIndices())
                     {
@@ -1140,7 +1164,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
 
             var provider = new MeshToolpathNormalProvider(dm, bvh)
             {
-                NormalsCalculationMode = MeshToolpathNormalProvider.NormalsType.Vertex
+                NormalsCalculationMode = MeshToolpathNormalProvider.NormalsType.InterpolatedVertexNormal
             };
 
             return provider;

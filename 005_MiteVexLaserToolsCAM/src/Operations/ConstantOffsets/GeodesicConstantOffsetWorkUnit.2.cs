@@ -538,13 +538,15 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
             // an extended contour pass.
             for (int i = 0; i < keep; i++)
             {
-                foreach (OffsetPath op in perRing[i].Left)
+                foreach (OffsetPath path in perRing[i].Left)
                 {
+                    var op = path;
                     op.RingIndex = i;
                     layer.Left.Add(op);
                 }
-                foreach (OffsetPath op in perRing[i].Right)
+                foreach (OffsetPath path in perRing[i].Right)
                 {
+                    var op = path;
                     op.RingIndex = -(i + 2);
                     layer.Right.Add(op);
                 }

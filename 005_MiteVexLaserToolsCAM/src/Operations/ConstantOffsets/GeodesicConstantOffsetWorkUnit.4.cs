@@ -70,7 +70,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
 
         private static Point3D DisplacePoint(Point3D p, IToolpathNormalProvider provider, double height)
         {
-            var n = provider != null ? provider.GetNormalForPoint(new Vector3d(p.X, p.Y, p.Z)) : Vector3d.Zero;
+            var n = provider != null ? provider.GetNormalForPoint(new Vector3d(p.X, p.Y, p.Z), double.MaxValue) : Vector3d.Zero;
             var len = n.Length;
 
             // A missing or near-zero normal leaves the point in place, so displacement never
@@ -156,7 +156,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
                 if (tan.Length < 1e-12)
                     tan = prev.Length > 1e-12 ? prev : new Vector3d(1, 0, 0);
 
-                var normal = provider != null ? provider.GetNormalForPoint(baseP[i]) : new Vector3d(0, 0, 1);
+                var normal = provider != null ? provider.GetNormalForPoint(baseP[i], double.MaxValue) : new Vector3d(0, 0, 1);
                 // A missing or zero normal is replaced by +Z so every sample still yields a side
                 // direction.
                 if (normal.Length < 1e-9) normal = new Vector3d(0, 0, 1);
@@ -244,7 +244,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
                 {
                     var contour = op.Contours != null ? op.Contours.FirstOrDefault() : null;
                     if (contour == null) return null;
-                    var brep = contour.BuildContourFacesBRep(null, null, buildMesh: true);
+                    var brep = contour.BuildContourFacesBRep(null, null, true);
                     if (brep == null) return null;
                     op.FeatureToPartLocal(brep, contour.SourceFeature);
                     op.Brep = brep;

@@ -537,13 +537,13 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
 
                 // CreateDirectory does nothing if the folder already exists, so repeated dumps
                 // share one folder.
-                string dir = Path.Combine(Path.GetTempPath(), "GeodesicOffsetNX");
+                string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "GeodesicOffsetNX");
 
                 Directory.CreateDirectory(dir);
 
                 // The second-resolution timestamp keeps successive dumps apart. Two dumps within
                 // the same second write to the same name, and the later one replaces the earlier.
-                string path = Path.Combine(dir, $"dump_{DateTime.Now.ToString("yyyyMMdd_HHmmss")}.txt");
+                string path = System.IO.Path.Combine(dir, $"dump_{DateTime.Now.ToString("yyyyMMdd_HHmmss")}.txt");
 
                 // Nothing is written until the whole report is built, so a failure part way
                 // through leaves no partial file.

@@ -580,28 +580,27 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
         {
             try
             {
-                var cm2 = brep.ConvertToCM2MeshDirect(
-                    surfaceTesselationTolerance: elementSize,
-                    chordalTolerance: chordal,
-                    refinementSweeps: Math.Max(0.001, elementSize * 0.25),
-                    aspectRatio: -0.1,
-                    gamma: 0.5,
-                    chordalShapeControl: MiteVex.LaserTools.Core.Geometry.CM2.ChordalShapeControl.AutomaticReduction,
-                    entityThreadCount: 1);
+                var cm2 = brep.ConvertToCM2Mesh(
+                    targetElementSize: elementSize,
+                    maxChordalError: chordal,
+                    fixTol: Math.Max(0.001, elementSize * 0.25),
+                    minElementSize: -0.1,
+                    maxGradation: 0.5,
+                    chordalControl: MiteVex.LaserTools.Core.Geometry.CM2.ChordalShapeControl.ApproximateAnisotropic,
+                    numThreads: 1);
                 // If the direct mesher returns null, the per-face mesher is tried. If it throws,
                 // control goes straight to tessellation.
                 if (cm2 == null)
                 {
                     // Fall back to the proven brep-face path
                     cm2 = brep.ConvertToCM2Mesh(
-                        surfaceTesselationTolerance: elementSize,
-                        chordalTolerance: chordal,
-                        refinementSweeps: Math.Max(0.001, elementSize * 0.25),
-                        aspectRatio: -0.1,
-                        gamma: 0.5,
-                        chordalShapeControl: MiteVex.LaserTools.Core.Geometry.CM2.ChordalShapeControl.AutomaticReduction,
-                        entityThreadCount: 1,
-                        clusterEdges: true);
+                        targetElementSize: elementSize,
+                        maxChordalError: chordal,
+                        fixTol: Math.Max(0.001, elementSize * 0.25),
+                        minElementSize: -0.1,
+                        maxGradation: 0.5,
+                        chordalControl: MiteVex.LaserTools.Core.Geometry.CM2.ChordalShapeControl.ApproximateAnisotropic,
+                        optimLevel: 1);
                 }
 
                 if (cm2 != null && cm2.Vertices != null && cm2.Vertices.Length > 0)
@@ -686,16 +685,14 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
         /// </summary>
         private static Mesh RemeshToEdgeLength(Mesh welded, double targetLen)
         {
-            var dm = EyeshotGeometry3.ToDMesh3(welded,
-                preserveEdgesAndTriangles: true,
-                preserveUV: false);
+            var dm = EyeshotGeometry3.ToDMesh3(welded, false, false);
             if (dm == null || dm.TriangleCount == 0) return null;
 
             // Working copy to remesh; the original stays as the projection target.
             var work = new DMesh3(dm, false, true, true, true);
             var srcSpatial = new DMeshAABBTree3(dm, true);
 
-            var rm = new gs.RemesherPro(work);
+            var rm = new RemesherPro(work);
             rm.SetTargetEdgeLength(targetLen);
             rm.SmoothSpeedT = 0.5;
             rm.SetProjectionTarget(new MeshProjectionTarget(dm, srcSpatial));
@@ -710,7 +707,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
             rm.FastestRemesh(20, true);
 
             // The remeshed working copy is returned; dm and its tree are dropped.
-            return EyeshotGeometry3.ToEyeshotMesh(work, bUseTUV: true);
+            return EyeshotGeometry3.ToEyeshotMesh(work, false);
         }
 
         /// <summary>

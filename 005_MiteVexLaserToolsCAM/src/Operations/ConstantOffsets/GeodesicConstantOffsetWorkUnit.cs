@@ -213,7 +213,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
 				// a visible reason, no thrown exception.
 				var warning = Operation?.GeodesicResolutionWarning();
 				if (string.IsNullOrEmpty(warning))
-					SetOperationStatus(FeatureStatusEnum.Ok, string.Empty, null);
+					SetOperationStatus(FeatureStatusEnum.OK, string.Empty, null);
 				else
 				{
 					Serilog.Log.Warning("Geodesic offset resolution: {0}", warning);
@@ -271,7 +271,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
 			Operation.Status.Status = status;
 
 			// No valid paths could be generated: never leave stale moves in the viewport.
-			if (status == FeatureStatusEnum.Error || status == FeatureStatusEnum.Fatal)
+			if (status == FeatureStatusEnum.Error || status == FeatureStatusEnum.InputError)
 			{
 				// Clearing the group is best-effort; its failure must not replace the original
 				// error.
@@ -481,7 +481,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
 			// The boundary loops drive the boundary offset passes and the optional
 			// boundary frame.
 			List<Point3D[]> completeLoops = null;
-			List<Point3D[]> frameOutward = null;
+			List<Vector3D[]> frameOutward = null;
 			if (Operation.OffsetOptions.FillBoundaryOffset > 0.0 || hasBoundarySurroundingFrame)
 			{
 				completeLoops = BuildBoundaryLoops(workMesh, Operation.OffsetOptions.BoundaryOptions, out frameOutward);
@@ -659,6 +659,71 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
 			};
 		}
 
+
+		/// <summary>
+		/// Samples a contour curve for the seed at the layer build's step: half the element size
+		/// in effect, at most the triangulation deviation, at least 0.001.
+		/// </summary>
+		Point3D[] ApproximateCurve(ICurve curve)
+		{
+			var elementSize = Operation.LimitedGeodesicElementSize > 0 ? Operation.LimitedGeodesicElementSize : Operation.EffectiveGeodesicElementSize;
+			var deviation = Math.Max(1e-4, Operation.OffsetOptions.TriangulationDeviation);
+			return curve == null ? null : SampleCurve(curve, Math.Max(0.001, Math.Min(deviation, elementSize * 0.5)));
+		}
+
+		/// <summary>
+		/// Turns a sampled base curve to run the way the start curve runs (its start nearer the start
+		/// curve's start than its end is), so every ring walks in the start curve's sense.
+		/// </summary>
+		Point3D[] OrientBaseCurveToScurve(Point3D[] pts)
+		{
+			var start = Operation.OffsetStartCurve;
+			if (start == null || pts == null || pts.Length < 2)
+				return pts;
+			var a = start.StartPoint;
+			var b = start.EndPoint;
+			if (pts[0].DistanceTo(a) + pts[pts.Length - 1].DistanceTo(b) <= pts[0].DistanceTo(b) + pts[pts.Length - 1].DistanceTo(a))
+				return pts;
+			var reversed = (Point3D[])pts.Clone();
+			Array.Reverse(reversed);
+			return reversed;
+		}
+
+		/// <summary>
+		/// The seed of one base: base 0 is the sampled (or derived) base curve with the operation's
+		/// start curve; a further base of alternating contours is that contour sampled, its longest
+		/// curve the start curve. The rings keep the boundary offset from the boundary loops less the
+		/// stretches the base curve itself runs along.
+		/// </summary>
+		ContourBase BuildContourBase(List<Point3D[]> curves, int baseIndex, double firstOffset, double spacing, double elementSize, double chordTol,
+			List<Point3D[]> completeLoops, List<Point3D[]> frameCurves, List<Vector3D[]> frameOutward)
+		{
+			var baseCurves = curves;
+			Curve startCurve = Operation.OffsetStartCurve;
+			if (baseIndex > 0)
+			{
+				var contour = Operation.ContourForLayer(baseIndex);
+				var sampled = contour == null ? new List<Point3D[]>() : contour.GetCurves()
+					.Select(c => ApproximateCurve(c))
+					.Where(p => p != null && p.Length >= 2)
+					.ToList();
+				if (sampled.Count > 0)
+				{
+					baseCurves = sampled;
+					var longest = sampled.OrderByDescending(p => PolylineLength(p)).First();
+					startCurve = new LinearPath(longest).GetNurbsForm();
+				}
+			}
+
+			var boundary = RemoveBaseCurveFromBoundary(completeLoops, baseCurves, Math.Max(elementSize, chordTol));
+			return new ContourBase
+			{
+				Curves = baseCurves,
+				StartCurve = startCurve,
+				StartPath = startCurve != null ? new OffsetPath(Operation, startCurve, chordTol, 50, 0) : default(OffsetPath),
+				Params = BuildGeoParams(firstOffset, spacing, elementSize, boundary, frameCurves, frameOutward)
+			};
+		}
 	}
 
 }

@@ -289,7 +289,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
 
       // Switches to a mode that reads the brep together with the base curves, so the installed
       // medial curves are used.
-      if (GeometrySource == GeometrySourceMode.Auto)
+      if (GeometrySource == GeometrySourceMode.BrepContour)
         GeometrySource = GeometrySourceMode.BrepAndCurve;
     }
 
@@ -383,7 +383,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
       try
       {
         Mesh cm2Mesh = brep.ConvertToCM2Mesh(size, -deviation, Math.Max(0.001, size * 0.25), -size * 0.1,
-          0.5, ChordalShapeControl.CsNone, 1, 0, true);
+          0.5, ChordalShapeControl.None, 1, 0, true);
         if (cm2Mesh != null && cm2Mesh.Vertices != null && cm2Mesh.Vertices.Length > 0)
         {
           // Welding joins coincident vertices so the mesh is connected across its faces.
@@ -493,10 +493,10 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
       // The dump is diagnostic only, so any failure is logged and the computation goes on.
       try
       {
-        string dir = Path.Combine(Path.GetTempPath(), "MedialPath");
+        string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "MedialPath");
         Directory.CreateDirectory(dir);
         // Names have one-second resolution, so two runs in the same second write to the same file.
-        string file = Path.Combine(dir, "dump_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".txt");
+        string file = System.IO.Path.Combine(dir, "dump_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".txt");
 
         var sb = new StringBuilder();
         // Invariant culture keeps decimal points in the dump the same on every machine locale.
