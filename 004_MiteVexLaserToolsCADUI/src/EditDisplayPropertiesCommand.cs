@@ -32,15 +32,16 @@ namespace MiteVex.LaserTools.CAD.UI
 		/// Alpha applied to body colours, 0 to 255; 255 is fully opaque.
 		/// </summary>
 		public int Alpha { get; set; } = 255;
+		// Accept required, cancel allowed, no auto restart; display, internal and command-line names; status bar text.
 		public EditDisplayPropertiesCommand( bool transparencyOnlyMode ) :
 			base(
-					useAbsoluteCoordinates: true,
-					useRelativeCoordinates: true,
-					useEntityCoordinates: false,
-					name: nameof(EditDisplayPropertiesCommand),
-					type: typeof(EditDisplayPropertiesCommand).FullName,
-					longNameResourceKey: nameof(EditDisplayPropertiesCommand),
-					shortNameResourceKey: Resources.sObjectDisplayProperties
+					true,
+					true,
+					false,
+					nameof(EditDisplayPropertiesCommand),
+					typeof(EditDisplayPropertiesCommand).FullName,
+					nameof(EditDisplayPropertiesCommand),
+					Resources.sObjectDisplayProperties
 				)
 		{
 			UIProvider = new UserControlBaseUICommand()
@@ -58,9 +59,9 @@ namespace MiteVex.LaserTools.CAD.UI
 			m_SelectionStepBrep = new BodySelectionStep( BodyTypes.Brep | BodyTypes.Mesh | BodyTypes.PointCloud, "Select bodies" );
 
 			m_SelectionStepFace = new AnyEntitySelection(
-				selectionMode: SelectionModes.Pick,
-				selectionFilter: SelectionFilterTypes.AllBody,
-				prompt: Resources.sSelectFaces
+				SelectionModes.Pick,
+				SelectionFilterTypes.AllBody,
+				Resources.sSelectFaces
 			)
 			;
 

@@ -537,9 +537,9 @@ namespace MiteVex.LaserTools.CAD.UI
             Viewport.Focus();
             // The view is set to top for the three-point plane pick. The distance pick below keeps
             // the current view.
-            Viewport.ActiveViewport.SetView(viewType.Top);
+            Viewport.SetView(viewType.Top);
 
-            Viewport.ZoomFit(SelectionSequence.First().Selection);
+            Viewport.ZoomFit(SelectionSequence.First().Selection.Select(s => s.Item).OfType<Entity>().ToList());
             Viewport.Invalidate();
         }
 
@@ -557,7 +557,7 @@ namespace MiteVex.LaserTools.CAD.UI
 
             Viewport.Focus();
 
-            Viewport.ZoomFit(SelectionSequence.First().Selection);
+            Viewport.ZoomFit(SelectionSequence.First().Selection.Select(s => s.Item).OfType<Entity>().ToList());
             Viewport.Invalidate();
         }
 

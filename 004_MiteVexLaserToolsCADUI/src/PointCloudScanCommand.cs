@@ -845,7 +845,8 @@ namespace MiteVex.LaserTools.CAD.UI
             {
                 if (rParams)
                 {
-                    this.m_RParamParser.Enable(machineID, rParamIndex);
+                    // A coordinate set is 12 values: P2 and P3, each X, Y, Z, B, C1, C2 (see AddReceivedCoordinateSet).
+                    this.m_RParamParser.Enable(machineID, rParamIndex, 12);
                 }
                 else
                 {

@@ -203,15 +203,15 @@ namespace MiteVex.LaserTools.CAD.UI
       {
         // Connect is enabled only when Disconnected and Disconnect only when Connected, so in other states
         // both are disabled.
-        m_SBConnectRCI.Enabled = Command.RCIConnection.State == TrumpfRCI.RCIConnectionState.Disconnected;
-        m_SBDisconnectRCI.Enabled = Command.RCIConnection.State == TrumpfRCI.RCIConnectionState.Connected;
+        m_SBConnectRCI.Enabled = Command.RCIConnection.State == RCIConnectionState.Disconnected;
+        m_SBDisconnectRCI.Enabled = Command.RCIConnection.State == RCIConnectionState.Connected;
 
         m_TextRCIState.Text = Command.RCIConnection.State.ToString();
         m_TextRCIMessage.Text = Command.RCIConnection.ConnectError;
 
         // Settings are saved each time the state is reported as Connected, and this also marks RCI, not
         // OPC, as the preferred link.
-        if (Command.RCIConnection.State == TrumpfRCI.RCIConnectionState.Connected)
+        if (Command.RCIConnection.State == RCIConnectionState.Connected)
         {          
           //Store connection settings for next start
           var scanSettings  = Command.App.Settings.ScanSettings;          

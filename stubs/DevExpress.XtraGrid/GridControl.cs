@@ -95,6 +95,7 @@ namespace DevExpress.XtraGrid
                     ? DataGridViewSelectionMode.CellSelect
                     : DataGridViewSelectionMode.FullRowSelect;
                 RowHeadersVisible = gridView.OptionsView.ShowIndicator;
+                ColumnHeadersVisible = gridView.OptionsView.ShowColumnHeaders;
                 AllowUserToAddRows = gridView.OptionsBehavior.AllowAddRows == DefaultBoolean.True;
                 AllowUserToDeleteRows = gridView.OptionsBehavior.AllowDeleteRows == DefaultBoolean.True;
             }

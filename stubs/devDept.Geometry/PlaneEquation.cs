@@ -21,6 +21,9 @@ namespace devDept.Geometry
         /// <summary>Distance of the point from the plane, positive on the side the normal points to.</summary>
         public double SignedDistance(Point3D p) => A * p.X + B * p.Y + C * p.Z + D;
 
+        /// <summary>The plane's value at (x, y, z): a x + b y + c z + d (the signed distance).</summary>
+        public double ValueAt(double x, double y, double z) => A * x + B * y + C * z + D;
+
         /// <summary>A, B, C, D by index 0..3.</summary>
         public double this[int i] => i == 0 ? A : i == 1 ? B : i == 2 ? C : D;
 

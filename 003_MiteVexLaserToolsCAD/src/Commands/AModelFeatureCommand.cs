@@ -23,6 +23,12 @@ namespace MiteVex.LaserTools.CAD.Commands
         where TFeat : AModelFeature<TDef>
         where TDef : AModelFeatureDefinition
     {
+        /// <summary>
+        /// Chordal tolerance the feature commands regenerate their preview entities with (the 0.01 their sibling
+        /// previews regenerate at, e.g. the mesh boundary curve command's result curves).
+        /// </summary>
+        protected const double REGEN_STEP = 0.01;
+
         private TDef m_Definition;
         protected TFeat m_InputFeature;
 

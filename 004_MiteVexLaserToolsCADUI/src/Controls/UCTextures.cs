@@ -36,6 +36,11 @@ namespace MiteVex.LaserTools.CAD.UI.Controls
         /// </summary>
         public string TextureFolder { get; set; }
 
+        /// <summary>
+        /// Size of the material preview images.
+        /// </summary>
+        public Size ImageSize { get; set; } = new Size(96, 96);
+
         public bool TransparencyOnlyMode
         {
             get { return m_TransparencyOnlyMode; }

@@ -13,8 +13,16 @@ namespace MiteVex.LaserTools.Core.Selection {
         /// </summary>
         TranslateRootpoint,
         /// <summary>
-        /// None is the last member, so the default value (0) is Drag.
+        /// The default value (0) is Drag.
         /// </summary>
-        None
+        None,
+        /// <summary>
+        /// The work plane command: the plane is moved with the manipulator
+        /// </summary>
+        Fixed,
+        /// <summary>
+        /// The work plane command: the plane follows the selected geometry
+        /// </summary>
+        Selection
     }
 }

@@ -29,5 +29,13 @@ namespace MiteVex.LaserTools.Core.Selection {
         /// Orienting, named in the summary, is not a member. OrientOrDrag follows RootpointDefined.
         /// </summary>
         OrientOrDrag,
+
+        /// <summary>
+        /// The work plane command's states: the manipulator moves the plane; aligning (Control on mouse-down picks
+        /// geometry instead); a translation while aligning by selection overrides the selection.
+        /// </summary>
+        Move,
+        Align,
+        AlignByOverriding,
     }
 }

@@ -11,8 +11,8 @@ namespace devDept.Eyeshot.Control
 {
     public class ObjectManipulator
     {
-        public enum actionType { None, Translate, Rotate, Scale, Resize }
-        public enum styleType { Flat, SemiMesh, SolidColor, Standard }
+        public enum actionType { None, Translate, Rotate, Scale, Resize, DlgTranslate }
+        public enum styleType { Flat, SemiMesh, SolidColor, Standard, DlgLike }
 
         public class ObjectManipulatorEventArgs : EventArgs
         {
@@ -40,6 +40,9 @@ namespace devDept.Eyeshot.Control
         public styleType StyleMode { get; set; }
         public bool ShowOriginalWhileEditing { get; set; } = true;
         public bool ShowTransformationLabel { get; set; }
+        public bool ShowTransformationLabelUnits { get; set; } = true;
+        /// <summary>Whether the dragged preview is drawn over the scene (plain renderer: a setting only).</summary>
+        public bool ShowPreviewOnTop { get; set; }
         public Handle TranslateX { get; } = new Handle();
         public Handle TranslateY { get; } = new Handle();
         public Handle TranslateZ { get; } = new Handle();

@@ -31,6 +31,20 @@ namespace devDept.Eyeshot.Control
 
         public OriginSymbol() { }
 
+        /// <summary>A symbol with another's style, labels, visibility and transformation, and copies of its meshes.</summary>
+        public OriginSymbol(OriginSymbol another)
+        {
+            Size = another.Size;
+            StyleMode = another.StyleMode;
+            LabelOrigin = another.LabelOrigin; LabelAxisX = another.LabelAxisX; LabelAxisY = another.LabelAxisY; LabelAxisZ = another.LabelAxisZ;
+            Visible = another.Visible;
+            Transformation = (Transformation)another.Transformation?.Clone();
+            Lighting = another.Lighting;
+            EdgeColor = another.EdgeColor;
+            LabelScale = another.LabelScale;
+            foreach (var e in another.Entities) Entities.Add((Entity)e.Clone());
+        }
+
         // ---- Interaction state and drawing helpers, as derived symbols use them.
         /// <summary>The symbol mesh under the mouse or being dragged; null for none.</summary>
         public Entity PickedEntity { get; set; }

@@ -24,6 +24,9 @@ namespace devDept.Eyeshot.Entities
 
         public override object Clone() => CopyAttributesTo(new PointCloud(Vertices.Select(v => (Point3D)v.Clone())));
 
+        /// <summary>The same points (with their colours) as a cloud kept in flat buffers.</summary>
+        public FastPointCloud ConvertToFastPointCloud() => CopyAttributesTo(new FastPointCloud(Vertices));
+
         /// <summary>A copy of another cloud with its attributes (deep: its points copied too, else shared).</summary>
         public PointCloud(PointCloud another, bool deep)
         {

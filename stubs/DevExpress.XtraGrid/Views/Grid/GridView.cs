@@ -26,7 +26,14 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
 
+        public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
+
         public int DetailHeight { get; set; } = 350;
+
+        // Indents of group levels and of row previews (kept; the stand-in draws neither).
+        public int LevelIndent { get; set; } = -1;
+
+        public int PreviewIndent { get; set; } = -1;
 
         public event RowCellClickEventHandler RowCellClick;
 
@@ -92,6 +99,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public bool ShowIndicator { get; set; } = true;
 
+        public bool ShowColumnHeaders { get; set; } = true;
+
         public bool ColumnAutoWidth { get; set; } = true;
 
         public bool ShowAutoFilterRow { get; set; }
@@ -156,6 +165,22 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowColumnMoving { get; set; } = true;
 
         public bool AllowColumnResizing { get; set; } = true;
+
+        public DefaultBoolean AllowMergedGrouping { get; set; }
+
+        public DefaultBoolean UseAdvancedCustomizationForm { get; set; }
+    }
+
+    // Which context menus the view offers (the stand-in offers none).
+    public class GridOptionsMenu
+    {
+        public bool EnableColumnMenu { get; set; } = true;
+
+        public bool EnableFooterMenu { get; set; } = true;
+
+        public bool EnableGroupPanelMenu { get; set; } = true;
+
+        public bool ShowGroupSortSummaryItems { get; set; } = true;
     }
 
     public class GridOptionsEditForm
