@@ -142,6 +142,223 @@ namespace MiteVex.LaserTools.CAM.Operations
         public object Clone() => new UVIsoCurvesOperation(this);
 
         /// <summary>
+        /// Distance from a face within which a toolpath point takes the face's normal.
+        /// </summary>
+        private const double NormalFaceDistance = 1.0;
+
+        /// <summary>
+        /// Traces the iso curves on the faces of the UV face set (else the active face set): for each of LayerCount
+        /// layers the face surfaces are offset by the layer's height, the iso curves computed at the stepover along U
+        /// or V (trimmed to the faces, turned per face to meet the seams the same way with TryUnifyUV, phased across
+        /// the faces with ConstantStepover), and each processing unit (a face, or a group of joined faces with
+        /// CombineSimilarSurfaces) becomes a layer of passes with the face boundaries; the layers are linked with
+        /// connection paths. The moves are given in the body's coordinates, in the part's frame.
+        /// </summary>
+        public override void Compute()
+        {
+            CAMGroup.Clear();
+            FaceSet faceSet;
+            if (!FaceSetsByName.TryGetValue(UVFaceSetName, out faceSet) || faceSet == null)
+                faceSet = FaceSet;
+            var body = faceSet?.Body;
+            if (body == null || body.Faces == null || body.Faces.Length == 0)
+            {
+                Serilog.Log.Warning("{Name}: no faces to trace the iso curves on.", Name);
+                Status.Status = FeatureStatusEnum.Warning;
+                Dirty.Value = false;
+                return;
+            }
+
+            BuildNormalProvider();
+            double tol = OffsetOptions.ChordTolerance;
+            var faces = body.Faces.ToList();
+            var baseSurfaces = faces.ConvertAll(f => f.Parametric[0]);
+            var faceGroups = CombineSimilarSurfaces ? BuildSurfaceGroups(body, faces) : null;
+            // The passes are computed on the body in its own coordinates, so no frame lies between them.
+            var identityFrame = new Frame();
+
+            var newElements = new List<ACAMNode>();
+            int unitIndex = 0;
+            for (int layerIdx = 0; layerIdx < Math.Max(1, LayerCount); layerIdx++)
+            {
+                var surfaces = layerIdx == 0
+                    ? baseSurfaces
+                    : BuildOffsetSurfaces(baseSurfaces, layerIdx * LayerHeight, tol);
+                var isoCurves = SurfaceUVCalculation.ComputeUVIsoCurves(
+                    surfaces, OffsetOptions.Offset, OffsetOptions.OffsetCount, !AlongU,
+                    InvertOffsetUVRange, ConstantStepover, null);
+                var perFixV = DecidePerSurfaceFixV(surfaces, faceGroups, body);
+                ApplyDirectionSwaps(isoCurves, surfaces, perFixV);
+                if (ConstantStepover && faceGroups != null)
+                    ApplyGlobalConstantStepover(isoCurves, surfaces, faceGroups, body, perFixV);
+                var boundaryCurves = OffsetOptions.BoundaryOptions.CreateBoundary
+                    ? SurfaceUVCalculation.ComputeBoundaryCurves(surfaces)
+                    : new ConcurrentDictionary<Surface, List<ICurve>>();
+
+                foreach (var unit in BuildProcessingUnits(surfaces, surfaces, faceGroups))
+                {
+                    var layer = BuildCombinedSurfaceLayer(unit, body, surfaces, unitIndex++, isoCurves,
+                        boundaryCurves, tol, identityFrame);
+                    if (layer.Count == 0)
+                        continue;
+                    LinkGroups(layer, identityFrame);
+                    newElements.Add(layer);
+                }
+            }
+
+            if (newElements.Count > 0 && TechnologyTableName != null)
+                ((Layer)newElements[0]).Insert(0, (ACAMNode)new TechnologyTableChangeElement(Project, TechnologyTableName, true, null, TechnologySettings));
+            foreach (var element in newElements)
+                CAMGroup.Add(element);
+            LinkGroups(CAMGroup, identityFrame);
+            if (Part != null)
+                CAMGroup.GlobalFrame = Part.GlobalFrame.Copy();
+
+            Status.Status = newElements.Count > 0 ? FeatureStatusEnum.OK : FeatureStatusEnum.Warning;
+            Dirty.Value = false;
+        }
+
+        /// <summary>
+        /// One group a pass, in the layer: the pass's pieces tessellated at tol into linear moves at ContourFeed
+        /// (points within PositionTolerance of the previous one dropped with UsePositionFilter), the tool along
+        /// the normal of each piece's surface (or of the shared provider). The passes run in the direction the
+        /// start corner gives (reverseAlong), every other one back with bidirectional sorting, in reverse order
+        /// with ReverseToolpathOrder; they are tilted by the side and advancing angles, pass by pass or, with
+        /// GloballyUniformAngles, continuously over all passes; consecutive passes are linked.
+        /// </summary>
+        private void EmitPasses(Layer layer, List<MachiningPass> passes, int unitIndex, Frame identityFrame, double tol,
+            bool reverseAlong)
+        {
+            var ordered = ReverseToolpathOrder ? Enumerable.Reverse(passes).ToList() : passes;
+            bool biDirectional = OverallSortingMode.HasFlag(ToolPathSortingMode.BiDirectional);
+            var paths = new List<Path>();
+            foreach (var pass in ordered)
+            {
+                bool reverse = reverseAlong ^ (biDirectional && paths.Count % 2 == 1);
+                var points = new List<Point3D>();
+                var normals = new List<Vector3D>();
+                var pieces = reverse ? Enumerable.Reverse(pass.Pieces).ToList() : pass.Pieces;
+                foreach (var piece in pieces)
+                {
+                    var piecePoints = piece.Curve.ComputeTessellation(tol).ToList();
+                    if (reverse)
+                        piecePoints.Reverse();
+                    AppendPointsWithNormals(points, normals, piecePoints, ProviderFor(piece.Surface), piece.Surface);
+                }
+
+                var moves = BuildLinearMoves(points, normals);
+                if (moves.Count == 0)
+                    continue;
+                if (!GloballyUniformAngles)
+                    RotateToolpathNormals(paths.Count, moves, AdvancingAngle, SideAngle, OverallSortingMode);
+                var path = new Path("UV", paths.Count, Project, moves.ToArray());
+                var group = new CAMGroup(string.Format("Unit {0} pass {1}", unitIndex, paths.Count), Project);
+                group.Add(path);
+                layer.Add(group);
+                paths.Add(path);
+            }
+
+            if (GloballyUniformAngles && paths.Count > 0)
+                MoveAdjustmentUtil.RotateNormals(paths, SideAngle / 180.0 * Math.PI, SideAngle / 180.0 * Math.PI,
+                    AdvancingAngle / 180.0 * Math.PI, AdvancingAngle / 180.0 * Math.PI, true);
+            LinkGroups(layer, identityFrame);
+        }
+
+        /// <summary>
+        /// The face's boundary loops as paths of linear moves at ContourFeed with the provider's normals, one
+        /// group a loop: ahead of the passes with BoundaryFirst, else after them.
+        /// </summary>
+        private void AppendBoundaries(Layer layer, List<ICurve> boundaries, IToolpathNormalProvider provider, double tol)
+        {
+            int insertAt = 0;
+            foreach (var boundary in boundaries)
+            {
+                var points = new List<Point3D>();
+                var normals = new List<Vector3D>();
+                AppendPointsWithNormals(points, normals, boundary.ComputeTessellation(tol).ToList(), provider, null);
+                var moves = BuildLinearMoves(points, normals);
+                if (moves.Count == 0)
+                    continue;
+                var group = new CAMGroup(string.Format("{0} boundary {1}", layer.Name, insertAt), Project);
+                group.Add(new Path("Boundary", insertAt, Project, moves.ToArray()));
+                if (OffsetOptions.BoundaryOptions.BoundaryFirst)
+                    layer.Insert(insertAt, (ACAMNode)group);
+                else
+                    layer.Add(group);
+                insertAt++;
+            }
+        }
+
+        /// <summary>
+        /// Adds the points (repeats, and with UsePositionFilter points within PositionTolerance of the previous
+        /// one, dropped) with their normals from the provider, turned over with FlipNormals. A point the provider
+        /// gives no normal for takes the surface's normal at its closest point, else the previous one; a normal
+        /// turning by more than FlipDetectionAngle within FlipDetectionDistance on one piece counts as a flip and
+        /// the previous normal is kept. Points before the first normal take that normal.
+        /// </summary>
+        private void AppendPointsWithNormals(List<Point3D> points, List<Vector3D> normals, List<Point3D> piecePoints,
+            IToolpathNormalProvider provider, Surface surface)
+        {
+            double minDist = OffsetOptions.UsePositionFilter ? Math.Max(OffsetOptions.PositionTolerance, 1e-9) : 1e-9;
+            int pieceStart = points.Count;
+            foreach (var p in piecePoints)
+            {
+                if (points.Count > 0 && points[points.Count - 1].DistanceTo(p) < minDist)
+                    continue;
+                var pn = provider.GetNormalForPoint(new g3.Vector3d(p.X, p.Y, p.Z), NormalFaceDistance);
+                var n = new Vector3D(pn.x, pn.y, pn.z);
+                if (n.Length < 1e-9 && surface != null && surface.ClosestPointTo(p, out double u, out double v))
+                    n = surface.NormalAt(u, v);
+                if (n.Length < 1e-9)
+                    n = normals.Count > 0 ? normals[normals.Count - 1] : null;
+                else
+                {
+                    n.Normalize();
+                    if (OffsetOptions.FlipNormals)
+                        n = -n;
+                    if (points.Count > pieceStart && normals[normals.Count - 1] != null &&
+                        Vector3D.AngleBetween(n, normals[normals.Count - 1]) > FlipDetectionAngle &&
+                        points[points.Count - 1].DistanceTo(p) < FlipDetectionDistance)
+                        n = normals[normals.Count - 1];
+                }
+                points.Add(p);
+                normals.Add(n);
+            }
+
+            var first = normals.FirstOrDefault(n => n != null);
+            for (int i = 0; i < normals.Count && normals[i] == null; i++)
+                normals[i] = first;
+        }
+
+        private List<ACAMMove> BuildLinearMoves(List<Point3D> points, List<Vector3D> normals)
+        {
+            var moves = new List<ACAMMove>();
+            // Without any normal the points give no moves.
+            if (normals.Count == 0 || normals[0] == null)
+                return moves;
+            for (int i = 1; i < points.Count; i++)
+                moves.Add(new LinearMove(Project, points[i - 1], points[i], normals[i - 1], normals[i]) { FeedRate = ContourFeed });
+            return moves;
+        }
+
+        /// <summary>
+        /// Inserts a connection path (path or region connection by distance) between each two consecutive groups
+        /// of the parent that have none between them.
+        /// </summary>
+        private void LinkGroups(CAMGroup parent, Frame frame)
+        {
+            var builder = new ConnectionMoveBuilder(Project, ConnectionSettings, ConnectionSettings.PathConnectionApproachRetractSettings);
+            for (int i = parent.Count - 1; i > 0; i--)
+            {
+                if (!(parent[i] is CAMGroup to) || to is ConnectionPath || !(parent[i - 1] is CAMGroup from) || from is ConnectionPath)
+                    continue;
+                if (to.GetFirstElement<ACAMMove>(true) == null || from.GetLastElement<ACAMMove>(true) == null)
+                    continue;
+                parent.Insert(i, (ACAMNode)new ConnectionPath(i, Project, builder.BuildPathConnectionFromLocalGroups(from, to, frame)));
+            }
+        }
+
+        /// <summary>
         /// Offsets every surface by offsetAmount, keeping the original surface where the offset
         /// fails. The result mirrors the source ordering so callers can keep FaceSet group
         /// indices unchanged.
@@ -152,7 +369,7 @@ namespace MiteVex.LaserTools.CAM.Operations
             Surface offset = null;
             foreach (var s in baseSurfaces)
             {
-                if (s.Offset(offsetAmount, tol, ref offset) && offset != null)
+                if (s.Offset(offsetAmount, tol, out offset) && offset != null)
                 {
                     // Where the offset surface has lost its trimming, the source's trimming region
                     // is copied onto it.
@@ -1179,11 +1396,11 @@ namespace MiteVex.LaserTools.CAM.Operations
         {
             switch (NormalProviderType)
             {
-                case NormalProviderType.AxisToolpathNormalProvider:
-                case NormalProviderType.SurfaceToolpathNormalProvider:
+                case NormalProviderType.MoveNormals:
+                case NormalProviderType.SurfaceNormals:
                     m_NormalProvider = null;
                     break;
-                case NormalProviderType.CylindricalRadiusNormalProvider:
+                case NormalProviderType.Cylinder:
                     m_NormalProvider = new CylinderNormalProvider(
                         new Frame(Point3D.Origin, ReferenceGeometryAxis.AxisVector), 0.1);
                     break;
@@ -1220,7 +1437,7 @@ namespace MiteVex.LaserTools.CAM.Operations
             ReverseToolpathOrder = elmt.BoolAttribute("ReverseToolpathOrder", ReverseToolpathOrder);
             GloballyUniformAngles = elmt.BoolAttribute("GloballyUniformAngles", GloballyUniformAngles);
             OffsetOptions = new ConstantOffsetSettings(elmt.Element("OffsetOptions"), ctx);
-            NormalProviderType = elmt.EnumAttribute("NormalProviderType", NormalProviderType.AxisToolpathNormalProvider);
+            NormalProviderType = elmt.EnumAttribute("NormalProviderType", NormalProviderType.MoveNormals);
             OverallSortingMode = elmt.EnumAttribute("OverallSortingMode", OverallSortingMode);
             // The angles fall back to 0, not to the current value, unlike most of the other
             // attributes.

@@ -79,13 +79,18 @@ namespace MiteVex.LaserTools.Core.Geometry  {
         /// <param name="numberOfCurves">Number of iso-curves to generate.</param>
         /// <param name="fixVParameter">Whether to fix the V parameter.</param>
         /// <param name="invertOffsetUVRange">Whether to invert the UV offset range.</param>
+        /// <param name="constantStepover">True: the curves are spaced by arc length (constant distance between them);
+        /// false: by equal parameter steps, as many as the arc length gives.</param>
+        /// <param name="isoParameters">Per surface, the iso parameters to use instead of computing them (domain units).</param>
         /// <returns>Concurrent dictionary mapping each surface to its UV iso-curves dictionary.</returns>
         public static ConcurrentDictionary<Surface, Dictionary<double, ICurve>> ComputeUVIsoCurves(
             List<Surface> surfaces,
             double distBetweenCurves,
             int numberOfCurves,
             bool fixVParameter,
-            bool invertOffsetUVRange) {
+            bool invertOffsetUVRange,
+            bool constantStepover = true,
+            Dictionary<Surface, List<double>> isoParameters = null) {
             var resultCurves = new ConcurrentDictionary<Surface, Dictionary<double, ICurve>>();
 
             // Surfaces are processed in parallel. Each lambda writes only its own surface's entry,
@@ -96,7 +101,11 @@ namespace MiteVex.LaserTools.Core.Geometry  {
                 // The flag is negated here: fixVParameter == false means the curves are spaced
                 // along U (iso-U curves), true means spaced along V. Parameters come back in
                 // surface domain units, not normalized.
-                var desiredDistances = CalculateIsolineParameters(surface, distBetweenCurves, numberOfCurves, !fixVParameter);
+                var desiredDistances = isoParameters != null && isoParameters.TryGetValue(surface, out var givenParameters)
+                    ? new List<double>(givenParameters)
+                    : constantStepover
+                        ? CalculateIsolineParameters(surface, distBetweenCurves, numberOfCurves, !fixVParameter)
+                        : CalculateUniformIsolineParameters(surface, distBetweenCurves, numberOfCurves, !fixVParameter);
                 // CurveUtil iso-curve lookups take a value in [0,1], so domain parameters are
                 // mapped first. Example: domain [2,6], param 3 gives 0.25.
                 var normalizedParams = desiredDistances.ConvertAll(param => NormalizeParameter(surface, param, !fixVParameter));
@@ -331,6 +340,44 @@ namespace MiteVex.LaserTools.Core.Geometry  {
             return parameters;
         }
 
+
+        /// <summary>
+        /// As CalculateIsolineParameters, but the isolines are spaced by equal parameter steps: the step is the
+        /// parameter range times spacing over the arc length, so the count and the mean spacing are the same.
+        /// </summary>
+        public static List<double> CalculateUniformIsolineParameters(Surface surface, double spacing, int numberOfIsolines, bool useUdirection) {
+            double startParam = useUdirection ? surface.DomainU.Min : surface.DomainV.Min;
+            double endParam = useUdirection ? surface.DomainU.Max : surface.DomainV.Max;
+            double totalArcLength = AdaptiveArcLength(surface, startParam, endParam, useUdirection);
+            if (numberOfIsolines == -1 || numberOfIsolines == 0) {
+                numberOfIsolines = Convert.ToInt32(totalArcLength / spacing);
+            }
+            var parameters = new List<double>();
+            double step = (endParam - startParam) * spacing / totalArcLength;
+            for (int i = 0; i < numberOfIsolines; i++) {
+                parameters.Add(Math.Min(endParam, startParam + i * step));
+            }
+            return parameters;
+        }
+
+        /// <summary>
+        /// The (u, v) box of the surface's trimmed region: the bounds of its trimming loops in parameter space,
+        /// within the domain; the whole domain for an untrimmed surface.
+        /// </summary>
+        public static void GetTrimmedUVExtent(Surface surface, ref double minU, ref double maxU, ref double minV, ref double maxV) {
+            minU = surface.DomainU.Min; maxU = surface.DomainU.Max;
+            minV = surface.DomainV.Min; maxV = surface.DomainV.Max;
+            if (surface.Trimming == null) {
+                return;
+            }
+            var trimming = GeometryUtil.ConvertToGeneralPolygon(surface.Trimming, 0.01, true);
+            if (trimming == null) {
+                return;
+            }
+            var bounds = trimming.Bounds;
+            minU = Math.Max(minU, bounds.Min.x); maxU = Math.Min(maxU, bounds.Max.x);
+            minV = Math.Max(minV, bounds.Min.y); maxV = Math.Min(maxV, bounds.Max.y);
+        }
 
         /// <summary>
         /// Normalizes a parameter to the range [0, 1].

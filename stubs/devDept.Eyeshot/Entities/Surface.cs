@@ -132,10 +132,10 @@ namespace devDept.Eyeshot.Entities
                 foreach (var part in parts)
                 {
                     int s = vertices.Count;
-                    vertices.Add(new Point3D(part.StartPoint));
+                    vertices.Add(new Brep.Vertex(part.StartPoint));
                     edges.Add(new Brep.Edge(part, s, s + 1));
                     segs.Add(new Brep.OrientedEdge(edges.Count - 1, true));
-                    vertices.Add(new Point3D(part.EndPoint));
+                    vertices.Add(new Brep.Vertex(part.EndPoint));
                 }
                 loops.Add(new Brep.Loop(segs.ToArray()));
             }
