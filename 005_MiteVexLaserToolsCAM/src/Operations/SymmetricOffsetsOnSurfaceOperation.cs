@@ -477,6 +477,287 @@ namespace MiteVex.LaserTools.CAM.Operations
         #region Helper methods
 
         /// <summary>
+        /// Builds the toolpath from the planar faces of the face set: each face's region (outer loop
+        /// and holes, in the face's plane) is offset inwards from its boundary in steps of PathOffset
+        /// until nothing is left, and every offset ring becomes one closed path. The rings start on
+        /// the half-plane at StartAngleDeg about the rotation axis (from the global X axis), run the
+        /// other way round with InvertToolpath, and are lifted off the face along its normal by
+        /// ShellOffset, plus LayerHeight for each of the LayerCount layers. The tool directions are
+        /// radial from the rotation axis (NormalProviderType.Cylinder), tilted by SideAngle and
+        /// AdvancingAngle; the rings run at ContourFeed and are linked by BuildConnectionMoves.
+        /// With unsorted false the rings of one offset step follow each other by shortest travel;
+        /// with unsorted true they keep the order the offset gives them.
+        /// </summary>
+        /// <param name="unsorted">True to keep the rings of an offset step in the offset's order.</param>
+        protected void BuildMoves(bool unsorted)
+        {
+            CAMGroup.Clear();
+            if (FaceSet == null || FaceSet.Faces.Count == 0)
+                return;
+
+            var axisRoot = ReferenceGeometryAxis.Axis.StartPoint;
+            var axis = RotationAxisVector;
+            // The start half-plane: the global X axis turned about the rotation axis by
+            // StartAngleDeg (the global Y axis when X runs along the rotation axis).
+            var startDir = Vector3D.AxisX - axis * Vector3D.Dot(Vector3D.AxisX, axis);
+            if (startDir.Length < 1e-6)
+                startDir = Vector3D.AxisY - axis * Vector3D.Dot(Vector3D.AxisY, axis);
+            startDir.Normalize();
+            var startAngle = StartAngleDeg / 180.0 * Math.PI;
+            startDir = startDir * Math.Cos(startAngle) + Vector3D.Cross(axis, startDir) * Math.Sin(startAngle);
+            var normalProvider = new CylinderNormalProvider(new Frame(Point3D.Origin, axis), 0.1);
+
+            // The faces are in the part's coordinates; the moves are in the CAM group's.
+            var partFrame = Part?.GlobalFrame ?? new Frame();
+            var groupFrame = CAMGroup.GlobalFrame;
+
+            // Per face: its normal and its rings, one list of rings per offset step.
+            var faceRings = new List<(Vector3D normal, List<List<List<Point3D>>> steps)>();
+            foreach (var camFace in FaceSet.Faces)
+            {
+                var face = camFace.Face;
+                if (face?.Surface == null || !face.Surface.IsPlanar(ContourTolerance, out var plane))
+                    continue;
+                var loops = face.Loops
+                    .Select(l => LoopPoints(l, camFace.Body))
+                    .Where(l => l.Count > 2)
+                    .Select(l => new g3.Polygon2d(l.Select(p => { var uv = plane.Project(p); return new g3.Vector2d(uv.X, uv.Y); })))
+                    .ToList();
+                var regions = MiteVex.Slicer.GeometryUtil.ConvertToGeneralPolygon(loops, ContourTolerance);
+
+                var steps = new List<List<List<Point3D>>>();
+                if (PathOffset > 0)
+                {
+                    // No ring is left once the step count passes the region's size.
+                    var maxSteps = (int)Math.Ceiling(regions.Select(r => r.Bounds.DiagonalLength).DefaultIfEmpty(0).Max() / PathOffset) + 1;
+                    for (var step = 0; step < maxSteps && regions.Count > 0; step++)
+                    {
+                        regions = regions.SelectMany(r => OffsetInwards(r, PathOffset)).ToList();
+                        regions.ForEach(r => r.Simplify(ContourTolerance * ContourTolerance, ContourTolerance, true));
+                        // Where the edges moving in meet, the offset leaves slivers narrower than
+                        // the tolerance; they are dropped, so the face is used up.
+                        regions = regions.Where(r => r.Outer.VertexCount > 2
+                            && r.Outer.Area - r.Holes.Sum(h => h.Area) > ContourTolerance * r.Perimeter).ToList();
+                        if (regions.Count > 0)
+                            steps.Add(RingsOf(regions, plane));
+                    }
+                }
+                else
+                {
+                    steps.Add(RingsOf(regions, plane));
+                }
+
+                var normal = face.Sense ? plane.AxisZ : -plane.AxisZ;
+                faceRings.Add((normal, steps));
+            }
+
+            var idx = 0;
+            CAMGroup previous = null;
+            for (var layer = 0; layer < Math.Max(1, LayerCount); layer++)
+            {
+                foreach (var (faceNormal, steps) in faceRings)
+                {
+                    var lift = faceNormal * (ShellOffset + layer * LayerHeight);
+                    foreach (var stepRings in steps)
+                    {
+                        var rings = stepRings.Select(r => StartAtAngle(r, axisRoot, axis, startDir)).ToList();
+                        if (InvertToolpath)
+                            rings.ForEach(r => r.Reverse());
+                        if (!unsorted)
+                            rings = SortByTravel(rings, previous);
+
+                        foreach (var ring in rings)
+                        {
+                            var points = ring.Select(p => p + lift).ToList();
+                            var moves = new List<ACAMMove>();
+                            for (var i = 1; i < points.Count; i++)
+                            {
+                                moves.Add(new LinearMove(Project,
+                                    groupFrame.ToLocalPoint(partFrame.ToGlobalPoint(points[i - 1])),
+                                    groupFrame.ToLocalPoint(partFrame.ToGlobalPoint(points[i])),
+                                    groupFrame.ToLocalVector(partFrame.ToGlobalVector(ToolDirection(normalProvider, points[i - 1] - axisRoot, faceNormal))),
+                                    groupFrame.ToLocalVector(partFrame.ToGlobalVector(ToolDirection(normalProvider, points[i] - axisRoot, faceNormal))))
+                                {
+                                    FeedRate = ContourFeed
+                                });
+                            }
+                            if (moves.Count == 0)
+                                continue;
+                            if (AdvancingAngle != 0 || SideAngle != 0)
+                            {
+                                MoveAdjustmentUtil.RotateNormals(moves, SideAngle / 180 * Math.PI, SideAngle / 180 * Math.PI,
+                                    AdvancingAngle / 180 * Math.PI, AdvancingAngle / 180 * Math.PI);
+                            }
+
+                            var path = new CAMElements.Path("Layer" + layer + "_", idx++, Project, moves.ToArray());
+                            CAMGroup.Add(path);
+                            if (previous != null)
+                            {
+                                var connection = BuildConnectionMoves(previous, path, idx);
+                                if (connection.Count > 0)
+                                    CAMGroup.Insert(CAMGroup.IndexOf(path), (ACAMNode)new ConnectionPath(idx++, Project, connection));
+                            }
+                            previous = path;
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// The points of a face loop in the body's coordinates, edge after edge, each edge turned to
+        /// start where the one before it ended; the first point is not repeated at the end.
+        /// </summary>
+        private List<Point3D> LoopPoints(devDept.Eyeshot.Entities.Brep.Loop loop, devDept.Eyeshot.Entities.Brep body)
+        {
+            var points = new List<Point3D>();
+            foreach (var segment in loop.Segments)
+            {
+                var edgePoints = segment.GetOrientedCurve(body.Edges).ConvertToLinearPath(ContourTolerance).Vertices.ToList();
+                if (points.Count > 0 && points[points.Count - 1].DistanceTo(edgePoints[0]) > points[points.Count - 1].DistanceTo(edgePoints[edgePoints.Count - 1]))
+                    edgePoints.Reverse();
+                foreach (var p in edgePoints)
+                    if (points.Count == 0 || points[points.Count - 1].DistanceTo(p) > ContourTolerance)
+                        points.Add(p);
+            }
+            if (points.Count > 1 && points[0].DistanceTo(points[points.Count - 1]) <= ContourTolerance)
+                points.RemoveAt(points.Count - 1);
+            return points;
+        }
+
+        /// <summary>
+        /// The region moved in from its edges by distance: the outer loop shrunk and the holes grown
+        /// (each turned counter-clockwise first, so the offsets run to the right sides), the grown
+        /// holes cut out of the shrunk outer. Empty once the region is used up.
+        /// </summary>
+        private static List<g3.GeneralPolygon2d> OffsetInwards(g3.GeneralPolygon2d region, double distance)
+        {
+            g3.Polygon2d CounterClockwise(g3.Polygon2d poly)
+            {
+                var copy = new g3.Polygon2d(poly);
+                if (copy.IsClockwise)
+                    copy.Reverse();
+                return copy;
+            }
+
+            var shrunk = MiteVex.Slicer.GeometryUtil.Offset(new[] { CounterClockwise(region.Outer) }, distance);
+            if (region.Holes.Count == 0 || shrunk.Count == 0)
+                return shrunk;
+            var grown = MiteVex.Slicer.GeometryUtil.Offset(region.Holes.Select(CounterClockwise).ToList(), -distance);
+            return MiteVex.Slicer.GeometryUtil.Difference(shrunk, grown);
+        }
+
+        /// <summary>
+        /// The outer loops and holes of the regions as open point rings on the plane.
+        /// </summary>
+        private static List<List<Point3D>> RingsOf(List<g3.GeneralPolygon2d> regions, Plane plane)
+        {
+            return regions
+                .SelectMany(r => new[] { r.Outer }.Concat(r.Holes))
+                .Where(poly => poly.VertexCount > 2)
+                .Select(poly => poly.Vertices.Select(v => plane.PointAt(v.x, v.y)).ToList())
+                .ToList();
+        }
+
+        /// <summary>
+        /// The ring closed on itself and started where it crosses the start half-plane (the
+        /// half-plane through the axis towards startDir); a ring that does not cross it starts at
+        /// its point nearest to the half-plane's direction.
+        /// </summary>
+        private static List<Point3D> StartAtAngle(List<Point3D> ring, Point3D axisRoot, Vector3D axis, Vector3D startDir)
+        {
+            var side = Vector3D.Cross(axis, startDir);
+            int startIdx = -1;
+            Point3D startPoint = null;
+            for (var i = 0; i < ring.Count && startIdx < 0; i++)
+            {
+                var a = ring[i];
+                var b = ring[(i + 1) % ring.Count];
+                var sa = Vector3D.Dot(a - axisRoot, side);
+                var sb = Vector3D.Dot(b - axisRoot, side);
+                if (sa == sb || (sa > 0 && sb > 0) || (sa < 0 && sb < 0))
+                    continue;
+                // The segment crosses the plane through the axis; only the crossing on the startDir
+                // side counts.
+                var t = sa / (sa - sb);
+                var crossing = a + (b - a) * t;
+                if (Vector3D.Dot(crossing - axisRoot, startDir) > 0)
+                {
+                    startIdx = i + 1;
+                    startPoint = crossing;
+                }
+            }
+            if (startIdx < 0)
+            {
+                var best = double.MaxValue;
+                for (var i = 0; i < ring.Count; i++)
+                {
+                    var r = ring[i] - axisRoot;
+                    var radial = r - axis * Vector3D.Dot(r, axis);
+                    var len = radial.Length;
+                    var angle = len < 1e-9 ? Math.PI : Math.Acos(Math.Max(-1, Math.Min(1, Vector3D.Dot(radial, startDir) / len)));
+                    if (angle < best)
+                    {
+                        best = angle;
+                        startIdx = i;
+                    }
+                }
+                startPoint = ring[startIdx];
+                startIdx++;
+            }
+
+            var result = new List<Point3D> { startPoint };
+            for (var k = 0; k < ring.Count; k++)
+            {
+                var p = ring[(startIdx + k) % ring.Count];
+                if (p.DistanceTo(result[result.Count - 1]) > 1e-9)
+                    result.Add(p);
+            }
+            if (result[result.Count - 1].DistanceTo(startPoint) > 1e-9)
+                result.Add((Point3D)startPoint.Clone());
+            return result;
+        }
+
+        /// <summary>
+        /// The rings ordered so each one starts nearest to where the one before it ended, the first
+        /// one nearest to the end of the previous path (or in the offset's order without one).
+        /// </summary>
+        private List<List<Point3D>> SortByTravel(List<List<Point3D>> rings, CAMGroup previous)
+        {
+            var from = previous?.GetElements<ACAMMove>(true, false).LastOrDefault() is ACAMMove last
+                ? ToPartPoint(last.GlobalEndFrame.Root)
+                : null;
+            var left = new List<List<Point3D>>(rings);
+            var sorted = new List<List<Point3D>>();
+            while (left.Count > 0)
+            {
+                var next = from == null ? left[0] : left.OrderBy(r => r[0].DistanceTo(from)).First();
+                left.Remove(next);
+                sorted.Add(next);
+                from = next[next.Count - 1];
+            }
+            return sorted;
+        }
+
+        /// <summary>
+        /// A global point in the part's coordinates, where the rings are built.
+        /// </summary>
+        private Point3D ToPartPoint(Point3D global)
+        {
+            return (Part?.GlobalFrame ?? new Frame()).ToLocalPoint(global);
+        }
+
+        /// <summary>
+        /// The tool direction at a point (given from the axis root): radial from the rotation axis,
+        /// or the face normal on the axis itself.
+        /// </summary>
+        private static Vector3D ToolDirection(CylinderNormalProvider provider, Vector3D fromAxisRoot, Vector3D faceNormal)
+        {
+            var n = provider.GetNormalForPoint(new g3.Vector3d(fromAxisRoot.X, fromAxisRoot.Y, fromAxisRoot.Z), 0.1);
+            return n.Length < 1e-9 ? faceNormal : new Vector3D(n.x, n.y, n.z);
+        }
+
+        /// <summary>
         /// Builds the connection moves from the last move of one group to the first move of another.
         /// </summary>
         /// <param name="a">The group the connection starts from.</param>

@@ -177,6 +177,206 @@ namespace MiteVex.LaserTools.CAM.Operations
         /// </summary>
         public object Clone() { return new SymmetricSpiralOperation(this); }
 
+        /// <summary>
+        /// Builds the spiral on the rotationally symmetric faces of the face set: a helix about the
+        /// reference axis that climbs SpiralPitch per turn from the lowest to the highest point of
+        /// the faces along the axis. Each helix point is where a ray from outside, at that height
+        /// and angle and pointing at the axis, first meets the faces; it is lifted off the face by
+        /// ShellOffset along the face normal, which is also the tool direction. The side and
+        /// advancing angles run from their start to their end values along the spiral. Where the
+        /// rays miss the faces the spiral is broken, and the pieces are linked by connection moves.
+        /// InvertToolpath runs the spiral from the top down. The moves run at ContourFeed.
+        /// </summary>
+        public override void Compute()
+        {
+            if (!Dirty) return;
+
+            CAMGroup.Name = this.Name;
+            CAMGroup.Clear();
+
+            FaceSet faceSet = FaceSet;
+            if ((faceSet == null || faceSet.Faces.Count == 0) && !FaceSetsByName.TryGetValue(FaceSetName, out faceSet))
+                faceSet = null;
+            if (faceSet == null || faceSet.Faces.Count == 0)
+            {
+                Serilog.Log.Warning("{Name}: no faces to build the spiral on.", Name);
+                return;
+            }
+
+            var pieces = BuildSpiralPieces(faceSet, out var normals);
+            if (InvertToolpath)
+            {
+                pieces.Reverse();
+                normals.Reverse();
+                pieces.ForEach(p => p.Reverse());
+                normals.ForEach(n => n.Reverse());
+            }
+
+            // The faces are in the part's coordinates; the moves are in the CAM group's.
+            var partFrame = Part?.GlobalFrame ?? new Frame();
+            var groupFrame = CAMGroup.GlobalFrame;
+
+            var totalLength = pieces.Sum(PathLength);
+            var doneLength = 0.0;
+            var idx = 0;
+            CAMGroup previous = null;
+            for (var k = 0; k < pieces.Count; k++)
+            {
+                var points = pieces[k];
+                var moves = new List<ACAMMove>();
+                for (var i = 1; i < points.Count; i++)
+                {
+                    moves.Add(new LinearMove(Project,
+                        groupFrame.ToLocalPoint(partFrame.ToGlobalPoint(points[i - 1])),
+                        groupFrame.ToLocalPoint(partFrame.ToGlobalPoint(points[i])),
+                        groupFrame.ToLocalVector(partFrame.ToGlobalVector(normals[k][i - 1])),
+                        groupFrame.ToLocalVector(partFrame.ToGlobalVector(normals[k][i])))
+                    {
+                        FeedRate = ContourFeed,
+                        Rapid = false,
+                    });
+                }
+
+                // The tilt runs from the start angles at the start of the spiral to the end angles
+                // at its end, over all pieces together.
+                var length = PathLength(points);
+                var f0 = totalLength > 0 ? doneLength / totalLength : 0;
+                var f1 = totalLength > 0 ? (doneLength + length) / totalLength : 1;
+                doneLength += length;
+                double Lerp(double a, double b, double f) => (a + (b - a) * f) / 180.0 * Math.PI;
+                if (SideAngleStart != 0 || SideAngleEnd != 0 || AdvancingAngleStart != 0 || AdvancingAngleEnd != 0)
+                {
+                    MoveAdjustmentUtil.RotateNormals(moves,
+                        Lerp(SideAngleStart, SideAngleEnd, f0), Lerp(SideAngleStart, SideAngleEnd, f1),
+                        Lerp(AdvancingAngleStart, AdvancingAngleEnd, f0), Lerp(AdvancingAngleStart, AdvancingAngleEnd, f1));
+                }
+
+                var path = new CAMElements.Path("Spiral", idx++, Project, moves.ToArray());
+                CAMGroup.Add(path);
+                if (previous != null)
+                {
+                    var connection = BuildConnectionMoves(previous, path, ref idx);
+                    if (connection.Count > 0)
+                        CAMGroup.Insert(CAMGroup.IndexOf(path), (ACAMNode)new ConnectionPath(idx++, Project, connection));
+                }
+                previous = path;
+            }
+
+            if (m_ParentElement != null && !m_ParentElement.Contains(this.CAMGroup))
+                this.InsertCAMGroup();
+
+            this.Dirty.Value = false;
+        }
+
+        /// <summary>
+        /// The helix over the faces, in the part's coordinates: pieces of points lifted by
+        /// ShellOffset, with the outward face normal at each point.
+        /// </summary>
+        private List<List<Point3D>> BuildSpiralPieces(FaceSet faceSet, out List<List<Vector3D>> normals)
+        {
+            // One triangle mesh of all faces, for the ray casts.
+            var mesh = new g3.DMesh3();
+            foreach (var camFace in faceSet.Faces)
+            {
+                var faceMesh = camFace.Face.ConvertToMesh(Mesh.natureType.Plain, camFace.Body, false);
+                var first = mesh.VertexCount;
+                foreach (var v in faceMesh.Vertices)
+                    mesh.AppendVertex(new g3.Vector3d(v.X, v.Y, v.Z));
+                foreach (var t in faceMesh.Triangles)
+                    mesh.AppendTriangle(first + t.V1, first + t.V2, first + t.V3);
+            }
+            var tree = new g3.DMeshAABBTree3(mesh);
+            tree.Build();
+
+            var axisRoot = ReferenceGeometryAxis.Axis.StartPoint;
+            var axis = RotationAxisVector;
+            var e1 = Vector3D.AxisX - axis * Vector3D.Dot(Vector3D.AxisX, axis);
+            if (e1.Length < 1e-6)
+                e1 = Vector3D.AxisY - axis * Vector3D.Dot(Vector3D.AxisY, axis);
+            e1.Normalize();
+            var e2 = Vector3D.Cross(axis, e1);
+
+            // Height range along the axis and the largest distance from it.
+            double hMin = double.MaxValue, hMax = double.MinValue, rMax = 0;
+            foreach (var v in mesh.Vertices())
+            {
+                var r = new Point3D(v.x, v.y, v.z) - axisRoot;
+                var h = Vector3D.Dot(r, axis);
+                hMin = Math.Min(hMin, h);
+                hMax = Math.Max(hMax, h);
+                rMax = Math.Max(rMax, (r - axis * h).Length);
+            }
+
+            var pieces = new List<List<Point3D>>();
+            normals = new List<List<Vector3D>>();
+            if (mesh.TriangleCount == 0 || SpiralPitch <= 0 || rMax <= 0)
+                return pieces;
+
+            // The rays stay just inside the height range, off the faces' own edges. The angle step
+            // keeps the chord of a turn at the largest radius within ContourTolerance.
+            var eps = Math.Min(ContourTolerance, (hMax - hMin) / 1000.0);
+            var h0 = hMin + eps;
+            var h1 = hMax - eps;
+            var step = 2.0 * Math.Acos(Math.Max(-1, 1.0 - Math.Max(ContourTolerance, 1e-6) / rMax));
+            step = Math.Max(2.0 * Math.PI / 720.0, Math.Min(2.0 * Math.PI / 16.0, step));
+            var totalAngle = h1 > h0 ? (h1 - h0) / SpiralPitch * 2.0 * Math.PI : 0;
+            var count = (int)Math.Ceiling(totalAngle / step);
+
+            List<Point3D> piece = null;
+            List<Vector3D> pieceNormals = null;
+            for (var i = 0; i <= count; i++)
+            {
+                var angle = count > 0 ? totalAngle * i / count : 0;
+                var h = h0 + (h1 - h0) * (count > 0 ? (double)i / count : 0);
+                var dir = e1 * Math.Cos(angle) + e2 * Math.Sin(angle);
+                var origin = axisRoot + axis * h + dir * (rMax * 2 + 1);
+                var ray = new g3.Ray3d(new g3.Vector3d(origin.X, origin.Y, origin.Z), new g3.Vector3d(-dir.X, -dir.Y, -dir.Z));
+                var tid = tree.FindNearestHitTriangle(ray);
+                var hit = tid == g3.DMesh3.InvalidID ? null : g3.MeshQueries.TriangleIntersection(mesh, tid, ray);
+                if (hit == null || !hit.Result)
+                {
+                    // A miss ends the current piece.
+                    piece = null;
+                    continue;
+                }
+
+                var n = mesh.GetTriNormal(tid);
+                var normal = new Vector3D(n.x, n.y, n.z);
+                if (Vector3D.Dot(normal, dir) < 0)
+                    normal = -normal;
+                var p = origin + (-dir) * hit.RayParameter + normal * ShellOffset;
+
+                if (piece == null)
+                {
+                    piece = new List<Point3D>();
+                    pieceNormals = new List<Vector3D>();
+                    pieces.Add(piece);
+                    normals.Add(pieceNormals);
+                }
+                piece.Add(p);
+                pieceNormals.Add(normal);
+            }
+
+            // A piece of one point gives no move.
+            for (var k = pieces.Count - 1; k >= 0; k--)
+            {
+                if (pieces[k].Count < 2)
+                {
+                    pieces.RemoveAt(k);
+                    normals.RemoveAt(k);
+                }
+            }
+            return pieces;
+        }
+
+        private static double PathLength(List<Point3D> points)
+        {
+            var length = 0.0;
+            for (var i = 1; i < points.Count; i++)
+                length += points[i - 1].DistanceTo(points[i]);
+            return length;
+        }
+
         public override XElement ConvertToXElement(FeatureSerializationContext ctx)
         {
             var elmt = base.ConvertToXElement(ctx);
