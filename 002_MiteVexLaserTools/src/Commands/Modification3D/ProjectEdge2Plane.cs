@@ -25,14 +25,14 @@ namespace MiteVex.LaserTools.Commands.Modification3D
     /// </summary>
     public class ProjectEdge2Plane : AGeometry3DCommand
     {
-        private Edge m_SelectedEdge;
+        private Brep.Edge m_SelectedEdge;
 
         public ProjectEdge2Plane() : base(true, true, true, "GenerateSurfaceEdge", typeof(ProjectEdge2Plane).FullName, null, string.Empty)
         {
             UIProvider = new CommandUIControl() { ContextFormType = typeof(DefaultCommandContextForm), UseContextForm = true };
             SelectionSequence = new SelectionSequence(new List<ASelectionStep>()
             {
-                new AnyEntitySelection(SelectionModes.Pick, selectionFilterType.Curve, Resources.sSelectEdge)
+                new AnyEntitySelection(SelectionModes.Pick, selectionFilterType.Edge, Resources.sSelectEdge)
             });
             SelectionSequence.OnStepFinish += SelectionSequence_OnStepFinish;
         }
