@@ -106,6 +106,33 @@ namespace Tests.CADUI
             });
         }
 
+        // Point cloud family: the points a luminance selection marks in the edit command's editor are
+        // taken out of the cloud; the others stay, in their order.
+        [Fact]
+        public void PointCloudEditCommandRemovesTheSelectedPoints()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession();
+                Body body = session.Import(new PointCloud(new devDept.Geometry.Point3D[] {
+                    new devDept.Geometry.PointRGB(0, 0, 0, 20, 20, 20), new devDept.Geometry.PointRGB(1, 0, 0, 250, 250, 250),
+                    new devDept.Geometry.PointRGB(2, 0, 0, 30, 30, 30), new devDept.Geometry.PointRGB(3, 0, 0, 240, 240, 240) }));
+
+                var cmd = new PointCloudEditCommand();
+                session.App.CmdManager.StartCommand(cmd, false);
+                session.Pick(session.Model.GetPointCloud(body));
+                cmd.Accept();
+                var editor = Assert.Single(cmd.PointClouds);
+                editor.SelectPointsByLuminance(200, 255);
+                Assert.Equal(new[] { 1, 3 }, editor.GetSelectionIndices());
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                Assert.Equal(new[] { 0.0, 2.0 }, session.Model.GetPointCloud(body).Vertices.Select(v => v.X));
+            });
+        }
+
         // A command reads the user's settings file when it is made; the tests run on the defaults
         // (no file) and put a file that was there back afterwards.
         private static void WithoutSettingsFile(Action run)

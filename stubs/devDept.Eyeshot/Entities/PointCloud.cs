@@ -15,7 +15,12 @@ namespace devDept.Eyeshot.Entities
 
         public override void TransformBy(Transformation transform)
         {
-            for (int i = 0; i < Vertices.Length; i++) Vertices[i] = transform * Vertices[i];
+            // Coloured points keep their colour.
+            for (int i = 0; i < Vertices.Length; i++)
+            {
+                var p = transform * Vertices[i];
+                Vertices[i] = Vertices[i] is PointRGB c ? new PointRGB(p.X, p.Y, p.Z, c.R, c.G, c.B) { A = c.A } : p;
+            }
         }
 
         protected override IEnumerable<Point3D> GetBoxPoints() => Vertices;
