@@ -20,6 +20,7 @@ namespace DevExpress.XtraLayout
         UseMaximumSizeForControlsWithMaximumSize = UseMaximumSize,
         UseMaximumAllowedSize = UseMaximumSize,
         UseLayoutSize = UseMinSizeAndGrow,
-        GrowAndShrink = UseMinSizeAndGrow
+        GrowAndShrink = UseMinSizeAndGrow,
+        UseWidthAsMaximum = UseMaximumSize
     }
 }

@@ -8,7 +8,6 @@ namespace devDept.Eyeshot
     public class SelectedItem : SelectedItemBase
     {
         /// <summary>Block references from the outermost down to the one holding Item.</summary>
-        public Stack<BlockReference> Parents { get; set; }
 
         public SelectedItem(ISelectableItem item) : this(new Stack<BlockReference>(), item) { }
 

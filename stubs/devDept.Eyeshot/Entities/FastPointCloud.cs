@@ -27,6 +27,39 @@ namespace devDept.Eyeshot.Entities
             another.CopyAttributesTo(this);
         }
 
+        /// <summary>
+        /// Thins the cloud: the points of each cube of the given edge length (a grid from the
+        /// origin) are replaced by their centroid; the colours of a coloured cloud are averaged.
+        /// </summary>
+        public void CentroidDownsampling(double tolerance)
+        {
+            if (tolerance <= 0 || Vertices.Length == 0)
+                return;
+
+            var cells = new Dictionary<(long, long, long), List<Point3D>>();
+            var order = new List<(long, long, long)>();
+            foreach (Point3D p in Vertices)
+            {
+                var key = ((long)Math.Floor(p.X / tolerance), (long)Math.Floor(p.Y / tolerance), (long)Math.Floor(p.Z / tolerance));
+                if (!cells.TryGetValue(key, out List<Point3D> list))
+                {
+                    cells[key] = list = new List<Point3D>();
+                    order.Add(key);
+                }
+                list.Add(p);
+            }
+
+            Vertices = order.Select(k =>
+            {
+                List<Point3D> pts = cells[k];
+                double x = pts.Average(p => p.X), y = pts.Average(p => p.Y), z = pts.Average(p => p.Z);
+                if (pts[0] is PointRGB)
+                    return (Point3D)new PointRGB(x, y, z,
+                        (byte)pts.Average(p => ((PointRGB)p).R), (byte)pts.Average(p => ((PointRGB)p).G), (byte)pts.Average(p => ((PointRGB)p).B));
+                return new Point3D(x, y, z);
+            }).ToArray();
+        }
+
         /// <summary>The points as x, y, z floats one after another.</summary>
         public float[] PointArray { get; set; }
 

@@ -106,7 +106,7 @@ namespace MiteVex.LaserTools.Commands.Analysis3D
                     // true surface.
                     surf.Regen(0.1);
                     Point3D cnt3d = null;
-                    ResultArea += surf.GetArea(ref cnt3d);
+                    ResultArea += surf.GetArea(out cnt3d);
                 }
             }
 

@@ -117,7 +117,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
           // Sharp-edge mode projects onto the unmodified input mesh and runs its own passes, so no
           // per-iteration progress is reported.
           remesher.SetProjectionTarget(new MeshProjectionTarget(dmesh));
-          remesher.SharpEdgeReprojectionRemesh(Iterations, Iterations, true);
+          remesher.SharpEdgeReprojectionRemesh(Iterations, Iterations);
         }
         else
         {
@@ -145,12 +145,13 @@ namespace MiteVex.LaserTools.Commands.Meshes
     {
       switch (RemeshType)
       {
-        case RemeshType.G3:
+        // g3's remesher runs the iterative passes, CM2 the adaptive mesh.
+        case RemeshType.Iterative:
           G3Remesh(worker);
           break;
         // Any unrecognised type falls through to CM2.
         default:
-        case RemeshType.CM2:
+        case RemeshType.Adaptive:
           CM2Remesh(worker);
           break;
       }

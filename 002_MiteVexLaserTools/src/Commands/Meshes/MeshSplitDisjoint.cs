@@ -210,7 +210,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
                     {
                         // Each piece takes the input's display properties, so the parts look like
                         // the mesh they came from.
-                        InputMesh.CloneMeshDisplayProperties(m);
+                        MeshUtil.CloneMeshDisplayProperties(InputMesh, m);
                     }
 
                     Viewport.Entities.AddRange(ResultMeshes);

@@ -44,10 +44,10 @@ namespace MiteVex.LaserTools.Commands.Modification3D
             SelectionSequence = new SelectionSequence(new List<ASelectionStep>()
             {
                 new AnyEntitySelection(
-                    mode: SelectionModes.OneByOne,
-                    selectionFilterType: selectionFilterType.Face,
-                    prompt: Resources.Resources.sSelectReferenceFace,
-                    minItems: 1)
+                    SelectionModes.OneByOne,
+                    selectionFilterType.Face,
+                    Resources.Resources.sSelectReferenceFace,
+                    1)
             });
             m_SelectedFace = null;
             SelectionSequence.OnStepFinish += SelectionSequence_OnStepFinish;

@@ -46,10 +46,10 @@ namespace MiteVex.LaserTools.Commands.Modification3D
             SelectionSequence = new SelectionSequence(new List<ASelectionStep>()
             {
                 new EntityByTypeSelection(
-                    type: typeof(Brep),
-                    mode: SelectionModes.OneByOne,
-                    selectionFilterType: selectionFilterType.Entity,
-                    prompt: Resources.Resources.sSelectBrep)
+                    typeof(Brep),
+                    SelectionModes.OneByOne,
+                    selectionFilterType.Entity,
+                    Resources.Resources.sSelectBrep)
             });
             SelectionSequence.OnStepFinish += SelectionSequence_OnStepFinish;
             SelectionSequence.OnSelectionChanged += SelectionSequence_OnSelectionChanged;

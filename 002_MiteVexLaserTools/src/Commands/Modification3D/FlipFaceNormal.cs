@@ -43,10 +43,10 @@ namespace MiteVex.LaserTools.Commands.Modification3D
             SelectionSequence = new SelectionSequence(new List<ASelectionStep>()
             {
                 new AnyEntitySelection(
-                    mode: SelectionModes.OneByOne,
-                    selectionFilterType: selectionFilterType.Face,
-                    prompt: Resources.Resources.sSelectFaces,
-                    minItems: 0)
+                    SelectionModes.OneByOne,
+                    selectionFilterType.Face,
+                    Resources.Resources.sSelectFaces,
+                    0)
             });
             m_SelectedFaces = new List<SelectedItem>();
             SelectionSequence.OnStepFinish += SelectionSequence_OnStepFinish;

@@ -50,7 +50,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
             };
             SelectionSequence = new SelectionSequence(new List<ASelectionStep>()
             {
-                new AnyEntitySelection(SelectionModes.Pick, selectionFilterType.Edge, Resources.sSelectEdges,
+                new AnyEntitySelection(SelectionModes.Pick, selectionFilterType.Edge, Resources.Resources.sSelectEdges,
                     0, null)
             });
             SelectionSequence[0].OnStart += GenerateSurfaceEdge_OnStart;
@@ -200,7 +200,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
             {
                 // Any failure while converting an edge ends the whole command after the warning,
                 // and curves already applied are removed by OnCancel.
-                XtraMessageBox.Show(ex.Message, Resources.sAppTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(ex.Message, Resources.Resources.sAppTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 Cancel(false);
             }
             finally

@@ -32,7 +32,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
             UIProvider = new CommandUIControl() { ContextFormType = typeof(DefaultCommandContextForm), UseContextForm = true };
             SelectionSequence = new SelectionSequence(new List<ASelectionStep>()
             {
-                new AnyEntitySelection(SelectionModes.Pick, selectionFilterType.Edge, Resources.sSelectEdge)
+                new AnyEntitySelection(SelectionModes.Pick, selectionFilterType.Edge, Resources.Resources.sSelectEdge)
             });
             SelectionSequence.OnStepFinish += SelectionSequence_OnStepFinish;
         }
@@ -73,7 +73,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
                     // An edge whose curve cannot be extracted aborts the command with an exception
                     // instead of adding an empty entity.
                     if (curve == null)
-                        throw new Exception(Resources.sErrorProjectingCurveOnFace);
+                        throw new Exception(Resources.Resources.sErrorProjectingCurveOnFace);
 
                     // The working plane is taken from the origin symbol transformation, so moving
                     // the triad changes where the edge lands.

@@ -35,19 +35,19 @@ namespace MiteVex.LaserTools.Commands.Modification3D
             // The target must be a Mesh that belongs to a feature; the first selected item becomes
             // the definition's target.
             var targetMeshStep = new EntityByTypeAndParentTypeSelection(
-                type: typeof(Mesh),
-                parentType: typeof(AFeature),
-                mode: SelectionModes.OneByOne,
-                selectionFilterType: selectionFilterType.Entity,
-                prompt: Resources.Resources.sSelectTargetMesh,
-                minItems: 1);
+                typeof(Mesh),
+                typeof(AFeature),
+                SelectionModes.OneByOne,
+                selectionFilterType.Entity,
+                Resources.Resources.sSelectTargetMesh,
+                1);
             // Source faces must come from a helical surface feature; none is a valid count.
             var sourceFacesStep = new EntityByParentTypeSelection(
-                parentType: typeof(HelicalSurfaceFeature),
-                mode: SelectionModes.OneByOne,
-                selectionFilterType: selectionFilterType.Face,
-                prompt: Resources.Resources.sSelectFaces,
-                minItems: 0);
+                typeof(HelicalSurfaceFeature),
+                SelectionModes.OneByOne,
+                selectionFilterType.Face,
+                Resources.Resources.sSelectFaces,
+                0);
             SelectionSequence = new SelectionSequence(new ASelectionStep[] { targetMeshStep, sourceFacesStep });
             targetMeshStep.OnSelectionChanged += TargetMeshStep_OnSelectionChanged;
             sourceFacesStep.OnValidateSelection += SourceFacesStep_OnValidateSelection;

@@ -45,10 +45,10 @@ namespace MiteVex.LaserTools.Commands.Modification3D
     {
       // Faces are picked first and curves second, in the order given to the SelectionSequence
       // below.
-      this.m_FaceSelection = new AnyEntitySelection(SelectionModes.Multi, DEF_ET: selectionFilterType.Face,
+      this.m_FaceSelection = new AnyEntitySelection(SelectionModes.Multi, selectionFilterType.Face,
         Resources.Resources.sSelectFaces);
       this.m_CurveSelection = new EntityByTypeSelection(new List<Type> { typeof(ICurve) },
-        SelectionModes.Multi, DEF_ET: selectionFilterType.Entity,
+        SelectionModes.Multi, selectionFilterType.Entity,
         Resources.Resources.sSelectCurves);
 
       this.m_FaceSelection.OnSelectionChanged += this.M_FaceSelection_OnSelectionChanged;
@@ -293,7 +293,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
       if (this.Viewport == null || !this.Viewport.Visible)
         this.Cancel(false);
 
-      SelectionSettings selSettings = LaserToolsApp.Instance.Settings.SelectionSettings;
+      var selSettings = LaserToolsApp.Instance.Settings.SelectionSettings;
       this.m_FaceHighlight = new HighlightSet(this.Viewport)
       {
         Color = selSettings.PostSelectionColor1

@@ -130,7 +130,7 @@ namespace MiteVex.LaserTools.UserControls.ContextMenus
             try
             {
                 Close();
-                LaserToolsApp.Instance.MainWindow.Focus();
+                (LaserToolsApp.Instance.MainWindow as System.Windows.Forms.Control)?.Focus();
             }
             catch
             {

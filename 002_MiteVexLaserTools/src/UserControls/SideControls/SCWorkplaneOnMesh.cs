@@ -61,7 +61,7 @@ namespace MiteVex.LaserTools.UserControls.SideControls
     {
       // While the command waits for the object pick, any stored point count is ignored and treated
       // as zero, so B, C and the manipulator stay disabled and no point button shows as checked.
-      int i_Count = Command.CommandState == WorkplaneOnMesh.State.WaitSelectSingleObject ? 0 : Command.SelectedPointsCount;
+      int i_Count = Command.CommandState == WorkplaneOnMesh.CommandStates.SurfaceSelection ? 0 : Command.SelectedPointsCount;
 
       // Point A depends on the first selection step holding an object rather than on the point
       // count, so it becomes available as soon as an object is picked.
