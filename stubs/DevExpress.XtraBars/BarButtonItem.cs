@@ -8,6 +8,9 @@ namespace DevExpress.XtraBars
     {
         private bool m_Down;
 
+        /// <summary>Whether the item is offered by the ribbon's search menu (kept).</summary>
+        public bool VisibleInSearchMenu { get; set; } = true;
+
         public BarButtonItem()
         {
         }

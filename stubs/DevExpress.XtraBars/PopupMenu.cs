@@ -29,6 +29,9 @@ namespace DevExpress.XtraBars
 
         public event CancelEventHandler BeforePopup;
 
+        /// <summary>Whether the menu shows a header to go back in nested menus (kept).</summary>
+        public DevExpress.Utils.DefaultBoolean ShowNavigationHeader { get; set; }
+
         // The designer code brackets its settings with these; the menu takes each setting at once.
         public void BeginInit()
         {

@@ -23,6 +23,13 @@ namespace DevExpress.XtraEditors
 
         public event EventHandler ValueChanged;
 
+        /// <summary>A click on one of the editor's buttons (the settings' ButtonClick).</summary>
+        public event ButtonPressedEventHandler ButtonClick
+        {
+            add { Properties.ButtonClick += value; }
+            remove { Properties.ButtonClick -= value; }
+        }
+
         public event SpinEventHandler Spin;
 
         public new RepositoryItemSpinEdit Properties

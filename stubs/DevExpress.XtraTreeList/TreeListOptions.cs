@@ -12,6 +12,9 @@ namespace DevExpress.XtraTreeList
         public bool EnableAppearanceFocusedRow { get; set; } = true;
 
         public bool UseIndicatorForSelection { get; set; } = true;
+
+        /// <summary>Whether a right click also selects the node (kept).</summary>
+        public bool SelectNodesOnRightClick { get; set; }
     }
 
     public class TreeListOptionsBehavior

@@ -3,6 +3,8 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.Repository
 {
+    public enum TrackBarAutoSizeMode { Default, Vertical, Horizontal, Both, None }
+
     public class RepositoryItemTrackBar : RepositoryItem
     {
         public AppearanceObject LabelAppearance { get; } = new AppearanceObject();
@@ -16,6 +18,12 @@ namespace DevExpress.XtraEditors.Repository
         public int LargeChange { get; set; } = 5;
 
         public int TickFrequency { get; set; } = 1;
+
+        /// <summary>Vertical alignment of the track in its box (kept).</summary>
+        public VertAlignment Alignment { get; set; }
+
+        /// <summary>How the editor sizes itself (kept).</summary>
+        public TrackBarAutoSizeMode AutoSizeMode { get; set; }
 
         /// <summary>Whether the editor sizes itself to its content (kept).</summary>
         public bool AutoSize { get; set; } = true;

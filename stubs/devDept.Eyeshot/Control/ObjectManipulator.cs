@@ -67,8 +67,12 @@ namespace devDept.Eyeshot.Control
         {
             InitialTransformation = initial;
             Transformation = new Identity();
+            Entities = entities ?? new List<Entity>();
             Visible = true;
         }
+
+        /// <summary>The entities the manipulator moves (given to Enable).</summary>
+        public IList<Entity> Entities { get; private set; } = new List<Entity>();
 
         /// <summary>A copy with the same settings and transformations (its handles are shared).</summary>
         public object Clone() => MemberwiseClone();

@@ -127,7 +127,7 @@ namespace MiteVex.LaserTools.Commands.Transform
             m_WorkEntitySelection = SelectionSequence[0].Selection.First();
             // Cloned at selection time so the original geometry survives TransformBy in
             // WorkComplete.
-            m_OriginalWorkEntity = ((SelectedItemBase)m_WorkEntitySelection).Item.Clone() as Entity;
+            m_OriginalWorkEntity = (((SelectedItemBase)m_WorkEntitySelection).Item as Entity)?.Clone() as Entity;
         }
     }
 }
