@@ -39,7 +39,7 @@ namespace devDept.Eyeshot.Entities
         {
             if (Loops3D != null && Loops3D.Length > 0)
                 return ExtractLoops3D();
-            return new ICurve[] { IsocurveV(DomainV.Min), IsocurveU(DomainU.Max), IsocurveV(DomainV.Max), IsocurveU(DomainU.Min) };
+            return new ICurve[] { IsocurveU(DomainV.Min), IsocurveV(DomainU.Max), IsocurveU(DomainV.Max), IsocurveV(DomainU.Min) };
         }
 
         /// <summary>Derivatives at (u, v) up to <paramref name="order"/>: [k, l] is d^k/du^k d^l/dv^l (k + l at most order; [0, 0] the

@@ -67,11 +67,19 @@ namespace devDept.Eyeshot.Entities
             return true;
         }
 
-        /// <summary>The curve of constant u across the domain of v (interpolated through 17 surface points).</summary>
-        public Curve IsocurveU(double u) => Curve.GlobalInterpolation(Enumerable.Range(0, 17).Select(i => PointAt(u, DomainV.ParameterAt(i / 16.0))).ToList(), 3);
+        /// <summary>The curve running in U (across the domain of u) at the given v (interpolated through 17 surface points), as the project's callers take it.</summary>
+        public Curve IsocurveU(double v) => OnDomain(Curve.GlobalInterpolation(Enumerable.Range(0, 17).Select(i => PointAt(DomainU.ParameterAt(i / 16.0), v)).ToList(), 3), DomainU);
 
-        /// <summary>The curve of constant v across the domain of u (interpolated through 17 surface points).</summary>
-        public Curve IsocurveV(double v) => Curve.GlobalInterpolation(Enumerable.Range(0, 17).Select(i => PointAt(DomainU.ParameterAt(i / 16.0), v)).ToList(), 3);
+        /// <summary>The curve running in V (across the domain of v) at the given u (interpolated through 17 surface points), as the project's callers take it.</summary>
+        public Curve IsocurveV(double u) => OnDomain(Curve.GlobalInterpolation(Enumerable.Range(0, 17).Select(i => PointAt(u, DomainV.ParameterAt(i / 16.0))).ToList(), 3), DomainV);
+
+        /// <summary>The curve with its knots moved onto the domain, so that it runs over the parameter range it spans.</summary>
+        private static Curve OnDomain(Curve c, Interval domain)
+        {
+            double k0 = c.KnotVector[0], k1 = c.KnotVector[c.KnotVector.Length - 1];
+            c.KnotVector = c.KnotVector.Select(k => domain.Min + (k - k0) / (k1 - k0) * (domain.Max - domain.Min)).ToArray();
+            return c;
+        }
 
         /// <summary>The boundary loops in 3D: the trimming loops, or the four domain edges of an untrimmed surface.</summary>
         public ICurve[] ExtractLoops3D()
@@ -80,7 +88,7 @@ namespace devDept.Eyeshot.Entities
                 return Loops3D.Select(l => (ICurve)((ICloneable)l).Clone()).ToArray();
             return new ICurve[]
             {
-                new CompositeCurve(IsocurveV(DomainV.Min), IsocurveU(DomainU.Max), Reversed(IsocurveV(DomainV.Max)), Reversed(IsocurveU(DomainU.Min)))
+                new CompositeCurve(IsocurveU(DomainV.Min), IsocurveV(DomainU.Max), Reversed(IsocurveU(DomainV.Max)), Reversed(IsocurveV(DomainU.Min)))
             };
         }
 
