@@ -245,10 +245,10 @@ public class ConstantOffsetOperation
 
     void Settings_Dirty_Changed(object sender, EventArgs e)
     {
-        // The sender must be a BlockingProperty<bool>. The OR means a settings change can set
-        // Dirty but never clear it.
-        var d = (Flag)sender;
-        Dirty.Value |= d.Value;
+        // The sender is the settings object that owns the flag. The OR means a settings change
+        // can set Dirty but never clear it.
+        if (sender is MiteVex.LaserTools.Core.Interfaces.IHaveDirtyFlag d)
+            Dirty.Value |= d.Dirty.Value;
     }
 
     /// <summary>

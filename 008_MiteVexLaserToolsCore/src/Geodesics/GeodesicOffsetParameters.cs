@@ -13,14 +13,18 @@ namespace MiteVex.LaserTools.Core.Geodesics
         public GeodesicOffsetMethod Method { get; set; }
         /// <summary>Target edge length of the field mesh.</summary>
         public double ElementSize { get; set; }
-        /// <summary>Deviation the ring polylines are thinned to (0 = every crossing point kept).</summary>
+        /// <summary>Fit tolerance of the ring polylines as the caller set it (shown in the dump; the rings keep every crossing point).</summary>
         public double FitTolerance { get; set; }
-        /// <summary>Weight of the neighbour average in the ring smoothing (1 = none).</summary>
+        /// <summary>Smoothing factor as the caller set it (1 = none; the rings are not smoothed).</summary>
         public double SmoothingFactor { get; set; } = 1.0;
+        /// <summary>The base curves' open ends are extended tangentially along the surface before the field is solved.</summary>
         public bool StraightenOpenEnds { get; set; }
         public bool PrioritizeStraightening { get; set; }
+        /// <summary>Parallel passes (the flat front) instead of the geodesic distance.</summary>
         public bool PerElementParallel { get; set; }
+        /// <summary>The base curves' open ends are continued along the mesh boundary before the field is solved.</summary>
         public bool BoundaryExtend { get; set; }
+        /// <summary>Parallel passes where the surface is flat within <see cref="FlatnessToleranceDeg"/>, geodesic ones otherwise.</summary>
         public bool HybridFlatParallel { get; set; }
         public double FlatnessToleranceDeg { get; set; }
         /// <summary>Rings are clipped where they come closer than this to the boundary curves.</summary>
