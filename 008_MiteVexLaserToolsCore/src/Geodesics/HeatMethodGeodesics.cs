@@ -10,7 +10,8 @@ namespace MiteVex.LaserTools.Core.Geodesics
     /// Heat", ACM TOG 32 (2013)): heat diffused from the seed band for a short time t = h² (h the
     /// mean edge length), its normalised negative gradient per triangle, and the Poisson equation of
     /// that field's divergence; cotangent Laplacian and lumped masses, both systems solved by
-    /// Jacobi-preconditioned conjugate gradients.
+    /// Jacobi-preconditioned conjugate gradients. On a surface with a rim the heat flow is the mean
+    /// of its Neumann and Dirichlet solutions, as the paper suggests.
     /// </summary>
     internal static class HeatMethodGeodesics
     {
@@ -73,7 +74,16 @@ namespace MiteVex.LaserTools.Core.Geodesics
             var rhs = new double[n];
             foreach (int b in band.Keys)
                 rhs[b] = mass[b];
-            double[] u = Solve(rows, diagonal, mass, time, 1.0, rhs);
+            // On a surface with a rim the Neumann and Dirichlet (u = 0 on the rim) solutions are
+            // averaged, which keeps the level lines from bending at the rim.
+            double[] u = Solve(rows, diagonal, mass, time, 1.0, rhs, null);
+            bool[] rim = RimVertices(mesh);
+            if (Array.IndexOf(rim, true) >= 0)
+            {
+                double[] ud = Solve(rows, diagonal, mass, time, 1.0, rhs, rim);
+                for (int i = 0; i < n; i++)
+                    u[i] = 0.5 * (u[i] + ud[i]);
+            }
 
             // 2. X = -grad u / |grad u| per triangle; 3. its integrated divergence per vertex.
             var divergence = new double[n];
@@ -104,7 +114,7 @@ namespace MiteVex.LaserTools.Core.Geodesics
             // 4. Poisson: L phi = -div (a small mass term pins the constant).
             for (int i = 0; i < n; i++)
                 divergence[i] = -divergence[i];
-            double[] phi = Solve(rows, diagonal, mass, 1.0, 1e-8, divergence);
+            double[] phi = Solve(rows, diagonal, mass, 1.0, 1e-8, divergence, null);
 
             // Shift onto the band's distances; vertices the band does not reach stay infinite.
             double shift = 0;
@@ -118,8 +128,11 @@ namespace MiteVex.LaserTools.Core.Geodesics
             return field;
         }
 
-        /// <summary>Solves (massFactor M + stiffness L) x = b by Jacobi-preconditioned conjugate gradients.</summary>
-        private static double[] Solve(List<(int, double)>[] rows, double[] diagonal, double[] mass, double stiffness, double massFactor, double[] b)
+        /// <summary>
+        /// Solves (massFactor M + stiffness L) x = b by Jacobi-preconditioned conjugate gradients; the
+        /// pinned vertices (if any) are held at 0.
+        /// </summary>
+        private static double[] Solve(List<(int, double)>[] rows, double[] diagonal, double[] mass, double stiffness, double massFactor, double[] b, bool[] pinned)
         {
             int n = b.Length;
             Func<double[], double[]> apply = x =>
@@ -127,9 +140,12 @@ namespace MiteVex.LaserTools.Core.Geodesics
                 var y = new double[n];
                 for (int i = 0; i < n; i++)
                 {
+                    if (pinned != null && pinned[i])
+                        continue;
                     double s = (massFactor * mass[i] + stiffness * diagonal[i]) * x[i];
                     foreach (var e in rows[i])
-                        s += stiffness * e.Item2 * x[e.Item1];
+                        if (pinned == null || !pinned[e.Item1])
+                            s += stiffness * e.Item2 * x[e.Item1];
                     y[i] = s;
                 }
 
@@ -139,11 +155,15 @@ namespace MiteVex.LaserTools.Core.Geodesics
             for (int i = 0; i < n; i++)
             {
                 double d = massFactor * mass[i] + stiffness * diagonal[i];
-                pre[i] = d > 1e-300 ? 1.0 / d : 0.0;
+                pre[i] = d > 1e-300 && (pinned == null || !pinned[i]) ? 1.0 / d : 0.0;
             }
 
             var xk = new double[n];
             var r = (double[])b.Clone();
+            if (pinned != null)
+                for (int i = 0; i < n; i++)
+                    if (pinned[i])
+                        r[i] = 0;
             var z = new double[n];
             for (int i = 0; i < n; i++)
                 z[i] = pre[i] * r[i];
@@ -185,6 +205,16 @@ namespace MiteVex.LaserTools.Core.Geodesics
             for (int i = 0; i < a.Length; i++)
                 s += a[i] * b[i];
             return s;
+        }
+
+        /// <summary>Vertices on edges used by one triangle only.</summary>
+        private static bool[] RimVertices(Mesh mesh)
+        {
+            var rim = new bool[mesh.Vertices.Length];
+            foreach (List<int> loop in MeshSurfaceQuery.BoundaryLoops(mesh))
+                foreach (int i in loop)
+                    rim[i] = true;
+            return rim;
         }
 
         /// <summary>Vertices joined to the band by triangle edges.</summary>
