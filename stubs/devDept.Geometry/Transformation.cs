@@ -17,6 +17,25 @@ namespace devDept.Geometry
         /// <summary>A rotation by the angle (radians) about the axis through the origin.</summary>
         public static Transformation CreateRotation(double angle, Vector3D axis) => new Rotation(angle, axis);
 
+        /// <summary>The mirror image about a plane: p' = p - 2((p - origin) . n) n, n the plane's unit normal.</summary>
+        public static Transformation CreateReflection(Plane plane)
+        {
+            Vector3D n = plane.AxisZ;
+            double len = Math.Sqrt(n.X * n.X + n.Y * n.Y + n.Z * n.Z);
+            double[] u = { n.X / len, n.Y / len, n.Z / len };
+            double[] o = { plane.Origin.X, plane.Origin.Y, plane.Origin.Z };
+            double d = u[0] * o[0] + u[1] * o[1] + u[2] * o[2];
+            var m = new double[4, 4];
+            for (int r = 0; r < 3; r++)
+            {
+                for (int c = 0; c < 3; c++)
+                    m[r, c] = (r == c ? 1 : 0) - 2 * u[r] * u[c];
+                m[r, 3] = 2 * d * u[r];
+            }
+            m[3, 3] = 1;
+            return new Transformation(m);
+        }
+
         /// <summary>A diagonal matrix: <paramref name="diagonal"/> on the 3x3 part, 1 in the last cell (1 gives the identity).</summary>
         public Transformation(double diagonal)
         {

@@ -70,9 +70,55 @@ namespace devDept.Eyeshot.Entities
             return vc;
         }
 
-        public VisualConstraint AddConstraintMidPoint(Point point, Entity curve)
+        /// <summary>Adds a sketch point at the given place in the sketch plane.</summary>
+        public Point AddPoint(Point2D position) => AddPoint(Plane.PointAt(position));
+
+        /// <summary>Adds a sketch point at the given place in space (on the sketch plane).</summary>
+        public Point AddPoint(Point3D position)
+        {
+            var pt = new Point(position);
+            AddEntity(pt);
+            return pt;
+        }
+
+        /// <summary>Adds a line between two places in space (on the sketch plane).</summary>
+        public Line AddLine(Point3D start, Point3D end)
+        {
+            var line = new Line(start, end);
+            AddEntity(line);
+            return line;
+        }
+
+        /// <summary>Adds a circle (or arc) entity as a sketch curve.</summary>
+        public Circle AddCircle(Circle circle)
+        {
+            AddEntity(circle);
+            return circle;
+        }
+
+        public MidPointVisualConstraint AddConstraintMidPoint(Point point, Entity curve)
         {
             var vc = new MidPointVisualConstraint(point, curve);
+            Do(() => m_Constraints.Add(vc), () => m_Constraints.Remove(vc));
+            return vc;
+        }
+
+        public VisualConstraint AddConstraintHorizontal(Line line) => Record(new HorizontalVisualConstraint(line));
+        public VisualConstraint AddConstraintHorizontal(Point first, Point second) => Record(new HorizontalVisualConstraint(first, second));
+        public VisualConstraint AddConstraintVertical(Line line) => Record(new VerticalVisualConstraint(line));
+        public VisualConstraint AddConstraintVertical(Point first, Point second) => Record(new VerticalVisualConstraint(first, second));
+        public ParallelLinesVisualConstraint AddConstraintParallelLines(Line first, Line second) => Record(new ParallelLinesVisualConstraint(first, second));
+        public PerpendicularVisualConstraint AddConstraintPerpendicular(Line first, Line second) => Record(new PerpendicularVisualConstraint(first, second));
+        public CollinearVisualConstraint AddConstraintCollinear(Line first, Line second) => Record(new CollinearVisualConstraint(first, second));
+        public TangentVisualConstraint AddConstraintTangent(Entity first, Entity second) => Record(new TangentVisualConstraint(first, second));
+        public PointFixedVisualConstraint AddConstraintPointFixed(Point point) => Record(new PointFixedVisualConstraint(point));
+        /// <summary>Equal radii (radius true: circles, arcs) or equal lengths (lines).</summary>
+        public MirrorConstraint AddConstraintMirror(Entity first, Entity second, Line axis) => Record(new MirrorConstraint(first, second, axis));
+        public EqualVisualConstraint AddConstraintEqual(Entity first, Entity second, bool radius) => Record(new EqualVisualConstraint(first, second, radius));
+
+        // Records a constraint with undo (the stand-in does not solve it).
+        private T Record<T>(T vc) where T : VisualConstraint
+        {
             Do(() => m_Constraints.Add(vc), () => m_Constraints.Remove(vc));
             return vc;
         }
@@ -144,6 +190,13 @@ namespace devDept.Eyeshot.Entities
         public void UpdateAndInvalidate()
         {
             SystemSolved?.Invoke(this, new SolveEventArgs(solveFailureType.Success));
+        }
+
+        /// <summary>As UpdateAndInvalidate(), then redraws the given viewport (none: no redraw).</summary>
+        public void UpdateAndInvalidate(Workspace viewport)
+        {
+            UpdateAndInvalidate();
+            viewport?.Invalidate();
         }
 
         public void DragStart(Point2D position, Entity[] entities)

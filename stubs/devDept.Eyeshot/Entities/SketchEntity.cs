@@ -20,6 +20,17 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The sketch point at the end of one of its curves.</summary>
         public Point EndPoint(ICurve curve) => new Point(curve.EndPoint);
 
+        /// <summary>The sketch point at the centre of one of its circles, arcs or ellipses (null for other curves).</summary>
+        public Point CenterPoint(ICurve curve)
+        {
+            switch (curve)
+            {
+                case Circle c: return new Point(c.Center);
+                case Ellipse e: return new Point(e.Center);
+                default: return null;
+            }
+        }
+
         public override void TransformBy(Transformation transform)
         {
             foreach (var c in CurveList) c.TransformBy(transform);

@@ -14,6 +14,9 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>The dimension showing the constraint, if any.</summary>
         public Dimension ConstraintDimension { get; set; }
+
+        /// <summary>Whether the sketch shows the constraint's symbol.</summary>
+        public bool Visible { get; set; } = true;
     }
 
     /// <summary>A constraint with a value (a distance or an angle), shown by a dimension.</summary>
@@ -51,5 +54,71 @@ namespace devDept.Eyeshot.Entities
     public class MidPointVisualConstraint : VisualConstraint
     {
         public MidPointVisualConstraint(Point point, Entity curve) : base(point, curve) { }
+    }
+
+    /// <summary>A line, or the line through two points, kept horizontal in the sketch plane.</summary>
+    [Serializable]
+    public class HorizontalVisualConstraint : VisualConstraint
+    {
+        public HorizontalVisualConstraint(params Entity[] constrained) : base(constrained) { }
+    }
+
+    /// <summary>A line, or the line through two points, kept vertical in the sketch plane.</summary>
+    [Serializable]
+    public class VerticalVisualConstraint : VisualConstraint
+    {
+        public VerticalVisualConstraint(params Entity[] constrained) : base(constrained) { }
+    }
+
+    /// <summary>Two lines kept parallel.</summary>
+    [Serializable]
+    public class ParallelLinesVisualConstraint : VisualConstraint
+    {
+        public ParallelLinesVisualConstraint(Line first, Line second) : base(first, second) { }
+    }
+
+    /// <summary>Two lines kept at right angles.</summary>
+    [Serializable]
+    public class PerpendicularVisualConstraint : VisualConstraint
+    {
+        public PerpendicularVisualConstraint(Line first, Line second) : base(first, second) { }
+    }
+
+    /// <summary>Two lines kept on one infinite line.</summary>
+    [Serializable]
+    public class CollinearVisualConstraint : VisualConstraint
+    {
+        public CollinearVisualConstraint(Line first, Line second) : base(first, second) { }
+    }
+
+    /// <summary>Two curves kept tangent where they meet.</summary>
+    [Serializable]
+    public class TangentVisualConstraint : VisualConstraint
+    {
+        public TangentVisualConstraint(Entity first, Entity second) : base(first, second) { }
+    }
+
+    /// <summary>A point kept where it is.</summary>
+    [Serializable]
+    public class PointFixedVisualConstraint : VisualConstraint
+    {
+        public PointFixedVisualConstraint(Point point) : base(point) { }
+    }
+
+    /// <summary>Two lines of equal length, or two circles/arcs of equal radius.</summary>
+    [Serializable]
+    public class EqualVisualConstraint : VisualConstraint
+    {
+        public EqualVisualConstraint(Entity first, Entity second, bool radius) : base(first, second) { Radius = radius; }
+
+        /// <summary>True when the radii are equal (circles, arcs), false when the lengths are (lines).</summary>
+        public bool Radius { get; }
+    }
+
+    /// <summary>Entities kept mirrored about a line.</summary>
+    [Serializable]
+    public class MirrorConstraint : VisualConstraint
+    {
+        public MirrorConstraint(params Entity[] constrained) : base(constrained) { }
     }
 }

@@ -12,6 +12,8 @@ using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 using MiteVex.LaserTools.Resources;
+using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
+using MiteVex.LaserTools.Core;
 
 namespace MiteVex.LaserTools.Commands.Sketching
 {

@@ -166,7 +166,7 @@ namespace MiteVex.LaserTools.Commands.Sketching.Constraints
                m_CollinearConstraint = Sketch.SketchEntity.AddConstraintCollinear(firstLine, secondLine);
 
                // The new constraint is passed on to the base command for handling.
-               HandleNewConstraint(m_CollinearConstraint);
+               HandleNewConstraint(m_CollinearConstraint, true);
 
 
           }

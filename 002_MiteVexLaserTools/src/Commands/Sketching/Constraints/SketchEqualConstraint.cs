@@ -160,7 +160,7 @@ namespace MiteVex.LaserTools.Commands.Sketching.Constraints
             }
 
             // If no branch matched, the constraint from an earlier run, or null, is passed on.
-            HandleNewConstraint(m_EqualConstraint);
+            HandleNewConstraint(m_EqualConstraint, true);
         }
     }
 }

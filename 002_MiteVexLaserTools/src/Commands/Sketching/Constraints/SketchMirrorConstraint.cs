@@ -24,6 +24,7 @@ using MiteVex.LaserTools.Resources;
 
 #region CAD DIRECTIVES
 using MiteVex.LaserTools.CAD.Commands;
+using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 #endregion
 
 namespace MiteVex.LaserTools.Commands.Sketching.Constraints
