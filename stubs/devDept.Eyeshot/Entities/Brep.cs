@@ -26,7 +26,7 @@ namespace devDept.Eyeshot.Entities
             Vertices = vertices;
             Edges = edges;
             Faces = faces;
-            Inners = inners;
+            Inners = inners ?? new Face[0][];
             Tolerance = tolerance;
             AdoptFaces();
         }

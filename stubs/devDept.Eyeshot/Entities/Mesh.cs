@@ -224,7 +224,14 @@ namespace devDept.Eyeshot.Entities
             Triangles = triangles.ToArray();
         }
 
-        public Mesh(natureType nature, IList<Point3D> vertices, IList<IndexTriangle> triangles) : this(vertices, triangles) { MeshNature = nature; }
+        /// <summary>A smooth mesh's triangles carry normal indices: plain triangles given to it become SmoothTriangles with normals at their vertices.</summary>
+        public Mesh(natureType nature, IList<Point3D> vertices, IList<IndexTriangle> triangles) : this(vertices, triangles)
+        {
+            MeshNature = nature;
+            if (nature != natureType.Smooth || Triangles.All(t => t is SmoothTriangle)) return;
+            Triangles = Triangles.Select(t => t as SmoothTriangle ?? new SmoothTriangle(t.V1, t.V2, t.V3)).ToArray();
+            UpdateNormals();
+        }
 
         public override void TransformBy(Transformation transform)
         {

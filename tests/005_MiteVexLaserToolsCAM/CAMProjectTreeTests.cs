@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using System.Linq;
+using MiteVex.LaserTools.CAM;
+using MiteVex.LaserTools.CAM.Operations;
+using MiteVex.LaserTools.CAM.UserControls;
+using MiteVex.LaserTools.Core;
+using Xunit;
+
+namespace Tests.CAM
+{
+    // The CAM project tree as the main window fills it (Project set on the tree control): the project's setups
+    // show under the setups node and each setup's operations under its setup.
+    public class CAMProjectTreeTests
+    {
+        [Fact]
+        public void TheTreeShowsTheSetupsAndTheirOperations()
+        {
+            var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
+            var project = new Project(viewport);
+            var second = new CAMSetup("Second setup", project);
+            project.CAMSetups.Add(second);
+            second.Features.Add(new ChangeOriginOperation("Switch origin", project, "G54"));
+
+            using (var control = new UserControlCAMProjectTree())
+            {
+                control.Project = project;
+                var tree = control.Controls.OfType<CAMProjectTreeList>().Single();
+
+                Dictionary<CAMProjectBaseNode, CAMProjectBaseNode> parentOf = tree.NodesIterator.All
+                    .ToDictionary(n => (CAMProjectBaseNode)tree.GetDataRecordByNode(n),
+                                  n => n.ParentNode == null ? null : (CAMProjectBaseNode)tree.GetDataRecordByNode(n.ParentNode));
+
+                var setupNodes = parentOf.Keys.OfType<CAMSetupNode>().ToList();
+                Assert.Equal(new[] { "Setup", "Second setup" }, setupNodes.Select(n => n.Description));
+                var operationNode = parentOf.Keys.OfType<CAMFeatureNode>().Single(n => n.Description == "Switch origin");
+                Assert.Same(setupNodes[1], parentOf[operationNode]);
+                Assert.All(setupNodes, n => Assert.IsType<CAMSetupCollectionNode>(parentOf[n]));
+            }
+        }
+    }
+}
