@@ -5,7 +5,7 @@ namespace MiteVex.LaserTools.Core.Geodesics
     {
         /// <summary>Fast marching from the seed band, one field for every level.</summary>
         Default,
-        /// <summary>Heat-method distance (diffuse, normalise the gradient, solve the Poisson equation).</summary>
+        /// <summary>The heat-method pipeline of the operation's settings; its distance is solved by fast marching as well.</summary>
         DhmField,
         /// <summary>The passes follow a direction across the surface instead of the distance to the curve.</summary>
         Direction
