@@ -8,8 +8,9 @@ namespace MiteVex.LaserTools.Core.Geodesics
 {
     /// <summary>
     /// Closes the holes of a surface mesh so a distance field runs across them: every boundary loop
-    /// but the outer one (the longest) gets a cap of rings shrunk towards its centroid, about one
-    /// element apart, and a fan at the centre.
+    /// inside the outer one (the longest), seen along the mean normal, gets a cap of rings shrunk
+    /// towards its centroid, about one element apart, and a fan at the centre. A surface without a
+    /// clear mean normal (a tube, a closed body) is left as it is.
     /// </summary>
     public static class GeodesicHoleBridging
     {
@@ -39,6 +40,33 @@ namespace MiteVex.LaserTools.Core.Geodesics
                 if (length(loops[i]) > length(loops[outer]))
                     outer = i;
 
+            // Only a surface with a clear mean normal has holes inside an outer rim (a tube's two
+            // rims are no holes); a loop is a hole when its centre lies inside the outer rim seen
+            // along that normal.
+            double area = mesh.Triangles.Sum(t => 0.5 * Vector3D.Cross(v[t.V2] - v[t.V1], v[t.V3] - v[t.V1]).Length);
+            Vector3D normal = MeshSurfaceQuery.AreaNormal(mesh);
+            if (normal.Length < 0.5 * area)
+                return mesh;
+            normal = normal * (1.0 / normal.Length);
+            Vector3D ax = Math.Abs(normal.X) < 0.9 ? Vector3D.Cross(normal, new Vector3D(1, 0, 0)) : Vector3D.Cross(normal, new Vector3D(0, 1, 0));
+            ax = ax * (1.0 / ax.Length);
+            Vector3D ay = Vector3D.Cross(normal, ax);
+            List<int> rim = loops[outer];
+            Func<Point3D, bool> insideRim = p =>
+            {
+                double px = Vector3D.Dot(p - v[rim[0]], ax), py = Vector3D.Dot(p - v[rim[0]], ay);
+                bool inside = false;
+                for (int i = 0, j = rim.Count - 1; i < rim.Count; j = i++)
+                {
+                    double xi = Vector3D.Dot(v[rim[i]] - v[rim[0]], ax), yi = Vector3D.Dot(v[rim[i]] - v[rim[0]], ay);
+                    double xj = Vector3D.Dot(v[rim[j]] - v[rim[0]], ax), yj = Vector3D.Dot(v[rim[j]] - v[rim[0]], ay);
+                    if ((yi > py) != (yj > py) && px < (xj - xi) * (py - yi) / (yj - yi) + xi)
+                        inside = !inside;
+                }
+
+                return inside;
+            };
+
             var vertices = new List<Point3D>(v);
             var triangles = new List<IndexTriangle>(mesh.Triangles.Select(t => new IndexTriangle(t.V1, t.V2, t.V3)));
             double step = Math.Max(1e-3, elementSize);
@@ -48,6 +76,8 @@ namespace MiteVex.LaserTools.Core.Geodesics
                     continue;
                 List<int> loop = loops[h];
                 var c = new Point3D(loop.Average(i => v[i].X), loop.Average(i => v[i].Y), loop.Average(i => v[i].Z));
+                if (!insideRim(c))
+                    continue;
                 double radius = loop.Average(i => v[i].DistanceTo(c));
                 int rings = Math.Max(1, (int)Math.Ceiling(radius / step));
                 // Ring r lies at (rings - r) / rings of the way from the centre to the rim.
