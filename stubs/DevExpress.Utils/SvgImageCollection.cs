@@ -34,5 +34,11 @@ namespace DevExpress.Utils
 
             m_Images[key] = image;
         }
+
+        /// <summary>Adds an image of the toolkit's own gallery by its URI; the gallery is not shipped, so the key holds no picture.</summary>
+        public void Add(string key, string imageUri)
+        {
+            Add(key, (SvgImage)null);
+        }
     }
 }

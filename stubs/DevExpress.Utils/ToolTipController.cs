@@ -28,6 +28,9 @@ namespace DevExpress.Utils
 
         public bool Active { get; set; } = true;
 
+        // The kind of tooltip shown (the stand-in shows every kind as a plain tooltip).
+        public ToolTipType ToolTipType { get; set; }
+
         // Called by the served control on each mouse move.
         public void OnMouseMove(Control control, Point position)
         {

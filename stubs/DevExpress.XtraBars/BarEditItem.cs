@@ -51,7 +51,12 @@ namespace DevExpress.XtraBars
                 view = box;
             }
             view.Width = EditWidth;
-            view.GotFocus += (sender, e) => ShownEditor?.Invoke(this, new ItemClickEventArgs(this, link));
+            view.GotFocus += (sender, e) =>
+            {
+                if (link is BarEditItemLink editLink)
+                    editLink.ActiveEditor = view.Control;
+                ShownEditor?.Invoke(this, new ItemClickEventArgs(this, link));
+            };
             return view;
         }
 

@@ -28,7 +28,7 @@ namespace DevExpress.XtraBars
 
         public BarItemLink Add(BarItem item, bool beginGroup)
         {
-            BarItemLink link = new BarItemLink(item, beginGroup);
+            BarItemLink link = item is BarEditItem editItem ? new BarEditItemLink(editItem, beginGroup) : new BarItemLink(item, beginGroup);
             m_Links.Add(link);
             Changed?.Invoke(this, EventArgs.Empty);
             return link;

@@ -61,6 +61,17 @@ namespace DevExpress.XtraBars
             ShowBars();
         }
 
+        // Batches changes to the bars as BeginInit/EndInit do: they are shown again at the end.
+        public void BeginUpdate()
+        {
+            BeginInit();
+        }
+
+        public void EndUpdate()
+        {
+            EndInit();
+        }
+
         /// <summary>
         /// Opens <paramref name="menu"/> where <paramref name="control"/> is right-clicked.
         /// </summary>

@@ -55,6 +55,11 @@ namespace DevExpress.XtraBars
             get { return m_Menu != null && m_Menu.Visible; }
         }
 
+        public void ClearLinks()
+        {
+            ItemLinks.Clear();
+        }
+
         public BarItemLink AddItem(BarItem item)
         {
             return ItemLinks.Add(item);

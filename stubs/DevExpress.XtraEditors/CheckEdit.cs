@@ -52,6 +52,7 @@ namespace DevExpress.XtraEditors
         protected override void OnCheckedChanged(EventArgs e)
         {
             base.OnCheckedChanged(e);
+            m_Properties.RaiseCheckedChanged(this);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
     }

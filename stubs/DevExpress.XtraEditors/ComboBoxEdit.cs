@@ -16,10 +16,23 @@ namespace DevExpress.XtraEditors
             Properties.Changed += (sender, e) => ApplyProperties();
             // Items are shown with the text the CustomItemDisplayText handlers give them.
             FormattingEnabled = true;
-            Format += (sender, e) => e.Value = Properties.GetItemDisplayText(this, e.ListItem);
+            Format += (sender, e) =>
+            {
+                e.Value = Properties.GetItemDisplayText(this, e.ListItem);
+                if (FormatEditValue != null)
+                {
+                    var args = new ConvertEditValueEventArgs(e.ListItem);
+                    FormatEditValue(this, args);
+                    if (args.Handled)
+                        e.Value = Convert.ToString(args.Value);
+                }
+            };
         }
 
         public event EventHandler EditValueChanged;
+
+        /// <summary>Lets a handler give the text a value is shown with (set Handled).</summary>
+        public event ConvertEditValueEventHandler FormatEditValue;
 
         public RepositoryItemComboBox Properties { get; }
 
@@ -49,6 +62,7 @@ namespace DevExpress.XtraEditors
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
+            Properties.RaiseSelectedIndexChanged(this);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 

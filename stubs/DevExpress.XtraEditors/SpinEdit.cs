@@ -84,6 +84,7 @@ namespace DevExpress.XtraEditors
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
+            Properties.RaiseKeyDown(this, e);
             if (e.Handled || ReadOnly)
                 return;
             if (e.KeyCode == Keys.Enter)

@@ -42,6 +42,8 @@ namespace DevExpress.XtraEditors
         protected virtual void OnPropertiesChanged()
         {
             ReadOnly = m_Properties.ReadOnly;
+            if (m_Properties is RepositoryItemTextEdit textProperties)
+                MaxLength = textProperties.MaxLength > 0 ? textProperties.MaxLength : 32767;
         }
 
         protected override void OnTextChanged(EventArgs e)

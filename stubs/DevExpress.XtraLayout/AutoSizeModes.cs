@@ -20,6 +20,14 @@ namespace DevExpress.XtraLayout
         UseMaximumSizeForControlsWithMaximumSize = UseMaximumSize,
         UseMaximumAllowedSize = UseMaximumSize,
         UseLayoutSize = UseMinSizeAndGrow,
+
+        // The names 010's side panels use for these modes.
+        UniformSize = UseMinSizeAndGrow,
+        UseWidthIfHeightIsFixed = UseMinSizeAndGrow,
+        UseMinAndPrefSizeForAutoSizeGroups = UseMinSizeAndGrow,
+        UseMinMaxSize = UseMinAndMaxSize,
+        UseMinimumSizeWithMaximumSize = UseMinAndMaxSize,
+        UseMinSizeMaxSize = UseMinAndMaxSize,
         GrowAndShrink = UseMinSizeAndGrow
     }
 }

@@ -46,6 +46,10 @@ namespace DevExpress.XtraLayout
 
         public OptionsItemTextGroup OptionsItemText { get; } = new OptionsItemTextGroup();
 
+        public LayoutMode LayoutMode { get; set; }
+
+        public OptionsTableLayoutGroup OptionsTableLayoutGroup { get; } = new OptionsTableLayoutGroup();
+
         internal LayoutControl RootOwner { get; set; }
 
         public override LayoutControl Owner

@@ -9,6 +9,17 @@ namespace DevExpress.XtraLayout
     {
         private Control m_Control;
 
+        public LayoutControlItem()
+        {
+        }
+
+        /// <summary>An item for the control, in the layout control's root group (Move places it elsewhere).</summary>
+        public LayoutControlItem(LayoutControl layoutControl, Control control)
+        {
+            Control = control;
+            layoutControl?.Root.AddItem(this);
+        }
+
         public Control Control
         {
             get { return m_Control; }
@@ -16,6 +27,8 @@ namespace DevExpress.XtraLayout
         }
 
         public TextAlignModeItem TextAlignMode { get; set; }
+
+        public OptionsTableLayoutItem OptionsTableLayoutItem { get; } = new OptionsTableLayoutItem();
 
         public int TextToControlDistance { get; set; }
 

@@ -4,5 +4,8 @@ namespace DevExpress.XtraLayout
     public class OptionsView
     {
         public AutoSizeModes AutoSizeInLayoutControl { get; set; }
+
+        // Whether the layout scrolls to the focused control (kept).
+        public bool AlwaysScrollActiveControlIntoView { get; set; } = true;
     }
 }

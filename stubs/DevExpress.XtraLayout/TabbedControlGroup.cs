@@ -17,6 +17,11 @@ namespace DevExpress.XtraLayout
 
         public event LayoutTabPageChangedEventHandler SelectedPageChanged;
 
+        // Buttons shown in the tab header (kept, as in the tab control stand-in).
+        public DevExpress.XtraTab.Buttons.CustomHeaderButtonCollection CustomHeaderButtons { get; } = new DevExpress.XtraTab.Buttons.CustomHeaderButtonCollection();
+
+        public event DevExpress.XtraTab.ViewInfo.CustomHeaderButtonEventHandler CustomHeaderButtonClick;
+
         // The pages are the group's items.
         public LayoutGroupItemCollection TabPages
         {

@@ -13,6 +13,19 @@ namespace DevExpress.XtraTreeList
     {
         public TreeListOptionsFind OptionsFind { get; } = new TreeListOptionsFind();
 
+        /// <summary>Raised before a cell's editor opens; a handler may cancel it.</summary>
+        public event System.ComponentModel.CancelEventHandler ShowingEditor;
+
+        /// <summary>The editor control of the cell being edited: cells are edited as the node's text here, so there is none.</summary>
+        public System.Windows.Forms.Control ActiveEditor => null;
+
+        /// <summary>The column that takes the width left over by the others (kept).</summary>
+        public DevExpress.XtraTreeList.Columns.TreeListColumn AutoFillColumn { get; set; }
+
+        public TreeListOptionsNavigation OptionsNavigation { get; } = new TreeListOptionsNavigation();
+
+        public TreeListOptionsLayout OptionsLayout { get; } = new TreeListOptionsLayout();
+
         /// <summary>A mouse click on a row, with the node clicked.</summary>
         public event RowClickEventHandler RowClick;
 
@@ -50,6 +63,12 @@ namespace DevExpress.XtraTreeList
         public TreeListNode AppendNode(object nodeData, int parentNodeId)
         {
             return AppendNode(nodeData, FindNodeByID(parentNodeId));
+        }
+
+        /// <summary>Appends a node under the node of that id and gives it the tag.</summary>
+        public TreeListNode AppendNode(object nodeData, int parentNodeId, object tag)
+        {
+            return AppendNode(nodeData, FindNodeByID(parentNodeId), tag);
         }
 
         public TreeListNode FindNodeByID(int nodeID)

@@ -450,6 +450,10 @@ namespace DevExpress.XtraTreeList
         {
             if (!CanShowEditor)
                 return;
+            var showing = new System.ComponentModel.CancelEventArgs();
+            ShowingEditor?.Invoke(this, showing);
+            if (showing.Cancel)
+                return;
             CustomNodeCellEdit?.Invoke(this, new GetCustomNodeCellEditEventArgs(FocusedColumn, FocusedNode, FocusedColumn.ColumnEdit));
             LabelEdit = true;
             FocusedNode.ViewNode.Text = FocusedNode.GetDisplayText(FocusedColumn);

@@ -11,5 +11,8 @@ namespace DevExpress.XtraTreeList
         }
 
         public TreeListNode Node { get; }
+
+        /// <summary>Whether the point is over a row (a node's cell).</summary>
+        public bool InRowCell => Node != null;
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's TreeList option groups: selection (multi-select honoured), behaviour (editing, column population), menus and customization (kept).
+// Stand-in for DevExpress's TreeList option groups: selection (multi-select honoured), behaviour (editing, column population), menus, customization, navigation and layout (kept).
 using DevExpress.Utils;
 
 namespace DevExpress.XtraTreeList
@@ -59,5 +59,17 @@ namespace DevExpress.XtraTreeList
         public bool AllowColumnResizing { get; set; } = true;
 
         public bool ShowBandsInCustomizationForm { get; set; } = true;
+    }
+
+    public class TreeListOptionsNavigation
+    {
+        // Whether a newly added node takes the focus (kept).
+        public bool AutoFocusNewNode { get; set; }
+    }
+
+    public class TreeListOptionsLayout
+    {
+        // Whether restoring a saved layout adds columns missing from it (kept).
+        public bool AddNewColumns { get; set; } = true;
     }
 }

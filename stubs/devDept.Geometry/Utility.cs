@@ -14,6 +14,10 @@ namespace devDept.Geometry
         /// <summary>Unsigned angle between two vectors, radians.</summary>
         public static double VectorsAngle(Vector3D a, Vector3D b) => Vector3D.AngleBetween(a, b);
 
+        /// <summary>The signed angle from a to b about the axis (right-handed), in radians.</summary>
+        public static double VectorsAngle(Vector3D a, Vector3D b, Vector3D axis) =>
+            Math.Atan2(Vector3D.Dot(axis, Vector3D.Cross(a, b)) / axis.Length, Vector3D.Dot(a, b));
+
         public static bool AreEqual(double a, double b, double tolerance) => Math.Abs(a - b) <= tolerance;
     }
 }

@@ -78,6 +78,14 @@ namespace MiteVex.LaserTools.AppCore
             return Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
         }
 
+        /// <summary>
+        /// The newest recent files that still exist, at most maxCount of them.
+        /// </summary>
+        public static List<FileInfo> GetFileList(int maxCount)
+        {
+            return ReadList().Where(File.Exists).Take(maxCount).Select(f => new FileInfo(f)).ToList();
+        }
+
         private static IEnumerable<string> ReadList()
         {
             try

@@ -202,7 +202,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             // On failure the exception and message are stored for listeners to read before
             // WorkFailed is raised.
             Exception = e.Exception;
-            ErrorMessage = e.Error;
+            ErrorMessage = e.Error?.Message;
             Collisions = m_WorkUnit.Collisions;
             m_WorkUnit = null;
 

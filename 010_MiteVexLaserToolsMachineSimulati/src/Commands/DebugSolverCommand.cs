@@ -84,7 +84,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                 // Every solve starts from the stored start configuration of the move, so the
                 // result does not depend on whatever pose was shown before.
                 CAMNodeSolution startConfig = m_Project.MoveSolutions.GetStartConfig(SelectedMove);
-                CAMMoveSolution moveSolution = m_Project.Controller.GetSolution(SelectedMove, ProgressOnMove, startConfig.JointConfiguration, true);
+                JointConfiguration moveSolution = m_Project.Controller.GetSolution(SelectedMove, ProgressOnMove, startConfig.JointConfiguration, true);
                 moveSolution.Apply();
 
                 m_Project.Viewport.Entities.Regen();

@@ -107,14 +107,14 @@ public class EditCAMSetupCommand : ACommand
 	/// Throws an ArgumentException when the argument is not a CAMSetup.
 	/// </summary>
 	public EditCAMSetupCommand(object setup)
-		: base(mightModify: true, hasCancel: true, viewportCommand: false, typeof(EditCAMSetupCommand).Name, typeof(EditCAMSetupCommand).FullName, typeof(EditCAMSetupCommand).Name, Resources.Resources.sCAMEditCAMSetup)
+		: base(true, true, false, typeof(EditCAMSetupCommand).Name, typeof(EditCAMSetupCommand).FullName, typeof(EditCAMSetupCommand).Name, Resources.Resources.sCAMEditCAMSetup)
 	{
 		CAMSetup cAMSetup = setup as CAMSetup;
 		if (cAMSetup == null)
 		{
 			throw new ArgumentException(Resources.Resources.sCAMErrorWrongArgumentType);
 		}
-		base.UIProvider = new UserControlBaseUICommand
+		UIProvider = new UserControlBaseUICommand
 		{
 			Command = this,
 			UseCommandSideControl = true,

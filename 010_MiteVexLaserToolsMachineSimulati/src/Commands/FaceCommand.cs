@@ -375,7 +375,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             m_FaceSelectionSet.Clear(true);
             // Replaces any previous highlight, so only one face is shown at a time; a null face
             // leaves the current highlight unchanged.
-            m_FaceSelectionSet.Add(new SelectedFace(face.Parents, face.Body, face.FaceIndex), updateList: false);
+            m_FaceSelectionSet.Add(new SelectedFace(face.Parents, face.Body, face.FaceIndex));
         }
 
         public void HighlightFaces()
@@ -383,7 +383,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             m_FaceSelectionSet.Clear(true);
             foreach (var item in m_NewFaces)
             {
-                m_FaceSelectionSet.Add(new SelectedFace(item.Parents, item.Body, item.FaceIndex), updateList: false);
+                m_FaceSelectionSet.Add(new SelectedFace(item.Parents, item.Body, item.FaceIndex));
             }
         }
 
@@ -392,7 +392,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             m_FaceSelectionSet.Clear(true);
             foreach (var item in faces)
             {
-                m_FaceSelectionSet.Add(new SelectedFace(item.Parents, item.Body, item.FaceIndex), updateList: false);
+                m_FaceSelectionSet.Add(new SelectedFace(item.Parents, item.Body, item.FaceIndex));
             }
         }
 
@@ -486,12 +486,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                 var bodyFaces = new List<CAMGeometryFace>();
                 for (int i = 0; i < ents2.Faces.Length; i++)
                 {
-                    bodyFaces.Add(new CAMGeometryFace(new SelectedFace()
-                    {
-                        Index = i,
-                        Item = ents2,
-                        Parents = m_NewFaces[0].Parents
-                    }, newPart));
+                    bodyFaces.Add(new CAMGeometryFace(new SelectedFace(m_NewFaces[0].Parents, ents2, i), newPart));
                 }
             }
         }

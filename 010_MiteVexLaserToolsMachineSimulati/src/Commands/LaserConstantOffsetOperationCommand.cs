@@ -337,19 +337,19 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
 
                     Vector3D invCross = cross.InvertedCopy();
 
-                    // EdgeNotSetAfter hides the left arrows and EdgeNotSetBefore hides the right
-                    // arrows. For a sorting mode that is neither Automatic nor LeftToRight, the
+                    // DiscardLeft hides the left arrows and DiscardRight hides the right
+                    // arrows. For a sorting mode that is neither FromStartCurve nor ToStartCurve, the
                     // arrow keeps its previous transform but is still shown.
-                    if (!Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.EdgeNotSetAfter))
+                    if (!Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardLeft))
                     {
-                        if (Operation.LeftSortingMode == CurveSortingMode.Automatic)
+                        if (Operation.LeftSortingMode == CurveSortingMode.FromStartCurve)
                         {
                             m_LeftOrderArrowStart.Transformation = new Frame(origin, invCross).GetTransform();
                             m_LeftOrderArrowStart.PointsAtRoot = false;
                         }
-                        else if (Operation.LeftSortingMode == CurveSortingMode.LeftToRight)
+                        else if (Operation.LeftSortingMode == CurveSortingMode.ToStartCurve)
                         {
-                            // LeftToRight flips the direction and sets PointsAtRoot, so the
+                            // ToStartCurve flips the direction and sets PointsAtRoot, so the
                             // arrowhead sits at the origin rather than pointing away from it.
                             m_LeftOrderArrowStart.Transformation = new Frame(origin, invCross.InvertedCopy()).GetTransform();
                             m_LeftOrderArrowStart.PointsAtRoot = true;
@@ -361,14 +361,14 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                         m_LeftOrderArrowStart.Visible = false;
                     }
 
-                    if (!Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.EdgeNotSetBefore))
+                    if (!Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardRight))
                     {
-                        if (Operation.RightSortingMode == CurveSortingMode.Automatic)
+                        if (Operation.RightSortingMode == CurveSortingMode.FromStartCurve)
                         {
                             m_RightOrderArrowStart.Transformation = new Frame(origin, cross).GetTransform();
                             m_RightOrderArrowStart.PointsAtRoot = false;
                         }
-                        else if (Operation.RightSortingMode == CurveSortingMode.LeftToRight)
+                        else if (Operation.RightSortingMode == CurveSortingMode.ToStartCurve)
                         {
                             m_RightOrderArrowStart.Transformation = new Frame(origin, cross.InvertedCopy()).GetTransform();
                             m_RightOrderArrowStart.PointsAtRoot = true;
@@ -398,14 +398,14 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
 
                     invCross = cross.InvertedCopy();
 
-                    if (!Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.EdgeNotSetAfter))
+                    if (!Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardLeft))
                     {
-                        if (Operation.LeftSortingMode == CurveSortingMode.Automatic)
+                        if (Operation.LeftSortingMode == CurveSortingMode.FromStartCurve)
                         {
                             m_LeftOrderArrowEnd.Transformation = new Frame(origin, invCross).GetTransform();
                             m_LeftOrderArrowEnd.PointsAtRoot = false;
                         }
-                        else if (Operation.LeftSortingMode == CurveSortingMode.LeftToRight)
+                        else if (Operation.LeftSortingMode == CurveSortingMode.ToStartCurve)
                         {
                             Frame f = new Frame(origin, invCross.InvertedCopy());
 
@@ -419,14 +419,14 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                         m_LeftOrderArrowEnd.Visible = false;
                     }
 
-                    if (!Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.EdgeNotSetBefore))
+                    if (!Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardRight))
                     {
-                        if (Operation.RightSortingMode == CurveSortingMode.Automatic)
+                        if (Operation.RightSortingMode == CurveSortingMode.FromStartCurve)
                         {
                             m_RightOrderArrowEnd.Transformation = new Frame(origin, cross).GetTransform();
                             m_RightOrderArrowEnd.PointsAtRoot = false;
                         }
-                        else if (Operation.RightSortingMode == CurveSortingMode.LeftToRight)
+                        else if (Operation.RightSortingMode == CurveSortingMode.ToStartCurve)
                         {
                             m_RightOrderArrowEnd.Transformation = new Frame(origin, cross.InvertedCopy()).GetTransform();
                             m_RightOrderArrowEnd.PointsAtRoot = true;
@@ -538,9 +538,9 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             string strEdgeMsg = StringUtil.TryFormat(Resources.Resources.sCAMSelectEdges, modName);
             // Contours from this step use a 0.2 planar distance and a 0.17453292519943295 rad (10
             // degree) angular tolerance.
-            m_ContourTestStep = new ContourSelectionStep(SelectionModes.NormalPlaneOfSelection, Resources.Resources.sCAMContourSelection, maxTimeBetween: 0, Resources.Resources.sCAMContourSelectionStep, maxPlanarDistance: 0.2, angularTolerance: 0.17453292519943295)
+            m_ContourTestStep = new ContourSelectionStep(SelectionModes.NormalPlaneOfSelection, Resources.Resources.sCAMContourSelection, 0, Resources.Resources.sCAMContourSelectionStep, 0.2, 0.17453292519943295)
             {
-                ContourMode = ContourSelectionMode.LeftHandFaceNormal
+                ContourMode = ContourSelectionMode.Tangential
             };
             m_ContourEdgeStep = new EntityByParentTypeSelection(typeof(Part), SelectionModes.NormalPlaneOfSelection, SelectionFilterTypes.Edge, strEdgeMsg)
             ;
@@ -1095,7 +1095,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                 foreach (SelectedEdge se in m_ContourEdgeStep.Selection)
                 {
                     Part p = Document.GetFeatureForParentStack(se.Parents) as Part;
-                    CAMGeometryEdge cge = new CAMGeometryEdge(se, p, isClosed: false);
+                    CAMGeometryEdge cge = new CAMGeometryEdge(se, p);
                     m_NewContourEdges.Add(cge);
                 }
 

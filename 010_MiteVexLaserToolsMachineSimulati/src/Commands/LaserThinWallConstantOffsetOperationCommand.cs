@@ -370,30 +370,30 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                 var normalVector = reverseNormal.InvertedCopy(); // into part
 
                 // Inside (left) arrows are drawn only when the sorting mode does not carry the
-                // NoInsideContours flag; Direct points into the part, Reverse flips it and sets
+                // DiscardLeft flag; FromStartCurve points into the part, ToStartCurve flips it and sets
                 // the reversed-style flag.
-                if ((Operation.OverallSortingMode & ToolPathSortingMode.NoInsideContours) != ToolPathSortingMode.NoInsideContours)
+                if ((Operation.OverallSortingMode & ToolPathSortingMode.DiscardLeft) != ToolPathSortingMode.DiscardLeft)
                 {
-                    if (Operation.LeftSortingMode == CurveSortingMode.Direct)
+                    if (Operation.LeftSortingMode == CurveSortingMode.FromStartCurve)
                     {
                         m_ArrowSymbols.Add(EntityUtil.BuildArrowSymbol(point, normalVector, Color.Yellow, Viewport, false, ""));
                     }
-                    else if (Operation.LeftSortingMode == CurveSortingMode.Reverse)
+                    else if (Operation.LeftSortingMode == CurveSortingMode.ToStartCurve)
                     {
                         m_ArrowSymbols.Add(EntityUtil.BuildArrowSymbol(point, normalVector.InvertedCopy(), Color.Yellow, Viewport, true, ""));
                     }
 
                 }
 
-                // Outside (right) arrows follow the same rule with the NoOutsideContours flag and
+                // Outside (right) arrows follow the same rule with the DiscardRight flag and
                 // RightSortingMode; any other sorting mode draws no arrow.
-                if ((Operation.OverallSortingMode & ToolPathSortingMode.NoOutsideContours) != ToolPathSortingMode.NoOutsideContours)
+                if ((Operation.OverallSortingMode & ToolPathSortingMode.DiscardRight) != ToolPathSortingMode.DiscardRight)
                 {
-                    if (Operation.RightSortingMode == CurveSortingMode.Direct)
+                    if (Operation.RightSortingMode == CurveSortingMode.FromStartCurve)
                     {
                         m_ArrowSymbols.Add(EntityUtil.BuildArrowSymbol(point, reverseNormal, Color.Blue, Viewport, false, ""));
                     }
-                    else if (Operation.RightSortingMode == CurveSortingMode.Reverse)
+                    else if (Operation.RightSortingMode == CurveSortingMode.ToStartCurve)
                     {
                         m_ArrowSymbols.Add(EntityUtil.BuildArrowSymbol(point, reverseNormal.InvertedCopy(), Color.Blue, Viewport, true, ""));
                     }
@@ -416,24 +416,24 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                 var reverseNormal2 = Vector3D.Cross(normal2, tangent2); // outside of part
                 var normalVector2 = reverseNormal2.InvertedCopy(); // into part
 
-                if ((Operation.OverallSortingMode & ToolPathSortingMode.NoInsideContours) != ToolPathSortingMode.NoInsideContours)
+                if ((Operation.OverallSortingMode & ToolPathSortingMode.DiscardLeft) != ToolPathSortingMode.DiscardLeft)
                 {
-                    if (Operation.LeftSortingMode == CurveSortingMode.Direct)
+                    if (Operation.LeftSortingMode == CurveSortingMode.FromStartCurve)
                     {
                         m_ArrowSymbols.Add(EntityUtil.BuildArrowSymbol(point, normalVector2, Color.Yellow, Viewport, false, ""));
                     }
-                    else if (Operation.LeftSortingMode == CurveSortingMode.Reverse)
+                    else if (Operation.LeftSortingMode == CurveSortingMode.ToStartCurve)
                     {
                         m_ArrowSymbols.Add(EntityUtil.BuildArrowSymbol(point, normalVector2.InvertedCopy(), Color.Yellow, Viewport, true, ""));
                     }
                 }
-                if ((Operation.OverallSortingMode & ToolPathSortingMode.NoOutsideContours) != ToolPathSortingMode.NoOutsideContours)
+                if ((Operation.OverallSortingMode & ToolPathSortingMode.DiscardRight) != ToolPathSortingMode.DiscardRight)
                 {
-                    if (Operation.RightSortingMode == CurveSortingMode.Direct)
+                    if (Operation.RightSortingMode == CurveSortingMode.FromStartCurve)
                     {
                         m_ArrowSymbols.Add(EntityUtil.BuildArrowSymbol(point, reverseNormal2, Color.Blue, Viewport, false, ""));
                     }
-                    else if (Operation.RightSortingMode == CurveSortingMode.Reverse)
+                    else if (Operation.RightSortingMode == CurveSortingMode.ToStartCurve)
                     {
                         m_ArrowSymbols.Add(EntityUtil.BuildArrowSymbol(point, reverseNormal2.InvertedCopy(), Color.Blue, Viewport, true, ""));
                     }
@@ -475,7 +475,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
 
             // Test selection sequence
             m_ContourTestStep = new ContourSelectionStep(SelectionModes.ENTITY, Resources.sCAMContourSelection, 0, Resources.sCAMContourSelectionStep);
-            m_ContourTestStep.ContourMode = ContourSelectionMode.ENTIRECONTOUR;
+            m_ContourTestStep.ContourMode = ContourSelectionMode.Tangential;
 
             // Select contour edge step
             m_ContourEdgeStep = new EntityByParentTypeSelection(typeof(Part), SelectionModes.ENTITY, SelectionFilterTypes.EDGES, Resources.sCAMLaserWeldSelectEdges);
@@ -603,7 +603,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                     var s = System.Diagnostics.Stopwatch.StartNew();
                     // The work unit is started without awaiting, so the stopwatch times only the
                     // launch, and later errors from the task are not caught here.
-                    _ = new ConstantOffsetWorkUnit(Operation).StartAsync();
+                    new ConstantOffsetWorkUnit(Operation).StartAsync();
                     s.Stop();
                     Log.Debug("The whole shabang took, overall {0:F2}ms", s.Elapsed.TotalMilliseconds);
                     s.Restart();

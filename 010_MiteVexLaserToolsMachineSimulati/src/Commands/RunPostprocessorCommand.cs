@@ -108,8 +108,8 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                 // Handed to the postprocessor as the "OverrideFrame" variable.
                 var frame = frameOverride;
 
-                // get allowed moves
-                var camEles = ActiveProject.CAMDefinition.GetElements<ACAMNode>(allowedTypes: AllowedMoveTypesHelper.GetAllowedMoveTypesForCurrentPostprocessor());
+                // get the moves (with the end-of-parent elements the posts read)
+                var camEles = ActiveProject.CAMDefinition.GetElements<ACAMNode>(true, true);
 
                 // skip if no moves
                 if (camEles.FirstOrDefault() == null) return;

@@ -243,8 +243,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                 f,
                 m_Parent.Job.GlobalFrame,
                 state,
-                m_Parent.Job.InitialJointConfig,
-                allowInexact: true);
+                m_Parent.Job.InitialJointConfig);
 
             sol.Apply();
             // The frame is read again after Apply, and the manipulator is placed on the target

@@ -6,6 +6,7 @@ using DevExpress.Utils;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
+using static devDept.Eyeshot.Entities.Brep;
 using devDept.Geometry;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.CAMElements;
@@ -36,7 +37,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
         { }
 
         public SlicerOperationCommand(object camObject) :
-        base(camObject, typeof(SlicerOperationCommand).Name, typeof(SlicerOperationCommand).FullName, nameof(ModelStrategyStepTypes.Slicer))
+        base(camObject, typeof(SlicerOperationCommand).Name, typeof(SlicerOperationCommand).FullName, "Slicer")
         {
             // camObject is an existing SlicerOperation when editing; for any other object
             // Operation and Setup stay null until OnStart.
@@ -247,9 +248,9 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
 
         public void UpdateSlices()
         {
-            // A job that is still Pending will pick up the current Operation state when it runs,
+            // A job that is still Idle (not started) will pick up the current Operation state when it runs,
             // so a second request is dropped rather than queued.
-            if (m_WorkUnit != null && m_WorkUnit.State == WorkUnitState.Pending)
+            if (m_WorkUnit != null && m_WorkUnit.State == WorkUnitState.Idle)
                 return;
 
 

@@ -227,7 +227,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                     {
                         StartNormal = normals[i - 1],
                         EndNormal = normals[i],
-                        LeadingInfo = LeadingInfo.Plunge,
+                        LeadingInfo = LeadingInfo.Normal,
                     }
                 };
 
@@ -261,7 +261,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                     {
                         StartNormal = normals[i - 1],
                         EndNormal = normals[i],
-                        LeadingInfo = LeadingInfo.Plunge,
+                        LeadingInfo = LeadingInfo.Normal,
                     }
                 });
             }

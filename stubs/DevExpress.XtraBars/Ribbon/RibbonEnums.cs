@@ -31,7 +31,8 @@ namespace DevExpress.XtraBars.Ribbon
         Default = 0,
         OneRow = 1,
         TwoRows = 2,
-        ThreeRows = 3
+        ThreeRows = 3,
+        Flow = 4
     }
 
     public enum RibbonQuickAccessToolbarLocation

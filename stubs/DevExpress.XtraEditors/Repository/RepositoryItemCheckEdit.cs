@@ -7,6 +7,14 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemCheckEdit : RepositoryItem
     {
         private string m_Caption = string.Empty;
+
+        /// <summary>Raised when an editor made from these settings is checked or unchecked.</summary>
+        public event System.EventHandler CheckedChanged;
+
+        internal void RaiseCheckedChanged(object editor)
+        {
+            CheckedChanged?.Invoke(editor, System.EventArgs.Empty);
+        }
         private HorzAlignment m_GlyphAlignment;
 
         public string Caption

@@ -11,6 +11,14 @@ namespace DevExpress.XtraEditors.Repository
 
         public bool AllowDropDownWhenReadOnly { get; set; }
 
+        /// <summary>Raised when an editor made from these settings picks another item.</summary>
+        public event System.EventHandler SelectedIndexChanged;
+
+        internal void RaiseSelectedIndexChanged(object editor)
+        {
+            SelectedIndexChanged?.Invoke(editor, System.EventArgs.Empty);
+        }
+
         // Lets a handler set the text a list item is shown with.
         public event CustomItemDisplayTextEventHandler CustomItemDisplayText;
 

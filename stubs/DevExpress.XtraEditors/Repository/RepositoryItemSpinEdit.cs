@@ -3,6 +3,14 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
+        /// <summary>Raised on a key press in an editor made from these settings.</summary>
+        public event System.Windows.Forms.KeyEventHandler KeyDown;
+
+        internal void RaiseKeyDown(object editor, System.Windows.Forms.KeyEventArgs e)
+        {
+            KeyDown?.Invoke(editor, e);
+        }
+
         private decimal m_MinValue;
         private decimal m_MaxValue;
 

@@ -11,5 +11,14 @@ namespace DevExpress.XtraEditors.Repository
 
         // Whether Enter takes the typed text as the value (the stand-in's SpinEdit always does).
         public bool ValidateOnEnterKey { get; set; }
+
+        private int m_MaxLength;
+
+        // The most characters the editor takes (0: no limit).
+        public int MaxLength
+        {
+            get { return m_MaxLength; }
+            set { m_MaxLength = value; OnChanged(); }
+        }
     }
 }

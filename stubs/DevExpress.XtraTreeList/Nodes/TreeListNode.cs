@@ -96,6 +96,8 @@ namespace DevExpress.XtraTreeList.Nodes
             set { ViewNode.Checked = value; }
         }
 
+        public bool IsSelected => Selected;
+
         public bool Selected
         {
             get { return TreeList != null && TreeList.Selection.Contains(this); }

@@ -11,14 +11,19 @@ namespace devDept.Eyeshot.Control
 {
     public class ObjectManipulator
     {
-        public enum actionType { None, Translate, Rotate, Scale, Resize }
-        public enum styleType { Flat, SemiMesh, SolidColor, Standard }
+        public enum actionType { None, Translate, Rotate, Scale, Resize, RotateAroundAxis }
+        public enum styleType { Flat, SemiMesh, SolidColor, Standard, Rotate }
 
         public class ObjectManipulatorEventArgs : EventArgs
         {
             public ObjectManipulatorEventArgs(actionType actionMode) { ActionMode = actionMode; }
 
+            public ObjectManipulatorEventArgs(actionType actionMode, Vector3D axis) : this(actionMode) { Axis = axis; }
+
             public actionType ActionMode { get; }
+
+            /// <summary>The axis of a rotation about an axis handle (in world space).</summary>
+            public Vector3D Axis { get; }
         }
 
         public delegate void ObjectManipulatorEventHandler(object sender, ObjectManipulatorEventArgs e);
@@ -40,6 +45,7 @@ namespace devDept.Eyeshot.Control
         public styleType StyleMode { get; set; }
         public bool ShowOriginalWhileEditing { get; set; } = true;
         public bool ShowTransformationLabel { get; set; }
+        public bool ShowTransformationLabelUnits { get; set; } = true;
         public Handle TranslateX { get; } = new Handle();
         public Handle TranslateY { get; } = new Handle();
         public Handle TranslateZ { get; } = new Handle();
@@ -59,6 +65,7 @@ namespace devDept.Eyeshot.Control
         /// <summary>Shows the manipulator at the given transformation for the entities it will move.</summary>
         public void Enable(Transformation initial, bool center = false, IList<Entity> entities = null)
         {
+            m_Entities = entities;
             InitialTransformation = initial;
             Transformation = new Identity();
             Visible = true;
@@ -67,9 +74,25 @@ namespace devDept.Eyeshot.Control
         /// <summary>A copy with the same settings and transformations (its handles are shared).</summary>
         public object Clone() => MemberwiseClone();
 
+        private IList<Entity> m_Entities;
+
+        /// <summary>Moves the entities given to Enable by what was dragged, then hides the manipulator.</summary>
+        public void Apply()
+        {
+            if (m_Entities != null)
+            {
+                foreach (Entity entity in m_Entities)
+                    entity.TransformBy(Transformation);
+            }
+            m_Entities = null;
+            Transformation = new Identity();
+            Visible = false;
+        }
+
         /// <summary>Hides the manipulator and drops what was dragged.</summary>
         public void Cancel()
         {
+            m_Entities = null;
             Transformation = new Identity();
             Visible = false;
         }

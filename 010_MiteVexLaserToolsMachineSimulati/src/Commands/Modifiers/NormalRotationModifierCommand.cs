@@ -201,7 +201,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Modifiers
                     {
                         // The angle step is kept in degrees while manipulators snap in radians;
                         // for example a 15° step becomes a snap value of about 0.2618.
-                        Viewport.OriginManager.Manipulator.SnapValue = m_AngleStep.DegToRad();
+                        Viewport.OriginManager.Manipulator.SnapValue = Utility.DegToRad(m_AngleStep);
                     }
                     else
                     {
@@ -217,7 +217,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Modifiers
                     for (int i = 0; i < m_JointManipulators.Count; i++)
                     {
                         m_JointManipulators[i].SnapActive = m_SnapToAngleStep;
-                        m_JointManipulators[i].SnapValue = m_AngleStep.DegToRad();
+                        m_JointManipulators[i].SnapValue = Utility.DegToRad(m_AngleStep);
                     }
                 }
             }
@@ -236,13 +236,13 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Modifiers
                     {
                         Viewport.OriginManager.Manipulator = m_InitialManipulator;
                     }
-                    Viewport.OriginManager.Manipulator.SnapValue = m_AngleStep.DegToRad();
+                    Viewport.OriginManager.Manipulator.SnapValue = Utility.DegToRad(m_AngleStep);
                 }
                 // The null-conditional count makes the comparison false when the list is null, so
                 // the loop is skipped instead of throwing.
                 for (int i = 0; i < m_JointManipulators?.Count; i++)
                 {
-                    m_JointManipulators[i].SnapValue = m_AngleStep.DegToRad();
+                    m_JointManipulators[i].SnapValue = Utility.DegToRad(m_AngleStep);
                 }
             }
         }
@@ -485,7 +485,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Modifiers
                 // degrees. The frame axis number is used directly as the index into the joint
                 // value array. With no active move hingeAngles stays null, and the exception is
                 // logged by the catch below.
-                hingeAngles[(int)e.FrameAxis] += e.Delta.RadToDeg();
+                hingeAngles[(int)e.FrameAxis] += Utility.RadToDeg(e.Delta);
                 if (m_EditMove is not null) { Feature.UpdateControlPointValues(m_EditMove, hingeAngles); }
                 UpdateEditFrame();
             }
@@ -542,7 +542,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Modifiers
                 // The new angle is clamped in radians to the joint's limits and stored back in
                 // degrees. For example, with limits ±1.5708 rad, a value of 80° (1.3963 rad) plus
                 // a 0.35 rad delta gives 1.7463, which is clamped to 1.5708 and stored as 90°.
-                double angle = Math.Max(jm.Joint.MinParam, Math.Min(cpAngles[jm.JointAxisIndex].DegToRad() + e.Delta, jm.Joint.MaxParam)).RadToDeg();
+                double angle = Utility.RadToDeg(Math.Max(jm.Joint.MinParam, Math.Min(Utility.DegToRad(cpAngles[jm.JointAxisIndex]) + e.Delta, jm.Joint.MaxParam)));
 
                 // Set the angle
                 cpAngles[jm.JointAxisIndex] = angle;
@@ -692,7 +692,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Modifiers
                 {
                     {
                         manip.SnapActive = SnapToAngleStep;
-                        manip.SnapValue = m_AngleStep.DegToRad();
+                        manip.SnapValue = Utility.DegToRad(m_AngleStep);
                         m_InitialEditFrame = EditFrame.Copy();
                     }
                 }
@@ -716,7 +716,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Modifiers
             {
                 if (SnapToAngleStep)
                 {
-                    Viewport.OriginManager.Manipulator.SnapValue = m_AngleStep.DegToRad();
+                    Viewport.OriginManager.Manipulator.SnapValue = Utility.DegToRad(m_AngleStep);
                 } else
                 {
                     Viewport.OriginManager.Manipulator.SnapValue = 0.0;
@@ -753,7 +753,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Modifiers
                     manip.Visible = true;
                     {
                         manip.SnapActive = SnapToAngleStep;
-                        manip.SnapValue = m_AngleStep.DegToRad();
+                        manip.SnapValue = Utility.DegToRad(m_AngleStep);
                         UpdateManipulatorFrame(manip);
                     }
                 }
@@ -1018,7 +1018,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Modifiers
         {
             base.OnDrawOverlay(args);
             ToolpathDisplaySettings dispSettings = Project.CAMSettings.ToolpathSettings;
-            SelectionSettings selSettings = LaserToolsApp.Instance.Settings.SelectionSettings;
+            MiteVex.LaserTools.Settings.SelectionSettings selSettings = LaserToolsApp.Instance.Settings.SelectionSettings;
             Color cpColor = LaserToolsApp.Instance.Settings.SelectionSettings.PostSelectionColor1;
             if (Feature.MoveRange != null && Feature.MoveRange.Count > 0)
             {
@@ -1036,7 +1036,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Modifiers
                         case RotationModifierControlPoint.ControlPointMode.Frozen:
                             cpColor = LaserToolsApp.Instance.Settings.SelectionSettings.PostSelectionColor1;
                             break;
-                        case RotationModifierControlPoint.ControlPointMode.Cartesian:
+                        case RotationModifierControlPoint.ControlPointMode.Interpolate:
                             cpColor = Color.Red;
                             break;
                         case RotationModifierControlPoint.ControlPointMode.Joints:
@@ -1293,7 +1293,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Modifiers
             {
                 // In Cartesian mode the controller solves for the edit frame, starting from the
                 // move's unmodified configuration.
-                Solution solution = Project.Controller.GetSolution(planeFrame, Project.StateManager.GetState(m_EditMove), nmSolution, true);
+                JointConfiguration solution = Project.Controller.GetSolution(planeFrame, Project.StateManager.GetState(m_EditMove), nmSolution, true);
                 solution.Apply();
                 UpdateEditFrame(false);
             }
@@ -1303,7 +1303,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Modifiers
                     Project.Machine.ActiveController).Apply();
                 // Starting and at once stopping the animation forces the viewport to redraw the
                 // applied pose before the frames are read back.
-                Project.Viewport.StartAnimation(16, null);
+                Project.Viewport.StartAnimation(16);
                 Project.Viewport.StopAnimation();
                 UpdateEditFrame(false);
                 if (m_JointManipulators is not null && m_JointManipulators.Count > 0)

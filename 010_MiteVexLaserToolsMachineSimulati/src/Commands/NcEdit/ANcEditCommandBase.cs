@@ -141,8 +141,8 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
       {
         // Corners are reordered per axis first, because the user can drag the min handle past the
         // max one.
-        var min = m_SelectBoxMin.BuildMinPoint(m_SelectBoxMax);
-        var max = m_SelectBoxMin.BuildMaxPoint(m_SelectBoxMax);
+        var min = Point3DExtensions.BuildMinPoint(m_SelectBoxMin, m_SelectBoxMax);
+        var max = Point3DExtensions.BuildMaxPoint(m_SelectBoxMin, m_SelectBoxMax);
         // Half the min-to-max diagonal; it becomes both the box center offset and the scaling, so
         // DrawBox is given a half-extent per axis. Example: min (0,0,0), max (10,4,2) gives v
         // (5,2,1) and center (5,2,1).

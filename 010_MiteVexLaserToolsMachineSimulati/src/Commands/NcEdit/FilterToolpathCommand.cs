@@ -76,7 +76,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
 
                 // Splitting by group, then feedrate, then move type keeps every simplified run
                 // uniform, so merging never blends two feedrates or move kinds.
-                var segments = m_SelectedMoves.SplitByParentGroup();
+                var segments = GroupingUtil.SplitByParentGroup(m_SelectedMoves);
                 var segments2 = new List<List<ACAMMove>>();
                 
                 foreach (var segment in segments)
@@ -115,13 +115,12 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
 
                     // Two points closer than the tolerance are treated as equal, and X, Y, Z of
                     // the global end feed the polyline simplifier.
-                    var filtered = movesOfSegment2.Simplify(
+                    var filtered = SimplificationHelpers.Simplify(movesOfSegment2,
                         (p1, p2) => p1.GlobalEnd.DistanceTo(p2.GlobalEnd) < PositionFilterTolerance,
                         (p) => p.GlobalEnd.X,
                         (p) => p.GlobalEnd.Y,
                         (p) => p.GlobalEnd.Z,
-                        PositionFilterTolerance * 0.2,
-                        isNoImproveBreak: true
+                        PositionFilterTolerance * 0.2
                         );
 
                     // Nothing is replaced when no move was dropped, so unchanged runs keep their

@@ -132,7 +132,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
             if (m_CamDef.Project.Machine.PartAttachPoint == null)
                 return;
 
-            m_RotJoint = m_CamDef.Project.Machine.PartAttachPoint.RecursiveParents()
+            m_RotJoint = m_CamDef.Project.Machine.PartAttachPoint.RecursiveParents<Joint>()
                 .Where(j => j.Type == JointType.Rotary)
                 .LastOrDefault();
             if (m_RotJoint == null)

@@ -153,8 +153,8 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
                     string lineText = Editor.Document.GetText(line);
                     // B is written first, and its result is fed into the C update so both changes
                     // land on the same line text.
-                    ParserHelper.UpdateCoordinate(lineText, "B", wrapAbsolute: true, region.LockedAngles[0], out string finalText);
-                    ParserHelper.UpdateCoordinate(finalText, "C", wrapAbsolute: true, region.LockedAngles[1], out finalText);
+                    ParserHelper.UpdateCoordinate(lineText, "B", true, region.LockedAngles[0], out string finalText);
+                    ParserHelper.UpdateCoordinate(finalText, "C", true, region.LockedAngles[1], out finalText);
                     Editor.Document.Replace(line, finalText);
                 }
             }
@@ -180,13 +180,13 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
             foreach (Entity velement in m_SelectedMovesPreview)
             {
                 ICurve curve = (ICurve)velement;
-                OverlayUtil.DrawCurve(Viewport, curve, width: 16, System.Drawing.Color.Yellow);
+                OverlayUtil.DrawCurve(Viewport, curve, lineWeight: 16, color: System.Drawing.Color.Yellow);
             }
 
             foreach (Entity velement in m_HighlightMovesPreview)
             {
                 ICurve curve = (ICurve)velement;
-                OverlayUtil.DrawCurve(Viewport, curve, width: 16, System.Drawing.Color.Cyan);
+                OverlayUtil.DrawCurve(Viewport, curve, lineWeight: 16, color: System.Drawing.Color.Cyan);
             }
         }
 

@@ -69,12 +69,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Patterns
                 new EntityByTypeSelection(new List<Type>
                 {
                     typeof(Circle), typeof(Line)
-                })
-                {
-                    Message = Resources.Resources.sCAMSelectAxis,
-                    SelectionMode = SelectionModes.Single,
-                    SelectFilter = SelectionFilterTypes.CurrentWorkspace,
-                }
+                }, SelectionModes.Single, SelectionFilterTypes.CurrentWorkspace, Resources.Resources.sCAMSelectAxis)
             });
             // Finishing the sequence is the only point where a picked edge turns into an axis.
             SelectionSequence.OnSequenceFinish += SelectionSequence_OnSequenceFinish;
@@ -121,12 +116,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Patterns
                 new EntityByTypeSelection(new List<Type>
                 {
                     typeof(Circle), typeof(Line)
-                })
-                {
-                    Message = Resources.Resources.sCAMSelectAxis,
-                    SelectionMode = SelectionModes.Single,
-                    SelectFilter = SelectionFilterTypes.CurrentWorkspace,
-                }
+                }, SelectionModes.Single, SelectionFilterTypes.CurrentWorkspace, Resources.Resources.sCAMSelectAxis)
             });
             SelectionSequence.OnSequenceFinish += SelectionSequence_OnSequenceFinish;
         }

@@ -85,12 +85,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Patterns
                      new EntityByTypeSelection(new List<Type>
                     {
                         typeof(Circle), typeof(Line), typeof(PlanarSurf)
-                    })
-                    {
-                        Message = Resources.Resources.sCAMSelectAxisFromEdge,
-                        SelectionMode = SelectionModes.Single,
-                        SelectFilter = SelectionFilterTypes.CurrentWorkspace,
-                    }
+                    }, SelectionModes.Single, SelectionFilterTypes.CurrentWorkspace, Resources.Resources.sCAMSelectAxisFromEdge)
             });
             SelectionSequence.OnSequenceFinish += SelectionSequence_OnSequenceFinish;
         }
@@ -119,12 +114,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Patterns
                      new EntityByTypeSelection(new List<Type>
                     {
                         typeof(Circle), typeof(Line), typeof(PlanarSurf)
-                    })
-                    {
-                        Message = Resources.Resources.sCAMSelectAxisFromEdge,
-                        SelectionMode = SelectionModes.Single,
-                        SelectFilter = SelectionFilterTypes.CurrentWorkspace,
-                    }
+                    }, SelectionModes.Single, SelectionFilterTypes.CurrentWorkspace, Resources.Resources.sCAMSelectAxisFromEdge)
             });
             SelectionSequence.OnSequenceFinish += SelectionSequence_OnSequenceFinish;
         }

@@ -29,6 +29,17 @@ namespace DevExpress.XtraGrid.Views.Base
                 m_GridControl?.ShowView();
         }
 
+        // Data changes between BeginDataUpdate and EndDataUpdate are shown once, at the end.
+        public void BeginDataUpdate()
+        {
+            BeginUpdate();
+        }
+
+        public void EndDataUpdate()
+        {
+            EndUpdate();
+        }
+
         public virtual void BeginInit()
         {
         }

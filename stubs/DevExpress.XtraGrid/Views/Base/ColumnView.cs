@@ -266,6 +266,37 @@ namespace DevExpress.XtraGrid.Views.Base
             return GetRow(FocusedRowHandle);
         }
 
+        /// <summary>The focused row as a DataRow (rows of a DataTable source); null otherwise.</summary>
+        public System.Data.DataRow GetFocusedDataRow()
+        {
+            return (GetFocusedRow() as System.Data.DataRowView)?.Row ?? GetFocusedRow() as System.Data.DataRow;
+        }
+
+        public int GetFocusedDataSourceRowIndex()
+        {
+            return GetDataSourceRowIndex(FocusedRowHandle);
+        }
+
+        public object GetFocusedRowCellValue(GridColumn column)
+        {
+            return GetRowCellValue(FocusedRowHandle, column);
+        }
+
+        public object GetFocusedRowCellValue(string fieldName)
+        {
+            return GetRowCellValue(FocusedRowHandle, fieldName);
+        }
+
+        public void SetFocusedRowCellValue(GridColumn column, object value)
+        {
+            SetRowCellValue(FocusedRowHandle, column, value);
+        }
+
+        public void SetFocusedRowCellValue(string fieldName, object value)
+        {
+            SetRowCellValue(FocusedRowHandle, Columns[fieldName] ?? new GridColumn { FieldName = fieldName }, value);
+        }
+
         public void SelectRow(int rowHandle)
         {
             if (IsDataRow(rowHandle))

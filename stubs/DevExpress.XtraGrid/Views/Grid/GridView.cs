@@ -95,6 +95,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ColumnAutoWidth { get; set; } = true;
 
         public bool ShowAutoFilterRow { get; set; }
+
+        public GroupFooterShowMode GroupFooterShowMode { get; set; }
+
+        public DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode ShowFilterPanelMode { get; set; }
     }
 
     public class GridOptionsBehavior
