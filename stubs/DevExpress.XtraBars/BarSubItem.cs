@@ -18,6 +18,9 @@ namespace DevExpress.XtraBars
             manager?.Items.Add(this);
         }
 
+        /// <summary>Raised when the sub menu opens, before its links are shown.</summary>
+        public event System.EventHandler Popup;
+
         public BarItemLinkCollection ItemLinks { get; }
 
         public LinksInfo LinksPersistInfo { get; }
@@ -32,7 +35,11 @@ namespace DevExpress.XtraBars
             ToolStripDropDownItem view = inMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
             // The sub menu is built each time it opens, so it shows the links as they are then.
             view.DropDownItems.Add(new ToolStripSeparator());
-            view.DropDownOpening += (sender, e) => BarManager.Fill(view.DropDownItems, ItemLinks, true);
+            view.DropDownOpening += (sender, e) =>
+            {
+                Popup?.Invoke(this, System.EventArgs.Empty);
+                BarManager.Fill(view.DropDownItems, ItemLinks, true);
+            };
             return view;
         }
     }

@@ -10,6 +10,11 @@ namespace DevExpress.XtraEditors
             return MessageBox.Show(text);
         }
 
+        public static DialogResult Show(IWin32Window owner, string text, string caption)
+        {
+            return MessageBox.Show(owner, text, caption);
+        }
+
         public static DialogResult Show(string text, string caption)
         {
             return MessageBox.Show(text, caption);

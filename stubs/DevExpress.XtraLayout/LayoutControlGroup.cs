@@ -64,6 +64,14 @@ namespace DevExpress.XtraLayout
             return item;
         }
 
+        /// <summary>Adds an item for the control with the caption, below the group's other items.</summary>
+        public LayoutControlItem AddItem(string text, System.Windows.Forms.Control control)
+        {
+            LayoutControlItem item = new LayoutControlItem { Text = text, Control = control };
+            AddItem(item);
+            return item;
+        }
+
         /// <summary>
         /// Adds the item below the group's other items, as wide as the group.
         /// </summary>

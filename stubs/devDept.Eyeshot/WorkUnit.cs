@@ -99,6 +99,7 @@ namespace devDept
 
         /// <summary>As above; the flag (whether the progress bar shows) changes nothing in the stand-in, which draws none.</summary>
         protected void UpdateProgress(int i, int total, string text, BackgroundWorker worker, bool showProgressBar) => UpdateProgress(i, total, text, worker);
+        protected void UpdateProgress(double i, double total, string text, BackgroundWorker worker, bool showProgressBar) => UpdateProgress(i, total, text, worker);
 
         /// <summary>Stops the viewport's busy animation; the stand-in viewport draws none.</summary>
         protected void StopContinuousAnimation(BackgroundWorker worker) { }

@@ -77,7 +77,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                     var stitcher = new BrepStitcher(ReferenceFaces) { ConvertToNurbs = true, Tolerance = 0.0001 };
                     var brep = stitcher.Compute();
                     brep.Rebuild();
-                    meshes.Add(BrepExtensions.ConvertToCM2Mesh(brep, 100.0, -0.02, 0.2, 0.0, 0.5, Core.Geometry.CM2.ChordalShapeControl.Combi));
+                    meshes.Add(BrepExtensions.ConvertToCM2Mesh(brep, 100.0, -0.02, 0.2, 0.0, 0.5, Core.Geometry.CM2.ChordalShapeControl.ApproximateAnisotropic));
                 }
                 else
                 {
@@ -109,13 +109,13 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                                 brepsTemp.Add(brp);
                             }
                         }
-                        meshes.AddRange(brepsTemp.ConvertToCM2Mesh(100.0, -0.02, 0.2, 0.0, 0.5, Core.Geometry.CM2.ChordalShapeControl.Combi));
+                        meshes.AddRange(brepsTemp.ConvertToCM2Mesh(100.0, -0.02, 0.2, 0.0, 0.5, Core.Geometry.CM2.ChordalShapeControl.ApproximateAnisotropic));
                     }
                 }
 
                 UpdateProgress(5, 100, Resources.Resources.sWorkUnitWorking, worker);
 
-                var aabbs = new List<DMeshAABBTreePro>();
+                var aabbs = new List<DMeshAABBTree3>();
                 foreach (var m in meshes)
                 {
                     // Vertex normals are needed because NearestPointFrame takes its Z axis from
@@ -126,7 +126,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                         MeshNormals mn = new MeshNormals(g3m);
                         mn.Compute();
                     }
-                    DMeshAABBTreePro aabb = new DMeshAABBTreePro(g3m, true);
+                    DMeshAABBTree3 aabb = new DMeshAABBTree3(g3m, true);
 
                     aabbs.Add(aabb);
                 }

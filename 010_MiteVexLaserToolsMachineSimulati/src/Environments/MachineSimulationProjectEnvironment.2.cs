@@ -172,7 +172,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Environments
                 {
                     // The value is 15 degrees converted to radians, about 0.2618, and every linear
                     // joint gets the same value.
-                    cmd.MaxJointParamDistances.Add(j, AdvConvert.Angle2Rad(15));
+                    cmd.MaxJointParamDistances.Add(j, devDept.Geometry.Utility.DegToRad(15));
                 }
 
                 // The path is sampled in steps of 1.

@@ -30,6 +30,7 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Shapes;
 using Path = System.Windows.Shapes.Path;
+using Visibility = System.Windows.Visibility;
 using Color = System.Drawing.Color;
 using Keys = System.Windows.Forms.Keys;
 using MessageBoxButtons = System.Windows.Forms.MessageBoxButtons;

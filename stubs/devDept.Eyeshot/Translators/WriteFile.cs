@@ -19,6 +19,12 @@ namespace devDept.Eyeshot.Translators
         /// <summary>The file written (null when writing to a stream).</summary>
         public string FileName => m_FileName;
 
+        /// <summary>Writes the whole document.</summary>
+        public WriteFile(Document document, string fileName, FileSerializer serializer = null)
+            : this(new WriteFileParams(document), fileName, serializer)
+        {
+        }
+
         public WriteFile(WriteFileParams writeFileParams, string fileName, FileSerializer serializer = null)
         {
             m_Params = writeFileParams;

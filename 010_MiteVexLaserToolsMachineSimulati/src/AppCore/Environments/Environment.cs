@@ -23,7 +23,7 @@ namespace MiteVex.LaserTools.AppCore.Environments
         #region Fields and Properties
         // -------------------------------------------------------------------------------------
 
-        private System.ComponentModel.IContainer components;
+        protected System.ComponentModel.IContainer components;
         protected RibbonControl m_RibbonCtrl;
         protected PopupMenu m_ContextMenu;
         protected BarAndDockingController m_BarAndDockingController;

@@ -81,10 +81,10 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
                 
                 foreach (var segment in segments)
                 {
-                    var feedrateSegments = segment.SplitToolpathInFeedrateSegments();
+                    var feedrateSegments = GroupingUtil.SplitToolpathInFeedrateSegments(segment);
                     foreach (var feedrateSegment in feedrateSegments)
                     {
-                        var typeSegments = feedrateSegment.SplitByMoveType();
+                        var typeSegments = GroupingUtil.SplitByMoveType(feedrateSegment);
                         segments2.AddRange(typeSegments);
                     }
                 }

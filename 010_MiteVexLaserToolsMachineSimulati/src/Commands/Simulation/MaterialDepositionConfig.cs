@@ -114,10 +114,10 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Simulation
 				Feature.Attachment.Detach();
 				Feature.Parent.Features.Remove(Feature);
 
+				Feature.Profile = GetProfileCurve(profType, width, height);
 				m_WorkUnit = new MaterialDepositionUpdateWorkUnit(Viewport)
 				{
 					Feature = Feature,
-					ProfileCurve = GetProfileCurve(profType, width, height),
 					AddFeature = true,
 					ProgressFeature = Feature.CurrentPathFeature,
 					ProgressOnFeature = Feature.ProgressAlongFeature,

@@ -313,7 +313,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 
         private void m_UCFrameEditorPart_FrameChanged(object sender, EventArgs e)
         {
-            Command.HandleFrameChange(m_UCFrameEditorComponent.Transformable, via_gui: true);
+            Command.HandleFrameChange(m_UCFrameEditorComponent.Transformable, true);
         }
 
         #endregion
@@ -382,7 +382,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             var obj = m_ComponentTree.GetFocusedRow() as ComponentTreeRow;
             if (obj == null)
             {
-                Command.SelectComponent();
+                Command.SelectComponent(null);
             }
             else
             {
@@ -424,7 +424,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 
             // The frame is recomputed after the parent changes, so the component is placed
             // relative to its new attach point.
-            Command.HandleFrameChange(obj.Component, via_gui: true);
+            Command.HandleFrameChange(obj.Component, true);
 
             m_UCFrameEditorComponent.FrameProvider = attachTo.Provider;
         }

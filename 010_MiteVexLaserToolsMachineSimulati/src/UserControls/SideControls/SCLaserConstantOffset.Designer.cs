@@ -367,7 +367,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
       this.m_UCNormalProviderSelection.Command = null;
       this.m_UCNormalProviderSelection.Name = "m_UCNormalProviderSelection";
       this.m_UCNormalProviderSelection.ProviderAxis = null;
-      this.m_UCNormalProviderSelection.ProviderType = MiteVex.LaserTools.Core.Geometry.NormalProviderType.Manual;
+      this.m_UCNormalProviderSelection.ProviderType = MiteVex.LaserTools.Core.Geometry.NormalProviderType.SurfaceNormals;
       this.m_UCNormalProviderSelection.ToolpathMode = true;
       // 
       // m_BTNReverseContour

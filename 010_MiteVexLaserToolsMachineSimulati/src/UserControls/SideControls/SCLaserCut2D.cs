@@ -127,7 +127,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 			// Settings before this call would store stale lead values.
 			m_UCLeadInLeadOut.UpdateSettings();
 			Command.Operation.ToolRadius = (double)m_SpinEditRadius.Value;
-			Command.Operation.FlipCuttingSide = m_CBFlipSide.Checked;
+			Command.Operation.ClosedContourSide = m_CBFlipSide.Checked ? ClosedContourSide.Inside : ClosedContourSide.Outside;
 			Command.Operation.LeadInOutSettings = m_UCLeadInLeadOut.Settings;
 			Command.Operation.ContourFeed = m_DIContourFeed.Value;
 			// The enum button value is cast straight to CuttingOrder, so its values must match
@@ -177,7 +177,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             this.m_LayoutCtrl = new DevExpress.XtraLayout.LayoutControl();
             this.m_BTOrderBy = new MiteVex.LaserTools.FileDialogControls.Controls.WinForms.EnumButton();
             this.m_UCContourSelection = new MiteVex.LaserTools.MachineSimulation.UserControls.SideControls.UCContourSelection();
-            this.m_UCContourDetails = new MiteVex.LaserTools.MachineSimulation.UserControls.SideControls.UCContourDetails();
+            this.m_UCContourDetails = new MiteVex.LaserTools.MachineSimulation.UserControls.UCContourDetails();
             this.m_DILeadOutFeed = new MiteVex.LaserTools.Core.UI.Controls.DoubleInputSpinEdit();
             this.m_DILeadInFeed = new MiteVex.LaserTools.Core.UI.Controls.DoubleInputSpinEdit();
             this.m_DIContourFeed = new MiteVex.LaserTools.Core.UI.Controls.DoubleInputSpinEdit();

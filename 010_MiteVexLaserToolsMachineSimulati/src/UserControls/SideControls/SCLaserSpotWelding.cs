@@ -328,7 +328,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 
             // The text regen here redraws the view, so no explicit Regen or Invalidate follows,
             // unlike the edge and face handlers.
-            Command.UpdateContourStartEndPoints(updateTextRegen : true);
+            Command.UpdateContourStartEndPoints(true);
         }
 
         private void m_UCContourSelection_FocusedContourReversed(object sender, System.EventArgs e)
@@ -337,7 +337,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             // markers are both refreshed.
             m_UCContourDetails.RefreshContourData();
 
-            Command.UpdateContourStartEndPoints(updateTextRegen: true);
+            Command.UpdateContourStartEndPoints(true);
         }
 
         private void m_UCContourDetails_FocusedFaceChanged(object sender, System.EventArgs e)

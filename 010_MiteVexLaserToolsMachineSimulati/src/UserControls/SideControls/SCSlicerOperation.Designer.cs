@@ -349,7 +349,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             this.m_UCNormalProviderSelection.Margin = new System.Windows.Forms.Padding(6);
             this.m_UCNormalProviderSelection.Name = "m_UCNormalProviderSelection";
             this.m_UCNormalProviderSelection.ProviderAxis = null;
-            this.m_UCNormalProviderSelection.ProviderType = MiteVex.LaserTools.Core.Geometry.NormalProviderType.AverageFromElement;
+            this.m_UCNormalProviderSelection.ProviderType = MiteVex.LaserTools.Core.Geometry.NormalProviderType.MoveNormals;
             this.m_UCNormalProviderSelection.Size = new System.Drawing.Size(552, 33);
             this.m_UCNormalProviderSelection.TabIndex = 151;
             this.m_UCNormalProviderSelection.ToolpathMode = true;

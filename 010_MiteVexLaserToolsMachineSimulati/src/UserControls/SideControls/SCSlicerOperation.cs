@@ -119,7 +119,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
                 var minIndex = -1;
                 foreach (var feature in e.OldFeatures)
                 {
-                    var index = m_SliceListContents.FindIndex(sli => sli.Slice == feature);
+                    var index = m_SliceListContents.ToList().FindIndex(sli => sli.Slice == feature);
                     if (index != -1)
                     {
                         if (minIndex == -1)
@@ -143,7 +143,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 
                 foreach (var feature in e.OldFeatures)
                 {
-                    var index = m_SliceListContents.FindIndex(sli => sli.Slice == feature);
+                    var index = m_SliceListContents.ToList().FindIndex(sli => sli.Slice == feature);
                     if (index >= 0)
                     {
                         m_SliceListContents.RemoveAt(index);
@@ -172,7 +172,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 
                 foreach (var feature in e.Features)
                 {
-                    var index = m_SliceListContents.FindIndex(sli => sli.Slice == feature);
+                    var index = m_SliceListContents.ToList().FindIndex(sli => sli.Slice == feature);
                     if (index >= 0)
                     {
                         indexesToRemove.Add(index);

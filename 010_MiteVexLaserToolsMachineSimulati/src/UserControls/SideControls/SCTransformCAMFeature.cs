@@ -525,7 +525,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
                 this.m_UCFrameEditor.Link = null;
                 resources.ApplyResources(this.m_UCFrameEditor, "m_UCFrameEditor");
                 this.m_UCFrameEditor.Name = "m_UCFrameEditor";
-                this.m_UCFrameEditor.RotationAngleDisplay = MiteVex.LaserTools.Core.UI.Controls.UCFrameEditor.RotationAngleDisplayModes.EulerAngles;
+                this.m_UCFrameEditor.RotationAngleDisplay = MiteVex.LaserTools.Core.UI.Controls.UCFrameEditor.RotationAngleDisplayModes.Euler;
                 this.m_UCFrameEditor.ShowStepButtons = true;
                 this.m_UCFrameEditor.Transformable = null;
                 // 

@@ -21,7 +21,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             InitializeComponent();
             // The panel shows both OK and Cancel; the limits reach the command only through the
             // Update button.
-            Buttons = CommandSideControlButtons.ButtonOK | CommandSideControlButtons.ButtonCancel;
+            Buttons = CommandSideControlButtons.OK | CommandSideControlButtons.Cancel;
         }
 
         // Accessor to the command to help keep casting in one place

@@ -153,7 +153,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls {
             // 
             resources.ApplyResources(this, "$this");
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
-            Buttons = Core.UI.CommandSideControlButtons.OpenClosePin;
+            Buttons = Core.UI.CommandSideControlButtons.Close;
             Controls.Add(m_LayoutControl);
             Name = "UserControlSideTranslatePath";
             Controls.SetChildIndex(m_LayoutControl, 0);

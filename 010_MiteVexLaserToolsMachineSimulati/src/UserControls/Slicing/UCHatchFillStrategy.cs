@@ -1,6 +1,7 @@
 using System;
 using MiteVex.LaserTools.CAM.Operations.Slicing;
 using MiteVex.Slicer.Data;
+using FillMethod = MiteVex.LaserTools.CAM.Operations.FillMethod;
 
 namespace MiteVex.LaserTools.MachineSimulation.UserControls.Slicing
 {
