@@ -11,19 +11,17 @@ namespace devDept.Eyeshot.Control
 {
     public class ObjectManipulator
     {
-        public enum actionType { None, Translate, Rotate, Scale, Resize, RotateAroundAxis }
-        public enum styleType { Flat, SemiMesh, SolidColor, Standard, Rotate }
+        public enum actionType { None, Translate, Rotate, Scale, Resize, DlgTranslate, RotateAroundAxis }
+        public enum styleType { Flat, SemiMesh, SolidColor, Standard, DlgLike, Rotate }
 
         public class ObjectManipulatorEventArgs : EventArgs
         {
             public ObjectManipulatorEventArgs(actionType actionMode) { ActionMode = actionMode; }
 
-            public ObjectManipulatorEventArgs(actionType actionMode, Vector3D axis) : this(actionMode) { Axis = axis; }
-
             public actionType ActionMode { get; }
 
-            /// <summary>The axis of a rotation about an axis handle (in world space).</summary>
-            public Vector3D Axis { get; }
+            /// <summary>The direction of the handle being dragged (a unit axis of the manipulator); null for the ball.</summary>
+            public Vector3D Axis { get; set; }
         }
 
         public delegate void ObjectManipulatorEventHandler(object sender, ObjectManipulatorEventArgs e);
@@ -46,6 +44,8 @@ namespace devDept.Eyeshot.Control
         public bool ShowOriginalWhileEditing { get; set; } = true;
         public bool ShowTransformationLabel { get; set; }
         public bool ShowTransformationLabelUnits { get; set; } = true;
+        /// <summary>Whether the dragged preview is drawn over the scene (plain renderer: a setting only).</summary>
+        public bool ShowPreviewOnTop { get; set; }
         public Handle TranslateX { get; } = new Handle();
         public Handle TranslateY { get; } = new Handle();
         public Handle TranslateZ { get; } = new Handle();
