@@ -20,6 +20,9 @@ namespace DevExpress.XtraEditors
 
         public event EventHandler EditValueChanged;
 
+        // Whether the editor shows its tool tip (kept).
+        public bool ShowToolTips { get; set; } = true;
+
         public RepositoryItemCheckEdit Properties
         {
             get { return m_Properties; }

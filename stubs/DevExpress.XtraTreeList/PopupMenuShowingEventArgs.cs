@@ -21,6 +21,9 @@ namespace DevExpress.XtraTreeList
         public TreeListHitInfo HitInfo { get; }
 
         public bool Allow { get; set; } = true;
+
+        /// <summary>A node's menu when opened over a node, otherwise the menu of the empty area (the stand-in shows no column headers or footers).</summary>
+        public TreeListMenuType MenuType => HitInfo?.Node != null ? TreeListMenuType.Node : TreeListMenuType.User;
     }
 
     public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);

@@ -124,10 +124,13 @@ namespace DevExpress.XtraTreeList
 
         public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
 
-        // The column the stand-in edits: the first shown one.
+        private TreeListColumn m_FocusedColumn;
+
+        // The column the stand-in edits: the one set, else the first shown one.
         public TreeListColumn FocusedColumn
         {
-            get { return ShownColumns().FirstOrDefault() ?? Columns.FirstOrDefault(); }
+            get { return m_FocusedColumn ?? ShownColumns().FirstOrDefault() ?? Columns.FirstOrDefault(); }
+            set { m_FocusedColumn = value; }
         }
 
         // Whether the focused cell may be edited: when the tree allows editing and a node is focused.

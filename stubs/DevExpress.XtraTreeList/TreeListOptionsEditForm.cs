@@ -6,6 +6,15 @@ namespace DevExpress.XtraTreeList
     public class TreeListOptionsEditForm
     {
         public DefaultBoolean ShowOnF2Key { get; set; }
+
+        public EditFormBindingMode BindingMode { get; set; }
+    }
+
+    public enum EditFormBindingMode
+    {
+        Default,
+        Direct,
+        Cached
     }
 
     public class TreeListOptionsFilter

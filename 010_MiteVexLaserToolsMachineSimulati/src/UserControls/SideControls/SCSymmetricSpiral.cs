@@ -540,7 +540,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             this.m_TabGeometry = new DevExpress.XtraTab.XtraTabPage();
             this.m_LCGeometry = new DevExpress.XtraLayout.LayoutControl();
             this.m_UCSelectCentralAxis = new MiteVex.LaserTools.CAM.UserControls.UCSelectOperationAxis();
-            this.m_UCFaceSelection = new MiteVex.LaserTools.MachineSimulation.UserControls.SideControls.UserControlFaceSetSelection();
+            this.m_UCFaceSelection = new MiteVex.LaserTools.MachineSimulation.UserControls.UserControlFaceSetSelection();
             this.m_TBOpName = new DevExpress.XtraEditors.TextEdit();
             this.m_BarMgr = new DevExpress.XtraBars.BarManager(this.components);
             this.m_BSISaveDefaults = new DevExpress.XtraBars.BarButtonItem();

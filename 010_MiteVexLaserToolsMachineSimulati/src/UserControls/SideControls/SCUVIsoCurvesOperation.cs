@@ -33,8 +33,8 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 
 
     /// <summary>
-    /// Index 0 of the direction combo maps to SinglePathInReverse and every other index to
-    /// SinglePath. UpdateUI maps back the same way, so the combo item order must stay in step with
+    /// Index 0 of the direction combo maps to BiDirectional and every other index to
+    /// UniDirectional. UpdateUI maps back the same way, so the combo item order must stay in step with
     /// this switch.
     /// </summary>
     private void SetDirectionStrategyFlag(int selectedDirectionFlag)
@@ -42,10 +42,10 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
       switch (selectedDirectionFlag)
       {
         case 0:
-          Command.Operation.OverallSortingMode = CAM.Toolpath.ToolPathSortingMode.SinglePathInReverse;
+          Command.Operation.OverallSortingMode = CAM.Toolpath.ToolPathSortingMode.BiDirectional;
           break;
         default:
-          Command.Operation.OverallSortingMode = CAM.Toolpath.ToolPathSortingMode.SinglePath;
+          Command.Operation.OverallSortingMode = CAM.Toolpath.ToolPathSortingMode.UniDirectional;
           break;
       }
     }
@@ -183,7 +183,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
         m_IIOffsetCount.Value = Command.Operation.OffsetOptions.OffsetCount;
         m_DIChordTolerance.Value = Command.Operation.OffsetOptions.ChordTolerance;
         m_DIPositionTolerance.Value = Command.Operation.OffsetOptions.PositionTolerance;
-        m_CBEMachiningDirection.SelectedIndex = Command.Operation.OverallSortingMode != CAM.Toolpath.ToolPathSortingMode.SinglePathInReverse ? 1 : 0;
+        m_CBEMachiningDirection.SelectedIndex = Command.Operation.OverallSortingMode != CAM.Toolpath.ToolPathSortingMode.BiDirectional ? 1 : 0;
         // Setting Checked here raises the CIP handler, which copies the flag into ApproximateCIPs
         // of whatever Settings the control holds at that moment. That is the previous object,
         // because the new one is assigned on the next line.
