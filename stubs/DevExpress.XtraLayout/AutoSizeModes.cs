@@ -20,6 +20,8 @@ namespace DevExpress.XtraLayout
         UseMaximumSizeForControlsWithMaximumSize = UseMaximumSize,
         UseMaximumAllowedSize = UseMaximumSize,
         UseLayoutSize = UseMinSizeAndGrow,
+        GrowAndShrink = UseMinSizeAndGrow,
+        UseWidthAsMaximum = UseMaximumSize,
 
         // The names 010's side panels use for these modes.
         UniformSize = UseMinSizeAndGrow,
@@ -27,7 +29,6 @@ namespace DevExpress.XtraLayout
         UseMinAndPrefSizeForAutoSizeGroups = UseMinSizeAndGrow,
         UseMinMaxSize = UseMinAndMaxSize,
         UseMinimumSizeWithMaximumSize = UseMinAndMaxSize,
-        UseMinSizeMaxSize = UseMinAndMaxSize,
-        GrowAndShrink = UseMinSizeAndGrow
+        UseMinSizeMaxSize = UseMinAndMaxSize
     }
 }
