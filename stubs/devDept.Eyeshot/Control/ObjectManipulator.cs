@@ -11,8 +11,8 @@ namespace devDept.Eyeshot.Control
 {
     public class ObjectManipulator
     {
-        public enum actionType { None, Translate, Rotate, Scale, Resize, DlgTranslate }
-        public enum styleType { Flat, SemiMesh, SolidColor, Standard, DlgLike }
+        public enum actionType { None, Translate, Rotate, Scale, Resize, DlgTranslate, RotateAroundAxis }
+        public enum styleType { Flat, SemiMesh, SolidColor, Standard, DlgLike, Rotate }
 
         public class ObjectManipulatorEventArgs : EventArgs
         {
@@ -65,6 +65,7 @@ namespace devDept.Eyeshot.Control
         /// <summary>Shows the manipulator at the given transformation for the entities it will move.</summary>
         public void Enable(Transformation initial, bool center = false, IList<Entity> entities = null)
         {
+            m_Entities = entities;
             InitialTransformation = initial;
             Transformation = new Identity();
             Entities = entities ?? new List<Entity>();
@@ -77,9 +78,25 @@ namespace devDept.Eyeshot.Control
         /// <summary>A copy with the same settings and transformations (its handles are shared).</summary>
         public object Clone() => MemberwiseClone();
 
+        private IList<Entity> m_Entities;
+
+        /// <summary>Moves the entities given to Enable by what was dragged, then hides the manipulator.</summary>
+        public void Apply()
+        {
+            if (m_Entities != null)
+            {
+                foreach (Entity entity in m_Entities)
+                    entity.TransformBy(Transformation);
+            }
+            m_Entities = null;
+            Transformation = new Identity();
+            Visible = false;
+        }
+
         /// <summary>Hides the manipulator and drops what was dragged.</summary>
         public void Cancel()
         {
+            m_Entities = null;
             Transformation = new Identity();
             Visible = false;
         }
