@@ -12,6 +12,7 @@ using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
+using MiteVex.LaserTools.Core.Util;
 using Serilog;
 
 namespace MiteVex.LaserTools.CAM.Operations
@@ -23,7 +24,7 @@ namespace MiteVex.LaserTools.CAM.Operations
     /// </summary>
     /// <remarks>
     /// The moves the source program parsed from the layer's lines are carried by a
-    /// <see cref="ContourMorph"/>: the pattern's own outline (its feed moves) stands for the designed
+    /// <see cref="ContourMorph"/>: the pattern's outline (the hull of its feed moves) stands for the designed
     /// contour, the boundary of the target faces for the scanned one. Each side gets a skeleton through
     /// the centres of slice bands of its samples, along the samples' longest extent; a point keeps where it
     /// lies along the skeleton and across the section as a fraction of the width, and the tool direction
@@ -32,6 +33,7 @@ namespace MiteVex.LaserTools.CAM.Operations
     public class FaceMorphPatternNCCodeOperation : AOperation
     {
         const int c_Bands = 24;
+        const int c_SlabsPerBand = 4;
         const int c_SmoothingPasses = 2;
         const int c_MinPoints = 20;
         const double c_EndTrimFraction = 0.01;
@@ -137,7 +139,7 @@ namespace MiteVex.LaserTools.CAM.Operations
             }
 
             List<Point3D[]> targetLoops = TargetLoops(layer.TargetFaces);
-            ContourMorph morph = BuildMorph(outline, targetLoops);
+            ContourMorph morph = BuildMorph(Outline(outline), targetLoops);
             if (morph == null)
             {
                 Log.Warning("{Name}: layer \"{Layer}\": the pattern could not be laid onto the target faces (too few points, or no section crosses both outlines).", Name, layer.Name);
@@ -245,6 +247,44 @@ namespace MiteVex.LaserTools.CAM.Operations
         }
 
         /// <summary>
+        /// The pattern's outline: the closed hull of its points in their best-fit plane (the points keep
+        /// their place in space), so its sections cross it cleanly and its ends close as a face's do;
+        /// the paths themselves where they span no plane.
+        /// </summary>
+        static List<Point3D[]> Outline(List<Point3D[]> paths)
+        {
+            List<Point3D> points = paths.SelectMany(p => p).ToList();
+            Plane plane = points.Count >= 3 ? PlaneUtil.BuildBestFitPlane(points) : null;
+            if (plane == null)
+                return paths;
+
+            // Monotone chain over the points' plane coordinates.
+            var order = Enumerable.Range(0, points.Count)
+                .Select(i => new { Index = i, U = Vector3D.Dot(points[i] - plane.Origin, plane.AxisX), V = Vector3D.Dot(points[i] - plane.Origin, plane.AxisY) })
+                .OrderBy(q => q.U).ThenBy(q => q.V).ToList();
+            Func<int, int, int, double> turn = (o, a, b) =>
+                (order[a].U - order[o].U) * (order[b].V - order[o].V) - (order[a].V - order[o].V) * (order[b].U - order[o].U);
+            var hull = new List<int>();
+            for (int pass = 0; pass < 2; pass++)
+            {
+                int start = hull.Count;
+                for (int k = 0; k < order.Count; k++)
+                {
+                    int i = pass == 0 ? k : order.Count - 1 - k;
+                    while (hull.Count >= start + 2 && turn(hull[hull.Count - 2], hull[hull.Count - 1], i) <= 1e-12)
+                        hull.RemoveAt(hull.Count - 1);
+                    hull.Add(i);
+                }
+                hull.RemoveAt(hull.Count - 1);
+            }
+            if (hull.Count < 3)
+                return paths;
+
+            hull.Add(hull[0]);
+            return new List<Point3D[]> { hull.Select(i => points[order[i].Index]).ToArray() };
+        }
+
+        /// <summary>
         /// The morph from the pattern's outline onto the target outline, or null where it can't be built.
         /// </summary>
         static ContourMorph BuildMorph(List<Point3D[]> sourceLoops, List<Point3D[]> targetLoops)
@@ -266,9 +306,42 @@ namespace MiteVex.LaserTools.CAM.Operations
             if (Vector3D.Dot(sourceAxis, targetAxis) < 0.0)
                 targetAxis = new Vector3D(-targetAxis.X, -targetAxis.Y, -targetAxis.Z);
 
-            MedialCurve sourceCurve = MedialCurve.FromFaceSamples(sourceSamples, sourceAxis, sourceRoot, c_Bands, c_SmoothingPasses, c_ExtendFraction);
-            MedialCurve targetCurve = MedialCurve.FromFaceSamples(targetSamples, targetAxis, targetRoot, c_Bands, c_SmoothingPasses, c_ExtendFraction);
+            MedialCurve sourceCurve = MedialCurve.FromFaceSamples(SlabExtremes(sourceSamples, sourceAxis, sourceRoot), sourceAxis, sourceRoot, c_Bands, c_SmoothingPasses, c_ExtendFraction);
+            MedialCurve targetCurve = MedialCurve.FromFaceSamples(SlabExtremes(targetSamples, targetAxis, targetRoot), targetAxis, targetRoot, c_Bands, c_SmoothingPasses, c_ExtendFraction);
             return ContourMorph.Build(sourceCurve, source, targetCurve, target, c_Bands, c_SmoothingPasses, c_MinPoints, c_EndTrimFraction);
+        }
+
+        /// <summary>
+        /// The two points furthest apart across each of <see cref="c_SlabsPerBand"/> times
+        /// <see cref="c_Bands"/> equal slabs along the axis, so every band of the skeleton holds as many
+        /// points and its centre lies midway across the outline (an outline's end, where its points all
+        /// sit at one station, no longer pulls the skeleton along it).
+        /// </summary>
+        static List<Point3D> SlabExtremes(List<Point3D> samples, Vector3D axis, Point3D root)
+        {
+            double[] at = samples.Select(p => (p.X - root.X) * axis.X + (p.Y - root.Y) * axis.Y + (p.Z - root.Z) * axis.Z).ToArray();
+            double min = at.Min(), max = at.Max();
+            int slabs = c_Bands * c_SlabsPerBand;
+            var bySlab = new List<Point3D>[slabs];
+            for (int i = 0; i < samples.Count; i++)
+            {
+                int slab = max - min > 1e-12 ? (int)((at[i] - min) / (max - min) * slabs) : 0;
+                slab = Math.Min(slabs - 1, slab);
+                (bySlab[slab] ?? (bySlab[slab] = new List<Point3D>())).Add(samples[i]);
+            }
+
+            var extremes = new List<Point3D>();
+            foreach (List<Point3D> slab in bySlab)
+            {
+                if (slab == null || slab.Count < 2)
+                    continue;
+                var centre = new Point3D(slab.Average(p => p.X), slab.Average(p => p.Y), slab.Average(p => p.Z));
+                Point3D a = slab.OrderByDescending(p => p.DistanceTo(centre)).First();
+                Point3D b = slab.OrderByDescending(p => p.DistanceTo(a)).First();
+                extremes.Add(a);
+                extremes.Add(b);
+            }
+            return extremes;
         }
 
         /// <summary>
