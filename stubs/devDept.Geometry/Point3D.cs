@@ -79,7 +79,8 @@ namespace devDept.Geometry
         public static Point3D operator *(double s, Point3D a) => a * s;
         public static Point3D operator /(Point3D a, double s) => new Point3D(a.X / s, a.Y / s, a.Z / s);
     
-        /// <summary>The point's X and Y, where a 2D point is asked for (screen positions, sketch points).</summary>
-        public static implicit operator Point2D(Point3D p) => p == null ? null : new Point2D(p.X, p.Y);
+        /// <summary>The point's X and Y, where a 2D point is asked for (screen positions, sketch points); as in the library,
+        /// where a 3D point is a 2D point, a clone of it is the 3D point again.</summary>
+        public static implicit operator Point2D(Point3D p) => p == null ? null : new Point3DAsPoint2D(p);
     }
 }

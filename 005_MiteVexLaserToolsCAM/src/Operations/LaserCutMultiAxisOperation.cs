@@ -1360,7 +1360,8 @@ namespace MiteVex.LaserTools.CAM.Operations
         /// <summary>
         /// Offsets the contour by ContourOffset in the plane of plane.AxisZ, with arc corners and a
         /// 1° angular tolerance. The curves from both result lists are collected, with null entries
-        /// in the second list skipped, and then exploded into one composite.
+        /// in the second list skipped, and then exploded into one composite,
+        /// chained head to tail (the offset pieces come first and their corner joints after them).
         /// </summary>
         protected CompositeCurve BuildOffsetCurve(CompositeCurve outerContour, Plane plane)
         {
@@ -1373,7 +1374,7 @@ namespace MiteVex.LaserTools.CAM.Operations
             offsetResult[0].ToList().ForEach(occ => { offsetStartCurves.AddRange(occ.CurveList); });
             offsetResult[1].ToList().Where(offC => offC != null).ToList().ForEach(occ => { offsetStartCurves.AddRange(occ.CurveList); });
 
-            return new CompositeCurve(EntityUtil.ExplodeCompositeCurves(offsetStartCurves));
+            return new CompositeCurve(EntityUtil.ExplodeCompositeCurves(offsetStartCurves), true);
         }
     }
 }
