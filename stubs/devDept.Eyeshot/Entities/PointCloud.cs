@@ -15,7 +15,12 @@ namespace devDept.Eyeshot.Entities
 
         public override void TransformBy(Transformation transform)
         {
-            for (int i = 0; i < Vertices.Length; i++) Vertices[i] = transform * Vertices[i];
+            // Coloured points keep their colour.
+            for (int i = 0; i < Vertices.Length; i++)
+            {
+                var p = transform * Vertices[i];
+                Vertices[i] = Vertices[i] is PointRGB c ? new PointRGB(p.X, p.Y, p.Z, c.R, c.G, c.B) { A = c.A } : p;
+            }
         }
 
         protected override IEnumerable<Point3D> GetBoxPoints() => Vertices;
@@ -23,6 +28,9 @@ namespace devDept.Eyeshot.Entities
         public override devDept.Serialization.EntitySurrogate ConvertToSurrogate() => new devDept.Serialization.PointCloudSurrogate(this);
 
         public override object Clone() => CopyAttributesTo(new PointCloud(Vertices.Select(v => (Point3D)v.Clone())));
+
+        /// <summary>The same points (with their colours) as a cloud kept in flat buffers.</summary>
+        public FastPointCloud ConvertToFastPointCloud() => CopyAttributesTo(new FastPointCloud(Vertices));
 
         /// <summary>A copy of another cloud with its attributes (deep: its points copied too, else shared).</summary>
         public PointCloud(PointCloud another, bool deep)
