@@ -20,6 +20,15 @@ namespace DevExpress.XtraLayout
         UseMaximumSizeForControlsWithMaximumSize = UseMaximumSize,
         UseMaximumAllowedSize = UseMaximumSize,
         UseLayoutSize = UseMinSizeAndGrow,
-        GrowAndShrink = UseMinSizeAndGrow
+        GrowAndShrink = UseMinSizeAndGrow,
+        UseWidthAsMaximum = UseMaximumSize,
+
+        // The names 010's side panels use for these modes.
+        UniformSize = UseMinSizeAndGrow,
+        UseWidthIfHeightIsFixed = UseMinSizeAndGrow,
+        UseMinAndPrefSizeForAutoSizeGroups = UseMinSizeAndGrow,
+        UseMinMaxSize = UseMinAndMaxSize,
+        UseMinimumSizeWithMaximumSize = UseMinAndMaxSize,
+        UseMinSizeMaxSize = UseMinAndMaxSize
     }
 }

@@ -11,14 +11,17 @@ namespace devDept.Eyeshot.Control
 {
     public class ObjectManipulator
     {
-        public enum actionType { None, Translate, Rotate, Scale, Resize }
-        public enum styleType { Flat, SemiMesh, SolidColor, Standard }
+        public enum actionType { None, Translate, Rotate, Scale, Resize, DlgTranslate, RotateAroundAxis }
+        public enum styleType { Flat, SemiMesh, SolidColor, Standard, DlgLike, Rotate }
 
         public class ObjectManipulatorEventArgs : EventArgs
         {
             public ObjectManipulatorEventArgs(actionType actionMode) { ActionMode = actionMode; }
 
             public actionType ActionMode { get; }
+
+            /// <summary>The direction of the handle being dragged (a unit axis of the manipulator); null for the ball.</summary>
+            public Vector3D Axis { get; set; }
         }
 
         public delegate void ObjectManipulatorEventHandler(object sender, ObjectManipulatorEventArgs e);
@@ -40,6 +43,9 @@ namespace devDept.Eyeshot.Control
         public styleType StyleMode { get; set; }
         public bool ShowOriginalWhileEditing { get; set; } = true;
         public bool ShowTransformationLabel { get; set; }
+        public bool ShowTransformationLabelUnits { get; set; } = true;
+        /// <summary>Whether the dragged preview is drawn over the scene (plain renderer: a setting only).</summary>
+        public bool ShowPreviewOnTop { get; set; }
         public Handle TranslateX { get; } = new Handle();
         public Handle TranslateY { get; } = new Handle();
         public Handle TranslateZ { get; } = new Handle();
@@ -59,17 +65,38 @@ namespace devDept.Eyeshot.Control
         /// <summary>Shows the manipulator at the given transformation for the entities it will move.</summary>
         public void Enable(Transformation initial, bool center = false, IList<Entity> entities = null)
         {
+            m_Entities = entities;
             InitialTransformation = initial;
             Transformation = new Identity();
+            Entities = entities ?? new List<Entity>();
             Visible = true;
         }
+
+        /// <summary>The entities the manipulator moves (given to Enable).</summary>
+        public IList<Entity> Entities { get; private set; } = new List<Entity>();
 
         /// <summary>A copy with the same settings and transformations (its handles are shared).</summary>
         public object Clone() => MemberwiseClone();
 
+        private IList<Entity> m_Entities;
+
+        /// <summary>Moves the entities given to Enable by what was dragged, then hides the manipulator.</summary>
+        public void Apply()
+        {
+            if (m_Entities != null)
+            {
+                foreach (Entity entity in m_Entities)
+                    entity.TransformBy(Transformation);
+            }
+            m_Entities = null;
+            Transformation = new Identity();
+            Visible = false;
+        }
+
         /// <summary>Hides the manipulator and drops what was dragged.</summary>
         public void Cancel()
         {
+            m_Entities = null;
             Transformation = new Identity();
             Visible = false;
         }

@@ -7,6 +7,7 @@ using MiteVex.LaserTools.Core.UI;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using MiteVex.LaserTools.Core;
 
 namespace MiteVex.LaserTools.Commands.Transform
 {
@@ -126,7 +127,7 @@ namespace MiteVex.LaserTools.Commands.Transform
             m_WorkEntitySelection = SelectionSequence[0].Selection.First();
             // Cloned at selection time so the original geometry survives TransformBy in
             // WorkComplete.
-            m_OriginalWorkEntity = ((SelectedItemBase)m_WorkEntitySelection).Item.Clone() as Entity;
+            m_OriginalWorkEntity = (((SelectedItemBase)m_WorkEntitySelection).Item as Entity)?.Clone() as Entity;
         }
     }
 }
