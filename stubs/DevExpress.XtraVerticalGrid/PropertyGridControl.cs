@@ -1,5 +1,5 @@
 // Stand-in for DevExpress's PropertyGridControl: shows its rows as a two-column Windows Forms grid (caption, value of the row's FieldName on SelectedObject);
-// category rows head their child rows; an edited value is converted to the property's type, written to the object, and CellValueChanged is raised.
+// category rows head their child rows; with no rows, a row per property of the object; an edited value is converted to the property's type, written to the object, and CellValueChanged is raised.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -91,10 +91,31 @@ namespace DevExpress.XtraVerticalGrid
                 m_ShownRows.Clear();
                 foreach (var row in Rows)
                     AddRow(row, 0);
+                if (Rows.Count == 0 && m_SelectedObject != null)
+                    AddPropertyRows();
             }
             finally
             {
                 m_Filling = false;
+            }
+        }
+
+        /// <summary>
+        /// With no rows of its own the grid shows a row per browsable property of the selected
+        /// object; CustomPropertyDescriptors may change which ones.
+        /// </summary>
+        public event CustomPropertyDescriptorsEventHandler CustomPropertyDescriptors;
+
+        private void AddPropertyRows()
+        {
+            var args = new CustomPropertyDescriptorsEventArgs(m_SelectedObject, TypeDescriptor.GetProperties(m_SelectedObject, new Attribute[] { BrowsableAttribute.Yes }));
+            CustomPropertyDescriptors?.Invoke(this, args);
+            foreach (PropertyDescriptor property in args.Properties)
+            {
+                var row = new EditorRow();
+                row.Properties.Caption = property.DisplayName;
+                row.Properties.FieldName = property.Name;
+                AddRow(row, 0);
             }
         }
 

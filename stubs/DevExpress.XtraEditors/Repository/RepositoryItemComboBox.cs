@@ -9,7 +9,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public int DropDownRows { get; set; } = 7;
 
-        public bool AllowDropDownWhenReadOnly { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowDropDownWhenReadOnly { get; set; }
 
         /// <summary>Raised when an editor made from these settings picks another item.</summary>
         public event System.EventHandler SelectedIndexChanged;

@@ -31,6 +31,9 @@ namespace devDept.Eyeshot.Control
 
         public OriginSymbol() { }
 
+        /// <summary>A symbol with the viewport's default look: the three axes with their labels.</summary>
+        public static OriginSymbol GetDefaultOriginSymbol() => new OriginSymbol { LabelAxisX = "X", LabelAxisY = "Y", LabelAxisZ = "Z" };
+
         /// <summary>A symbol with another's style, labels, visibility and transformation, and copies of its meshes.</summary>
         public OriginSymbol(OriginSymbol another)
         {
