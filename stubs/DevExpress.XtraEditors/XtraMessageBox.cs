@@ -10,6 +10,11 @@ namespace DevExpress.XtraEditors
             return MessageBox.Show(text);
         }
 
+        public static DialogResult Show(IWin32Window owner, string text, string caption)
+        {
+            return MessageBox.Show(owner, text, caption);
+        }
+
         public static DialogResult Show(string text, string caption)
         {
             return MessageBox.Show(text, caption);
@@ -23,6 +28,11 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
             return MessageBox.Show(text, caption, buttons, icon);
+        }
+
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
+        {
+            return MessageBox.Show(text, caption, buttons, icon, defaultButton);
         }
 
         /// <summary>Shows the box in the given look and feel (the stand-in's boxes have one look).</summary>
