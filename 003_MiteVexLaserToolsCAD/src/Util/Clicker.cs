@@ -19,6 +19,11 @@ namespace MiteVex.LaserTools.CAD.Util {
         public AFeature ActiveFeature { get; set; }
         public devDept.Geometry.Point2D SketchPosition { get; set; }
         public SnapPoint SnappedPoint { get; set; }
+        /// <summary>
+        /// The click's place in the sketch plane, moved to the snapped point when the click snapped;
+        /// null when no sketch is the active feature.
+        /// </summary>
+        public devDept.Geometry.Point2D SnappedSketchPosition { get; set; }
         public bool CtrlPressed => (ActiveModifierKeys & Keys.Control) != 0;
         public bool AltPressed => (ActiveModifierKeys & Keys.Alt) != 0;
         public bool ShiftPressed => (ActiveModifierKeys & Keys.Shift) != 0;
@@ -67,6 +72,8 @@ namespace MiteVex.LaserTools.CAD.Util {
                 c.SketchPosition = p2d;
             }
             c.SnappedPoint = Viewport.SnappingMgr.CurrentClosest;
+            if (Viewport.Doc.ActiveFeature is Sketch sketch)
+                c.SnappedSketchPosition = c.SnappedPoint != null ? sketch.WorldToSketch(c.SnappedPoint.Coordinates) : c.SketchPosition;
             // Only Shift, Alt and Control are copied from the keyboard state as it is when the
             // event is handled.
             c.ActiveModifierKeys = Keys.None;

@@ -81,6 +81,9 @@ namespace devDept.Eyeshot.Entities
             return pt;
         }
 
+        /// <summary>Adds a line between two places in the sketch plane.</summary>
+        public Line AddLine(Point2D start, Point2D end) => AddLine(Plane.PointAt(start), Plane.PointAt(end));
+
         /// <summary>Adds a line between two places in space (on the sketch plane).</summary>
         public Line AddLine(Point3D start, Point3D end)
         {
