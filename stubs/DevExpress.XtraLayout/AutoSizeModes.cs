@@ -21,6 +21,14 @@ namespace DevExpress.XtraLayout
         UseMaximumAllowedSize = UseMaximumSize,
         UseLayoutSize = UseMinSizeAndGrow,
         GrowAndShrink = UseMinSizeAndGrow,
-        UseWidthAsMaximum = UseMaximumSize
+        UseWidthAsMaximum = UseMaximumSize,
+
+        // The names 010's side panels use for these modes.
+        UniformSize = UseMinSizeAndGrow,
+        UseWidthIfHeightIsFixed = UseMinSizeAndGrow,
+        UseMinAndPrefSizeForAutoSizeGroups = UseMinSizeAndGrow,
+        UseMinMaxSize = UseMinAndMaxSize,
+        UseMinimumSizeWithMaximumSize = UseMinAndMaxSize,
+        UseMinSizeMaxSize = UseMinAndMaxSize
     }
 }
