@@ -46,6 +46,10 @@ namespace DevExpress.XtraLayout
 
         public OptionsItemTextGroup OptionsItemText { get; } = new OptionsItemTextGroup();
 
+        public LayoutMode LayoutMode { get; set; }
+
+        public OptionsTableLayoutGroup OptionsTableLayoutGroup { get; } = new OptionsTableLayoutGroup();
+
         internal LayoutControl RootOwner { get; set; }
 
         public override LayoutControl Owner
@@ -56,6 +60,14 @@ namespace DevExpress.XtraLayout
         public LayoutControlItem AddItem()
         {
             LayoutControlItem item = new LayoutControlItem();
+            AddItem(item);
+            return item;
+        }
+
+        /// <summary>Adds an item for the control with the caption, below the group's other items.</summary>
+        public LayoutControlItem AddItem(string text, System.Windows.Forms.Control control)
+        {
+            LayoutControlItem item = new LayoutControlItem { Text = text, Control = control };
             AddItem(item);
             return item;
         }
