@@ -53,7 +53,7 @@ namespace MiteVex.LaserTools.Commands.WorkAxis
             // Starts from the identity transformation.
             this.m_CurrentTransformation = new Transformation(1);
 
-            string description = Resources.Resources.sWorkAxisSelectCircles.TryFormat();
+            string description = Resources.Resources.sWorkAxisSelectCircles;
             // Step requires exactly two Circle entities that belong to a CircleFeature; the first
             // picked becomes the axis root and the second the point that sets the direction.
             m_CircSelectionStep = new EntityByTypeAndParentTypeSelection(new List<Type> { typeof(Circle) }, typeof(CircleFeature), SelectionModes.Entity, selectionFilterType.Entity, description, 2);
@@ -231,7 +231,7 @@ namespace MiteVex.LaserTools.Commands.WorkAxis
             {
                 foreach (Line line in Lines)
                 {
-                    OverlayUtil.DrawHighlight(this.Viewport, line, 128, LaserToolsApp.Instance.Settings.CADSettings.GeometryColor3D, LaserToolsApp.Instance.Settings.DisplaySettings.EdgeThickness, showPreSelected: false);
+                    OverlayUtil.DrawHighlight(this.Viewport, line, 128, LaserToolsApp.Instance.Settings.CADSettings.GeometryColor3D, LaserToolsApp.Instance.Settings.DisplaySettings.EdgeThickness);
                 }
             }
             catch { }
