@@ -16,7 +16,7 @@ namespace Tests.CAM
         public void TheTreeShowsTheSetupsAndTheirOperations()
         {
             var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
-            var project = new Project(viewport);
+            using var project = new Project(viewport);
             var second = new CAMSetup("Second setup", project);
             project.CAMSetups.Add(second);
             second.Features.Add(new ChangeOriginOperation("Switch origin", project, "G54"));

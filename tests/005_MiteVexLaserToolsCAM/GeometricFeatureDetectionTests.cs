@@ -52,7 +52,8 @@ namespace Tests.CAM
         {
             var pipeline = new GeometricFeatureDetectionPipeline(new IGeometricFeatureDetector[] { new BendRadiusFeatureDetector() });
 
-            var result = pipeline.RunDetection(NewProject(), null, Pipe(), Vector3D.AxisZ);
+            using var project = NewProject();
+            var result = pipeline.RunDetection(project, null, Pipe(), Vector3D.AxisZ);
 
             var bends = result.SurfaceFeatures.OfType<BendRadiusFeature>().ToList();
             Assert.Equal(2, bends.Count);
@@ -69,7 +70,8 @@ namespace Tests.CAM
         {
             var pipeline = new GeometricFeatureDetectionPipeline(new IGeometricFeatureDetector[] { new BendRadiusFeatureDetector() });
 
-            var result = pipeline.RunDetection(NewProject(), null, Pipe(), Vector3D.AxisX);
+            using var project = NewProject();
+            var result = pipeline.RunDetection(project, null, Pipe(), Vector3D.AxisX);
 
             Assert.Empty(result.SurfaceFeatures);
             Assert.False(result.Success);

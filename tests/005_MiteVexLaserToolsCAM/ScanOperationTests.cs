@@ -18,7 +18,7 @@ namespace Tests.CAM
         public void TaughtLinesBecomeScanGroupsJoinedByConnections()
         {
             var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
-            var project = new Project(viewport);
+            using var project = new Project(viewport);
             var setup = project.ActiveCAMSetup;
             var op = new ScanOperation("Scan", project)
             {
