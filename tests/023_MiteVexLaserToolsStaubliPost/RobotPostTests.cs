@@ -58,6 +58,7 @@ namespace Tests.RobotPosts
 
         public void Dispose()
         {
+            m_Project.Dispose();
             Directory.Delete(m_Dir, true);
         }
 
