@@ -18,7 +18,7 @@ namespace Tests.Reports
         public void TheReportListsTheOperationsMovesAndTotals()
         {
             var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
-            var project = new Project(viewport);
+            using var project = new Project(viewport);
             var setup = project.CAMSetups.First();
             // A 100 x 50 mm open rectangle path (250 mm) at 600 mm/min: 25 s.
             var op = new ManualMovesOperation("Outline", project)
