@@ -50,7 +50,11 @@ namespace MiteVex.LaserTools.Core
         None = NewBody,
         Union,
         Subtract,
-        Intersect
+        Intersect,
+        // 002's names: no boolean with another body, intersection, subtraction.
+        NoAdditionalBody = NewBody,
+        Intercept = Intersect,
+        Subtraction = Subtract
     }
 
     public enum CoordinatePlanes

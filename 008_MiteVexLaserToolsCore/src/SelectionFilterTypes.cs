@@ -56,6 +56,14 @@ namespace MiteVex.LaserTools.Core
         ExternalBrep   = Brep,
         IntactOnly     = AnyEntities,
         ExcludePlanes  = AnyEntities,
+        // 002's 3D commands: block references, ellipse arcs, mesh triangles, the faces/edges/vertices of a body,
+        // points and meshes, faces with polyline/circle/arc curves.
+        Block          = AllBodies,
+        EllipseArc     = AllCurves,
+        Triangle       = Mesh,
+        SubItem        = Face | Edge | Vertex,
+        PointMeshall   = AllPoints | Mesh,
+        FacePolyCircleArc = Face | AllCurves,
 
         // 004's names for these filters; DoNotConsumeSelection only says how a step keeps its
         // selection and filters nothing.

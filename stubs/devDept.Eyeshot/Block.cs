@@ -16,6 +16,9 @@ namespace devDept.Eyeshot
 
         public Block(string name) { Name = name; }
         public Block(string name, linearUnitsType units) : this(name) { Units = units; }
+        /// <summary>A block whose entities are placed relative to the base point.</summary>
+        public Block(string name, Point3D basePoint) : this(name) { BasePoint = basePoint; }
+        public Point3D BasePoint { get; set; } = new Point3D();
     
         public virtual object Clone()
         {

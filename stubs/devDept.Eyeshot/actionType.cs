@@ -28,6 +28,9 @@ namespace devDept.Eyeshot
         ZoomWindow,
         FrameManipulator,
         SelectVisibleByPickDynamic,
-        SelectVisibleByPickLabel
+        SelectVisibleByPickLabel,
+        // Modes a host program sets while its own pick or measuring runs.
+        EntitySelection,
+        MeasureWorkplane
     }
 }

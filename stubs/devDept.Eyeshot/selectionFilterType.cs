@@ -44,6 +44,8 @@ namespace devDept.Eyeshot
         Surface = Face,
         And = Entity,
         Normal = Entity,
-        Triangle = Face
+        Triangle = Face,
+        // Any entity but the face the command itself shows.
+        AllWithoutActiveFace = Entity
     }
 }

@@ -74,7 +74,7 @@ namespace MiteVex.LaserTools.Core.Selection
         ///</summary>
         /// <param name="entityTransform">The transform matrix of the parent object in the current viewport camera transform</param>
         /// <remarks>To be called after Camera.Initialise() </remarks>
-        public static HitPoint? PickSnappedVertex(Entity entity, Transformation entityTransform, Line pickRay, double maxSnapDistance)
+        public static HitPoint? PickSnappedVertex(Entity entity, Transformation entityTransform, Line pickRay, double maxSnapDistance = double.PositiveInfinity)
         {
             IList<HitTriangle> hits = null;
             var mesh = entity as devDept.Eyeshot.Entities.Mesh;

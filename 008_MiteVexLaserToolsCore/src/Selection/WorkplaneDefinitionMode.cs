@@ -23,6 +23,12 @@ namespace MiteVex.LaserTools.Core.Selection {
         /// <summary>
         /// The work plane command: the plane follows the selected geometry
         /// </summary>
-        Selection
+        Selection,
+        /// <summary>
+        /// 002's names for these two: the plane follows the picked 3D geometry; the plane is moved with the
+        /// manipulator's points and axes
+        /// </summary>
+        DynamicFrom3DGeometry = Selection,
+        ManipulationWithPointsAndAxes = Fixed
     }
 }

@@ -37,5 +37,13 @@ namespace MiteVex.LaserTools.Core.Selection {
         Move,
         Align,
         AlignByOverriding,
+
+        /// <summary>
+        /// 002's dynamic work plane: after a geometry pick another click orients an axis; the orientation point
+        /// waits for its acceptance; the manipulator is shown and ready to move the plane.
+        /// </summary>
+        AdditionalClickNeeded,
+        PointAcceptionNeeded,
+        ManipulationReady,
     }
 }

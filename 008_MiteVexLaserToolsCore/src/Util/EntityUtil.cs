@@ -507,7 +507,7 @@ public static class EntityUtil
     /// Multiplies the transforms of the references on the stack, starting at the top. It stops at
     /// the first ITransformable, whose GlobalTransform already holds everything above it.
     /// </summary>
-    public static Transformation GetTransformation(Stack<BlockReference> stack)
+    public static Transformation GetTransformation(this Stack<BlockReference> stack)
     {
         var transform = new Transformation(1);
 

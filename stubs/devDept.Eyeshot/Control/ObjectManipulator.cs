@@ -11,8 +11,20 @@ namespace devDept.Eyeshot.Control
 {
     public class ObjectManipulator
     {
-        public enum actionType { None, Translate, Rotate, Scale, Resize, DlgTranslate, RotateAroundAxis }
-        public enum styleType { Flat, SemiMesh, SolidColor, Standard, DlgLike, Rotate }
+        public enum actionType
+        {
+            None, Translate, Rotate, Scale, Resize, DlgTranslate, RotateAroundAxis,
+            // Other versions' names: a drag along an axis, a turn by an angle, a pick of a location or orientation, a twist about the normal.
+            MoveAxis, RotateAngle, PickLocation, PickOrientation, Twist,
+            Translation = Translate, Rotation = Rotate
+        }
+        public enum styleType
+        {
+            Flat, SemiMesh, SolidColor, Standard, DlgLike, Rotate,
+            // Other versions' looks: translation arrows only (full or compact), box-ended axes, light, mixed.
+            Translate, CompactTranslationOnly, BoxAxis, Lite, Hybrid,
+            Translation = Translate
+        }
 
         public class ObjectManipulatorEventArgs : EventArgs
         {
@@ -36,7 +48,7 @@ namespace devDept.Eyeshot.Control
 
         public bool Visible { get; set; }
         public Transformation Transformation { get; set; } = new Identity();
-        public Transformation InitialTransformation { get; private set; } = new Identity();
+        public Transformation InitialTransformation { get; set; } = new Identity();
         public Point3D Position { get; set; }
         public double TranslationStep { get; set; }
         public double RotationStep { get; set; }

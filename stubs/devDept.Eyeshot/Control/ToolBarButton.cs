@@ -5,7 +5,7 @@ namespace devDept.Eyeshot.Control
 {
     public class ToolBarButton
     {
-        public enum styleType { PushButton, ToggleButton, Separator, Action, PictureAndText, ImageAndText }
+        public enum styleType { PushButton, ToggleButton, Separator, Action, PictureAndText, ImageAndText, Empty, Button = PushButton }
 
         public styleType StyleMode { get; set; }
         public string ToolTipText { get; set; }

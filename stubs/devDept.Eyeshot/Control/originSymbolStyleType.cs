@@ -7,6 +7,7 @@ namespace devDept.Eyeshot.Control
         CylinderBalls,
         BigArrow,
         Centered,
-        Custom
+        Custom,
+        Sheath
     }
 }

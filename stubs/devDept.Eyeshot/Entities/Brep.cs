@@ -9,7 +9,7 @@ using devDept.Serialization;
 namespace devDept.Eyeshot.Entities
 {
     [Serializable]
-    public partial class Brep : Entity
+    public partial class Brep : Entity, IFace
     {
         public Point3D[] Vertices { get; set; }
         public Edge[] Edges { get; set; }

@@ -69,6 +69,7 @@ namespace devDept.Eyeshot.Entities
         public void Scale(double factor) => TransformBy(new Scaling(factor));
         public void Scale(Point3D center, double factor) => TransformBy(new Scaling(center, factor));
         public void Scale(double sx, double sy, double sz) => TransformBy(new Scaling(sx, sy, sz));
+        public void Scale(Point3D center, double sx, double sy, double sz) => TransformBy(new Scaling(center, sx, sy, sz));
         /// <summary>Scales about the origin by the vector's components along X, Y and Z.</summary>
         public void Scale(Vector3D factors) => TransformBy(new Scaling(factors.X, factors.Y, factors.Z));
 

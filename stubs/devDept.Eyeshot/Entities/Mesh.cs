@@ -7,7 +7,7 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Entities
 {
     [Serializable]
-    public partial class Mesh : Entity
+    public partial class Mesh : Entity, IFace
     {
         /// <summary>What a mesh carries besides vertices and triangles (normals for smooth ones, colours for multicolour ones).</summary>
         public enum natureType
@@ -25,7 +25,10 @@ namespace devDept.Eyeshot.Entities
             Flat,
             FlatWire,
             FlatWireShaded,
-            ColorSmooth
+            ColorSmooth,
+            // Other versions' names: shaded with normals, flat without.
+            Plastic = Smooth,
+            NonSmooth = Plain
         }
 
         public override Point3D[] Vertices { get; set; } = new Point3D[0];
@@ -250,6 +253,9 @@ namespace devDept.Eyeshot.Entities
             Normals = Normals.Select(n => (Vector3D)n.Clone()).ToArray()
         });
     
+        /// <summary>Builds the spatial index a renderer uses to speed up picks; the stand-in's triangle searches run over every triangle, so there is nothing to build.</summary>
+        public void BuildOctree() { }
+
         /// <summary>The triangles the segment passes through, nearest to its start first (the mesh placed by trans, when given).</summary>
         public List<HitTriangle> FindClosestTriangle(Transformation trans, Segment3D seg)
         {

@@ -17,6 +17,8 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>A disc of the radius about the origin in the XY plane.</summary>
         public static Region CreateCircle(double radius) => new Region(new Circle(Plane.XY, new Point3D(), radius));
+        /// <summary>A disc of the radius about (x, y) in the XY plane.</summary>
+        public static Region CreateCircle(double x, double y, double radius) => new Region(new Circle(Plane.XY, new Point3D(x, y, 0), radius));
 
         /// <summary>Puts the contour enclosing the largest area first and turns the outer contour counter-clockwise about its plane's normal, the others clockwise.</summary>
         public void SortAndOrient()
@@ -66,6 +68,7 @@ namespace devDept.Eyeshot.Entities
         public Brep[] SweepAsBrep(ICurve rail, double tolerance, bool mergeSegments, sweepMethodType method) => throw new NotSupportedException(KernelMessage);
 
         public Brep ExtrudeAsBrep(double amount, double draftAngle, double tolerance) => throw new NotSupportedException(KernelMessage);
+        public Brep ExtrudeAsBrep(double amount) => ExtrudeAsBrep(amount, 0, 0);
         public Brep ExtrudeAsBrep(Vector3D amount, double draftAngle, double tolerance) => throw new NotSupportedException(KernelMessage);
         public Brep ExtrudeAsBrep(Interval amount, double draftAngle, double tolerance) => throw new NotSupportedException(KernelMessage);
         public Brep RevolveAsBrep(double startAngle, double endAngle, Point3D axisStart, Point3D axisEnd, double tolerance) => throw new NotSupportedException(KernelMessage);

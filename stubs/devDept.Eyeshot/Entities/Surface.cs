@@ -10,7 +10,7 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Entities
 {
     [Serializable]
-    public partial class Surface : Entity
+    public partial class Surface : Entity, IFace
     {
         /// <summary>The parametric surface; null for a surface entity that carries no geometry of its own.</summary>
         public AnalyticSurf Geometry { get; protected set; }

@@ -169,7 +169,7 @@ namespace MiteVex.LaserTools.Commands.Primitives
             this.App.ActiveViewport.ObjectManipulator.MouseDrag += this.ObjectManipulator_MouseDrag;
             this.App.ActiveViewport.ObjectManipulator.MouseUp += this.ObjectManipulator_MouseUp;
             this.App.ActiveViewport.ObjectManipulator.Visible = true;
-            this.App.ActiveViewport.ObjectManipulator.StyleMode = styleType.Translate;
+            this.App.ActiveViewport.ObjectManipulator.StyleMode = devDept.Eyeshot.Control.ObjectManipulator.styleType.Translate;
             this.App.ActiveViewport.ObjectManipulator.Ball.Selectable = false;
             this.App.ActiveViewport.ObjectManipulator.TranslateX.Visible = false;
             this.App.ActiveViewport.ObjectManipulator.TranslateY.Visible = false;

@@ -602,7 +602,7 @@ namespace MiteVex.LaserTools.Commands.Primitives
 			// Without a visible viewport the command cancels itself straight away.
 			if (Viewport == null || !Viewport.Visible)
 			{
-				Cancel(resetCommandGroupMemberContext: false);
+				Cancel(false);
 			}
 		}
 

@@ -325,7 +325,7 @@ namespace MiteVex.LaserTools.Commands.Workplane
             // orientation.
             CurrentTransformation = App.ActiveViewport.ActiveViewport.OriginSymbol.Transformation;
             m_ObjectManipulatorHelper = new ObjectManipulatorInfo(Viewport.ObjectManipulator);
-            m_OriginSymbol = Core.Symbols.Util.CreateNewCoordinateSystem(MiteVex.LaserTools.Resources.Resources.sWorkplane, new Frame(CurrentTransformation), renderWhenActiveElements: Renderer.RenderWhenActiveEnum.WhenObjectRotationOrPanning);
+            m_OriginSymbol = Core.Symbols.Util.CreateNewCoordinateSystem(MiteVex.LaserTools.Resources.Resources.sWorkplane, new Frame(CurrentTransformation));
 
             Viewport.OriginManager.Add(m_OriginSymbol);
             Viewport.ObjectManipulator.StyleMode = ObjectManipulator.styleType.Translation;

@@ -34,8 +34,8 @@ public class WorkplaneOnFace : AGeometry3DCommand
     private Plane m_Workplane = new Plane();
 
     public WorkplaneOnFace()
-        : base(interactsInModelSpecificTask: true, needsRegeneration: true, needsDocument: false, "Arbeitsebene auf Face",
-            typeof(WorkplaneOnFace).FullName, displayName: null, string.Empty)
+        : base(true, true, false, "Arbeitsebene auf Face",
+            typeof(WorkplaneOnFace).FullName, null, string.Empty)
     {
         UIProvider = new CommandUIControl
         {

@@ -139,7 +139,7 @@ namespace MiteVex.LaserTools.Commands.Workplane {
 		public event EventHandler ModeChanged;
 
 		public WorkplaneOnGeometry()
-			: base(useWorkplane: true, isGeometryCommand: true, startsExtension: false, typeof(WorkplaneOnGeometry).Name, typeof(WorkplaneOnGeometry).FullName, typeof(WorkplaneOnGeometry).Name, string.Empty) {
+			: base(true, true, false, typeof(WorkplaneOnGeometry).Name, typeof(WorkplaneOnGeometry).FullName, typeof(WorkplaneOnGeometry).Name, string.Empty) {
 			UIProvider = new CommandUIControl {
 				SideControlType = typeof(UserControlSideWorkplaneOnGeometry),
 				UseCommandSideControl = true,
@@ -334,7 +334,7 @@ namespace MiteVex.LaserTools.Commands.Workplane {
 		private void StartManipulator() {
 			CancelManipulator();
 			RegisterManipulatorEvents();
-			Viewport.ObjectManipulator.StyleMode = styleType.Lite;
+			Viewport.ObjectManipulator.StyleMode = ObjectManipulator.styleType.Lite;
 			Viewport.CompileUserInterfaceElements();
 			m_ManipulatorDragging = false;
 			m_HoverSymbol.Visible = false;
@@ -597,7 +597,7 @@ namespace MiteVex.LaserTools.Commands.Workplane {
 			if (m_OriginSymbol == null) {
 				return;
 			}
-			Viewport.ObjectManipulator.StyleMode = styleType.Lite;
+			Viewport.ObjectManipulator.StyleMode = ObjectManipulator.styleType.Lite;
 			Viewport.CompileUserInterfaceElements();
 			Viewport.ObjectManipulator.Enable(m_OriginSymbol.Transformation, false);
 			Viewport.ObjectManipulator.Visible = true;
