@@ -6,7 +6,9 @@ using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Ribbon;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
+using devDept.Geometry;
 using MiteVex.LaserTools.AppCore;
+using MiteVex.LaserTools.AppCore.Commands;
 using MiteVex.LaserTools.CAD;
 using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.CAD.UI;
@@ -133,6 +135,67 @@ namespace Tests.CADUI
             });
         }
 
+        // Solid family: a closed rectangle sketched on the XY plane, its four lines picked as the
+        // profile and extruded by 5 into a new body, gives the closed 10 x 20 x 5 box.
+        [Fact]
+        public void BrepExtrusionCommandExtrudesTheSketchedProfileIntoASolid()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                var sketch = new Sketch(session.Model, "Sketch", session.Model.XYPlane);
+                session.Doc.Features.Add(sketch);
+                var corners = new[] { new Point2D(0, 0), new Point2D(10, 0), new Point2D(10, 20), new Point2D(0, 20) };
+                var lines = Enumerable.Range(0, 4).Select(i => sketch.SketchEntity.AddLine(corners[i], corners[(i + 1) % 4])).ToList();
+                session.Model.Update(true);
+
+                var cmd = new BrepExtrusionCommand();
+                session.App.CmdManager.StartCommand(cmd, false);
+                foreach (var line in lines)
+                    session.Pick(new SelectedSketchCurve(new Stack<BlockReference>(), sketch.SketchEntity, sketch.SketchEntity.CurveList.IndexOf(line)));
+                cmd.Accept();
+                Assert.Single(cmd.Definition.Profiles);
+                cmd.Definition.ExtentA.Amount = 5;
+                cmd.Definition.Simplify.Value = false;
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                var brep = Assert.Single(session.Model.Bodies.Select(b => session.Model.GetBrep(b)).Where(b => b != null));
+                Assert.True(brep.IsClosed);
+                Assert.Equal(6, brep.Faces.Length);
+                var volume = new VolumeProperties();
+                volume.Add(brep.ConvertToMesh(0.01));
+                Assert.Equal(10 * 20 * 5, volume.Volume, 6);
+                Assert.Equal(2.5, volume.Centroid.Z, 6);
+            });
+        }
+
+        // Analysis (the application core's command): the physical properties of a picked box body,
+        // shown once the pick is accepted: its volume, centroid and surface area.
+        [Fact]
+        public void PhysicalPropertiesCommandMeasuresThePickedBody()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession();
+                Body body = session.Import(Brep.CreateBox(10, 20, 5));
+
+                var cmd = new PhysicalProperties();
+                session.App.CmdManager.StartCommand(cmd, false);
+                session.Pick(session.Model.GetBrep(body));
+                cmd.SelectionSequence.CurrentStep.Accept();
+
+                var result = Assert.IsType<PhysicalProperties.Properties>(cmd.Result);
+                Assert.Equal(1, result.BodyCount);
+                Assert.Equal(10 * 20 * 5, result.Volume, 6);
+                Assert.Equal(2 * (10 * 20 + 10 * 5 + 20 * 5), result.SurfaceArea, 6);
+                Assert.Equal(new[] { 5.0, 10.0, 2.5 }, new[] { result.Centroid.X, result.Centroid.Y, result.Centroid.Z }.Select(c => Math.Round(c, 6)));
+                cmd.Accept();
+                Assert.False(cmd.Active);
+            });
+        }
+
         // A command reads the user's settings file when it is made; the tests run on the defaults
         // (no file) and put a file that was there back afterwards.
         private static void WithoutSettingsFile(Action run)
@@ -155,12 +218,12 @@ namespace Tests.CADUI
         // A model document active in the application, with one viewport and a main window.
         private sealed class ModelSession
         {
-            public ModelSession()
+            public ModelSession(bool baseFeatures = false)
             {
                 App = LaserToolsApp.Instance;
                 Doc = DocumentWrapper.CreateNewDocument(DocTypes.Model, false);
                 Viewport = new DocumentModel(false) { Settings = new MiteVex.LaserTools.Settings.Settings(), Doc = Doc };
-                Model = new Model(Doc, Viewport, false);
+                Model = new Model(Doc, Viewport, baseFeatures);
                 Doc.Definition = Model;
                 // Shown, as the program's viewport is while a command runs in it.
                 Viewport.Visible = true;
@@ -190,7 +253,12 @@ namespace Tests.CADUI
             // The user's pick in the viewport.
             public void Pick(ISelectableItem item)
             {
-                Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), item));
+                Pick(new SelectedItem(new Stack<BlockReference>(), item));
+            }
+
+            public void Pick(SelectedItem item)
+            {
+                Viewport.SelectionMgr.AddToSelection(item);
             }
         }
 

@@ -85,6 +85,7 @@ namespace devDept.Eyeshot.Entities
             target.LineWeight = LineWeight;
             target.MaterialName = MaterialName;
             target.LineTypeName = LineTypeName;
+            target.m_CopyOf = m_CopyOf;
             return target;
         }
             // ---- Drawing, bounding boxes, tessellation and serialization as the viewport calls them.

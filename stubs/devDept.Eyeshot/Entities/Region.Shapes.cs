@@ -1,5 +1,6 @@
-// Stand-in for devDept Eyeshot's Region (shapes and solids): circles, ordering its contours, extruded meshes.
-// Extrusions and revolutions into solids need a modelling kernel and are not rebuilt: they report that they cannot be done.
+// Stand-in for devDept Eyeshot's Region (shapes and solids): circles, ordering its contours, extruded meshes, straight extrusions
+// into closed Breps. Drafted extrusions, revolutions and sweeps into solids need a modelling kernel and are not rebuilt: they
+// report that they cannot be done.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -22,7 +23,12 @@ namespace devDept.Eyeshot.Entities
         public void SortAndOrient()
         {
             if (ContourList.Count == 0) return;
-            var normal = Plane.AxisZ;
+            SortAndOrient(Plane.AxisZ);
+        }
+
+        /// <summary>As SortAndOrient(), counter-clockwise taken about the given normal.</summary>
+        void SortAndOrient(Vector3D normal)
+        {
             double Area(ICurve c)
             {
                 var pts = c.ComputeTessellation(0.01);
@@ -65,9 +71,131 @@ namespace devDept.Eyeshot.Entities
 
         public Brep[] SweepAsBrep(ICurve rail, double tolerance, bool mergeSegments, sweepMethodType method) => throw new NotSupportedException(KernelMessage);
 
-        public Brep ExtrudeAsBrep(double amount, double draftAngle, double tolerance) => throw new NotSupportedException(KernelMessage);
-        public Brep ExtrudeAsBrep(Vector3D amount, double draftAngle, double tolerance) => throw new NotSupportedException(KernelMessage);
-        public Brep ExtrudeAsBrep(Interval amount, double draftAngle, double tolerance) => throw new NotSupportedException(KernelMessage);
+        /// <summary>As the vector form, moved by the amount along the region's plane normal.</summary>
+        public Brep ExtrudeAsBrep(double amount, double draftAngle, double tolerance) => ExtrudeAsBrep(Plane.AxisZ * amount, draftAngle, tolerance);
+
+        /// <summary>
+        /// The closed body the region sweeps when moved by the vector: the region as one cap, its moved copy as the other, and a side
+        /// face for each piece of each contour (planar on lines, cylindrical on arcs and circles square to the vector, else the piece's
+        /// extruded surface); holes become inner walls. Each face's loops run counter-clockwise seen from outside. A draft angle
+        /// (tapered walls) needs a modelling kernel the stand-in does not have.
+        /// </summary>
+        public Brep ExtrudeAsBrep(Vector3D amount, double draftAngle, double tolerance)
+        {
+            if (Math.Abs(draftAngle) > 1e-12) throw new NotSupportedException(KernelMessage);
+            var n = Plane.AxisZ;
+            if (Vector3D.Dot(n, amount) < 0) n = -n;
+            // The outer contour counter-clockwise about the side the body grows to, holes clockwise: the side faces then face out.
+            var region = (Region)Clone();
+            region.SortAndOrient(n);
+            var move = new Translation(amount);
+            var vertices = new List<Point3D>();
+            var edges = new List<Brep.Edge>();
+            var faces = new List<Brep.Face>();
+            var bottomLoops = new List<Brep.Loop>();
+            var topLoops = new List<Brep.Loop>();
+            foreach (var contour in region.ContourList)
+            {
+                var pieces = Pieces(contour).Where(c => !c.IsPoint).ToList();
+                int k = pieces.Count, v0 = vertices.Count, bottom = edges.Count, top = bottom + k, side = top + k;
+                vertices.AddRange(pieces.Select(c => (Point3D)new Brep.Vertex(c.StartPoint)));
+                vertices.AddRange(pieces.Select(c => (Point3D)new Brep.Vertex(move * c.StartPoint)));
+                for (int i = 0; i < k; i++)
+                    edges.Add(new Brep.Edge((ICurve)((ICloneable)pieces[i]).Clone(), v0 + i, v0 + (i + 1) % k));
+                for (int i = 0; i < k; i++)
+                {
+                    var c = (ICurve)((ICloneable)pieces[i]).Clone();
+                    c.TransformBy(move);
+                    edges.Add(new Brep.Edge(c, v0 + k + i, v0 + k + (i + 1) % k));
+                }
+                for (int i = 0; i < k; i++)
+                    edges.Add(new Brep.Edge(new Line(new Point3D(vertices[v0 + i]), new Point3D(vertices[v0 + k + i])), v0 + i, v0 + k + i));
+                for (int i = 0; i < k; i++)
+                {
+                    var surf = SideSurface(pieces[i], amount);
+                    // The outward side: the piece's direction crossed with the extrusion's.
+                    double mid = pieces[i].Domain.Mid;
+                    surf.Project(pieces[i].PointAt(mid) + amount * 0.5, out double u, out double v);
+                    bool sense = Vector3D.Dot(surf.Normal(u, v), Vector3D.Cross(pieces[i].TangentAt(mid), amount)) > 0;
+                    var loop = new Brep.Loop(new[] { new Brep.OrientedEdge(bottom + i, true), new Brep.OrientedEdge(side + (i + 1) % k, true),
+                        new Brep.OrientedEdge(top + i, false), new Brep.OrientedEdge(side + i, false) });
+                    faces.Add(new Brep.Face(surf, loop, sense));
+                }
+                bottomLoops.Add(new Brep.Loop(Enumerable.Range(0, k).Reverse().Select(i => new Brep.OrientedEdge(bottom + i, false)).ToArray()));
+                topLoops.Add(new Brep.Loop(Enumerable.Range(0, k).Select(i => new Brep.OrientedEdge(top + i, true)).ToArray()));
+            }
+            var origin = region.ContourList[0].StartPoint;
+            var bottomPlane = new Plane(origin, -n);
+            var topPlane = new Plane(move * origin, n);
+            faces.Add(new Brep.Face(new PlanarSurf(new Plane(bottomPlane.Origin, bottomPlane.AxisX, bottomPlane.AxisY)), bottomLoops.ToArray(), true));
+            faces.Add(new Brep.Face(new PlanarSurf(new Plane(topPlane.Origin, topPlane.AxisX, topPlane.AxisY)), topLoops.ToArray(), true));
+            var brep = new Brep(vertices.ToArray(), edges.ToArray(), faces.ToArray());
+            brep.Rebuild(tolerance, true);
+            return brep;
+        }
+
+        /// <summary>As the vector form along the region's plane normal, from amount.Min to amount.Max off the region.</summary>
+        public Brep ExtrudeAsBrep(Interval amount, double draftAngle, double tolerance)
+        {
+            var brep = ExtrudeAsBrep(Plane.AxisZ * amount.Length, draftAngle, tolerance);
+            brep.TransformBy(new Translation(Plane.AxisZ * amount.Min));
+            return brep;
+        }
+
+        /// <summary>The pieces a contour is walked in: the parts of a composite curve, the segments of a polyline, else the curve.</summary>
+        static IEnumerable<ICurve> Pieces(ICurve contour)
+        {
+            switch (contour)
+            {
+                case CompositeCurve cc:
+                    return cc.CurveList.SelectMany(Pieces);
+                case LinearPath lp:
+                    return Enumerable.Range(0, lp.Vertices.Length - 1).Select(i => (ICurve)new Line(new Point3D(lp.Vertices[i]), new Point3D(lp.Vertices[i + 1])));
+                default:
+                    return new[] { contour };
+            }
+        }
+
+        /// <summary>The surface the piece sweeps when moved by the vector.</summary>
+        static AnalyticSurf SideSurface(ICurve piece, Vector3D amount)
+        {
+            if (piece is Line line)
+            {
+                var along = line.EndPoint - line.StartPoint;
+                var normal = Vector3D.Cross(along, amount);
+                return new PlanarSurf(new Plane(new Point3D(line.StartPoint), along, Vector3D.Cross(normal, along)));
+            }
+            if (piece is Circle circle && Vector3D.Cross(circle.Plane.AxisZ, amount).Length <= 1e-9 * amount.Length)
+                return new CylindricalSurf(new Plane(new Point3D(circle.Center), circle.Plane.AxisX, circle.Plane.AxisY), circle.Radius);
+            return new ExtrudedSurf((ICurve)((ICloneable)piece).Clone(), new Vector3D(amount));
+        }
+
+        /// <summary>A curve moved along a vector: u the curve's parameter, v from 0 (the curve) to 1 (moved by the whole vector).</summary>
+        [Serializable]
+        sealed class ExtrudedSurf : AnalyticSurf
+        {
+            ICurve curve;
+            Vector3D direction;
+
+            public ExtrudedSurf(ICurve curve, Vector3D direction)
+            {
+                this.curve = curve;
+                this.direction = direction;
+            }
+
+            public override Point3D PointAt(double u, double v) => curve.PointAt(u) + direction * v;
+
+            public override Interval SearchDomainU => curve.Domain;
+
+            public override void TransformBy(Transformation t)
+            {
+                curve.TransformBy(t);
+                direction = t * direction;
+            }
+
+            public override object Clone() => new ExtrudedSurf((ICurve)((ICloneable)curve).Clone(), new Vector3D(direction)) { TranslationID = TranslationID };
+        }
+
         public Brep RevolveAsBrep(double startAngle, double endAngle, Point3D axisStart, Point3D axisEnd, double tolerance) => throw new NotSupportedException(KernelMessage);
     }
 }
