@@ -518,7 +518,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
 
          transformedMesh.DebugView(name: "Slicer work mesh");
 
-         var partMesh = BuildPart(EyeshotGeometry3.ToDMesh3(WorkMesh), Part, targetPlane);
+         var partMesh = BuildPart(EyeshotGeometry3.ToDMesh3(WorkMesh, false), Part, targetPlane);
 
          var assy = new Slicer.Data.Assembly()
          {
