@@ -55,8 +55,8 @@ namespace Tests.LaserTools
             }
         }
 
-        // A model document active in the application, with one viewport and a main window.
-        private sealed class ModelSession
+        // A model document active in the application, with one viewport and a main window (the 3D command tests use it too).
+        internal sealed class ModelSession
         {
             public ModelSession()
             {

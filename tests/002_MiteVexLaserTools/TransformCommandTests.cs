@@ -1,0 +1,63 @@
+using System.Collections.Generic;
+using System.Linq;
+using devDept.Eyeshot;
+using devDept.Eyeshot.Entities;
+using MiteVex.LaserTools.Commands.Transform;
+using MiteVex.LaserTools.CAD;
+using MiteVex.LaserTools.Core.Entities;
+using Xunit;
+using ModelSession = Tests.LaserTools.DeleteBodiesCommandTests.ModelSession;
+
+namespace Tests.LaserTools
+{
+    // The model environment's scale command as the program runs it: started through the command manager on the active model,
+    // a body picked and the pick accepted (Enter), the factors and centre set in its side panel, the command accepted.
+    [Collection("Application object")]
+    public class TransformCommandTests
+    {
+        // The picked body is scaled about the centre by each axis' factor; the other body stays as it was.
+        [Fact]
+        public void ScaleObjectsScalesThePickedBodyAboutTheCentre()
+        {
+            string path = MiteVex.LaserTools.Settings.Settings.GetPath();
+            string backup = System.IO.File.Exists(path) ? System.IO.File.ReadAllText(path) : null;
+            if (backup != null)
+                System.IO.File.Delete(path);
+            try
+            {
+                var session = new ModelSession();
+                Body kept = session.Import(Mesh.CreateBox(10, 10, 10));
+                Body picked = session.Import(Mesh.CreateBox(5, 5, 5));
+                Mesh pickedMesh = session.Model.GetMesh(picked);
+                Mesh keptMesh = session.Model.GetMesh(kept);
+                var keptBefore = keptMesh.Vertices.Select(v => (v.X, v.Y, v.Z)).ToList();
+
+                var cmd = new ScaleObjects();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), pickedMesh));
+                cmd.SelectionSequence.CurrentStep.Accept();
+                Assert.Equal(new Entity[] { pickedMesh }, cmd.SelectedEntities);
+
+                cmd.ScaleCenter = new devDept.Geometry.Point3D(5, 5, 0);
+                cmd.ScaleFactorX = 2;
+                cmd.ScaleFactorY = 1;
+                cmd.ScaleFactorZ = 3;
+                cmd.Accept();
+
+                Assert.False(cmd.Active);
+                // The 5 x 5 x 5 box from the origin: x about 5 doubled (-5..5), y kept (0..5), z from 0 tripled (0..15).
+                Assert.Equal(-5, pickedMesh.Vertices.Min(v => v.X), 6);
+                Assert.Equal(5, pickedMesh.Vertices.Max(v => v.X), 6);
+                Assert.Equal(0, pickedMesh.Vertices.Min(v => v.Y), 6);
+                Assert.Equal(5, pickedMesh.Vertices.Max(v => v.Y), 6);
+                Assert.Equal(15, pickedMesh.Vertices.Max(v => v.Z), 6);
+                Assert.Equal(keptBefore, keptMesh.Vertices.Select(v => (v.X, v.Y, v.Z)).ToList());
+            }
+            finally
+            {
+                if (backup != null)
+                    System.IO.File.WriteAllText(path, backup);
+            }
+        }
+    }
+}
