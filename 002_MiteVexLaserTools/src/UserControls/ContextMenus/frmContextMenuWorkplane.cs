@@ -1,89 +1,11 @@
 namespace MiteVex.LaserTools.UserControls.ContextMenus
 {
-    using System;
-    using System.Drawing;
-    using System.Windows.Forms;
     using Core.UI;
 
     /// <summary>
-    /// The context menu of the work plane and work axis commands: OK accepts the running command, Cancel cancels it; both
-    /// close the menu.
+    /// The context menu of the work plane and work axis commands: the default command context form (OK accepts the running command, Cancel cancels it).
     /// </summary>
-    public class frmContextMenuWorkplane : BorderlessContextMenuForm
+    public class frmContextMenuWorkplane : DefaultCommandContextForm
     {
-        public frmContextMenuWorkplane()
-        {
-            this.InitializeComponent();
-        }
-
-        public frmContextMenuWorkplane(Rectangle r)
-            : base(r)
-        {
-            this.InitializeComponent();
-            this.ClipArea = r;
-        }
-
-        private void contextMenuButtonOK_Click(object sender, EventArgs e)
-        {
-            this.m_Command?.Accept();
-            this.Close();
-        }
-
-        private void contextMenuButtonCancel_Click(object sender, EventArgs e)
-        {
-            this.m_Command?.Cancel();
-            this.Close();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && this.components != null)
-            {
-                this.components.Dispose();
-            }
-
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.contextMenuButtonOK = new ContextMenuButton();
-            this.contextMenuButtonCancel = new ContextMenuButton();
-            this.SuspendLayout();
-            // 
-            // contextMenuButtonOK
-            // 
-            this.contextMenuButtonOK.AccessibleRole = AccessibleRole.PushButton;
-            this.contextMenuButtonOK.Name = "contextMenuButtonOK";
-            this.contextMenuButtonOK.Text = "OK";
-            this.contextMenuButtonOK.Location = new Point(4, 4);
-            this.contextMenuButtonOK.Size = new Size(80, 24);
-            this.contextMenuButtonOK.Click += new EventHandler(this.contextMenuButtonOK_Click);
-            // 
-            // contextMenuButtonCancel
-            // 
-            this.contextMenuButtonCancel.AccessibleRole = AccessibleRole.PushButton;
-            this.contextMenuButtonCancel.DialogResult = DialogResult.Cancel;
-            this.contextMenuButtonCancel.Name = "contextMenuButtonCancel";
-            this.contextMenuButtonCancel.Text = "Cancel";
-            this.contextMenuButtonCancel.Location = new Point(4, 32);
-            this.contextMenuButtonCancel.Size = new Size(80, 24);
-            this.contextMenuButtonCancel.Click += new EventHandler(this.contextMenuButtonCancel_Click);
-            // 
-            // frmContextMenuWorkplane
-            // 
-            this.Appearance.BackColor = Color.Silver;
-            this.Appearance.Options.UseBackColor = true;
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(88, 60);
-            this.Controls.Add(this.contextMenuButtonOK);
-            this.Controls.Add(this.contextMenuButtonCancel);
-            this.Name = "frmContextMenuWorkplane";
-            this.ResumeLayout(false);
-        }
-
-        private System.ComponentModel.IContainer components;
-        private ContextMenuButton contextMenuButtonOK;
-        private ContextMenuButton contextMenuButtonCancel;
     }
 }
