@@ -8,7 +8,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class CheckEdit : CheckBox
+    public class CheckEdit : CheckBox, BaseEdit
     {
         private readonly RepositoryItemCheckEdit m_Properties;
 

@@ -7,7 +7,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class ComboBoxEdit : ComboBox
+    public class ComboBoxEdit : ComboBox, BaseEdit
     {
         public ComboBoxEdit()
         {

@@ -6,7 +6,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class TextEdit : TextBox
+    public class TextEdit : TextBox, BaseEdit
     {
         private readonly RepositoryItem m_Properties;
 

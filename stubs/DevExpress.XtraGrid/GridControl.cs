@@ -201,6 +201,24 @@ namespace DevExpress.XtraGrid
             base.OnUserDeletingRow(e);
             if (!e.Cancel && m_MainView is GridView view && view.OnRowDeleting(e.Row.Index))
                 e.Cancel = true;
+            else if (!e.Cancel)
+                m_DeletingRecord = (m_MainView as ColumnView)?.GetRow(e.Row.Index);
+        }
+
+        private object m_DeletingRecord;
+
+        protected override void OnUserDeletedRow(DataGridViewRowEventArgs e)
+        {
+            base.OnUserDeletedRow(e);
+            (m_MainView as GridView)?.OnRowDeleted(e.Row.Index, m_DeletingRecord);
+            m_DeletingRecord = null;
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            if (e.Button == MouseButtons.Right && m_MainView is GridView view)
+                view.OnPopupMenu(e.Location, HitTest(e.X, e.Y).RowIndex);
         }
 
         protected override void OnRowValidated(DataGridViewCellEventArgs e)

@@ -17,7 +17,13 @@ namespace DevExpress.XtraTreeList
         public event System.ComponentModel.CancelEventHandler ShowingEditor;
 
         /// <summary>The editor control of the cell being edited: cells are edited as the node's text here, so there is none.</summary>
-        public System.Windows.Forms.Control ActiveEditor => null;
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor => null;
+
+        /// <summary>Raised when a cell's editor control has opened; cells are edited as the node's text here, so it is not raised.</summary>
+        public event EventHandler ShownEditor;
+
+        /// <summary>Raised when a node's edit form has closed; the stand-in opens no edit form, so it is not raised.</summary>
+        public event EditFormHiddenEventHandler EditFormHidden;
 
         /// <summary>The column that takes the width left over by the others (kept).</summary>
         public DevExpress.XtraTreeList.Columns.TreeListColumn AutoFillColumn { get; set; }

@@ -1,5 +1,6 @@
 // Stand-in for DevExpress's GridView: the table view of a GridControl with its option groups (editing, adding/deleting rows,
 // multi-select and the row indicator honoured; the rest kept).
+using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -39,6 +40,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public event RowDeletingEventHandler RowDeleting;
 
+        public event RowDeletedEventHandler RowDeleted;
+
+        public event PopupMenuShowingEventHandler PopupMenuShowing;
+
         // Asks for the editor of a cell about to be edited (the stand-in's cells are edited as text).
         public event CustomRowCellEditEventHandler CustomRowCellEdit;
 
@@ -72,8 +77,46 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (grid == null)
                 return;
             foreach (int row in System.Linq.Enumerable.OrderByDescending(GetSelectedRows(), r => r))
-                if (row >= 0 && row < grid.Rows.Count && !grid.Rows[row].IsNewRow && !OnRowDeleting(row))
-                    grid.Rows.RemoveAt(row);
+                DeleteRow(row);
+        }
+
+        /// <summary>Deletes the data row unless a handler of RowDeleting keeps it; RowDeleted follows the deletion.</summary>
+        public void DeleteRow(int rowHandle)
+        {
+            var grid = GridControl;
+            if (grid == null || rowHandle < 0 || rowHandle >= grid.Rows.Count || grid.Rows[rowHandle].IsNewRow || OnRowDeleting(rowHandle))
+                return;
+            object record = GetRow(rowHandle);
+            grid.Rows.RemoveAt(rowHandle);
+            OnRowDeleted(rowHandle, record);
+        }
+
+        internal void OnRowDeleted(int rowHandle, object record)
+        {
+            RowDeleted?.Invoke(this, new RowDeletedEventArgs(rowHandle, record));
+        }
+
+        // A right click raises PopupMenuShowing with the row under the mouse and pops up the items the handlers added.
+        internal void OnPopupMenu(Point location, int rowHandle)
+        {
+            var menu = new DevExpress.XtraGrid.Menu.GridViewMenu(this);
+            var args = new PopupMenuShowingEventArgs(menu, location, new GridHitInfo(location, rowHandle));
+            PopupMenuShowing?.Invoke(this, args);
+            if (!args.Allow || menu.Items.Count == 0 || GridControl == null)
+                return;
+            var strip = new ContextMenuStrip();
+            foreach (var item in menu.Items)
+            {
+                if (!item.Visible)
+                    continue;
+                if (item.BeginGroup && strip.Items.Count > 0)
+                    strip.Items.Add(new ToolStripSeparator());
+                var chosen = item;
+                var entry = new ToolStripMenuItem(item.Caption) { Enabled = item.Enabled };
+                entry.Click += (sender, ev) => chosen.PerformClick();
+                strip.Items.Add(entry);
+            }
+            strip.Show(GridControl, location);
         }
 
         internal bool OnRowDeleting(int rowIndex)
