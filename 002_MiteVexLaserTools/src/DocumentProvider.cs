@@ -35,6 +35,7 @@ using System.Linq;
 using System.Reflection;
 using System.Security.Principal;
 using System.Windows.Forms;
+using Model = MiteVex.LaserTools.CAD.Model;
 
 namespace MiteVex.LaserTools
 {
@@ -624,7 +625,7 @@ namespace MiteVex.LaserTools
                 case FileTypes.LTModel:
                     readIt = new ReadFileCADModel(vp.Doc, path, new CADModelEyeshotSerializer(),false);
                     break;
-                case FileTypes.LTProject:
+                case FileTypes.LTCAMProject:
                     // A project read needs a Project to fill. If the document has none yet, a new
                     // one is created and attached first.
                     Project def = vp.Doc.Definition as Project;
@@ -639,11 +640,11 @@ namespace MiteVex.LaserTools
                         RegenTolerance = vp.Settings.DisplaySettings.VisualRefinementTolerance
                     };
                     break;
-                case FileTypes.LTMachineDef:
+                case FileTypes.LTMachine:
                     readIt = new ReadMachineDefinition(MachineEditor.MachineEditor.Instance(vp), path);
                     break;
 
-                case FileTypes.DXF:
+                case FileTypes.ACAD:
                     // DXF external references, proxies and OLE objects are skipped, and errors are
                     // fixed where possible. Dimensions are kept as dimension entities rather than
                     // exploded into lines and text.
@@ -674,7 +675,7 @@ namespace MiteVex.LaserTools
 
                     readIt = new ReadSTEP(tempFile) { Simplify = false };
                     break;
-                case FileTypes.IGS:
+                case FileTypes.IGES:
                     readIt = new ReadIGES(path, false) { Simplify = false };
                     break;
                 case FileTypes.STL:
@@ -689,7 +690,7 @@ namespace MiteVex.LaserTools
                 // Rhino and OpenCascade BREP files are handled by their own work units on the
                 // active viewport. readIt stays null for these types, and for any type with no
                 // case here, so the early exit below is taken.
-                case FileTypes.Rhino:
+                case FileTypes.Rhino3DM:
                     try
                     {
                         var rhinoReader = new Rhino3dmReaderWorkUnit(path) { DefaultColor = LaserToolsApp.Instance.Settings.CADSettings.BRepColor };
@@ -700,7 +701,7 @@ namespace MiteVex.LaserTools
                         throw new Exception("Could not read Rhino file", exc);
                     }
                     break;
-                case FileTypes.OCCT:
+                case FileTypes.OCC_BREP:
                     try
                     {
                         var brepReader = new BrepReaderWorkUnit(path) { DefaultColor = LaserToolsApp.Instance.Settings.CADSettings.BRepColor };
@@ -811,8 +812,8 @@ namespace MiteVex.LaserTools
                         // The file's folder becomes the dialog's starting folder. It is only set
                         // when the reader has a path, because Path.GetDirectoryName throws on an
                         // empty or whitespace string.
-                        if (!string.IsNullOrWhiteSpace(readIt.FilePath))
-                            frmRR.ParentDir = Path.GetDirectoryName(readIt.FilePath);
+                        if (!string.IsNullOrWhiteSpace(readIt.FileName))
+                            frmRR.ParentDir = Path.GetDirectoryName(readIt.FileName);
                         if (frmRR.ShowDialog(LaserToolsApp.Instance.MainWindow) == System.Windows.Forms.DialogResult.OK)
                         {
                             restart = true;
@@ -822,11 +823,11 @@ namespace MiteVex.LaserTools
                             // and the failure path below runs.
                             if (readIt is ReadFileCADModel readCADFile)
                             {
-                                resolvedReader = new ReadFileCADModel(readCADFile.Doc, readCADFile.FilePath, readCADFile.FileSerializer, readCADFile.HeaderOnly);
+                                resolvedReader = new ReadFileCADModel(readCADFile.Doc, readCADFile.FileName, readCADFile.Serializer, readCADFile.HeaderOnly);
                             }
                             else if (readIt is ReadFileCAMProject readProjectFile)
                             {
-                                resolvedReader = new ReadFileCAMProject(readProjectFile.Project, readProjectFile.FilePath, readProjectFile.FileSerializer, readProjectFile.HeaderOnly);
+                                resolvedReader = new ReadFileCAMProject(readProjectFile.Project, readProjectFile.FileName, (Core.Serialization.FileSerializer)readProjectFile.Serializer, readProjectFile.HeaderOnly);
                             }
 
                             foreach (var kvp in frmRR.ReferenceResolutions)
@@ -886,7 +887,7 @@ namespace MiteVex.LaserTools
                 return;
 
             //file is loaded and we can add the mru file entry at this point
-            LaserToolsApp.Instance.MruFileList.AddFile(ra.FilePath);
+            LaserToolsApp.Instance.MruFileList.AddFile(ra.FileName);
 
             vp.WorkCompleted -= ReadFileAsync_WorkCompleted;
             vp.WorkCancelled -= ReadFileAsync_WorkCancelled;
@@ -965,11 +966,11 @@ namespace MiteVex.LaserTools
                     ReadFile rf = ra as ReadFile;
                     if (rf != null)
                     {
-                        // A ReadFile with Result false only writes its log at debug level. Nothing
+                        // A ReadFile with Result false only writes the file name at debug level. Nothing
                         // is added to the document, yet ReadFileCompleted is still raised.
                         if (!rf.Result)
                         {
-                            Log.Debug("Error reading file: " + rf.Log);
+                            Log.Debug("Error reading file: " + rf.FileName);
                         }
                         else
                         {
@@ -1011,7 +1012,7 @@ namespace MiteVex.LaserTools
             {
                 if (ent.Color == Color.Black)
                 {
-                    ent.SetColorProperties(clr, true);
+                    PropertyUtil.SetColorProperties(ent, clr, true);
                 }
             }
         }

@@ -37,6 +37,14 @@ namespace devDept.Eyeshot
     
         public void Regen() => Regen(null);
 
+        /// <summary>Regenerates the curved entities (curves, surfaces, solids) with the given chordal error and angle.</summary>
+        public void RegenAllCurved(double chordalErr, double maxAngle, object environment = null)
+        {
+            foreach (var entity in this)
+                if (entity is ICurve || entity is Surface || entity is Brep)
+                    entity.Regen(new RegenParams(chordalErr, maxAngle, environment));
+        }
+
         public Point3D BoxMin { get; private set; }
         public Point3D BoxMax { get; private set; }
 

@@ -38,6 +38,8 @@ using MiteVex.LaserTools.MachineSimulation.UserControls;
 using MiteVex.LaserTools.MachineSimulation.UserControls.DockContainers;
 using MiteVex.LaserTools.Properties;
 using MiteVex.Cryptolens.Licensing;
+using Constants = MiteVex.LaserTools.Settings.Constants;
+using Document = DevExpress.XtraBars.Docking2010.Views.Tabbed.Document;
 
 namespace MiteVex.LaserTools.Forms
 {

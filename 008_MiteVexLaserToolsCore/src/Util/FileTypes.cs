@@ -6,6 +6,8 @@ namespace MiteVex.LaserTools.Core.Util {
     /// </summary>
     [Flags]
     public enum FileTypes {
+        /// <summary>No type the program reads.</summary>
+        Unsupported = 0x00,
         LTModel = 0x01,
         LTCAMProject = 0x02,
         /// <summary>

@@ -128,6 +128,12 @@ namespace MiteVex.LaserTools.AppCore
         public SynchronizationContext UIContext => m_MainWindow?.UIContext ?? m_UIContext;
 
         /// <summary>
+        /// The drawing layout of the active document, shown in the drawing tree; null while no
+        /// drawing is open (the main window adds none).
+        /// </summary>
+        public DocumentDrawingsLayout ActiveDrawing { get; set; }
+
+        /// <summary>
         /// Set when the user asked to reset the window layout; the main window then does not restore
         /// the saved layouts.
         /// </summary>

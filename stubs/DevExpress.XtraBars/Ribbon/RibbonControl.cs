@@ -151,6 +151,34 @@ namespace DevExpress.XtraBars.Ribbon
             ShowSelectedPage();
         }
 
+        /// <summary>What lies under the point (ribbon client coordinates): the item link shown there on the command strip.</summary>
+        public global::DevExpress.XtraBars.Ribbon.ViewInfo.RibbonHitInfo CalcHitInfo(System.Drawing.Point point)
+        {
+            var hit = new global::DevExpress.XtraBars.Ribbon.ViewInfo.RibbonHitInfo();
+            if (m_Commands.Bounds.Contains(point))
+                hit.Item = m_Commands.GetItemAt(point.X - m_Commands.Left, point.Y - m_Commands.Top)?.Tag as BarItemLink;
+            return hit;
+        }
+
+        /// <summary>Where the ribbon shows its parts.</summary>
+        public global::DevExpress.XtraBars.Ribbon.ViewInfo.RibbonViewInfo ViewInfo => new global::DevExpress.XtraBars.Ribbon.ViewInfo.RibbonViewInfo(this);
+
+        // The box around the group's items on the command strip (ribbon client coordinates); empty when the group is not shown.
+        internal System.Drawing.Rectangle GroupBounds(RibbonPageGroup group)
+        {
+            System.Drawing.Rectangle bounds = System.Drawing.Rectangle.Empty;
+            foreach (ToolStripItem view in m_Commands.Items)
+            {
+                if (view.Tag is BarItemLink link && view.Visible && group.ItemLinks.Cast<BarItemLink>().Any(l => l.Item == link.Item))
+                {
+                    var b = view.Bounds;
+                    b.Offset(m_Commands.Location);
+                    bounds = bounds.IsEmpty ? b : System.Drawing.Rectangle.Union(bounds, b);
+                }
+            }
+            return bounds;
+        }
+
         internal void ShowSelectedPage()
         {
             if (m_Initializing > 0)

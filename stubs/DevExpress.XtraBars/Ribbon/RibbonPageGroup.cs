@@ -19,6 +19,9 @@ namespace DevExpress.XtraBars.Ribbon
 
         public RibbonPage Page { get; internal set; }
 
+        /// <summary>The ribbon the group's page is on.</summary>
+        public RibbonControl Ribbon => Page?.Ribbon;
+
         public string Name { get; set; }
 
         public string Text { get; set; }

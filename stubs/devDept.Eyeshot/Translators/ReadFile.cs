@@ -15,11 +15,12 @@ namespace devDept.Eyeshot.Translators
         private readonly contentType m_Content;
 
         public MaterialKeyedCollection Materials { get; protected set; } = new MaterialKeyedCollection();
-        /// <summary>The blocks read (with their entities).</summary>
-        public BlockKeyedCollection Blocks { get; protected set; } = new BlockKeyedCollection();
 
-        /// <summary>The units of the document read; the stand-in's document layout keeps none.</summary>
-        public devDept.Geometry.linearUnitsType Units { get; } = devDept.Geometry.linearUnitsType.None;
+        /// <summary>Whether only the header (thumbnail, materials) is read.</summary>
+        public bool HeaderOnly { get; }
+
+        /// <summary>Whether the document was read: false until DoWork has read it whole.</summary>
+        public bool Result { get; private set; }
 
         public ReadFile(string fileName, contentType content = contentType.GeometryAndTessellation)
             : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read), false, content) { FileName = fileName; }
@@ -32,6 +33,7 @@ namespace devDept.Eyeshot.Translators
             : this(stream, false, headerOnly ? contentType.Materials : contentType.GeometryAndTessellation)
         {
             Serializer = serializer;
+            HeaderOnly = headerOnly;
         }
 
         /// <summary>The serializer handed in by the caller (null for the built-in entity types only).</summary>
@@ -57,6 +59,7 @@ namespace devDept.Eyeshot.Translators
         /// <summary>Reads the document. Readers deriving from this one may override either DoWork form and call the base one.</summary>
         public override void DoWork(IProgress<ProgressChangedEventArgs> progress, System.Threading.CancellationToken cancellationToken)
         {
+            Result = false;
             GetThumbnail();
             DocumentFile.ReadContent(m_Stream, Serializer, out var entities, out var blocks, out var materials);
             Entities = m_Content == contentType.Materials ? new Entity[0] : entities;
@@ -66,6 +69,7 @@ namespace devDept.Eyeshot.Translators
             Materials = new MaterialKeyedCollection();
             foreach (var m in materials)
                 Materials.Add(m);
+            Result = true;
         }
 
         public void Dispose()
@@ -82,17 +86,5 @@ namespace devDept.Eyeshot.Translators
 
         /// <summary>Appends what was read to the design, keeping the design's root block.</summary>
         public void AppendTo(Workspace design, object unused = null) => AddTo(design, false, unused);
-
-        /// <summary>Adds what was read to a document: the blocks (the root block replaced only when asked) and the entities.</summary>
-        public void AddTo(Workspace design, bool replaceRootBlock = false, object unused = null)
-        {
-            foreach (var b in Blocks)
-            {
-                if (b.Name == Blocks.RootBlockName && !replaceRootBlock) continue;
-                if (design.Document.Blocks.Contains(b.Name)) design.Document.Blocks.Remove(b.Name);
-                design.Document.Blocks.Add(b);
-            }
-            design.Entities.AddRange(Entities);
-        }
     }
 }

@@ -1,4 +1,5 @@
 // Stand-in for devDept Eyeshot's ReadFileAsync: the base of the file readers, a work unit holding the file name and the entities read.
+using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 
 namespace devDept.Eyeshot.Translators
@@ -26,6 +27,18 @@ namespace devDept.Eyeshot.Translators
 
         /// <summary>The drawing units the reader can hand the entities over in.</summary>
         public virtual supportedLinearUnitsType SupportedLinearUnitsType => supportedLinearUnitsType.supportsAllUnits;
+
+        /// <summary>Adds what was read to a document: the blocks (the root block replaced only when asked) and the entities.</summary>
+        public void AddTo(Workspace design, bool replaceRootBlock = false, object unused = null)
+        {
+            foreach (var b in Blocks)
+            {
+                if (b.Name == Blocks.RootBlockName && !replaceRootBlock) continue;
+                if (design.Document.Blocks.Contains(b.Name)) design.Document.Blocks.Remove(b.Name);
+                design.Document.Blocks.Add(b);
+            }
+            design.Entities.AddRange(Entities);
+        }
     }
 
     public enum supportedLinearUnitsType

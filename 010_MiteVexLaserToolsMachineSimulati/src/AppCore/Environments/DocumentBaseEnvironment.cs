@@ -17,6 +17,11 @@ namespace MiteVex.LaserTools.AppCore.Environments
         protected RibbonPage m_RibbonPageView;
         protected RibbonPageGroup m_RPGDisplay;
         /// <summary>
+        /// The document page's group of the commands that modify the document's objects; a derived
+        /// environment fills it.
+        /// </summary>
+        protected RibbonPageGroup m_RPGModify;
+        /// <summary>
         /// The view page's vertex display item; a derived environment wires or hides it.
         /// </summary>
         protected BarButtonItem m_BBIDisplayVertices;
@@ -34,9 +39,18 @@ namespace MiteVex.LaserTools.AppCore.Environments
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Shows or hides the modify group on the document page.
+        /// </summary>
+        public void ToggleModifyVisibilityInDocumentTab(bool visible)
+        {
+            m_RPGModify.Visible = visible;
+        }
+
         private void InitializeComponent()
         {
             this.m_RibbonPageDocument = new RibbonPage();
+            this.m_RPGModify = new RibbonPageGroup();
             this.m_RibbonPageView = new RibbonPage();
             this.m_RPGDisplay = new RibbonPageGroup();
             this.m_BBIDisplayVertices = new BarButtonItem();
@@ -57,8 +71,14 @@ namespace MiteVex.LaserTools.AppCore.Environments
             this.m_RPGDisplay.Name = "m_RPGDisplay";
             this.m_RPGDisplay.Text = "Display";
             // 
+            // m_RPGModify
+            // 
+            this.m_RPGModify.Name = "m_RPGModify";
+            this.m_RPGModify.Text = "Modify";
+            // 
             // m_RibbonPageDocument
             // 
+            this.m_RibbonPageDocument.Groups.Add(this.m_RPGModify);
             this.m_RibbonPageDocument.Name = "m_RibbonPageDocument";
             this.m_RibbonPageDocument.Text = "Document";
             // 

@@ -25,19 +25,19 @@ namespace MiteVex.LaserTools.AppCore.UserControls.ContextMenus
       // Closing comes first, so the menu is gone whether or not TryStartCommand accepts the
       // command.
       Close();
-			LaserToolsApp.Instance.CmdManager.TryStartCommand(new Commands.Draft2D.CreateLine2D(), true);
+			LaserToolsApp.Instance.CmdManager.TryStartCommand(new global::MiteVex.LaserTools.Commands.Draft2D.CreateLine2D(), true);
 		}
 
 		void contextMenuButtonRectangleCommand_Click(object sender, EventArgs e)
 		{
       Close();
-			LaserToolsApp.Instance.CmdManager.TryStartCommand(new Commands.CreateRectangle2D(), true);
+			LaserToolsApp.Instance.CmdManager.TryStartCommand(new global::MiteVex.LaserTools.Commands.CreateRectangle2D(), true);
 		}
 
 		void contextMenuButtonCircleCommand_Click(object sender, EventArgs e)
 		{
       Close();
-			LaserToolsApp.Instance.CmdManager.TryStartCommand(new Commands.Draft2D.CreateCircle2D(), true);
+			LaserToolsApp.Instance.CmdManager.TryStartCommand(new global::MiteVex.LaserTools.Commands.Draft2D.CreateCircle2D(), true);
 		}
     
     void contextMenuButtonFilletingCommand_Click(object sender, EventArgs e)
@@ -50,7 +50,7 @@ namespace MiteVex.LaserTools.AppCore.UserControls.ContextMenus
     void contextMenuButtonDimensioningCommand_Click(object sender, EventArgs e)
 		{
       Close();
-			LaserToolsApp.Instance.CmdManager.TryStartCommand(new Commands.Dimensioning.CreateLinearDimension(), true);
+			LaserToolsApp.Instance.CmdManager.TryStartCommand(new global::MiteVex.LaserTools.Commands.Dimensioning.CreateLinearDimension(), true);
 		}
 
 		protected override void Dispose(bool disposing)
