@@ -156,7 +156,6 @@ namespace Tests.CADUI
                 cmd.Accept();
                 Assert.Single(cmd.Definition.Profiles);
                 cmd.Definition.ExtentA.Amount = 5;
-                cmd.Definition.Simplify.Value = false;
                 cmd.Accept();
                 session.Model.Update(true);
 
