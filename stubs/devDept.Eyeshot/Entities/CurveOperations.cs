@@ -1,6 +1,6 @@
 // Stand-in for the curve operations devDept Eyeshot gives every ICurve: copies, lengths and parameters, points by length, splitting,
-// trimming, straightness, and closed extrusions of planar curves. Solids by extrusion or revolution and extensions of free-form curves
-// need a modelling kernel and are not rebuilt: they report that they cannot be done.
+// trimming, straightness, closed extrusions of planar curves and straight extrusions into sheets. Drafted extrusions, solids by
+// revolution and extensions of free-form curves need a modelling kernel and are not rebuilt: they report that they cannot be done.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -242,9 +242,22 @@ namespace devDept.Eyeshot.Entities
             return n;
         }
 
-        /// <summary>Solids by extrusion need a modelling kernel, which this stand-in does not have.</summary>
-        public static Brep ExtrudeAsBrep(this ICurve curve, Vector3D amount, double draftAngle, double tolerance) =>
-            throw new NotSupportedException("Extruding into a solid needs a modelling kernel this stand-in does not have.");
+        /// <summary>
+        /// The sheet the curve sweeps when moved by the vector: a face on each of its pieces (a closed curve gives a tube open at both
+        /// ends). A draft angle (tapered walls) needs a modelling kernel this stand-in does not have.
+        /// </summary>
+        public static Brep ExtrudeAsBrep(this ICurve curve, Vector3D amount, double draftAngle, double tolerance)
+        {
+            if (Math.Abs(draftAngle) > 1e-12)
+                throw new NotSupportedException("Drafted extrusions need a modelling kernel this stand-in does not have.");
+            var vertices = new List<Point3D>();
+            var edges = new List<Brep.Edge>();
+            var faces = new List<Brep.Face>();
+            Region.AddWalls(Region.Pieces(curve).Where(c => !c.IsPoint).ToList(), curve.IsClosed, amount, vertices, edges, faces, out _, out _);
+            var brep = new Brep(vertices.ToArray(), edges.ToArray(), faces.ToArray());
+            brep.Rebuild(tolerance, false);
+            return brep;
+        }
 
         /// <summary>Solids by revolution need a modelling kernel, which this stand-in does not have.</summary>
         public static Brep RevolveAsBrep(this ICurve curve, double startAngle, double endAngle, Point3D axisStart, Point3D axisEnd, double tolerance) =>

@@ -96,33 +96,9 @@ namespace devDept.Eyeshot.Entities
             var topLoops = new List<Brep.Loop>();
             foreach (var contour in region.ContourList)
             {
-                var pieces = Pieces(contour).Where(c => !c.IsPoint).ToList();
-                int k = pieces.Count, v0 = vertices.Count, bottom = edges.Count, top = bottom + k, side = top + k;
-                vertices.AddRange(pieces.Select(c => (Point3D)new Brep.Vertex(c.StartPoint)));
-                vertices.AddRange(pieces.Select(c => (Point3D)new Brep.Vertex(move * c.StartPoint)));
-                for (int i = 0; i < k; i++)
-                    edges.Add(new Brep.Edge((ICurve)((ICloneable)pieces[i]).Clone(), v0 + i, v0 + (i + 1) % k));
-                for (int i = 0; i < k; i++)
-                {
-                    var c = (ICurve)((ICloneable)pieces[i]).Clone();
-                    c.TransformBy(move);
-                    edges.Add(new Brep.Edge(c, v0 + k + i, v0 + k + (i + 1) % k));
-                }
-                for (int i = 0; i < k; i++)
-                    edges.Add(new Brep.Edge(new Line(new Point3D(vertices[v0 + i]), new Point3D(vertices[v0 + k + i])), v0 + i, v0 + k + i));
-                for (int i = 0; i < k; i++)
-                {
-                    var surf = SideSurface(pieces[i], amount);
-                    // The outward side: the piece's direction crossed with the extrusion's.
-                    double mid = pieces[i].Domain.Mid;
-                    surf.Project(pieces[i].PointAt(mid) + amount * 0.5, out double u, out double v);
-                    bool sense = Vector3D.Dot(surf.Normal(u, v), Vector3D.Cross(pieces[i].TangentAt(mid), amount)) > 0;
-                    var loop = new Brep.Loop(new[] { new Brep.OrientedEdge(bottom + i, true), new Brep.OrientedEdge(side + (i + 1) % k, true),
-                        new Brep.OrientedEdge(top + i, false), new Brep.OrientedEdge(side + i, false) });
-                    faces.Add(new Brep.Face(surf, loop, sense));
-                }
+                AddWalls(Pieces(contour).Where(c => !c.IsPoint).ToList(), true, amount, vertices, edges, faces, out int bottom, out int k);
                 bottomLoops.Add(new Brep.Loop(Enumerable.Range(0, k).Reverse().Select(i => new Brep.OrientedEdge(bottom + i, false)).ToArray()));
-                topLoops.Add(new Brep.Loop(Enumerable.Range(0, k).Select(i => new Brep.OrientedEdge(top + i, true)).ToArray()));
+                topLoops.Add(new Brep.Loop(Enumerable.Range(0, k).Select(i => new Brep.OrientedEdge(bottom + k + i, true)).ToArray()));
             }
             var origin = region.ContourList[0].StartPoint;
             var bottomPlane = new Plane(origin, -n);
@@ -134,6 +110,43 @@ namespace devDept.Eyeshot.Entities
             return brep;
         }
 
+        /// <summary>
+        /// Adds the walls the pieces (joined end to start; closed: the last ends where the first starts) sweep when moved by the
+        /// vector: their vertices, below and moved; edges: the k pieces from <paramref name="bottom"/>, then their moved copies, then
+        /// the lines joining each vertex to its moved one; a face per piece, facing along the piece's direction crossed with the vector.
+        /// </summary>
+        internal static void AddWalls(List<ICurve> pieces, bool closed, Vector3D amount, List<Point3D> vertices, List<Brep.Edge> edges, List<Brep.Face> faces, out int bottom, out int k)
+        {
+            var move = new Translation(amount);
+            k = pieces.Count;
+            int n = closed ? k : k + 1, v0 = vertices.Count, top = edges.Count + k, side = top + k;
+            bottom = edges.Count;
+            var corners = pieces.Select(c => c.StartPoint).ToList();
+            if (!closed) corners.Add(pieces[k - 1].EndPoint);
+            vertices.AddRange(corners.Select(p => (Point3D)new Brep.Vertex(p)));
+            vertices.AddRange(corners.Select(p => (Point3D)new Brep.Vertex(move * p)));
+            for (int i = 0; i < k; i++)
+                edges.Add(new Brep.Edge((ICurve)((ICloneable)pieces[i]).Clone(), v0 + i, v0 + (i + 1) % n));
+            for (int i = 0; i < k; i++)
+            {
+                var c = (ICurve)((ICloneable)pieces[i]).Clone();
+                c.TransformBy(move);
+                edges.Add(new Brep.Edge(c, v0 + n + i, v0 + n + (i + 1) % n));
+            }
+            for (int i = 0; i < n; i++)
+                edges.Add(new Brep.Edge(new Line(new Point3D(vertices[v0 + i]), new Point3D(vertices[v0 + n + i])), v0 + i, v0 + n + i));
+            for (int i = 0; i < k; i++)
+            {
+                var surf = SideSurface(pieces[i], amount);
+                double mid = pieces[i].Domain.Mid;
+                surf.Project(pieces[i].PointAt(mid) + amount * 0.5, out double u, out double v);
+                bool sense = Vector3D.Dot(surf.Normal(u, v), Vector3D.Cross(pieces[i].TangentAt(mid), amount)) > 0;
+                var loop = new Brep.Loop(new[] { new Brep.OrientedEdge(bottom + i, true), new Brep.OrientedEdge(side + (i + 1) % n, true),
+                    new Brep.OrientedEdge(top + i, false), new Brep.OrientedEdge(side + i, false) });
+                faces.Add(new Brep.Face(surf, loop, sense));
+            }
+        }
+
         /// <summary>As the vector form along the region's plane normal, from amount.Min to amount.Max off the region.</summary>
         public Brep ExtrudeAsBrep(Interval amount, double draftAngle, double tolerance)
         {
@@ -143,7 +156,7 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>The pieces a contour is walked in: the parts of a composite curve, the segments of a polyline, else the curve.</summary>
-        static IEnumerable<ICurve> Pieces(ICurve contour)
+        internal static IEnumerable<ICurve> Pieces(ICurve contour)
         {
             switch (contour)
             {
