@@ -164,7 +164,7 @@ namespace DevExpress.XtraTreeList
         // The looks the rows are painted with.
         public ViewInfo.TreeListViewInfo ViewInfo
         {
-            get { return new ViewInfo.TreeListViewInfo(Appearance); }
+            get { return new ViewInfo.TreeListViewInfo(this); }
         }
 
         // Walks all nodes, depth first.

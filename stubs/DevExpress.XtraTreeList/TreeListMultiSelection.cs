@@ -54,6 +54,21 @@ namespace DevExpress.XtraTreeList
                 Add(node);
         }
 
+        /// <summary>Adds the nodes to the selection (one SelectionChanged for all).</summary>
+        public void SelectNodes(IEnumerable<TreeListNode> nodes)
+        {
+            bool changed = false;
+            foreach (var node in nodes)
+            {
+                if (node == null || m_Nodes.Contains(node))
+                    continue;
+                m_Nodes.Add(node);
+                changed = true;
+            }
+            if (changed)
+                m_TreeList.OnSelectionChanged();
+        }
+
         public void Set(TreeListNode node)
         {
             m_Nodes.Clear();

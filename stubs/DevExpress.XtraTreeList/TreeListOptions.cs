@@ -15,6 +15,9 @@ namespace DevExpress.XtraTreeList
 
         /// <summary>Whether a right click also selects the node (kept).</summary>
         public bool SelectNodesOnRightClick { get; set; }
+
+        /// <summary>Whether a click on a selected node keeps the other selected nodes (kept).</summary>
+        public bool KeepSelectedOnClick { get; set; } = true;
     }
 
     public class TreeListOptionsBehavior
@@ -34,6 +37,9 @@ namespace DevExpress.XtraTreeList
         public bool AllowRecursiveNodeChecking { get; set; }
 
         public bool EnableFiltering { get; set; }
+
+        /// <summary>Whether the user may change row heights (kept; the stand-in's rows have one height).</summary>
+        public bool ResizeNodes { get; set; } = true;
     }
 
     public class TreeListOptionsMenu
@@ -62,6 +68,11 @@ namespace DevExpress.XtraTreeList
         public bool AllowColumnResizing { get; set; } = true;
 
         public bool ShowBandsInCustomizationForm { get; set; } = true;
+
+        // Whether bands may be dragged or resized (kept; the stand-in shows no bands).
+        public bool AllowBandMoving { get; set; } = true;
+
+        public bool AllowBandResizing { get; set; } = true;
     }
 
     public class TreeListOptionsNavigation

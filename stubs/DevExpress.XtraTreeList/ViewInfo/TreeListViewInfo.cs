@@ -8,6 +8,21 @@ namespace DevExpress.XtraTreeList.ViewInfo
             PaintAppearance = paintAppearance;
         }
 
+        internal TreeListViewInfo(TreeList treeList)
+            : this(treeList.Appearance)
+        {
+            m_TreeList = treeList;
+        }
+
+        private readonly TreeList m_TreeList;
+
         public TreeListAppearanceCollection PaintAppearance { get; }
+
+        /// <summary>The row shown at the point (client coordinates of the tree); null over empty space.</summary>
+        public RowInfo GetRowInfoByPoint(System.Drawing.Point point)
+        {
+            var node = m_TreeList?.GetNodeAt(point);
+            return node == null ? null : new RowInfo(node);
+        }
     }
 }

@@ -86,6 +86,13 @@ namespace devDept.Eyeshot.Control
 
         private sealed class OriginLabel : Labels.Label { }
 
+        /// <summary>A visible symbol of the size with the origin label, X/Y/Z axes in red, green and blue, placed by the transformation.</summary>
+        public OriginSymbol(int size, string labelOrigin, Transformation transformation, bool lighting)
+            : this(size, originSymbolStyleType.Ball, Color.Black, Color.Black, Color.Black, Color.Black, Color.Red, Color.Green, Color.Blue,
+                  labelOrigin, "X", "Y", "Z", true, transformation, lighting)
+        {
+        }
+
         /// <summary>
         /// A symbol of the size: a ball at the origin in the origin colour and one arrow per axis in the axis colour,
         /// each arrow ten sizes long (meshes placed by the transformation).

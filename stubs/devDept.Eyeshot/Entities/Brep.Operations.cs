@@ -59,11 +59,13 @@ namespace devDept.Eyeshot.Entities
 
         public void FixNormals() => throw new NotSupportedException(OperationsKernelMessage);
 
-        public void Chamfer(int edgeIndex, double distance, double chainingTolerance) => throw new NotSupportedException(OperationsKernelMessage);
+        public ssiFailureType Chamfer(int edgeIndex, double distance, double chainingTolerance) => throw new NotSupportedException(OperationsKernelMessage);
 
         public booleanFailureType SplitBy(Plane plane, out Brep[] resultLeft, out Brep[] resultRight) => throw new NotSupportedException(OperationsKernelMessage);
+        public booleanFailureType SplitBy(Surface cutter, out Brep[] resultLeft, out Brep[] resultRight) => throw new NotSupportedException(OperationsKernelMessage);
 
         public static Brep Loft(System.Collections.Generic.IEnumerable<ICurve> curves, int degree, bool splitAtCorners, bool closed, bool speedChange) => throw new NotSupportedException(OperationsKernelMessage);
+        public static Brep Loft(System.Collections.Generic.IEnumerable<ICurve> curves, int degree, bool splitAtCorners, bool closed, bool speedChange, double tolerance) => Loft(curves, degree, splitAtCorners, closed, speedChange);
 
         public booleanFailureType SubdivideBy(int faceIndex, IList<ICurve> curves) => throw new NotSupportedException(OperationsKernelMessage);
     }

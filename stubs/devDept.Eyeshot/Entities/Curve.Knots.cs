@@ -142,8 +142,16 @@ namespace devDept.Eyeshot.Entities
             return GlobalInterpolation(pts, degree);
         }
 
+        /// <summary>
+        /// As Merge(curves); the interpolated result has no superfluous knots to remove, so the two options change nothing here.
+        /// </summary>
+        public static Curve Merge(IEnumerable<ICurve> curves, bool removeSuperfluousKnots, bool option) => Merge(curves);
+
         /// <summary>True when every control point lies on the plane within the tolerance.</summary>
         public bool IsInPlane(Plane plane, double tolerance) => ControlPoints.All(p => Math.Abs(plane.DistanceTo(p)) <= tolerance);
+
+        /// <summary>As Drop(plane, curve) on the curve's NURBS form.</summary>
+        public static Curve Drop(Plane plane, ICurve curve) => Drop(plane, curve.GetNurbsForm());
 
         /// <summary>The curve projected along the plane's normal onto the plane (its control points dropped onto it).</summary>
         public static Curve Drop(Plane plane, Curve curve)

@@ -36,6 +36,8 @@ namespace devDept.Eyeshot.Entities
             return pieces.ToArray();
         }
 
+        /// <summary>As SplitBy(plane, false, out result): the cut is left open.</summary>
+        public booleanFailureType SplitBy(Plane plane, out Mesh[] result) => SplitBy(plane, false, out result);
         public booleanFailureType SplitBy(Plane plane, bool closeCut, out Mesh[] result) => throw new NotSupportedException("Splitting a mesh by a plane is not done by this stand-in.");
     }
 }

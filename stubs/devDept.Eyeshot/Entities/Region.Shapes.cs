@@ -189,7 +189,7 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>A curve moved along a vector: u the curve's parameter, v from 0 (the curve) to 1 (moved by the whole vector).</summary>
         [Serializable]
-        sealed class ExtrudedSurf : AnalyticSurf
+        internal sealed class ExtrudedSurf : AnalyticSurf
         {
             ICurve curve;
             Vector3D direction;

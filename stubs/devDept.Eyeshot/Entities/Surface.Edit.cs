@@ -75,6 +75,16 @@ namespace devDept.Eyeshot.Entities
         public void ExtendAtU(double u) => throw new NotSupportedException(EditKernelMessage);
         public void ExtendAtV(double v) => throw new NotSupportedException(EditKernelMessage);
         public bool SplitAtU(double u, out Surface lower, out Surface upper) => throw new NotSupportedException(EditKernelMessage);
+        /// <summary>Splits at the u of the surface point closest to the point (SplitAtU).</summary>
+        public bool SplitByU(Point3D point, out Surface lower, out Surface upper)
+        {
+            Project(point, out Point2D uv);
+            return SplitAtU(uv.X, out lower, out upper);
+        }
+        /// <summary>Splitting a surface by a plane needs a modelling kernel this stand-in does not have.</summary>
+        public ssiFailureType SplitBy(Plane plane, double ibTolerance, out Surface[] positive, out Surface[] negative) => throw new NotSupportedException(EditKernelMessage);
+        /// <summary>Splitting surfaces by a surface needs a modelling kernel this stand-in does not have.</summary>
+        public static ssiFailureType Split(Surface surface, Surface cutter, double tolerance, out Surface[] first, out Surface[] second) => throw new NotSupportedException(EditKernelMessage);
         public bool SplitAtV(double v, out Surface lower, out Surface upper) => throw new NotSupportedException(EditKernelMessage);
         public Surface[,] Decompose() => throw new NotSupportedException(EditKernelMessage);
 

@@ -95,6 +95,8 @@ namespace devDept.Eyeshot.Entities
         static Curve Reversed(Curve c) { c.Reverse(); return c; }
 
         /// <summary>The surface as a grid of triangles over its domain (16 x 16 cells; trimming loops do not cut it).</summary>
+        public Mesh ConvertToMesh(double chordalError, double angularTolerance, Mesh.natureType nature) => ConvertToMesh(chordalError, angularTolerance, nature, true);
+
         public Mesh ConvertToMesh(double chordalError, double angularTolerance, Mesh.natureType nature, bool weld)
         {
             const int n = 16;

@@ -155,7 +155,7 @@ namespace MiteVex.LaserTools.Commands.BrepOperations
                     // are never shown together.
                     foreach (var selected in InitialSelection)
                     {
-                        DeleteUtil.DeleteItem(Viewport, selected);
+                        selected.Delete(Viewport);
                     }
 
                     if (InitialSelection[0].Parents != null && InitialSelection[0].Parents.Count > 0)

@@ -11,6 +11,7 @@ namespace MiteVex.LaserTools.Commands.Curves3D
         /// </summary>
         SurfaceSelection,   // waiting for the user to click /hover on a surface to pick it
         PointSelection,     // surface picked; waiting for the user to pick the center of the circle
-        Idle                // command is not active
+        Idle,               // command is not active
+        None                // no state (the three-point circle command checks for it)
     }
 }

@@ -538,7 +538,7 @@ namespace MiteVex.LaserTools.Commands.Curves3D
             // axis geometry.
             var p = TargetFeature.GlobalFrame.ToGlobalPoint(v);
 
-            Curve axis = FeatureDefinition.Axis.Geometry;
+            var axis = FeatureDefinition.Axis.Geometry;
 
             axis.Project(p, out double t);
             var ap = axis.PointAt(t);

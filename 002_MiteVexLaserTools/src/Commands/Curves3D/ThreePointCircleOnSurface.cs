@@ -334,7 +334,7 @@ namespace MiteVex.LaserTools.Commands.Curves3D
                             OverlayUtil.DrawQuad(args.Params.RenderContext,
                             12,
                             Viewport.WorldToScreen(ht.IntersectionPoint),
-                                    Color.Yellow, stroke: 2f);
+                                    Color.Yellow, lineWeight: 2f);
                         }
                         else
                         {
@@ -352,7 +352,7 @@ namespace MiteVex.LaserTools.Commands.Curves3D
                     // is the current circle
                     if (curve == CurrentCurve)
                     {
-                        OverlayUtil.DrawHighlight(Viewport, curve, 128, Color.Yellow, stroke: 2);
+                        OverlayUtil.DrawHighlight(Viewport, curve, 128, Color.Yellow, lineThickness: 2);
                     }
                     else
                     {
@@ -375,7 +375,7 @@ namespace MiteVex.LaserTools.Commands.Curves3D
                 // preview
                 if (m_PreviewCurve != null)
                 {
-                    OverlayUtil.DrawHighlight(Viewport, m_PreviewCurve, 128, Color.Red, stroke: 2);
+                    OverlayUtil.DrawHighlight(Viewport, m_PreviewCurve, 128, Color.Red, lineThickness: 2);
                 }
 
             }

@@ -27,9 +27,9 @@ namespace MiteVex.LaserTools.Commands.Modification3D
 		#endregion
 		#region Constructors ***************************************************
 		/// <summary>
-		/// tr is stored in m_Trim.
+		/// trim is stored in m_Trim.
 		/// </summary>
-		public SplitByFace(bool tr)
+		public SplitByFace(bool trim)
 			: base(true, true, false, "Split by Face", typeof(SplitByFace).FullName, null, string.Empty)
 		{
 			UIProvider = new CommandUIControl
@@ -38,7 +38,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
 				UseContextForm = true
 			};
 
-			m_Trim = tr;
+			m_Trim = trim;
 			Tolerance = LaserToolsApp.Instance.Settings.ModelingTolerance;
 		}
 		#endregion

@@ -111,7 +111,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
       {
         // The surface intersection uses a fixed tolerance of 0.01, separate from any command
         // setting.
-        failureType = surf.SplitBy(this.SplitPlane, ibTolerance: 0.01, out resultF, out resultG);
+        failureType = surf.SplitBy(this.SplitPlane, 0.01, out resultF, out resultG);
       }))
       {
         if (failureType == ssiFailureType.Success)

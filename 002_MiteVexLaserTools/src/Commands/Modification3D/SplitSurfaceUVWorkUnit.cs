@@ -65,7 +65,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
                     {
                         // Rebuilds the solid before subdividing so its face data is current when
                         // the iso curve is taken from the face.
-                        InputBrep.Rebuild(0f, storeOriginalProfiles: false);
+                        InputBrep.Rebuild(0f, false);
                         if (IsSplitU)
                         {
                             SubdivideFaceU(SplitParameterValue);

@@ -83,7 +83,7 @@ namespace MiteVex.LaserTools.Commands.Transform
       if (RemoveInnerLoops)
         targetface.Loops = new Brep.Loop[] { targetface.Loops[0] };
 
-      target_brep.Rebuild(chordToleranceRatio: 0.0, allFacesVisible: false);
+      target_brep.Rebuild(0.0, false);
       target_brep.Regen(0.01);
 
       // Mesh size derives from WorkEntityTol; with the default 0.1 the first size argument is 100.

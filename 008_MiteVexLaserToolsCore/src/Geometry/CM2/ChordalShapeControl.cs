@@ -7,6 +7,9 @@ namespace MiteVex.LaserTools.Core.Geometry.CM2 {
         ApproximateIsotropic,
         ApproximateAnisotropic,
         ExactIsotropic,
-        ExactAnisotropic
+        ExactAnisotropic,
+        // Names of another version: chordal control of both kinds, and control related to the integral of the edge length.
+        Both,
+        RelatedToEdgeLengthIntegral
     }
 }
