@@ -246,6 +246,10 @@ namespace devDept.Eyeshot.Entities
         /// The sheet the curve sweeps when moved by the vector: a face on each of its pieces (a closed curve gives a tube open at both
         /// ends). A draft angle (tapered walls) needs a modelling kernel this stand-in does not have.
         /// </summary>
+        /// <summary>The single curves the curve is made of: a composite curve's pieces (nested composites opened), else the curve itself.</summary>
+        public static ICurve[] GetIndividualCurves(this ICurve curve) =>
+            curve is CompositeCurve cc ? cc.CurveList.SelectMany(c => c.GetIndividualCurves()).ToArray() : new[] { curve };
+
         /// <summary>The surface the curve sweeps when moved by the vector: u along the curve, v from 0 (the curve) to 1 (moved).</summary>
         public static Surface[] ExtrudeAsSurface(this ICurve curve, Vector3D amount) =>
             new[] { new Surface(new Region.ExtrudedSurf((ICurve)((ICloneable)curve).Clone(), new Vector3D(amount)), (Interval)curve.Domain.Clone(), new Interval(0, 1)) };

@@ -9,6 +9,7 @@ using System.Diagnostics;
 using System.Linq;
 using Color = System.Drawing.Color;
 using Vector3D = devDept.Geometry.Vector3D;
+using devDept.Eyeshot.Entities;
 
 namespace MiteVex.LaserTools.Commands.Modification3D
 {
