@@ -89,8 +89,8 @@ namespace Tests.LaserTools
             }
         }
 
-        // The main window as the commands see it: a status bar text and the one viewport.
-        private sealed class MainWindow : IMainAppForm
+        // The main window as the commands see it: its ribbon, a status bar text and the one viewport.
+        internal sealed class MainWindow : IMainAppForm
         {
             private readonly DocumentModel m_Viewport;
 
@@ -101,7 +101,7 @@ namespace Tests.LaserTools
             }
 
             public IntPtr Handle => IntPtr.Zero;
-            public RibbonControl DevExpressRibbon => null;
+            public RibbonControl DevExpressRibbon { get; } = new RibbonControl();
             public DockPanel CommandDockPanel => null;
             public ControlContainer CommandControlContainer => null;
             public DockPanel DocumentTreeDockPanel => null;

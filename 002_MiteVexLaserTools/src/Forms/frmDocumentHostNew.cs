@@ -1,14 +1,19 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.Core;
+using MiteVex.LaserTools.Core.Commands;
+using MiteVex.LaserTools.Core.UI;
 
 namespace MiteVex.LaserTools.Forms
 {
     /// <summary>
     /// The window of one document in the main window's tabs: it fills itself with the document's
     /// viewport. Closing it asks the main window first (DocumentFormClosing), which may cancel the
-    /// close; a host whose close went through is doomed.
+    /// close; a host whose close went through is doomed. A right click in the viewport opens the
+    /// context form of the running command, or, while none runs, the active environment's.
     /// </summary>
     public class frmDocumentHostNew : XtraForm
     {
@@ -25,9 +30,39 @@ namespace MiteVex.LaserTools.Forms
             Viewport = new DocumentModel
             {
                 Dock = DockStyle.Fill,
-                Settings = settings
+                Settings = settings,
+                ContextMenuEnabled = true
             };
+            Viewport.MouseUp += Viewport_MouseUp;
             Controls.Add(Viewport);
+        }
+
+        /// <summary>
+        /// The context form a right click opens: the running command's when its UI uses one (none
+        /// when it does not), else the one of the last active environment that uses one.
+        /// </summary>
+        public static Type GetContextFormType(IApplication app)
+        {
+            ACommand cmd = app.CmdManager.CommandStack.ActiveCommand;
+            if (cmd != null)
+                return cmd.UIProvider != null && cmd.UIProvider.UseContextForm ? cmd.UIProvider.ContextFormType : null;
+            return app.EnvManager.ActiveEnvironments.LastOrDefault(env => env.UseContextForm && env.ContextFormType != null)?.ContextFormType;
+        }
+
+        private void Viewport_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Right || !Viewport.ContextMenuEnabled)
+                return;
+
+            Type formType = GetContextFormType(LaserToolsApp.Instance);
+            if (formType == null)
+                return;
+
+            var form = (BorderlessContextMenuForm)Activator.CreateInstance(formType);
+            form.SetCommand(LaserToolsApp.Instance.CmdManager.CommandStack.ActiveCommand);
+            form.StartPosition = FormStartPosition.Manual;
+            form.Location = Viewport.PointToScreen(e.Location);
+            form.Show(this);
         }
 
         /// <summary>

@@ -54,7 +54,12 @@ namespace MiteVex.LaserTools.AppCore
             }
             foreach (Type t in types)
             {
-                if (!t.IsAbstract && typeof(ACommand).IsAssignableFrom(t) && !m_CommandTypes.Contains(t))
+                // A type whose field or base types cannot be loaded (their assembly missing on this
+                // runtime) is left out, as those GetTypes itself could not load.
+                bool isCommand;
+                try { isCommand = !t.IsAbstract && typeof(ACommand).IsAssignableFrom(t); }
+                catch (TypeLoadException) { isCommand = false; }
+                if (isCommand && !m_CommandTypes.Contains(t))
                     m_CommandTypes.Add(t);
             }
         }
