@@ -18,6 +18,8 @@ namespace devDept.Geometry
         Error,
         NoIntersections,
         OutOfRange,
+        // The outcome of a trim that cut the surface (the name another version gives it).
+        Type4,
         Ok = Success,
         NoError = Success
     }

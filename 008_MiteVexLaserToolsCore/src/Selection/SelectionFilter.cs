@@ -15,6 +15,11 @@ namespace MiteVex.LaserTools.Core.Selection
     /// </summary>
     public class SelectionFilter
     {
+        /// <summary>
+        /// The pick filter of the commands that target a body or a whole entity (another version's name).
+        /// </summary>
+        public const devDept.Eyeshot.selectionFilterType SelectableBodyOrEntity = devDept.Eyeshot.selectionFilterType.Entity;
+
         public SelectionFilter()
         {
             ValidParents = new List<AFeature>();

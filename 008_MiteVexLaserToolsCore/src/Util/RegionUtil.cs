@@ -14,7 +14,7 @@ namespace MiteVex.LaserTools.Core.Util
         /// Joins the curves within a 0.01 tolerance, then builds a region from the closed loops, or
         /// from the open pieces chained into one composite curve.
         /// </summary>
-        public static Region BuildRegionFromCurves(IList<ICurve> curves, bool Combine2CompositeCurve, bool forceClosed, bool errorMessageOnOpen)
+        public static Region BuildRegionFromCurves(IList<ICurve> curves, bool Combine2CompositeCurve = false, bool forceClosed = false, bool errorMessageOnOpen = true)
         {
             Region region;
             var closedCurveList = new List<ICurve>();

@@ -7,7 +7,7 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Entities
 {
     /// <summary>How the profile is turned along the rail of a sweep.</summary>
-    public enum sweepMethodType { FrenetSerret, RotationMinimizingFrames }
+    public enum sweepMethodType { FrenetSerret, RotationMinimizingFrames, roadLike }
 
     public partial class Circle
     {

@@ -250,6 +250,10 @@ namespace devDept.Eyeshot.Entities
         public static ICurve[] GetIndividualCurves(this ICurve curve) =>
             curve is CompositeCurve cc ? cc.CurveList.SelectMany(c => c.GetIndividualCurves()).ToArray() : new[] { curve };
 
+        /// <summary>The body a circle sweeps along the rail (Circle.SweepAsBrep); sweeping other profiles needs a modelling kernel this stand-in does not have.</summary>
+        public static Brep SweepAsBrep(this ICurve curve, ICurve rail, double tolerance, sweepMethodType method) =>
+            curve is Circle circle ? circle.SweepAsBrep(rail, tolerance, method) : throw new NotSupportedException("Sweeping this profile needs a modelling kernel this stand-in does not have.");
+
         /// <summary>The surface the curve sweeps when moved by the vector: u along the curve, v from 0 (the curve) to 1 (moved).</summary>
         public static Surface[] ExtrudeAsSurface(this ICurve curve, Vector3D amount) =>
             new[] { new Surface(new Region.ExtrudedSurf((ICurve)((ICloneable)curve).Clone(), new Vector3D(amount)), (Interval)curve.Domain.Clone(), new Interval(0, 1)) };
@@ -265,6 +269,33 @@ namespace devDept.Eyeshot.Entities
             var brep = new Brep(vertices.ToArray(), edges.ToArray(), faces.ToArray());
             brep.Rebuild(tolerance, false);
             return brep;
+        }
+
+        /// <summary>
+        /// The surface the curve sweeps when turned about the axis from startAngle by deltaAngle (radians), as a mesh: the
+        /// curve's tessellation at each of slices + 1 angles, neighbouring rings joined by two triangles per segment.
+        /// </summary>
+        public static Mesh RevolveAsMesh(this ICurve curve, double startAngle, double deltaAngle, Point3D axisStart, Point3D axisEnd, int slices, double chordalError, Mesh.natureType nature)
+        {
+            var profile = curve.ComputeTessellation(chordalError > 0 ? chordalError : 0.01);
+            var axis = axisEnd - axisStart;
+            slices = Math.Max(1, slices);
+            var vertices = new List<Point3D>();
+            var triangles = new List<IndexTriangle>();
+            int n = profile.Length;
+            for (int i = 0; i <= slices; i++)
+            {
+                var turn = new Rotation(startAngle + deltaAngle * i / slices, axis, axisStart);
+                vertices.AddRange(profile.Select(p => turn * p));
+                if (i == 0) continue;
+                int a = (i - 1) * n, b = i * n;
+                for (int j = 0; j + 1 < n; j++)
+                {
+                    triangles.Add(new IndexTriangle(a + j, a + j + 1, b + j + 1));
+                    triangles.Add(new IndexTriangle(a + j, b + j + 1, b + j));
+                }
+            }
+            return new Mesh(nature, vertices, triangles);
         }
 
         /// <summary>Solids by revolution need a modelling kernel, which this stand-in does not have.</summary>

@@ -256,6 +256,10 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Builds the spatial index a renderer uses to speed up picks; the stand-in's triangle searches run over every triangle, so there is nothing to build.</summary>
         public void BuildOctree() { }
 
+        /// <summary>A FastMesh copy of the mesh (its own vertices and triangles).</summary>
+        public FastMesh ConvertToFastMesh() =>
+            CopyAttributesTo(new FastMesh(Vertices.Select(v => new Point3D(v.X, v.Y, v.Z)).ToList(), Triangles.Select(t => new IndexTriangle(t.V1, t.V2, t.V3)).ToList()));
+
         /// <summary>The triangles the segment passes through, nearest to its start first (the mesh placed by trans, when given).</summary>
         public List<HitTriangle> FindClosestTriangle(Transformation trans, Segment3D seg)
         {

@@ -72,6 +72,7 @@ namespace devDept.Eyeshot.Entities
         public PlanarSurface ConvertToSurface() => new PlanarSurface(Plane) { Loops3D = ContourList.Select(c => (ICurve)((ICloneable)c).Clone()).ToArray() };
 
         public Brep[] SweepAsBrep(ICurve rail, double tolerance, bool mergeSegments, sweepMethodType method) => throw new NotSupportedException(KernelMessage);
+        public Brep SweepAsBrep(ICurve rail, double tolerance, sweepMethodType method) => throw new NotSupportedException(KernelMessage);
 
         /// <summary>As the vector form, moved by the amount along the region's plane normal.</summary>
         public Brep ExtrudeAsBrep(double amount, double draftAngle, double tolerance) => ExtrudeAsBrep(Plane.AxisZ * amount, draftAngle, tolerance);

@@ -15,6 +15,34 @@ namespace devDept.Eyeshot.Entities
         public static Mesh ConvertToMesh(this Region region, double chordalErr, Mesh.natureType nature)
             => region.ConvertToMesh(chordalErr, 0, nature, true);
 
+        /// <summary>
+        /// The solid the region sweeps when turned about the axis from startAngle by deltaAngle (radians), as a mesh: each
+        /// contour's revolved surface, closed by the region itself at the start and end angles unless the turn is a full one.
+        /// </summary>
+        public static Mesh RevolveAsMesh(this Region region, double startAngle, double deltaAngle, Point3D axisStart, Point3D axisEnd, int slices, double chordalError, Mesh.natureType nature)
+        {
+            var parts = region.ContourList.Select(c => c.RevolveAsMesh(startAngle, deltaAngle, axisStart, axisEnd, slices, chordalError, nature)).ToList();
+            if (Math.Abs(deltaAngle) < 2 * Math.PI - 1e-9)
+            {
+                var axis = axisEnd - axisStart;
+                foreach (var angle in new[] { startAngle, startAngle + deltaAngle })
+                {
+                    var cap = region.ConvertToMesh(chordalError, nature);
+                    cap.TransformBy(new Rotation(angle, axis, axisStart));
+                    parts.Add(cap);
+                }
+            }
+            var vertices = new List<Point3D>();
+            var triangles = new List<IndexTriangle>();
+            foreach (var part in parts)
+            {
+                int offset = vertices.Count;
+                vertices.AddRange(part.Vertices);
+                triangles.AddRange(part.Triangles.Select(t => new IndexTriangle(t.V1 + offset, t.V2 + offset, t.V3 + offset)));
+            }
+            return new Mesh(nature, vertices, triangles);
+        }
+
         /// <summary>Triangles run counter-clockwise seen against the region plane's normal.</summary>
         public static Mesh ConvertToMesh(this Region region, double chordalErr, double angularTol, Mesh.natureType nature, bool weld)
         {

@@ -14,6 +14,23 @@ namespace devDept.Eyeshot.Entities
 
         public List<ICurve> CurveList { get; } = new List<ICurve>();
 
+        /// <summary>The sketch the entity draws; the stand-in keeps the sketch's curves on the entity itself.</summary>
+        public SketchEntity Sketch => this;
+
+        /// <summary>
+        /// The regions the sketch's curves bound (curves chained end to end within 0.01, Utility.DetectRegionsFromContours);
+        /// with sortAndOrient each region's contours are ordered and turned as Region.SortAndOrient does.
+        /// </summary>
+        public Region[] ConvertToRegions(bool sortAndOrient)
+        {
+            var curves = CurveList.Where(c => !(c is Point)).ToList();
+            var regions = Utility.DetectRegionsFromContours(Utility.GetConnectedCurves(curves, 0.01), 0.01);
+            if (sortAndOrient)
+                foreach (var region in regions)
+                    region.SortAndOrient();
+            return regions;
+        }
+
         /// <summary>The sketch point at the start of one of its curves.</summary>
         public Point StartPoint(ICurve curve) => new Point(curve.StartPoint);
 

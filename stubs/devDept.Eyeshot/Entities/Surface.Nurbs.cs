@@ -21,6 +21,22 @@ namespace devDept.Eyeshot.Entities
             DomainV = g.SearchDomainV;
         }
 
+        /// <summary>
+        /// A surface through every point of the grid ([i, j]: i along u, j along v): bilinear patches between neighbouring
+        /// points (degree 1 both ways, uniform clamped knots). The grid needs at least two points each way.
+        /// </summary>
+        public static Surface LocalInterpolation(Point3D[,] points)
+        {
+            int nu = points.GetLength(0), nv = points.GetLength(1);
+            if (nu < 2 || nv < 2) throw new ArgumentException("The grid needs at least two points each way.", nameof(points));
+            double[] Knots(int n) => new[] { 0.0 }.Concat(Enumerable.Range(0, n).Select(i => (double)i / (n - 1))).Concat(new[] { 1.0 }).ToArray();
+            var cps = new Point4D[nu, nv];
+            for (int i = 0; i < nu; i++)
+                for (int j = 0; j < nv; j++)
+                    cps[i, j] = new Point4D(points[i, j], 1);
+            return new Surface(1, Knots(nu), 1, Knots(nv), cps);
+        }
+
         public double[] KnotVectorU => (Geometry as NurbsSurf)?.KnotVectorU;
         public double[] KnotVectorV => (Geometry as NurbsSurf)?.KnotVectorV;
 
@@ -89,6 +105,7 @@ namespace devDept.Eyeshot.Entities
 
         public static Surface[] Loft(IEnumerable<ICurve> curves, int degree = 3, bool splitAtCorners = false, bool speedChange = false) => throw new NotSupportedException(NurbsKernelMessage);
 
+        public static Surface Gordon(IEnumerable<ICurve> uCurves, IEnumerable<ICurve> vCurves) => throw new NotSupportedException(NurbsKernelMessage);
         public static Surface Gordon(IEnumerable<ICurve> uCurves, IEnumerable<ICurve> vCurves, double tolerance, double maxGap) => throw new NotSupportedException(NurbsKernelMessage);
     }
 }

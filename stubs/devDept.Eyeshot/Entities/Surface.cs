@@ -177,6 +177,8 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>Trimming by a curve needs a surface modelling kernel, which this stand-in does not have.</summary>
+        /// <summary>Trimming a surface by other surfaces needs a modelling kernel this stand-in does not have.</summary>
+        public ssiFailureType TrimBy(IList<Surface> trimmingSurfaces, double tolerance, bool keepSide) => throw new NotSupportedException("Trimming a surface by surfaces needs a modelling kernel this stand-in does not have.");
         public void TrimBy(ICurve curve, bool keepLeft) => throw new NotSupportedException("Trimming a surface by a curve needs a modelling kernel this stand-in does not have.");
 
         /// <summary>Surface-surface intersection needs a modelling kernel, which this stand-in does not have.</summary>

@@ -456,7 +456,7 @@ namespace MiteVex.LaserTools.Commands.Curves3D
             }
             else if (m_TargetBrep != null)
             {
-                Face f = m_TargetBrep.Faces[hp.FaceIndex];
+                Brep.Face f = m_TargetBrep.Faces[hp.FaceIndex];
             }
 
             if (zAxis != null)
@@ -532,14 +532,14 @@ namespace MiteVex.LaserTools.Commands.Curves3D
             StopObjectManipulator();
 
             Viewport.TempEntities.Clear();
-            m_TargetSurfaceHighlight.Clear(doRegen: true);
+            m_TargetSurfaceHighlight.Clear(true);
         }
 
         private void ClearTargetSurface()
         {
             m_TargetBrep = null;
             m_TargetMesh = null;
-            m_TargetSurfaceHighlight.Clear(doRegen: true);
+            m_TargetSurfaceHighlight.Clear(true);
         }
 
         /// <summary>
@@ -557,7 +557,7 @@ namespace MiteVex.LaserTools.Commands.Curves3D
             }
 
             SelectedItem s = SelectionSequence.First().Selection[0];
-            m_TargetSurfaceHighlight.Add(s, onlyTransparent: false, onlyOpaque: true);
+            m_TargetSurfaceHighlight.Add(s);
             m_TargetTransform = s.Parents.GetTransformation();
 
             if (s.Item is Brep brep)
@@ -696,15 +696,15 @@ namespace MiteVex.LaserTools.Commands.Curves3D
 
                     if (curveIdx == CurrentCurveIdx)
                     {
-                        OverlayUtil.DrawHighlight(Viewport, curve, 128, System.Drawing.Color.Yellow, width: 4, addLine:true);
+                        OverlayUtil.DrawHighlight(Viewport, curve, 128, System.Drawing.Color.Yellow, lineThickness: 4);
                     }
                     else if (highlighted)
                     {
-                        OverlayUtil.DrawHighlight(Viewport, curve, 128, System.Drawing.Color.DarkOrange, width: 3, addLine: true);
+                        OverlayUtil.DrawHighlight(Viewport, curve, 128, System.Drawing.Color.DarkOrange, lineThickness: 3);
                     }
                     else
                     {
-                        OverlayUtil.DrawHighlight(Viewport, curve, 128, System.Drawing.Color.Blue, width: 3, addLine: true);
+                        OverlayUtil.DrawHighlight(Viewport, curve, 128, System.Drawing.Color.Blue, lineThickness: 3);
                     }
                 }
 
@@ -719,7 +719,7 @@ namespace MiteVex.LaserTools.Commands.Curves3D
 
                     if (m_PreviewCurve != null)
                     {
-                        OverlayUtil.DrawCurve(Viewport, m_PreviewCurve, width: 2, color: System.Drawing.Color.Red, stipple: false, cPoints: false, tangents: false);
+                        OverlayUtil.DrawCurve(Viewport, m_PreviewCurve, lineWeight: 2, color: System.Drawing.Color.Red);
                     }
                 }
 
@@ -947,7 +947,7 @@ namespace MiteVex.LaserTools.Commands.Curves3D
 
             // We're currently editing the point at p
             var p = curPoints[CurrentPointIdx];
-            Viewport.ObjectManipulator.Enable(p.Frame.GetTransform(), showPlaneTriangle: false);
+            Viewport.ObjectManipulator.Enable(p.Frame.GetTransform(), false);
 
             Viewport.ObjectManipulator.MouseDrag += ObjectManipulator_MouseDrag;
         }
@@ -1075,7 +1075,7 @@ namespace MiteVex.LaserTools.Commands.Curves3D
                                 CurrentCurve.ClosestPointTo(hitPoints.First().IntersectionPoint, out var startPos);
                                 Point3D first = CurrentCurve.Evaluate(startPos);
 
-                                first = CurveExtensions.GetCloseestPointToLine(CurrentCurve, ray, first, ref startPos);
+                                first = CurveExtensions.GetCloseestPointToLine(CurrentCurve, ray, first, out startPos);
                                 if (first != null && SnapToHitPoint(first, hitPoints.First().IntersectionPoint))
                                 {
                                     foreach (var ht in hitPoints)
@@ -1095,7 +1095,7 @@ namespace MiteVex.LaserTools.Commands.Curves3D
                                 {
                                     // The normal is read from m_TargetMesh, so this path depends
                                     // on the target being a mesh.
-                                    Vector3D normal = MeshOperations.GetTriangleNormal(m_TargetMesh, hitTri.Value.TriangleIndex);
+                                    Vector3D normal = MeshOperations.GetTriangleNormal(m_TargetMesh, hitTri.TriangleIndex);
                                     Vector3D tangent = CurrentCurve.TangentAt(minPos);
                                     tangent.Normalize();
                                     snapped = Frame.FromXZAxes(minP, tangent, normal);

@@ -300,7 +300,7 @@ namespace MiteVex.LaserTools.Commands.Modeling
                     // Each picked curve is cloned and moved by its parents' transformation, so
                     // nested block references are revolved in world coordinates. The source entity
                     // is left unchanged.
-                    var applyTransform = selectedItem.Item.Clone() as Entity;
+                    var applyTransform = ((Entity)selectedItem.Item).Clone() as Entity;
                     applyTransform.TransformBy(EntityUtil.GetTransformation(selectedItem.Parents));
                     newCurves.Add(applyTransform as ICurve);
                 }

@@ -26,12 +26,12 @@ namespace MiteVex.LaserTools.Commands.Modeling
 	public class SurfaceOnMesh : AGeometry3DCommand
 	{
 		public SurfaceOnMesh() : base(
-			acceptSelectedEntities: true,
-			acceptSelectedVertices: true,
-			acceptSelectedFaces   : false,
-			AInteractiveCommand.GetBaseName(typeof(SurfaceOnMesh)),
-			AInteractiveCommand.GetLocalizedCommandName(typeof(SurfaceOnMesh)),
-			AInteractiveCommand.GetLocalizedCommandName(typeof(SurfaceOnMesh)),
+			true,
+			true,
+			false,
+			typeof(SurfaceOnMesh).Name,
+			typeof(SurfaceOnMesh).FullName,
+			typeof(SurfaceOnMesh).Name,
 			string.Empty)
 		{
 			RowCurves    = new();
@@ -59,7 +59,7 @@ namespace MiteVex.LaserTools.Commands.Modeling
 					},
 					SelectionModes.AllowMultipleSelection | SelectionModes.AllowEmptySelection,
 					selectionFilterType.Entity,
-					sPrompt: Resources.Resources.sSelectTargetMesh,
+					Resources.Resources.sSelectTargetMesh,
 					1
 				)
 			);
