@@ -64,6 +64,83 @@ namespace Tests.LaserTools
             return shown;
         }
 
+        // Program.Main loads settings, culture, splash and log, then checks the licence: no licence
+        // exists here, the user declines to enter a key, and Main returns without a licence and
+        // without a main window.
+        [Fact]
+        public void StartStopsAtTheLicenceCheck()
+        {
+            MethodInfo main = s_Program.EntryPoint;
+            Assert.Equal("MiteVex.LaserTools.Program", main.DeclaringType.FullName);
+            LaserToolsApp.Instance.MainWindow = null;
+            List<string> shown;
+            try
+            {
+                shown = Answering(DialogResult.No, () => main.Invoke(null, new object[] { new string[0] }));
+            }
+            finally
+            {
+                SplashScreenManager.CloseForm();
+            }
+
+            Assert.Contains(Constants.AppName, shown);
+            Assert.Null(LaserToolsApp.Instance.License);
+            Assert.Null(LaserToolsApp.Instance.MainWindow);
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is frmMainApp);
+            // The log of this start says why it ended.
+            string log = new System.IO.DirectoryInfo(System.IO.Path.Combine(Constants.LaserToolsAppDataPath, "Logs"))
+                .GetFiles("LaserToolsApp*.log").OrderBy(f => f.LastWriteTimeUtc).Last().FullName;
+            Assert.Contains("License invalid.", System.IO.File.ReadAllText(log));
+        }
+
+        // Behind the check, as Program.Main goes on: the application with its settings, the main
+        // window stored, AppInitialise.Initialise (document provider, commands, the contexts with
+        // their environments). The main window of the program (frmMainApp) holds the NC editor, a
+        // WPF control, which mono cannot load, so a stand-in with a ribbon takes its place. A CAD
+        // document made active merges the model environment's ribbon into the window's ribbon, and
+        // its "delete bodies" button starts that command through the command manager.
+        [Fact]
+        public void ActiveModelShowsTheModelRibbonAndAButtonStartsItsCommand()
+        {
+            LaserToolsApp app = LaserToolsApp.Instance;
+            app.Settings = new MiteVex.LaserTools.Settings.Settings();
+            var doc = DocumentWrapper.CreateNewDocument(DocTypes.CAD, false);
+            var viewport = new DocumentModel(false) { Settings = app.Settings, Doc = doc, Visible = true };
+            doc.Definition = new MiteVex.LaserTools.CAD.Model(doc, viewport, true);
+            var window = new DeleteBodiesCommandTests.MainWindow(app, viewport);
+            app.UIManager.MainWindow = window;
+            app.MainWindow = window;
+            s_Program.GetType("MiteVex.LaserTools.AppInitialise", true)
+                .GetMethod("Initialise", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                .Invoke(null, new object[] { app });
+            Assert.IsType(s_Program.GetType("MiteVex.LaserTools.DocumentProvider", true), app.DocumentProvider);
+            // Each document type has its context with the environments it offers.
+            Assert.Equal(new[] { "LaserEnvironment", "AdditiveEnvironment", "MachineSimulationProjectEnvironment" },
+                app.ContextManager.GetAvailableContexts(DocTypes.CAMProject).First().Environments.Select(env => env.GetType().Name));
+            Assert.Equal(new[] { "ModelEnvironment" },
+                app.ContextManager.GetAvailableContexts(DocTypes.CAD).First().Environments.Select(env => env.GetType().Name));
+            Assert.NotEmpty(app.ContextManager.GetAvailableContexts(DocTypes.MachineDefinition));
+            try
+            {
+                app.Viewports.Add(viewport);
+                app.ActivateDocument(doc);
+
+                RibbonControl ribbon = window.DevExpressRibbon;
+                Assert.Contains(ribbon.MergedPages, p => p.Groups.Any(g => g.Name == "m_RPGModify"));
+                BarItem delete = ribbon.MergedPages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks.Cast<BarItemLink>())
+                    .Select(l => l.Item).First(i => i.Name == "m_BBIDeleteBodies");
+                delete.PerformClick();
+
+                Assert.IsType<MiteVex.LaserTools.Commands.DeleteBodiesCommand>(app.CmdManager.CommandStack.ActiveCommand);
+            }
+            finally
+            {
+                app.CmdManager.CommandStack.ActiveCommand?.Cancel(true);
+                app.Viewports.Remove(viewport);
+                app.MainWindow = null;
+            }
+        }
+
         // A right click in a document window's viewport opens the running command's context form,
         // bound to the command: it closes when the command is cancelled.
         [Fact]
