@@ -171,13 +171,24 @@ namespace MiteVex.LaserTools.Core {
         Vertex      = 0x80,
         Grid        = 0x100,
         /// <summary>
-        /// The combined value is 0x1FF, every mode bit from Mid through Grid. Any new mode must be
+        /// The point of a curved entity (circle, arc, ellipse, spline) nearest the cursor, where the
+        /// sketch commands make the new curve touch it (they add the tangency).
+        /// </summary>
+        Tangent     = 0x200,
+        /// <summary>
+        /// The points of a spline at its inner knots, where its pieces meet.
+        /// </summary>
+        Knot        = 0x400,
+        /// <summary>
+        /// The combined value is 0x7FF, every mode bit from Mid through Knot. Any new mode must be
         /// added here as well.
         /// </summary>
-        AllPoints = Mid | End | Center | Point | Quad | PointOnCurve | Intersections | Vertex | Grid,
+        AllPoints = Mid | End | Center | Point | Quad | PointOnCurve | Intersections | Vertex | Grid | Tangent | Knot,
 
-        // 002's names for no snapping, every mode and the single modes (its sketch commands');
-        // tangent, perpendicular, knot, apparent-intersection and edge snaps have no mode here.
+        // 002's names for no snapping, every mode and the single modes (its sketch commands').
+        // The manager keeps no point of the running command, so a perpendicular foot or the
+        // command's first point has no mode of its own: those names stand for the nearest point on
+        // the curve (the perpendicular foot from the cursor) and for no mode.
         SM_None = None,
         NONE = None,
         SnapNone = None,
@@ -218,6 +229,27 @@ namespace MiteVex.LaserTools.Core {
         Intersection = Intersections,
         EntityGridSnap = Grid,
         IncludeGrid = Grid,
+        Ends = End,
+        Centers = Center,
+        Points = Point,
+        Quadrants = Quad,
+        CentralPointOnLine = Mid,
+        Lines = PointOnCurve,
+        Edge = PointOnCurve,
+        PROJECT = PointOnCurve,
+        Perpendicular = PointOnCurve,
+        PERPENDICULAR = PointOnCurve,
+        SnapPerp = PointOnCurve,
+        ApparentIntersection = Intersections,
+        INTERSECT_FAR = Intersections,
+        INTERSECT_CENTER = Center,
+        EntityTangent = Tangent,
+        TANGENT = Tangent,
+        SnapTan = Tangent,
+        IncludeTangentPoints = Tangent,
+        AtKnot = Knot,
+        FirstPoint = None,
+        SnapToOnlyClosestPoint = None,
     }
 
     /// <summary>

@@ -30,6 +30,8 @@ namespace devDept.Geometry
         }
 
         public double DistanceTo(Point2D p) => Distance(this, p);
+        /// <summary>The distance to the nearest point of a segment.</summary>
+        public double DistanceTo(Segment2D s) => DistanceTo(s.PointAt(s.ClosestPointTo(this)));
 
         public static double Distance(Point2D a, Point2D b)
         {

@@ -14,6 +14,18 @@ namespace devDept.Geometry
 
         public double Length => P0.DistanceTo(P1);
 
+        /// <summary>The point at parameter t (0 at P0, 1 at P1).</summary>
+        public Point2D PointAt(double t) => new Point2D(P0.X + (P1.X - P0.X) * t, P0.Y + (P1.Y - P0.Y) * t);
+
+        /// <summary>The parameter (0..1, kept on the segment) of the segment point nearest p.</summary>
+        public double ClosestPointTo(Point2D p)
+        {
+            double dx = P1.X - P0.X, dy = P1.Y - P0.Y, l2 = dx * dx + dy * dy;
+            if (l2 == 0) return 0;
+            double t = ((p.X - P0.X) * dx + (p.Y - P0.Y) * dy) / l2;
+            return Math.Max(0, Math.Min(1, t));
+        }
+
         /// <summary>Where the infinite lines through two segments cross; false if parallel.</summary>
         public static bool IntersectionLine(Segment2D a, Segment2D b, out Point2D point)
         {

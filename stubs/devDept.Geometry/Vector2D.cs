@@ -19,6 +19,8 @@ namespace devDept.Geometry
         public static Vector2D AxisY => new Vector2D(0, 1);
 
         public double Length => Math.Sqrt(X * X + Y * Y);
+        /// <summary>The vector's direction: its angle from the X axis, counter-clockwise, in radians (-pi..pi).</summary>
+        public double Angle => Math.Atan2(Y, X);
         public double LengthSquared => X * X + Y * Y;
         public Point2D AsPoint => new Point2D(X, Y);
         /// <summary>A copy of this vector (the form point differences are read in).</summary>

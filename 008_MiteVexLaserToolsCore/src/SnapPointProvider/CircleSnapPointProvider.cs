@@ -107,6 +107,17 @@ namespace MiteVex.LaserTools.Core.SnapPointProvider
                 }
             }
 
+            // Tangent: the circle point nearest the cursor; the command makes its curve touch the
+            // circle there.
+            if ((mode & SnapModes.Tangent) != 0)
+            {
+                if (viewport.ScreenToPlane(mouseLocation, circle.Plane, out devDept.Geometry.Point3D onPlane))
+                {
+                    circle.ClosestPointTo(onPlane, out double onCircle);
+                    snapPoints.Add(new SnapPoint(circle.PointAt(onCircle), circle, onCircle, SnapModes.Tangent));
+                }
+            }
+
             return snapPoints;
         }
     }

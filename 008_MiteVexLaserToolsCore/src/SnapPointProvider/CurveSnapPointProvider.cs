@@ -48,6 +48,31 @@ namespace MiteVex.LaserTools.Core.SnapPointProvider
                 }
                 catch { }
             }
+
+            // Tangent: the curve point nearest the cursor, as for the point on the curve.
+            if ((mode & SnapModes.Tangent) != 0)
+            {
+                try
+                {
+                    Point3D pnt = viewport.GetPickingRay(mouseLocation).StartPoint;
+                    naked.ClosestPointTo(pnt, out var onCurve);
+                    snapPoints.Add(new SnapPoint(naked.PointAt(onCurve), naked, onCurve, SnapModes.Tangent));
+                }
+                catch { }
+            }
+
+            // Knots: one point at each distinct inner knot (the ends are the End snaps).
+            if ((mode & SnapModes.Knot) != 0 && naked.KnotVector != null)
+            {
+                double t0 = naked.Domain.Min, t1 = naked.Domain.Max, last = double.NaN;
+                foreach (double k in naked.KnotVector)
+                {
+                    if (k <= t0 || k >= t1 || k == last)
+                        continue;
+                    last = k;
+                    snapPoints.Add(new SnapPoint(naked.PointAt(k), naked, k, SnapModes.Knot));
+                }
+            }
             return snapPoints;
         }
     }

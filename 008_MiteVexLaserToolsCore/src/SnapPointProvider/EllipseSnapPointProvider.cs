@@ -104,6 +104,16 @@ namespace MiteVex.LaserTools.Core.SnapPointProvider
                     snapPoints.Add(new SnapPoint(ellipse.PointAt(param), ellipse, param, SnapModes.PointOnCurve));
                 }
             }
+
+            // Tangent: the ellipse point nearest the cursor, where the new curve is to touch it.
+            if ((mode & SnapModes.Tangent) != 0)
+            {
+                if (viewport.ScreenToPlane(mouseLocation, ellipse.Plane, out Point3D onPlane))
+                {
+                    ellipse.ClosestPointTo(onPlane, out double param);
+                    snapPoints.Add(new SnapPoint(ellipse.PointAt(param), ellipse, param, SnapModes.Tangent));
+                }
+            }
             return snapPoints;
         }
     }

@@ -16,6 +16,8 @@ namespace devDept.Eyeshot.Entities
         public Arc(Plane plane, Point2D center, double radius, double startAngle, double endAngle)
             : this(plane, plane.PointAt(center), radius, startAngle, endAngle) { }
 
+        /// <summary>As Arc(plane, center, start, end) with the points given in the plane's coordinates.</summary>
+        public Arc(Plane plane, Point2D center, Point2D start, Point2D end) : this(plane, plane.PointAt(center), plane.PointAt(start), plane.PointAt(end)) { }
         public Arc(Point3D center, double radius, double startAngle, double endAngle) : this(Plane.XY, center, radius, startAngle, endAngle) { }
 
         public Arc(double x, double y, double z, double radius, double startAngle, double endAngle) : this(new Point3D(x, y, z), radius, startAngle, endAngle) { }

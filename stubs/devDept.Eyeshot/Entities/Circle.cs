@@ -92,6 +92,19 @@ namespace devDept.Eyeshot.Entities
             return true;
         }
 
+        /// <summary>The parameter of the point of the full circle nearest the given point (it may lie outside an arc's domain); false at the centre.</summary>
+        public bool Project(Point3D point, out double t)
+        {
+            var q = Plane.Project(point);
+            t = _start;
+            if (q.X * q.X + q.Y * q.Y < 1e-24) return false;
+            double a = Math.Atan2(q.Y, q.X);
+            while (a < _start) a += 2 * Math.PI;
+            while (a - 2 * Math.PI >= _start) a -= 2 * Math.PI;
+            t = a;
+            return true;
+        }
+
         public override void TransformBy(Transformation transform)
         {
             var x = transform * (Plane.AxisX * Radius);

@@ -71,6 +71,23 @@ namespace devDept.Eyeshot.Entities
             return new CompositeCurve(curves);
         }
 
+        /// <summary>A slot as CreateSlot(x, y, length, radius, angle, false), with x, y in the plane's coordinates, lying in the plane.</summary>
+        public static CompositeCurve CreateSlot(Plane plane, double x, double y, double length, double radius, double angle)
+            => OnPlane(CreateSlot(x, y, length, radius, angle, false), plane);
+
+        /// <summary>A circular slot as CreateCircularSlot, with cx, cy in the plane's coordinates, lying in the plane.</summary>
+        public static CompositeCurve CreateCircularSlot(Plane plane, double cx, double cy, double startAngle, double spanAngle, double radius, double slotRadius)
+            => OnPlane(CreateCircularSlot(cx, cy, startAngle, spanAngle, radius, slotRadius), plane);
+
+        private static CompositeCurve OnPlane(CompositeCurve inXY, Plane plane)
+        {
+            inXY.TransformBy(new Transformation(plane.Origin, plane.AxisX, plane.AxisY, plane.AxisZ));
+            return inXY;
+        }
+
+        /// <summary>The curves the composite is made of, in order.</summary>
+        public ICurve[] GetIndividualCurves() => CurveList.ToArray();
+
         /// <summary>Copies of the curves the composite is made of.</summary>
         public Entity[] Explode() => CurveList.Select(c => (Entity)((Entity)c).Clone()).ToArray();
 

@@ -25,6 +25,8 @@ namespace devDept.Eyeshot.Entities
             RadiusY = radiusY;
         }
 
+        /// <summary>An ellipse centred at a point given in the plane's coordinates.</summary>
+        public Ellipse(Plane plane, Point2D center, double radiusX, double radiusY) : this(plane, plane.PointAt(center), radiusX, radiusY) { }
         public Ellipse(Plane plane, double radiusX, double radiusY) : this(plane, plane.Origin, radiusX, radiusY) { }
 
         public Ellipse(Point3D center, double radiusX, double radiusY) : this(Plane.XY, center, radiusX, radiusY) { }

@@ -1,4 +1,4 @@
-// Stand-in for devDept Eyeshot's Point: a point entity drawn as a dot.
+// Stand-in for devDept Eyeshot's Point: a point entity drawn as a dot; also a curve of one point (sketches hold their points among their curves).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -8,7 +8,7 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Entities
 {
     [Serializable]
-    public class Point : Entity
+    public class Point : Entity, ICurve
     {
         public Point3D Position { get; set; }
         public float Size { get; set; } = 1;
@@ -21,6 +21,19 @@ namespace devDept.Eyeshot.Entities
         public Point3D StartPoint => Position;
         public Point3D EndPoint => Position;
         public Interval Domain => new Interval(0, 0);
+        public Vector3D StartTangent => Vector3D.Zero;
+        public Vector3D EndTangent => Vector3D.Zero;
+        public bool IsClosed => true;
+        public bool IsPoint => true;
+        public int EdgeIndex { get; set; } = -1;
+
+        public Point3D PointAt(double t) => Position;
+        public Vector3D TangentAt(double t) => Vector3D.Zero;
+        public double Length() => 0;
+        public void Reverse() { }
+        public bool ClosestPointTo(Point3D point, out double t) { t = 0; return true; }
+        public Curve GetNurbsForm() => new Curve(1, new[] { new Point3D(Position), new Point3D(Position) });
+        public Point3D[] ComputeTessellation(double chordalError) => new[] { new Point3D(Position) };
 
         public double X => Position.X;
         public double Y => Position.Y;

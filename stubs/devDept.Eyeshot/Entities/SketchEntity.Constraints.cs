@@ -246,11 +246,11 @@ namespace devDept.Eyeshot.Entities
         }
     }
 
-    public static class SketchCurveExtensions
+    public static partial class SketchCurveExtensions
     {
-        /// <summary>Whether the curve is a construction curve of its sketch; the stand-in keeps no construction curves.</summary>
-        public static bool IsConstruction(this ICurve curve) => false;
+        /// <summary>Whether the curve is a construction curve of its sketch (SketchEntity.SetConstruction).</summary>
+        public static bool IsConstruction(this ICurve curve) => IsMarked(curve);
 
-        public static bool IsConstruction(this Entity entity) => false;
+        public static bool IsConstruction(this Entity entity) => IsMarked(entity);
     }
 }

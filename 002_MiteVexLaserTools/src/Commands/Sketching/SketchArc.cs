@@ -6,7 +6,6 @@ using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.AppCore;
-using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
@@ -254,11 +253,11 @@ namespace MiteVex.LaserTools.Commands.Sketching
 
             foreach (var localPoint in m_ClickTracker.Clicks.ConvertAll(c => c.SnappedSketchPosition))
             {
-                OverlayUtil.DrawCurve(Viewport, new devDept.Eyeshot.Entities.Point(localPoint), LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayPointSize, LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayColor, gumball: false, internalCurve: false, scale: false);
+                OverlayUtil.DrawCurve(Viewport, new devDept.Eyeshot.Entities.Point(localPoint.ToPoint3D()), LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayPointSize, LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayColor);
             }
 
             var c1 = BuildArc(true);
-            if (c1 != null) OverlayUtil.DrawCurve(Viewport, c1, LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayLineWidth, LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayColor, gumball: false, internalCurve: false, scale: false);
+            if (c1 != null) OverlayUtil.DrawCurve(Viewport, c1, LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayLineWidth, LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayColor);
         }
 
         protected double XyCross(Vector2D vec1, Vector2D vec2) => vec1.X * vec2.Y - vec1.Y * vec2.X;

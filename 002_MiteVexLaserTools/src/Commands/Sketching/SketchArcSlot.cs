@@ -12,7 +12,6 @@ using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.AppCore;
-using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 using MiteVex.LaserTools.Resources;
 using System.Windows.Forms;
 using MiteVex.LaserTools.CAD.Util;
@@ -130,7 +129,7 @@ namespace MiteVex.LaserTools.Commands.Sketching
                     pts.Add(m_MouseMovePoint);
                 foreach (var pt in pts)
                 {
-                    OverlayUtil.DrawCurve(Viewport, new Point(pt), settings.SketchOverlayPointSize, settings.SketchOverlayColor);
+                    OverlayUtil.DrawCurve(Viewport, new Point(pt.ToPoint3D()), settings.SketchOverlayPointSize, settings.SketchOverlayColor);
                 }
                 if (pts.Count > 1)
                 {
@@ -158,15 +157,15 @@ namespace MiteVex.LaserTools.Commands.Sketching
 
                 if (this.m_ClickTracker.Clicks.Count == 2)
                 {
-                    OverlayUtil.DrawCurve(Viewport, new Point(A), settings.SketchOverlayPointSize, settings.SketchOverlayColor);
+                    OverlayUtil.DrawCurve(Viewport, new Point(A.ToPoint3D()), settings.SketchOverlayPointSize, settings.SketchOverlayColor);
                     OverlayUtil.DrawCurve(Viewport, new Line(drawPlane,A,B), settings.SketchOverlayLineWidth, settings.SketchOverlayColor);
                     OverlayUtil.DrawCurve(Viewport, new Line(drawPlane, A, C), settings.SketchOverlayLineWidth, settings.SketchOverlayColor);
                 }
                 OverlayUtil.DrawCurve(Viewport, m_Arc, settings.SketchOverlayLineWidth, settings.SketchOverlayColor);
 
-                OverlayUtil.DrawCurve(Viewport, new Point(A), settings.SketchOverlayPointSize, settings.SketchOverlayColor);
-                OverlayUtil.DrawCurve(Viewport, new Point(B), settings.SketchOverlayPointSize, settings.SketchOverlayColor);
-                OverlayUtil.DrawCurve(Viewport, new Point(C), settings.SketchOverlayPointSize, settings.SketchOverlayColor);
+                OverlayUtil.DrawCurve(Viewport, new Point(A.ToPoint3D()), settings.SketchOverlayPointSize, settings.SketchOverlayColor);
+                OverlayUtil.DrawCurve(Viewport, new Point(B.ToPoint3D()), settings.SketchOverlayPointSize, settings.SketchOverlayColor);
+                OverlayUtil.DrawCurve(Viewport, new Point(C.ToPoint3D()), settings.SketchOverlayPointSize, settings.SketchOverlayColor);
 
                 if (this.m_ClickTracker.Clicks.Count == 3)
                 {

@@ -16,7 +16,6 @@ using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.CAD.UI.Selection;
 using MiteVex.LaserTools.AppCore;
-using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 using MiteVex.LaserTools.Resources;
 using MiteVex.LaserTools.CAD.UI.Controls.ContextMenus;
 
@@ -79,7 +78,7 @@ namespace MiteVex.LaserTools.Commands.Sketching
         public override bool ExecuteConsoleCommand(string command, StringWriter log)
         {
             double x, y;
-            if (!command.ToCoords2D(out x, out y))
+            if (!StringConversion.ToCoords2D(command, out x, out y))
             {
                 log.WriteLine("Invalid console command.");
                 return false;

@@ -14,7 +14,6 @@ using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.CAD.UI.Selection;
 using MiteVex.LaserTools.AppCore;
-using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 using MiteVex.LaserTools.Resources;
 using MiteVex.LaserTools.Core.Util;
 using MiteVex.LaserTools.UserControls.OnScreen;

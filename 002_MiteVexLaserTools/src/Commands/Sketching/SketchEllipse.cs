@@ -6,7 +6,6 @@ using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.AppCore;
-using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
@@ -153,7 +152,7 @@ public class SketchEllipse : ASketchCommand
             var vertices = Array.ConvertAll(globalPoints.ToArray(), v => Viewport.WorldToScreen(v));
             foreach (var v in vertices)
             {
-                OverlayUtil.DrawCurve(Viewport, new devDept.Eyeshot.Entities.Point(v), LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayPointSize, LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayColor, gumball: true, internalCurve: false, scale: false);
+                OverlayUtil.DrawCurve(Viewport, new devDept.Eyeshot.Entities.Point(v), LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayPointSize, LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayColor);
             }
             OverlayUtil.DrawLines(Viewport, globalPoints.ToArray(), LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayColor, LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayLineWidth);
         }
@@ -176,10 +175,10 @@ public class SketchEllipse : ASketchCommand
             var vertices = Array.ConvertAll(globalPoints.ToArray(), v => Viewport.WorldToScreen(v));
             foreach (var v in vertices)
             {
-                OverlayUtil.DrawCurve(Viewport, new devDept.Eyeshot.Entities.Point(v), LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayPointSize, LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayColor, gumball: true, internalCurve: false, scale: false);
+                OverlayUtil.DrawCurve(Viewport, new devDept.Eyeshot.Entities.Point(v), LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayPointSize, LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayColor);
             }
             OverlayUtil.DrawLines(Viewport, globalPoints.ToArray(), LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayColor, LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayLineWidth);
-            OverlayUtil.DrawCurve(Viewport, c1, LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayLineWidth, LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayColor, gumball: false, internalCurve: false, scale: false);
+            OverlayUtil.DrawCurve(Viewport, c1, LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayLineWidth, LaserToolsApp.Instance.Settings.CADSettings.SketchOverlayColor);
         }
     }
 

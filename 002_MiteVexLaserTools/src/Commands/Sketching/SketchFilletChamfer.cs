@@ -7,7 +7,6 @@ using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.AppCore;
-using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Selection;
@@ -106,8 +105,8 @@ namespace MiteVex.LaserTools.Commands.Sketching
             {
                 // Each variant works on fresh clones, because Fillet and Chamfer modify the curves
                 // passed in; the picked curves stay untouched until one variant is applied.
-                var ent1 = (Entity)((Entity)m_Curve1).Clone();
-                var ent2 = (Entity)((Entity)m_Curve2).Clone();
+                var ent1 = (ICurve)((Entity)m_Curve1).Clone();
+                var ent2 = (ICurve)((Entity)m_Curve2).Clone();
 
                 var binary = ToBinary(i);
                 if (IsFillet())

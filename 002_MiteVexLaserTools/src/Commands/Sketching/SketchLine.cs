@@ -3,7 +3,6 @@ using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.AppCore;
-using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 using MiteVex.LaserTools.CAD.Commands;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.UI;

@@ -10,7 +10,6 @@ using devDept.Eyeshot.Entities;
 using devDept.Eyeshot.Control.Labels;
 using devDept.Geometry;
 using MiteVex.LaserTools.AppCore;
-using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI;

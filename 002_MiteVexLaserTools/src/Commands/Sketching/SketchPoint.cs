@@ -6,7 +6,6 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using devDept.Geometry.ConstraintSolver;
 using MiteVex.LaserTools.AppCore;
-using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 using MiteVex.LaserTools.CAD.Commands;
 
 using MiteVex.LaserTools.Core;

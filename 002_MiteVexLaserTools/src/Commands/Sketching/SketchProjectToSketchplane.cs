@@ -5,7 +5,6 @@ using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using devDept.Geometry.ConstraintSolver;
-using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 using MiteVex.LaserTools.CAD.Commands;
 
 
@@ -70,7 +69,7 @@ namespace MiteVex.LaserTools.Commands.Sketching
             var projectedCurves = Sketch.SketchEntity.ProjectCurve(c, true);
             if(projectedCurves != null && projectedCurves.Length == 0)
             {
-                var dropped = Curve.Drop(Sketch.SketchEntity.Plane, c);
+                var dropped = Curve.Drop(Sketch.SketchEntity.Plane, c.GetNurbsForm());
                 if(dropped != null)
                 {
                     var converted = Sketch.SketchEntity.AddSketchSplineFromCurveEntity(dropped);

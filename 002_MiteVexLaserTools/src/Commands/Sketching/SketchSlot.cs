@@ -8,7 +8,6 @@ using devDept.Eyeshot.Translators;
 using devDept.Geometry;
 using devDept.Geometry.ConstraintSolver;
 using MiteVex.LaserTools.AppCore;
-using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 using MiteVex.LaserTools.CAD.Commands;
 
 using MiteVex.LaserTools.Core;

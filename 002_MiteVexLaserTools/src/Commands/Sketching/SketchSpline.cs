@@ -6,7 +6,6 @@ using devDept.Eyeshot.Entities;
 using devDept.Eyeshot.Control;
 using devDept.Geometry;
 using MiteVex.LaserTools.AppCore;
-using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI;
@@ -45,7 +44,7 @@ namespace MiteVex.LaserTools.Commands.Sketching
     /// </summary>
     List<Point4D> ControlPoints(Curve curve)
     {
-      return curve.Decompose().SelectMany(x => x.ControlPoints).ToList();
+      return curve.GetBezierSegments().SelectMany(x => x.ControlPoints).ToList();
     }
 
     protected override void OnStart()
@@ -141,7 +140,7 @@ namespace MiteVex.LaserTools.Commands.Sketching
       // two points are needed before interpolating.
       if (points2d.Count == 1)
       {
-        OverlayUtil.DrawCurve(Viewport, new Line(Sketch.SketchEntity.DrawingPlane, points2d[0], m_MouseMovePoint), settings.SketchOverlayLineWidth, settings.SketchOverlayColor, depthTest: false, depthTestUsesZBuffer:false);
+        OverlayUtil.DrawCurve(Viewport, new Line(Sketch.SketchEntity.DrawingPlane, points2d[0], m_MouseMovePoint), settings.SketchOverlayLineWidth, settings.SketchOverlayColor);
         return;
       }
 
@@ -161,14 +160,14 @@ namespace MiteVex.LaserTools.Commands.Sketching
 
       foreach (var pt in ptList)
       {
-        OverlayUtil.DrawCurve(Viewport, new Point(pt), settings.SketchOverlayPointSize, settings.SketchOverlayColor, depthTest: false, depthTestUsesZBuffer: false);
+        OverlayUtil.DrawCurve(Viewport, new Point(pt), settings.SketchOverlayPointSize, settings.SketchOverlayColor);
       }
 
       // Return value is discarded; with temp set to true this call changes nothing and has no
       // visible effect.
       BuildSpline(true);
 
-      OverlayUtil.DrawCurve(Viewport, testSpline, settings.SketchOverlayLineWidth, settings.SketchOverlayColor, depthTest: false, depthTestUsesZBuffer: false);
+      OverlayUtil.DrawCurve(Viewport, testSpline, settings.SketchOverlayLineWidth, settings.SketchOverlayColor);
     }
 
     /// <summary>

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace devDept.Eyeshot.Control.Labels
 {
-    public class LabelList : List<Label>
+    public class LabelList : EyeshotCollection<Label>
     {
         public void ClearSelection()
         {

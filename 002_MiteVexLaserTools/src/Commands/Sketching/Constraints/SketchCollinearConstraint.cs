@@ -9,7 +9,6 @@ using devDept.Eyeshot.Entities;
 #endregion
 
 #region APPCORE DIRECTIVES
-using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 #endregion
 
 #region CORE DIRECTIVES

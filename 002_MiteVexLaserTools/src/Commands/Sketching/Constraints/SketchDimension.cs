@@ -12,7 +12,6 @@ using devDept.Eyeshot.Entities;
 #endregion
 
 #region APPCORE DIRECTIVES
-using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 #endregion
 
 #region CORE DIRECTIVES
@@ -31,7 +30,6 @@ using MouseEventArgs = System.Windows.Forms.MouseEventArgs;
 #region CAD DIRECTIVES
 using MiteVex.LaserTools.CAD.Commands;
 #endregion
-using SelectionMode = MiteVex.LaserTools.CAD.Enumerations.SelectionMode;
 using devDept.Eyeshot.Control;
 
 namespace MiteVex.LaserTools.Commands.Sketching.Constraints

@@ -145,7 +145,7 @@ namespace MiteVex.LaserTools.Commands.Sketching.Constraints
             {
                 // The line tangent is expressed in the sketch frame, so the axis comparison uses
                 // the sketch's own X and Y.
-                localVector = new Frame(Sketch.Plane.Geometry).ToLocalVector(line1.Tangent);
+                localVector = new Frame(Sketch.Plane.Geometry).ToLocalVector(line1.Direction);
 
                 // Same rule as for points: |X| > |Y| gives horizontal, otherwise vertical, so a
                 // 45° line becomes vertical.

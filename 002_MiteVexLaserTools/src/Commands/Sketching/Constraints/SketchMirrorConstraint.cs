@@ -11,7 +11,6 @@ using devDept.Geometry.ConstraintSolver;
 #endregion
 
 #region APPCORE DIRECTIVES
-using MiteVex.LaserTools.AppCore.UserControls.ContextMenus;
 #endregion
 
 #region CORE DIRECTIVES
