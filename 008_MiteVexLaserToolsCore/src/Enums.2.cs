@@ -59,6 +59,7 @@ namespace MiteVex.LaserTools.Core {
         Cloud = ByBox,
         Normal = Disabled,
         Default = Disabled,
+        Default2D = Disabled,
         Nothing = Disabled,
         off = Disabled,
         Clear = Disabled,

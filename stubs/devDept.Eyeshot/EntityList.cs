@@ -22,6 +22,9 @@ namespace devDept.Eyeshot
             Add(entity);
         }
 
+        /// <summary>Removes the selected entities from the list.</summary>
+        public void DeleteSelected() => RemoveAll(e => e.Selected);
+
         /// <summary>Deselects every entity of the list.</summary>
         public void ClearSelection()
         {

@@ -12,7 +12,14 @@ namespace devDept.Geometry
             T = t;
         }
 
+        /// <summary>The parameter on the first curve.</summary>
         public double S { get; set; }
+        /// <summary>The parameter on the second curve.</summary>
         public double T { get; set; }
+
+        /// <summary>The parameter on the first curve (S).</summary>
+        public double u => S;
+        /// <summary>The parameter on the second curve (T).</summary>
+        public double s => T;
     }
 }

@@ -31,6 +31,14 @@ namespace devDept.Geometry
         public double DistanceTo(Plane plane) => plane.DistanceTo(this);
 
         public double DistanceTo(Point3D p) => Math.Sqrt(DistanceSquared(this, p));
+
+        /// <summary>The foot of the perpendicular from the point to the line through the segment.</summary>
+        public Point3D ProjectTo(Segment3D line)
+        {
+            var d = line.P1 - line.P0;
+            double l2 = d.LengthSquared;
+            return l2 == 0 ? new Point3D(line.P0) : line.P0 + d * (Vector3D.Dot(this - line.P0, d) / l2);
+        }
         /// <summary>Whether the point lies in the box between the corners (inclusive).</summary>
         public bool IsInside(Point3D min, Point3D max) => X >= min.X && X <= max.X && Y >= min.Y && Y <= max.Y && Z >= min.Z && Z <= max.Z;
 

@@ -13,6 +13,13 @@ namespace devDept.Geometry
         public Point4D(Point3D p, double w) : base(p.X, p.Y, p.Z) { W = w; }
         public Point4D(Point3D p) : this(p, 1) { }
 
+        /// <summary>The point in space (its X, Y, Z; the weight stays).</summary>
+        public Point3D Euclid
+        {
+            get => new Point3D(X, Y, Z);
+            set { X = value.X; Y = value.Y; Z = value.Z; }
+        }
+
         public override object Clone() => new Point4D(X, Y, Z, W);
         public override string ToString() => $"{X}, {Y}, {Z}, {W}";
     }

@@ -27,6 +27,14 @@ namespace devDept.Geometry
         public static Vector3D AxisMinusZ => new Vector3D(0, 0, -1);
         public static Vector3D Zero => new Vector3D();
 
+        /// <summary>Makes this the unit vector perpendicular to v that is v turned a quarter about Z (for v along Z: perpendicular to v and X).</summary>
+        public void PerpendicularTo(Vector3D v)
+        {
+            var p = Math.Abs(v.X) + Math.Abs(v.Y) > 1e-12 ? new Vector3D(-v.Y, v.X, 0) : Cross(v, AxisX);
+            p.Normalize();
+            X = p.X; Y = p.Y; Z = p.Z;
+        }
+
         public double this[int index]
         {
             get => index == 0 ? X : index == 1 ? Y : Z;

@@ -14,8 +14,9 @@ namespace MiteVex.LaserTools.Core.Commands
 
         public abstract void UpdatePreviewCoordinates(double x, double y);
 
+        // As the 3D commands, a 2D command may leave out its status text (none, empty).
         public AGeometry2DCommand(bool reqAccept, bool allowCancel, bool autoRestart, string dispName,
-            string intName, string cmdLineName, string statusBarText)
+            string intName, string cmdLineName, string statusBarText = "")
             : base(reqAccept, allowCancel, autoRestart, dispName, intName, cmdLineName, statusBarText)
         {
         }

@@ -6,5 +6,6 @@ namespace devDept.Eyeshot.Control
     public class ToolBar
     {
         public bool Contains(Point location) => false;
+        public bool Visible { get; set; } = true;
     }
 }

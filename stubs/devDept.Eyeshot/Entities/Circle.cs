@@ -28,6 +28,9 @@ namespace devDept.Eyeshot.Entities
         /// <summary>In <paramref name="plane"/>, centred at its origin.</summary>
         public Circle(Plane plane, double radius) : this(plane, plane.Origin, radius) { }
         /// <summary>Through three points.</summary>
+        /// <summary>The circle through three points given in the plane's coordinates, lying in that plane.</summary>
+        public Circle(Plane plane, Point2D first, Point2D second, Point2D third)
+            : this(plane, CircumCenter(plane.PointAt(first), plane.PointAt(second), plane.PointAt(third)), plane.PointAt(first).DistanceTo(CircumCenter(plane.PointAt(first), plane.PointAt(second), plane.PointAt(third)))) { }
         public Circle(Point3D first, Point3D second, Point3D third) : this(new Plane(first, second, third), CircumCenter(first, second, third), first.DistanceTo(CircumCenter(first, second, third))) { }
 
         /// <summary>The centre of the circle through three points.</summary>

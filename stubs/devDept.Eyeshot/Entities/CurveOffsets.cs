@@ -170,6 +170,19 @@ namespace devDept.Eyeshot.Entities
             }
         }
 
+        /// <summary>The piece of the curve between parameters t0 and t1 (a copy; the whole curve when they span its domain). False when t0 is not below t1.</summary>
+        public static bool SubCurve(this ICurve curve, double t0, double t1, out ICurve sub)
+        {
+            sub = null;
+            if (t0 >= t1) return false;
+            // Cut the end off first: the piece before a cut keeps the curve's parameters, so t0 still holds on it.
+            ICurve piece = curve.Clone();
+            if (t1 < piece.Domain.t1 && piece.SplitAt(t1, out ICurve head, out _)) piece = head;
+            if (t0 > piece.Domain.t0 && piece.SplitAt(t0, out _, out ICurve tail)) piece = tail;
+            sub = piece;
+            return true;
+        }
+
         /// <summary>Whether the closed curve runs clockwise seen against the plane's normal (on its polyline).</summary>
         public static bool IsOrientedClockwise(this ICurve curve, Plane plane) => curve.ConvertToLinearPath(0.001).IsOrientedClockwise(plane);
 

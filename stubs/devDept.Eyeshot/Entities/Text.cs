@@ -20,6 +20,8 @@ namespace devDept.Eyeshot.Entities
 
         public Text(Point3D insertionPoint, string textString, double height) { InsertionPoint = insertionPoint; TextString = textString; Height = height; }
         public Text(Point3D insertionPoint, string textString, double height, alignmentType alignment) : this(insertionPoint, textString, height) { Alignment = alignment; }
+        /// <summary>A text at the plane's origin.</summary>
+        public Text(Plane plane, string textString, double height) : this(plane, plane.Origin, textString, height) { }
         public Text(Plane plane, Point3D insertionPoint, string textString, double height) : this(insertionPoint, textString, height) { Plane = plane; }
         public Text(Plane plane, Point3D insertionPoint, string textString, double height, alignmentType alignment) : this(plane, insertionPoint, textString, height) { Alignment = alignment; }
 

@@ -12,6 +12,7 @@ namespace devDept.Graphics
         DepthLessEqual,
         DepthLessEqualWriteOff,
         DepthTestDisabled_DepthWritingDisabled,
+        DepthTestOff,
         DisableBlending,
         Disabled,
         DoNotModifyStencil,

@@ -66,7 +66,7 @@ namespace MiteVex.LaserTools.Commands.Dimensioning
             {
                 if (m_PointA != null && m_PointB == null)
                 {
-                    Point2D[] pts =
+                    var pts =
                     new List<Point2D> { m_PointA, m_MouseMovePoint }
                         .Select(p2d => Document.ActiveDraft.ToGlobalPoint(p2d))
                         .Select(p3d => Viewport.WorldToScreen(p3d))
@@ -93,7 +93,7 @@ namespace MiteVex.LaserTools.Commands.Dimensioning
                 Segment2D seg = new Segment2D(Document.ActiveDraft.ToGlobalPoint(m_PointA), Document.ActiveDraft.ToGlobalPoint(m_PointB));
                 // The offset is the cursor distance to the segment, so the dimension line passes
                 // through the cursor's projection.
-                double dist = Document.ActiveDraft.ToGlobalPoint(m_MouseMovePoint).DistanceTo(seg);
+                double dist = ((Point2D)Document.ActiveDraft.ToGlobalPoint(m_MouseMovePoint)).DistanceTo(seg);
                 // Extension lines overshoot the dimension line by half the text height; for
                 // example an offset of 10 with height 3.5 gives 11.75.
                 m_ExtPt1 = Document.ActiveDraft.ToGlobalPoint(m_PointA) + dir * m_plane.AxisY * (dist + dimTextHeight / 2);
@@ -105,7 +105,7 @@ namespace MiteVex.LaserTools.Commands.Dimensioning
 
                 // The points are paired as start/end of extension line A, extension line B and
                 // then the dimension line, matching the three DrawLine calls below.
-                Point2D[] dimPts =
+                var dimPts =
                     new List<Point3D> {
                         Document.ActiveDraft.ToGlobalPoint(m_PointA), 
                         Document.ActiveDraft.ToGlobalPoint(m_ExtPt1), 

@@ -106,7 +106,7 @@ namespace MiteVex.LaserTools.Commands.Dimensioning
 
                         // Both points are taken from draft coordinates to world coordinates and
                         // then to screen pixels, because the render context draws in screen space.
-                        Point2D[] l_EndpointsOnScreen = new List<Point2D>() { l_EntityCircle?.Center, m_MouseMovePoint }
+                        var l_EndpointsOnScreen = new List<Point2D>() { l_EntityCircle?.Center, m_MouseMovePoint }
                           .Select(p2d => Document.ActiveDraft.ToGlobalPoint(p2d))
                            .Select(p3d => Viewport.WorldToScreen(p3d))
                            .ToArray();

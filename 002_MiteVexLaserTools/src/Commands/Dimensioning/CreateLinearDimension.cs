@@ -106,7 +106,7 @@ namespace MiteVex.LaserTools.Commands.Dimensioning
 
 
 
-          Point2D[] l_PreviewOnScreen = new List<Point2D>() { m_PointA, m_MouseMovePoint }
+          var l_PreviewOnScreen = new List<Point2D>() { m_PointA, m_MouseMovePoint }
               .Select(p2d => Document.ActiveDraft.ToGlobalPoint(p2d))
                .Select(p3d => Viewport.WorldToScreen(p3d))
                .ToArray();
@@ -186,7 +186,7 @@ namespace MiteVex.LaserTools.Commands.Dimensioning
         endpointsWorld.Add(Document.ActiveDraft.ToGlobalPoint((Point2D)m_BaseLinePt2));
         // Each point is cast to 2D and passed through ToGlobalPoint again before the screen
         // transform; any Z from the earlier global step is dropped here.
-        Point2D[] l_EndpointsOnScreen = endpointsWorld
+        var l_EndpointsOnScreen = endpointsWorld
             .Select(p2d => Document.ActiveDraft.ToGlobalPoint((Point2D)p2d))
              .Select(p3d => Viewport.WorldToScreen(p3d))
              .ToArray();

@@ -106,7 +106,7 @@ namespace MiteVex.LaserTools.Commands.Dimensioning
 
                         // Draft coordinates become world coordinates and then screen coordinates
                         // for the render context.
-                        Point2D[] l_EndpointsOnScreen = new List<Point2D>() { l_EntityCircle?.Center, m_MouseMovePoint }
+                        var l_EndpointsOnScreen = new List<Point2D>() { l_EntityCircle?.Center, m_MouseMovePoint }
                           .Select(p2d => Document.ActiveDraft.ToGlobalPoint(p2d))
                            .Select(p3d => Viewport.WorldToScreen(p3d))
                            .ToArray();

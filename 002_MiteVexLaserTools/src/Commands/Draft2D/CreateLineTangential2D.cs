@@ -183,7 +183,7 @@ namespace MiteVex.LaserTools.Commands.Draft2D
             Type t = e.GetType();
 
             // Exact type match, so subclasses of these types are rejected.
-            if (t != typeof(Circle) && t != typeof(Arc) && t != typeof(Ellipse) && t != typeof(EllipticalArc) && t != typeof(NurbsBase))
+            if (t != typeof(Circle) && t != typeof(Arc) && t != typeof(Ellipse) && t != typeof(EllipticalArc) && t != typeof(Curve))
             {
                 return false;
             }

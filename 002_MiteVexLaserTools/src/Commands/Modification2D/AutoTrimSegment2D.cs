@@ -86,7 +86,7 @@ namespace MiteVex.LaserTools.Commands.Modification2D
 
             // The whole hovered curve is replaced by its remainders; the trimmed piece is simply
             // not re-added.
-            Document.ActiveDraft.Remove(m_MouseOverEntity);
+            Document.ActiveDraft.Remove((Entity)m_MouseOverEntity);
             m_MouseOverRemainders.ForEach(c => Document.ActiveDraft.AddCurve(c));
         }
 
@@ -123,7 +123,7 @@ namespace MiteVex.LaserTools.Commands.Modification2D
             AFeature feature = Document.ActiveDraft;
             // The mouse point goes through global coordinates into the draft's local frame, where
             // the curve parameters live.
-            Point2D mouseInFeatureCoords = feature.GlobalFrame.ToLocalPoint(Document.ActiveDraft.ToGlobalPoint(m_MouseMovePoint));
+            var mouseInFeatureCoords = feature.GlobalFrame.ToLocalPoint(Document.ActiveDraft.ToGlobalPoint(m_MouseMovePoint));
             m_MouseOverEntity.ClosestPointTo(mouseInFeatureCoords, out double mouseLocalU);
 
             bool isClosedCurve = m_MouseOverEntity.IsClosed;

@@ -72,7 +72,7 @@ internal class SplitCurve2D : AGeometry2DCommand
 		// If SplitBy fails, the draft is left as it was.
 		if (m_MouseOverEntity.SplitBy(m_Winner, out var c1, out var c2))
 		{
-			base.Document.ActiveDraft.Remove(m_MouseOverEntity);
+			base.Document.ActiveDraft.Remove((Entity)m_MouseOverEntity);
 			base.Document.ActiveDraft.AddCurve(c1);
 			base.Document.ActiveDraft.AddCurve(c2);
 		}

@@ -80,7 +80,7 @@ public class TrimSegment2D : AGeometry2DCommand
 			}
 			else if (param > list[list.Count - 1])
 			{
-				curve2.SplitBy(new Point3D[1] { curve2.PointAt(list[^1]) }, out array2);
+				curve2.SplitBy(new Point3D[1] { curve2.PointAt(list[list.Count - 1]) }, out array2);
 			}
 			else
 			{

@@ -47,7 +47,7 @@ namespace MiteVex.LaserTools.Commands.Transform2D
 
             SelectionSequence = new SelectionSequence(new List<ASelectionStep>()
                 {
-                    new AnyEntitySelection(SelectionModes.Multiple, selectionFilterType.Entity)
+                    new AnyEntitySelection(SelectionModes.Multiple, selectionFilterType.Entity, string.Empty)
                 });
             SelectionSequence.OnStepFinish += SelectionSequence_OnStepFinish;
             IsSelecting = true;
@@ -205,7 +205,7 @@ namespace MiteVex.LaserTools.Commands.Transform2D
             {
                 // The rubber-band axis line runs from the first click to the current cursor point
                 // and appears only after the first click.
-                Point2D[] pts =
+                var pts =
                     new List<Point2D> { m_PointA, m_MouseMovePoint }
                         .Select(p2d => Document.ActiveDraft.ToGlobalPoint(p2d))
                         .Select(p3d => Viewport.WorldToScreen(p3d))

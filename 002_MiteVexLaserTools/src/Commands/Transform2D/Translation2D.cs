@@ -45,7 +45,7 @@ namespace MiteVex.LaserTools.Commands.Transform2D
 			// Apply is called before Cancel so the moved geometry is kept when the handle is
 			// hidden.
 			Viewport.ObjectManipulator.Apply();
-			Viewport.ObjectManipulator.Cancel(false);
+			Viewport.ObjectManipulator.Cancel();
 			Viewport.RootBlock.Entities.Regen();
 			// Assumes an entity was picked; if none was, m_EntityA is null here.
 			m_EntityA.Selected = false;
