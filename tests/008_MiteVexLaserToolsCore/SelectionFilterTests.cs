@@ -36,10 +36,10 @@ namespace Tests.Core
             Assert.False(filter.IsFiltered(doc, lineB, top));
 
             filter.ValidParents.Add(draftA);
-            filter.ValidEntityTypes.Add(typeof(ICurve));
+            filter.ValidEntityTypes.Add(typeof(Line));
             Assert.False(filter.IsFiltered(doc, new SelectedItem(top, lineA)));
             Assert.True(filter.IsFiltered(doc, new SelectedItem(top, lineB)));   // other feature
-            Assert.True(filter.IsFiltered(doc, new SelectedItem(top, pointA)));  // not a curve
+            Assert.True(filter.IsFiltered(doc, new SelectedItem(top, pointA)));  // not a line
 
             // An entity no feature owns is rejected once a parent rule is set.
             Assert.True(filter.IsFiltered(doc, new Line(new Point3D(0, 0, 0), new Point3D(1, 1, 0)), top));
