@@ -26,15 +26,20 @@ namespace Tests.MachineSimulation
         [Fact]
         public void CommandStartedFinishedAndUndone()
         {
-            // The command reads the user's settings file when it is made; the test runs on the
-            // defaults (no file) and puts a file that was there back afterwards.
+            WithoutSettingsFile(RunCommand);
+        }
+
+        // A command reads the user's settings file when it is made; the test runs on the
+        // defaults (no file) and puts a file that was there back afterwards.
+        internal static void WithoutSettingsFile(Action run)
+        {
             string path = MiteVex.LaserTools.Settings.Settings.GetPath();
             string backup = System.IO.File.Exists(path) ? System.IO.File.ReadAllText(path) : null;
             if (backup != null)
                 System.IO.File.Delete(path);
             try
             {
-                RunCommand();
+                run();
             }
             finally
             {
@@ -71,7 +76,7 @@ namespace Tests.MachineSimulation
         }
 
         // The main window as the commands see it: a status bar text and the one viewport.
-        private sealed class MainWindow : IMainAppForm
+        internal sealed class MainWindow : IMainAppForm
         {
             private readonly DocumentModel m_Viewport;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Kinematics;
@@ -12,15 +13,21 @@ namespace MiteVex.LaserTools.CAM.Collision
 {
     /// <summary>
     /// Watches a project's colliders for intersections: the links of its kinematic models (machine and
-    /// controlled components) and its parts, clamps and tools. Each collider's collision trees are placed by
-    /// its global frame; two colliders collide when any of their trees intersect. Links joined directly by a
-    /// joint are not tested against each other (they touch by construction).
+    /// controlled components) and its parts, clamps and tools. A collider's trees are its stored collision
+    /// trees and the trees of its collider bodies (meshed when the collider is taken in, at the tolerance the
+    /// project regenerates them with); they are placed by its global frame, and two colliders collide when
+    /// any of their trees intersect. Links joined directly by a joint are not tested against each other (they
+    /// touch by construction).
     /// </summary>
     public class CollisionMonitor : IDisposable
     {
         private readonly Project m_Project;
         private readonly List<ICollider> m_Participants = new List<ICollider>();
         private readonly Dictionary<Link, KinematicModelFeature> m_LinkFeatures = new Dictionary<Link, KinematicModelFeature>();
+        private readonly Dictionary<ICollider, List<CollisionTree>> m_BodyTrees = new Dictionary<ICollider, List<CollisionTree>>();
+
+        /// <summary>The tolerance collider bodies are meshed with (Project.BuildCollisionData regenerates them so).</summary>
+        private const double BodyTolerance = 0.1;
 
         public CollisionMonitor(Project project)
         {
@@ -80,6 +87,11 @@ namespace MiteVex.LaserTools.CAM.Collision
         public void Remove(ICollider collider)
         {
             m_Participants.Remove(collider);
+            if (m_BodyTrees.TryGetValue(collider, out var trees))
+            {
+                trees.ForEach(t => t.Dispose());
+                m_BodyTrees.Remove(collider);
+            }
         }
 
         /// <summary>The kinematic model feature a link belongs to, or null.</summary>
@@ -131,29 +143,72 @@ namespace MiteVex.LaserTools.CAM.Collision
 
         public void Dispose()
         {
+            foreach (var trees in m_BodyTrees.Values)
+            {
+                trees.ForEach(t => t.Dispose());
+            }
+            m_BodyTrees.Clear();
             m_Participants.Clear();
             m_LinkFeatures.Clear();
         }
 
+        /// <summary>Takes the collider in (once) and meshes its collider bodies into trees; AddOrUpdate meshes them again.</summary>
         private void Add(ICollider collider)
         {
-            if (collider != null && !m_Participants.Contains(collider))
+            if (collider == null)
+            {
+                return;
+            }
+            if (!m_Participants.Contains(collider))
             {
                 m_Participants.Add(collider);
             }
+            if (m_BodyTrees.TryGetValue(collider, out var old))
+            {
+                old.ForEach(t => t.Dispose());
+            }
+            m_BodyTrees[collider] = BuildBodyTrees(collider.ColliderBodies);
         }
 
-        private static bool Intersect(ICollider a, ICollider b, Frame frameA, Frame frameB)
+        /// <summary>A tree per body: breps and surfaces meshed at the body tolerance, meshes as they are; empty meshes give none.</summary>
+        private static List<CollisionTree> BuildBodyTrees(List<Entity> bodies)
         {
-            if (a.CollisionTrees == null || b.CollisionTrees == null || frameA == null || frameB == null)
+            List<CollisionTree> trees = new List<CollisionTree>();
+            if (bodies == null)
+            {
+                return trees;
+            }
+            foreach (Entity body in bodies)
+            {
+                Mesh mesh = body is Brep brep ? brep.ConvertToMesh(BodyTolerance, 0, Mesh.natureType.Smooth, true)
+                    : body is Surface surface ? surface.ConvertToMesh(BodyTolerance, 0, Mesh.natureType.Smooth, false)
+                    : body as Mesh;
+                if (mesh?.Vertices != null && mesh.Vertices.Length > 0 && mesh.Triangles != null && mesh.Triangles.Length > 0)
+                {
+                    trees.Add(new CollisionTree(mesh));
+                }
+            }
+            return trees;
+        }
+
+        /// <summary>The collider's stored trees and the trees of its bodies.</summary>
+        private IEnumerable<CollisionTree> TreesOf(ICollider collider)
+        {
+            IEnumerable<CollisionTree> trees = collider.CollisionTrees ?? Enumerable.Empty<CollisionTree>();
+            return m_BodyTrees.TryGetValue(collider, out var bodyTrees) ? trees.Concat(bodyTrees) : trees;
+        }
+
+        private bool Intersect(ICollider a, ICollider b, Frame frameA, Frame frameB)
+        {
+            if (frameA == null || frameB == null)
             {
                 return false;
             }
             Transformation placeA = frameA.GetTransform();
             Transformation placeB = frameB.GetTransform();
-            foreach (CollisionTree treeA in a.CollisionTrees)
+            foreach (CollisionTree treeA in TreesOf(a))
             {
-                foreach (CollisionTree treeB in b.CollisionTrees)
+                foreach (CollisionTree treeB in TreesOf(b))
                 {
                     if (treeA != null && treeB != null && treeA.IntersectsWith(treeB, placeA, placeB))
                     {

@@ -1,0 +1,172 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using System.Xml.Serialization;
+using devDept.Geometry;
+using MiteVex.LaserTools.AppCore;
+using MiteVex.LaserTools.CAM;
+using MiteVex.LaserTools.CAM.CAMElements;
+using MiteVex.LaserTools.CAM.Errors;
+using MiteVex.LaserTools.CAM.Features;
+using MiteVex.LaserTools.CAM.Kinematics;
+using MiteVex.LaserTools.CAM.MachineControl;
+using MiteVex.LaserTools.Core;
+using MiteVex.LaserTools.MachineSimulation.Commands;
+using Xunit;
+using Frame = MiteVex.LaserTools.Core.Geometry.Frame;
+using Path = System.IO.Path;
+
+namespace Tests.MachineSimulation
+{
+    // The collision check as the machine simulation runs it: a gantry (X, Y, Z slides solved by the TRAORI
+    // controller) carrying a box tool (10 x 10 mm, 100 mm up from its TCP), a clamp block standing in the
+    // way, a toolpath in the setup's job; the collision check command steps the machine along the toolpath
+    // and reports where the tool meets the clamp.
+    [Collection("Application object")]
+    public class CollisionCheckTests : IDisposable
+    {
+        private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "CollisionCheckTests" + Guid.NewGuid().ToString("N"));
+
+        public CollisionCheckTests()
+        {
+            Directory.CreateDirectory(m_Dir);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(m_Dir, true);
+        }
+
+        // The tool passes the clamp (x 90..110, z up to 60) at z = 30: the tool box (x +-5 around the TCP)
+        // overlaps it from x = 85 to 115, one collision section there; at z = 70 it passes above.
+        [Fact]
+        public void ToolRunningThroughTheClampIsReportedWhereTheyMeet()
+        {
+            List<CollisionError> low = null, high = null;
+            CommandManagerTests.WithoutSettingsFile(() => { low = CheckPath(30); high = CheckPath(70); });
+            CollisionError section = Assert.Single(low);
+            Assert.InRange(section.Section.StartLengthOnPath, 83, 87.5);
+            Assert.InRange(section.Section.EndLengthOnPath, 112.5, 117);
+            Assert.All(section.CollisionInfos, c => Assert.InRange(c.Config["Gantry.X"], 80, 120));
+
+            Assert.Empty(high);
+        }
+
+        private List<CollisionError> CheckPath(double height)
+        {
+            string machineFile = WriteMachine();
+            string toolFile = WriteTool();
+            string clampFile = WriteBox("clamp.stl", new Point3D(90, -20, 0), new Point3D(110, 20, 60));
+
+            var doc = new DocumentWrapper();
+            var viewport = new DocumentModel(false) { Doc = doc, Settings = new MiteVex.LaserTools.Settings.Settings() };
+            using var project = new Project(viewport);
+            doc.Definition = project;
+            project.LoadMachine(machineFile);
+            project.Tools.AddNew(toolFile, true);
+            var clamp = new Clamp("Clamp", project, clampFile, new Frame());
+            clamp.Reload(null, false, viewport, () => project.Clamps.Add(clamp));
+
+            var up = new Vector3D(0, 0, 1);
+            var group = new CAMGroup("Pass", project);
+            group.Add(new LinearMove(project, new Point3D(0, 0, height), new Point3D(200, 0, height), up, up) { FeedRate = 1000 });
+            project.ActiveCAMSetup.Job.Add(group);
+            project.BuildCollisionData();
+
+            LaserToolsApp app = LaserToolsApp.Instance;
+            var window = new CommandManagerTests.MainWindow(app, viewport);
+            app.UIManager.MainWindow = window;
+            app.MainWindow = window;
+            app.Viewports.Add(viewport);
+            app.ActivateDocument(doc);
+            try
+            {
+                var cmd = new CollisionCheckCommand();
+                app.CmdManager.StartCommand(cmd, false);
+                // The check runs on a worker; its end is reported on this (the UI) thread, which
+                // keeps pumping messages meanwhile as the program's message loop does.
+                bool done = false;
+                cmd.WorkDone += (s, e) => done = true;
+                cmd.WorkFailed += (s, e) => done = true;
+                cmd.StartWork();
+                var until = DateTime.Now.AddSeconds(120);
+                while (!done && DateTime.Now < until)
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    Thread.Sleep(10);
+                }
+                Assert.True(done, "the check did not finish");
+                Assert.Null(cmd.Exception);
+                cmd.Accept();
+                Assert.Equal(cmd.Collisions.Count, doc.CurrentErrors.OfType<CollisionError>().Count());
+                return cmd.Collisions;
+            }
+            finally
+            {
+                app.Viewports.Remove(viewport);
+                app.ActivateDocument(null);
+            }
+        }
+
+        // X, Y and Z slides in a row, the tool attach point (TCP) at the end; one TRAORI controller moves them.
+        private string WriteMachine()
+        {
+            var chain = new KinematicChainInfo { Name = "Gantry", Root = new JointInfo { Name = "Base" } };
+            chain.Joints.Add(Slide("X", new VectorInfo(1, 0, 0)));
+            chain.Joints[0].RefDir = new VectorInfo(0, 1, 0); // a reference direction across the slide's axis
+            chain.Joints.Add(Slide("Y", new VectorInfo(0, 1, 0)));
+            chain.Joints.Add(Slide("Z", new VectorInfo(0, 0, 1)));
+            chain.Joints.Add(new JointInfo { Name = "TCP", Type = JointType.Fixed, Pos = new VectorInfo(0, 0, 0), AttachTool = true });
+            var controller = new SolverAxisControllerDefinition { Name = "XYZ", SolverName = "TRAORISolver", Joints = new[] { "Gantry.X", "Gantry.Y", "Gantry.Z" } };
+            var path = Path.Combine(m_Dir, "Gantry.ltm");
+            new MachineDefinition { Kinematics = new List<KinematicChainInfo> { chain }, Controllers = new List<AxisControllerDefinition> { controller } }.SaveAs(path);
+            return path;
+        }
+
+        private static JointInfo Slide(string name, VectorInfo axis)
+        {
+            return new JointInfo { Name = name, Type = JointType.Prismatic, Pos = new VectorInfo(0, 0, 0), Axis = axis, Min = -1000, Max = 1000 };
+        }
+
+        // A tool file naming its model (the box) and its TCP at the model's origin. The tool keeps the model's
+        // path upper-case, relative to the tool file's folder, so the model is named so.
+        private string WriteTool()
+        {
+            var info = new ToolInfo
+            {
+                Name = "Box tool",
+                Model = new ModelInfo { FilePath = WriteBox("TOOL.STL", new Point3D(-5, -5, 0), new Point3D(5, 5, 100)), Origin = new FrameInfo() },
+                TCP = new FrameInfo(),
+            };
+            var path = Path.Combine(m_Dir, "box.lttool");
+            using (var stream = File.Create(path))
+                new XmlSerializer(typeof(ToolInfo)).Serialize(stream, info);
+            return path;
+        }
+
+        // An ASCII STL of the box between two corners, triangles wound outward.
+        private string WriteBox(string name, Point3D min, Point3D max)
+        {
+            var c = new Point3D[8];
+            for (int i = 0; i < 8; i++)
+                c[i] = new Point3D((i & 1) == 0 ? min.X : max.X, (i & 2) == 0 ? min.Y : max.Y, (i & 4) == 0 ? min.Z : max.Z);
+            int[] t = { 0, 2, 1, 1, 2, 3, 4, 5, 6, 5, 7, 6, 0, 1, 4, 1, 5, 4, 2, 6, 3, 3, 6, 7, 0, 4, 2, 2, 4, 6, 1, 3, 5, 3, 7, 5 };
+            var text = new StringBuilder("solid box\n");
+            for (int i = 0; i < t.Length; i += 3)
+            {
+                text.Append("facet normal 0 0 0\nouter loop\n");
+                for (int k = 0; k < 3; k++)
+                    text.AppendFormat(CultureInfo.InvariantCulture, "vertex {0} {1} {2}\n", c[t[i + k]].X, c[t[i + k]].Y, c[t[i + k]].Z);
+                text.Append("endloop\nendfacet\n");
+            }
+            text.Append("endsolid box\n");
+            var path = Path.Combine(m_Dir, name);
+            File.WriteAllText(path, text.ToString());
+            return path;
+        }
+    }
+}
