@@ -39,6 +39,9 @@ namespace DevExpress.XtraLayout
 
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
 
+        /// <summary>The image shown beside the caption: an index into the layout control's Images (kept, not drawn).</summary>
+        public LayoutItemImageOptions ImageOptions { get; } = new LayoutItemImageOptions();
+
         public LayoutControlGroup Parent { get; internal set; }
 
         public Point Location

@@ -47,6 +47,9 @@ namespace DevExpress.XtraLayout
 
         public OptionsView OptionsView { get; } = new OptionsView();
 
+        /// <summary>The image collection the items' ImageOptions.ImageIndex point into.</summary>
+        public object Images { get; set; }
+
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
 
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();

@@ -35,7 +35,8 @@ namespace MiteVex.LaserTools.CAM.Operations;
 public class ConstantOffsetOperation
     : ContourOperation,
         IHasNormalToolpathProvider,
-        IDirtyableGeometry
+        IDirtyableGeometry,
+        IAxisNormalProviderParent
 {
     private ConnectionMoveBuilder m_ConnectionMoveBuilder;
 

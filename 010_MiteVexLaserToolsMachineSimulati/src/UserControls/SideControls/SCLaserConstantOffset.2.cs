@@ -48,47 +48,47 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             {
                 // ByDistance is cleared before the selection is applied, so choosing Forward or
                 // Backward after "shortest" leaves InToOut set instead of a stale distance order.
-                if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.ToolpathsByDistance))
+                if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardLeft))
                 {
-                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.ToolpathsByDistance;
-                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.ToolpathsInToOut;
+                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.DiscardLeft;
+                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.RightThenLeft;
                 }
 
                 if (m_CBESecondSideMachiningOrder.SelectedIndex == 2)
                 {
-                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.ToolpathsOutToIn;
-                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.ToolpathsByDistance;
+                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.LeftThenRight;
+                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.DiscardLeft;
                 }
                 else if (m_CBESecondSideMachiningOrder.SelectedIndex == 0)
                 {
-                    Command.Operation.LeftSortingMode = CurveSortingMode.Forward;
+                    Command.Operation.LeftSortingMode = CurveSortingMode.FromStartCurve;
                 }
                 else if (m_CBESecondSideMachiningOrder.SelectedIndex == 1)
                 {
-                    Command.Operation.LeftSortingMode = CurveSortingMode.Backward;
+                    Command.Operation.LeftSortingMode = CurveSortingMode.ToStartCurve;
                 }
             }
             else
             {
                 // The unflipped counterpart clears None. The selected index then decides whether
                 // None is set again.
-                if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.ToolpathsNone))
+                if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardRight))
                 {
-                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.ToolpathsNone;
+                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.DiscardRight;
                 }
 
                 if (m_CBESecondSideMachiningOrder.SelectedIndex == 2)
                 {
-                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.ToolpathsInToOut;
-                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.ToolpathsNone;
+                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.RightThenLeft;
+                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.DiscardRight;
                 }
                 else if (m_CBESecondSideMachiningOrder.SelectedIndex == 0)
                 {
-                    Command.Operation.RightSortingMode = CurveSortingMode.Forward;
+                    Command.Operation.RightSortingMode = CurveSortingMode.FromStartCurve;
                 }
                 else if (m_CBESecondSideMachiningOrder.SelectedIndex == 1)
                 {
-                    Command.Operation.RightSortingMode = CurveSortingMode.Backward;
+                    Command.Operation.RightSortingMode = CurveSortingMode.ToStartCurve;
                 }
             }
             // Start and end markers depend on the sorting modes, so they are rebuilt after every
@@ -104,43 +104,43 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
         {
             // The flags are tested in a fixed order and only the first match is swapped. If more
             // than one of these flags were set, the later ones would be left as they were.
-            if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.ToolpathsOutToIn))
+            if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.LeftThenRight))
             {
-                Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.ToolpathsOutToIn;
-                Command.Operation.OverallSortingMode |= ToolPathSortingMode.ToolpathsInToOut;
+                Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.LeftThenRight;
+                Command.Operation.OverallSortingMode |= ToolPathSortingMode.RightThenLeft;
             }
-            else if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.ToolpathsInToOut))
+            else if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.RightThenLeft))
             {
-                Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.ToolpathsInToOut;
-                Command.Operation.OverallSortingMode |= ToolPathSortingMode.ToolpathsOutToIn;
+                Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.RightThenLeft;
+                Command.Operation.OverallSortingMode |= ToolPathSortingMode.LeftThenRight;
             }
-            else if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.ToolpathsByDistance))
+            else if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardLeft))
             {
-                Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.ToolpathsByDistance;
-                Command.Operation.OverallSortingMode |= ToolPathSortingMode.ToolpathsNone;
+                Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.DiscardLeft;
+                Command.Operation.OverallSortingMode |= ToolPathSortingMode.DiscardRight;
             }
-            else if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.ToolpathsNone))
+            else if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardRight))
             {
-                Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.ToolpathsNone;
-                Command.Operation.OverallSortingMode |= ToolPathSortingMode.ToolpathsByDistance;
+                Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.DiscardRight;
+                Command.Operation.OverallSortingMode |= ToolPathSortingMode.DiscardLeft;
             }
             // The per-side curve direction is inverted as well. A mode other than Forward or
             // Backward is left unchanged.
-            if (Command.Operation.LeftSortingMode == CurveSortingMode.Forward)
+            if (Command.Operation.LeftSortingMode == CurveSortingMode.FromStartCurve)
             {
-                Command.Operation.LeftSortingMode = CurveSortingMode.Backward;
+                Command.Operation.LeftSortingMode = CurveSortingMode.ToStartCurve;
             }
-            else if (Command.Operation.LeftSortingMode == CurveSortingMode.Backward)
+            else if (Command.Operation.LeftSortingMode == CurveSortingMode.ToStartCurve)
             {
-                Command.Operation.LeftSortingMode = CurveSortingMode.Forward;
+                Command.Operation.LeftSortingMode = CurveSortingMode.FromStartCurve;
             }
-            if (Command.Operation.RightSortingMode == CurveSortingMode.Forward)
+            if (Command.Operation.RightSortingMode == CurveSortingMode.FromStartCurve)
             {
-                Command.Operation.RightSortingMode = CurveSortingMode.Backward;
+                Command.Operation.RightSortingMode = CurveSortingMode.ToStartCurve;
             }
-            else if (Command.Operation.RightSortingMode == CurveSortingMode.Backward)
+            else if (Command.Operation.RightSortingMode == CurveSortingMode.ToStartCurve)
             {
-                Command.Operation.RightSortingMode = CurveSortingMode.Forward;
+                Command.Operation.RightSortingMode = CurveSortingMode.FromStartCurve;
             }
             // The flag is stored only after the sorting modes have been swapped, so the start and
             // end points recalculated below see a consistent state.
@@ -432,7 +432,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             }
 
             var straighteningMode = StraighteningMode.None;
-            straighteningMode = StraighteningMode.SplitPathSegments;
+            straighteningMode = StraighteningMode.Linear;
 
             Command.Operation.OffsetOptions.StraighteningMode = straighteningMode;
 
@@ -458,7 +458,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             if (m_CESkipFirstPath.Checked)
                 Command.Operation.StartCurveInclusion = StartCurveInclusionMode.Skip;
             else
-                Command.Operation.StartCurveInclusion = StartCurveInclusionMode.Include;
+                Command.Operation.StartCurveInclusion = StartCurveInclusionMode.First;
         }
 
         private void UpdateUI()
@@ -534,18 +534,18 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             // ByDistance and None both mean "shortest" in a combo. Which combo shows index 2
             // depends on MachiningSidesFlipped, the reverse of the mapping written by the order
             // handlers.
-            if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.ToolpathsByDistance) ||
-                Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.ToolpathsNone))
+            if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardLeft) ||
+                Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardRight))
             {
                 bool shortest = false;
                 if (!Command.Operation.MachiningSidesFlipped)
                 {
-                    if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.ToolpathsByDistance))
+                    if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardLeft))
                     {
                         m_CBEFirstSideMachiningOrder.SelectedIndex = 2;
                         shortest = true;
                     }
-                    if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.ToolpathsNone))
+                    if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardRight))
                     {
                         m_CBESecondSideMachiningOrder.SelectedIndex = 2;
                         shortest = true;
@@ -554,19 +554,19 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
                     // found. Otherwise the combo left at index 2 would be overwritten.
                     if (!shortest)
                     {
-                        if (Command.Operation.LeftSortingMode == CurveSortingMode.Forward)
+                        if (Command.Operation.LeftSortingMode == CurveSortingMode.FromStartCurve)
                         {
                             m_CBEFirstSideMachiningOrder.SelectedIndex = 0;
                         }
-                        else if (Command.Operation.LeftSortingMode == CurveSortingMode.Backward)
+                        else if (Command.Operation.LeftSortingMode == CurveSortingMode.ToStartCurve)
                         {
                             m_CBEFirstSideMachiningOrder.SelectedIndex = 1;
                         }
-                        if (Command.Operation.RightSortingMode == CurveSortingMode.Forward)
+                        if (Command.Operation.RightSortingMode == CurveSortingMode.FromStartCurve)
                         {
                             m_CBESecondSideMachiningOrder.SelectedIndex = 0;
                         }
-                        else if (Command.Operation.RightSortingMode == CurveSortingMode.Backward)
+                        else if (Command.Operation.RightSortingMode == CurveSortingMode.ToStartCurve)
                         {
                             m_CBESecondSideMachiningOrder.SelectedIndex = 1;
                         }
@@ -574,12 +574,12 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
                 }
                 else
                 {
-                    if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.ToolpathsByDistance))
+                    if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardLeft))
                     {
                         m_CBESecondSideMachiningOrder.SelectedIndex = 2;
                         shortest = true;
                     }
-                    if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.ToolpathsNone))
+                    if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardRight))
                     {
                         m_CBEFirstSideMachiningOrder.SelectedIndex = 2;
                         shortest = true;
@@ -588,19 +588,19 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
                     // direction in the first.
                     if (!shortest)
                     {
-                        if (Command.Operation.LeftSortingMode == CurveSortingMode.Forward)
+                        if (Command.Operation.LeftSortingMode == CurveSortingMode.FromStartCurve)
                         {
                             m_CBESecondSideMachiningOrder.SelectedIndex = 0;
                         }
-                        else if (Command.Operation.LeftSortingMode == CurveSortingMode.Backward)
+                        else if (Command.Operation.LeftSortingMode == CurveSortingMode.ToStartCurve)
                         {
                             m_CBESecondSideMachiningOrder.SelectedIndex = 1;
                         }
-                        if (Command.Operation.RightSortingMode == CurveSortingMode.Forward)
+                        if (Command.Operation.RightSortingMode == CurveSortingMode.FromStartCurve)
                         {
                             m_CBEFirstSideMachiningOrder.SelectedIndex = 0;
                         }
-                        else if (Command.Operation.RightSortingMode == CurveSortingMode.Backward)
+                        else if (Command.Operation.RightSortingMode == CurveSortingMode.ToStartCurve)
                         {
                             m_CBEFirstSideMachiningOrder.SelectedIndex = 1;
                         }
@@ -609,19 +609,19 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             }
             else
             {
-                if (Command.Operation.LeftSortingMode == CurveSortingMode.Forward)
+                if (Command.Operation.LeftSortingMode == CurveSortingMode.FromStartCurve)
                 {
                     m_CBEFirstSideMachiningOrder.SelectedIndex = 0;
                 }
-                else if (Command.Operation.LeftSortingMode == CurveSortingMode.Backward)
+                else if (Command.Operation.LeftSortingMode == CurveSortingMode.ToStartCurve)
                 {
                     m_CBEFirstSideMachiningOrder.SelectedIndex = 1;
                 }
-                if (Command.Operation.RightSortingMode == CurveSortingMode.Forward)
+                if (Command.Operation.RightSortingMode == CurveSortingMode.FromStartCurve)
                 {
                     m_CBESecondSideMachiningOrder.SelectedIndex = 0;
                 }
-                else if (Command.Operation.RightSortingMode == CurveSortingMode.Backward)
+                else if (Command.Operation.RightSortingMode == CurveSortingMode.ToStartCurve)
                 {
                     m_CBESecondSideMachiningOrder.SelectedIndex = 1;
                 }
@@ -698,7 +698,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
                 case nameof(m_ContourVM.StartPointLength):
                 case nameof(m_ContourVM.EndPointLength):
                     {
-                        Command?.UpdateContourStartEndPoints(userDriven: true);
+                        Command?.UpdateContourStartEndPoints(true);
                         
                         if (Command?.Contour != null)
                         {

@@ -238,10 +238,10 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             // m_DIConnectionFeed
             // 
             this.m_DIConnectionFeed.AllowFormulaEdit = false;
-            this.m_DIConnectionFeed.AngleDecimals = ((uint)(3u));
+            this.m_DIConnectionFeed.AngleDecimals = 3;
             this.m_DIConnectionFeed.CustomSuffix = "";
             resources.ApplyResources(this.m_DIConnectionFeed, "m_DIConnectionFeed");
-            this.m_DIConnectionFeed.LengthDecimals = ((uint)(4u));
+            this.m_DIConnectionFeed.LengthDecimals = 4;
             this.m_DIConnectionFeed.MaxValue = 0D;
             this.m_DIConnectionFeed.MenuManager = this.m_BarMgr;
             this.m_DIConnectionFeed.MinValue = 0D;
@@ -264,10 +264,10 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             // m_DILeadOutFeed
             // 
             this.m_DILeadOutFeed.AllowFormulaEdit = false;
-            this.m_DILeadOutFeed.AngleDecimals = ((uint)(3u));
+            this.m_DILeadOutFeed.AngleDecimals = 3;
             this.m_DILeadOutFeed.CustomSuffix = "";
             resources.ApplyResources(this.m_DILeadOutFeed, "m_DILeadOutFeed");
-            this.m_DILeadOutFeed.LengthDecimals = ((uint)(4u));
+            this.m_DILeadOutFeed.LengthDecimals = 4;
             this.m_DILeadOutFeed.MaxValue = 9999999999D;
             this.m_DILeadOutFeed.MinValue = 0.001D;
             this.m_DILeadOutFeed.Name = "m_DILeadOutFeed";
@@ -300,10 +300,10 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             // m_DILeadInFeed
             // 
             this.m_DILeadInFeed.AllowFormulaEdit = false;
-            this.m_DILeadInFeed.AngleDecimals = ((uint)(3u));
+            this.m_DILeadInFeed.AngleDecimals = 3;
             this.m_DILeadInFeed.CustomSuffix = "";
             resources.ApplyResources(this.m_DILeadInFeed, "m_DILeadInFeed");
-            this.m_DILeadInFeed.LengthDecimals = ((uint)(4u));
+            this.m_DILeadInFeed.LengthDecimals = 4;
             this.m_DILeadInFeed.MaxValue = 9999999999D;
             this.m_DILeadInFeed.MinValue = 0.001D;
             this.m_DILeadInFeed.Name = "m_DILeadInFeed";
@@ -336,10 +336,10 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             // m_DIContourFeed
             // 
             this.m_DIContourFeed.AllowFormulaEdit = false;
-            this.m_DIContourFeed.AngleDecimals = ((uint)(3u));
+            this.m_DIContourFeed.AngleDecimals = 3;
             this.m_DIContourFeed.CustomSuffix = "";
             resources.ApplyResources(this.m_DIContourFeed, "m_DIContourFeed");
-            this.m_DIContourFeed.LengthDecimals = ((uint)(4u));
+            this.m_DIContourFeed.LengthDecimals = 4;
             this.m_DIContourFeed.MaxValue = 9999999999D;
             this.m_DIContourFeed.MinValue = 0.001D;
             this.m_DIContourFeed.Name = "m_DIContourFeed";

@@ -26,48 +26,48 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
                 // With sides flipped, this combo drives the left sort mode and the both_out flag.
                 // A leftover both_out is first turned back into out_in, so choosing index 0 or 1
                 // does not keep the "both" state.
-                if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.both_out))
+                if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardLeft))
                 {
-                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.both_out;
-                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.out_in;
+                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.DiscardLeft;
+                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.RightThenLeft;
                 }
                 // Index 2 replaces in_out with both_out. Indices 0 and 1 leave the overall flags
                 // alone and only set the per-side curve sorting.
                 if (m_CBESecondSideMachiningOrder.SelectedIndex == 2)
                 {
-                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.in_out;
-                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.both_out;
+                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.LeftThenRight;
+                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.DiscardLeft;
                 }
                 else if (m_CBESecondSideMachiningOrder.SelectedIndex == 0)
                 {
-                    Command.Operation.LeftSortingMode = CurveSortingMode.ByArea;
+                    Command.Operation.LeftSortingMode = CurveSortingMode.FromStartCurve;
                 }
                 else if (m_CBESecondSideMachiningOrder.SelectedIndex == 1)
                 {
-                    Command.Operation.LeftSortingMode = CurveSortingMode.ByAreaAndInside;
+                    Command.Operation.LeftSortingMode = CurveSortingMode.ToStartCurve;
                 }
             }
             else
             {
                 // Without flipping, this combo drives the right sort mode and the both_in flag. A
                 // leftover both_in is cleared, but no other flag is added in its place.
-                if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.both_in))
+                if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardRight))
                 {
-                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.both_in;
+                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.DiscardRight;
                 }
                 // Index 2 replaces out_in with both_in, which mirrors the flipped branch above.
                 if (m_CBESecondSideMachiningOrder.SelectedIndex == 2)
                 {
-                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.out_in;
-                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.both_in;
+                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.RightThenLeft;
+                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.DiscardRight;
                 }
                 else if (m_CBESecondSideMachiningOrder.SelectedIndex == 0)
                 {
-                    Command.Operation.RightSortingMode = CurveSortingMode.ByArea;
+                    Command.Operation.RightSortingMode = CurveSortingMode.FromStartCurve;
                 }
                 else if (m_CBESecondSideMachiningOrder.SelectedIndex == 1)
                 {
-                    Command.Operation.RightSortingMode = CurveSortingMode.ByAreaAndInside;
+                    Command.Operation.RightSortingMode = CurveSortingMode.ToStartCurve;
                 }
             }
             // The start and end points depend on the sorting modes, so they are recomputed after
@@ -90,38 +90,38 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
         /// </summary>
         private void m_CEFlipMachiningSides_CheckedChanged(object sender, EventArgs e)
         {
-            if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.in_out))
+            if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.LeftThenRight))
             {
-                Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.in_out;
-                Command.Operation.OverallSortingMode |= ToolPathSortingMode.out_in;
+                Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.LeftThenRight;
+                Command.Operation.OverallSortingMode |= ToolPathSortingMode.RightThenLeft;
             }
-            else if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.out_in))
+            else if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.RightThenLeft))
             {
-                Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.out_in;
-                Command.Operation.OverallSortingMode |= ToolPathSortingMode.in_out;
+                Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.RightThenLeft;
+                Command.Operation.OverallSortingMode |= ToolPathSortingMode.LeftThenRight;
             }
-            else if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.both_out))
+            else if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardLeft))
             {
-                Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.both_out;
-                Command.Operation.OverallSortingMode |= ToolPathSortingMode.both_in;
+                Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.DiscardLeft;
+                Command.Operation.OverallSortingMode |= ToolPathSortingMode.DiscardRight;
             }
-            else if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.both_in))
+            else if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardRight))
             {
-                Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.both_in;
-                Command.Operation.OverallSortingMode |= ToolPathSortingMode.both_out;
+                Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.DiscardRight;
+                Command.Operation.OverallSortingMode |= ToolPathSortingMode.DiscardLeft;
             }
 
             // ByArea and ByAreaAndInside trade places on each side. Any other curve sorting mode
             // is left as it is.
-            if (Command.Operation.LeftSortingMode == CurveSortingMode.ByArea)
-                Command.Operation.LeftSortingMode = CurveSortingMode.ByAreaAndInside;
-            else if (Command.Operation.LeftSortingMode == CurveSortingMode.ByAreaAndInside)
-                Command.Operation.LeftSortingMode = CurveSortingMode.ByArea;
+            if (Command.Operation.LeftSortingMode == CurveSortingMode.FromStartCurve)
+                Command.Operation.LeftSortingMode = CurveSortingMode.ToStartCurve;
+            else if (Command.Operation.LeftSortingMode == CurveSortingMode.ToStartCurve)
+                Command.Operation.LeftSortingMode = CurveSortingMode.FromStartCurve;
 
-            if (Command.Operation.RightSortingMode == CurveSortingMode.ByArea)
-                Command.Operation.RightSortingMode = CurveSortingMode.ByAreaAndInside;
-            else if (Command.Operation.RightSortingMode == CurveSortingMode.ByAreaAndInside)
-                Command.Operation.RightSortingMode = CurveSortingMode.ByArea;
+            if (Command.Operation.RightSortingMode == CurveSortingMode.FromStartCurve)
+                Command.Operation.RightSortingMode = CurveSortingMode.ToStartCurve;
+            else if (Command.Operation.RightSortingMode == CurveSortingMode.ToStartCurve)
+                Command.Operation.RightSortingMode = CurveSortingMode.FromStartCurve;
 
             // The flag is stored after the modes are swapped, so the operation and the checkbox
             // agree before the points are recomputed.
@@ -387,7 +387,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 
             var straighteningMode = StraighteningMode.None;
 
-            straighteningMode = StraighteningMode.ApproximateWith3Points;
+            straighteningMode = StraighteningMode.Circle;
             
             Command.Operation.OffsetOptions.StraighteningMode = straighteningMode;
             Command.Operation.ConnectionRetractHeight = m_DIToolpathRetractDistance.Value;
@@ -433,17 +433,17 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             // This mirrors the combo handlers. When sides are flipped, the both_out and both_in
             // flags and the left and right modes are shown on the opposite combos. A "both" flag
             // wins over the per-side curve modes.
-            if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.both_out) || Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.both_in))
+            if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardLeft) || Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardRight))
             {
                 bool flag = false;
                 if (!Command.Operation.MachiningSidesFlipped)
                 {
-                    if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.both_out))
+                    if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardLeft))
                     {
                         m_CBEFirstSideMachiningOrder.SelectedIndex = 2;
                         flag = true;
                     }
-                    if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.both_in))
+                    if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardRight))
                     {
                         m_CBESecondSideMachiningOrder.SelectedIndex = 2;
                         flag = true;
@@ -452,19 +452,19 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
                     // modes.
                     if (!flag)
                     {
-                        if (Command.Operation.LeftSortingMode == CurveSortingMode.ByArea)
+                        if (Command.Operation.LeftSortingMode == CurveSortingMode.FromStartCurve)
                         {
                             m_CBEFirstSideMachiningOrder.SelectedIndex = 0;
                         }
-                        else if (Command.Operation.LeftSortingMode == CurveSortingMode.ByAreaAndInside)
+                        else if (Command.Operation.LeftSortingMode == CurveSortingMode.ToStartCurve)
                         {
                             m_CBEFirstSideMachiningOrder.SelectedIndex = 1;
                         }
-                        if (Command.Operation.RightSortingMode == CurveSortingMode.ByArea)
+                        if (Command.Operation.RightSortingMode == CurveSortingMode.FromStartCurve)
                         {
                             m_CBESecondSideMachiningOrder.SelectedIndex = 0;
                         }
-                        else if (Command.Operation.RightSortingMode == CurveSortingMode.ByAreaAndInside)
+                        else if (Command.Operation.RightSortingMode == CurveSortingMode.ToStartCurve)
                         {
                             m_CBESecondSideMachiningOrder.SelectedIndex = 1;
                         }
@@ -472,31 +472,31 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
                 }
                 else
                 {
-                    if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.both_out))
+                    if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardLeft))
                     {
                         m_CBESecondSideMachiningOrder.SelectedIndex = 2;
                         flag = true;
                     }
-                    if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.both_in))
+                    if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardRight))
                     {
                         m_CBEFirstSideMachiningOrder.SelectedIndex = 2;
                         flag = true;
                     }
                     if (!flag)
                     {
-                        if (Command.Operation.LeftSortingMode == CurveSortingMode.ByArea)
+                        if (Command.Operation.LeftSortingMode == CurveSortingMode.FromStartCurve)
                         {
                             m_CBESecondSideMachiningOrder.SelectedIndex = 0;
                         }
-                        else if (Command.Operation.LeftSortingMode == CurveSortingMode.ByAreaAndInside)
+                        else if (Command.Operation.LeftSortingMode == CurveSortingMode.ToStartCurve)
                         {
                             m_CBESecondSideMachiningOrder.SelectedIndex = 1;
                         }
-                        if (Command.Operation.RightSortingMode == CurveSortingMode.ByArea)
+                        if (Command.Operation.RightSortingMode == CurveSortingMode.FromStartCurve)
                         {
                             m_CBEFirstSideMachiningOrder.SelectedIndex = 0;
                         }
-                        else if (Command.Operation.RightSortingMode == CurveSortingMode.ByAreaAndInside)
+                        else if (Command.Operation.RightSortingMode == CurveSortingMode.ToStartCurve)
                         {
                             m_CBEFirstSideMachiningOrder.SelectedIndex = 1;
                         }
@@ -505,19 +505,19 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             }
             else
             {
-                if (Command.Operation.LeftSortingMode == CurveSortingMode.ByArea)
+                if (Command.Operation.LeftSortingMode == CurveSortingMode.FromStartCurve)
                 {
                     m_CBEFirstSideMachiningOrder.SelectedIndex = 0;
                 }
-                else if (Command.Operation.LeftSortingMode == CurveSortingMode.ByAreaAndInside)
+                else if (Command.Operation.LeftSortingMode == CurveSortingMode.ToStartCurve)
                 {
                     m_CBEFirstSideMachiningOrder.SelectedIndex = 1;
                 }
-                if (Command.Operation.RightSortingMode == CurveSortingMode.ByArea)
+                if (Command.Operation.RightSortingMode == CurveSortingMode.FromStartCurve)
                 {
                     m_CBESecondSideMachiningOrder.SelectedIndex = 0;
                 }
-                else if (Command.Operation.RightSortingMode == CurveSortingMode.ByAreaAndInside)
+                else if (Command.Operation.RightSortingMode == CurveSortingMode.ToStartCurve)
                 {
                     m_CBESecondSideMachiningOrder.SelectedIndex = 1;
                 }

@@ -155,13 +155,13 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls {
         private void AddDirectionStrategyFlag(int selectedDirectionFlag) {
             switch (selectedDirectionFlag) {
                 case 0:
-                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.AscentAboveZero;
+                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.UniDirectional;
                     break;
                 case 1:
-                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.DescentBelowZero;
+                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.BiDirectional;
                     break;
                 default:
-                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.DescentBelowZero;
+                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.BiDirectional;
                     break;
             }
         }
@@ -232,9 +232,9 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls {
         /// flags are set. A mode with neither flag shows index 1, the same default the setter uses.
         /// </summary>
         private int GetMachiningDirectionIndex(ToolPathSortingMode overallSortingMode) {
-            if (overallSortingMode.HasFlag(ToolPathSortingMode.AscentAboveZero))
+            if (overallSortingMode.HasFlag(ToolPathSortingMode.UniDirectional))
                 return 0;
-            if (overallSortingMode.HasFlag(ToolPathSortingMode.DescentBelowZero))
+            if (overallSortingMode.HasFlag(ToolPathSortingMode.BiDirectional))
                 return 1;
             return 1;
         }
@@ -361,35 +361,35 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls {
                 // A previous index-2 choice left Flipped set in place of Ascent. Restoring Ascent
                 // first keeps exactly one of the two flags set when the user moves back to index 0
                 // or 1.
-                if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.Flipped))
+                if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardLeft))
                 {
-                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.Flipped;
-                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.Ascent;
+                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.DiscardLeft;
+                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.LeftThenRight;
                 }
                 if (m_CBEFirstSideMachiningOrder.SelectedIndex == 2)
                 {
-                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.Ascent;
-                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.Flipped;
+                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.LeftThenRight;
+                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.DiscardLeft;
                 }
                 else if (m_CBEFirstSideMachiningOrder.SelectedIndex == 0)
-                    Command.Operation.LeftSortingMode = CurveSortingMode.ClockwiseCCW;
+                    Command.Operation.LeftSortingMode = CurveSortingMode.FromStartCurve;
                 else if (m_CBEFirstSideMachiningOrder.SelectedIndex == 1)
-                    Command.Operation.LeftSortingMode = CurveSortingMode.CCWClockwise;
+                    Command.Operation.LeftSortingMode = CurveSortingMode.ToStartCurve;
             }
             else {
                 // Unlike the left-side branch, clearing Mirrored does not restore Descent. After
                 // leaving index 2, Descent stays cleared until something else sets it.
-                if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.Mirrored))
-                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.Mirrored;
+                if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardRight))
+                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.DiscardRight;
                 if (m_CBEFirstSideMachiningOrder.SelectedIndex == 2)
                 {
-                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.Descent;
-                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.Mirrored;
+                    Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.RightThenLeft;
+                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.DiscardRight;
                 }
                 else if (m_CBEFirstSideMachiningOrder.SelectedIndex == 0)
-                    Command.Operation.RightSortingMode = CurveSortingMode.ClockwiseCCW;
+                    Command.Operation.RightSortingMode = CurveSortingMode.FromStartCurve;
                 else if (m_CBEFirstSideMachiningOrder.SelectedIndex == 1)
-                    Command.Operation.RightSortingMode = CurveSortingMode.CCWClockwise;
+                    Command.Operation.RightSortingMode = CurveSortingMode.ToStartCurve;
             }
             // Start and end points depend on the sorting mode, so they are recomputed after every
             // change of order.
@@ -404,12 +404,12 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls {
         /// direction flag.
         /// </summary>
         private void m_CBEMachiningDirection_SelectedIndexChanged(object sender, EventArgs e) {
-            if (m_CBEMachiningDirection.SelectedIndex != 0 && Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.AscentAboveZero)) {
-                Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.AscentAboveZero;
+            if (m_CBEMachiningDirection.SelectedIndex != 0 && Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.UniDirectional)) {
+                Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.UniDirectional;
                 AddDirectionStrategyFlag(m_CBEMachiningDirection.SelectedIndex);
             }
-            else if (m_CBEMachiningDirection.SelectedIndex != 1 && Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DescentBelowZero)) {
-                Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.DescentBelowZero;
+            else if (m_CBEMachiningDirection.SelectedIndex != 1 && Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.BiDirectional)) {
+                Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.BiDirectional;
                 AddDirectionStrategyFlag(m_CBEMachiningDirection.SelectedIndex);
             }
         }
