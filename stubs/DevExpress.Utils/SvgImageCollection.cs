@@ -5,7 +5,7 @@ using DevExpress.Utils.Svg;
 
 namespace DevExpress.Utils
 {
-    public class SvgImageCollection : Component
+    public class SvgImageCollection : Component, ISupportInitialize
     {
         private readonly List<string> m_Keys = new List<string>();
         private readonly Dictionary<string, SvgImage> m_Images = new Dictionary<string, SvgImage>();
@@ -17,6 +17,15 @@ namespace DevExpress.Utils
         public SvgImageCollection(IContainer container)
         {
             container?.Add(this);
+        }
+
+        /// <summary>The designer's initialisation bracket; images are taken as they are added.</summary>
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
 
         public IEnumerable<string> Keys => m_Keys;

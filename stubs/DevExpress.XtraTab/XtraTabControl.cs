@@ -7,11 +7,20 @@ using DevExpress.XtraTab.ViewInfo;
 
 namespace DevExpress.XtraTab
 {
-    public class XtraTabControl : TabControl
+    public class XtraTabControl : TabControl, System.ComponentModel.ISupportInitialize
     {
         public XtraTabControl()
         {
             TabPages = new XtraTabPageCollection(this);
+        }
+
+        /// <summary>The designer's initialisation bracket; the pages are shown as they are added.</summary>
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
 
         private XtraTabPage m_LastPage;

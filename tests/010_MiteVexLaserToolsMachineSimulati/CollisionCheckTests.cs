@@ -83,23 +83,20 @@ namespace Tests.MachineSimulation
             app.MainWindow = window;
             app.Viewports.Add(viewport);
             app.ActivateDocument(doc);
+            var oldContext = SynchronizationContext.Current;
+            var cmd = new CollisionCheckCommand();
+            using var done = new ManualResetEventSlim();
             try
             {
-                var cmd = new CollisionCheckCommand();
                 app.CmdManager.StartCommand(cmd, false);
-                // The check runs on a worker; its end is reported on this (the UI) thread, which
-                // keeps pumping messages meanwhile as the program's message loop does.
-                bool done = false;
-                cmd.WorkDone += (s, e) => done = true;
-                cmd.WorkFailed += (s, e) => done = true;
+                cmd.WorkDone += (s, e) => done.Set();
+                cmd.WorkFailed += (s, e) => done.Set();
+                // The check runs on a worker and reports its end through this thread's synchronization
+                // context. The test runs no message loop: the report goes to the thread pool, and the
+                // test waits for it.
+                SynchronizationContext.SetSynchronizationContext(new ThreadPoolContext());
                 cmd.StartWork();
-                var until = DateTime.Now.AddSeconds(120);
-                while (!done && DateTime.Now < until)
-                {
-                    System.Windows.Forms.Application.DoEvents();
-                    Thread.Sleep(10);
-                }
-                Assert.True(done, "the check did not finish");
+                Assert.True(done.Wait(TimeSpan.FromSeconds(120)), "the check did not finish");
                 Assert.Null(cmd.Exception);
                 cmd.Accept();
                 Assert.Equal(cmd.Collisions.Count, doc.CurrentErrors.OfType<CollisionError>().Count());
@@ -107,9 +104,18 @@ namespace Tests.MachineSimulation
             }
             finally
             {
+                if (cmd.Active)
+                    cmd.Cancel(true);
+                SynchronizationContext.SetSynchronizationContext(oldContext);
                 app.Viewports.Remove(viewport);
                 app.ActivateDocument(null);
             }
+        }
+
+        // Posts to the thread pool (a context of its own type, so the Windows Forms controls the command
+        // makes do not replace it with theirs).
+        private sealed class ThreadPoolContext : SynchronizationContext
+        {
         }
 
         // X, Y and Z slides in a row, the tool attach point (TCP) at the end; one TRAORI controller moves them.
