@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+using System.Linq;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using MiteVex.LaserTools.CAM;
+using MiteVex.LaserTools.CAM.CAMElements;
+using MiteVex.LaserTools.CAM.Features;
+using MiteVex.LaserTools.CAM.Geometry;
+using MiteVex.LaserTools.CAM.Operations;
+using MiteVex.LaserTools.Core;
+using Xunit;
+using Frame = MiteVex.LaserTools.Core.Geometry.Frame;
+
+namespace Tests.CAM
+{
+    // The weld cycle operation with a plug-in cycle, as the weld cycle command sets it up: the cycle chosen
+    // (a plug-in type with a parameter of its own) is placed once on each contour, at the contour's start,
+    // each copy keeping the plug-in's parameter.
+    public class CallCycleOperationTests
+    {
+        // A plug-in cycle as a plug-in assembly writes one: its own parameter, the (name, project) constructor.
+        public class SpotWeldCycle : CyclePlugin
+        {
+            public SpotWeldCycle(string n, Project p) : base(n, p)
+            {
+            }
+
+            public double Power { get; set; }
+        }
+
+        [Fact]
+        public void APlugInCycleIsPlacedOnEveryContourWithItsOwnParameter()
+        {
+            Assert.Contains(typeof(SpotWeldCycle), Cycle.GetAllLoadedCycles());
+            Assert.DoesNotContain(typeof(CyclePlugin), Cycle.GetAllLoadedCycles());
+
+            var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
+            using var project = new Project(viewport);
+            var part = new Part("Sheet", project, null, new Frame(), Square(0).Concat(Square(50)).ToList(), null);
+            var lines = part.Entities.OwnedEntities.OfType<Line>().ToList();
+
+            var cycle = new SpotWeldCycle("Spot", project) { Power = 300, NeedsGeometry = false };
+            var op = new CallCycleOperation("Weld cycle", project) { Part = part, Cycle = cycle, CycleType = cycle.GetType() };
+            op.Contours.Add(new Contour("First", project, lines.Take(4).Select(l => new CAMGeometryEdge(l, part)).ToList()));
+            op.Contours.Add(new Contour("Second", project, lines.Skip(4).Select(l => new CAMGeometryEdge(l, part)).ToList()));
+            op.Compute();
+
+            var placed = op.CAMGroup.GetElements<Path>().Select(p => Assert.Single(p.OfType<SpotWeldCycle>())).ToList();
+            Assert.Equal(2, placed.Count);
+            Assert.All(placed, c => Assert.NotSame(cycle, c));
+            Assert.All(placed, c => Assert.Equal(300, c.Power));
+            Assert.Equal(new[] { 0.0, 50.0 }, placed.Select(c => c.CyclePoint.X).OrderBy(x => x).Select(x => System.Math.Round(x, 6)));
+        }
+
+        // A 10 x 10 square from (x, 0).
+        private static IEnumerable<Entity> Square(double x)
+        {
+            var c = new[] { new Point3D(x, 0, 0), new Point3D(x + 10, 0, 0), new Point3D(x + 10, 10, 0), new Point3D(x, 10, 0) };
+            return Enumerable.Range(0, 4).Select(i => (Entity)new Line(c[i], c[(i + 1) % 4]));
+        }
+    }
+}
