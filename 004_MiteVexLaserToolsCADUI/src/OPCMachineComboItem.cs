@@ -1,6 +1,6 @@
 namespace MiteVex.LaserTools.CAD.UI
 {
-    internal class OPCMachineComboItem
+    public class OPCMachineComboItem
     {
         public OPCMachineComboItem(string machineName, object nodeId)
         {

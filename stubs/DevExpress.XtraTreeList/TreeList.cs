@@ -295,6 +295,21 @@ namespace DevExpress.XtraTreeList
             EndUpdate();
         }
 
+        /// <summary>Clears the check box of every node, nested ones included.</summary>
+        public void UncheckAll()
+        {
+            UncheckNodes(Nodes);
+        }
+
+        private static void UncheckNodes(TreeListNodes nodes)
+        {
+            foreach (TreeListNode node in nodes)
+            {
+                node.Checked = false;
+                UncheckNodes(node.Nodes);
+            }
+        }
+
         public void LockReloadNodes()
         {
             m_ReloadLocks++;
@@ -399,7 +414,9 @@ namespace DevExpress.XtraTreeList
 
         private void AddRecord(object record, TreeListNode parentNode, PropertyDescriptor key, Dictionary<object, List<object>> children)
         {
-            TreeListNode node = CreateNode(m_NextNodeId++, parentNode == null ? Nodes : parentNode.Nodes, null);
+            // A bound node's id is its record's index in the data source.
+            int recordIndex = DataList?.IndexOf(record) ?? -1;
+            TreeListNode node = CreateNode(recordIndex >= 0 ? recordIndex : m_NextNodeId++, parentNode == null ? Nodes : parentNode.Nodes, null);
             node.Record = record;
             (parentNode == null ? Nodes : parentNode.Nodes).Add(node);
             RefreshNode(node);
@@ -512,7 +529,10 @@ namespace DevExpress.XtraTreeList
         {
             base.OnAfterCheck(e);
             if (e.Node?.Tag is TreeListNode node)
+            {
+                node.RaiseCheckedChanged(!node.Checked);
                 AfterCheckNode?.Invoke(this, new NodeEventArgs(node));
+            }
         }
 
         internal void OnSelectionChanged()

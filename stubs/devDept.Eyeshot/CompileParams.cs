@@ -16,5 +16,7 @@ namespace devDept.Eyeshot
 
         public object Environment { get; }
         public RenderContextBase RenderContext { get; set; }
+        /// <summary>The colour scale a result plot is drawn with.</summary>
+        public Control.Legend Legend { get; set; }
     }
 }

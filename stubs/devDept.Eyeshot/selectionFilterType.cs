@@ -38,6 +38,7 @@ namespace devDept.Eyeshot
         Union = Entity,
         crossing = Entity,
         EdgeOrFaceOrSolidEntity = Entity,
+        FaceOrSolidEntity = Entity,
         Faces = Face,
         CompleteFace = Face,
         FaceBrep = Face,

@@ -21,6 +21,40 @@ namespace devDept.Geometry
             Z = axis.Z * s;
         }
 
+        /// <summary>The quaternion of the components (x, y, z the vector part, w the scalar part).</summary>
+        public Quaternion(double x, double y, double z, double w)
+        {
+            X = x;
+            Y = y;
+            Z = z;
+            W = w;
+        }
+
+        /// <summary>The 3 x 3 rotation matrix of the (unit) quaternion: m[row, column].</summary>
+        public void ToMatrix(out double[,] m)
+        {
+            m = new double[3, 3]
+            {
+                { 1 - 2 * (Y * Y + Z * Z), 2 * (X * Y - Z * W), 2 * (X * Z + Y * W) },
+                { 2 * (X * Y + Z * W), 1 - 2 * (X * X + Z * Z), 2 * (Y * Z - X * W) },
+                { 2 * (X * Z - Y * W), 2 * (Y * Z + X * W), 1 - 2 * (X * X + Y * Y) }
+            };
+        }
+
+        /// <summary>The rotation as a unit axis and an angle in degrees (no rotation: the X axis and 0).</summary>
+        public void ToAxisAngle(out Vector3D axis, out double angle)
+        {
+            double length = Math.Sqrt(X * X + Y * Y + Z * Z);
+            if (length < 1e-15)
+            {
+                axis = new Vector3D(1, 0, 0);
+                angle = 0;
+                return;
+            }
+            axis = new Vector3D(X / length, Y / length, Z / length);
+            angle = 2 * Math.Atan2(length, W) * 180.0 / Math.PI;
+        }
+
         /// <summary>The rotation as angles (radians) about X, then Y, then Z (roll, pitch, yaw).</summary>
         public void ToEulerAngles(out double x, out double y, out double z)
         {

@@ -9,6 +9,8 @@ namespace g3
 		public Vector2d Max;
 
 		public AxisAlignedBox2d(Vector2d min, Vector2d max) { Min = min; Max = max; }
+		/// <summary>The square of side squareSize from the origin.</summary>
+		public AxisAlignedBox2d(double squareSize) { Min = new Vector2d(0, 0); Max = new Vector2d(squareSize, squareSize); }
 
 		public static readonly AxisAlignedBox2d Empty = new AxisAlignedBox2d(new Vector2d(double.MaxValue, double.MaxValue), new Vector2d(double.MinValue, double.MinValue));
 

@@ -9,6 +9,8 @@ namespace g3
 		public Vector3d Max;
 
 		public AxisAlignedBox3d(Vector3d min, Vector3d max) { Min = min; Max = max; }
+		/// <summary>The cube of half-side halfWidth around center.</summary>
+		public AxisAlignedBox3d(Vector3d center, double halfWidth) { Min = center - new Vector3d(halfWidth); Max = center + new Vector3d(halfWidth); }
 
 		public static readonly AxisAlignedBox3d Infinite = new AxisAlignedBox3d(new Vector3d(double.MinValue, double.MinValue, double.MinValue), new Vector3d(double.MaxValue, double.MaxValue, double.MaxValue));
 		public static readonly AxisAlignedBox3d Empty = new AxisAlignedBox3d(Vector3d.MaxValue, Vector3d.MinValue);

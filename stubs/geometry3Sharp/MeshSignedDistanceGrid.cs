@@ -15,6 +15,21 @@ namespace g3
 		/// <summary>Whether inside samples are made negative.</summary>
 		public bool ComputeSigns = true;
 
+		/// <summary>FullGrid fills every sample (far ones from their neighbours' nearest triangles): what Compute does.</summary>
+		public enum ComputeModes { FullGrid }
+		public ComputeModes ComputeMode = ComputeModes.FullGrid;
+
+		/// <summary>How inside samples are found: CrossingCount counts the surface crossings along each grid row.</summary>
+		public enum InsideModes { CrossingCount }
+		public InsideModes InsideMode = InsideModes.CrossingCount;
+
+		/// <summary>Asks for the nearest-triangle and edge-crossing grids besides the distances; the callers here read
+		/// neither, so the stand-in keeps the requests only.</summary>
+		public bool WantClosestTriGrid;
+		public bool WantIntersectionsGrid;
+		/// <summary>Extra room around the mesh's box on each axis (beyond the exact band).</summary>
+		public Vector3d ExpandBounds = Vector3d.Zero;
+
 		public Vector3d GridOrigin;
 		public DenseGrid3f Grid;
 
@@ -35,10 +50,11 @@ namespace g3
 		{
 			var bounds = Mesh.CachedBounds;
 			double pad = (ExactBandWidth + 1) * CellSize;
-			GridOrigin = bounds.Min - new Vector3d(pad, pad, pad);
-			int ni = (int)Math.Ceiling((bounds.Width + 2 * pad) / CellSize) + 1;
-			int nj = (int)Math.Ceiling((bounds.Height + 2 * pad) / CellSize) + 1;
-			int nk = (int)Math.Ceiling((bounds.Depth + 2 * pad) / CellSize) + 1;
+			var padding = new Vector3d(pad, pad, pad) + ExpandBounds;
+			GridOrigin = bounds.Min - padding;
+			int ni = (int)Math.Ceiling((bounds.Width + 2 * padding.x) / CellSize) + 1;
+			int nj = (int)Math.Ceiling((bounds.Height + 2 * padding.y) / CellSize) + 1;
+			int nk = (int)Math.Ceiling((bounds.Depth + 2 * padding.z) / CellSize) + 1;
 			Grid = new DenseGrid3f(ni, nj, nk, float.MaxValue);
 			var closest = new int[ni * nj * nk];
 			for (int n = 0; n < closest.Length; n++) closest[n] = -1;

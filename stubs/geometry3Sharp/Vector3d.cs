@@ -10,6 +10,8 @@ namespace g3
 		public double z;
 
 		public Vector3d(double x, double y, double z) { this.x = x; this.y = y; this.z = z; }
+		/// <summary>All three components set to f.</summary>
+		public Vector3d(double f) { x = f; y = f; z = f; }
 		public Vector3d(Vector3d copy) { x = copy.x; y = copy.y; z = copy.z; }
 		public Vector3d(Vector3f copy) { x = copy.x; y = copy.y; z = copy.z; }
 		public Vector3d(double[] v) { x = v[0]; y = v[1]; z = v[2]; }
@@ -29,6 +31,8 @@ namespace g3
 		}
 
 		public Vector2d xy => new Vector2d(x, y);
+		public Vector2d xz => new Vector2d(x, z);
+		public Vector2d yz => new Vector2d(y, z);
 		public double LengthSquared => x * x + y * y + z * z;
 		public double Length => Math.Sqrt(LengthSquared);
 

@@ -18,6 +18,8 @@ namespace gs
 		public bool SubtractMesh = false;
 		public double SubtractMeshOffset = 0;
 		public double ForceMinY = double.MaxValue;
+		/// <summary>Asks for progress messages while generating (the stand-in has none to print).</summary>
+		public bool DebugPrint;
 
 		public DMesh3 SupportMesh { get; private set; }
 

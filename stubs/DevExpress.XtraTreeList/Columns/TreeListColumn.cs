@@ -14,6 +14,9 @@ namespace DevExpress.XtraTreeList.Columns
 
         public string FieldName { get; set; }
 
+        /// <summary>Whether the column is filtered on its values or on their display text (kept; the stand-in does not filter).</summary>
+        public DevExpress.XtraGrid.ColumnFilterMode FilterMode { get; set; }
+
         public string Name { get; set; }
 
         public int Width { get; set; } = 75;

@@ -93,7 +93,30 @@ namespace DevExpress.XtraTreeList.Nodes
         public bool Checked
         {
             get { return ViewNode.Checked; }
-            set { ViewNode.Checked = value; }
+            set
+            {
+                bool prev = ViewNode.Checked;
+                ViewNode.Checked = value;
+                // A node shown in a tree hears of the change through the tree's AfterCheck; a node outside any tree here.
+                if (ViewNode.TreeView == null && prev != value)
+                    RaiseCheckedChanged(prev);
+            }
+        }
+
+        public System.Windows.Forms.CheckState CheckState
+        {
+            get { return Checked ? System.Windows.Forms.CheckState.Checked : System.Windows.Forms.CheckState.Unchecked; }
+            set { Checked = value != System.Windows.Forms.CheckState.Unchecked; }
+        }
+
+        internal void RaiseCheckedChanged(bool prevChecked)
+        {
+            OnCheckedChanged(prevChecked ? System.Windows.Forms.CheckState.Checked : System.Windows.Forms.CheckState.Unchecked, CheckState);
+        }
+
+        /// <summary>Called after the node's check state changed (derived nodes follow their check box here).</summary>
+        protected virtual void OnCheckedChanged(System.Windows.Forms.CheckState prevState, System.Windows.Forms.CheckState newState)
+        {
         }
 
         public bool IsSelected => Selected;

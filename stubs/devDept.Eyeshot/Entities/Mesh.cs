@@ -28,7 +28,9 @@ namespace devDept.Eyeshot.Entities
             ColorSmooth,
             // Other versions' names: shaded with normals, flat without.
             Plastic = Smooth,
-            NonSmooth = Plain
+            NonSmooth = Plain,
+            // The name of another version for a plain mesh.
+            PlainMesh = Plain
         }
 
         public override Point3D[] Vertices { get; set; } = new Point3D[0];

@@ -5,7 +5,7 @@ using devDept.Eyeshot.Entities;
 
 namespace devDept.Eyeshot.Triangulation
 {
-    public class BallPivoting
+    public class BallPivoting : WorkUnit
     {
         public BallPivoting(PointCloud cloud) { Cloud = cloud; }
 
@@ -17,7 +17,7 @@ namespace devDept.Eyeshot.Triangulation
 
         public Mesh Result { get; private set; }
 
-        public void DoWork()
+        public override void DoWork(System.ComponentModel.BackgroundWorker worker, System.ComponentModel.DoWorkEventArgs doWorkEventArgs)
         {
             throw new NotSupportedException("Point cloud triangulation is not available in this build.");
         }

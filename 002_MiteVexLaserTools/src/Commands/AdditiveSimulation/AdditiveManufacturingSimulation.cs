@@ -172,7 +172,7 @@ namespace MiteVex.LaserTools.Commands.AdditiveSimulation {
       var mesh = m_AdditiveSimMesh.ConvertToMesh(true);
       mesh.ColorMethod = LaserToolsApp.Instance.Settings.DisplaySettings.ColorMethodType;
       mesh.Color = LaserToolsApp.Instance.Settings.CADSettings.MeshColor;
-      Document.Features.Add(new Part("Additive Sim Result", Document.Definition as Project, null, new Frame(), new List<Entity>{ mesh }));
+      Document.Features.Add(new Part("Additive Sim Result", Document.Definition as Project, null, new Frame(), new List<Entity>{ mesh }, null));
       
       Viewport.Entities.Regen();
       Viewport.Invalidate();

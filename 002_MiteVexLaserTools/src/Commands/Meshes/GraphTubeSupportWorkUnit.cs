@@ -51,7 +51,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
                 // Start the background animation
                 StartContinuousAnimation(Resources.Resources.sWorkUnitWorking, worker);
 
-                DMesh3 dMesh = EyeshotGeometry3.EyeshotMeshToDMesh3(InputMesh, includeFaceNormals: true, includeVertexNormals: true);
+                DMesh3 dMesh = EyeshotGeometry3.EyeshotMeshToDMesh3(InputMesh, true, true);
 
                 // The spatial tree is built eagerly so the support generator can query the mesh
                 // right away.
@@ -74,7 +74,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
                 tmesher.SamplerCellSizeHint = this.SamplerCellSize;
                 tmesher.Generate();
 
-                this.ResultMesh = EyeshotGeometry3.DMesh3ToEyeshotMesh(tmesher.ResultMesh, replaceColorIfNoColorsExist: true);
+                this.ResultMesh = EyeshotGeometry3.DMesh3ToEyeshotMesh(tmesher.ResultMesh, true);
             }
             catch
             {

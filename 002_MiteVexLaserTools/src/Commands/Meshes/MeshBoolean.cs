@@ -363,11 +363,11 @@ namespace MiteVex.LaserTools.Commands.Meshes
                 {
                     result = Solid.Union(solid1, solid2);
                 }
-                else if (BooleanMode == BooleanBodyMode.Difference)
+                else if (BooleanMode == BooleanBodyMode.Subtract)
                 {
                     result = Solid.Difference(solid1, solid2);
                 }
-                else if (BooleanMode == BooleanBodyMode.Intersection)
+                else if (BooleanMode == BooleanBodyMode.Intersect)
                 {
                     result = Solid.Intersection(solid1, solid2);
                 }
@@ -389,7 +389,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
                     // base into pieces gives several meshes.
                     var m = solid.ConvertToMesh(0, 0, Mesh.natureType.PlainMesh);
                     m.TransformBy(xform);
-                    ((Mesh)Body1.Item).CloneMeshDisplayProperties(m);
+                    MeshUtil.CloneMeshDisplayProperties((Mesh)Body1.Item, m);
                     ResultMeshes.Add(m);
                 }
 

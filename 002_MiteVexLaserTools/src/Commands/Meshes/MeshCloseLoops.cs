@@ -150,7 +150,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
                     m_SelectedMesh = e.Step.Selection[0].Item as Mesh;
                     // Converted at pick time so the side control can list boundary loops before
                     // any fill runs.
-                    DMesh = EyeshotGeometry3.EyeshotMeshToDMesh3(m_SelectedMesh, includeFaceNormals: true, includeVertexNormals: true);
+                    DMesh = EyeshotGeometry3.EyeshotMeshToDMesh3(m_SelectedMesh, true, true);
                 }
 
                 MeshSelected?.Invoke(this, EventArgs.Empty);
@@ -166,7 +166,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
         {
             if (m_SelectedMesh != null && m_IsChanged && DMesh != null)
             {
-                Mesh newMesh = EyeshotGeometry3.DMesh3ToEyeshotMesh(DMesh, replaceColorIfNoColorsExist: true);
+                Mesh newMesh = EyeshotGeometry3.DMesh3ToEyeshotMesh(DMesh, true);
                 // Make the repaired mesh a bit different than the original to show what mesh was repaired
                 newMesh.Color = Color.Green;
                 newMesh.ColorMethod = colorMethodType.byEntity;

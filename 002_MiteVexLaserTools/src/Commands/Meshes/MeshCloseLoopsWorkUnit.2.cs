@@ -84,7 +84,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
                                 {
                                     try
                                     {
-                                        gs.SmoothedHoleFill filler = new gs.SmoothedHoleFill(Dmesh, loop);
+                                        SmoothedHoleFill filler = new SmoothedHoleFill(Dmesh, loop);
                                         // Constraint2Hole decides whether the smoothed fill must
                                         // stay inside the hole's own outline.
                                         filler.ConstrainToHoleInterior = node.Constraint2Hole;

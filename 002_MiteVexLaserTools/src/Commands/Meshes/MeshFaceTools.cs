@@ -602,7 +602,7 @@ typeof(MeshFaceTools).Name, typeof(MeshFaceTools).FullName, typeof(MeshFaceTools
         // The brush circle lies in a plane facing the camera through the hover point, so it always
         // appears round on screen.
         var c = new Circle(new Plane(m_MeshSelMgr.MouseHoverPoint, this.Viewport.ActiveViewport.Camera.NearPlane.AxisZ), this.FaceSelectionRadius);
-        OverlayUtil.DrawCircle(this.Viewport, c);
+        OverlayUtil.DrawCircle(this.Viewport, c, 32);
       }
     }
 

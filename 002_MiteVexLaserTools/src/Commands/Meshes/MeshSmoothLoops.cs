@@ -152,7 +152,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
                 if (e.Step.Selection[0].Item is Mesh)
                 {
                     m_SelectedMesh = e.Step.Selection[0].Item as Mesh;
-                    DMesh = EyeshotGeometry3.EyeshotMeshToDMesh3(m_SelectedMesh, includeFaceNormals: true, includeVertexNormals: true );
+                    DMesh = EyeshotGeometry3.EyeshotMeshToDMesh3(m_SelectedMesh, true, true );
                 }
 
                 MeshSelected?.Invoke(this, EventArgs.Empty);
@@ -167,7 +167,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
         {
             if (m_SelectedMesh != null && m_IsChanged && m_DMesh != null)
             {
-                Mesh newMesh = EyeshotGeometry3.DMesh3ToEyeshotMesh(m_DMesh, replaceColorIfNoColorsExist: true);
+                Mesh newMesh = EyeshotGeometry3.DMesh3ToEyeshotMesh(m_DMesh, true);
                 if (m_SelectedMesh != null && newMesh != null)
                 {
                     Viewport.Entities.Remove(m_SelectedMesh);

@@ -74,7 +74,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
 
                 // Converted once per run; every successful smoothing replaces Dmesh, so later
                 // loops operate on the already smoothed mesh.
-                Dmesh = EyeshotGeometry3.EyeshotMeshToDMesh3(InputMesh, includeFaceNormals: true, includeVertexNormals: true);
+                Dmesh = EyeshotGeometry3.EyeshotMeshToDMesh3(InputMesh, true, true);
 
                 if (InputMesh != null)
                 {
@@ -144,7 +144,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
             {
                 Workspace w = environment as Workspace;
 
-                ResultMesh = EyeshotGeometry3.DMesh3ToEyeshotMesh(Dmesh, replaceColorIfNoColorsExist: true);
+                ResultMesh = EyeshotGeometry3.DMesh3ToEyeshotMesh(Dmesh, true);
                 if (InputMesh != null)
                 {
                     // Original is removed before the result is added, so for a moment the

@@ -70,14 +70,14 @@ namespace MiteVex.LaserTools.Commands.PointClouds
         {
             if (machine == null)
             {
-                var frame = new Frame(pos, new Vector3D(0, 0, 1), new Vector3D(0, 1, 0), new Vector3D(1, 0, 0), true);
-                frame.RotateAroundZ(angles.Z / 180 * Math.PI);
-                frame.RotateAroundY(-angles.X / 180 * Math.PI);
+                var angleFrame = new Frame(pos, new Vector3D(0, 0, 1), new Vector3D(0, 1, 0), new Vector3D(1, 0, 0), true);
+                angleFrame.RotateAroundZ(angles.Z / 180 * Math.PI);
+                angleFrame.RotateAroundY(-angles.X / 180 * Math.PI);
 
                 var tfFrame = new Frame(new Point3D(), new Vector3D(1, 0, 0), new Vector3D(0, 1, 0));
                 tfFrame.RotateAroundX(angles.Y / 180 * Math.PI);
 
-                return tfFrame.ToGlobalFrame(frame);
+                return tfFrame.ToGlobalFrame(angleFrame);
             }
 
             var rotBJoint = machine.ActiveController.JointDictionary.Values.FirstOrDefault(j => j.NCAxisName == "B");

@@ -11,6 +11,7 @@ using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.ProfileScanner;
 using System.ComponentModel;
 using MiteVex.LaserTools.CAD.UI;
+using ScanResult = MiteVex.LaserTools.Commands.PointClouds.ScanResult;
 
 #endregion
 

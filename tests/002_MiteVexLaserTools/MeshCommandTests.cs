@@ -1,0 +1,201 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Docking;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+using devDept.Eyeshot;
+using devDept.Eyeshot.Entities;
+using MiteVex.LaserTools.AppCore;
+using MiteVex.LaserTools.CAD;
+using MiteVex.LaserTools.Commands.Meshes;
+using MiteVex.LaserTools.Core;
+using MiteVex.LaserTools.Core.Entities;
+using MiteVex.LaserTools.Core.Interfaces;
+using MiteVex.LaserTools.Core.UI;
+using MiteVex.LaserTools.UserControls.SideControls;
+using Xunit;
+
+namespace Tests.LaserTools
+{
+    // The model environment's mesh commands as the program runs them: the command started through
+    // the application's command manager, its side control made from the command's side control
+    // type, the mesh picked in the viewport, the side control used, the work unit run by the viewport.
+    [Collection("Application object")]
+    public class MeshCommandTests
+    {
+        // Closing the loops of a picked open mesh: the side control lists the open box's one hole,
+        // the loops up to a length are ticked, Apply fills them: the viewport then holds a closed
+        // mesh in place of the open one.
+        [Fact]
+        public void CloseLoopsFillsTheTickedHoleOfThePickedMesh()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new Session();
+                Mesh box = Mesh.CreateBox(10, 10, 10);
+                // The top face (two triangles) taken off: an open box with one square hole.
+                var open = new Mesh(Mesh.natureType.Plain, box.Vertices, box.Triangles.Where((t, i) => i != 2 && i != 3).ToList());
+                Assert.False(open.IsClosed);
+                session.Viewport.Entities.Add(open);
+
+                var cmd = new MeshCloseLoops();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                var sideControl = (SCMeshCloseLoops)Activator.CreateInstance(cmd.UIProvider.SideControlType);
+                sideControl.SetCommand(cmd);
+                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), open));
+                Assert.NotNull(cmd.DMesh);
+
+                // The slider's choice: every loop shorter than 100 (the hole's rim is 40 long).
+                sideControl.SelectLoopsWithMaxLength(100);
+                var done = new ManualResetEventSlim();
+                Exception failure = null;
+                session.Viewport.WorkCompleted += (s, e) => done.Set();
+                session.Viewport.WorkFailed += (s, e) => { failure = e.Error; done.Set(); };
+                Find<SimpleButton>(sideControl, "buttonApply").PerformClick();
+                Assert.True(WaitPumping(done));
+                Assert.Null(failure);
+                cmd.Accept();
+
+                Assert.DoesNotContain(open, session.Viewport.Entities);
+                Mesh closed = Assert.Single(session.Viewport.Entities.OfType<Mesh>());
+                Assert.True(closed.IsClosed);
+                Assert.True(closed.Triangles.Length > open.Triangles.Length);
+            });
+        }
+
+        // A loop longer than the slider's length stays unticked and Apply leaves the mesh as it is.
+        [Fact]
+        public void CloseLoopsLeavesLoopsLongerThanTheChosenLength()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new Session();
+                Mesh box = Mesh.CreateBox(10, 10, 10);
+                var open = new Mesh(Mesh.natureType.Plain, box.Vertices, box.Triangles.Where((t, i) => i != 2 && i != 3).ToList());
+                session.Viewport.Entities.Add(open);
+
+                var cmd = new MeshCloseLoops();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                var sideControl = (SCMeshCloseLoops)Activator.CreateInstance(cmd.UIProvider.SideControlType);
+                sideControl.SetCommand(cmd);
+                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), open));
+
+                sideControl.SelectLoopsWithMaxLength(30);
+                var done = new ManualResetEventSlim();
+                session.Viewport.WorkCompleted += (s, e) => done.Set();
+                session.Viewport.WorkFailed += (s, e) => done.Set();
+                Find<SimpleButton>(sideControl, "buttonApply").PerformClick();
+                Assert.True(WaitPumping(done));
+                cmd.Accept();
+
+                Assert.Same(open, Assert.Single(session.Viewport.Entities.OfType<Mesh>()));
+                Assert.False(open.IsClosed);
+            });
+        }
+
+        // The viewport's work unit reports back through the window message loop of this thread.
+        private static bool WaitPumping(ManualResetEventSlim done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (!done.IsSet && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return done.IsSet;
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is T found && c.Name == name)
+                    return found;
+                var inner = Find<T>(c, name);
+                if (inner != null)
+                    return inner;
+            }
+            return null;
+        }
+
+        private static void WithoutSettingsFile(Action test)
+        {
+            string path = MiteVex.LaserTools.Settings.Settings.GetPath();
+            string backup = System.IO.File.Exists(path) ? System.IO.File.ReadAllText(path) : null;
+            if (backup != null)
+                System.IO.File.Delete(path);
+            try
+            {
+                test();
+            }
+            finally
+            {
+                if (backup != null)
+                    System.IO.File.WriteAllText(path, backup);
+            }
+        }
+
+        // A model document active in the application, with one viewport and a main window.
+        private sealed class Session
+        {
+            public Session()
+            {
+                App = LaserToolsApp.Instance;
+                Doc = DocumentWrapper.CreateNewDocument(DocTypes.Model, false);
+                Viewport = new DocumentModel(false) { Settings = new MiteVex.LaserTools.Settings.Settings(), Doc = Doc };
+                Doc.Definition = new Model(Doc, Viewport, false);
+                Viewport.Visible = true;
+                var window = new MainWindow(App, Viewport);
+                App.UIManager.MainWindow = window;
+                App.MainWindow = window;
+                App.Viewports.Add(Viewport);
+                App.ActivateDocument(Doc);
+            }
+
+            public LaserToolsApp App { get; }
+            public DocumentWrapper Doc { get; }
+            public DocumentModel Viewport { get; }
+        }
+
+        // The main window as the commands see it: a status bar text and the one viewport.
+        private sealed class MainWindow : IMainAppForm
+        {
+            private readonly DocumentModel m_Viewport;
+
+            public MainWindow(IApplication app, DocumentModel viewport)
+            {
+                Application = app;
+                m_Viewport = viewport;
+            }
+
+            public IntPtr Handle => IntPtr.Zero;
+            public RibbonControl DevExpressRibbon => null;
+            public DockPanel CommandDockPanel => null;
+            public ControlContainer CommandControlContainer => null;
+            public DockPanel DocumentTreeDockPanel => null;
+            public DockPanel ErrorListDockPanel => null;
+            public DockPanel MachineTreeDockPanel => null;
+            public DockPanel SimulationControlsDockPanel => null;
+            public DockPanel NCEditorDockPanel => null;
+            public DockPanel MachineEditorDockPanel => null;
+            public DockManager DockManager => null;
+            public SynchronizationContext UIContext => SynchronizationContext.Current;
+            public DocumentModel ActiveViewport => m_Viewport;
+            public INCEditorControl NCEditor => null;
+            public IApplication Application { get; }
+            public string StatusBarText { get; set; }
+            public bool ShowUndoRedoButtons { get; set; }
+            public bool EnableUndoButton { get; set; }
+            public bool EnableRedoButton { get; set; }
+            public event EventHandler<DockPanelVisibilityEventArgs> DockPanelVisibilityChanged { add { } remove { } }
+            public event EventHandler ActiveViewportChanged { add { } remove { } }
+            public DocumentModel GetOrAddViewportForDocument(DocumentWrapper doc) => m_Viewport;
+            public bool CloseViewport(DocumentWrapper doc, bool force) => true;
+            public DocumentDrawingsLayout AddDrawing() => null;
+            public void TileViewports(bool horizontal, bool vertical) { }
+        }
+    }
+}
