@@ -17,16 +17,22 @@ namespace g3
 		public void Compute()
 		{
 			cutSpatial = new DMeshAABBTree3(CutMesh, true);
-			double tol = Math.Max(Target.CachedBounds.DiagonalLength, CutMesh.CachedBounds.DiagonalLength) * 1e-9;
+			SplitCrossingEdges(Target, CutMesh, cutSpatial);
+		}
+
+		// Splits the mesh's edges where they cross the cut surface, so the crossing curves become mesh edges.
+		internal static void SplitCrossingEdges(DMesh3 mesh, DMesh3 cut, DMeshAABBTree3 cutSpatial)
+		{
+			double tol = Math.Max(mesh.CachedBounds.DiagonalLength, cut.CachedBounds.DiagonalLength) * 1e-9;
 			for (int round = 0; round < 4; round++)
 			{
 				bool split = false;
-				foreach (int eid in Target.EdgeIndices().ToList())
+				foreach (int eid in mesh.EdgeIndices().ToList())
 				{
-					if (!Target.IsEdge(eid))
+					if (!mesh.IsEdge(eid))
 						continue;
-					Index2i ev = Target.GetEdgeV(eid);
-					Vector3d a = Target.GetVertex(ev.a), b = Target.GetVertex(ev.b);
+					Index2i ev = mesh.GetEdgeV(eid);
+					Vector3d a = mesh.GetVertex(ev.a), b = mesh.GetVertex(ev.b);
 					double len = a.Distance(b);
 					if (len <= tol)
 						continue;
@@ -34,14 +40,14 @@ namespace g3
 					int hitTri = cutSpatial.FindNearestHitTriangle(ray, len);
 					if (hitTri < 0)
 						continue;
-					var hit = MeshQueries.TriangleIntersection(CutMesh, hitTri, ray);
+					var hit = MeshQueries.TriangleIntersection(cut, hitTri, ray);
 					if (!hit.Result)
 						continue;
 					double t = hit.RayParameter;
 					// A crossing at an end is on a vertex already.
 					if (t <= tol * 10 || t >= len - tol * 10)
 						continue;
-					if (Target.SplitEdge(eid, out DMesh3.EdgeSplitInfo info, t / len) == MeshResult.Ok)
+					if (mesh.SplitEdge(eid, out DMesh3.EdgeSplitInfo info, t / len) == MeshResult.Ok)
 						split = true;
 				}
 				if (!split)

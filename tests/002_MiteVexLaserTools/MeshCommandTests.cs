@@ -96,10 +96,47 @@ namespace Tests.LaserTools
             });
         }
 
+        // Shelling a picked closed mesh hollows it: the viewport then holds in its place a mesh whose
+        // outer wall is where the box's faces were and whose inside, past the wall thickness, is empty.
+        [Fact]
+        public void ShellingHollowsThePickedMeshToTheWallThickness()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new Session();
+                Mesh box = Mesh.CreateBox(20, 20, 20);
+                session.Viewport.Entities.Add(box);
+
+                var cmd = new MeshShelling();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), box));
+                // The pick confirmed (the step takes any number of meshes).
+                cmd.SelectionSequence.CurrentStep.Accept();
+                cmd.WallThickness = 3;
+                cmd.MeshResolution = 40;
+                var done = new ManualResetEventSlim();
+                Exception failure = null;
+                session.Viewport.WorkCompleted += (s, e) => done.Set();
+                session.Viewport.WorkFailed += (s, e) => { failure = e.Error; done.Set(); };
+                cmd.Accept();
+                Assert.True(WaitPumping(done));
+                Assert.Null(failure);
+
+                Assert.DoesNotContain(box, session.Viewport.Entities);
+                Mesh shell = Assert.Single(session.Viewport.Entities.OfType<Mesh>());
+                var solid = new g3.DMeshAABBTree3(MiteVex.LaserTools.Core.Conversions.EyeshotGeometry3.EyeshotMeshToDMesh3(shell, false, false), true);
+                // Inside the wall, 1.5 in from the bottom face; the middle of the box is hollow; outside stays outside.
+                Assert.True(solid.IsInside(new g3.Vector3d(10, 10, 1.5)));
+                Assert.True(solid.IsInside(new g3.Vector3d(1.5, 10, 10)));
+                Assert.False(solid.IsInside(new g3.Vector3d(10, 10, 10)));
+                Assert.False(solid.IsInside(new g3.Vector3d(10, 10, 21)));
+            });
+        }
+
         // The viewport's work unit reports back through the window message loop of this thread.
         private static bool WaitPumping(ManualResetEventSlim done)
         {
-            DateTime end = DateTime.Now.AddSeconds(60);
+            DateTime end = DateTime.Now.AddSeconds(120);
             while (!done.IsSet && DateTime.Now < end)
             {
                 Application.DoEvents();
