@@ -133,6 +133,42 @@ namespace Tests.LaserTools
             });
         }
 
+        // Meshing a picked point cloud: the points of a cube's faces become a closed mesh through all of them.
+        [Fact]
+        public void PointCloudToMeshMakesAClosedMeshOfTheCubesPoints()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new Session();
+                var coordinates = new List<float>();
+                for (int i = 0; i <= 8; i++)
+                    for (int j = 0; j <= 8; j++)
+                        for (int k = 0; k <= 8; k++)
+                            if (i == 0 || j == 0 || k == 0 || i == 8 || j == 8 || k == 8)
+                                coordinates.AddRange(new float[] { i, j, k });
+                var cloud = new FastPointCloud(coordinates.ToArray());
+                session.Viewport.Entities.Add(cloud);
+
+                var cmd = new PointCloud2Mesh();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), cloud));
+                cmd.AutoTolerance = true;
+                var done = new ManualResetEventSlim();
+                Exception failure = null;
+                session.Viewport.WorkCompleted += (s, e) => done.Set();
+                session.Viewport.WorkFailed += (s, e) => { failure = e.Error; done.Set(); };
+                // The first Accept confirms the pick, the second meshes the picked cloud.
+                cmd.Accept();
+                cmd.Accept();
+                Assert.True(WaitPumping(done));
+                Assert.Null(failure);
+
+                Mesh mesh = Assert.Single(session.Viewport.Entities.OfType<Mesh>());
+                Assert.True(mesh.IsClosed);
+                Assert.Equal(coordinates.Count / 3, mesh.Vertices.Length);
+            });
+        }
+
         // The viewport's work unit reports back through the window message loop of this thread.
         private static bool WaitPumping(ManualResetEventSlim done)
         {
@@ -164,12 +200,14 @@ namespace Tests.LaserTools
             string backup = System.IO.File.Exists(path) ? System.IO.File.ReadAllText(path) : null;
             if (backup != null)
                 System.IO.File.Delete(path);
+            var settings = LaserToolsApp.Instance.Settings;
             try
             {
                 test();
             }
             finally
             {
+                LaserToolsApp.Instance.Settings = settings;
                 if (backup != null)
                     System.IO.File.WriteAllText(path, backup);
             }
@@ -181,6 +219,8 @@ namespace Tests.LaserTools
             public Session()
             {
                 App = LaserToolsApp.Instance;
+                // The settings the program loads at its start (the defaults: no settings file).
+                App.Settings = new MiteVex.LaserTools.Settings.Settings();
                 Doc = DocumentWrapper.CreateNewDocument(DocTypes.Model, false);
                 Viewport = new DocumentModel(false) { Settings = new MiteVex.LaserTools.Settings.Settings(), Doc = Doc };
                 Doc.Definition = new Model(Doc, Viewport, false);
