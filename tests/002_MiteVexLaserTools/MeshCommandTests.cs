@@ -201,12 +201,17 @@ namespace Tests.LaserTools
             if (backup != null)
                 System.IO.File.Delete(path);
             var settings = LaserToolsApp.Instance.Settings;
+            var context = SynchronizationContext.Current;
+            // The window message loop of this thread, as on the program's UI thread: the viewport's work units report back
+            // through it (WaitPumping runs it).
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             try
             {
                 test();
             }
             finally
             {
+                SynchronizationContext.SetSynchronizationContext(context);
                 LaserToolsApp.Instance.Settings = settings;
                 if (backup != null)
                     System.IO.File.WriteAllText(path, backup);
