@@ -1,0 +1,283 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Docking;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+using devDept.Eyeshot;
+using devDept.Eyeshot.Entities;
+using MiteVex.LaserTools.AppCore;
+using MiteVex.LaserTools.CAD;
+using MiteVex.LaserTools.Commands.Meshes;
+using MiteVex.LaserTools.Core;
+using MiteVex.LaserTools.Core.Entities;
+using MiteVex.LaserTools.Core.Interfaces;
+using MiteVex.LaserTools.Core.UI;
+using MiteVex.LaserTools.UserControls.SideControls;
+using Xunit;
+
+namespace Tests.LaserTools
+{
+    // The model environment's mesh commands as the program runs them: the command started through
+    // the application's command manager, its side control made from the command's side control
+    // type, the mesh picked in the viewport, the side control used, the work unit run by the viewport.
+    [Collection("Application object")]
+    public class MeshCommandTests
+    {
+        // Closing the loops of a picked open mesh: the side control lists the open box's one hole,
+        // the loops up to a length are ticked, Apply fills them: the viewport then holds a closed
+        // mesh in place of the open one.
+        [Fact]
+        public void CloseLoopsFillsTheTickedHoleOfThePickedMesh()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new Session();
+                Mesh box = Mesh.CreateBox(10, 10, 10);
+                // The top face (two triangles) taken off: an open box with one square hole.
+                var open = new Mesh(Mesh.natureType.Plain, box.Vertices, box.Triangles.Where((t, i) => i != 2 && i != 3).ToList());
+                Assert.False(open.IsClosed);
+                session.Viewport.Entities.Add(open);
+
+                var cmd = new MeshCloseLoops();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                var sideControl = (SCMeshCloseLoops)Activator.CreateInstance(cmd.UIProvider.SideControlType);
+                sideControl.SetCommand(cmd);
+                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), open));
+                Assert.NotNull(cmd.DMesh);
+
+                // The slider's choice: every loop shorter than 100 (the hole's rim is 40 long).
+                sideControl.SelectLoopsWithMaxLength(100);
+                var done = new ManualResetEventSlim();
+                Exception failure = null;
+                session.Viewport.WorkCompleted += (s, e) => done.Set();
+                session.Viewport.WorkFailed += (s, e) => { failure = e.Error; done.Set(); };
+                Find<SimpleButton>(sideControl, "buttonApply").PerformClick();
+                Assert.True(WaitPumping(done));
+                Assert.Null(failure);
+                cmd.Accept();
+
+                Assert.DoesNotContain(open, session.Viewport.Entities);
+                Mesh closed = Assert.Single(session.Viewport.Entities.OfType<Mesh>());
+                Assert.True(closed.IsClosed);
+                Assert.True(closed.Triangles.Length > open.Triangles.Length);
+            });
+        }
+
+        // A loop longer than the slider's length stays unticked and Apply leaves the mesh as it is.
+        [Fact]
+        public void CloseLoopsLeavesLoopsLongerThanTheChosenLength()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new Session();
+                Mesh box = Mesh.CreateBox(10, 10, 10);
+                var open = new Mesh(Mesh.natureType.Plain, box.Vertices, box.Triangles.Where((t, i) => i != 2 && i != 3).ToList());
+                session.Viewport.Entities.Add(open);
+
+                var cmd = new MeshCloseLoops();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                var sideControl = (SCMeshCloseLoops)Activator.CreateInstance(cmd.UIProvider.SideControlType);
+                sideControl.SetCommand(cmd);
+                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), open));
+
+                sideControl.SelectLoopsWithMaxLength(30);
+                var done = new ManualResetEventSlim();
+                session.Viewport.WorkCompleted += (s, e) => done.Set();
+                session.Viewport.WorkFailed += (s, e) => done.Set();
+                Find<SimpleButton>(sideControl, "buttonApply").PerformClick();
+                Assert.True(WaitPumping(done));
+                cmd.Accept();
+
+                Assert.Same(open, Assert.Single(session.Viewport.Entities.OfType<Mesh>()));
+                Assert.False(open.IsClosed);
+            });
+        }
+
+        // Shelling a picked closed mesh hollows it: the viewport then holds in its place a mesh whose
+        // outer wall is where the box's faces were and whose inside, past the wall thickness, is empty.
+        [Fact]
+        public void ShellingHollowsThePickedMeshToTheWallThickness()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new Session();
+                Mesh box = Mesh.CreateBox(20, 20, 20);
+                session.Viewport.Entities.Add(box);
+
+                var cmd = new MeshShelling();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), box));
+                // The pick confirmed (the step takes any number of meshes).
+                cmd.SelectionSequence.CurrentStep.Accept();
+                cmd.WallThickness = 3;
+                cmd.MeshResolution = 40;
+                var done = new ManualResetEventSlim();
+                Exception failure = null;
+                session.Viewport.WorkCompleted += (s, e) => done.Set();
+                session.Viewport.WorkFailed += (s, e) => { failure = e.Error; done.Set(); };
+                cmd.Accept();
+                Assert.True(WaitPumping(done));
+                Assert.Null(failure);
+
+                Assert.DoesNotContain(box, session.Viewport.Entities);
+                Mesh shell = Assert.Single(session.Viewport.Entities.OfType<Mesh>());
+                var solid = new g3.DMeshAABBTree3(MiteVex.LaserTools.Core.Conversions.EyeshotGeometry3.EyeshotMeshToDMesh3(shell, false, false), true);
+                // Inside the wall, 1.5 in from the bottom face; the middle of the box is hollow; outside stays outside.
+                Assert.True(solid.IsInside(new g3.Vector3d(10, 10, 1.5)));
+                Assert.True(solid.IsInside(new g3.Vector3d(1.5, 10, 10)));
+                Assert.False(solid.IsInside(new g3.Vector3d(10, 10, 10)));
+                Assert.False(solid.IsInside(new g3.Vector3d(10, 10, 21)));
+            });
+        }
+
+        // Meshing a picked point cloud: the points of a cube's faces become a closed mesh through all of them.
+        [Fact]
+        public void PointCloudToMeshMakesAClosedMeshOfTheCubesPoints()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new Session();
+                var coordinates = new List<float>();
+                for (int i = 0; i <= 8; i++)
+                    for (int j = 0; j <= 8; j++)
+                        for (int k = 0; k <= 8; k++)
+                            if (i == 0 || j == 0 || k == 0 || i == 8 || j == 8 || k == 8)
+                                coordinates.AddRange(new float[] { i, j, k });
+                var cloud = new FastPointCloud(coordinates.ToArray());
+                session.Viewport.Entities.Add(cloud);
+
+                var cmd = new PointCloud2Mesh();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), cloud));
+                cmd.AutoTolerance = true;
+                var done = new ManualResetEventSlim();
+                Exception failure = null;
+                session.Viewport.WorkCompleted += (s, e) => done.Set();
+                session.Viewport.WorkFailed += (s, e) => { failure = e.Error; done.Set(); };
+                // The first Accept confirms the pick, the second meshes the picked cloud.
+                cmd.Accept();
+                cmd.Accept();
+                Assert.True(WaitPumping(done));
+                Assert.Null(failure);
+
+                Mesh mesh = Assert.Single(session.Viewport.Entities.OfType<Mesh>());
+                Assert.True(mesh.IsClosed);
+                Assert.Equal(coordinates.Count / 3, mesh.Vertices.Length);
+            });
+        }
+
+        // The viewport's work unit reports back through the window message loop of this thread.
+        private static bool WaitPumping(ManualResetEventSlim done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(120);
+            while (!done.IsSet && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return done.IsSet;
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is T found && c.Name == name)
+                    return found;
+                var inner = Find<T>(c, name);
+                if (inner != null)
+                    return inner;
+            }
+            return null;
+        }
+
+        private static void WithoutSettingsFile(Action test)
+        {
+            string path = MiteVex.LaserTools.Settings.Settings.GetPath();
+            string backup = System.IO.File.Exists(path) ? System.IO.File.ReadAllText(path) : null;
+            if (backup != null)
+                System.IO.File.Delete(path);
+            var settings = LaserToolsApp.Instance.Settings;
+            var context = SynchronizationContext.Current;
+            // The window message loop of this thread, as on the program's UI thread: the viewport's work units report back
+            // through it (WaitPumping runs it).
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            try
+            {
+                test();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(context);
+                LaserToolsApp.Instance.Settings = settings;
+                if (backup != null)
+                    System.IO.File.WriteAllText(path, backup);
+            }
+        }
+
+        // A model document active in the application, with one viewport and a main window.
+        private sealed class Session
+        {
+            public Session()
+            {
+                App = LaserToolsApp.Instance;
+                // The settings the program loads at its start (the defaults: no settings file).
+                App.Settings = new MiteVex.LaserTools.Settings.Settings();
+                Doc = DocumentWrapper.CreateNewDocument(DocTypes.Model, false);
+                Viewport = new DocumentModel(false) { Settings = new MiteVex.LaserTools.Settings.Settings(), Doc = Doc };
+                Doc.Definition = new Model(Doc, Viewport, false);
+                Viewport.Visible = true;
+                var window = new MainWindow(App, Viewport);
+                App.UIManager.MainWindow = window;
+                App.MainWindow = window;
+                App.Viewports.Add(Viewport);
+                App.ActivateDocument(Doc);
+            }
+
+            public LaserToolsApp App { get; }
+            public DocumentWrapper Doc { get; }
+            public DocumentModel Viewport { get; }
+        }
+
+        // The main window as the commands see it: a status bar text and the one viewport.
+        private sealed class MainWindow : IMainAppForm
+        {
+            private readonly DocumentModel m_Viewport;
+
+            public MainWindow(IApplication app, DocumentModel viewport)
+            {
+                Application = app;
+                m_Viewport = viewport;
+            }
+
+            public IntPtr Handle => IntPtr.Zero;
+            public RibbonControl DevExpressRibbon => null;
+            public DockPanel CommandDockPanel => null;
+            public ControlContainer CommandControlContainer => null;
+            public DockPanel DocumentTreeDockPanel => null;
+            public DockPanel ErrorListDockPanel => null;
+            public DockPanel MachineTreeDockPanel => null;
+            public DockPanel SimulationControlsDockPanel => null;
+            public DockPanel NCEditorDockPanel => null;
+            public DockPanel MachineEditorDockPanel => null;
+            public DockManager DockManager => null;
+            public SynchronizationContext UIContext => SynchronizationContext.Current;
+            public DocumentModel ActiveViewport => m_Viewport;
+            public INCEditorControl NCEditor => null;
+            public IApplication Application { get; }
+            public string StatusBarText { get; set; }
+            public bool ShowUndoRedoButtons { get; set; }
+            public bool EnableUndoButton { get; set; }
+            public bool EnableRedoButton { get; set; }
+            public event EventHandler<DockPanelVisibilityEventArgs> DockPanelVisibilityChanged { add { } remove { } }
+            public event EventHandler ActiveViewportChanged { add { } remove { } }
+            public DocumentModel GetOrAddViewportForDocument(DocumentWrapper doc) => m_Viewport;
+            public bool CloseViewport(DocumentWrapper doc, bool force) => true;
+            public DocumentDrawingsLayout AddDrawing() => null;
+            public void TileViewports(bool horizontal, bool vertical) { }
+        }
+    }
+}
