@@ -169,7 +169,7 @@ namespace Tests.LaserTools
             });
         }
 
-        // The viewport's work unit reports back through the window message loop of this thread.
+        // Waits for the viewport's work unit to end (its end may also come through this thread's message loop).
         private static bool WaitPumping(ManualResetEventSlim done)
         {
             DateTime end = DateTime.Now.AddSeconds(120);
@@ -202,9 +202,11 @@ namespace Tests.LaserTools
                 System.IO.File.Delete(path);
             var settings = LaserToolsApp.Instance.Settings;
             var context = SynchronizationContext.Current;
-            // The window message loop of this thread, as on the program's UI thread: the viewport's work units report back
-            // through it (WaitPumping runs it).
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            bool autoInstall = WindowsFormsSynchronizationContext.AutoInstall;
+            // The viewport's work units report back through the synchronization context of the thread that starts them: here
+            // a plain one (the thread pool), so their ends do not wait on a message loop of the test run.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
             try
             {
                 test();
@@ -212,6 +214,7 @@ namespace Tests.LaserTools
             finally
             {
                 SynchronizationContext.SetSynchronizationContext(context);
+                WindowsFormsSynchronizationContext.AutoInstall = autoInstall;
                 LaserToolsApp.Instance.Settings = settings;
                 if (backup != null)
                     System.IO.File.WriteAllText(path, backup);
