@@ -162,6 +162,8 @@ namespace Tests.LaserTools
                 cmd.Accept();
                 Assert.True(WaitPumping(done));
                 Assert.Null(failure);
+                // The command adds the mesh in its own handler of the same end, after this test's.
+                SpinWait.SpinUntil(() => session.Viewport.Entities.OfType<Mesh>().Any(), 10000);
 
                 Mesh mesh = Assert.Single(session.Viewport.Entities.OfType<Mesh>());
                 Assert.True(mesh.IsClosed);
