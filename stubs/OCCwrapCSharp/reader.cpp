@@ -5,6 +5,7 @@
 #include "swig_glue.h"
 #include <Adaptor3d_Curve.hxx>
 #include <Adaptor3d_Surface.hxx>
+#include <BRepAdaptor_Curve.hxx>
 #include <BRepAdaptor_Surface.hxx>
 #include <BRepBuilderAPI_ModifyShape.hxx>
 #include <BRepBuilderAPI_NurbsConvert.hxx>
@@ -12,6 +13,7 @@
 #include <BRep_Builder.hxx>
 #include <BRep_Tool.hxx>
 #include <GeomAdaptor_Curve.hxx>
+#include <gp_Lin.hxx>
 #include <Geom_BSplineCurve.hxx>
 #include <Geom_BSplineSurface.hxx>
 #include <Geom_BoundedCurve.hxx>
@@ -53,6 +55,7 @@ EXPORT void* CSharp_BRep_Tool_Curve__SWIG_1(TopoDS_Edge* e, double* first, doubl
 // TopoDS_Shape flags read as properties, TopoDS_Iterator (the direct children), TopLoc_Location
 EXPORT int CSharp_TopoDS_Shape_shapeType_get(TopoDS_Shape* s) { NONNULL(s, 0) GUARD(0, return s->ShapeType();) }
 EXPORT int CSharp_TopoDS_Shape_orientation_get(TopoDS_Shape* s) { NONNULL(s, 0) return s->Orientation(); }
+EXPORT int CSharp_TopoDS_Shape_nbChildren_get(TopoDS_Shape* s) { NONNULL(s, 0) return s->NbChildren(); }
 EXPORT TopoDS_Iterator* CSharp_new_TopoDS_Iterator__SWIG_0() { GUARD(nullptr, return new TopoDS_Iterator();) }
 EXPORT TopoDS_Iterator* CSharp_new_TopoDS_Iterator__SWIG_3(TopoDS_Shape* s) { NONNULL(s, nullptr) GUARD(nullptr, return new TopoDS_Iterator(*s);) }
 DELETE_(TopoDS_Iterator)
@@ -91,7 +94,12 @@ EXPORT void* CSharp_new_GeomAdaptor_Curve__SWIG_1(void* c) { GUARD(nullptr, retu
 EXPORT void* CSharp_new_GeomAdaptor_Curve__SWIG_2(void* c, double first, double last) {
   GUARD(nullptr, return own(new GeomAdaptor_Curve(hnd<Geom_Curve>(c), first, last));)
 }
+// The curve of an edge (empty until initialised with the edge)
+EXPORT void* CSharp_new_BRepAdaptor_Curve__SWIG_0() { GUARD(nullptr, return own(new BRepAdaptor_Curve());) }
+EXPORT void CSharp_BRepAdaptor_Curve_Initialize__SWIG_0(void* a, TopoDS_Edge* e) { NONNULL(e, ) GUARD(, tr<BRepAdaptor_Curve>(a)->Initialize(*e);) }
 EXPORT int CSharp_Adaptor3d_Curve_GetCurveType(void* a) { GUARD(0, return tr<Adaptor3d_Curve>(a)->GetType();) }
+EXPORT gp_Lin* CSharp_Adaptor3d_Curve_Line(void* a) { GUARD(nullptr, return copy(tr<Adaptor3d_Curve>(a)->Line());) }
+DELETE_(gp_Lin)
 EXPORT void* CSharp_Adaptor3d_Curve_BSpline(void* a) { GUARD(nullptr, return own(tr<Adaptor3d_Curve>(a)->BSpline());) }
 
 // B-spline surfaces and curves: knot and pole arrays are the geometry's own (not owned)

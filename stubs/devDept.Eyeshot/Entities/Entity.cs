@@ -38,9 +38,12 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The size of the box between BoxMin and BoxMax (zero before the box is known).</summary>
         public Size3D BoxSize => BoxMin == null || BoxMax == null ? new Size3D(0, 0, 0) : new Size3D(BoxMin, BoxMax);
 
-        /// <summary>Recomputes what is derived from the geometry (here: the bounding box of <see cref="GetBoxPoints"/>).</summary>
+        /// <summary>Recomputes what is derived from the geometry (here: the bounding box of <see cref="GetBoxPoints"/>, and a curve's
+        /// tessellation within the chordal error as its vertices).</summary>
         public virtual void Regen(double chordalErr)
         {
+            if (this is ICurve curve && !(this is LinearPath))
+                Vertices = curve.ComputeTessellation(chordalErr);
             Point3D min = null, max = null;
             foreach (var p in GetBoxPoints())
             {

@@ -1,4 +1,4 @@
-// Part of the devDept stand-in: the STEP and IGES translators are plain (the stand-in holds no exchange-format kernel); running one says so.
+// Part of the devDept stand-in: the exchange-format translators other than WriteSTEP are plain (the stand-in holds no exchange-format kernel); running one says so.
 using System;
 
 namespace devDept.Eyeshot.Translators
