@@ -21,6 +21,9 @@ namespace Tests.RobotPosts
     // The robot posts as the program hands them a CAM definition: a project with a small robot loaded from its
     // machine definition (base hinge about Z, shoulder and elbow about Y, a wrist about Z, the tool on the wrist),
     // one job holding a rapid and two feed moves over three points, and the post's Process writing to a path.
+    // The posts ask for their parameters in a modal window: run in one collection with the tests that answer modal
+    // windows, so those do not answer (and cancel) the posts' windows.
+    [Collection("Modal dialogs")]
     public class RobotPostTests : IDisposable
     {
         private static readonly Point3D[] s_Points = { new Point3D(500, -100, 300), new Point3D(500, 100, 300), new Point3D(600, 100, 300) };
