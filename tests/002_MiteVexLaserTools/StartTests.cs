@@ -183,3 +183,23 @@ namespace Tests.LaserTools
         }
     }
 }
+
+namespace Tests.LaserTools
+{
+    // Mono lays a class out once. frmMainApp holds the NC editor (010's UserControlNCEditor, a WPF
+    // control in an ElementHost, which Mono cannot load); once a test has made Mono give that control
+    // up (the command registry walks 010's types), frmMainApp can no longer be laid out, and
+    // Program.Main no longer compiles. The tests module therefore lays frmMainApp out first.
+    internal static class MainWindowClassFirst
+    {
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void Load() => System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(frmMainApp).TypeHandle);
+    }
+}
+
+namespace System.Runtime.CompilerServices
+{
+    // The attribute the C# compiler looks for; .NET Framework 4.8 does not hold it.
+    [AttributeUsage(AttributeTargets.Method)]
+    internal sealed class ModuleInitializerAttribute : Attribute { }
+}
