@@ -235,7 +235,7 @@ namespace Tests.LaserTools
                 Viewport = new DocumentModel(false) { Settings = new MiteVex.LaserTools.Settings.Settings(), Doc = Doc };
                 Doc.Definition = new Model(Doc, Viewport, false);
                 Viewport.Visible = true;
-                var window = new MainWindow(App, Viewport);
+                var window = new Tests.LaserTools.DeleteBodiesCommandTests.MainWindow(App, Viewport);
                 App.UIManager.MainWindow = window;
                 App.MainWindow = window;
                 App.Viewports.Add(Viewport);
@@ -245,44 +245,6 @@ namespace Tests.LaserTools
             public LaserToolsApp App { get; }
             public DocumentWrapper Doc { get; }
             public DocumentModel Viewport { get; }
-        }
-
-        // The main window as the commands see it: a status bar text and the one viewport.
-        private sealed class MainWindow : IMainAppForm
-        {
-            private readonly DocumentModel m_Viewport;
-
-            public MainWindow(IApplication app, DocumentModel viewport)
-            {
-                Application = app;
-                m_Viewport = viewport;
-            }
-
-            public IntPtr Handle => IntPtr.Zero;
-            public RibbonControl DevExpressRibbon => null;
-            public DockPanel CommandDockPanel => null;
-            public ControlContainer CommandControlContainer => null;
-            public DockPanel DocumentTreeDockPanel => null;
-            public DockPanel ErrorListDockPanel => null;
-            public DockPanel MachineTreeDockPanel => null;
-            public DockPanel SimulationControlsDockPanel => null;
-            public DockPanel NCEditorDockPanel => null;
-            public DockPanel MachineEditorDockPanel => null;
-            public DockManager DockManager => null;
-            public SynchronizationContext UIContext => SynchronizationContext.Current;
-            public DocumentModel ActiveViewport => m_Viewport;
-            public INCEditorControl NCEditor => null;
-            public IApplication Application { get; }
-            public string StatusBarText { get; set; }
-            public bool ShowUndoRedoButtons { get; set; }
-            public bool EnableUndoButton { get; set; }
-            public bool EnableRedoButton { get; set; }
-            public event EventHandler<DockPanelVisibilityEventArgs> DockPanelVisibilityChanged { add { } remove { } }
-            public event EventHandler ActiveViewportChanged { add { } remove { } }
-            public DocumentModel GetOrAddViewportForDocument(DocumentWrapper doc) => m_Viewport;
-            public bool CloseViewport(DocumentWrapper doc, bool force) => true;
-            public DocumentDrawingsLayout AddDrawing() => null;
-            public void TileViewports(bool horizontal, bool vertical) { }
         }
     }
 }

@@ -39,7 +39,7 @@ namespace Tests.LaserTools
                 var model = new Model(doc, viewport, true);
                 doc.Definition = model;
                 viewport.Visible = true;
-                var window = new MainWindow(app, viewport);
+                var window = new Tests.LaserTools.DeleteBodiesCommandTests.MainWindow(app, viewport);
                 app.UIManager.MainWindow = window;
                 app.MainWindow = window;
                 app.Viewports.Add(viewport);
@@ -78,44 +78,6 @@ namespace Tests.LaserTools
             public ClickableViewport() : base(false) { }
 
             public void Click(int x, int y) => OnMouseClick(new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
-        }
-
-        // The main window as the commands see it: a status bar text and the one viewport.
-        private sealed class MainWindow : IMainAppForm
-        {
-            private readonly DocumentModel m_Viewport;
-
-            public MainWindow(IApplication app, DocumentModel viewport)
-            {
-                Application = app;
-                m_Viewport = viewport;
-            }
-
-            public IntPtr Handle => IntPtr.Zero;
-            public RibbonControl DevExpressRibbon => null;
-            public DockPanel CommandDockPanel => null;
-            public ControlContainer CommandControlContainer => null;
-            public DockPanel DocumentTreeDockPanel => null;
-            public DockPanel ErrorListDockPanel => null;
-            public DockPanel MachineTreeDockPanel => null;
-            public DockPanel SimulationControlsDockPanel => null;
-            public DockPanel NCEditorDockPanel => null;
-            public DockPanel MachineEditorDockPanel => null;
-            public DockManager DockManager => null;
-            public SynchronizationContext UIContext => SynchronizationContext.Current;
-            public DocumentModel ActiveViewport => m_Viewport;
-            public INCEditorControl NCEditor => null;
-            public IApplication Application { get; }
-            public string StatusBarText { get; set; }
-            public bool ShowUndoRedoButtons { get; set; }
-            public bool EnableUndoButton { get; set; }
-            public bool EnableRedoButton { get; set; }
-            public event EventHandler<DockPanelVisibilityEventArgs> DockPanelVisibilityChanged { add { } remove { } }
-            public event EventHandler ActiveViewportChanged { add { } remove { } }
-            public DocumentModel GetOrAddViewportForDocument(DocumentWrapper doc) => m_Viewport;
-            public bool CloseViewport(DocumentWrapper doc, bool force) => true;
-            public DocumentDrawingsLayout AddDrawing() => null;
-            public void TileViewports(bool horizontal, bool vertical) { }
         }
     }
 }

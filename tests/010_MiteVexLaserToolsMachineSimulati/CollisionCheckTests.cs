@@ -78,7 +78,7 @@ namespace Tests.MachineSimulation
             project.BuildCollisionData();
 
             LaserToolsApp app = LaserToolsApp.Instance;
-            var window = new CommandManagerTests.MainWindow(app, viewport);
+            var window = new Tests.LaserTools.DeleteBodiesCommandTests.MainWindow(app, viewport);
             app.UIManager.MainWindow = window;
             app.MainWindow = window;
             app.Viewports.Add(viewport);

@@ -53,7 +53,7 @@ namespace Tests.MachineSimulation
             LaserToolsApp app = LaserToolsApp.Instance;
             DocumentWrapper doc = DocumentWrapper.CreateNewDocument(DocTypes.Model, false);
             var viewport = new DocumentModel(false) { Doc = doc };
-            var window = new MainWindow(app, viewport);
+            var window = new Tests.LaserTools.DeleteBodiesCommandTests.MainWindow(app, viewport);
             app.UIManager.MainWindow = window;
             app.MainWindow = window;
             app.Viewports.Add(viewport);
@@ -73,44 +73,6 @@ namespace Tests.MachineSimulation
             doc.TransactionMgr.Undo();
             Assert.False(doc.TransactionMgr.CanUndo);
             Assert.True(doc.TransactionMgr.CanRedo);
-        }
-
-        // The main window as the commands see it: a status bar text and the one viewport.
-        internal sealed class MainWindow : IMainAppForm
-        {
-            private readonly DocumentModel m_Viewport;
-
-            public MainWindow(IApplication app, DocumentModel viewport)
-            {
-                Application = app;
-                m_Viewport = viewport;
-            }
-
-            public IntPtr Handle => IntPtr.Zero;
-            public RibbonControl DevExpressRibbon => null;
-            public DockPanel CommandDockPanel => null;
-            public ControlContainer CommandControlContainer => null;
-            public DockPanel DocumentTreeDockPanel => null;
-            public DockPanel ErrorListDockPanel => null;
-            public DockPanel MachineTreeDockPanel => null;
-            public DockPanel SimulationControlsDockPanel => null;
-            public DockPanel NCEditorDockPanel => null;
-            public DockPanel MachineEditorDockPanel => null;
-            public DockManager DockManager => null;
-            public SynchronizationContext UIContext => SynchronizationContext.Current;
-            public DocumentModel ActiveViewport => m_Viewport;
-            public INCEditorControl NCEditor => null;
-            public IApplication Application { get; }
-            public string StatusBarText { get; set; }
-            public bool ShowUndoRedoButtons { get; set; }
-            public bool EnableUndoButton { get; set; }
-            public bool EnableRedoButton { get; set; }
-            public event EventHandler<DockPanelVisibilityEventArgs> DockPanelVisibilityChanged { add { } remove { } }
-            public event EventHandler ActiveViewportChanged { add { } remove { } }
-            public DocumentModel GetOrAddViewportForDocument(DocumentWrapper doc) => m_Viewport;
-            public bool CloseViewport(DocumentWrapper doc, bool force) => true;
-            public DocumentDrawingsLayout AddDrawing() => null;
-            public void TileViewports(bool horizontal, bool vertical) { }
         }
     }
 }
