@@ -356,12 +356,9 @@ public class Settings
     public static string GetApplicationFolder()
     {
         //File path OK, Directory path without trailing slash
-        string executablePath = Assembly.GetExecutingAssembly().CodeBase;
-
-        if (executablePath.StartsWith("file:///"))
-            executablePath = executablePath.Remove(0, "file:///".Length);
-        else if (executablePath.StartsWith("file://"))
-            executablePath = executablePath.Remove(0, "file:".Length);
+        // The code base is a file URI ("file:///C:/..." or "file:///tmp/..."): its local path is the
+        // file's path on either system.
+        string executablePath = new Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath;
 
         return Path.GetDirectoryName(executablePath);
     }

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Serialization;
 using MiteVex.LaserTools.Settings;
 using Xunit;
 
@@ -37,6 +38,33 @@ namespace Tests.Settings
 
                 Assert.Equal(5, loaded.LinearDecimals);
                 Assert.Equal(devDept.Eyeshot.Control.modifierKeys.Control, loaded.ViewControlSettings.ViewPanModifierKey);
+            });
+        }
+
+        // A user without a settings file gets the template beside the program, also when the program
+        // was started from another folder.
+        [Fact]
+        public void TemplateBesideTheProgramIsReadWhenStartedFromAnotherFolder()
+        {
+            WithSettingsFile(() =>
+            {
+                string path = MiteVex.LaserTools.Settings.Settings.GetPath();
+                if (File.Exists(path)) File.Delete(path);
+                string template = Path.Combine(Path.GetDirectoryName(typeof(MiteVex.LaserTools.Settings.Settings).Assembly.Location), "AppSettings.xml");
+                string folder = Environment.CurrentDirectory;
+                try
+                {
+                    using (var file = File.Create(template))
+                        new XmlSerializer(typeof(MiteVex.LaserTools.Settings.Settings)).Serialize(file, new MiteVex.LaserTools.Settings.Settings { LinearDecimals = 6 });
+                    Environment.CurrentDirectory = Path.GetTempPath();
+
+                    Assert.Equal(6, MiteVex.LaserTools.Settings.Settings.Load().LinearDecimals);
+                }
+                finally
+                {
+                    Environment.CurrentDirectory = folder;
+                    File.Delete(template);
+                }
             });
         }
 

@@ -140,7 +140,8 @@ namespace MiteVex.LaserTools.CAM.Kinematics
         {
             get
             {
-                if(m_GlobalFrame == null)
+                // Built again on every read while the model holds back its joints' frame changes.
+                if(m_GlobalFrame == null || Model?.DelayJointFrameChangedEvent == true)
                     m_GlobalFrame = Parent != null ? Parent.GlobalFrame.ToGlobalFrame(LocalFrame) : LocalFrame.Copy();
                 return m_GlobalFrame;
             }

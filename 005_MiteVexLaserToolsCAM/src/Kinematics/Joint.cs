@@ -367,7 +367,9 @@ namespace MiteVex.LaserTools.CAM.Kinematics
         {
             get
             {
-                if (m_GlobalFrame == null)
+                // While FrameChanged is held back, the parent's change has not reached this cache:
+                // the frame is built again on every read, so it follows the parameters.
+                if (m_GlobalFrame == null || m_DelayFrameChangedEvent)
                     m_GlobalFrame = Parent != null ? Parent.GlobalFrame.ToGlobalFrame(CurrentFrame) : CurrentFrame.Copy();
                 return m_GlobalFrame;
             }

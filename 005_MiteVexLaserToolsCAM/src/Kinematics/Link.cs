@@ -219,11 +219,12 @@ namespace MiteVex.LaserTools.CAM.Kinematics
     {
       get
       {
-        if (m_GlobalFrame == null)
+        if (m_GlobalFrame == null || Model?.DelayJointFrameChangedEvent == true)
         {
           // The frame is built lazily as a copy of the parent's frame, or an identity frame when
-          // there is no parent, and stays cached until HandleChangedFrame clears it. Because it is
-          // a copy, changing it does not move the parent.
+          // there is no parent, and stays cached until HandleChangedFrame clears it; while the
+          // model holds back its joints' frame changes it is built on every read, so it follows
+          // them. Because it is a copy, changing it does not move the parent.
           m_GlobalFrame = Parent != null ? Parent.GlobalFrame.Copy() : new Frame();
         }
         return m_GlobalFrame;

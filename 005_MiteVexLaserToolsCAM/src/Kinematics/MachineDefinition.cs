@@ -40,6 +40,11 @@ namespace MiteVex.LaserTools.CAM.Kinematics
         public KinematicModelInfo KinematicModel { get; set; }
 
         /// <summary>
+        /// A model built from the chains is not written: the chains are, and loading builds it again.
+        /// </summary>
+        public bool ShouldSerializeKinematicModel() => Kinematics == null || Kinematics.Count == 0;
+
+        /// <summary>
         /// Each controller subtype is written under its own element name, so a new subtype must be
         /// listed here or XmlSerializer cannot write or read it.
         /// </summary>
@@ -194,19 +199,16 @@ namespace MiteVex.LaserTools.CAM.Kinematics
                     }
 
                     o.FullFilePath = fullFilePath;
-                    // Files without a KinematicModel get one built from the chain list, named
-                    // after the file without its extension.
-                    if (o.KinematicModel == null)
+                    // The default controller looks up attach joints by chain and joint name.
+                    o.Update();
+                    o.Scale(targetUnits);
+                    // The chains stay: the machine editor shows and edits them, and they are saved.
+                    // Files without a KinematicModel, and files with chains, get one built from the
+                    // chain list, named after the file without its extension.
+                    if (o.KinematicModel == null || o.Kinematics.Count > 0)
                     {
                         o.KinematicModel = new KinematicModelInfo(Path.GetFileNameWithoutExtension(o.FullFilePath), o.Kinematics);
                     }
-                    // Update must run while Kinematics is still filled, since the default
-                    // controller looks up attach joints by chain and joint name.
-                    o.Update();
-                    // The chains are emptied once their data is in KinematicModel, so the loop in
-                    // Scale only touches an empty list here.
-                    o.Kinematics.Clear();
-                    o.Scale(targetUnits);
 
                     return o;
                 }

@@ -96,8 +96,11 @@ public class GCodeParserBase : ParserBase
             : parent.GlobalFrame.Copy();
 
         // The state starts with every NC address known, so later lines may write any of them: X, Y, Z at the start
-        // point, the machine axes at the initial configuration, the rest at zero.
+        // point, the machine axes at the initial configuration, the rest at zero. The machine's origins
+        // (G54 and the others) reach it as a job's state gets them.
         m_CurrentState = new State();
+        m_CurrentState.OriginDefinitions.EnsureVarsExist(machine.ActiveController.Origins);
+        m_CurrentState.OriginTranslations.EnsureVarsExist(machine.ActiveController.Origins);
         var initialNC = machine.ActiveController.ExtractNCCoordinates(m_InitialConfig, false);
         foreach (var address in s_AxisNamesMap.Keys.Where(k => k != "F"))
         {

@@ -341,7 +341,7 @@ public class KeyframeCollection : IEnumerable<KeyValuePair<double, CAMNodeSoluti
                 {
                     deltaJointConfig[jointConfig.Key] = jointConfig.Value - lastConfig.JointConfiguration[jointConfig.Key];
                 }
-                double maxJointDeltaInRadian = deltaJointConfig.Where(kvp => kvp.Key.Type == JointType.Hinge).Max(kvp => System.Math.Abs(kvp.Value));
+                double maxJointDeltaInRadian = deltaJointConfig.Where(kvp => kvp.Key.Type == JointType.Hinge).Select(kvp => System.Math.Abs(kvp.Value)).DefaultIfEmpty().Max();
                 // One segment per started quarter turn of the largest hinge rotation, and at least
                 // one. For example, a rotation of 3.5 rad gives Ceiling(3.5 / 1.5708) = 3
                 // segments, so no pair of neighbouring keyframes is more than 90 degrees apart for

@@ -242,11 +242,12 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
 
             //Add the new operations to the current layer
             //Remove the original Operation first
-            var parJob = m_HighlightMove.ParentGroup.ParentJob;
-            // The parent and index are captured before removal, so both new operations are
-            // inserted where the original was.
-            var srcPar = m_HighlightMove.ParentGroup.Parent;
-            m_HighlightMove.ParentGroup.Parent.Remove(m_HighlightMove.ParentGroup);
+            // The moves now belong to the new operations: the source group, its parent and
+            // its job are the ones taken before, so both new operations are inserted where the
+            // original was.
+            var parJob = grp.ParentJob;
+            var srcPar = grp.Parent;
+            srcPar.Remove(grp);
             srcPar.Insert(newGrpIndex, newGrps);
             parJob.Project.UpdateSimulation();
 

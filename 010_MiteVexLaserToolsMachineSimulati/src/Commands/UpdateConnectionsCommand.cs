@@ -87,7 +87,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
 					Frame globPr = parent.GlobalFrame;
 					// Index is taken before Insert. The inserted moves are not added to allMoves,
 					// so later iterations still compare original neighbours.
-					int index = parent.IndexOf(allMoves[i - 1]);
+					int index = parent.IndexOf(allMoves[i - 1]) + 1;
 					List<LinearMove> moves = new List<LinearMove>();
 					for (int k = 1; k < frames.Count; k++)
 					{
