@@ -171,6 +171,35 @@ namespace Tests.LaserTools
             });
         }
 
+        // Analysing a picked mesh of two separate closed boxes: the side control's boxes show it
+        // closed, its 24 triangles and its 2 disjoint parts.
+        [Fact]
+        public void MeshAnalysisShowsTheFiguresOfThePickedMesh()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new Session();
+                Mesh boxes = Mesh.CreateBox(10, 10, 10);
+                Mesh other = Mesh.CreateBox(5, 5, 5);
+                other.Translate(50, 0, 0);
+                boxes.MergeWith(other);
+                session.Viewport.Entities.Add(boxes);
+
+                var cmd = new MeshAnalysis();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                var sideControl = (UserControlSideMeshAnalysis)Activator.CreateInstance(cmd.UIProvider.SideControlType);
+                sideControl.SetCommand(cmd);
+                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), boxes));
+                // The pick confirmed (Enter).
+                cmd.SelectionSequence.CurrentStep.Accept();
+
+                Assert.Equal(MiteVex.LaserTools.Resources.Resources.sClosed, Find<TextEdit>(sideControl, "textBoxIsClosed").Text);
+                Assert.Equal("24", Find<TextEdit>(sideControl, "textBoxTriCount").Text);
+                Assert.Equal("2", Find<TextEdit>(sideControl, "textBoxDisjointCount").Text);
+                cmd.Accept();
+            });
+        }
+
         // Waits for the viewport's work unit to end (its end may also come through this thread's message loop).
         private static bool WaitPumping(ManualResetEventSlim done)
         {
@@ -183,7 +212,7 @@ namespace Tests.LaserTools
             return done.IsSet;
         }
 
-        private static T Find<T>(Control parent, string name) where T : Control
+        internal static T Find<T>(Control parent, string name) where T : Control
         {
             foreach (Control c in parent.Controls)
             {

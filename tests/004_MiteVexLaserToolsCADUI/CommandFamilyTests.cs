@@ -195,6 +195,37 @@ namespace Tests.CADUI
             });
         }
 
+        // Scan (the model ribbon's scan button): its side panel opens on the running command with the
+        // scan rate of the settings (100 Hz) chosen, and a rate chosen in the panel is the command's.
+        [Fact]
+        public void ScanSideControlOpensOnTheScanCommand()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession();
+                var settings = session.App.Settings;
+                // The settings the program loads at its start (the defaults: no settings file).
+                session.App.Settings = new MiteVex.LaserTools.Settings.Settings();
+                var cmd = new PointCloudScanCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd));
+                try
+                {
+                    var sideControl = (PointCloudScanSC)Activator.CreateInstance(cmd.UIProvider.SideControlType);
+                    sideControl.SetCommand(cmd);
+                    var rate = (DevExpress.XtraEditors.ComboBoxEdit)sideControl.Controls.Find("m_ComboScanRate", true).Single();
+                    Assert.Equal("100", rate.Text);
+                    Assert.Equal(100, cmd.ScanRate);
+                    rate.SelectedIndex = rate.Properties.Items.IndexOf("500");
+                    Assert.Equal(500, cmd.ScanRate);
+                }
+                finally
+                {
+                    cmd.Cancel(false);
+                    session.App.Settings = settings;
+                }
+            });
+        }
+
         // A command reads the user's settings file when it is made; the tests run on the defaults
         // (no file) and put a file that was there back afterwards.
         private static void WithoutSettingsFile(Action run)

@@ -1,4 +1,6 @@
+using System;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using MiteVex.LaserTools.AppCore.UserControls.SideControls;
 
 namespace MiteVex.LaserTools.UserControls.SideControls
@@ -7,7 +9,8 @@ namespace MiteVex.LaserTools.UserControls.SideControls
     /// Side panel of a command whose settings are its public properties: the command's selection
     /// steps (see UserControlSideBasicCommand) and, below them, a property grid on the command, so
     /// the settings the command computes with are seen and edited there. The side controls the
-    /// commands name and no file holds derive from it (one class per command).
+    /// commands name and no file holds derive from it (one class per command); they add the buttons
+    /// and boxes their command runs or reads (AddButton, AddTextBox).
     /// </summary>
     public class CommandSettingsSideControl : UserControlSideBasicCommand
     {
@@ -24,6 +27,29 @@ namespace MiteVex.LaserTools.UserControls.SideControls
                 ToolbarVisible = false
             };
             this.Controls.Add(m_PropertyGrid);
+        }
+
+        /// <summary>
+        /// A button below the settings that runs one step of the command (its Apply, Update, ...).
+        /// </summary>
+        protected SimpleButton AddButton(string name, string text, EventHandler click)
+        {
+            var button = new SimpleButton { Name = name, Text = text, Dock = DockStyle.Bottom };
+            button.Click += click;
+            this.Controls.Add(button);
+            return button;
+        }
+
+        /// <summary>
+        /// A read-only box below the settings, for a figure the command writes.
+        /// </summary>
+        protected TextEdit AddTextBox(string name, string caption)
+        {
+            var box = new TextEdit { Name = name, Dock = DockStyle.Bottom };
+            box.Properties.ReadOnly = true;
+            this.Controls.Add(new LabelControl { Name = name + "Label", Text = caption, Dock = DockStyle.Bottom });
+            this.Controls.Add(box);
+            return box;
         }
 
         protected override void OnCommandSet()

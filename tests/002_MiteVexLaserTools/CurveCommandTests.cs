@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DevExpress.XtraEditors;
+using devDept.Eyeshot;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using MiteVex.LaserTools.Commands.Curves3D;
+using MiteVex.LaserTools.UserControls.SideControls;
+using Xunit;
+using ModelSession = Tests.LaserTools.DeleteBodiesCommandTests.ModelSession;
+
+namespace Tests.LaserTools
+{
+    // The 3D curve commands as the program runs them: started through the command manager, the
+    // side control made from the command's side control type, the curves picked, the side control used.
+    [Collection("Application object")]
+    public class CurveCommandTests
+    {
+        // Two picked lines that touch end to end become one curve of their joint length through the
+        // side control's Apply; the command's OK keeps it.
+        [Fact]
+        public void MergeCurvesJoinsTwoPickedTouchingLines()
+        {
+            string path = MiteVex.LaserTools.Settings.Settings.GetPath();
+            string backup = System.IO.File.Exists(path) ? System.IO.File.ReadAllText(path) : null;
+            if (backup != null)
+                System.IO.File.Delete(path);
+            try
+            {
+                var session = new ModelSession();
+                var first = new Line(new Point3D(0, 0, 0), new Point3D(10, 0, 0));
+                var second = new Line(new Point3D(20, 0, 0), new Point3D(10, 0, 0));
+                session.Viewport.Entities.Add(first);
+                session.Viewport.Entities.Add(second);
+
+                var cmd = new MergeCurves();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                var sideControl = (SCMergeCurves)Activator.CreateInstance(cmd.UIProvider.SideControlType);
+                sideControl.SetCommand(cmd);
+                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), first));
+                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), second));
+                MeshCommandTests.Find<SimpleButton>(sideControl, "buttonApply").PerformClick();
+                cmd.Accept();
+
+                var curve = Assert.Single(session.Viewport.Entities.OfType<ICurve>());
+                Assert.Equal(20, curve.Length(), 6);
+            }
+            finally
+            {
+                if (backup != null)
+                    System.IO.File.WriteAllText(path, backup);
+            }
+        }
+    }
+}
