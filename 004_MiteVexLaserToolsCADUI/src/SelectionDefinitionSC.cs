@@ -29,6 +29,17 @@ namespace MiteVex.LaserTools.CAD.UI
             m_PropGridDefinition.SelectedObject = definition;
         }
 
+        /// <summary>
+        /// A button below the definition that runs one step of the command.
+        /// </summary>
+        protected DevExpress.XtraEditors.SimpleButton AddButton(string name, string text, System.EventHandler click)
+        {
+            var button = new DevExpress.XtraEditors.SimpleButton { Name = name, Text = text, Dock = System.Windows.Forms.DockStyle.Bottom };
+            button.Click += click;
+            this.Controls.Add(button);
+            return button;
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

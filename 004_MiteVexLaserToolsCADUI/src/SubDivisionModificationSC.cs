@@ -1,12 +1,56 @@
+using System;
+using DevExpress.XtraEditors;
+
 namespace MiteVex.LaserTools.CAD.UI
 {
     /// <summary>
-    /// Side panel for SubDivisionModificationCommand: shows its selection steps and lets the feature definition's values
-    /// be edited in a property grid.
+    /// Side panel for SubDivisionModificationCommand: shows its selection steps, lets the feature definition's values
+    /// be edited in a property grid and has the buttons that mark patches and sharp vertices at the
+    /// selected control vertex, clear the marks and refine the marked patches.
     /// </summary>
     public class SubDivisionModificationSC : SelectionDefinitionSC
     {
+        private SimpleButton buttonTagPatch;
+        private SimpleButton buttonClearPatches;
+        private SimpleButton buttonTagSharpVertex;
+        private SimpleButton buttonClearSharpVertices;
+        private SimpleButton buttonRefine;
+
+        public SubDivisionModificationSC()
+        {
+            buttonTagPatch = AddButton("buttonTagPatch", "Mark patches", buttonTagPatch_Click);
+            buttonClearPatches = AddButton("buttonClearPatches", "Clear marked patches", buttonClearPatches_Click);
+            buttonTagSharpVertex = AddButton("buttonTagSharpVertex", "Mark sharp vertex", buttonTagSharpVertex_Click);
+            buttonClearSharpVertices = AddButton("buttonClearSharpVertices", "Clear sharp vertices", buttonClearSharpVertices_Click);
+            buttonRefine = AddButton("buttonRefine", "Refine", buttonRefine_Click);
+        }
+
         public SubDivisionModificationCommand Command => m_Command as SubDivisionModificationCommand;
+
+        private void buttonTagPatch_Click(object sender, EventArgs e)
+        {
+            Command.TagPatchFromSelection();
+        }
+
+        private void buttonClearPatches_Click(object sender, EventArgs e)
+        {
+            Command.ClearTaggedPatches();
+        }
+
+        private void buttonTagSharpVertex_Click(object sender, EventArgs e)
+        {
+            Command.TagSelectedVertexSharp();
+        }
+
+        private void buttonClearSharpVertices_Click(object sender, EventArgs e)
+        {
+            Command.ClearSharpVertices();
+        }
+
+        private void buttonRefine_Click(object sender, EventArgs e)
+        {
+            Command.RefineTaggedFacesAdaptive();
+        }
 
         protected override void OnCommandSet()
         {

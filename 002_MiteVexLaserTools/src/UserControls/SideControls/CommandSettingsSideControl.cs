@@ -57,5 +57,16 @@ namespace MiteVex.LaserTools.UserControls.SideControls
             base.OnCommandSet();
             m_PropertyGrid.SelectedObject = m_Command;
         }
+
+        /// <summary>
+        /// Shows the command's selection steps and settings again, after the command changed them
+        /// (a new selection sequence, new results).
+        /// </summary>
+        protected void ShowCommand()
+        {
+            base.OnCommandSet();
+            m_PropertyGrid.SelectedObject = m_Command;
+            m_PropertyGrid.Refresh();
+        }
     }
 }
