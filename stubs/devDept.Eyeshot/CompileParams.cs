@@ -12,7 +12,8 @@ namespace devDept.Eyeshot
     public class CompileParams
     {
         public CompileParams() { }
-        public CompileParams(object environment) { Environment = environment; }
+        /// <summary>Parameters for compiling in the environment; a viewport control gives its render context.</summary>
+        public CompileParams(object environment) { Environment = environment; RenderContext = (environment as Control.Workspace)?.RenderContext; }
 
         public object Environment { get; }
         public RenderContextBase RenderContext { get; set; }

@@ -1,6 +1,7 @@
 // Stand-in for devDept Eyeshot's ObjectManipulator: the move/rotate handle shown in the viewport (plain: keeps its transformation and raises its events when told).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using devDept.Geometry;
@@ -74,12 +75,23 @@ namespace devDept.Eyeshot.Control
         public event ObjectManipulatorEventHandler MouseOver;
         public event ObjectManipulatorEventHandler MouseUp;
 
-        /// <summary>Shows the manipulator at the given transformation for the entities it will move.</summary>
+        /// <summary>
+        /// Shows the manipulator for the entities it will move, placed by the transformation (none and center: at the centre of the
+        /// entities' box). Transformation is where the manipulator is (dragged or set, it moves), InitialTransformation where it was
+        /// enabled; both start at that placement.
+        /// </summary>
         public void Enable(Transformation initial, bool center = false, IList<Entity> entities = null)
         {
             m_Entities = entities;
-            InitialTransformation = initial;
-            Transformation = new Identity();
+            if (initial == null)
+            {
+                var boxes = (entities ?? new List<Entity>()).Where(e => e.BoxMin != null && e.BoxMax != null).ToList();
+                initial = center && boxes.Count > 0
+                    ? new Translation((boxes.Min(e => e.BoxMin.X) + boxes.Max(e => e.BoxMax.X)) / 2, (boxes.Min(e => e.BoxMin.Y) + boxes.Max(e => e.BoxMax.Y)) / 2, (boxes.Min(e => e.BoxMin.Z) + boxes.Max(e => e.BoxMax.Z)) / 2)
+                    : (Transformation)new Identity();
+            }
+            InitialTransformation = (Transformation)initial.Clone();
+            Transformation = (Transformation)initial.Clone();
             Entities = entities ?? new List<Entity>();
             Visible = true;
         }
@@ -92,24 +104,27 @@ namespace devDept.Eyeshot.Control
 
         private IList<Entity> m_Entities;
 
-        /// <summary>Moves the entities given to Enable by what was dragged, then hides the manipulator.</summary>
+        /// <summary>Moves the entities given to Enable by the move from InitialTransformation to Transformation, then hides the manipulator.</summary>
         public void Apply()
         {
             if (m_Entities != null)
             {
+                var back = (Transformation)InitialTransformation.Clone();
+                back.Invert();
+                var move = Transformation * back;
                 foreach (Entity entity in m_Entities)
-                    entity.TransformBy(Transformation);
+                    entity.TransformBy(move);
             }
             m_Entities = null;
-            Transformation = new Identity();
+            InitialTransformation = (Transformation)Transformation.Clone();
             Visible = false;
         }
 
-        /// <summary>Hides the manipulator and drops what was dragged.</summary>
+        /// <summary>Hides the manipulator and drops what was dragged (it is back where it was enabled).</summary>
         public void Cancel()
         {
             m_Entities = null;
-            Transformation = new Identity();
+            Transformation = (Transformation)InitialTransformation.Clone();
             Visible = false;
         }
     }

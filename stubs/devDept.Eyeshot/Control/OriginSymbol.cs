@@ -19,17 +19,23 @@ namespace devDept.Eyeshot.Control
         public virtual void Dispose() { }
 
         // ---- Construction with style, colours and labels; the symbol's meshes.
-        public originSymbolStyleType StyleMode { get; set; }
-        /// <summary>The symbol's meshes: the origin ball, then the X, Y and Z axis arrows.</summary>
+        /// <summary>How the symbol is drawn; setting it makes the built-in meshes anew (the ball and the three axes, nothing else).</summary>
+        public originSymbolStyleType StyleMode
+        {
+            get => m_StyleMode;
+            set { m_StyleMode = value; BuildEntities(null); }
+        }
+        private originSymbolStyleType m_StyleMode;
+        /// <summary>The symbol's meshes: the origin ball, then the X, Y and Z axis arrows (indices 0..3), then those callers add.</summary>
         public List<Entity> Entities { get; } = new List<Entity>();
-        public int Size { get; set; }
+        public int Size { get; set; } = 10;
         public string LabelOrigin { get; set; }
         public string LabelAxisX { get; set; }
         public string LabelAxisY { get; set; }
         public string LabelAxisZ { get; set; }
         public bool Lighting { get; set; }
 
-        public OriginSymbol() { }
+        public OriginSymbol() { BuildEntities(null); }
 
         /// <summary>A symbol with the viewport's default look: the three axes with their labels.</summary>
         public static OriginSymbol GetDefaultOriginSymbol() => new OriginSymbol { LabelAxisX = "X", LabelAxisY = "Y", LabelAxisZ = "Z" };
@@ -38,7 +44,7 @@ namespace devDept.Eyeshot.Control
         public OriginSymbol(OriginSymbol another)
         {
             Size = another.Size;
-            StyleMode = another.StyleMode;
+            m_StyleMode = another.StyleMode;
             LabelOrigin = another.LabelOrigin; LabelAxisX = another.LabelAxisX; LabelAxisY = another.LabelAxisY; LabelAxisZ = another.LabelAxisZ;
             Visible = another.Visible;
             Transformation = (Transformation)another.Transformation?.Clone();
@@ -102,18 +108,29 @@ namespace devDept.Eyeshot.Control
             bool visible, Transformation transformation, bool lighting)
         {
             Size = size;
-            StyleMode = styleMode;
+            m_StyleMode = styleMode;
             LabelOrigin = labelOrigin; LabelAxisX = labelX; LabelAxisY = labelY; LabelAxisZ = labelZ;
             Visible = visible;
             Transformation = transformation;
             Lighting = lighting;
-            var ball = Mesh.CreateSphere(size, 16, 8);
-            ball.Color = originColor;
+            m_Colors = new[] { originColor, axisXColor, axisYColor, axisZColor };
+            BuildEntities(transformation);
+        }
+
+        private Color[] m_Colors = { Color.Black, Color.Red, Color.Green, Color.Blue };
+
+        /// <summary>Makes the built-in meshes anew: the ball of the size in the origin colour and one arrow per axis in its colour, ten sizes long, moved by the transformation when given.</summary>
+        private void BuildEntities(Transformation transformation)
+        {
+            Entities.Clear();
+            var ball = Mesh.CreateSphere(Size, 16, 8);
+            ball.Color = m_Colors[0];
             Entities.Add(ball);
-            foreach (var (axis, color) in new[] { (new Vector3D(1, 0, 0), axisXColor), (new Vector3D(0, 1, 0), axisYColor), (new Vector3D(0, 0, 1), axisZColor) })
+            var axes = new[] { new Vector3D(1, 0, 0), new Vector3D(0, 1, 0), new Vector3D(0, 0, 1) };
+            for (int i = 0; i < 3; i++)
             {
-                var arrow = Mesh.CreateArrow(new Point3D(), axis, size * 0.25, size * 8, size * 0.6, size * 2, 16, Mesh.natureType.Plain, Mesh.edgeStyleType.None);
-                arrow.Color = color;
+                var arrow = Mesh.CreateArrow(new Point3D(), axes[i], Size * 0.25, Size * 8, Size * 0.6, Size * 2, 16, Mesh.natureType.Plain, Mesh.edgeStyleType.None);
+                arrow.Color = m_Colors[i + 1];
                 Entities.Add(arrow);
             }
             foreach (var e in Entities)

@@ -11,7 +11,7 @@ namespace devDept.Eyeshot.Entities
     [Serializable]
     public partial class Brep : Entity, IFace
     {
-        public Point3D[] Vertices { get; set; }
+        public override Point3D[] Vertices { get; set; }
         public Edge[] Edges { get; set; }
         public Face[] Faces { get; set; }
         /// <summary>Faces of the inner shells (voids), one array a shell, on the same vertices and edges.</summary>
@@ -166,8 +166,20 @@ namespace devDept.Eyeshot.Entities
             public object FaceData { get; set; }
         }
     
-        /// <summary>The triangles of the tessellation the segment passes through; this stand-in keeps no tessellation, so there are none.</summary>
-        public List<HitTriangle> FindClosestTriangle(Transformation trans, Segment3D seg) => new List<HitTriangle>();
+        /// <summary>The triangles of the faces' tessellations the segment passes through (the body placed by trans, when given), nearest to its start first; each names its face.</summary>
+        public List<HitTriangle> FindClosestTriangle(Transformation trans, Segment3D seg)
+        {
+            var hits = new List<HitTriangle>();
+            for (int f = 0; f < Faces.Length; f++)
+            {
+                if (Faces[f].Owner == null) Faces[f].Owner = this;
+                var mesh = Faces[f].Tessellation;
+                if (mesh == null) continue;
+                foreach (var h in mesh.FindClosestTriangle(trans, seg))
+                    hits.Add(new HitTriangle(this, h.TriangleIndex, h.IntersectionPoint) { FaceIndex = f });
+            }
+            return hits.OrderBy(h => h.IntersectionPoint.DistanceTo(seg.P0)).ToList();
+        }
 
         // ---- Copy and surrogate construction, as the project's derived Breps call them.
         /// <summary>A copy of another body with its attributes: vertices, edges (curves, parents, data), faces (surfaces, loops, colour, data).

@@ -15,8 +15,20 @@ namespace devDept.Eyeshot.Entities
         public PlanarSurface() { }
         public PlanarSurface(Plane plane) { Plane = plane; Geometry = new PlanarSurf(plane); }
 
-        public override void TransformBy(Transformation transform) { Plane.TransformBy(transform); }
+        /// <summary>A face's plane over a (u, v) domain (its loops are set by the caller).</summary>
+        public PlanarSurface(PlanarSurf geometry, Interval domainU, Interval domainV) : base(geometry, domainU, domainV) { Plane = geometry.Plane; }
 
-        public override object Clone() => CopyAttributesTo(new PlanarSurface((Plane)Plane.Clone()));
+        public override void TransformBy(Transformation transform)
+        {
+            Plane.TransformBy(transform);
+            if (Loops3D != null) foreach (var l in Loops3D) l.TransformBy(transform);
+        }
+
+        /// <summary>A copy with its own plane, domain and trimming loops.</summary>
+        public override object Clone() => CopyAttributesTo(new PlanarSurface(new PlanarSurf((Plane)Plane.Clone()), (Interval)DomainU.Clone(), (Interval)DomainV.Clone())
+        {
+            Loops3D = Loops3D?.Select(l => (ICurve)((ICloneable)l).Clone()).ToArray(),
+            Trimming = (Region)Trimming?.Clone()
+        });
     }
 }

@@ -53,8 +53,10 @@ namespace devDept.Eyeshot.Entities
             foreach (var c in CurveList) c.TransformBy(transform);
         }
 
+        /// <summary>Points of the curves; an empty sketch is bounded by its plane's origin.</summary>
         protected override IEnumerable<Point3D> GetBoxPoints()
         {
+            if (CurveList.Count == 0) yield return DrawingPlane.Origin;
             foreach (var c in CurveList)
                 for (int i = 0; i <= 32; i++) yield return c.PointAt(c.Domain.ParameterAt(i / 32.0));
         }

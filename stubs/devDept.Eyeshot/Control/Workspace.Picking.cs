@@ -1,0 +1,202 @@
+// Stand-in for devDept Eyeshot's Workspace, its picking: what lies under a screen point, found along the ray the plain view
+// casts through it (ScreenToPlane onto the camera's near and far planes, as the picking ray of the viewport) within the pick box.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Control
+{
+    public partial class Workspace
+    {
+        /// <summary>The item under the cursor nearest the viewer; null for none.</summary>
+        public SelectedItem GetItemUnderMouseCursor(System.Drawing.Point p, bool firstOnly = false) => Pick(p, true).FirstOrDefault()?.Item;
+
+        /// <summary>The index in Entities of the entity under the cursor, -1 for none.</summary>
+        public int GetEntityUnderMouseCursor(System.Drawing.Point p) => GetItemUnderMouseCursor(p, true)?.Item is Entity e ? Entities.IndexOf(e) : -1;
+
+        /// <summary>The item under the cursor nearest the viewer and the world point hit on it.</summary>
+        public SelectedItem GetItemUnderMouseCursor(System.Drawing.Point p, out Point3D hitPoint)
+        {
+            var hit = Pick(p, true).FirstOrDefault();
+            hitPoint = hit?.Point;
+            return hit?.Item;
+        }
+
+        /// <summary>Every item under the cursor, nearest the viewer first.</summary>
+        public SelectedItem[] GetAllItemsUnderMouseCursor(System.Drawing.Point p, bool firstOnly = false) => Pick(p, true).Select(h => h.Item).ToArray();
+
+        /// <summary>How many triangles of the item the ray under the cursor crosses, the nearest hit and its triangle.</summary>
+        public int FindClosestTriangle(SelectedItem item, System.Drawing.Point p, out Point3D hitPoint, out int triangleIndex)
+        {
+            var hits = FindClosestTriangle(item, p);
+            hitPoint = hits.FirstOrDefault()?.IntersectionPoint;
+            triangleIndex = hits.FirstOrDefault()?.TriangleIndex ?? -1;
+            return hits.Count;
+        }
+
+        /// <summary>The triangles of the item (placed by its block references) the ray under the cursor crosses, nearest first.</summary>
+        public List<HitTriangle> FindClosestTriangle(SelectedItem item, System.Drawing.Point p)
+        {
+            var ray = PickingRay(p);
+            if (ray == null || item == null) return new List<HitTriangle>();
+            var toWorld = PlacementOf(item.Parents.Reverse());
+            var hits = item.Item is Brep brep ? brep.FindClosestTriangle(toWorld, ray) : item.Item is Mesh mesh ? mesh.FindClosestTriangle(toWorld, ray) : new List<HitTriangle>();
+            if (item is SelectedFace face && item.Item is Brep) hits = hits.Where(h => h.FaceIndex == face.Index).ToList();
+            return hits;
+        }
+
+        /// <summary>The ray under the screen point, from the camera's near plane to its far plane; null when the view gives none.</summary>
+        private Segment3D PickingRay(System.Drawing.Point p)
+        {
+            var camera = ActiveViewport.Camera;
+            if (!ScreenToPlane(p, camera.NearPlane, out Point3D near) || !ScreenToPlane(p, camera.FarPlane, out Point3D far)) return null;
+            return new Segment3D(near, far);
+        }
+
+        /// <summary>The placement of block references given from the outermost in.</summary>
+        private Transformation PlacementOf(IEnumerable<BlockReference> outermostFirst)
+        {
+            Transformation t = new Identity();
+            foreach (var br in outermostFirst) t = t * br.Transformation;
+            return t;
+        }
+
+        private sealed class PickHit
+        {
+            public SelectedItem Item;
+            public Point3D Point;
+            /// <summary>Distance along the ray from the viewer.</summary>
+            public double Depth;
+        }
+
+        /// <summary>
+        /// The items under the screen point by the selection filter: whole entities (Entity; while a sketch is edited its curves and
+        /// points too), Brep faces, edges or vertices, or sketch curves/points; nearest the viewer first. A curve, edge or point counts
+        /// when it passes within half the pick box of the ray (the plain view: a pixel is a unit), and in front of a face it lies on.
+        /// </summary>
+        private List<PickHit> Pick(System.Drawing.Point p, bool selectableOnly)
+        {
+            var hits = new List<PickHit>();
+            var ray = PickingRay(p);
+            if (ray == null) return hits;
+            double tol = Math.Max(1, PickBoxSize) / 2.0;
+            var mode = SelectionFilterMode;
+            if (CurrentSketch != null && (mode == selectionFilterType.Entity || mode == selectionFilterType.SketchCurve || mode == selectionFilterType.SketchPoint))
+            {
+                for (int i = 0; i < CurrentSketch.CurveList.Count; i++)
+                {
+                    var c = CurrentSketch.CurveList[i];
+                    if (mode != selectionFilterType.Entity && (mode == selectionFilterType.SketchPoint) != (c is Point)) continue;
+                    var item = mode == selectionFilterType.Entity ? new SelectedItem((Entity)c) : new SelectedSketchCurve(new Stack<BlockReference>(), CurrentSketch, i);
+                    AddCurveHit(hits, item, c, new Identity(), ray, tol);
+                }
+            }
+            foreach (var e in Entities) Collect(e, new List<BlockReference>(), ray, tol, mode, selectableOnly, hits);
+            return hits.OrderBy(h => h.Depth).ToList();
+        }
+
+        private void Collect(Entity e, List<BlockReference> parents, Segment3D ray, double tol, selectionFilterType mode, bool selectableOnly, List<PickHit> hits)
+        {
+            if (!e.Visible || (selectableOnly && !e.Selectable)) return;
+            var toWorld = PlacementOf(parents);
+            var stack = new Stack<BlockReference>(Enumerable.Reverse(parents));
+            if (e is BlockReference br)
+            {
+                if (!Blocks.TryGetValue(br.BlockName, out Block block)) return;
+                var inner = new List<BlockReference>(parents) { br };
+                foreach (var child in block.Entities) Collect(child, inner, ray, tol, mode, selectableOnly, hits);
+                return;
+            }
+            if (mode == selectionFilterType.Face || mode == selectionFilterType.FACE)
+            {
+                if (e is Brep brep)
+                    foreach (var h in brep.FindClosestTriangle(toWorld, ray).GroupBy(h => h.FaceIndex).Select(g => g.First()))
+                        hits.Add(new PickHit { Item = new SelectedFace(stack, brep, h.FaceIndex), Point = h.IntersectionPoint, Depth = h.IntersectionPoint.DistanceTo(ray.P0) });
+                return;
+            }
+            if (mode == selectionFilterType.Edge || mode == selectionFilterType.EDGE)
+            {
+                if (e is Brep brep)
+                    for (int i = 0; i < brep.Edges.Length; i++)
+                        if (brep.Edges[i].Curve != null) AddCurveHit(hits, new SelectedEdge(stack, brep, i), brep.Edges[i].Curve, toWorld, ray, tol);
+                return;
+            }
+            if (mode == selectionFilterType.Vertex || mode == selectionFilterType.VERTEX)
+            {
+                if (e is Brep brep)
+                    for (int i = 0; i < brep.Vertices.Length; i++) AddPointHit(hits, new SelectedVertex(stack, brep, i), toWorld * brep.Vertices[i], ray, tol);
+                return;
+            }
+            if (mode != selectionFilterType.Entity && mode != selectionFilterType.Point && mode != selectionFilterType.ALL) return;
+            var entityItem = new SelectedItem(stack, e);
+            if (e is Brep body)
+            {
+                var h = body.FindClosestTriangle(toWorld, ray).FirstOrDefault();
+                if (h != null) hits.Add(new PickHit { Item = entityItem, Point = h.IntersectionPoint, Depth = h.IntersectionPoint.DistanceTo(ray.P0) });
+            }
+            else if (e is PointCloud cloud)
+            {
+                foreach (var v in cloud.Vertices) if (AddPointHit(hits, entityItem, toWorld * v, ray, tol)) break;
+            }
+            else if (e is Mesh mesh)
+            {
+                var h = mesh.FindClosestTriangle(toWorld, ray).FirstOrDefault();
+                if (h != null) hits.Add(new PickHit { Item = entityItem, Point = h.IntersectionPoint, Depth = h.IntersectionPoint.DistanceTo(ray.P0) });
+            }
+            else if (e is Point point) AddPointHit(hits, entityItem, toWorld * point.Position, ray, tol);
+            else if (e is ICurve curve) AddCurveHit(hits, entityItem, curve, toWorld, ray, tol);
+        }
+
+        /// <summary>Adds the point when it lies within tol of the ray (put before what lies as deep).</summary>
+        private static bool AddPointHit(List<PickHit> hits, SelectedItem item, Point3D p, Segment3D ray, double tol)
+        {
+            var onRay = ray.ClosestPointTo(p);
+            if (onRay.DistanceTo(p) > tol) return false;
+            hits.Add(new PickHit { Item = item, Point = p, Depth = onRay.DistanceTo(ray.P0) - tol });
+            return true;
+        }
+
+        /// <summary>Adds the curve (placed by toWorld) when a piece of its polyline passes within tol of the ray.</summary>
+        private static void AddCurveHit(List<PickHit> hits, SelectedItem item, ICurve curve, Transformation toWorld, Segment3D ray, double tol)
+        {
+            if (curve is Point pt) { AddPointHit(hits, item, toWorld * pt.Position, ray, tol); return; }
+            int n = curve is Line ? 1 : 256;
+            Point3D best = null, bestOnRay = null;
+            double bestDist = double.MaxValue;
+            Point3D prev = toWorld * curve.PointAt(curve.Domain.Min);
+            for (int i = 1; i <= n; i++)
+            {
+                Point3D next = toWorld * curve.PointAt(curve.Domain.ParameterAt((double)i / n));
+                ClosestBetween(ray.P0, ray.P1, prev, next, out Point3D onRay, out Point3D onCurve);
+                double d = onRay.DistanceTo(onCurve);
+                if (d < bestDist) { bestDist = d; best = onCurve; bestOnRay = onRay; }
+                prev = next;
+            }
+            if (best == null || bestDist > tol) return;
+            hits.Add(new PickHit { Item = item, Point = best, Depth = bestOnRay.DistanceTo(ray.P0) - tol });
+        }
+
+        /// <summary>The closest points of two segments.</summary>
+        private static void ClosestBetween(Point3D p0, Point3D p1, Point3D q0, Point3D q1, out Point3D onP, out Point3D onQ)
+        {
+            Vector3D d1 = p1 - p0, d2 = q1 - q0, r = p0 - q0;
+            double a = Vector3D.Dot(d1, d1), e = Vector3D.Dot(d2, d2), f = Vector3D.Dot(d2, r);
+            double s, t;
+            if (e < 1e-18) { t = 0; s = a < 1e-18 ? 0 : Clamp(-Vector3D.Dot(d1, r) / a); }
+            else
+            {
+                double c = Vector3D.Dot(d1, r), b = Vector3D.Dot(d1, d2), denom = a * e - b * b;
+                s = denom > 1e-18 ? Clamp((b * f - c * e) / denom) : 0;
+                t = (b * s + f) / e;
+                if (t < 0) { t = 0; s = Clamp(-c / a); }
+                else if (t > 1) { t = 1; s = Clamp((b - c) / a); }
+            }
+            onP = p0 + d1 * s;
+            onQ = q0 + d2 * t;
+        }
+
+        private static double Clamp(double x) => x < 0 ? 0 : x > 1 ? 1 : x;
+    }
+}
