@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -71,13 +72,26 @@ namespace MiteVex.LaserTools
                 }
             }
 
-            app.DocumentActivate += (sender, e) => ActivateContext(app, e.Doc);
+            // The active document's feature changes show the environment of the feature.
+            DocumentWrapper featureDoc = null;
+            EventHandler featureChanged = (sender, e) => SetFeatureEnvironment(app, featureDoc);
+            app.DocumentActivate += (sender, e) =>
+            {
+                ActivateContext(app, e.Doc);
+                if (featureDoc != null)
+                    featureDoc.ActiveFeatureChanged -= featureChanged;
+                featureDoc = e.Doc;
+                if (featureDoc != null)
+                    featureDoc.ActiveFeatureChanged += featureChanged;
+                SetFeatureEnvironment(app, featureDoc);
+            };
             app.EnvManager.ActiveEnvironmentsChanged += (sender, e) => MergeEnvironmentRibbons(app);
         }
 
         /// <summary>
-        /// Switches to the context of the document and makes its first environment the base one;
-        /// without a document (or a context for it) no base environment is shown.
+        /// Switches to the context of the document and makes its first environment the base one,
+        /// its others offered beside it; without a document (or a context for it) no base
+        /// environment is shown.
         /// </summary>
         private static void ActivateContext(LaserToolsApp app, DocumentWrapper doc)
         {
@@ -87,11 +101,25 @@ namespace MiteVex.LaserTools
                 if (context != null)
                     app.ContextManager.SwitchContext(doc, context);
                 app.EnvManager.OverrideBaseEnvironment(context?.Environments?.FirstOrDefault());
+                ((EnvironmentManager)app.EnvManager).OfferEnvironments(context?.Environments?.Skip(1));
             }
             catch (Exception ex)
             {
                 Log.Error(ex, "Could not switch to the context of the active document.");
             }
+        }
+
+        /// <summary>
+        /// Shows the environment the document's context names for the type of its active feature
+        /// (or a base type of it); none when it names none.
+        /// </summary>
+        private static void SetFeatureEnvironment(LaserToolsApp app, DocumentWrapper doc)
+        {
+            IEnvironment env = null;
+            Dictionary<Type, IEnvironment> featureEnvironments = app.ContextManager.GetActiveContext(doc)?.FeatureEnvironments;
+            for (Type t = doc?.ActiveFeature?.GetType(); t != null && featureEnvironments != null && env == null; t = t.BaseType)
+                featureEnvironments.TryGetValue(t, out env);
+            ((EnvironmentManager)app.EnvManager).SetFeatureEnvironment(env);
         }
 
         /// <summary>

@@ -530,6 +530,9 @@ namespace DevExpress.XtraTreeList
             base.OnAfterCheck(e);
             if (e.Node?.Tag is TreeListNode node)
             {
+                // A bound check box field takes the node's check.
+                if (!string.IsNullOrEmpty(CheckBoxFieldName) && node.Record != null)
+                    TypeDescriptor.GetProperties(node.Record).Find(CheckBoxFieldName, false)?.SetValue(node.Record, node.Checked);
                 node.RaiseCheckedChanged(!node.Checked);
                 AfterCheckNode?.Invoke(this, new NodeEventArgs(node));
             }

@@ -55,6 +55,35 @@ namespace Tests.LaserTools
             }
         }
 
+        // The command's side panel shows in the main window's command panel while it runs; its OK
+        // accepts the command (the picked body leaves) and the panel is emptied and hidden after.
+        [Fact]
+        public void TheSidePanelShowsWhileTheCommandRunsAndItsOKAccepts()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(SidePanelOKAccepts);
+        }
+
+        private static void SidePanelOKAccepts()
+        {
+            var session = new ModelSession();
+            Body picked = session.Import(Mesh.CreateBox(5, 5, 5));
+            var window = (MainWindow)session.App.MainWindow;
+
+            var cmd = new DeleteBodiesCommand();
+            Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+            var panel = Assert.IsType<MiteVex.LaserTools.UserControls.SideControls.SCDeleteBodies>(session.App.UIManager.GetActiveSideControl());
+            Assert.Same(window.CommandControlContainer, panel.Parent);
+            Assert.Equal(DockVisibility.Visible, window.CommandDockPanel.Visibility);
+            session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), session.Model.GetMesh(picked)));
+            MeshCommandTests.Find<DevExpress.XtraEditors.SimpleButton>(panel, "m_SBOK").PerformClick();
+            session.Model.Update(true);
+
+            Assert.False(cmd.Active);
+            Assert.Null(session.Model.GetMesh(picked));
+            Assert.Empty(window.CommandControlContainer.Controls);
+            Assert.Equal(DockVisibility.Hidden, window.CommandDockPanel.Visibility);
+        }
+
         // A model document active in the application, with one viewport and a main window (the 3D command tests use it too).
         internal sealed class ModelSession
         {
@@ -89,7 +118,9 @@ namespace Tests.LaserTools
             }
         }
 
-        // The main window as the commands see it: its ribbon, a status bar text and the one viewport.
+        // The main window as the commands see it: its ribbon, the command panel, a status bar text
+        // and the one viewport. As frmMainApp does once loaded, a change of the running command
+        // goes to its HandleCommandChange (the side control of the command in the command panel).
         internal sealed class MainWindow : IMainAppForm
         {
             private readonly DocumentModel m_Viewport;
@@ -98,12 +129,18 @@ namespace Tests.LaserTools
             {
                 Application = app;
                 m_Viewport = viewport;
+                CommandDockPanel.Controls.Add(CommandControlContainer);
+                app.CmdManager.CommandStack.ActiveCommandChanged += (sender, e) =>
+                {
+                    if (app.MainWindow == this)
+                        ((UIManager)app.UIManager).ShowCommandSideControl(app.CmdManager.CommandStack.ActiveCommand);
+                };
             }
 
             public IntPtr Handle => IntPtr.Zero;
             public RibbonControl DevExpressRibbon { get; } = new RibbonControl();
-            public DockPanel CommandDockPanel => null;
-            public ControlContainer CommandControlContainer => null;
+            public DockPanel CommandDockPanel { get; } = new DockPanel();
+            public ControlContainer CommandControlContainer { get; } = new ControlContainer();
             public DockPanel DocumentTreeDockPanel => null;
             public DockPanel ErrorListDockPanel => null;
             public DockPanel MachineTreeDockPanel => null;

@@ -21,8 +21,8 @@ using Xunit;
 namespace Tests.LaserTools
 {
     // The model environment's mesh commands as the program runs them: the command started through
-    // the application's command manager, its side control made from the command's side control
-    // type, the mesh picked in the viewport, the side control used, the work unit run by the viewport.
+    // the application's command manager, its side control the one the main window's command panel
+    // shows, the mesh picked in the viewport, the side control used, the work unit run by the viewport.
     [Collection("Application object")]
     public class MeshCommandTests
     {
@@ -43,8 +43,7 @@ namespace Tests.LaserTools
 
                 var cmd = new MeshCloseLoops();
                 Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
-                var sideControl = (SCMeshCloseLoops)Activator.CreateInstance(cmd.UIProvider.SideControlType);
-                sideControl.SetCommand(cmd);
+                var sideControl = (SCMeshCloseLoops)session.App.UIManager.GetActiveSideControl();
                 session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), open));
                 Assert.NotNull(cmd.DMesh);
 
@@ -79,8 +78,7 @@ namespace Tests.LaserTools
 
                 var cmd = new MeshCloseLoops();
                 Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
-                var sideControl = (SCMeshCloseLoops)Activator.CreateInstance(cmd.UIProvider.SideControlType);
-                sideControl.SetCommand(cmd);
+                var sideControl = (SCMeshCloseLoops)session.App.UIManager.GetActiveSideControl();
                 session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), open));
 
                 sideControl.SelectLoopsWithMaxLength(30);
@@ -183,7 +181,7 @@ namespace Tests.LaserTools
             return done.IsSet;
         }
 
-        private static T Find<T>(Control parent, string name) where T : Control
+        internal static T Find<T>(Control parent, string name) where T : Control
         {
             foreach (Control c in parent.Controls)
             {

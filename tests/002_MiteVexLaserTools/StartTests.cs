@@ -110,9 +110,7 @@ namespace Tests.LaserTools
             var window = new DeleteBodiesCommandTests.MainWindow(app, viewport);
             app.UIManager.MainWindow = window;
             app.MainWindow = window;
-            s_Program.GetType("MiteVex.LaserTools.AppInitialise", true)
-                .GetMethod("Initialise", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
-                .Invoke(null, new object[] { app });
+            Initialise(app);
             Assert.IsType(s_Program.GetType("MiteVex.LaserTools.DocumentProvider", true), app.DocumentProvider);
             // Each document type has its context with the environments it offers.
             Assert.Equal(new[] { "LaserEnvironment", "AdditiveEnvironment", "MachineSimulationProjectEnvironment" },
@@ -137,6 +135,91 @@ namespace Tests.LaserTools
             {
                 app.CmdManager.CommandStack.ActiveCommand?.Cancel(true);
                 app.Viewports.Remove(viewport);
+                app.MainWindow = null;
+            }
+        }
+
+        // Program.Main's AppInitialise.Initialise (internal to the program).
+        internal static void Initialise(LaserToolsApp app)
+        {
+            s_Program.GetType("MiteVex.LaserTools.AppInitialise", true)
+                .GetMethod("Initialise", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                .Invoke(null, new object[] { app });
+        }
+
+        // Editing a sketch of the active model (as a double click in the model tree starts it) adds
+        // the sketch environment's ribbon to the model's; leaving the sketch takes it away again.
+        [Fact]
+        public void AnEditedSketchShowsTheSketchRibbon()
+        {
+            LaserToolsApp app = LaserToolsApp.Instance;
+            app.Settings = new MiteVex.LaserTools.Settings.Settings();
+            var doc = DocumentWrapper.CreateNewDocument(DocTypes.CAD, false);
+            var viewport = new DocumentModel(false) { Settings = app.Settings, Doc = doc, Visible = true };
+            var model = new MiteVex.LaserTools.CAD.Model(doc, viewport, true);
+            doc.Definition = model;
+            var window = new DeleteBodiesCommandTests.MainWindow(app, viewport);
+            app.MainWindow = window;
+            Initialise(app);
+            try
+            {
+                app.Viewports.Add(viewport);
+                app.ActivateDocument(doc);
+                var sketch = new MiteVex.LaserTools.CAD.Features.Sketch(model, "Sketch", model.XYPlane);
+                doc.Features.Add(sketch);
+                Func<bool> sketchRibbon = () => window.DevExpressRibbon.MergedPages.Any(p => p.Groups.Any(g => g.Name == "m_RPGExitSketch"));
+                Assert.False(sketchRibbon());
+
+                sketch.StartEdit();
+                Assert.True(sketchRibbon());
+                Assert.Contains(window.DevExpressRibbon.MergedPages, p => p.Groups.Any(g => g.Name == "m_RPGModify"));
+
+                sketch.AcceptEdit();
+                Assert.False(sketchRibbon());
+            }
+            finally
+            {
+                app.Viewports.Remove(viewport);
+                app.ActivateDocument(null);
+                app.MainWindow = null;
+            }
+        }
+
+        // A CAM project offers its laser, additive and machine simulation environments together,
+        // each on its own tabs, the laser tab first and selected; a button of the machine simulation
+        // environment (a new positioning operation) starts its command.
+        [Fact]
+        public void ACAMProjectOffersAllItsEnvironmentsAndTheirButtonsStartTheirCommands()
+        {
+            LaserToolsApp app = LaserToolsApp.Instance;
+            app.Settings = new MiteVex.LaserTools.Settings.Settings();
+            var doc = DocumentWrapper.CreateNewDocument(DocTypes.CAMProject, false);
+            var viewport = new DocumentModel(false) { Settings = app.Settings, Doc = doc, Visible = true };
+            doc.Definition = new MiteVex.LaserTools.CAM.Project(viewport);
+            var window = new DeleteBodiesCommandTests.MainWindow(app, viewport);
+            app.MainWindow = window;
+            Initialise(app);
+            try
+            {
+                app.Viewports.Add(viewport);
+                app.ActivateDocument(doc);
+
+                IDocumentContext context = app.ContextManager.ActiveContext;
+                Assert.Equal(context.Environments, app.EnvManager.ActiveEnvironments);
+                RibbonControl ribbon = window.DevExpressRibbon;
+                Assert.Equal(context.Environments[0].EnvironmentRibbon.Pages[0], ribbon.MergedPages[0]);
+                Assert.Equal(context.DefaultTabName, ribbon.SelectedPage.Text);
+                BarItem positioning = ribbon.MergedPages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks.Cast<BarItemLink>())
+                    .Select(l => l.Item).First(i => i.Name == "m_BBIPositioningOperation");
+                positioning.PerformClick();
+
+                Assert.IsType<MiteVex.LaserTools.MachineSimulation.Commands.PositioningOpCommand>(app.CmdManager.CommandStack.ActiveCommand);
+            }
+            finally
+            {
+                app.CmdManager.CommandStack.ActiveCommand?.Cancel(true);
+                app.Viewports.Remove(viewport);
+                app.ActivateDocument(null);
                 app.MainWindow = null;
             }
         }

@@ -58,7 +58,7 @@ namespace Tests.MachineSimulation
 
         private List<CollisionError> CheckPath(double height)
         {
-            string machineFile = WriteMachine();
+            string machineFile = WriteMachine(m_Dir);
             string toolFile = WriteTool();
             string clampFile = WriteBox("clamp.stl", new Point3D(90, -20, 0), new Point3D(110, 20, 60));
 
@@ -119,7 +119,7 @@ namespace Tests.MachineSimulation
         }
 
         // X, Y and Z slides in a row, the tool attach point (TCP) at the end; one TRAORI controller moves them.
-        private string WriteMachine()
+        internal static string WriteMachine(string dir)
         {
             var chain = new KinematicChainInfo { Name = "Gantry", Root = new JointInfo { Name = "Base" } };
             chain.Joints.Add(Slide("X", new VectorInfo(1, 0, 0)));
@@ -128,7 +128,7 @@ namespace Tests.MachineSimulation
             chain.Joints.Add(Slide("Z", new VectorInfo(0, 0, 1)));
             chain.Joints.Add(new JointInfo { Name = "TCP", Type = JointType.Fixed, Pos = new VectorInfo(0, 0, 0), AttachTool = true });
             var controller = new SolverAxisControllerDefinition { Name = "XYZ", SolverName = "TRAORISolver", Joints = new[] { "Gantry.X", "Gantry.Y", "Gantry.Z" } };
-            var path = Path.Combine(m_Dir, "Gantry.ltm");
+            var path = Path.Combine(dir, "Gantry.ltm");
             new MachineDefinition { Kinematics = new List<KinematicChainInfo> { chain }, Controllers = new List<AxisControllerDefinition> { controller } }.SaveAs(path);
             return path;
         }

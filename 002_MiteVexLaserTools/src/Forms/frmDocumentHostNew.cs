@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MiteVex.LaserTools.AppCore;
@@ -71,8 +72,8 @@ namespace MiteVex.LaserTools.Forms
         public DocumentModel Viewport { get; }
 
         /// <summary>
-        /// The document the window shows; its file name (or its type, while it has none) is the
-        /// window's title.
+        /// The document the window shows; its file name (or its type, while it has none: the first
+        /// name DocTypes gives the type's value, the later names sharing it) is the window's title.
         /// </summary>
         public DocumentWrapper Doc
         {
@@ -83,7 +84,9 @@ namespace MiteVex.LaserTools.Forms
                 if (value == null)
                     Text = String.Empty;
                 else
-                    Text = String.IsNullOrEmpty(value.DocumentFilename) ? value.DocumentType.ToString() : System.IO.Path.GetFileName(value.DocumentFilename);
+                    Text = String.IsNullOrEmpty(value.DocumentFilename)
+                        ? typeof(DocTypes).GetFields(BindingFlags.Public | BindingFlags.Static).FirstOrDefault(f => value.DocumentType.Equals(f.GetValue(null)))?.Name ?? value.DocumentType.ToString()
+                        : System.IO.Path.GetFileName(value.DocumentFilename);
             }
         }
 

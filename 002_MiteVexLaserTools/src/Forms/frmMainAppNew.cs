@@ -969,6 +969,7 @@ namespace MiteVex.LaserTools.Forms
 
         private void HandleCommandChange(ACommand newCmd)
         {
+            (LaserToolsApp.Instance.UIManager as UIManager)?.ShowCommandSideControl(newCmd);
         }
 
         private void HandleDocumentChange(DocumentWrapper newDoc)
@@ -1364,6 +1365,7 @@ namespace MiteVex.LaserTools.Forms
                 if (e.Document == null)
                 {
                     Log.Debug("Activate <null>");
+                    ActiveViewport = null;
                     LaserToolsApp.Instance.ActivateDocument(null);
                     return;
                 }
@@ -1394,6 +1396,19 @@ namespace MiteVex.LaserTools.Forms
 
         private void m_DocumentsTabbedView_DocumentClosed(object sender, DevExpress.XtraBars.Docking2010.Views.DocumentEventArgs e)
         {
+            try
+            {
+                // A tab closed on its own releases its document here; CloseViewport has released
+                // it already.
+                frmDocumentHostNew hostForm = e.Document?.Control as frmDocumentHostNew;
+                if (hostForm != null && LaserToolsApp.Instance.Viewports.Contains(hostForm.Viewport))
+                    LaserToolsApp.Instance.CloseDocument(hostForm.Viewport);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error while closing Document!");
+                Log.Error(ex, "Error in frmMainAppNew.m_DocumentsTabbedView_DocumentClosed(...)");
+            }
         }
 
         private void m_DocumentsTabbedView_DocumentClosing(object sender, DocumentCancelEventArgs e)
@@ -1591,7 +1606,16 @@ namespace MiteVex.LaserTools.Forms
 
         private void barButtonItemCloseDoc_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            try
+            {
+                if (ActiveViewport != null)
+                    CloseViewport(ActiveViewport.Doc, false);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error while closing Document!");
+                Log.Error(ex, "Error in frmMainAppNew.barButtonItemCloseDoc_ItemClick(...)");
+            }
         }
     }
 }

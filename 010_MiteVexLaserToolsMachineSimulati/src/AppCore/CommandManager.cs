@@ -159,16 +159,11 @@ namespace MiteVex.LaserTools.AppCore
             if (doc == null || viewport == null)
                 throw new InvalidOperationException("No document to run the command on.");
 
-            m_Stack.Push(cmd);
-            try
-            {
-                cmd.Start(m_App, doc, viewport);
-            }
-            catch
-            {
-                m_Stack.Remove(cmd);
-                throw;
-            }
+            // The command goes on the stack once started (its side control reads what the start
+            // set up); one that ended while starting stays off.
+            cmd.Start(m_App, doc, viewport);
+            if (cmd.Active)
+                m_Stack.Push(cmd);
             if (updateModelState)
                 viewport.Invalidate();
             PreviousCommand = cmd;

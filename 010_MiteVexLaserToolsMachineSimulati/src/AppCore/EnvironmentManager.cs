@@ -7,13 +7,15 @@ namespace MiteVex.LaserTools.AppCore
 {
     // =============================================================================================
     /// <summary>
-    /// The environments the ribbon shows: the base environment (of the document), the environment
-    /// of the selected feature and a custom one, set and cleared on its own.
+    /// The environments the ribbon shows: the base environment (of the document) with the others
+    /// its context offers beside it, the environment of the selected feature and a custom one, set
+    /// and cleared on its own.
     /// </summary>
     // =============================================================================================
     public class EnvironmentManager : IEnvironmentManager
     {
         private List<IEnvironment> m_Active = new List<IEnvironment>();
+        private List<IEnvironment> m_Offered = new List<IEnvironment>();
 
         public List<IEnvironment> ActiveEnvironments => m_Active.ToList();
 
@@ -32,6 +34,16 @@ namespace MiteVex.LaserTools.AppCore
             if (ActiveBaseEnvironment == environment) return;
             ActiveBaseEnvironment = environment;
             BaseEnvironmentChanged?.Invoke(this, EventArgs.Empty);
+            Update();
+        }
+
+        /// <summary>
+        /// The environments shown beside the base one, each on its own tabs (the other environments
+        /// of the active document's context).
+        /// </summary>
+        public void OfferEnvironments(IEnumerable<IEnvironment> environments)
+        {
+            m_Offered = environments?.ToList() ?? new List<IEnvironment>();
             Update();
         }
 
@@ -60,7 +72,7 @@ namespace MiteVex.LaserTools.AppCore
         private void Update()
         {
             var now = new List<IEnvironment>();
-            foreach (IEnvironment env in new[] { ActiveBaseEnvironment, ActiveFeatureEnvironment, ActiveCustomEnvironment })
+            foreach (IEnvironment env in new[] { ActiveBaseEnvironment }.Concat(m_Offered).Concat(new[] { ActiveFeatureEnvironment, ActiveCustomEnvironment }))
             {
                 if (env != null && !now.Contains(env)) now.Add(env);
             }

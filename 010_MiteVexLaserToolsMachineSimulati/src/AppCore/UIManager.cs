@@ -1,7 +1,10 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking;
+using Serilog;
 using MiteVex.LaserTools.Core;
+using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI;
 
 namespace MiteVex.LaserTools.AppCore
@@ -32,6 +35,41 @@ namespace MiteVex.LaserTools.AppCore
             if (container == null) return null;
             return container.Controls.OfType<CommandSideControlBase>().FirstOrDefault(c => c.Visible)
                 ?? container.Controls.OfType<CommandSideControlBase>().FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Shows the side control of the running command in the command panel of the main window:
+        /// the one before leaves the panel, the command's own (its UIProvider's SideControlType,
+        /// given the command) takes its place; without a command or a side control of it the panel
+        /// is left empty and hidden.
+        /// </summary>
+        public void ShowCommandSideControl(ACommand cmd)
+        {
+            Control container = MainWindow?.CommandControlContainer;
+            if (container == null) return;
+            foreach (CommandSideControlBase old in container.Controls.OfType<CommandSideControlBase>().ToList())
+            {
+                container.Controls.Remove(old);
+                old.Dispose();
+            }
+            CommandUIControl ui = cmd?.UIProvider;
+            if (ui != null && ui.UseCommandSideControl && ui.SideControlType != null)
+            {
+                CommandSideControlBase sideControl = null;
+                try
+                {
+                    sideControl = (CommandSideControlBase)Activator.CreateInstance(ui.SideControlType);
+                    sideControl.Dock = DockStyle.Fill;
+                    sideControl.SetCommand(cmd);
+                    container.Controls.Add(sideControl);
+                }
+                catch (Exception ex)
+                {
+                    sideControl?.Dispose();
+                    Log.Error(ex, "The side control of {Command} could not be shown", cmd.GetType().FullName);
+                }
+            }
+            UpdateDockPanelVisibility();
         }
 
         /// <summary>

@@ -288,6 +288,26 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Patterns
             UpdatePreview();
         }
 
+        protected override void OnStart()
+        {
+            base.OnStart();
+            // The pattern is laid out in the project's active origin, as its operation computes
+            // it; the axis symbol shows the pattern's axis over the preview.
+            m_ActiveOrigin = Project.ActiveOrigin;
+            m_ActiveOrigin.FrameChanged += M_ActiveOrigin_FrameChanged;
+            m_AxisSymbol = Core.Symbols.Util.CreateNewCoordinateSystem(null, new Frame());
+            m_AxisSymbol.Visible = false;
+            Viewport.OriginManager.Add(m_AxisSymbol);
+        }
+
+        private void EndPreview()
+        {
+            if (m_ActiveOrigin != null)
+                m_ActiveOrigin.FrameChanged -= M_ActiveOrigin_FrameChanged;
+            if (m_AxisSymbol != null)
+                Viewport.OriginManager.Remove(m_AxisSymbol);
+        }
+
         private void SelectionSequence_OnSequenceFinish(object sender, EventArgs e)
         {
             // Only one step with single selection exists, so the first item is the picked edge;
@@ -342,6 +362,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Patterns
             // Cleanup comes before the feature list changes so preview entities are gone before
             // the project updates.
             Cleanup();
+            EndPreview();
             // Perform the action here
             if (InputOp != null)
             {
@@ -369,6 +390,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Patterns
             }
 
             Cleanup();
+            EndPreview();
         }
 
         #endregion // Methods

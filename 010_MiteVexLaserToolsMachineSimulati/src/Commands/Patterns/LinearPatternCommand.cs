@@ -222,6 +222,26 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Patterns
             UpdatePreview();
         }
 
+        protected override void OnStart()
+        {
+            base.OnStart();
+            // The pattern is laid out in the project's active origin, as its operation computes
+            // it; the axis symbol shows the pattern's axis over the preview.
+            m_ActiveOrigin = Project.ActiveOrigin;
+            m_ActiveOrigin.FrameChanged += M_ActiveOrigin_FrameChanged;
+            m_AxisSymbol = Core.Symbols.Util.CreateNewCoordinateSystem(null, new Frame());
+            m_AxisSymbol.Visible = false;
+            Viewport.OriginManager.Add(m_AxisSymbol);
+        }
+
+        private void EndPreview()
+        {
+            if (m_ActiveOrigin != null)
+                m_ActiveOrigin.FrameChanged -= M_ActiveOrigin_FrameChanged;
+            if (m_AxisSymbol != null)
+                Viewport.OriginManager.Remove(m_AxisSymbol);
+        }
+
         protected override void OnAccept(ref bool veto)
         {
             base.OnAccept(ref veto);
@@ -231,6 +251,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Patterns
             }
 
             Cleanup();
+            EndPreview();
             // Perform the action here
             if (InputOp != null)
             {
@@ -254,6 +275,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Patterns
             }
 
             Cleanup();
+            EndPreview();
         }
         /// <summary>
         /// Assigning through AxisSelection, not the field, means a pick nearly equal to the current
