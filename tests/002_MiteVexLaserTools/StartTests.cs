@@ -195,7 +195,8 @@ namespace Tests.LaserTools
             app.Settings = new MiteVex.LaserTools.Settings.Settings();
             var doc = DocumentWrapper.CreateNewDocument(DocTypes.CAMProject, false);
             var viewport = new DocumentModel(false) { Settings = app.Settings, Doc = doc, Visible = true };
-            doc.Definition = new MiteVex.LaserTools.CAM.Project(viewport);
+            using var project = new MiteVex.LaserTools.CAM.Project(viewport);
+            doc.Definition = project;
             var window = new DeleteBodiesCommandTests.MainWindow(app, viewport);
             app.MainWindow = window;
             Initialise(app);
