@@ -6,13 +6,14 @@ using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MiteVex.LaserTools.Commands.Curves3D;
+using MiteVex.LaserTools.Commands.Modification2D;
 using MiteVex.LaserTools.UserControls.SideControls;
 using Xunit;
 using ModelSession = Tests.LaserTools.DeleteBodiesCommandTests.ModelSession;
 
 namespace Tests.LaserTools
 {
-    // The 3D curve commands as the program runs them: started through the command manager, the
+    // The curve commands as the program runs them: started through the command manager, the
     // side control made from the command's side control type, the curves picked, the side control used.
     [Collection("Application object")]
     public class CurveCommandTests
@@ -51,6 +52,41 @@ namespace Tests.LaserTools
                 if (backup != null)
                     System.IO.File.WriteAllText(path, backup);
             }
+        }
+
+        // Simplifying a picked polyline whose inner points lie within the tolerance of the straight
+        // line through its ends: the side control's Simplify runs it, OK puts the simplified
+        // polyline (its two ends) in place of the picked one.
+        [Fact]
+        public void SimplifyPolylineThroughItsSideControl()
+        {
+            MeshCommandTests.WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession();
+                var points = Enumerable.Range(0, 11).Select(i => new Point3D(i, i % 2 == 0 ? 0 : 0.001, 0)).ToArray();
+                var polyline = new LinearPath(points);
+                session.Viewport.Entities.Add(polyline);
+
+                var cmd = new SimplifyPolyline { SimplifyTolerance = 0.1 };
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                var sideControl = (UserControlSideSimplifyPolyline)Activator.CreateInstance(cmd.UIProvider.SideControlType);
+                sideControl.SetCommand(cmd);
+                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), polyline));
+                cmd.SelectionSequence.CurrentStep.Accept();
+                MeshCommandTests.Find<SimpleButton>(sideControl, "buttonSimplify").PerformClick();
+                // The run's end clears RequiresUpdate.
+                DateTime end = DateTime.Now.AddSeconds(60);
+                while (cmd.RequiresUpdate && DateTime.Now < end)
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    System.Threading.Thread.Sleep(10);
+                }
+                cmd.Accept();
+
+                Assert.DoesNotContain(polyline, session.Viewport.Entities);
+                var simplified = Assert.Single(session.Viewport.Entities.OfType<LinearPath>());
+                Assert.Equal(2, simplified.Vertices.Length);
+            });
         }
     }
 }

@@ -225,7 +225,7 @@ namespace Tests.LaserTools
             return null;
         }
 
-        private static void WithoutSettingsFile(Action test)
+        internal static void WithoutSettingsFile(Action test)
         {
             string path = MiteVex.LaserTools.Settings.Settings.GetPath();
             string backup = System.IO.File.Exists(path) ? System.IO.File.ReadAllText(path) : null;
