@@ -20,7 +20,10 @@ namespace devDept.Eyeshot.Entities
         public ICurve[] Loops3D { get; set; }
         /// <summary>The trimming loops in (u, v), as a region; null for an untrimmed surface.</summary>
         public Region Trimming { get; set; }
-        public bool IsTrimmed => Trimming != null || (Loops3D != null && Loops3D.Length > 0);
+        /// <summary>Bounded by loops other than its (u, v) domain's border: more than one loop, or a loop point off that border.</summary>
+        public bool IsTrimmed => Trimming != null ? Trimming.ContourList.Count > 1 || Trimming.ContourList.Any(c => Enumerable.Range(0, 65).Select(i => c.PointAt(c.Domain.ParameterAt(i / 64.0))).Any(p =>
+            Math.Min(Math.Min(Math.Abs(p.X - DomainU.Min), Math.Abs(p.X - DomainU.Max)) / Math.Max(DomainU.Length, 1e-12), Math.Min(Math.Abs(p.Y - DomainV.Min), Math.Abs(p.Y - DomainV.Max)) / Math.Max(DomainV.Length, 1e-12)) > 1e-6))
+            : Loops3D != null && Loops3D.Length > 0;
 
         public Surface() { }
 
