@@ -210,7 +210,7 @@ namespace MiteVex.LaserTools.CAD.UI
         Sketch sketch = Model.GetSketch(item);
         if (sketch != null)
         {
-          Definition.SplitProfile.Data.Add(new Sketch2DCurveComponent() { Feature = sketch, CurveID = ent.EntityData as string });
+          Definition.SplitProfile.Data.Add(new Sketch2DCurveComponent(Model, (SelectedSketchCurve)item));
         }
       }
     }
