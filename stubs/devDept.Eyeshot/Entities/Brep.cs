@@ -19,6 +19,13 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Distance within which vertices count as one.</summary>
         public double Tolerance { get; set; } = 1e-6;
 
+        /// <summary>Also tessellates the edge curves (their Vertices), which the body's edges are drawn and highlighted from.</summary>
+        public override void Regen(double chordalErr)
+        {
+            base.Regen(chordalErr);
+            foreach (var e in Edges ?? new Edge[0]) (e.Curve as Entity)?.Regen(chordalErr);
+        }
+
         public Brep(Point3D[] vertices, Edge[] edges, Face[] faces) : this(vertices, edges, faces, null) { }
 
         public Brep(Point3D[] vertices, Edge[] edges, Face[] faces, Face[][] inners, double tolerance = 1e-6)
