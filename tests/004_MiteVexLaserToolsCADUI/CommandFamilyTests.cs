@@ -170,6 +170,35 @@ namespace Tests.CADUI
             });
         }
 
+        // Face split family: a line sketched across a box face is picked as the split profile and the
+        // face as the one to split; the accepted split names that sketch curve and that face.
+        [Fact]
+        public void BrepSplitFaceByCurveCommandSplitsByThePickedSketchCurve()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                Body body = session.Import(Brep.CreateBox(10, 10, 10));
+                var sketch = new Sketch(session.Model, "Sketch", session.Model.XYPlane);
+                session.Doc.Features.Add(sketch);
+                var line = sketch.SketchEntity.AddLine(new Point2D(5, 0), new Point2D(5, 10));
+                session.Model.Update(true);
+                var brep = session.Model.GetBrep(body);
+
+                var cmd = new BrepSplitFaceByCurveCommand();
+                session.App.CmdManager.StartCommand(cmd, false);
+                session.Pick(new SelectedSketchCurve(new Stack<BlockReference>(), sketch.SketchEntity, sketch.SketchEntity.CurveList.IndexOf(line)));
+                cmd.SelectionSequence.CurrentStep.Accept();
+                session.Pick(new SelectedFace(new Stack<BlockReference>(), brep, 0));
+                cmd.Accept();
+
+                Assert.False(cmd.Active);
+                var curve = Assert.IsType<MiteVex.LaserTools.CAD.Components.Sketch2DCurveComponent>(Assert.Single(cmd.Definition.SplitProfile));
+                Assert.Same(line, sketch.CurveByID(curve.CurveID));
+                Assert.Equal(new[] { (string)brep.Faces[0].FaceData }, cmd.Definition.FaceIDs.ToArray());
+            });
+        }
+
         // Analysis (the application core's command): the physical properties of a picked box body,
         // shown once the pick is accepted: its volume, centroid and surface area.
         [Fact]
