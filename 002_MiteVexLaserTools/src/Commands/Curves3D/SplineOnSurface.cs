@@ -457,6 +457,7 @@ namespace MiteVex.LaserTools.Commands.Curves3D
             else if (m_TargetBrep != null)
             {
                 Brep.Face f = m_TargetBrep.Faces[hp.FaceIndex];
+                zAxis = f.Normal(hp.IntersectionPoint);
             }
 
             if (zAxis != null)
