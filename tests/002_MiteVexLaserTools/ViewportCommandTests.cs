@@ -116,6 +116,8 @@ namespace Tests.LaserTools
                 cmd.SelectionSequence.CurrentStep.Accept();
                 foreach (var (x, y) in new[] { (10, 10), (50, 30), (90, 50) })
                 {
+                    // A command takes one move in 10 ms; the user's hand is slower.
+                    Thread.Sleep(20);
                     s_OnMouseMove.Invoke(session.Viewport, new object[] { new MouseEventArgs(MouseButtons.None, 0, x, y, 0) });
                     s_OnMouseClick.Invoke(session.Viewport, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
                 }
@@ -244,7 +246,12 @@ namespace Tests.LaserTools
         {
             public MouseViewport() : base(false) { }
 
-            public void Move(int x, int y) => OnMouseMove(new MouseEventArgs(MouseButtons.None, 0, x, y, 0));
+            // A command takes one move in 10 ms; the user's hand is slower.
+            public void Move(int x, int y)
+            {
+                Thread.Sleep(20);
+                OnMouseMove(new MouseEventArgs(MouseButtons.None, 0, x, y, 0));
+            }
 
             public void Click(int x, int y)
             {
