@@ -6,7 +6,7 @@ namespace MiteVex.LaserTools.UserControls.SideControls
 {
     /// <summary>
     /// Side panel of the ScaleObjects command: its selection steps, its settings (see
-    /// CommandSettingsSideControl) and the button that starts picking the scale centre.
+    /// CommandSettingsSideControl, the picked centre among them) and the button that starts picking the scale centre.
     /// </summary>
     public class SCScale : CommandSettingsSideControl
     {
@@ -22,6 +22,18 @@ namespace MiteVex.LaserTools.UserControls.SideControls
         private void buttonScaleCenter_Click(object sender, EventArgs e)
         {
             Command.StartScaleCenterSelection();
+        }
+
+        private void Command_ScaleCenterChanged(object sender, EventArgs e)
+        {
+            // The picked centre is shown in the settings.
+            ShowCommand();
+        }
+
+        protected override void OnCommandSet()
+        {
+            base.OnCommandSet();
+            Command.ScaleCenterChanged += Command_ScaleCenterChanged;
         }
     }
 }

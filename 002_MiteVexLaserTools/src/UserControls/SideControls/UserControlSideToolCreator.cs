@@ -42,6 +42,19 @@ namespace MiteVex.LaserTools.UserControls.SideControls
 
         private ToolCreatorCommand Command => m_Command as ToolCreatorCommand;
 
+        private void Command_FrameChanged(object sender, EventArgs e)
+        {
+            // The picked frames are shown in the settings.
+            ShowCommand();
+        }
+
+        protected override void OnCommandSet()
+        {
+            base.OnCommandSet();
+            Command.RootFrameChanged += Command_FrameChanged;
+            Command.TargetFrameChanged += Command_FrameChanged;
+        }
+
         private void buttonLoadTool_Click(object sender, EventArgs e)
         {
             Command.LoadTool();

@@ -32,5 +32,17 @@ namespace MiteVex.LaserTools.UserControls.SideControls
         {
             Command.FlipZ();
         }
+
+        private void Command_WorkplaneDefinitionModeChanged(object sender, EventArgs e)
+        {
+            // The mode is shown in the settings.
+            ShowCommand();
+        }
+
+        protected override void OnCommandSet()
+        {
+            base.OnCommandSet();
+            Command.WorkplaneDefinitionModeChanged += Command_WorkplaneDefinitionModeChanged;
+        }
     }
 }
