@@ -41,6 +41,14 @@ namespace devDept.Eyeshot.Entities
             var triangles = new List<IndexTriangle>();
             foreach (var face in Faces ?? new Face[0])
             {
+                // A face that came from OpenCascade keeps the mesher's triangles.
+                if (face.KernelMesh != null)
+                {
+                    int first = vertices.Count;
+                    vertices.AddRange(face.KernelMesh.Vertices.Select(v => new Point3D(v.X, v.Y, v.Z)));
+                    triangles.AddRange(face.KernelMesh.Triangles.Select(t => new IndexTriangle(first + t.V1, first + t.V2, first + t.V3)));
+                    continue;
+                }
                 // Faces on curved surfaces: a grid over the face's (u, v) box, 16 x 16 cells (the loops do not cut it).
                 if (face.Surface != null && !(face.Surface is PlanarSurf) && face.Parametric != null)
                 {

@@ -23,7 +23,11 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>Turns face <paramref name="faceIndex"/> the other way.</summary>
-        public void FlipFace(int faceIndex) => Faces[faceIndex].Sense = !Faces[faceIndex].Sense;
+        public void FlipFace(int faceIndex)
+        {
+            Faces[faceIndex].Sense = !Faces[faceIndex].Sense;
+            Faces[faceIndex].KernelMesh = null;
+        }
 
         public bool IsValid() => IsValid(null);
 
@@ -59,12 +63,40 @@ namespace devDept.Eyeshot.Entities
 
         public void FixNormals() => throw new NotSupportedException(OperationsKernelMessage);
 
-        public ssiFailureType Chamfer(int edgeIndex, double distance, double chainingTolerance) => throw new NotSupportedException(OperationsKernelMessage);
+        /// <summary>Bevels an edge (and those running on from it tangentially) by the distance on both faces, with OpenCascade's
+        /// BRepFilletAPI_MakeChamfer; the chaining tolerance is left to the kernel's own.</summary>
+        public ssiFailureType Chamfer(int edgeIndex, double distance, double chainingTolerance)
+        {
+            var shape = ToShape();
+            var edge = FindOccEdge(shape, Edges[edgeIndex].Curve) ?? throw KernelFailure("find the edge to chamfer");
+            var chamfer = new OCC.BRepFilletAPI.BRepFilletAPI_MakeChamfer(shape);
+            chamfer.Add(distance, edge);
+            chamfer.Build();
+            if (!chamfer.IsDone()) throw KernelFailure("chamfer the edge");
+            TakeFrom(chamfer.Shape(), "chamfer the edge");
+            return ssiFailureType.Success;
+        }
 
-        public booleanFailureType SplitBy(Plane plane, out Brep[] resultLeft, out Brep[] resultRight) => throw new NotSupportedException(OperationsKernelMessage);
-        public booleanFailureType SplitBy(Surface cutter, out Brep[] resultLeft, out Brep[] resultRight) => throw new NotSupportedException(OperationsKernelMessage);
+        /// <summary>The body cut by the plane (OpenCascade's half-space booleans): left the part on the side the plane's normal points to, right the other.</summary>
+        public booleanFailureType SplitBy(Plane plane, out Brep[] resultLeft, out Brep[] resultRight) =>
+            SplitBy(new OCC.BRepBuilderAPI.BRepBuilderAPI_MakeFace(new OCC.gp.gp_Pln(Ax3(plane))).Face(), plane.Origin + plane.AxisZ, out resultLeft, out resultRight);
 
-        public static Brep Loft(System.Collections.Generic.IEnumerable<ICurve> curves, int degree, bool splitAtCorners, bool closed, bool speedChange) => throw new NotSupportedException(OperationsKernelMessage);
+        /// <summary>The body cut by the cutter's untrimmed surface (OpenCascade's half-space booleans): left the part on the side its normal points to.</summary>
+        public booleanFailureType SplitBy(Surface cutter, out Brep[] resultLeft, out Brep[] resultRight)
+        {
+            if (cutter.Geometry is PlanarSurf ps) return SplitBy(ps.Plane, out resultLeft, out resultRight);
+            double u = (cutter.DomainU.Min + cutter.DomainU.Max) / 2, v = (cutter.DomainV.Min + cutter.DomainV.Max) / 2;
+            return SplitBy(UntrimmedFace(cutter.Geometry), cutter.Geometry.PointAt(u, v) + cutter.Geometry.Normal(u, v), out resultLeft, out resultRight);
+        }
+
+        /// <summary>The body through the sections (OpenCascade's BRepOffsetAPI_ThruSections, smooth): a solid closed by the first and last
+        /// sections when closed, else the sheet; degree, splitting at corners and speed change are left to the kernel.</summary>
+        public static Brep Loft(System.Collections.Generic.IEnumerable<ICurve> curves, int degree, bool splitAtCorners, bool closed, bool speedChange)
+        {
+            var loft = new OCC.BRepOffsetAPI.BRepOffsetAPI_ThruSections(closed, false);
+            foreach (var c in curves) loft.AddWire(OccWire(c));
+            return SingleBody(loft, "loft through the sections");
+        }
         public static Brep Loft(System.Collections.Generic.IEnumerable<ICurve> curves, int degree, bool splitAtCorners, bool closed, bool speedChange, double tolerance) => Loft(curves, degree, splitAtCorners, closed, speedChange);
 
         public booleanFailureType SubdivideBy(int faceIndex, IList<ICurve> curves) => throw new NotSupportedException(OperationsKernelMessage);

@@ -41,6 +41,7 @@ namespace devDept.Eyeshot.Entities
             foreach (var e in Edges) e.Curve?.TransformBy(transform);
             // Faces may share a surface: transform each surface once.
             foreach (var s in AllFaces().Select(f => f.Surface).Where(s => s != null).Distinct()) s.TransformBy(transform);
+            foreach (var f in AllFaces()) f.KernelMesh?.TransformBy(transform);
             AdoptFaces();
         }
 
@@ -177,7 +178,7 @@ namespace devDept.Eyeshot.Entities
             Edges = another.Edges.Select(e => new Edge(e.Curve == null ? null : (ICurve)((ICloneable)e.Curve).Clone(), e.StartPointIndex, e.EndPointIndex)
                 { Parents = (int[])e.Parents?.Clone(), ShellIndex = e.ShellIndex, EdgeData = e.EdgeData }).ToArray();
             Func<Face, Face> cloneFace = f => new Face((AnalyticSurf)f.Surface?.Clone(), f.Loops.Select(l => new Loop(l.Segments.Select(s => new OrientedEdge(s.CurveIndex, s.Sense)).ToArray()) { Sense = l.Sense }).ToArray(), f.Sense)
-                { Color = f.Color, FaceData = f.FaceData };
+                { Color = f.Color, FaceData = f.FaceData, KernelMesh = (Mesh)f.KernelMesh?.Clone() };
             Faces = another.Faces.Select(cloneFace).ToArray();
             Inners = another.Inners?.Select(shell => shell.Select(cloneFace).ToArray()).ToArray();
             Vertices = another.Vertices.Select(v => (Point3D)v.Clone()).ToArray();

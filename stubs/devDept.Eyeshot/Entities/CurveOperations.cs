@@ -298,8 +298,17 @@ namespace devDept.Eyeshot.Entities
             return new Mesh(nature, vertices, triangles);
         }
 
-        /// <summary>Solids by revolution need a modelling kernel, which this stand-in does not have.</summary>
+        /// <summary>The sheet the curve sweeps turning about the axis from startAngle to endAngle (radians), with OpenCascade's BRepPrimAPI_MakeRevol.</summary>
         public static Brep RevolveAsBrep(this ICurve curve, double startAngle, double endAngle, Point3D axisStart, Point3D axisEnd, double tolerance) =>
-            throw new NotSupportedException("Revolving into a solid needs a modelling kernel this stand-in does not have.");
+            curve.RevolveAsBrep(startAngle, endAngle - startAngle, axisEnd - axisStart, axisStart, tolerance);
+
+        /// <summary>The sheet the curve sweeps turning about the axis through the centre from startAngle by deltaAngle (radians), with
+        /// OpenCascade's BRepPrimAPI_MakeRevol; the tolerance is left to the kernel.</summary>
+        public static Brep RevolveAsBrep(this ICurve curve, double startAngle, double deltaAngle, Vector3D axis, Point3D center, double tolerance)
+        {
+            var turned = (ICurve)((ICloneable)curve).Clone();
+            ((Entity)turned).TransformBy(new Rotation(startAngle, axis, center));
+            return Brep.SingleBody(new OCC.BRepPrimAPI.BRepPrimAPI_MakeRevol(Brep.OccWire(turned), new OCC.gp.gp_Ax1(Brep.Pnt(center), Brep.Dir(axis)), deltaAngle), "revolve the curve");
+        }
     }
 }

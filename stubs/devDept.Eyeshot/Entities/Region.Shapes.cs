@@ -71,8 +71,26 @@ namespace devDept.Eyeshot.Entities
         /// <summary>A planar surface on the region's plane, bounded by its contours.</summary>
         public PlanarSurface ConvertToSurface() => new PlanarSurface(Plane) { Loops3D = ContourList.Select(c => (ICurve)((ICloneable)c).Clone()).ToArray() };
 
-        public Brep[] SweepAsBrep(ICurve rail, double tolerance, bool mergeSegments, sweepMethodType method) => throw new NotSupportedException(KernelMessage);
-        public Brep SweepAsBrep(ICurve rail, double tolerance, sweepMethodType method) => throw new NotSupportedException(KernelMessage);
+        /// <summary>As the one-body form, as an array.</summary>
+        public Brep[] SweepAsBrep(ICurve rail, double tolerance, bool mergeSegments, sweepMethodType method) => new[] { SweepAsBrep(rail, tolerance, method) };
+
+        /// <summary>The solid the region sweeps along the rail (OpenCascade's BRepOffsetAPI_MakePipeShell of each contour, capped; the
+        /// holes' sweeps cut out of the outer one's); the method and tolerance are left to the kernel.</summary>
+        public Brep SweepAsBrep(ICurve rail, double tolerance, sweepMethodType method)
+        {
+            var spine = Brep.OccWire(rail);
+            var solids = ContourList.Select(c =>
+            {
+                var pipe = new OCC.BRepOffsetAPI.BRepOffsetAPI_MakePipeShell(spine);
+                pipe.Add(Brep.OccWire(c));
+                pipe.Build();
+                if (!pipe.IsDone() || !pipe.MakeSolid()) throw Brep.KernelFailure("sweep the region along the rail");
+                return pipe.Shape();
+            }).ToList();
+            var body = solids[0];
+            foreach (var hole in solids.Skip(1)) body = new OCC.BRepAlgoAPI.BRepAlgoAPI_Cut(body, hole).Shape();
+            return Brep.FromShape(body).FirstOrDefault() ?? throw Brep.KernelFailure("sweep the region along the rail");
+        }
 
         /// <summary>As the vector form, moved by the amount along the region's plane normal.</summary>
         public Brep ExtrudeAsBrep(double amount, double draftAngle, double tolerance) => ExtrudeAsBrep(Plane.AxisZ * amount, draftAngle, tolerance);
@@ -214,6 +232,18 @@ namespace devDept.Eyeshot.Entities
             public override object Clone() => new ExtrudedSurf((ICurve)((ICloneable)curve).Clone(), new Vector3D(direction)) { TranslationID = TranslationID };
         }
 
-        public Brep RevolveAsBrep(double startAngle, double endAngle, Point3D axisStart, Point3D axisEnd, double tolerance) => throw new NotSupportedException(KernelMessage);
+        /// <summary>The solid the region sweeps turning about the axis from startAngle to endAngle (radians), with OpenCascade's BRepPrimAPI_MakeRevol.</summary>
+        public Brep RevolveAsBrep(double startAngle, double endAngle, Point3D axisStart, Point3D axisEnd, double tolerance) =>
+            RevolveAsBrep(startAngle, endAngle - startAngle, axisEnd - axisStart, axisStart, tolerance);
+
+        /// <summary>The solid the region sweeps turning about the axis through the centre from startAngle by deltaAngle (radians), with
+        /// OpenCascade's BRepPrimAPI_MakeRevol; the tolerance is left to the kernel.</summary>
+        public Brep RevolveAsBrep(double startAngle, double deltaAngle, Vector3D axis, Point3D center, double tolerance)
+        {
+            var region = (Region)Clone();
+            region.TransformBy(new Rotation(startAngle, axis, center));
+            var face = Brep.PlanarFace(region.Plane, region.ContourList);
+            return Brep.SingleBody(new OCC.BRepPrimAPI.BRepPrimAPI_MakeRevol(face, new OCC.gp.gp_Ax1(Brep.Pnt(center), Brep.Dir(axis)), deltaAngle), "revolve the region");
+        }
     }
 }
