@@ -10,6 +10,7 @@ using devDept.Geometry;
 using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.AppCore.Commands;
 using MiteVex.LaserTools.CAD;
+using MiteVex.LaserTools.CAD.Components;
 using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.CAD.UI;
 using MiteVex.LaserTools.Core;
@@ -193,6 +194,164 @@ namespace Tests.CADUI
                 cmd.Accept();
                 Assert.False(cmd.Active);
             });
+        }
+
+        // Modelling kernel (OpenCascade behind the devDept stand-in): the Boolean command joining two
+        // overlapping 10 mm cubes gives one body of the union's volume.
+        [Fact]
+        public void BooleanCommandUnitesTwoOverlappingBoxes()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession();
+                Body target = session.Import(Brep.CreateBox(10, 10, 10));
+                var moved = Brep.CreateBox(10, 10, 10);
+                moved.Translate(5, 5, 5);
+                Body tool = session.Import(moved);
+
+                var cmd = new BooleanCommand();
+                session.App.CmdManager.StartCommand(cmd, false);
+                session.Pick(session.Model.GetBrep(target));
+                session.Pick(session.Model.GetBrep(tool));
+                cmd.SelectionSequence.CurrentStep.Accept();
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                var brep = Assert.Single(session.Model.Bodies.Select(b => session.Model.GetBrep(b)).Where(b => b != null));
+                Assert.Equal(1000 + 1000 - 125, Volume(brep), 3);
+            });
+        }
+
+        // A 2 mm fillet on a 10 mm edge of a box takes off the corner's square less the quarter disc
+        // along the edge.
+        [Fact]
+        public void BrepFilletCommandRoundsThePickedEdge()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession();
+                Body body = session.Import(Brep.CreateBox(10, 20, 30));
+                var brep = session.Model.GetBrep(body);
+                int edge = Array.FindIndex(brep.Edges, e => e.Curve.StartPoint.Y == 0 && e.Curve.EndPoint.Y == 0 && e.Curve.StartPoint.Z == 0 && e.Curve.EndPoint.Z == 0);
+
+                var cmd = new BrepFilletCommand();
+                session.App.CmdManager.StartCommand(cmd, false);
+                session.Pick(new SelectedEdge(new Stack<BlockReference>(), brep, edge));
+                cmd.Accept();
+                cmd.Definition.Radius.Value = 2;
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                var filleted = session.Model.GetBrep(body);
+                Assert.Equal(7, filleted.Faces.Length);
+                Assert.Equal(6000 - 2 * 2 * (1 - Math.PI / 4) * 10, Volume(filleted), 1);
+            });
+        }
+
+        // A rectangle sketched on the XZ plane beside the Z axis, turned a full turn about it, is a
+        // tube: the outer cylinder less the inner one.
+        [Fact]
+        public void BrepRevolveCommandTurnsTheSketchedRectangleIntoATube()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                var sketch = new Sketch(session.Model, "Sketch", session.Model.XZPlane);
+                session.Doc.Features.Add(sketch);
+                var corners = new[] { new Point2D(5, 0), new Point2D(8, 0), new Point2D(8, 10), new Point2D(5, 10) };
+                var lines = Enumerable.Range(0, 4).Select(i => sketch.SketchEntity.AddLine(corners[i], corners[(i + 1) % 4])).ToList();
+                session.Model.Update(true);
+
+                var cmd = new BrepRevolveCommand();
+                session.App.CmdManager.StartCommand(cmd, false);
+                ((MiteVex.LaserTools.CAD.UI.Selection.ModelFeatureSelectionStep)cmd.SelectionSequence.CurrentStep).AddFeature(session.Model.ZAxis);
+                foreach (var line in lines)
+                    session.Pick(new SelectedSketchCurve(new Stack<BlockReference>(), sketch.SketchEntity, sketch.SketchEntity.CurveList.IndexOf(line)));
+                cmd.Accept();
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                var brep = Assert.Single(session.Model.Bodies.Select(b => session.Model.GetBrep(b)).Where(b => b != null));
+                Assert.InRange(Volume(brep), 0.995 * Math.PI * (8 * 8 - 5 * 5) * 10, Math.PI * (8 * 8 - 5 * 5) * 10);
+            });
+        }
+
+        // A loft between a circle sketched on the XY plane and one sketched 10 mm above it closes
+        // into a cylinder.
+        [Fact]
+        public void BrepLoftCommandJoinsTwoCirclesIntoACylinder()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                var above = new WorkPlaneFeature("Above", session.Model, new WorkPlaneDefinition()
+                {
+                    Plane = new PlaneByPointAndAxesComponent()
+                    {
+                        Root = new FixedPointComponent(0, 0, 10),
+                        XAxis = new FixedDirectionComponent(new Vector3D(1, 0, 0)),
+                        YAxis = new FixedDirectionComponent(new Vector3D(0, 1, 0))
+                    }
+                });
+                session.Doc.Features.Add(above);
+                var bottom = new Sketch(session.Model, "Bottom", session.Model.XYPlane);
+                var top = new Sketch(session.Model, "Top", above);
+                session.Doc.Features.Add(bottom);
+                session.Doc.Features.Add(top);
+                var circles = new[] { (bottom, 0), (top, 10) }.Select(s => (s.Item1, s.Item1.SketchEntity.AddCircle(new Circle(new Plane(new Point3D(0, 0, s.Item2), Vector3D.AxisZ), new Point3D(0, 0, s.Item2), 5)))).ToList();
+                session.Model.Update(true);
+
+                var cmd = new BrepLoftCommand();
+                session.App.CmdManager.StartCommand(cmd, false);
+                foreach (var (s, circle) in circles)
+                    session.Pick(new SelectedSketchCurve(new Stack<BlockReference>(), s.SketchEntity, s.SketchEntity.CurveList.IndexOf(circle)));
+                cmd.Accept();
+                Assert.Equal(2, cmd.Definition.Profiles.Count);
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                var brep = Assert.Single(session.Model.Bodies.Select(b => session.Model.GetBrep(b)).Where(b => b != null));
+                Assert.InRange(Volume(brep), 0.995 * Math.PI * 5 * 5 * 10, Math.PI * 5 * 5 * 10);
+            });
+        }
+
+        // Splitting a box that reaches 4 mm below the XY plane by that plane gives two bodies whose
+        // volumes add up to the box's.
+        [Fact]
+        public void BrepSplitByPlaneCommandCutsTheBoxInTwo()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                var box = Brep.CreateBox(10, 10, 10);
+                box.Translate(0, 0, -4);
+                Body body = session.Import(box);
+
+                var cmd = new BrepSplitByPlaneCommand();
+                session.App.CmdManager.StartCommand(cmd, false);
+                session.Pick(session.Model.GetBrep(body));
+                cmd.SelectionSequence.CurrentStep.Accept();
+                ((MiteVex.LaserTools.CAD.UI.Selection.ModelFeatureSelectionStep)cmd.SelectionSequence.CurrentStep).AddFeature(session.Model.XYPlane);
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                var volumes = session.Model.Bodies.Select(b => session.Model.GetBrep(b)).Where(b => b != null).Select(Volume).OrderBy(v => v).ToList();
+                Assert.Equal(2, volumes.Count);
+                Assert.Equal(400, volumes[0], 3);
+                Assert.Equal(600, volumes[1], 3);
+            });
+        }
+
+        private static double Volume(Brep brep)
+        {
+            var volume = new VolumeProperties();
+            volume.Add(brep.ConvertToMesh(0.01));
+            return volume.Volume;
         }
 
         // A command reads the user's settings file when it is made; the tests run on the defaults
