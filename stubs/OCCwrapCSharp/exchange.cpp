@@ -1,6 +1,9 @@
 // Stand-in for the native side of the OpenCascade SWIG wrapper (OCCwrapCSharp): data exchange
-// (STEPControl_Reader/Writer over XSControl_Reader, StlAPI_Writer). Conventions in swig_glue.h.
+// (STEPControl_Reader/Writer and IGESControl_Reader over XSControl_Reader, IGESControl_Writer,
+// StlAPI_Writer). Conventions in swig_glue.h.
 #include "swig_glue.h"
+#include <IGESControl_Reader.hxx>
+#include <IGESControl_Writer.hxx>
 #include <STEPControl_Reader.hxx>
 #include <STEPControl_Writer.hxx>
 #include <StlAPI_Writer.hxx>
@@ -50,3 +53,15 @@ EXPORT unsigned CSharp_StlAPI_Writer_Write__SWIG_1(StlAPI_Writer* w, TopoDS_Shap
 }
 EXPORT unsigned CSharp_StlAPI_Writer_ASCIIMode_get(StlAPI_Writer* w) { return w->ASCIIMode(); }
 EXPORT void CSharp_StlAPI_Writer_ASCIIMode_set(StlAPI_Writer* w, unsigned v) { w->ASCIIMode() = v != 0; }
+
+// IGESControl_Reader -> XSControl_Reader
+EXPORT IGESControl_Reader* CSharp_new_IGESControl_Reader__SWIG_0() { GUARD(nullptr, return new IGESControl_Reader();) }
+DELETE_(IGESControl_Reader)
+UPCAST(IGESControl_Reader, XSControl_Reader)
+
+// IGESControl_Writer: the shapes added as IGES entities (faces, or solids in the B-rep mode), written to a file.
+EXPORT IGESControl_Writer* CSharp_new_IGESControl_Writer__SWIG_0() { GUARD(nullptr, return new IGESControl_Writer();) }
+EXPORT IGESControl_Writer* CSharp_new_IGESControl_Writer__SWIG_1(const char* unit, int mode) { NONNULL(unit, nullptr) GUARD(nullptr, return new IGESControl_Writer(unit, mode);) }
+DELETE_(IGESControl_Writer)
+EXPORT unsigned CSharp_IGESControl_Writer_AddShape__SWIG_1(IGESControl_Writer* w, TopoDS_Shape* s) { NONNULL(s, 0) GUARD(0, return w->AddShape(*s);) }
+EXPORT unsigned CSharp_IGESControl_Writer_Write__SWIG_3(IGESControl_Writer* w, const char* file) { NONNULL(file, 0) GUARD(0, return w->Write(file);) }

@@ -347,6 +347,53 @@ namespace Tests.CADUI
             });
         }
 
+        // STEP and IGES import (the import command's own call, LaserToolsApp.ImportDocument, read by
+        // OpenCascade behind the devDept stand-in): a 10 x 20 x 5 box written by the stand-in's
+        // WriteSTEP, one written by OpenCascade's STEP writer and one by its IGES writer (faces, no
+        // solid) each comes in as one body with six faces and the box's volume.
+        [Fact]
+        public void ImportDocumentReadsStepAndIgesBoxesAsOneClosedBody()
+        {
+            WithoutSettingsFile(() =>
+            {
+                string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "h22-import-" + Guid.NewGuid().ToString("N"));
+                System.IO.Directory.CreateDirectory(folder);
+                var provider = LaserToolsApp.Instance.DocumentProvider;
+                try
+                {
+                    string ownStep = System.IO.Path.Combine(folder, "own.step"), occStep = System.IO.Path.Combine(folder, "occ.step"), occIges = System.IO.Path.Combine(folder, "occ.igs");
+                    new devDept.Eyeshot.Translators.WriteSTEP(new devDept.Eyeshot.Translators.WriteParamsWithUnits(new Entity[] { Brep.CreateBox(10, 20, 5) }, null, null, linearUnitsType.Millimeters, false), ownStep).DoWork(null, null);
+                    var box = new OCC.BRepPrimAPI.BRepPrimAPI_MakeBox(10, 20, 5).Shape();
+                    var stepWriter = new OCC.STEPControl.STEPControl_Writer();
+                    stepWriter.Transfer(box, OCC.STEPControl.STEPControl_StepModelType.STEPControl_AsIs);
+                    stepWriter.Write(occStep);
+                    var igesWriter = new OCC.IGESControl.IGESControl_Writer();
+                    igesWriter.AddShape(box);
+                    igesWriter.Write(occIges);
+
+                    foreach (var file in new[] { ownStep, occStep, occIges })
+                    {
+                        var session = new ModelSession();
+                        // The document provider AppInitialise gives the application.
+                        session.App.DocumentProvider = new MiteVex.LaserTools.DocumentProvider();
+                        session.App.ImportDocument(file, session.Viewport);
+                        // The import starts the model's update in the background; it ends before the test's own.
+                        ((Thread)typeof(Model).GetField("m_ComputeThread", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(session.Model))?.Join();
+                        session.Model.Update(true);
+
+                        var brep = Assert.Single(session.Model.Bodies.Select(b => session.Model.GetBrep(b)).Where(b => b != null));
+                        Assert.Equal(6, brep.Faces.Length);
+                        Assert.Equal(10 * 20 * 5, Volume(brep), 3);
+                    }
+                }
+                finally
+                {
+                    LaserToolsApp.Instance.DocumentProvider = provider;
+                    System.IO.Directory.Delete(folder, true);
+                }
+            });
+        }
+
         private static double Volume(Brep brep)
         {
             var volume = new VolumeProperties();

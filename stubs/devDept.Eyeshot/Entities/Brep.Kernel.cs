@@ -43,7 +43,12 @@ namespace devDept.Eyeshot.Entities
             foreach (var face in AllFaces())
                 sewing.Add(ToOccFace(face));
             sewing.Perform();
-            var sewed = sewing.SewedShape();
+            return Solidify(sewing.SewedShape());
+        }
+
+        /// <summary>Sewn faces as a solid when their shells close (ShapeFix orients it), else as they are.</summary>
+        internal static TopoDS_Shape Solidify(TopoDS_Shape sewed)
+        {
             var solid = new TopoDS_Solid();
             var builder = new BRep_Builder();
             builder.MakeSolid(ref solid);

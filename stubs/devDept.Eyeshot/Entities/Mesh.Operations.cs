@@ -1,5 +1,5 @@
 // Part of the devDept stand-in's Mesh: flipping the triangles' orientation, splitting into the disjoint pieces (triangles joined by
-// shared vertices), and splitting by a plane, which the stand-in does not do.
+// shared vertices), and splitting by a plane.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -38,6 +38,55 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>As SplitBy(plane, false, out result): the cut is left open.</summary>
         public booleanFailureType SplitBy(Plane plane, out Mesh[] result) => SplitBy(plane, false, out result);
-        public booleanFailureType SplitBy(Plane plane, bool closeCut, out Mesh[] result) => throw new NotSupportedException("Splitting a mesh by a plane is not done by this stand-in.");
+        /// <summary>
+        /// The mesh cut by the plane: the part on the side its normal points to, then the other (a part left empty is left out);
+        /// triangles crossing the plane are cut along it, the cut points shared by both sides. The cut is left open: closing it
+        /// (closeCut) is not done here, and the callers ask for it open.
+        /// </summary>
+        public booleanFailureType SplitBy(Plane plane, bool closeCut, out Mesh[] result)
+        {
+            var distance = Vertices.Select(plane.DistanceTo).ToArray();
+            var sides = new[] { (verts: new List<Point3D>(), tris: new List<IndexTriangle>(), map: new Dictionary<long, int>()), (verts: new List<Point3D>(), tris: new List<IndexTriangle>(), map: new Dictionary<long, int>()) };
+            var cuts = new Dictionary<(int, int), Point3D>();
+            int Vertex(int side, int v)
+            {
+                if (!sides[side].map.TryGetValue(v, out int i)) { i = sides[side].verts.Count; sides[side].map[v] = i; sides[side].verts.Add((Point3D)Vertices[v].Clone()); }
+                return i;
+            }
+            // A cut point is a vertex of both sides, numbered after the mesh's own (keyed by its edge).
+            int Cut(int side, int a, int b)
+            {
+                var key = a < b ? (a, b) : (b, a);
+                if (!cuts.TryGetValue(key, out var p)) cuts[key] = p = Vertices[a] + (Vertices[b] - Vertices[a]) * (distance[a] / (distance[a] - distance[b]));
+                long id = -1 - (key.Item1 * (long)Vertices.Length + key.Item2);
+                if (!sides[side].map.TryGetValue(id, out int i)) { i = sides[side].verts.Count; sides[side].map[id] = i; sides[side].verts.Add(new Point3D(p.X, p.Y, p.Z)); }
+                return i;
+            }
+            foreach (var t in Triangles)
+            {
+                var c = new[] { t.V1, t.V2, t.V3 };
+                var up = c.Select(v => distance[v] >= 0).ToArray();
+                if (up.All(u => u) || up.All(u => !u))
+                {
+                    int s = up[0] ? 0 : 1;
+                    sides[s].tris.Add(new IndexTriangle(Vertex(s, c[0]), Vertex(s, c[1]), Vertex(s, c[2])));
+                    continue;
+                }
+                // The corner alone on its side, k, and the two others in the triangle's order.
+                int k = up[0] != up[1] && up[0] != up[2] ? 0 : up[1] != up[0] && up[1] != up[2] ? 1 : 2;
+                int a = c[k], b = c[(k + 1) % 3], d = c[(k + 2) % 3];
+                int lone = up[k] ? 0 : 1, pair = 1 - lone;
+                sides[lone].tris.Add(new IndexTriangle(Vertex(lone, a), Cut(lone, a, b), Cut(lone, a, d)));
+                sides[pair].tris.Add(new IndexTriangle(Cut(pair, a, b), Vertex(pair, b), Vertex(pair, d)));
+                sides[pair].tris.Add(new IndexTriangle(Cut(pair, a, b), Vertex(pair, d), Cut(pair, a, d)));
+            }
+            result = sides.Where(s => s.tris.Count > 0).Select(s =>
+            {
+                var m = CopyAttributesTo(new Mesh(MeshNature, s.verts, s.tris));
+                if (Normals != null && Normals.Length > 0) m.UpdateNormals();
+                return m;
+            }).ToArray();
+            return booleanFailureType.Success;
+        }
     }
 }

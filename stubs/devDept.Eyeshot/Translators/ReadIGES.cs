@@ -1,4 +1,4 @@
-// Stand-in for devDept Eyeshot's ReadIGES: a work unit that would read an IGES file's curves and surfaces (plain: see ExchangeFormat).
+// Stand-in for devDept Eyeshot's ReadIGES: a work unit reading an IGES file's bodies as Breps through OpenCascade (see ExchangeFormat); hidden entities and Simplify change nothing.
 using System.ComponentModel;
 using devDept.Eyeshot.Entities;
 
@@ -18,7 +18,7 @@ namespace devDept.Eyeshot.Translators
 
         public override void DoWork(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
         {
-            throw ExchangeFormat.NotAvailable("IGES", FileName);
+            Entities = ExchangeFormat.ReadBodies(new OCC.IGESControl.IGESControl_Reader(), "IGES", FileName);
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for devDept Eyeshot's ReadSTEP: a work unit that would read a STEP file's curves and surfaces (plain: see ExchangeFormat).
+// Stand-in for devDept Eyeshot's ReadSTEP: a work unit reading a STEP file's bodies as Breps through OpenCascade (see ExchangeFormat); Simplify changes nothing.
 using System.ComponentModel;
 using devDept.Eyeshot.Entities;
 
@@ -16,7 +16,7 @@ namespace devDept.Eyeshot.Translators
 
         public override void DoWork(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
         {
-            throw ExchangeFormat.NotAvailable("STEP", FileName);
+            Entities = ExchangeFormat.ReadBodies(new OCC.STEPControl.STEPControl_Reader(), "STEP", FileName);
         }
     }
 }
