@@ -1,7 +1,8 @@
 // Stand-in for the native side of the OpenCascade SWIG wrapper (OCCwrapCSharp): the entry points the
 // devDept stand-in's Brep conversion and modelling operations reach (stubs/devDept.Eyeshot/Entities/
 // Brep.Kernel.cs): axes and elementary surfaces, faces on them, B-spline surfaces, curve and surface
-// adaptors, face triangulations, Boolean operations, chamfers, half-spaces, revolutions and lofts.
+// adaptors, face triangulations, Boolean operations, chamfers, half-spaces, revolutions, lofts, prisms
+// and draft angles.
 // Conventions in swig_glue.h.
 #include "swig_glue.h"
 #include <Adaptor3d_Curve.hxx>
@@ -16,6 +17,9 @@
 #include <BRepOffsetAPI_ThruSections.hxx>
 #include <BRepPrimAPI_MakeHalfSpace.hxx>
 #include <BRepPrimAPI_MakeRevol.hxx>
+#include <BRepPrimAPI_MakePrism.hxx>
+#include <BRepOffsetAPI_DraftAngle.hxx>
+#include <gp_Vec.hxx>
 #include <BRep_Tool.hxx>
 #include <Geom_BSplineCurve.hxx>
 #include <Geom_BSplineSurface.hxx>
@@ -207,3 +211,22 @@ DELETE_(BRepOffsetAPI_ThruSections)
 UPCAST(BRepOffsetAPI_ThruSections, BRepBuilderAPI_MakeShape)
 EXPORT void CSharp_BRepOffsetAPI_ThruSections_AddWire(BRepOffsetAPI_ThruSections* t, TopoDS_Wire* w) { NONNULL(w, ) GUARD(, t->AddWire(*w);) }
 EXPORT void CSharp_BRepOffsetAPI_ThruSections_Build__SWIG_1(BRepOffsetAPI_ThruSections* t) { GUARD(, t->Build();) }
+
+// Prisms and draft angles: BRepPrimAPI_MakePrism -> BRepPrimAPI_MakeSweep; BRepOffsetAPI_DraftAngle -> BRepBuilderAPI_ModifyShape
+EXPORT gp_Vec* CSharp_new_gp_Vec__SWIG_3(double x, double y, double z) { return new gp_Vec(x, y, z); }
+DELETE_(gp_Vec)
+EXPORT gp_Pln* CSharp_new_gp_Pln__SWIG_2(gp_Pnt* p, gp_Dir* d) { NONNULL(p, nullptr) NONNULL(d, nullptr) return new gp_Pln(*p, *d); }
+EXPORT BRepPrimAPI_MakePrism* CSharp_new_BRepPrimAPI_MakePrism__SWIG_2(TopoDS_Shape* s, gp_Vec* v) {
+  NONNULL(s, nullptr) NONNULL(v, nullptr) GUARD(nullptr, return new BRepPrimAPI_MakePrism(*s, *v);)
+}
+DELETE_(BRepPrimAPI_MakePrism)
+UPCAST(BRepPrimAPI_MakePrism, BRepPrimAPI_MakeSweep)
+EXPORT void CSharp_BRepPrimAPI_MakePrism_Build__SWIG_1(BRepPrimAPI_MakePrism* p) { GUARD(, p->Build();) }
+EXPORT BRepOffsetAPI_DraftAngle* CSharp_new_BRepOffsetAPI_DraftAngle__SWIG_1(TopoDS_Shape* s) { NONNULL(s, nullptr) GUARD(nullptr, return new BRepOffsetAPI_DraftAngle(*s);) }
+DELETE_(BRepOffsetAPI_DraftAngle)
+UPCAST(BRepOffsetAPI_DraftAngle, BRepBuilderAPI_ModifyShape)
+EXPORT void CSharp_BRepOffsetAPI_DraftAngle_Add__SWIG_1(BRepOffsetAPI_DraftAngle* d, TopoDS_Face* f, gp_Dir* dir, double angle, gp_Pln* neutral) {
+  NONNULL(f, ) NONNULL(dir, ) NONNULL(neutral, ) GUARD(, d->Add(*f, *dir, angle, *neutral);)
+}
+EXPORT unsigned CSharp_BRepOffsetAPI_DraftAngle_AddDone(BRepOffsetAPI_DraftAngle* d) { return d->AddDone(); }
+EXPORT void CSharp_BRepOffsetAPI_DraftAngle_Build__SWIG_1(BRepOffsetAPI_DraftAngle* d) { GUARD(, d->Build();) }

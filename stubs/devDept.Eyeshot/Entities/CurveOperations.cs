@@ -250,9 +250,17 @@ namespace devDept.Eyeshot.Entities
         public static ICurve[] GetIndividualCurves(this ICurve curve) =>
             curve is CompositeCurve cc ? cc.CurveList.SelectMany(c => c.GetIndividualCurves()).ToArray() : new[] { curve };
 
-        /// <summary>The body a circle sweeps along the rail (Circle.SweepAsBrep); sweeping other profiles needs a modelling kernel this stand-in does not have.</summary>
-        public static Brep SweepAsBrep(this ICurve curve, ICurve rail, double tolerance, sweepMethodType method) =>
-            curve is Circle circle ? circle.SweepAsBrep(rail, tolerance, method) : throw new NotSupportedException("Sweeping this profile needs a modelling kernel this stand-in does not have.");
+        /// <summary>The body a circle sweeps along the rail (Circle.SweepAsBrep); other profiles are swept by OpenCascade's
+        /// BRepOffsetAPI_MakePipeShell, a closed one into a capped solid, an open one into a sheet.</summary>
+        public static Brep SweepAsBrep(this ICurve curve, ICurve rail, double tolerance, sweepMethodType method)
+        {
+            if (curve is Circle circle) return circle.SweepAsBrep(rail, tolerance, method);
+            var pipe = new OCC.BRepOffsetAPI.BRepOffsetAPI_MakePipeShell(Brep.OccWire(rail));
+            pipe.Add(Brep.OccWire(curve));
+            pipe.Build();
+            if (!pipe.IsDone() || (curve.IsClosed && !pipe.MakeSolid())) throw Brep.KernelFailure("sweep the profile along the rail");
+            return Brep.FromShape(pipe.Shape()).FirstOrDefault() ?? throw Brep.KernelFailure("sweep the profile along the rail");
+        }
 
         /// <summary>The surface the curve sweeps when moved by the vector: u along the curve, v from 0 (the curve) to 1 (moved).</summary>
         public static Surface[] ExtrudeAsSurface(this ICurve curve, Vector3D amount) =>

@@ -1,6 +1,5 @@
 // Stand-in for devDept Eyeshot's Region (shapes and solids): circles, ordering its contours, extruded meshes, straight extrusions
-// into closed Breps. Drafted extrusions, revolutions and sweeps into solids need a modelling kernel and are not rebuilt: they
-// report that they cannot be done.
+// into closed Breps; drafted extrusions, revolutions and sweeps into solids are handed on to OpenCascade (see Brep.Kernel.cs).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -71,6 +70,32 @@ namespace devDept.Eyeshot.Entities
         /// <summary>A planar surface on the region's plane, bounded by its contours.</summary>
         public PlanarSurface ConvertToSurface() => new PlanarSurface(Plane) { Loops3D = ContourList.Select(c => (ICurve)((ICloneable)c).Clone()).ToArray() };
 
+        /// <summary>The region's face extruded by the vector (OpenCascade's BRepPrimAPI_MakePrism), its side faces tapered by the angle
+        /// (radians) about the region's plane along the vector (BRepOffsetAPI_DraftAngle).</summary>
+        Brep DraftedExtrusion(Vector3D amount, double draftAngle)
+        {
+            var prism = new OCC.BRepPrimAPI.BRepPrimAPI_MakePrism(Brep.PlanarFace(Plane, ContourList), new OCC.gp.gp_Vec(amount.X, amount.Y, amount.Z)).Shape();
+            var direction = new Vector3D(amount);
+            direction.Normalize();
+            var draft = new OCC.BRepOffsetAPI.BRepOffsetAPI_DraftAngle(prism);
+            var neutral = new OCC.gp.gp_Pln(Brep.Pnt(Plane.Origin), Brep.Dir(direction));
+            for (var x = new OCC.TopExp.TopExp_Explorer(prism, OCC.TopAbs.TopAbs_ShapeEnum.TopAbs_FACE); x.More(); x.Next())
+            {
+                var face = OCC.TopoDS.TopoDS.ToFace(x.Current());
+                var surface = new OCC.BRepAdaptor.BRepAdaptor_Surface(face);
+                // The caps (planes square to the vector) keep their place; the walls are tapered.
+                if (surface.GetSurfaceType() == OCC.GeomAbs.GeomAbs_SurfaceType.GeomAbs_Plane)
+                {
+                    var a = surface.Plane().Position();
+                    var n = Vector3D.Cross(new Vector3D(a.XDirection().X(), a.XDirection().Y(), a.XDirection().Z()), new Vector3D(a.YDirection().X(), a.YDirection().Y(), a.YDirection().Z()));
+                    if (Math.Abs(Vector3D.Dot(n, direction)) > 1 - 1e-9) continue;
+                }
+                draft.Add(face, Brep.Dir(direction), draftAngle, neutral);
+                if (!draft.AddDone()) throw Brep.KernelFailure("taper the extrusion's walls");
+            }
+            return Brep.SingleBody(draft, "taper the extrusion's walls");
+        }
+
         /// <summary>As the one-body form, as an array.</summary>
         public Brep[] SweepAsBrep(ICurve rail, double tolerance, bool mergeSegments, sweepMethodType method) => new[] { SweepAsBrep(rail, tolerance, method) };
 
@@ -105,7 +130,7 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         public Brep ExtrudeAsBrep(Vector3D amount, double draftAngle, double tolerance)
         {
-            if (Math.Abs(draftAngle) > 1e-12) throw new NotSupportedException(KernelMessage);
+            if (Math.Abs(draftAngle) > 1e-12) return DraftedExtrusion(amount, draftAngle);
             var n = Plane.AxisZ;
             if (Vector3D.Dot(n, amount) < 0) n = -n;
             // The outer contour counter-clockwise about the side the body grows to, holes clockwise: the side faces then face out.

@@ -89,7 +89,14 @@ namespace devDept.Eyeshot.Entities
         public Surface[,] Decompose() => throw new NotSupportedException(EditKernelMessage);
 
         public static Surface Blend(Surface first, Surface second, int edgeIndex1, int edgeIndex2, double tolerance, bool reverseFirst, bool reverseSecond) => throw new NotSupportedException(EditKernelMessage);
-        public static Surface Ruled(ICurve first, ICurve second) => throw new NotSupportedException(EditKernelMessage);
+        /// <summary>The ruled surface between the two curves (OpenCascade's BRepOffsetAPI_ThruSections, ruled).</summary>
+        public static Surface Ruled(ICurve first, ICurve second)
+        {
+            var loft = new OCC.BRepOffsetAPI.BRepOffsetAPI_ThruSections(false, true);
+            loft.AddWire(Brep.OccWire(first));
+            loft.AddWire(Brep.OccWire(second));
+            return Brep.SingleBody(loft, "rule a surface between the curves").ConvertToSurfaces().First();
+        }
         public static ssiFailureType Trim(IList<Surface> first, IList<Surface> second, double tolerance, bool reverseFirst, bool reverseSecond,
             out Surface[] trimmedFirst, out Surface[] trimmedSecond) => throw new NotSupportedException(EditKernelMessage);
     }

@@ -103,7 +103,10 @@ namespace devDept.Eyeshot.Entities
 
         public ICurve[] Project(ICurve curve, Vector3D direction, double tolerance) => throw new NotSupportedException(NurbsKernelMessage);
 
-        public static Surface[] Loft(IEnumerable<ICurve> curves, int degree = 3, bool splitAtCorners = false, bool speedChange = false) => throw new NotSupportedException(NurbsKernelMessage);
+        /// <summary>The smooth sheet through the sections (OpenCascade's BRepOffsetAPI_ThruSections), a surface a face; degree, splitting at
+        /// corners and speed change are left to the kernel.</summary>
+        public static Surface[] Loft(IEnumerable<ICurve> curves, int degree = 3, bool splitAtCorners = false, bool speedChange = false) =>
+            Brep.Loft(curves, degree, splitAtCorners, false, speedChange).ConvertToSurfaces();
 
         public static Surface Gordon(IEnumerable<ICurve> uCurves, IEnumerable<ICurve> vCurves) => throw new NotSupportedException(NurbsKernelMessage);
         public static Surface Gordon(IEnumerable<ICurve> uCurves, IEnumerable<ICurve> vCurves, double tolerance, double maxGap) => throw new NotSupportedException(NurbsKernelMessage);
