@@ -18,7 +18,10 @@ namespace DevExpress.Utils
                 return string.Empty;
             if (FormatType != FormatType.None && !string.IsNullOrEmpty(FormatString) && value is IFormattable formattable)
             {
-                return FormatString.Contains("{0") ? string.Format(FormatString, value) : formattable.ToString(FormatString, null);
+                // Integer formats (D, X) on a spin editor's whole decimal value: formatted as the integer it holds.
+                if (System.Text.RegularExpressions.Regex.IsMatch(FormatString, @"^[DdXx]\d*$") && (value is decimal || value is double || value is float))
+                    formattable = Convert.ToInt64(value);
+                return FormatString.Contains("{0") ? string.Format(FormatString, formattable) : formattable.ToString(FormatString, null);
             }
             return Convert.ToString(value);
         }

@@ -14,8 +14,11 @@ namespace DevExpress.XtraEditors
 
         protected override void OnValueChanged(EventArgs e)
         {
-            if (m_Reverting)
+            if (m_Reverting || IsLoading)
+            {
+                m_LastValue = Value;
                 return;
+            }
             ChangingEventArgs args = new ChangingEventArgs(m_LastValue, Value);
             EditValueChanging?.Invoke(this, args);
             if (args.Cancel)

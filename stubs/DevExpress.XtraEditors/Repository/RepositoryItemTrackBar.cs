@@ -9,9 +9,20 @@ namespace DevExpress.XtraEditors.Repository
     {
         public AppearanceObject LabelAppearance { get; } = new AppearanceObject();
 
-        public int Minimum { get; set; }
+        private int m_Minimum;
+        private int m_Maximum = 10;
 
-        public int Maximum { get; set; } = 10;
+        public int Minimum
+        {
+            get { return m_Minimum; }
+            set { m_Minimum = value; OnChanged(); }
+        }
+
+        public int Maximum
+        {
+            get { return m_Maximum; }
+            set { m_Maximum = value; OnChanged(); }
+        }
 
         public int SmallChange { get; set; } = 1;
 

@@ -159,9 +159,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public bool ReadOnly { get; set; }
 
-        public DefaultBoolean AllowAddRows { get; set; }
+        public DefaultBoolean AllowAddRows { get; set; } = DefaultBoolean.Default;
 
-        public DefaultBoolean AllowDeleteRows { get; set; }
+        public DefaultBoolean AllowDeleteRows { get; set; } = DefaultBoolean.Default;
 
         public bool AutoPopulateColumns { get; set; } = true;
 
