@@ -108,7 +108,7 @@ namespace Tests.CADUI
             });
         }
 
-        // Point cloud family: the points a luminance selection marks in the edit command's editor are
+        // Point cloud family: the points a luminance selection in the edit command's side control marks are
         // taken out of the cloud; the others stay, in their order.
         [Fact]
         public void PointCloudEditCommandRemovesTheSelectedPoints()
@@ -122,10 +122,15 @@ namespace Tests.CADUI
 
                 var cmd = new PointCloudEditCommand();
                 session.App.CmdManager.StartCommand(cmd, false);
+                // The command's side control, opened as the main window opens it for the running command.
+                var side = (PointCloudEditSC)Activator.CreateInstance(cmd.UIProvider.SideControlType);
+                side.SetCommand(cmd);
                 session.Pick(session.Model.GetPointCloud(body));
                 cmd.Accept();
                 var editor = Assert.Single(cmd.PointClouds);
-                editor.SelectPointsByLuminance(200, 255);
+                // The luminance range slid to 200..255, then "select by luminance".
+                side.Controls.Find("m_RangeLuminance", true).OfType<DevExpress.XtraEditors.RangeTrackBarControl>().Single().Value = new DevExpress.XtraEditors.Repository.TrackBarRange(200, 255);
+                side.Controls.Find("m_SBSelectPointsByLuminance", true).OfType<DevExpress.XtraEditors.SimpleButton>().Single().PerformClick();
                 Assert.Equal(new[] { 1, 3 }, editor.GetSelectionIndices());
                 cmd.Accept();
                 session.Model.Update(true);

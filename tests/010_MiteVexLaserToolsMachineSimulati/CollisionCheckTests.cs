@@ -58,7 +58,7 @@ namespace Tests.MachineSimulation
 
         private List<CollisionError> CheckPath(double height)
         {
-            string machineFile = WriteMachine();
+            string machineFile = WriteMachine(m_Dir);
             string toolFile = WriteTool();
             string clampFile = WriteBox("clamp.stl", new Point3D(90, -20, 0), new Point3D(110, 20, 60));
 
@@ -118,17 +118,20 @@ namespace Tests.MachineSimulation
         {
         }
 
-        // X, Y and Z slides in a row, the tool attach point (TCP) at the end; one TRAORI controller moves them.
-        private string WriteMachine()
+        // X, Y and Z slides in a row (with rotaryC a C turntable joint after them, -180..180 degrees), the tool
+        // attach point (TCP) at the end; one TRAORI controller moves them.
+        internal static string WriteMachine(string dir, bool rotaryC = false)
         {
             var chain = new KinematicChainInfo { Name = "Gantry", Root = new JointInfo { Name = "Base" } };
             chain.Joints.Add(Slide("X", new VectorInfo(1, 0, 0)));
             chain.Joints[0].RefDir = new VectorInfo(0, 1, 0); // a reference direction across the slide's axis
             chain.Joints.Add(Slide("Y", new VectorInfo(0, 1, 0)));
             chain.Joints.Add(Slide("Z", new VectorInfo(0, 0, 1)));
+            if (rotaryC)
+                chain.Joints.Add(new JointInfo { Name = "C", Type = JointType.Hinge, Pos = new VectorInfo(0, 0, 0), Axis = new VectorInfo(0, 0, 1), Min = -180, Max = 180 });
             chain.Joints.Add(new JointInfo { Name = "TCP", Type = JointType.Fixed, Pos = new VectorInfo(0, 0, 0), AttachTool = true });
-            var controller = new SolverAxisControllerDefinition { Name = "XYZ", SolverName = "TRAORISolver", Joints = new[] { "Gantry.X", "Gantry.Y", "Gantry.Z" } };
-            var path = Path.Combine(m_Dir, "Gantry.ltm");
+            var controller = new SolverAxisControllerDefinition { Name = "XYZ", SolverName = "TRAORISolver", Joints = chain.Joints.Where(j => j.Type != JointType.Fixed).Select(j => "Gantry." + j.Name).ToArray() };
+            var path = Path.Combine(dir, "Gantry.ltm");
             new MachineDefinition { Kinematics = new List<KinematicChainInfo> { chain }, Controllers = new List<AxisControllerDefinition> { controller } }.SaveAs(path);
             return path;
         }
