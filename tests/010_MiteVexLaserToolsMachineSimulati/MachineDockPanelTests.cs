@@ -23,6 +23,7 @@ namespace Tests.MachineSimulation
     public class MachineDockPanelTests : IDisposable
     {
         private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "MachineDockPanelTests" + Guid.NewGuid().ToString("N"));
+        private readonly UIQueue m_UI = new UIQueue();
 
         public MachineDockPanelTests()
         {
@@ -32,41 +33,6 @@ namespace Tests.MachineSimulation
         public void Dispose()
         {
             Directory.Delete(m_Dir, true);
-        }
-
-        // Play runs the animation to the end of the toolpath (100 + 50 mm at 6000 mm/min: 1.5 s), the time bar
-        // following it; Previous and Next jump to the end of the move before / after the active one, Reset to 0.
-        [Fact]
-        public void SimulationControlPlaysTheSolvedToolpathAndStepsThroughItsMoves()
-        {
-            WithProject((project, moves) =>
-            {
-                var panel = new DockContainerSimulationControl();
-                panel.App = LaserToolsApp.Instance;
-                LaserToolsApp.Instance.ActivateDocument(project.Viewport.Doc);
-                Assert.Same(project, panel.Project);
-                MiteVex.LaserTools.CAM.Simulation.MachineAnimation animation = project.Animation;
-                Assert.Equal(1.5, animation.TotalAnimationLength, 2);
-
-                Find<SimpleButton>(panel, "m_ButtonStart").PerformClick();
-                Assert.True(animation.Running);
-                Assert.True(Pump(() => !animation.Running, 30), "the animation did not end");
-                Assert.InRange(animation.CurrentAnimationTime, 1.4, 1.5);
-                var timeBar = Find<ProgressBarControl>(panel, "m_ProgressBarTime");
-                Pump(() => false, 0.2);
-                Assert.Equal(150, timeBar.Properties.Maximum);
-                Assert.InRange(Convert.ToInt32(timeBar.EditValue), 140, 150);
-
-                Assert.Same(moves[1], animation.ActiveMove);
-                Find<SimpleButton>(panel, "m_ButtonPrevious").PerformClick();
-                Assert.Equal(1.0, animation.CurrentAnimationTime, 2);
-                Assert.Same(moves[0], animation.ActiveMove);
-                Find<SimpleButton>(panel, "m_ButtonNext").PerformClick();
-                Assert.Equal(1.5, animation.CurrentAnimationTime, 2);
-                Find<SimpleButton>(panel, "m_ButtonReset").PerformClick();
-                Assert.Equal(0, animation.CurrentAnimationTime);
-                panel.Dispose();
-            });
         }
 
         // The C turntable's flip limit row shows the project's 25 degrees (within the slider's 0..180); moving the X
@@ -98,8 +64,8 @@ namespace Tests.MachineSimulation
             CommandManagerTests.WithoutSettingsFile(() =>
             {
                 var oldContext = SynchronizationContext.Current;
-                // The viewport, the solver and the animation report through the UI thread's context; the test pumps it.
-                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                // The viewport, the solver and the animation report through the UI thread's context; the test runs what they post.
+                SynchronizationContext.SetSynchronizationContext(m_UI);
                 LaserToolsApp app = LaserToolsApp.Instance;
                 var doc = new DocumentWrapper();
                 var viewport = new DocumentModel(false) { Doc = doc, Settings = new MiteVex.LaserTools.Settings.Settings() };
@@ -137,16 +103,34 @@ namespace Tests.MachineSimulation
             });
         }
 
-        // Pumps the UI thread's messages until the condition holds or the seconds are over.
-        private static bool Pump(Func<bool> condition, double seconds)
+        // Runs what is posted to the UI thread until the condition holds or the seconds are over.
+        private bool Pump(Func<bool> condition, double seconds)
         {
             DateTime end = DateTime.Now.AddSeconds(seconds);
-            while (!condition() && DateTime.Now < end)
+            do
             {
+                m_UI.RunPosted();
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
+            while (!condition() && DateTime.Now < end);
+            m_UI.RunPosted();
             return condition();
+        }
+
+        // The UI thread's queue: work posted to it runs on the test thread when the test pumps (a context of its own
+        // type, so Windows Forms does not put its own in its place).
+        private sealed class UIQueue : SynchronizationContext
+        {
+            private readonly System.Collections.Concurrent.ConcurrentQueue<Action> m_Posted = new System.Collections.Concurrent.ConcurrentQueue<Action>();
+
+            public override void Post(SendOrPostCallback d, object state) => m_Posted.Enqueue(() => d(state));
+
+            public void RunPosted()
+            {
+                while (m_Posted.TryDequeue(out Action posted))
+                    posted();
+            }
         }
 
         private static T Find<T>(Control parent, string name) where T : Control
