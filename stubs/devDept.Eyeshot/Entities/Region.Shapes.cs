@@ -1,6 +1,5 @@
 // Stand-in for devDept Eyeshot's Region (shapes and solids): circles, ordering its contours, extruded meshes, straight extrusions
-// into closed Breps. Drafted extrusions, revolutions and sweeps into solids need a modelling kernel and are not rebuilt: they
-// report that they cannot be done.
+// into closed Breps; drafted extrusions, revolutions and sweeps into solids are handed on to OpenCascade (see Brep.Kernel.cs).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -71,8 +70,52 @@ namespace devDept.Eyeshot.Entities
         /// <summary>A planar surface on the region's plane, bounded by its contours.</summary>
         public PlanarSurface ConvertToSurface() => new PlanarSurface(Plane) { Loops3D = ContourList.Select(c => (ICurve)((ICloneable)c).Clone()).ToArray() };
 
-        public Brep[] SweepAsBrep(ICurve rail, double tolerance, bool mergeSegments, sweepMethodType method) => throw new NotSupportedException(KernelMessage);
-        public Brep SweepAsBrep(ICurve rail, double tolerance, sweepMethodType method) => throw new NotSupportedException(KernelMessage);
+        /// <summary>The region's face extruded by the vector (OpenCascade's BRepPrimAPI_MakePrism), its side faces tapered by the angle
+        /// (radians) about the region's plane along the vector (BRepOffsetAPI_DraftAngle).</summary>
+        Brep DraftedExtrusion(Vector3D amount, double draftAngle)
+        {
+            var prism = new OCC.BRepPrimAPI.BRepPrimAPI_MakePrism(Brep.PlanarFace(Plane, ContourList), new OCC.gp.gp_Vec(amount.X, amount.Y, amount.Z)).Shape();
+            var direction = new Vector3D(amount);
+            direction.Normalize();
+            var draft = new OCC.BRepOffsetAPI.BRepOffsetAPI_DraftAngle(prism);
+            var neutral = new OCC.gp.gp_Pln(Brep.Pnt(Plane.Origin), Brep.Dir(direction));
+            for (var x = new OCC.TopExp.TopExp_Explorer(prism, OCC.TopAbs.TopAbs_ShapeEnum.TopAbs_FACE); x.More(); x.Next())
+            {
+                var face = OCC.TopoDS.TopoDS.ToFace(x.Current());
+                var surface = new OCC.BRepAdaptor.BRepAdaptor_Surface(face);
+                // The caps (planes square to the vector) keep their place; the walls are tapered.
+                if (surface.GetSurfaceType() == OCC.GeomAbs.GeomAbs_SurfaceType.GeomAbs_Plane)
+                {
+                    var a = surface.Plane().Position();
+                    var n = Vector3D.Cross(new Vector3D(a.XDirection().X(), a.XDirection().Y(), a.XDirection().Z()), new Vector3D(a.YDirection().X(), a.YDirection().Y(), a.YDirection().Z()));
+                    if (Math.Abs(Vector3D.Dot(n, direction)) > 1 - 1e-9) continue;
+                }
+                draft.Add(face, Brep.Dir(direction), draftAngle, neutral);
+                if (!draft.AddDone()) throw Brep.KernelFailure("taper the extrusion's walls");
+            }
+            return Brep.SingleBody(draft, "taper the extrusion's walls");
+        }
+
+        /// <summary>As the one-body form, as an array.</summary>
+        public Brep[] SweepAsBrep(ICurve rail, double tolerance, bool mergeSegments, sweepMethodType method) => new[] { SweepAsBrep(rail, tolerance, method) };
+
+        /// <summary>The solid the region sweeps along the rail (OpenCascade's BRepOffsetAPI_MakePipeShell of each contour, capped; the
+        /// holes' sweeps cut out of the outer one's); the method and tolerance are left to the kernel.</summary>
+        public Brep SweepAsBrep(ICurve rail, double tolerance, sweepMethodType method)
+        {
+            var spine = Brep.OccWire(rail);
+            var solids = ContourList.Select(c =>
+            {
+                var pipe = new OCC.BRepOffsetAPI.BRepOffsetAPI_MakePipeShell(spine);
+                pipe.Add(Brep.OccWire(c));
+                pipe.Build();
+                if (!pipe.IsDone() || !pipe.MakeSolid()) throw Brep.KernelFailure("sweep the region along the rail");
+                return pipe.Shape();
+            }).ToList();
+            var body = solids[0];
+            foreach (var hole in solids.Skip(1)) body = new OCC.BRepAlgoAPI.BRepAlgoAPI_Cut(body, hole).Shape();
+            return Brep.FromShape(body).FirstOrDefault() ?? throw Brep.KernelFailure("sweep the region along the rail");
+        }
 
         /// <summary>As the vector form, moved by the amount along the region's plane normal.</summary>
         public Brep ExtrudeAsBrep(double amount, double draftAngle, double tolerance) => ExtrudeAsBrep(Plane.AxisZ * amount, draftAngle, tolerance);
@@ -87,7 +130,7 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         public Brep ExtrudeAsBrep(Vector3D amount, double draftAngle, double tolerance)
         {
-            if (Math.Abs(draftAngle) > 1e-12) throw new NotSupportedException(KernelMessage);
+            if (Math.Abs(draftAngle) > 1e-12) return DraftedExtrusion(amount, draftAngle);
             var n = Plane.AxisZ;
             if (Vector3D.Dot(n, amount) < 0) n = -n;
             // The outer contour counter-clockwise about the side the body grows to, holes clockwise: the side faces then face out.
@@ -214,6 +257,18 @@ namespace devDept.Eyeshot.Entities
             public override object Clone() => new ExtrudedSurf((ICurve)((ICloneable)curve).Clone(), new Vector3D(direction)) { TranslationID = TranslationID };
         }
 
-        public Brep RevolveAsBrep(double startAngle, double endAngle, Point3D axisStart, Point3D axisEnd, double tolerance) => throw new NotSupportedException(KernelMessage);
+        /// <summary>The solid the region sweeps turning about the axis from startAngle to endAngle (radians), with OpenCascade's BRepPrimAPI_MakeRevol.</summary>
+        public Brep RevolveAsBrep(double startAngle, double endAngle, Point3D axisStart, Point3D axisEnd, double tolerance) =>
+            RevolveAsBrep(startAngle, endAngle - startAngle, axisEnd - axisStart, axisStart, tolerance);
+
+        /// <summary>The solid the region sweeps turning about the axis through the centre from startAngle by deltaAngle (radians), with
+        /// OpenCascade's BRepPrimAPI_MakeRevol; the tolerance is left to the kernel.</summary>
+        public Brep RevolveAsBrep(double startAngle, double deltaAngle, Vector3D axis, Point3D center, double tolerance)
+        {
+            var region = (Region)Clone();
+            region.TransformBy(new Rotation(startAngle, axis, center));
+            var face = Brep.PlanarFace(region.Plane, region.ContourList);
+            return Brep.SingleBody(new OCC.BRepPrimAPI.BRepPrimAPI_MakeRevol(face, new OCC.gp.gp_Ax1(Brep.Pnt(center), Brep.Dir(axis)), deltaAngle), "revolve the region");
+        }
     }
 }
