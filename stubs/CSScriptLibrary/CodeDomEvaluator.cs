@@ -1,6 +1,6 @@
 // Stand-in for CS-Script's CodeDom evaluator: compiles the script (and the files it includes with //css_inc or //css_include,
 // found in the search folders) with the framework's C# compiler, referencing the default assemblies, those named with
-// //css_ref and every assembly loaded in the host, then creates the first class of the wanted type.
+// //css_ref (bare names resolved in the search folders and the runtime's Facades) and every assembly loaded in the host, then creates the first class of the wanted type.
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
@@ -23,7 +23,7 @@ namespace CSScriptLibrary
             var sources = new List<string> { scriptText };
             var refs = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             foreach (var r in (settings.DefaultRefAssemblies ?? string.Empty).Split(';').Select(s => s.Trim()).Where(s => s.Length > 0))
-                refs.Add(r.EndsWith(".dll", StringComparison.OrdinalIgnoreCase) ? r : r + ".dll");
+                refs.Add(Resolve(r.EndsWith(".dll", StringComparison.OrdinalIgnoreCase) ? r : r + ".dll", searchDirs));
             foreach (var asm in AppDomain.CurrentDomain.GetAssemblies())
             {
                 try
@@ -43,7 +43,7 @@ namespace CSScriptLibrary
                     string name = m.Groups[2].Value.Trim().Trim('"');
                     if (m.Groups[1].Value.StartsWith("ref"))
                     {
-                        refs.Add(name.EndsWith(".dll", StringComparison.OrdinalIgnoreCase) || name.EndsWith(".exe", StringComparison.OrdinalIgnoreCase) ? name : name + ".dll");
+                        refs.Add(Resolve(name.EndsWith(".dll", StringComparison.OrdinalIgnoreCase) || name.EndsWith(".exe", StringComparison.OrdinalIgnoreCase) ? name : name + ".dll", searchDirs));
                         continue;
                     }
                     string path = File.Exists(name) ? Path.GetFullPath(name)
@@ -81,6 +81,18 @@ namespace CSScriptLibrary
             if (type == null)
                 throw new CompilerException("The script holds no class that is a " + typeof(T).FullName + ".");
             return (T)Activator.CreateInstance(type, args);
+        }
+
+        // A bare assembly name is looked for in the search folders, then in the runtime's Facades folder (System.Runtime and
+        // the other facades, which the compiler does not find by name); a path, or a name found nowhere, is handed on as it is
+        // (the compiler finds the framework's own assemblies).
+        static string Resolve(string name, List<string> searchDirs)
+        {
+            if (Path.IsPathRooted(name))
+                return name;
+            string runtime = System.Runtime.InteropServices.RuntimeEnvironment.GetRuntimeDirectory();
+            return searchDirs.Concat(new[] { Path.Combine(runtime, "Facades") })
+                .Select(d => Path.Combine(d, name)).FirstOrDefault(File.Exists) ?? name;
         }
     }
 }

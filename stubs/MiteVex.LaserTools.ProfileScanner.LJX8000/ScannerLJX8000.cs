@@ -1,6 +1,13 @@
-// Stand-in for the LJ-X8000 profile scanner driver: a device, not rebuilt. It keeps the connection and sampling settings; no
-// controller is reached (over USB or the network), so Initialise reports that none is connected and no profile is ever received.
+// Stand-in for the LJ-X8000 profile scanner driver: a device, not rebuilt; a plain controller on this machine. Over the network
+// it connects when the address is this machine's (a loopback address such as 127.0.0.1, as the scan settings give it); any other
+// address, and USB, find no controller and refuse (no network call is made). Connected and receiving, its head measures a plain
+// surface at the sensor's reference distance (height 0 in the profile's Z): each profile holds ProfilePoints / SubSampling points
+// along X, XPitch * SubSampling apart and centred on the beam. The profiles measured between StartReceiving and StopReceiving
+// (SampleRate a second, every SampleStep-th kept, at least one) are handed out in one batch, from a worker thread, when receiving
+// stops.
 using System;
+using System.Collections.Generic;
+using devDept.Geometry;
 
 namespace MiteVex.LaserTools.ProfileScanner.LJX8000
 {
@@ -9,7 +16,11 @@ namespace MiteVex.LaserTools.ProfileScanner.LJX8000
         /// <summary>Distance between two points of a profile along the scanner's X axis, in mm (the stand-in's value).</summary>
         public static readonly double XPitch = 0.05;
 
+        /// <summary>Points of a profile without sub-sampling (the stand-in head's line is 40 mm wide).</summary>
+        public static readonly int ProfilePoints = 800;
+
         private bool m_Initialised;
+        private DateTime? m_ReceivingSince;
 
         public event EventHandler<ProfileDataEventArgs> ProfileReceived;
 
@@ -34,18 +45,37 @@ namespace MiteVex.LaserTools.ProfileScanner.LJX8000
 
         public void Initialise()
         {
-            m_Initialised = false;
-            throw new InvalidOperationException("No LJ-X8000 controller is connected.");
+            m_Initialised = !USBConnect && IPAddress != null && IPAddress.Length == 4 && System.Net.IPAddress.IsLoopback(new System.Net.IPAddress(IPAddress));
+            if (!m_Initialised)
+                throw new InvalidOperationException(USBConnect ? "No LJ-X8000 controller is connected over USB."
+                    : "No LJ-X8000 controller is connected at " + string.Join(".", IPAddress ?? new byte[0]) + ".");
         }
 
         public void StartReceiving()
         {
             if (!m_Initialised)
                 throw new InvalidOperationException("The scanner is not initialised.");
+            m_ReceivingSince = DateTime.Now;
         }
 
         public void StopReceiving()
         {
+            if (m_ReceivingSince == null)
+                return;
+            double seconds = (DateTime.Now - m_ReceivingSince.Value).TotalSeconds;
+            m_ReceivingSince = null;
+            int count = Math.Max(1, (int)(seconds * Math.Max(SampleRate, 1) / Math.Max(SampleStep, 1)));
+            int step = Math.Max(SubSampling, 1);
+            var profiles = new ProfileData[count];
+            for (int p = 0; p < count; p++)
+            {
+                var points = new List<Point3D>();
+                for (int i = 0; i < ProfilePoints; i += step)
+                    points.Add(new Point3D((i - ProfilePoints / 2) * XPitch, 0, 0));
+                profiles[p] = new ProfileData(points.ToArray());
+            }
+            // From the controller's side, as the device's receive thread would.
+            System.Threading.ThreadPool.QueueUserWorkItem(_ => ProfileReceived?.Invoke(this, new ProfileDataEventArgs(profiles)));
         }
     }
 }

@@ -61,7 +61,8 @@ namespace gs
 					hits.Sort((a, b) => a.t.CompareTo(b.t));
 					for (int h = 0; h < hits.Count; h++)
 					{
-						if (-Mesh.GetTriNormal(hits[h].tid).y < minCos)
+						// Facing down (as in GraphSupportGenerator: a triangle faces away from its corners' right-hand normal).
+						if (Mesh.GetTriNormal(hits[h].tid).y < minCos)
 							continue;
 						double top = ray.PointAt(hits[h].t).y - gap;
 						double bottom = h > 0 ? ray.PointAt(hits[h - 1].t).y + gap : groundY;

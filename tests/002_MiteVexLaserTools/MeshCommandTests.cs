@@ -171,6 +171,43 @@ namespace Tests.LaserTools
             });
         }
 
+        // Supports of a box floating at z 10..14 (tube and block, as the model environment's ribbon buttons start them):
+        // they stand under the box's underside, from the ground (z 0) up to it, and none sits on top of or in the box.
+        [Fact]
+        public void SupportsRunFromTheBoxUndersideDownToTheGround()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new Session();
+                Mesh box = Mesh.CreateBox(10, 10, 4);
+                box.Translate(0, 0, 10);
+                session.Viewport.Entities.Add(box);
+
+                var tubes = new MeshGraphTubeSupport { CellSize = 2, OverhangAngle = 30, BaseRadius = 0.5, TipRadius = 0.5, SamplerCellSize = 0.25 };
+                Assert.True(session.App.CmdManager.TryStartCommand(tubes, true));
+                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), box));
+                tubes.CreateTubeSupport();
+                Assert.True(SpinWait.SpinUntil(() => tubes.ResultMesh != null && !tubes.IsDirty, 120000));
+                tubes.Accept();
+                AssertStandsUnder(tubes.ResultMesh, 0.5);
+
+                var blocks = new MeshBlockSupport { CellSize = 1, OverhangAngle = 30 };
+                Assert.True(session.App.CmdManager.TryStartCommand(blocks, true));
+                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), box));
+                blocks.CreateBlockSupport();
+                Assert.True(SpinWait.SpinUntil(() => blocks.ResultMesh != null && !blocks.IsDirty, 120000));
+                blocks.Accept();
+                AssertStandsUnder(blocks.ResultMesh, 0.5);
+            });
+        }
+
+        private static void AssertStandsUnder(Mesh support, double tolerance)
+        {
+            Assert.NotEmpty(support.Triangles);
+            Assert.InRange(support.Vertices.Min(v => v.Z), -tolerance, tolerance);
+            Assert.InRange(support.Vertices.Max(v => v.Z), 10 - tolerance, 10 + tolerance);
+        }
+
         // Waits for the viewport's work unit to end (its end may also come through this thread's message loop).
         private static bool WaitPumping(ManualResetEventSlim done)
         {

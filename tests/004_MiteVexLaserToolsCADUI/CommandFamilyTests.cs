@@ -51,6 +51,95 @@ namespace Tests.CADUI
             });
         }
 
+        // Mesh family: the automatic repair of a picked box mesh with one triangle missing and one
+        // repeated gives the closed box again: the repeat gone, the hole filled, 12 triangles.
+        [Fact]
+        public void MeshAutoRepairCommandClosesTheBoxAndDropsTheRepeatedTriangle()
+        {
+            WithoutSettingsFile(() =>
+            {
+            var session = new ModelSession();
+            var box = Mesh.CreateBox(10, 10, 10);
+            var triangles = box.Triangles.Where((t, i) => i != 0).ToList();
+            triangles.Add(triangles[4]);
+            Body body = session.Import(new Mesh(Mesh.natureType.Plain, box.Vertices, triangles));
+            Assert.False(session.Model.GetMesh(body).IsClosed);
+
+            var cmd = new MeshAutoRepairCommand();
+            session.App.CmdManager.StartCommand(cmd, false);
+            session.Pick(session.Model.GetMesh(body));
+            cmd.Accept();
+            session.Model.Update(true);
+
+            Mesh repaired = session.Model.GetMesh(body);
+            Assert.True(repaired.IsClosed);
+            Assert.Equal(12, repaired.Triangles.Length);
+            });
+        }
+
+        // Mesh family: the adaptive remesh (the command's default) of a picked sphere of radius 10
+        // makes its edges about the asked length 3 and keeps the vertices on the sphere.
+        [Fact]
+        public void MeshRemeshCommandRemeshesThePickedSphereToTheEdgeLength()
+        {
+            WithoutSettingsFile(() =>
+            {
+            var session = new ModelSession();
+            Body body = session.Import(Mesh.CreateSphere(10, 40, 30));
+
+            var cmd = new MeshRemeshCommand();
+            session.App.CmdManager.StartCommand(cmd, false);
+            session.Pick(session.Model.GetMesh(body));
+            cmd.Definition.TargetEdgeLength.Value = 3;
+            cmd.Accept();
+            session.Model.Update(true);
+
+            Mesh remeshed = session.Model.GetMesh(body);
+            var lengths = remeshed.Triangles.Select(t => remeshed.Vertices[t.V1].DistanceTo(remeshed.Vertices[t.V2])).ToList();
+            Assert.InRange(lengths.Average(), 2.2, 4);
+            Assert.All(remeshed.Vertices, v => Assert.InRange(v.DistanceTo(Point3D.Origin), 9.5, 10.01));
+            });
+        }
+
+        // Point cloud family: the scan command connects to the LJ-X8000 controller at the address the
+        // scan settings give (this machine's), and a scan hands it the profiles of the plain surface
+        // at the sensor's reference distance; another address finds no controller.
+        [Fact]
+        public void PointCloudScanCommandConnectsToTheScannerOfTheSettingsAndReceivesProfiles()
+        {
+            WithoutSettingsFile(() =>
+            {
+            var session = new ModelSession();
+            var settings = session.App.Settings;
+            session.App.Settings = new MiteVex.LaserTools.Settings.Settings();
+            var cmd = new PointCloudScanCommand();
+            try
+            {
+                session.App.Settings.ScanSettings.ScannerIP = "127.0.0.1";
+                session.App.CmdManager.StartCommand(cmd, false);
+                // The address as the scan side control hands it on from the settings.
+                cmd.IPAddress = session.App.Settings.ScanSettings.ScannerIP.Split('.').Select(byte.Parse).ToArray();
+                cmd.Initialise();
+                cmd.ScanRate = 100;
+                cmd.StartScan();
+                Thread.Sleep(200);
+                cmd.StopScan();
+                Assert.True(SpinWait.SpinUntil(() => cmd.LastProfile != null, 10000));
+                Assert.Equal(800, cmd.LastProfile.Points.Length);
+                Assert.All(cmd.LastProfile.Points, p => Assert.Equal(0, p.Z));
+
+                cmd.IPAddress = new byte[] { 192, 168, 0, 1 };
+                Assert.Throws<InvalidOperationException>(() => cmd.Initialise());
+            }
+            finally
+            {
+                if (cmd.Active)
+                    cmd.Cancel(true);
+                session.App.Settings = settings;
+            }
+            });
+        }
+
         // Mesh family: splitting a picked mesh made of two separate spheres gives two mesh bodies,
         // one per sphere, in place of the picked one.
         [Fact]

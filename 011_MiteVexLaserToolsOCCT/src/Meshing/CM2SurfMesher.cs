@@ -4,6 +4,7 @@ using OCC.STEPControl;
 using OCC.StlAPI;
 using OCC.TopoDS;
 using System;
+using g3;
 
 namespace MiteVex.LaserTools.Meshing
 {
@@ -46,8 +47,10 @@ namespace MiteVex.LaserTools.Meshing
         }
 
         /// <summary>
-        /// Remeshes the STL file into the output file. The native CM2 remesher is not here: the mesh is copied to the output
-        /// unchanged (all sizes, tolerances and flags are unused), so callers get their mesh back as it was.
+        /// Remeshes the STL file into the output file with geometry3Sharp's remesher: edges towards target_h (kept within
+        /// min_h..max_h), the new vertices projected back onto the input surface, an open boundary kept where it is
+        /// (closed_manifold_flag); without remesh_flag the mesh is written back as it was. The other tolerances, gradations,
+        /// optimisation settings and flags are not used by this remesher.
         /// </summary>
         public static void Remesh(string inFile, string outFile,
             double min_h, double max_h, double target_h,
@@ -66,7 +69,28 @@ namespace MiteVex.LaserTools.Meshing
             bool shell_remeshing_flag,
             bool compute_Qh_flag)
         {
-            System.IO.File.Copy(inFile, outFile, true);
+            var builder = new DMesh3Builder();
+            var read = StandardMeshReader.ReadFile(inFile, ReadOptions.Defaults, builder);
+            if (read.code != IOCode.Ok)
+                throw new Exception("Could not read STL file \"" + inFile + "\": " + read.message);
+            double length = Math.Min(Math.Max(target_h, min_h), max_h > 0 ? max_h * 0.75 : double.MaxValue);
+            var meshes = new System.Collections.Generic.List<DMesh3>();
+            foreach (var mesh in builder.Meshes)
+            {
+                meshes.Add(mesh);
+                if (!remesh_flag || length <= 0)
+                    continue;
+                var remesher = new Remesher(mesh);
+                remesher.SetTargetEdgeLength(length);
+                remesher.MinEdgeLength = Math.Min(Math.Max(min_h, length * 0.8), length);
+                remesher.SetProjectionTarget(MeshProjectionTarget.Auto(mesh));
+                if (closed_manifold_flag)
+                    MeshConstraintUtil.FixAllBoundaryEdges(remesher);
+                for (int pass = 0; pass < 10; pass++)
+                    remesher.BasicRemeshPass();
+                meshes[meshes.Count - 1] = remesher.Mesh;
+            }
+            StandardMeshWriter.WriteMeshes(outFile, meshes, WriteOptions.Defaults);
         }
     }
 }
