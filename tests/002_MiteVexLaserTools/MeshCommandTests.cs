@@ -21,8 +21,8 @@ using Xunit;
 namespace Tests.LaserTools
 {
     // The model environment's mesh commands as the program runs them: the command started through
-    // the application's command manager, its side control made from the command's side control
-    // type, the mesh picked in the viewport, the side control used, the work unit run by the viewport.
+    // the application's command manager, its side control the one the main window's command panel
+    // shows, the mesh picked in the viewport, the side control used, the work unit run by the viewport.
     [Collection("Application object")]
     public class MeshCommandTests
     {
@@ -43,8 +43,7 @@ namespace Tests.LaserTools
 
                 var cmd = new MeshCloseLoops();
                 Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
-                var sideControl = (SCMeshCloseLoops)Activator.CreateInstance(cmd.UIProvider.SideControlType);
-                sideControl.SetCommand(cmd);
+                var sideControl = (SCMeshCloseLoops)session.App.UIManager.GetActiveSideControl();
                 session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), open));
                 Assert.NotNull(cmd.DMesh);
 
@@ -79,8 +78,7 @@ namespace Tests.LaserTools
 
                 var cmd = new MeshCloseLoops();
                 Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
-                var sideControl = (SCMeshCloseLoops)Activator.CreateInstance(cmd.UIProvider.SideControlType);
-                sideControl.SetCommand(cmd);
+                var sideControl = (SCMeshCloseLoops)session.App.UIManager.GetActiveSideControl();
                 session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), open));
 
                 sideControl.SelectLoopsWithMaxLength(30);
@@ -208,6 +206,35 @@ namespace Tests.LaserTools
             Assert.InRange(support.Vertices.Max(v => v.Z), 10 - tolerance, 10 + tolerance);
         }
 
+        // Analysing a picked mesh of two separate closed boxes: the side control's boxes show it
+        // closed, its 24 triangles and its 2 disjoint parts.
+        [Fact]
+        public void MeshAnalysisShowsTheFiguresOfThePickedMesh()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new Session();
+                Mesh boxes = Mesh.CreateBox(10, 10, 10);
+                Mesh other = Mesh.CreateBox(5, 5, 5);
+                other.Translate(50, 0, 0);
+                boxes.MergeWith(other);
+                session.Viewport.Entities.Add(boxes);
+
+                var cmd = new MeshAnalysis();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                var sideControl = (UserControlSideMeshAnalysis)Activator.CreateInstance(cmd.UIProvider.SideControlType);
+                sideControl.SetCommand(cmd);
+                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), boxes));
+                // The pick confirmed (Enter).
+                cmd.SelectionSequence.CurrentStep.Accept();
+
+                Assert.Equal(MiteVex.LaserTools.Resources.Resources.sClosed, Find<TextEdit>(sideControl, "textBoxIsClosed").Text);
+                Assert.Equal("24", Find<TextEdit>(sideControl, "textBoxTriCount").Text);
+                Assert.Equal("2", Find<TextEdit>(sideControl, "textBoxDisjointCount").Text);
+                cmd.Accept();
+            });
+        }
+
         // Waits for the viewport's work unit to end (its end may also come through this thread's message loop).
         private static bool WaitPumping(ManualResetEventSlim done)
         {
@@ -220,7 +247,7 @@ namespace Tests.LaserTools
             return done.IsSet;
         }
 
-        private static T Find<T>(Control parent, string name) where T : Control
+        internal static T Find<T>(Control parent, string name) where T : Control
         {
             foreach (Control c in parent.Controls)
             {
@@ -233,7 +260,7 @@ namespace Tests.LaserTools
             return null;
         }
 
-        private static void WithoutSettingsFile(Action test)
+        internal static void WithoutSettingsFile(Action test)
         {
             string path = MiteVex.LaserTools.Settings.Settings.GetPath();
             string backup = System.IO.File.Exists(path) ? System.IO.File.ReadAllText(path) : null;
