@@ -122,8 +122,10 @@ namespace Tests.LaserTools
                     s_OnMouseClick.Invoke(session.Viewport, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
                 }
                 cmd.Accept();
-
                 var curve = Assert.Single(cmd.Curves);
+                // The spline is made and the command goes on with the next one from its last point: it is ended here.
+                cmd.Cancel(true);
+
                 Assert.Equal(0, curve.StartPoint.DistanceTo(new Point3D(10, 10, 5)), 6);
                 Assert.Equal(0, curve.EndPoint.DistanceTo(new Point3D(90, 50, 5)), 6);
                 Assert.All(Enumerable.Range(0, 11).Select(i => curve.PointAt(curve.Domain.ParameterAt(i / 10.0))), p => Assert.Equal(5, p.Z, 6));
