@@ -110,10 +110,10 @@ namespace devDept.Eyeshot.Entities
             }
         }
 
-        static gp_Ax3 Ax3(Plane p) => new gp_Ax3(Pnt(p.Origin), Dir(p.AxisZ), Dir(p.AxisX));
+        internal static gp_Ax3 Ax3(Plane p) => new gp_Ax3(Pnt(p.Origin), Dir(p.AxisZ), Dir(p.AxisX));
         internal static gp_Pnt Pnt(Point3D p) => new gp_Pnt(p.X, p.Y, p.Z);
         internal static gp_Dir Dir(Vector3D v) => new gp_Dir(v.X, v.Y, v.Z);
-        static Point3D Point(gp_Pnt p) => new Point3D(p.X(), p.Y(), p.Z());
+        internal static Point3D Point(gp_Pnt p) => new Point3D(p.X(), p.Y(), p.Z());
         static Vector3D Vector(gp_Dir d) => new Vector3D(d.X(), d.Y(), d.Z());
 
         /// <summary>A curve as OpenCascade edges: a composite curve's pieces, a polyline's segments, each other curve one edge.</summary>
@@ -242,7 +242,7 @@ namespace devDept.Eyeshot.Entities
             return brep;
         }
 
-        static ICurve FromOccEdge(TopoDS_Edge e)
+        internal static ICurve FromOccEdge(TopoDS_Edge e)
         {
             var adaptor = new BRepAdaptor_Curve(e);
             double first = adaptor.FirstParameter(), last = adaptor.LastParameter();

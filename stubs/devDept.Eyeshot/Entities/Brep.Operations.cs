@@ -1,6 +1,6 @@
 // Part of the devDept stand-in's Brep: flipping face orientations, a validity check of the topology's indices and loops, and the
-// modelling-kernel operations the project calls (chamfers, lofts, splitting by a plane or by curves on a face, orienting normals, healing),
-// which the stand-in does not have: those report that they cannot be done.
+// modelling-kernel operations the project calls: chamfers, lofts, splitting by a plane or by curves on a face are handed on to
+// OpenCascade; orienting normals reports that it cannot be done.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -99,6 +99,20 @@ namespace devDept.Eyeshot.Entities
         }
         public static Brep Loft(System.Collections.Generic.IEnumerable<ICurve> curves, int degree, bool splitAtCorners, bool closed, bool speedChange, double tolerance) => Loft(curves, degree, splitAtCorners, closed, speedChange);
 
-        public booleanFailureType SubdivideBy(int faceIndex, IList<ICurve> curves) => throw new NotSupportedException(OperationsKernelMessage);
+        /// <summary>Splits the face along the curves lying on it (OpenCascade's general fuse of the body and the curves' edges; faces the
+        /// curves also lie on are split with it): Success when the body has more faces, NoFacesSplit when the curves did not split
+        /// it, Failure when the kernel fails.</summary>
+        public booleanFailureType SubdivideBy(int faceIndex, IList<ICurve> curves)
+        {
+            try
+            {
+                var gf = Surface.GeneralFuse(ToShape(), curves.SelectMany(ToOccEdges).Select(e => (OCC.TopoDS.TopoDS_Shape)e), Math.Max(Tolerance, 1e-4));
+                if (gf == null) return booleanFailureType.Failure;
+                int before = Faces.Length;
+                TakeFrom(gf.Shape(), "split the face");
+                return Faces.Length > before ? booleanFailureType.Success : booleanFailureType.NoFacesSplit;
+            }
+            catch (Exception e) when (e is ApplicationException || e is InvalidOperationException) { return booleanFailureType.Failure; }
+        }
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for devDept Eyeshot's Surface: a surface entity over a parametric surface of devDept.Geometry, bounded by a (u, v) domain
-// and, when trimmed, by 3D boundary loops. The operations of a surface modelling kernel (trimming by curves, surface-surface
-// intersection, sections, offsets of free-form surfaces) are not rebuilt: they report that they cannot be done.
+// and, when trimmed, by 3D boundary loops. Trims, intersections and sections are handed on to OpenCascade (Surface.Kernel.cs);
+// offsets of free-form surfaces report that they cannot be done.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -179,21 +179,8 @@ namespace devDept.Eyeshot.Entities
             return true;
         }
 
-        /// <summary>Trimming by a curve needs a surface modelling kernel, which this stand-in does not have.</summary>
-        /// <summary>Trimming a surface by other surfaces needs a modelling kernel this stand-in does not have.</summary>
-        public ssiFailureType TrimBy(IList<Surface> trimmingSurfaces, double tolerance, bool keepSide) => throw new NotSupportedException("Trimming a surface by surfaces needs a modelling kernel this stand-in does not have.");
-        public void TrimBy(ICurve curve, bool keepLeft) => throw new NotSupportedException("Trimming a surface by a curve needs a modelling kernel this stand-in does not have.");
-
-        /// <summary>Surface-surface intersection needs a modelling kernel, which this stand-in does not have.</summary>
-        public static ssiFailureType Intersection(IList<Surface> first, IList<Surface> second, double tolerance, out ICurve[] curves) =>
-            throw new NotSupportedException("Surface intersection needs a modelling kernel this stand-in does not have.");
-
         /// <summary>Where the plane cuts the surface: the section of its tessellation (chords within the tolerance).</summary>
         public ICurve[] Section(Plane plane, double tolerance) => ConvertToMesh(tolerance, 0, Mesh.natureType.Plain, true).Section(plane, tolerance);
-
-        /// <summary>Sections of surfaces by a plane need a modelling kernel, which this stand-in does not have.</summary>
-        public static ICurve[] Section(IList<Surface> surfaces, Plane plane, double tolerance) =>
-            throw new NotSupportedException("Sectioning surfaces needs a modelling kernel this stand-in does not have.");
 
         /// <summary>The triangles of the tessellation the segment passes through; this stand-in keeps no tessellation, so there are none.</summary>
         public List<HitTriangle> FindClosestTriangle(Transformation trans, Segment3D seg) => new List<HitTriangle>();
