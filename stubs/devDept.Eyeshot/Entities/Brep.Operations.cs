@@ -1,6 +1,6 @@
 // Part of the devDept stand-in's Brep: flipping face orientations, a validity check of the topology's indices and loops, and the
 // modelling-kernel operations the project calls: chamfers, lofts, splitting by a plane or by curves on a face are handed on to
-// OpenCascade; orienting normals reports that it cannot be done.
+// OpenCascade, as is orienting the faces' normals.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -61,7 +61,9 @@ namespace devDept.Eyeshot.Entities
 
         public bool FixTopology(StringBuilder log) => FixTopology();
 
-        public void FixNormals() => throw new NotSupportedException(OperationsKernelMessage);
+        /// <summary>Turns the faces to one orientation, outward on a closed body: the body as it goes to OpenCascade (sewn, a closed shell a
+        /// solid oriented by ShapeFix) and back.</summary>
+        public void FixNormals() => TakeFrom(ToShape(), "align the face normals");
 
         /// <summary>Bevels an edge (and those running on from it tangentially) by the distance on both faces, with OpenCascade's
         /// BRepFilletAPI_MakeChamfer; the chaining tolerance is left to the kernel's own.</summary>
