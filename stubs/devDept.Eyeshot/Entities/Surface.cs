@@ -120,6 +120,15 @@ namespace devDept.Eyeshot.Entities
             return CopyAttributesTo(m);
         }
 
+        /// <summary>Points whose box bounds the surface: along its trimming loops (64 steps each), else the grid of its domain.</summary>
+        protected override IEnumerable<Point3D> GetBoxPoints()
+        {
+            if (Geometry == null) return Enumerable.Empty<Point3D>();
+            if (Loops3D != null && Loops3D.Length > 0)
+                return Loops3D.SelectMany(l => Enumerable.Range(0, 65).Select(i => l.PointAt(l.Domain.ParameterAt(i / 64.0))));
+            return ConvertToMesh(0, 0, Mesh.natureType.Plain, false).Vertices;
+        }
+
         /// <summary>True for a surface with geometry and a domain of positive size.</summary>
         public bool IsValid(object reserved) => Geometry != null && DomainU.Length > 0 && DomainV.Length > 0;
 
