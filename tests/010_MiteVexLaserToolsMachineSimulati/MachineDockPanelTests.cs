@@ -35,6 +35,62 @@ namespace Tests.MachineSimulation
             Directory.Delete(m_Dir, true);
         }
 
+        // Play runs the animation to the end of the toolpath (100 + 50 mm at 6000 mm/min: 1.5 s); Pause holds it where
+        // it is and Play goes on from there; Previous and Next jump to the end of the move before / after the active
+        // one, the time bar following; Reset goes back to 0.
+        [Fact]
+        public void SimulationControlPlaysTheSolvedToolpathAndStepsThroughItsMoves()
+        {
+            WithProject((project, moves) =>
+            {
+                var panel = new DockContainerSimulationControl();
+                try
+                {
+                    panel.App = LaserToolsApp.Instance;
+                    LaserToolsApp.Instance.ActivateDocument(project.Viewport.Doc);
+                    Assert.Same(project, panel.Project);
+                    MiteVex.LaserTools.CAM.Simulation.MachineAnimation animation = project.Animation;
+                    Assert.Equal(1.5, animation.TotalAnimationLength, 2);
+
+                    var play = Find<SimpleButton>(panel, "m_ButtonStart");
+                    play.PerformClick();
+                    Assert.True(animation.Running);
+                    Assert.True(Pump(() => animation.CurrentAnimationTime > 0.3, 30), "the animation did not run");
+                    Find<SimpleButton>(panel, "m_ButtonPause").PerformClick();
+                    Assert.False(animation.Running);
+                    Pump(() => false, 0.1);
+                    double paused = animation.CurrentAnimationTime;
+                    Assert.InRange(paused, 0.3, 1.4);
+                    Pump(() => false, 0.2);
+                    Assert.Equal(paused, animation.CurrentAnimationTime);
+                    play.PerformClick();
+                    Assert.True(Pump(() => !animation.Running, 30), "the animation did not end");
+                    Assert.InRange(animation.CurrentAnimationTime, 1.4, 1.5);
+                    Assert.Same(moves[1], animation.ActiveMove);
+
+                    Find<SimpleButton>(panel, "m_ButtonPrevious").PerformClick();
+                    Assert.Equal(1.0, animation.CurrentAnimationTime, 2);
+                    Assert.Same(moves[0], animation.ActiveMove);
+                    var timeBar = Find<ProgressBarControl>(panel, "m_ProgressBarTime");
+                    Pump(() => false, 0.05);
+                    Assert.Equal(150, timeBar.Properties.Maximum);
+                    Assert.InRange(Convert.ToInt32(timeBar.EditValue), 99, 100);
+                    Find<SimpleButton>(panel, "m_ButtonNext").PerformClick();
+                    Assert.Equal(1.5, animation.CurrentAnimationTime, 2);
+                    Find<SimpleButton>(panel, "m_ButtonReset").PerformClick();
+                    Assert.Equal(0, animation.CurrentAnimationTime);
+                }
+                finally
+                {
+                    // Let go of the application (the main window's panels live as long as it), so that later tests'
+                    // documents do not reach the panel.
+                    LaserToolsApp.Instance.ActivateDocument(null);
+                    panel.App = null;
+                    panel.Dispose();
+                }
+            });
+        }
+
         // The C turntable's flip limit row shows the project's 25 degrees (within the slider's 0..180); moving the X
         // slider of the joint rows, as a drag does, moves the X slide and its number box along.
         [Fact]
@@ -43,18 +99,28 @@ namespace Tests.MachineSimulation
             WithProject((project, moves) =>
             {
                 var panel = new DockContainerMachineAxesControl();
-                panel.App = LaserToolsApp.Instance;
-                LaserToolsApp.Instance.ActivateDocument(project.Viewport.Doc);
-                Assert.Same(project, panel.Project);
-                var limit = Assert.Single(All<ZoomTrackBarControl>(panel), t => t.Tag is string);
-                Assert.Equal("Gantry.C", limit.Tag);
-                Assert.Equal(25, limit.Value);
+                try
+                {
+                    panel.App = LaserToolsApp.Instance;
+                    LaserToolsApp.Instance.ActivateDocument(project.Viewport.Doc);
+                    Assert.Same(project, panel.Project);
+                    var limit = Assert.Single(All<ZoomTrackBarControl>(panel), t => t.Tag is string);
+                    Assert.Equal("Gantry.C", limit.Tag);
+                    Assert.Equal(25, limit.Value);
 
-                UCJointControl x = All<UCJointControl>(panel).Single(j => j.Joint.Name == "Gantry.X");
-                Find<ZoomTrackBarControl>(x, "m_TrackBar").Value = 2550;
-                Assert.Equal(25.5, x.Joint.Param, 6);
-                Assert.Equal(25.5m, Find<CalcEdit>(x, "m_DoubleInput").Value);
-                panel.Dispose();
+                    UCJointControl x = All<UCJointControl>(panel).Single(j => j.Joint.Name == "Gantry.X");
+                    Find<ZoomTrackBarControl>(x, "m_TrackBar").Value = 2550;
+                    Assert.Equal(25.5, x.Joint.Param, 6);
+                    Assert.Equal(25.5m, Find<CalcEdit>(x, "m_DoubleInput").Value);
+                }
+                finally
+                {
+                    // Let go of the application (the main window's panels live as long as it), so that later tests'
+                    // documents do not reach the panel.
+                    LaserToolsApp.Instance.ActivateDocument(null);
+                    panel.App = null;
+                    panel.Dispose();
+                }
             });
         }
 
@@ -64,7 +130,10 @@ namespace Tests.MachineSimulation
             CommandManagerTests.WithoutSettingsFile(() =>
             {
                 var oldContext = SynchronizationContext.Current;
-                // The viewport, the solver and the animation report through the UI thread's context; the test runs what they post.
+                bool autoInstall = WindowsFormsSynchronizationContext.AutoInstall;
+                // The viewport, the solver and the animation report through the UI thread's context; the test runs what they
+                // post (Mono's controls would put a Windows Forms context in its place, whose loop may be another test's thread).
+                WindowsFormsSynchronizationContext.AutoInstall = false;
                 SynchronizationContext.SetSynchronizationContext(m_UI);
                 LaserToolsApp app = LaserToolsApp.Instance;
                 var doc = new DocumentWrapper();
@@ -99,6 +168,7 @@ namespace Tests.MachineSimulation
                     app.Viewports.Remove(viewport);
                     app.ActivateDocument(null);
                     SynchronizationContext.SetSynchronizationContext(oldContext);
+                    WindowsFormsSynchronizationContext.AutoInstall = autoInstall;
                 }
             });
         }
@@ -118,8 +188,7 @@ namespace Tests.MachineSimulation
             return condition();
         }
 
-        // The UI thread's queue: work posted to it runs on the test thread when the test pumps (a context of its own
-        // type, so Windows Forms does not put its own in its place).
+        // The UI thread's queue: work posted to it runs on the test thread when the test pumps.
         private sealed class UIQueue : SynchronizationContext
         {
             private readonly System.Collections.Concurrent.ConcurrentQueue<Action> m_Posted = new System.Collections.Concurrent.ConcurrentQueue<Action>();
