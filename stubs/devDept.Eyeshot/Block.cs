@@ -19,8 +19,6 @@ namespace devDept.Eyeshot
         /// <summary>A block whose entities are placed relative to the base point.</summary>
         public Block(string name, Point3D basePoint) : this(name) { BasePoint = basePoint; }
         public Point3D BasePoint { get; set; } = new Point3D();
-        /// <summary>A block over an existing entity list (a workspace's root block holds the document's entities).</summary>
-        internal Block(string name, EntityList entities) : this(name) { Entities = entities; }
     
         public virtual object Clone()
         {

@@ -15,14 +15,33 @@ namespace devDept
 
         public virtual void DoWork(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
         {
-            IProgress<ProgressChangedEventArgs> progress = worker != null && worker.WorkerReportsProgress
-                ? new Progress<ProgressChangedEventArgs>(p => worker.ReportProgress(p.Progress, p.Text))
-                : null;
+            var progress = worker != null && worker.WorkerReportsProgress ? new WorkerProgress(worker) : null;
             using (CancellationTokenSource cancel = new CancellationTokenSource())
             {
                 if (worker != null && worker.CancellationPending)
                     cancel.Cancel();
-                RunOnce(() => DoWork(progress, cancel.Token));
+                try
+                {
+                    RunOnce(() => DoWork(progress, cancel.Token));
+                }
+                finally
+                {
+                    if (progress != null) progress.Running = false;
+                }
+            }
+        }
+
+        /// <summary>Hands each report to the worker at once, on the reporting thread, while the work runs; reports made after it are dropped.</summary>
+        private sealed class WorkerProgress : IProgress<ProgressChangedEventArgs>
+        {
+            private readonly BackgroundWorker m_Worker;
+            public volatile bool Running = true;
+
+            public WorkerProgress(BackgroundWorker worker) { m_Worker = worker; }
+
+            public void Report(ProgressChangedEventArgs value)
+            {
+                if (Running) m_Worker.ReportProgress(value.Progress, value.Text);
             }
         }
 

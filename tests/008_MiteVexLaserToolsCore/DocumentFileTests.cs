@@ -44,8 +44,9 @@ namespace Tests.Core
             var read = new ReadFile(stream, new FileSerializer());
             read.DoWork(null, null);
 
-            var readDict = read.Entities.OfType<EntityDictionary>().Single();
-            var readData = read.Entities.OfType<XMLDataEntity>().Single(d => d.DataType == "BodyData");
+            var root = read.Blocks[read.Blocks.RootBlockName].Entities;
+            var readDict = root.OfType<EntityDictionary>().Single();
+            var readData = root.OfType<XMLDataEntity>().Single(d => d.DataType == "BodyData");
             var named = readDict.GetEntitiesForList(readData.Data.Element("Body").Attribute("Entities").Value).ToList();
 
             var readMesh = Assert.IsType<MeshWithIDs>(named[0]);
@@ -56,9 +57,9 @@ namespace Tests.Core
             Assert.Equal(6, readCloud.Vertices[1].Z);
             Assert.Equal("B1", Assert.IsType<BlockReference>(readDict[dict[blockRef]]).BlockName);
 
-            // The document's own lists come back too: the block with its cloud.
+            // The document's own lists come back too: the block with its cloud, the root block with the mesh.
             Assert.Single(read.Blocks["B1"].Entities.OfType<PointCloud>());
-            Assert.Contains(read.Entities, e => e is MeshWithIDs m && m.ID == "body-1");
+            Assert.Contains(root, e => e is MeshWithIDs m && m.ID == "body-1");
         }
     }
 }

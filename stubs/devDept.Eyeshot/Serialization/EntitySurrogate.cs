@@ -1,7 +1,10 @@
-// Stand-in for devDept Eyeshot's EntitySurrogate: the serializable form of an entity: its common attributes.
+// Stand-in for devDept Eyeshot's EntitySurrogate: the serializable form of an entity: its common attributes; for the kinds with no surrogate
+// of their own (curves, Breps, surfaces, points, texts, ...), the entity itself in .NET binary serialization.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using devDept.Geometry;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
@@ -20,7 +23,15 @@ namespace devDept.Serialization
         public float LineWeight { get; set; }
         public string MaterialName { get; set; }
 
-        protected override Entity ConvertToObject() { throw new NotSupportedException("an entity of this kind has no serializable form here"); }
+        /// <summary>The entity in .NET binary serialization (its EntityData kept only when a string), for the kinds with no surrogate of their own.</summary>
+        public byte[] Data { get; set; }
+
+        protected override Entity ConvertToObject()
+        {
+            if (Data == null) throw new NotSupportedException("an entity of this kind has no serializable form here");
+            using (var ms = new MemoryStream(Data))
+                return (Entity)new BinaryFormatter().Deserialize(ms);
+        }
 
         protected override void CopyDataToObject(Entity entity)
         {
@@ -40,6 +51,19 @@ namespace devDept.Serialization
             Visible = entity.Visible;
             LineWeight = entity.LineWeight;
             MaterialName = entity.MaterialName;
+            if (GetType() != typeof(EntitySurrogate)) return;
+            var copy = (Entity)entity.Clone();
+            if (!(copy.EntityData is string)) copy.EntityData = null;
+            Data = ToBytes(copy);
+        }
+
+        internal static byte[] ToBytes(object graph)
+        {
+            using (var ms = new MemoryStream())
+            {
+                new BinaryFormatter().Serialize(ms, graph);
+                return ms.ToArray();
+            }
         }
 
         /// <summary>The entity this surrogate stands for: made by ConvertToObject, then given the stored data.</summary>

@@ -37,11 +37,14 @@ namespace devDept.Eyeshot.Translators
             w.Flush();
             if (serializer != null)
             {
+                // The root block's entities are the document's entities: they are written once, as those.
+                // Entities without a surrogate (null) are not written.
+                var others = document.Blocks.Where(b => b.Name != document.Blocks.RootBlockName).ToList();
                 var content = new devDept.Serialization.DocumentContent
                 {
-                    Entities = document.Entities.ToArray(),
-                    BlockNames = document.Blocks.Select(b => b.Name).ToArray(),
-                    BlockEntities = document.Blocks.Select(b => new devDept.Serialization.BlockEntities { Entities = b.Entities.ToArray() }).ToArray()
+                    Entities = document.Entities.Where(e => e.ConvertToSurrogate() != null).ToArray(),
+                    BlockNames = others.Select(b => b.Name).ToArray(),
+                    BlockEntities = others.Select(b => new devDept.Serialization.BlockEntities { Entities = b.Entities.Where(e => e.ConvertToSurrogate() != null).ToArray() }).ToArray()
                 };
                 serializer.Model.SerializeWithLengthPrefix(stream, content, typeof(devDept.Serialization.DocumentContent), ProtoBuf.PrefixStyle.Base128, 1);
                 new BinaryFormatter().Serialize(stream, document.Materials.ToArray());
@@ -56,7 +59,7 @@ namespace devDept.Eyeshot.Translators
             return r.ReadBytes(r.ReadInt32());
         }
 
-        /// <summary>Reads what follows the thumbnail: entities, blocks (none in a file written without a serializer) and materials.</summary>
+        /// <summary>Reads what follows the thumbnail: entities (in a file written without a serializer; with one, they are the root block's), blocks (none without a serializer) and materials.</summary>
         public static void ReadContent(Stream stream, devDept.Serialization.FileSerializer serializer, out Entity[] entities, out Block[] blocks, out Material[] materials)
         {
             bool typed = new BinaryReader(stream, Encoding.UTF8, true).ReadBoolean();
@@ -68,13 +71,15 @@ namespace devDept.Eyeshot.Translators
             }
             if (serializer == null) throw new InvalidDataException("The file was written with a serializer; reading it needs one.");
             var content = (devDept.Serialization.DocumentContent)serializer.Model.DeserializeWithLengthPrefix(stream, null, typeof(devDept.Serialization.DocumentContent), ProtoBuf.PrefixStyle.Base128, 1);
-            entities = content.Entities ?? new Entity[0];
-            var names = content.BlockNames ?? new string[0];
+            // The document's entities come back as its root block (first of the blocks), as a document holds them.
+            entities = new Entity[0];
+            var names = new[] { new BlockKeyedCollection().RootBlockName }.Concat(content.BlockNames ?? new string[0]).ToArray();
+            var blockEntities = new[] { content.Entities }.Concat((content.BlockEntities ?? new devDept.Serialization.BlockEntities[0]).Select(b => b.Entities)).ToArray();
             blocks = new Block[names.Length];
             for (int i = 0; i < names.Length; i++)
             {
                 blocks[i] = new Block(names[i]);
-                blocks[i].Entities.AddRange(content.BlockEntities[i].Entities ?? new Entity[0]);
+                blocks[i].Entities.AddRange(blockEntities[i] ?? new Entity[0]);
             }
             materials = (Material[])new BinaryFormatter().Deserialize(stream);
         }

@@ -28,12 +28,16 @@ namespace devDept.Eyeshot.Translators
         /// <summary>The drawing units the reader can hand the entities over in.</summary>
         public virtual supportedLinearUnitsType SupportedLinearUnitsType => supportedLinearUnitsType.supportsAllUnits;
 
-        /// <summary>Adds what was read to a document: the blocks (the root block replaced only when asked) and the entities.</summary>
+        /// <summary>Adds what was read to a document: the blocks (the root block replaced only when asked, else its entities appended) and the entities.</summary>
         public void AddTo(Workspace design, bool replaceRootBlock = false, object unused = null)
         {
             foreach (var b in Blocks)
             {
-                if (b.Name == Blocks.RootBlockName && !replaceRootBlock) continue;
+                if (b.Name == Blocks.RootBlockName && !replaceRootBlock)
+                {
+                    design.Entities.AddRange(b.Entities);
+                    continue;
+                }
                 if (design.Document.Blocks.Contains(b.Name)) design.Document.Blocks.Remove(b.Name);
                 design.Document.Blocks.Add(b);
             }

@@ -23,7 +23,8 @@ namespace devDept.Eyeshot.Translators
             if (materials != null)
                 foreach (var m in materials) Document.Materials.Add(m);
             if (blocks != null)
-                foreach (var b in blocks) Document.Blocks.Add(b);
+                foreach (var b in blocks)
+                    if (b.Name != Document.Blocks.RootBlockName) Document.Blocks.Add(b); // the entities above are this document's root block
             Content = content;
         }
     }
