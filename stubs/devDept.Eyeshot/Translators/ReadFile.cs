@@ -25,9 +25,10 @@ namespace devDept.Eyeshot.Translators
         public ReadFile(string fileName, contentType content = contentType.GeometryAndTessellation)
             : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read), false, content) { FileName = fileName; }
 
-        /// <summary>Reads a document file with the caller's serializer for its own entity types; with headerOnly nothing past the header is read.</summary>
+        /// <summary>Reads a document file with the caller's serializer for its own entity types; with headerOnly nothing past the header is read.
+        /// The file stays open to others as it is read (a reader may open it again by its name, read-write).</summary>
         public ReadFile(string fileName, FileSerializer serializer, bool headerOnly = false)
-            : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read), serializer, headerOnly) { FileName = fileName; }
+            : this(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite), serializer, headerOnly) { FileName = fileName; }
 
         public ReadFile(Stream stream, FileSerializer serializer, bool headerOnly = false)
             : this(stream, false, headerOnly ? contentType.Materials : contentType.GeometryAndTessellation)
