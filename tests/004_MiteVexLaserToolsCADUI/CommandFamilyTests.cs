@@ -501,6 +501,137 @@ namespace Tests.CADUI
             });
         }
 
+        // Mesh split by plane: a mesh box reaching 4 mm below the XY plane, split by it, gives one
+        // mesh body below the plane and one above in place of the box.
+        [Fact]
+        public void MeshSplitByPlaneCommandCutsTheMeshBoxInTwo()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                var box = Mesh.CreateBox(10, 10, 10);
+                box.Translate(0, 0, -4);
+                Body body = session.Import(box);
+
+                var cmd = new MeshSplitByPlaneCommand();
+                session.App.CmdManager.StartCommand(cmd, false);
+                session.Pick(session.Model.GetMesh(body));
+                cmd.SelectionSequence.CurrentStep.Accept();
+                ((MiteVex.LaserTools.CAD.UI.Selection.ModelFeatureSelectionStep)cmd.SelectionSequence.CurrentStep).AddFeature(session.Model.XYPlane);
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                var spans = session.Model.Bodies.Select(b => session.Model.GetMesh(b)).Where(m => m != null)
+                    .Select(m => (Math.Round(m.Vertices.Min(v => v.Z), 6), Math.Round(m.Vertices.Max(v => v.Z), 6))).OrderBy(z => z.Item1).ToList();
+                Assert.Equal(new[] { (-4.0, 0.0), (0.0, 6.0) }, spans);
+            });
+        }
+
+        // Face split by face family (surface intersection and face subdivision): the top of a box
+        // split by a plane sheet standing across it at x = 4 gives the box a seventh face, the top's
+        // two parts running 0 to 4 and 4 to 10 in x.
+        [Fact]
+        public void BrepSplitFaceByFaceCommandSplitsTheBoxTopWhereTheSheetCrossesIt()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                Body box = session.Import(Brep.CreateBox(10, 10, 10));
+                Body sheet = session.Import(Surface.CreatePlanar(new Plane(new Point3D(4, 0, 0), Vector3D.AxisY, Vector3D.AxisZ), new Point3D(4, -2, -2), new Point3D(4, 12, 12)).ConvertToBrep());
+                var boxBrep = session.Model.GetBrep(box);
+                int top = Array.FindIndex(boxBrep.Faces, f => f.Surface is PlanarSurf p && Math.Abs(p.Plane.Origin.Z - 10) < 1e-9 && Math.Abs(Math.Abs(p.Plane.AxisZ.Z) - 1) < 1e-9);
+
+                // The command's highlights take their colours from the application's settings.
+                var settings = session.App.Settings;
+                session.App.Settings = new MiteVex.LaserTools.Settings.Settings();
+                var cmd = new BrepSplitFaceByFaceCommand();
+                try
+                {
+                    session.App.CmdManager.StartCommand(cmd, false);
+                    session.Pick(new SelectedFace(new Stack<BlockReference>(), boxBrep, top));
+                    cmd.SelectionSequence.CurrentStep.Accept();
+                    session.Pick(new SelectedFace(new Stack<BlockReference>(), session.Model.GetBrep(sheet), 0));
+                    cmd.Accept();
+                    session.Model.Update(true);
+
+                    Assert.False(cmd.Active);
+                    var split = session.Model.GetBrep(box);
+                    Assert.Equal(7, split.Faces.Length);
+                    var tops = split.Faces.Where(f => f.Surface is PlanarSurf p && Math.Abs(p.PointAt(0, 0).Z - 10) < 1e-6 && Math.Abs(Math.Abs(p.Plane.AxisZ.Z) - 1) < 1e-9)
+                        .Select(f => f.Loops.SelectMany(l => l.Segments).Select(s => split.Edges[s.CurveIndex].Curve).SelectMany(c => new[] { c.StartPoint.X, c.EndPoint.X }).ToList())
+                        .Select(xs => (Math.Round(xs.Min(), 6), Math.Round(xs.Max(), 6))).OrderBy(r => r.Item1).ToList();
+                    Assert.Equal(new[] { (0.0, 4.0), (4.0, 10.0) }, tops);
+                }
+                finally
+                {
+                    if (cmd.Active)
+                        cmd.Cancel(true);
+                    session.App.Settings = settings;
+                }
+            });
+        }
+
+        // Extend face family: the edge at x = 10 of a 10 x 10 plane sheet, extended by 5 in its
+        // surface's parameter, gives the sheet 15 x 10.
+        [Fact]
+        public void BrepExtendFaceCommandLengthensTheSheetAtThePickedEdge()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                Body sheet = session.Import(Surface.CreatePlanar(Plane.XY, new Point3D(0, 0, 0), new Point3D(10, 10, 0)).ConvertToBrep());
+                var brep = session.Model.GetBrep(sheet);
+                int edge = Array.FindIndex(brep.Edges, e => Math.Abs(e.Curve.StartPoint.X - 10) < 1e-9 && Math.Abs(e.Curve.EndPoint.X - 10) < 1e-9);
+
+                var cmd = new BrepExtendFaceCommand();
+                session.App.CmdManager.StartCommand(cmd, false);
+                session.Pick(new SelectedEdge(new Stack<BlockReference>(), brep, edge));
+                cmd.SelectionSequence.CurrentStep.Accept();
+                cmd.Definition.ExtensionAmount.Value = 5;
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                var extended = session.Model.GetBrep(sheet);
+                Assert.Equal(150, extended.GetArea(out var centroid), 6);
+                Assert.Equal(7.5, centroid.X, 6);
+            });
+        }
+
+        // Blend family: between the facing edges of two 10 x 10 plane sheets 5 apart the blend is
+        // the flat 5 x 10 strip that carries both sheets on.
+        [Fact]
+        public void BrepBlendFaceCommandBridgesTheGapBetweenThePickedEdges()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                Body first = session.Import(Surface.CreatePlanar(Plane.XY, new Point3D(0, 0, 0), new Point3D(10, 10, 0)).ConvertToBrep());
+                Body second = session.Import(Surface.CreatePlanar(Plane.XY, new Point3D(15, 0, 0), new Point3D(25, 10, 0)).ConvertToBrep());
+                SelectedEdge EdgeAt(Body body, double x)
+                {
+                    var b = session.Model.GetBrep(body);
+                    return new SelectedEdge(new Stack<BlockReference>(), b, Array.FindIndex(b.Edges, e => Math.Abs(e.Curve.StartPoint.X - x) < 1e-9 && Math.Abs(e.Curve.EndPoint.X - x) < 1e-9));
+                }
+
+                var cmd = new BrepBlendFaceCommand();
+                session.App.CmdManager.StartCommand(cmd, false);
+                // Each edge step hands the edge's only face on to the face step after it.
+                session.Pick(EdgeAt(first, 10));
+                cmd.SelectionSequence.CurrentStep.Accept();
+                session.Pick(EdgeAt(second, 15));
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                var blend = session.Model.Bodies.Where(b => b != first && b != second).Select(b => session.Model.GetBrep(b)).Single(b => b != null);
+                Assert.Equal(50, blend.GetArea(out var centroid), 3);
+                Assert.Equal(12.5, centroid.X, 3);
+                Assert.Equal(0, centroid.Z, 3);
+            });
+        }
+
         // STEP and IGES import (the import command's own call, LaserToolsApp.ImportDocument, read by
         // OpenCascade behind the devDept stand-in): a 10 x 20 x 5 box written by the stand-in's
         // WriteSTEP, one written by OpenCascade's STEP writer and one by its IGES writer (faces, no

@@ -80,9 +80,8 @@ namespace MiteVex.LaserTools.CAD.Features
         if( mesh != null )
         {
           var overlap = mesh.SplitBy( plane, false, out resultMeshes );
-          // notAvailable is treated as the success value; any other result counts as a failure for
-          // this body.
-          if( overlap == devDept.Geometry.booleanFailureType.notAvailable )
+          // Success splits the body; any other result counts as a failure for this body.
+          if( overlap == devDept.Geometry.booleanFailureType.Success )
           {
             resultState.SetBodyState( body, null );
 

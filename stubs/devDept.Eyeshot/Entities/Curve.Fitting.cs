@@ -66,13 +66,15 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>A curve of the given degree through every point (chord-length parameters, averaged knots).</summary>
-        public static Curve GlobalInterpolation(IList<Point3D> points, int degree)
+        public static Curve GlobalInterpolation(IList<Point3D> points, int degree) => GlobalInterpolation(points, degree, ChordParameters(points.ToList()));
+
+        /// <summary>A curve of the given degree through every point at the given parameters (rising from 0 to 1; averaged knots).</summary>
+        internal static Curve GlobalInterpolation(IList<Point3D> points, int degree, double[] u)
         {
             var pts = points.ToList();
             int n = pts.Count;
             if (n < 2) return null;
             int p = Math.Min(degree, n - 1);
-            var u = ChordParameters(pts);
             var knots = new double[n + p + 1];
             for (int i = 0; i <= p; i++) { knots[i] = 0; knots[n + i] = 1; }
             for (int j = 1; j < n - p; j++)

@@ -1,6 +1,7 @@
 // Part of the devDept stand-in's Surface: untrimming, swapping u and v of a NURBS surface, the boundary edges, derivatives by central
-// differences, and the surface edits of a modelling kernel (extending, splitting, decomposing into Bezier patches, blends and ruled
-// surfaces, trimming surfaces by each other), which the stand-in does not have: those report that they cannot be done.
+// differences, ruled surfaces (OpenCascade), and the surface edits of a modelling kernel the stand-in does not have (splitting by a
+// plane or a surface, decomposing into Bezier patches, trimming surface sets by each other): those report that they cannot be done.
+// Extending, splitting in u or v and blends are in Surface.Extend.cs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -72,9 +73,6 @@ namespace devDept.Eyeshot.Entities
             return r;
         }
 
-        public void ExtendAtU(double u) => throw new NotSupportedException(EditKernelMessage);
-        public void ExtendAtV(double v) => throw new NotSupportedException(EditKernelMessage);
-        public bool SplitAtU(double u, out Surface lower, out Surface upper) => throw new NotSupportedException(EditKernelMessage);
         /// <summary>Splits at the u of the surface point closest to the point (SplitAtU).</summary>
         public bool SplitByU(Point3D point, out Surface lower, out Surface upper)
         {
@@ -85,10 +83,8 @@ namespace devDept.Eyeshot.Entities
         public ssiFailureType SplitBy(Plane plane, double ibTolerance, out Surface[] positive, out Surface[] negative) => throw new NotSupportedException(EditKernelMessage);
         /// <summary>Splitting surfaces by a surface needs a modelling kernel this stand-in does not have.</summary>
         public static ssiFailureType Split(Surface surface, Surface cutter, double tolerance, out Surface[] first, out Surface[] second) => throw new NotSupportedException(EditKernelMessage);
-        public bool SplitAtV(double v, out Surface lower, out Surface upper) => throw new NotSupportedException(EditKernelMessage);
         public Surface[,] Decompose() => throw new NotSupportedException(EditKernelMessage);
 
-        public static Surface Blend(Surface first, Surface second, int edgeIndex1, int edgeIndex2, double tolerance, bool reverseFirst, bool reverseSecond) => throw new NotSupportedException(EditKernelMessage);
         /// <summary>The ruled surface between the two curves (OpenCascade's BRepOffsetAPI_ThruSections, ruled).</summary>
         public static Surface Ruled(ICurve first, ICurve second)
         {
