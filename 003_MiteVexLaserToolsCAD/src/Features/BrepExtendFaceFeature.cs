@@ -152,7 +152,7 @@ namespace MiteVex.LaserTools.CAD.Features
                 s.Project(p, out var uv);
                 Vector3D[,] derivs = s.Evaluate(uv, 1);
 
-                Vector3D derivative = dirU ? derivs[0, 0] : derivs[0, 1];
+                Vector3D derivative = dirU ? derivs[1, 0] : derivs[0, 1];
                 // Dividing length by the first derivative's magnitude gives the parameter step
                 // that covers that length locally.
                 double param = targetLength / derivative.Length;

@@ -246,6 +246,10 @@ namespace devDept.Eyeshot.Entities
 
             public override Point3D PointAt(double u, double v) => curve.PointAt(u) + direction * v;
 
+            /// <summary>The curve and the vector it is extruded by (Surface.ToOccShape makes them a prism).</summary>
+            internal ICurve Curve => curve;
+            internal Vector3D Direction => direction;
+
             public override Interval SearchDomainU => curve.Domain;
 
             public override void TransformBy(Transformation t)

@@ -1,6 +1,6 @@
 // Part of the devDept stand-in's Surface: untrimming, swapping u and v of a NURBS surface, the boundary edges, derivatives by central
 // differences, ruled surfaces (OpenCascade), and the surface edits of a modelling kernel the stand-in does not have (splitting by a
-// plane or a surface, decomposing into Bezier patches, trimming surface sets by each other): those report that they cannot be done.
+// surface, decomposing into Bezier patches, trimming surface sets by each other): those report that they cannot be done.
 // Extending, splitting in u or v and blends are in Surface.Extend.cs.
 using System;
 using System.Collections.Generic;
@@ -79,8 +79,6 @@ namespace devDept.Eyeshot.Entities
             Project(point, out Point2D uv);
             return SplitAtU(uv.X, out lower, out upper);
         }
-        /// <summary>Splitting a surface by a plane needs a modelling kernel this stand-in does not have.</summary>
-        public ssiFailureType SplitBy(Plane plane, double ibTolerance, out Surface[] positive, out Surface[] negative) => throw new NotSupportedException(EditKernelMessage);
         /// <summary>Splitting surfaces by a surface needs a modelling kernel this stand-in does not have.</summary>
         public static ssiFailureType Split(Surface surface, Surface cutter, double tolerance, out Surface[] first, out Surface[] second) => throw new NotSupportedException(EditKernelMessage);
         public Surface[,] Decompose() => throw new NotSupportedException(EditKernelMessage);

@@ -26,6 +26,17 @@ namespace devDept.Eyeshot.Entities
             return TopoDS.ToFace(x.Current());
         }
 
+        /// <summary>The surface as an OpenCascade shape: a curve's extrusion as the prism of its wire (over the whole curve and
+        /// vector), any other surface as its face (ToOccFace).</summary>
+        internal TopoDS_Shape ToOccShape()
+        {
+            if (!(Geometry is Region.ExtrudedSurf e)) return ToOccFace();
+            var prism = new OCC.BRepPrimAPI.BRepPrimAPI_MakePrism(Brep.OccWire(e.Curve), new OCC.gp.gp_Vec(e.Direction.X, e.Direction.Y, e.Direction.Z));
+            prism.Build();
+            if (!prism.IsDone()) throw Brep.KernelFailure("extrude the curve");
+            return prism.Shape();
+        }
+
         /// <summary>The shapes as one OpenCascade compound.</summary>
         internal static TopoDS_Shape Compound(IEnumerable<TopoDS_Shape> shapes)
         {
@@ -44,7 +55,7 @@ namespace devDept.Eyeshot.Entities
             curves = null;
             try
             {
-                var section = new BRepAlgoAPI_Section(Compound(first.Select(s => (TopoDS_Shape)s.ToOccFace())), Compound(second.Select(s => (TopoDS_Shape)s.ToOccFace())), false);
+                var section = new BRepAlgoAPI_Section(Compound(first.Select(s => s.ToOccShape())), Compound(second.Select(s => s.ToOccShape())), false);
                 curves = SectionCurves(section, tolerance, false);
                 return curves == null ? ssiFailureType.UnknownFailure : ssiFailureType.Success;
             }
@@ -53,7 +64,7 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>Where the plane cuts the surfaces (OpenCascade's BRepAlgoAPI_Section), joined end to end within the tolerance.</summary>
         public static ICurve[] Section(IList<Surface> surfaces, Plane plane, double tolerance) =>
-            SectionCurves(new BRepAlgoAPI_Section(Compound(surfaces.Select(s => (TopoDS_Shape)s.ToOccFace())), new OCC.gp.gp_Pln(Brep.Ax3(plane)), false), tolerance, false)
+            SectionCurves(new BRepAlgoAPI_Section(Compound(surfaces.Select(s => s.ToOccShape())), new OCC.gp.gp_Pln(Brep.Ax3(plane)), false), tolerance, false)
             ?? throw Brep.KernelFailure("section the surfaces");
 
         /// <summary>The section's edges (approximated as smooth curves) joined into chains; null when the kernel fails.</summary>
@@ -69,6 +80,26 @@ namespace devDept.Eyeshot.Entities
                 if (!BRep_Tool.Degenerated(e)) pieces.Add(Brep.FromOccEdge(e));
             }
             return Chains(pieces, Math.Max(tolerance, 1e-6), composite);
+        }
+
+        /// <summary>The surface cut by the plane (OpenCascade's half-space booleans of its face): positive the parts on the side the
+        /// plane's normal points to, negative the others, a surface a face. NoIntersections when one side is empty, UnknownFailure
+        /// when the kernel fails.</summary>
+        public ssiFailureType SplitBy(Plane plane, double ibTolerance, out Surface[] positive, out Surface[] negative)
+        {
+            positive = negative = null;
+            try
+            {
+                var face = ToOccShape();
+                var half = new OCC.BRepPrimAPI.BRepPrimAPI_MakeHalfSpace(new OCC.BRepBuilderAPI.BRepBuilderAPI_MakeFace(new OCC.gp.gp_Pln(Brep.Ax3(plane))).Face(), Brep.Pnt(plane.Origin + plane.AxisZ)).Solid();
+                var inside = new BRepAlgoAPI_Common(face, half);
+                var outside = new BRepAlgoAPI_Cut(face, half);
+                if (!inside.IsDone() || inside.HasErrors() || !outside.IsDone() || outside.HasErrors()) return ssiFailureType.UnknownFailure;
+                positive = Brep.FromShape(inside.Shape()).SelectMany(b => b.ConvertToSurfaces()).ToArray();
+                negative = Brep.FromShape(outside.Shape()).SelectMany(b => b.ConvertToSurfaces()).ToArray();
+                return positive.Length == 0 || negative.Length == 0 ? ssiFailureType.NoIntersections : ssiFailureType.Success;
+            }
+            catch (Exception e) when (e is ApplicationException || e is InvalidOperationException) { return ssiFailureType.UnknownFailure; }
         }
 
         /// <summary>The curves joined where one ends within the tolerance of another's end (turned round where needed); a chain of one
@@ -111,7 +142,7 @@ namespace devDept.Eyeshot.Entities
         public ssiFailureType TrimBy(IList<Surface> trimmingSurfaces, double tolerance, bool keepSide)
         {
             var tools = trimmingSurfaces.Where(t => t?.Geometry != null).ToList();
-            return TrimBy(tools.Select(t => (TopoDS_Shape)t.ToOccFace()), tolerance, p =>
+            return TrimBy(tools.Select(t => t.ToOccShape()).ToList(), tolerance, p =>
             {
                 // The side of the nearest trimming surface.
                 double best = double.MaxValue, side = 0;
