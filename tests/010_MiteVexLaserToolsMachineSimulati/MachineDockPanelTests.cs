@@ -173,32 +173,34 @@ namespace Tests.MachineSimulation
             });
         }
 
-        // Runs what is posted to the UI thread until the condition holds or the seconds are over.
-        private bool Pump(Func<bool> condition, double seconds)
-        {
-            DateTime end = DateTime.Now.AddSeconds(seconds);
-            do
-            {
-                m_UI.RunPosted();
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            while (!condition() && DateTime.Now < end);
-            m_UI.RunPosted();
-            return condition();
-        }
+        private bool Pump(Func<bool> condition, double seconds) => m_UI.Pump(condition, seconds);
 
         // The UI thread's queue: work posted to it runs on the test thread when the test pumps.
-        private sealed class UIQueue : SynchronizationContext
+        internal sealed class UIQueue : SynchronizationContext
         {
             private readonly System.Collections.Concurrent.ConcurrentQueue<Action> m_Posted = new System.Collections.Concurrent.ConcurrentQueue<Action>();
 
             public override void Post(SendOrPostCallback d, object state) => m_Posted.Enqueue(() => d(state));
 
-            public void RunPosted()
+            private void RunPosted()
             {
                 while (m_Posted.TryDequeue(out Action posted))
                     posted();
+            }
+
+            // Runs what is posted (and the thread's window messages) until the condition holds or the seconds are over.
+            public bool Pump(Func<bool> condition, double seconds)
+            {
+                DateTime end = DateTime.Now.AddSeconds(seconds);
+                do
+                {
+                    RunPosted();
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                }
+                while (!condition() && DateTime.Now < end);
+                RunPosted();
+                return condition();
             }
         }
 
