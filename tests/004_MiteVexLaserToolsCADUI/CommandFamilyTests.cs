@@ -266,7 +266,8 @@ namespace Tests.CADUI
         }
 
         // Face split family: a line sketched across a box face is picked as the split profile and the
-        // face as the one to split; the accepted split names that sketch curve and that face.
+        // face as the one to split; the accepted split names that sketch curve and that face, and the
+        // model's update splits the face in two.
         [Fact]
         public void BrepSplitFaceByCurveCommandSplitsByThePickedSketchCurve()
         {
@@ -291,6 +292,8 @@ namespace Tests.CADUI
                 var curve = Assert.IsType<MiteVex.LaserTools.CAD.Components.Sketch2DCurveComponent>(Assert.Single(cmd.Definition.SplitProfile));
                 Assert.Same(line, sketch.CurveByID(curve.CurveID));
                 Assert.Equal(new[] { (string)brep.Faces[0].FaceData }, cmd.Definition.FaceIDs.ToArray());
+                session.Model.Update(true);
+                Assert.Equal(7, session.Model.GetBrep(body).Faces.Length);
             });
         }
 

@@ -80,9 +80,9 @@ namespace MiteVex.LaserTools.CAD.Features
 
                         booleanFailureType failureType = body.SubdivideBy(faceIdx, curves);
 
-                        // NoIntersections counts as success here: the body state is written and
-                        // the next curve set is tried on the same face.
-                        if (failureType == booleanFailureType.NoIntersections)
+                        // On success the body state is written and the next curve set is tried on
+                        // the same face.
+                        if (failureType == booleanFailureType.Success)
                         {
                             resultState.SetBodyState(Definition.TargetBody, body);
                             continue;
