@@ -15,8 +15,9 @@ namespace Tests.CAM
         [Fact]
         public void TheTreeShowsTheSetupsAndTheirOperations()
         {
-            var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
+            var viewport = ProjectUpdates.OnOwnLoop(() => new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() });
             using var project = new Project(viewport);
+            using var updates = new ProjectUpdates(project);
             var second = new CAMSetup("Second setup", project);
             project.CAMSetups.Add(second);
             second.Features.Add(new ChangeOriginOperation("Switch origin", project, "G54"));

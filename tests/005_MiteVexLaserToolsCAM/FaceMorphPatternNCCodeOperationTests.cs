@@ -37,10 +37,12 @@ namespace Tests.CAM
         [Fact]
         public void ThePatternOfTheLayersLinesFillsTheTargetFace()
         {
-            using var project = new Project(new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() });
+            using var project = new Project(ProjectUpdates.OnOwnLoop(() => new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() }));
+            using var updates = new ProjectUpdates(project);
             var plate = Plate(100, 0, 20, 8);
             var part = new Part("Plate", project, "", new Frame(), new List<Entity> { plate }, new List<AFeature>());
             project.Parts.Add(part);
+            updates.Wait(); // the setup update the new part starts ends before the test computes
 
             // Lines 1..9: rows y = 0..4 running back and forth over x = 0..10, joined at the ends; line 20 lies
             // outside the layer's range.

@@ -43,7 +43,7 @@ namespace Tests.CAM
 
         private static Project NewProject()
         {
-            var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
+            var viewport = ProjectUpdates.OnOwnLoop(() => new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() });
             return new Project(viewport);
         }
 
@@ -53,6 +53,7 @@ namespace Tests.CAM
             var pipeline = new GeometricFeatureDetectionPipeline(new IGeometricFeatureDetector[] { new BendRadiusFeatureDetector() });
 
             using var project = NewProject();
+            using var updates = new ProjectUpdates(project);
             var result = pipeline.RunDetection(project, null, Pipe(), Vector3D.AxisZ);
 
             var bends = result.SurfaceFeatures.OfType<BendRadiusFeature>().ToList();
@@ -71,6 +72,7 @@ namespace Tests.CAM
             var pipeline = new GeometricFeatureDetectionPipeline(new IGeometricFeatureDetector[] { new BendRadiusFeatureDetector() });
 
             using var project = NewProject();
+            using var updates = new ProjectUpdates(project);
             var result = pipeline.RunDetection(project, null, Pipe(), Vector3D.AxisX);
 
             Assert.Empty(result.SurfaceFeatures);

@@ -21,8 +21,9 @@ namespace Tests.CAM
         [Fact]
         public void APlanarContourIsCutAtTheOffsetAlongThePlaneNormal()
         {
-            var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
+            var viewport = ProjectUpdates.OnOwnLoop(() => new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() });
             using var project = new Project(viewport);
+            using var updates = new ProjectUpdates(project);
             var corners = new[] { new Point3D(0, 0, 0), new Point3D(20, 0, 0), new Point3D(20, 10, 0), new Point3D(0, 10, 0) };
             var sides = Enumerable.Range(0, 4).Select(i => (Entity)new Line(corners[i], corners[(i + 1) % 4])).ToList();
             var part = new Part("Sheet", project, null, new Frame(), sides, null);

@@ -17,8 +17,9 @@ namespace Tests.CAM
         [Fact]
         public void TaughtLinesBecomeScanGroupsJoinedByConnections()
         {
-            var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
+            var viewport = ProjectUpdates.OnOwnLoop(() => new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() });
             using var project = new Project(viewport);
+            using var updates = new ProjectUpdates(project);
             var setup = project.ActiveCAMSetup;
             var op = new ScanOperation("Scan", project)
             {

@@ -16,6 +16,7 @@ using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.CAM.MachineControl;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.MachineSimulation.Commands;
+using Tests.CAM;
 using Xunit;
 using Frame = MiteVex.LaserTools.Core.Geometry.Frame;
 using Path = System.IO.Path;
@@ -65,6 +66,7 @@ namespace Tests.MachineSimulation
             var doc = new DocumentWrapper();
             var viewport = new DocumentModel(false) { Doc = doc, Settings = new MiteVex.LaserTools.Settings.Settings() };
             using var project = new Project(viewport);
+            using var updates = new ProjectUpdates(project);
             doc.Definition = project;
             project.LoadMachine(machineFile);
             project.Tools.AddNew(toolFile, true);

@@ -18,6 +18,13 @@ namespace Tests.MachineSimulation
     {
     }
 
+    // Tests that open modal windows and answer them through their own message loop: they run on their own, after the
+    // parallel ones, so no other test's work unit reports back through that loop.
+    [CollectionDefinition("Modal dialogs", DisableParallelization = true)]
+    public class ModalDialogsCollection
+    {
+    }
+
     // A command as the program runs it: started through the application's command manager on the
     // active document, finished by the user (Accept), then taken back through the document's undo.
     [Collection("Application object")]

@@ -6,6 +6,7 @@ using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Reports;
 using MiteVex.LaserTools.Reports.Analysis;
+using Tests.CAM;
 using Xunit;
 
 namespace Tests.Reports
@@ -17,8 +18,9 @@ namespace Tests.Reports
         [Fact]
         public void TheReportListsTheOperationsMovesAndTotals()
         {
-            var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
+            var viewport = ProjectUpdates.OnOwnLoop(() => new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() });
             using var project = new Project(viewport);
+            using var updates = new ProjectUpdates(project);
             var setup = project.CAMSetups.First();
             // A 100 x 50 mm open rectangle path (250 mm) at 600 mm/min: 25 s.
             var op = new ManualMovesOperation("Outline", project)

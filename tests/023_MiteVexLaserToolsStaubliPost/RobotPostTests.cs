@@ -13,6 +13,7 @@ using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.RobotPost;
 using MiteVex.LaserTools.StaubliPost;
 using MiteVex.LaserTools.StaubliPostJointMoves;
+using Tests.CAM;
 using Xunit;
 using Path = System.IO.Path;
 
@@ -61,6 +62,7 @@ namespace Tests.RobotPosts
 
         public void Dispose()
         {
+            new ProjectUpdates(m_Project).Dispose();
             m_Project.Dispose();
             Directory.Delete(m_Dir, true);
         }
