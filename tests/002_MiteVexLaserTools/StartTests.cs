@@ -12,6 +12,7 @@ using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Interfaces;
 using MiteVex.LaserTools.Forms;
+using Tests.CAM;
 using Xunit;
 using Constants = MiteVex.LaserTools.Settings.Constants;
 
@@ -196,6 +197,7 @@ namespace Tests.LaserTools
             var doc = DocumentWrapper.CreateNewDocument(DocTypes.CAMProject, false);
             var viewport = new DocumentModel(false) { Settings = app.Settings, Doc = doc, Visible = true };
             using var project = new MiteVex.LaserTools.CAM.Project(viewport);
+            using var updates = new ProjectUpdates(project);
             doc.Definition = project;
             var window = new DeleteBodiesCommandTests.MainWindow(app, viewport);
             app.MainWindow = window;

@@ -39,6 +39,7 @@ namespace Tests.CAM
         public void ProgramParsesIntoMovesInTheMachinesG54(string name)
         {
             using var project = NewProject();
+            using var updates = new ProjectUpdates(project);
             var moves = Import(project, name).GetElements<ACAMMove>(true);
 
             Assert.Empty(project.ActiveCAMSetup.Job.GetElements<ErrorElement>(true));
@@ -52,6 +53,7 @@ namespace Tests.CAM
         public void GantryPlaysItsToolpath()
         {
             using var project = NewProject();
+            using var updates = new ProjectUpdates(project);
             var cut = Import(project, "square.lst").GetElements<ACAMMove>(true)[2];
 
             project.UpdateSimulation();
@@ -67,7 +69,7 @@ namespace Tests.CAM
         private Project NewProject()
         {
             var doc = new DocumentWrapper();
-            var viewport = new DocumentModel(false) { Doc = doc, Settings = new MiteVex.LaserTools.Settings.Settings() };
+            var viewport = ProjectUpdates.OnOwnLoop(() => new DocumentModel(false) { Doc = doc, Settings = new MiteVex.LaserTools.Settings.Settings() });
             var project = new Project(viewport);
             doc.Definition = project;
             project.LoadMachine(WriteGantry());

@@ -9,6 +9,7 @@ using MiteVex.LaserTools.CAM.MachineControl;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.MachineEditor.Serialization;
 using MiteVex.LaserTools.MachineEditor.UI;
+using Tests.CAM;
 using Xunit;
 using Path = System.IO.Path;
 
@@ -56,7 +57,8 @@ namespace Tests.MachineEditor
             Assert.Equal(new[] { "Joint", "Tip" }, reopened.Kinematics[1].Joints.Select(j => j.Name));
 
             var doc = new DocumentWrapper();
-            using var project = new Project(new DocumentModel(false) { Doc = doc, Settings = new MiteVex.LaserTools.Settings.Settings() });
+            using var project = new Project(ProjectUpdates.OnOwnLoop(() => new DocumentModel(false) { Doc = doc, Settings = new MiteVex.LaserTools.Settings.Settings() }));
+            using var updates = new ProjectUpdates(project);
             doc.Definition = project;
             project.LoadMachine(path);
             Assert.Contains("Chain.Joint", project.Machine.KinematicModel.Joints.Select(j => j.Name));

@@ -13,6 +13,7 @@ using MiteVex.LaserTools.CAM.Operations.Patterns;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.MachineSimulation.Commands.Patterns;
 using MiteVex.LaserTools.MachineSimulation.UserControls.SideControls;
+using Tests.CAM;
 using Xunit;
 using Frame = MiteVex.LaserTools.Core.Geometry.Frame;
 using Path = System.IO.Path;
@@ -50,6 +51,7 @@ namespace Tests.MachineSimulation
             var doc = DocumentWrapper.CreateNewDocument(DocTypes.CAMProject, false);
             var viewport = new DocumentModel(false) { Doc = doc, Settings = app.Settings, Visible = true };
             using var project = new Project(viewport);
+            using var updates = new ProjectUpdates(project);
             doc.Definition = project;
             project.LoadMachine(CollisionCheckTests.WriteMachine(m_Dir));
             var moves = new ManualMovesOperation("Moves", project) { MoveTargets = new List<Frame> { new Frame(), new Frame(new Point3D(10, 0, 0)) } };

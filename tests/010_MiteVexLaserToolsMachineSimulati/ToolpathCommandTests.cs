@@ -14,6 +14,7 @@ using MiteVex.LaserTools.CAM.MachineControl;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.MachineSimulation.Commands;
+using Tests.CAM;
 using Xunit;
 using Path = System.IO.Path;
 
@@ -51,6 +52,7 @@ namespace Tests.MachineSimulation
             app.CmdManager.CommandStack.ActiveCommand?.Cancel(true);
             app.Viewports.Remove(m_Viewport);
             app.ActivateDocument(null);
+            new ProjectUpdates(m_Project).Dispose();
             m_Project.Dispose();
             Directory.Delete(m_Dir, true);
         }
