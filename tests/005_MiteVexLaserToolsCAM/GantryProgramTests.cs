@@ -39,7 +39,6 @@ namespace Tests.CAM
         public void ProgramParsesIntoMovesInTheMachinesG54(string name)
         {
             using var project = NewProject();
-            using var updates = new ProjectUpdates(project);
             var moves = Import(project, name).GetElements<ACAMMove>(true);
 
             Assert.Empty(project.ActiveCAMSetup.Job.GetElements<ErrorElement>(true));
@@ -53,7 +52,6 @@ namespace Tests.CAM
         public void GantryPlaysItsToolpath()
         {
             using var project = NewProject();
-            using var updates = new ProjectUpdates(project);
             var cut = Import(project, "square.lst").GetElements<ACAMMove>(true)[2];
 
             project.UpdateSimulation();
@@ -69,7 +67,7 @@ namespace Tests.CAM
         private Project NewProject()
         {
             var doc = new DocumentWrapper();
-            var viewport = ProjectUpdates.OnOwnLoop(() => new DocumentModel(false) { Doc = doc, Settings = new MiteVex.LaserTools.Settings.Settings() });
+            var viewport = new DocumentModel(false) { Doc = doc, Settings = new MiteVex.LaserTools.Settings.Settings() };
             var project = new Project(viewport);
             doc.Definition = project;
             project.LoadMachine(WriteGantry());

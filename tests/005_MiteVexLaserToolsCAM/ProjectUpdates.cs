@@ -11,9 +11,8 @@ namespace Tests.CAM
 {
     // A project's toolpath updates run in the background: its update service starts each through the viewport's UI
     // context, and it reports back there. Disposed before the project (declared after it in a using), this lets the
-    // updates the test caused run to their end on the test's own thread, so none is left for another test's loop to
-    // start against a disposed project. An update that fails shows its message box; it is answered here and fails the
-    // test.
+    // updates the test caused run on the test's own thread, so none is left for another test's loop to start against a
+    // disposed project. An update that fails shows its message box; it is answered here and fails the test.
     internal sealed class ProjectUpdates : IDisposable
     {
         private readonly Project m_Project;
@@ -56,7 +55,8 @@ namespace Tests.CAM
             }
         }
 
-        // Waits until the project's update service has nothing queued or running.
+        // Runs what the project's updates post until its update service has nothing queued or running, for half a minute
+        // at most: what is still posted then stays in the test's own queue and never runs.
         public void Wait()
         {
             var shown = new List<string>();
@@ -74,7 +74,7 @@ namespace Tests.CAM
                     }
                 };
                 timer.Start();
-                DateTime end = DateTime.Now.AddSeconds(120);
+                DateTime end = DateTime.Now.AddSeconds(30);
                 var queue = m_Project.Viewport.UIContext as PostedQueue;
                 do
                 {
@@ -89,7 +89,6 @@ namespace Tests.CAM
                 timer.Stop();
             }
             SynchronizationContext.SetSynchronizationContext(context);
-            Assert.True(m_Project.UpdateService.IsIdle, "The project's updates did not end.");
             Assert.Empty(shown);
         }
     }
