@@ -27,7 +27,7 @@ namespace MiteVex.LaserTools.CAM
             Project = proj;
 
             m_UpdateRequests = new List<object>();
-            m_ProcessTriggerEvent = new ManualResetEvent(false);
+            m_ProcessTriggerEvent = new AutoResetEvent(false);
 
             // The file name in the thread name tells apart the workers of several open projects in
             // a debugger or log.
@@ -140,8 +140,8 @@ namespace MiteVex.LaserTools.CAM
             {
                 while (!m_Shutdown)
                 {
-                    // The event is manual reset and never reset, so once set the loop polls every
-                    // cycle; the 100 ms timeout only bounds the wait before any trigger.
+                    // Each set (a request while idle, the end of the running unit, shutdown) wakes
+                    // the loop once, as taking it resets the event.
                     if (m_ProcessTriggerEvent.WaitOne(100))
                     {
                         if (m_Shutdown)
@@ -321,7 +321,7 @@ namespace MiteVex.LaserTools.CAM
         private object m_ActiveRequest;
 
         private AWorkUnitEx m_WorkUnit;
-        private ManualResetEvent m_ProcessTriggerEvent;
+        private AutoResetEvent m_ProcessTriggerEvent;
 
         private bool m_Shutdown;
         private Thread m_Thread;

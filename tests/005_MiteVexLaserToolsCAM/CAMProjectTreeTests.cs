@@ -15,7 +15,7 @@ namespace Tests.CAM
         [Fact]
         public void TheTreeShowsTheSetupsAndTheirOperations()
         {
-            var viewport = ProjectUpdates.OnOwnLoop(() => new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() });
+            var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
             using var project = new Project(viewport);
             using var updates = new ProjectUpdates(project);
             var second = new CAMSetup("Second setup", project);

@@ -34,7 +34,7 @@ namespace Tests.CAM
             Assert.Contains(typeof(SpotWeldCycle), Cycle.GetAllLoadedCycles());
             Assert.DoesNotContain(typeof(CyclePlugin), Cycle.GetAllLoadedCycles());
 
-            var viewport = ProjectUpdates.OnOwnLoop(() => new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() });
+            var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
             using var project = new Project(viewport);
             using var updates = new ProjectUpdates(project);
             var part = new Part("Sheet", project, null, new Frame(), Square(0).Concat(Square(50)).ToList(), null);

@@ -23,7 +23,7 @@ namespace Tests.CAM
         [Fact]
         public void PassesLieAtWholeOffsetsFromThePickedEdge()
         {
-            using var project = new Project(ProjectUpdates.OnOwnLoop(() => new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() }));
+            using var project = new Project(new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() });
             using var updates = new ProjectUpdates(project);
             // Top face 1 (z = 8) of a 20 x 10 x 8 box; its edge 4 runs from (0, 0, 8) to (20, 0, 8).
             var box = Brep.CreateBox(20, 10, 8);

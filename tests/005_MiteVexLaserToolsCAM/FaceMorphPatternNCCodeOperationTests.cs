@@ -37,7 +37,7 @@ namespace Tests.CAM
         [Fact]
         public void ThePatternOfTheLayersLinesFillsTheTargetFace()
         {
-            using var project = new Project(ProjectUpdates.OnOwnLoop(() => new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() }));
+            using var project = new Project(new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() });
             using var updates = new ProjectUpdates(project);
             var plate = Plate(100, 0, 20, 8);
             var part = new Part("Plate", project, "", new Frame(), new List<Entity> { plate }, new List<AFeature>());

@@ -39,7 +39,8 @@ namespace Tests.CAM
         public void ProgramParsesIntoMovesInTheMachinesG54(string name)
         {
             using var project = NewProject();
-            var moves = Import(project, name).GetElements<ACAMMove>(true);
+            using var updates = new ProjectUpdates(project);
+            var moves = Import(project, updates, name).GetElements<ACAMMove>(true);
 
             Assert.Empty(project.ActiveCAMSetup.Job.GetElements<ErrorElement>(true));
             Assert.Equal(new[] { new[] { 100.0, 50, 10 }, new[] { 100.0, 50, 0 }, new[] { 120.0, 50, 0 }, new[] { 120.0, 60, 0 } },
@@ -52,7 +53,8 @@ namespace Tests.CAM
         public void GantryPlaysItsToolpath()
         {
             using var project = NewProject();
-            var cut = Import(project, "square.lst").GetElements<ACAMMove>(true)[2];
+            using var updates = new ProjectUpdates(project);
+            var cut = Import(project, updates, "square.lst").GetElements<ACAMMove>(true)[2];
 
             project.UpdateSimulation();
             Assert.True(SpinWait.SpinUntil(() => project.MoveSolutions.State != SolverState.Running, TimeSpan.FromSeconds(60)));
@@ -74,13 +76,14 @@ namespace Tests.CAM
             return project;
         }
 
-        // The program file (G54 selected, a rapid, a plunge, two cuts) through the import operation.
-        private CAMGroup Import(Project project, string name)
+        // The program file (G54 selected, a rapid, a plunge, two cuts) through the import operation, computed by the setup
+        // update the import requests.
+        private CAMGroup Import(Project project, ProjectUpdates updates, string name)
         {
             string path = Path.Combine(m_Dir, name);
             File.WriteAllLines(path, new[] { "G54", "G0 X0 Y0 Z10", "G1 Z0 F1000", "G1 X20", "G1 Y10" });
             var op = project.LoadProgram(path, false);
-            op.DoUpdate(true, false, false, false);
+            updates.Wait();
             return op.CAMGroup;
         }
 

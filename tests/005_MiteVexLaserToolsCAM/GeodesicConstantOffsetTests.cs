@@ -38,8 +38,10 @@ namespace Tests.CAM
             var mesh = new Mesh(vertices, triangles);
 
             using var project = new Project(new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() });
+            using var updates = new ProjectUpdates(project);
             var part = new Part("Sheet", project, "sheet.stl", new Frame(), new List<Entity> { mesh }, new List<AFeature>());
             project.Parts.Add(part);
+            updates.Wait(); // the setup update the new part starts ends before the test computes
             var op = new ConstantOffsetGeodesicOperation("Geodesic", project) { GeometrySource = GeometrySourceMode.MeshAndCurve, MeshSourceEntity = mesh, Part = part };
             op.BaseCurveEntities.Add(new Line(new Point3D(3, 2, 0), new Point3D(3, 8, 0)));
             op.OffsetOptions.Offset = 1;

@@ -43,7 +43,7 @@ namespace Tests.CAM
 
         private static Project NewProject()
         {
-            var viewport = ProjectUpdates.OnOwnLoop(() => new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() });
+            var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
             return new Project(viewport);
         }
 

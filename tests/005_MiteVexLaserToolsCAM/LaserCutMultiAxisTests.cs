@@ -21,7 +21,7 @@ namespace Tests.CAM
         [Fact]
         public void APlanarContourIsCutAtTheOffsetAlongThePlaneNormal()
         {
-            var viewport = ProjectUpdates.OnOwnLoop(() => new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() });
+            var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
             using var project = new Project(viewport);
             using var updates = new ProjectUpdates(project);
             var corners = new[] { new Point3D(0, 0, 0), new Point3D(20, 0, 0), new Point3D(20, 10, 0), new Point3D(0, 10, 0) };

@@ -36,7 +36,7 @@ namespace Tests.CAM
                 }
             var mesh = new Mesh(vertices, triangles);
 
-            using var project = new Project(ProjectUpdates.OnOwnLoop(() => new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() }));
+            using var project = new Project(new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() });
             using var updates = new ProjectUpdates(project);
             var part = new Part("Strip", project, "strip.stl", new Frame(), new List<Entity> { mesh }, new List<AFeature>());
             project.Parts.Add(part);

@@ -23,8 +23,10 @@ namespace Tests.CAM
             var doc = DocumentWrapper.CreateNewDocument(DocTypes.Model, false);
             var viewport = new DocumentModel(false) { Doc = doc, Settings = new MiteVex.LaserTools.Settings.Settings() };
             using var project = new Project(viewport);
+            using var updates = new ProjectUpdates(project);
             var part = new Part("Box", project, "Box.step", new Frame(), new List<Entity> { Brep.CreateBox(20, 10, 8) }, new List<AFeature>());
             project.Parts.Add(part);
+            updates.Wait(); // the setup update the new part starts ends before the test computes
             var op = new SlicerOperation("Slices", project) { Part = part, BodyIndex = 0, LayerHeight = 2 };
             project.ActiveCAMSetup.Features.Add(op);
 

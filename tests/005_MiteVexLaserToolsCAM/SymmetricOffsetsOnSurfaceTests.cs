@@ -51,10 +51,12 @@ namespace Tests.CAM
         public void TheEndFaceIsOffsetIntoRingsAtPathOffsetLayerAboveLayer()
         {
             using var project = new Project(new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() });
+            using var updates = new ProjectUpdates(project);
             var pipe = Pipe();
             pipe.Regen(0.01);
             var part = new Part("Pipe", project, "pipe.step", new Frame(), new List<Entity> { pipe }, new List<AFeature>());
             project.Parts.Add(part);
+            updates.Wait(); // the setup update the new part starts ends before the test computes
             var op = new SymmetricOffsetsOnSurfaceOperation("Offsets", project)
             {
                 PathOffset = 0.5, ShellOffset = 0.2, LayerCount = 2, LayerHeight = 1, SideAngle = 0, AdvancingAngle = 0, StartAngleDeg = 90,

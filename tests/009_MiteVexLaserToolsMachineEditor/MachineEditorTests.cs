@@ -57,7 +57,7 @@ namespace Tests.MachineEditor
             Assert.Equal(new[] { "Joint", "Tip" }, reopened.Kinematics[1].Joints.Select(j => j.Name));
 
             var doc = new DocumentWrapper();
-            using var project = new Project(ProjectUpdates.OnOwnLoop(() => new DocumentModel(false) { Doc = doc, Settings = new MiteVex.LaserTools.Settings.Settings() }));
+            using var project = new Project(new DocumentModel(false) { Doc = doc, Settings = new MiteVex.LaserTools.Settings.Settings() });
             using var updates = new ProjectUpdates(project);
             doc.Definition = project;
             project.LoadMachine(path);

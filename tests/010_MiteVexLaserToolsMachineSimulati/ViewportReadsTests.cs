@@ -10,6 +10,7 @@ using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.MachineSimulation.Commands;
+using Tests.CAM;
 using Xunit;
 using Frame = MiteVex.LaserTools.Core.Geometry.Frame;
 using ModelSession = Tests.LaserTools.DeleteBodiesCommandTests.ModelSession;
@@ -33,6 +34,7 @@ namespace Tests.MachineSimulation
                 var doc = new DocumentWrapper();
                 var viewport = new DocumentModel(false) { Doc = doc, Settings = new MiteVex.LaserTools.Settings.Settings() };
                 using var project = new Project(viewport);
+                using var updates = new ProjectUpdates(project);
                 doc.Definition = project;
                 project.Parts.Add(new Part("Box", project, "box.step", new Frame(), new List<Entity> { Brep.CreateBox(20, 10, 8) }, new List<AFeature>()));
                 var window = new Tests.LaserTools.DeleteBodiesCommandTests.MainWindow(app, viewport);

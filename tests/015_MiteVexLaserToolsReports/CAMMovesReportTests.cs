@@ -18,7 +18,7 @@ namespace Tests.Reports
         [Fact]
         public void TheReportListsTheOperationsMovesAndTotals()
         {
-            var viewport = ProjectUpdates.OnOwnLoop(() => new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() });
+            var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
             using var project = new Project(viewport);
             using var updates = new ProjectUpdates(project);
             var setup = project.CAMSetups.First();
