@@ -17,6 +17,7 @@ namespace Tests.CAM
         {
             var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
             using var project = new Project(viewport);
+            using var updates = new ProjectUpdates(project);
             var second = new CAMSetup("Second setup", project);
             project.CAMSetups.Add(second);
             second.Features.Add(new ChangeOriginOperation("Switch origin", project, "G54"));

@@ -53,6 +53,7 @@ namespace Tests.CAM
             var pipeline = new GeometricFeatureDetectionPipeline(new IGeometricFeatureDetector[] { new BendRadiusFeatureDetector() });
 
             using var project = NewProject();
+            using var updates = new ProjectUpdates(project);
             var result = pipeline.RunDetection(project, null, Pipe(), Vector3D.AxisZ);
 
             var bends = result.SurfaceFeatures.OfType<BendRadiusFeature>().ToList();
@@ -71,6 +72,7 @@ namespace Tests.CAM
             var pipeline = new GeometricFeatureDetectionPipeline(new IGeometricFeatureDetector[] { new BendRadiusFeatureDetector() });
 
             using var project = NewProject();
+            using var updates = new ProjectUpdates(project);
             var result = pipeline.RunDetection(project, null, Pipe(), Vector3D.AxisX);
 
             Assert.Empty(result.SurfaceFeatures);

@@ -19,6 +19,7 @@ namespace Tests.CAM
         {
             var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
             using var project = new Project(viewport);
+            using var updates = new ProjectUpdates(project);
             var setup = project.ActiveCAMSetup;
             var op = new ScanOperation("Scan", project)
             {

@@ -9,6 +9,7 @@ using MiteVex.LaserTools.CAM.MachineControl;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.MachineEditor.Serialization;
 using MiteVex.LaserTools.MachineEditor.UI;
+using Tests.CAM;
 using Xunit;
 using Path = System.IO.Path;
 
@@ -57,6 +58,7 @@ namespace Tests.MachineEditor
 
             var doc = new DocumentWrapper();
             using var project = new Project(new DocumentModel(false) { Doc = doc, Settings = new MiteVex.LaserTools.Settings.Settings() });
+            using var updates = new ProjectUpdates(project);
             doc.Definition = project;
             project.LoadMachine(path);
             Assert.Contains("Chain.Joint", project.Machine.KinematicModel.Joints.Select(j => j.Name));
