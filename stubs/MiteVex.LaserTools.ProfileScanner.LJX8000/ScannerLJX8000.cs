@@ -3,8 +3,8 @@
 // address, and USB, find no controller and refuse (no network call is made). Connected and receiving, its head measures a plain
 // surface at the sensor's reference distance (height 0 in the profile's Z): each profile holds ProfilePoints / SubSampling points
 // along X, XPitch * SubSampling apart and centred on the beam. The profiles measured between StartReceiving and StopReceiving
-// (SampleRate a second, every SampleStep-th kept, at least one) are handed out in one batch, from a worker thread, when receiving
-// stops.
+// (SampleRate a second, every SampleStep-th kept) are handed out from a worker thread, as the device's receive thread does: in a
+// batch every 100 ms while receiving; none after StopReceiving has returned.
 using System;
 using System.Collections.Generic;
 using devDept.Geometry;
@@ -21,6 +21,10 @@ namespace MiteVex.LaserTools.ProfileScanner.LJX8000
 
         private bool m_Initialised;
         private DateTime? m_ReceivingSince;
+        private int m_Handed;
+        private System.Threading.Timer m_Receiver;
+        private readonly object m_Lock = new object();
+        private readonly object m_HandOutLock = new object();
 
         public event EventHandler<ProfileDataEventArgs> ProfileReceived;
 
@@ -55,27 +59,59 @@ namespace MiteVex.LaserTools.ProfileScanner.LJX8000
         {
             if (!m_Initialised)
                 throw new InvalidOperationException("The scanner is not initialised.");
-            m_ReceivingSince = DateTime.Now;
+            lock (m_Lock)
+            {
+                m_ReceivingSince = DateTime.Now;
+                m_Handed = 0;
+                m_Receiver = new System.Threading.Timer(_ => HandOut(), null, 100, 100);
+            }
         }
 
         public void StopReceiving()
         {
             if (m_ReceivingSince == null)
                 return;
-            double seconds = (DateTime.Now - m_ReceivingSince.Value).TotalSeconds;
-            m_ReceivingSince = null;
-            int count = Math.Max(1, (int)(seconds * Math.Max(SampleRate, 1) / Math.Max(SampleStep, 1)));
-            int step = Math.Max(SubSampling, 1);
-            var profiles = new ProfileData[count];
-            for (int p = 0; p < count; p++)
+            m_Receiver.Dispose();
+            // A batch being handed out ends first.
+            lock (m_HandOutLock)
+                lock (m_Lock)
+                    m_ReceivingSince = null;
+        }
+
+        private void HandOut()
+        {
+            lock (m_HandOutLock)
             {
-                var points = new List<Point3D>();
-                for (int i = 0; i < ProfilePoints; i += step)
-                    points.Add(new Point3D((i - ProfilePoints / 2) * XPitch, 0, 0));
-                profiles[p] = new ProfileData(points.ToArray());
+                ProfileData[] profiles = Measured();
+                if (profiles != null)
+                    ProfileReceived?.Invoke(this, new ProfileDataEventArgs(profiles));
             }
-            // From the controller's side, as the device's receive thread would.
-            System.Threading.ThreadPool.QueueUserWorkItem(_ => ProfileReceived?.Invoke(this, new ProfileDataEventArgs(profiles)));
+        }
+
+        // The profiles measured since the last batch (null when none).
+        private ProfileData[] Measured()
+        {
+            lock (m_Lock)
+            {
+                if (m_ReceivingSince == null)
+                    return null;
+                double seconds = (DateTime.Now - m_ReceivingSince.Value).TotalSeconds;
+                int measured = (int)(seconds * Math.Max(SampleRate, 1) / Math.Max(SampleStep, 1));
+                int count = measured - m_Handed;
+                if (count <= 0)
+                    return null;
+                m_Handed = measured;
+                int step = Math.Max(SubSampling, 1);
+                var profiles = new ProfileData[count];
+                for (int p = 0; p < count; p++)
+                {
+                    var points = new List<Point3D>();
+                    for (int i = 0; i < ProfilePoints; i += step)
+                        points.Add(new Point3D((i - ProfilePoints / 2) * XPitch, 0, 0));
+                    profiles[p] = new ProfileData(points.ToArray());
+                }
+                return profiles;
+            }
         }
     }
 }

@@ -75,12 +75,7 @@ namespace Tests.LaserTools
                 cmd.SelectionSequence.CurrentStep.Accept();
                 MeshCommandTests.Find<SimpleButton>(sideControl, "buttonSimplify").PerformClick();
                 // The run's end clears RequiresUpdate.
-                DateTime end = DateTime.Now.AddSeconds(60);
-                while (cmd.RequiresUpdate && DateTime.Now < end)
-                {
-                    System.Windows.Forms.Application.DoEvents();
-                    System.Threading.Thread.Sleep(10);
-                }
+                UIThread.WaitFor(() => !cmd.RequiresUpdate, 60);
                 cmd.Accept();
 
                 Assert.DoesNotContain(polyline, session.Viewport.Entities);

@@ -148,7 +148,8 @@ namespace Tests.LaserTools
             public DockPanel NCEditorDockPanel => null;
             public DockPanel MachineEditorDockPanel => null;
             public DockManager DockManager => null;
-            public SynchronizationContext UIContext => SynchronizationContext.Current;
+            // As the program's main window, the context of the thread that made it, taken when it is made.
+            public SynchronizationContext UIContext { get; } = SynchronizationContext.Current;
             public DocumentModel ActiveViewport => m_Viewport;
             public INCEditorControl NCEditor => null;
             public IApplication Application { get; }

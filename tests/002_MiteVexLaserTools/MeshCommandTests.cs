@@ -236,16 +236,7 @@ namespace Tests.LaserTools
         }
 
         // Waits for the viewport's work unit to end (its end may also come through this thread's message loop).
-        private static bool WaitPumping(ManualResetEventSlim done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(120);
-            while (!done.IsSet && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return done.IsSet;
-        }
+        private static bool WaitPumping(ManualResetEventSlim done) => UIThread.WaitFor(() => done.IsSet, 120);
 
         internal static T Find<T>(Control parent, string name) where T : Control
         {

@@ -123,11 +123,14 @@ namespace Tests.CADUI
                 cmd.Initialise();
                 cmd.ScanRate = 100;
                 cmd.StartScan();
-                Thread.Sleep(200);
+                Assert.True(UIThread.WaitFor(() => cmd.LastProfile != null, 10));
+                var profile = cmd.LastProfile;
                 cmd.StopScan();
-                Assert.True(SpinWait.SpinUntil(() => cmd.LastProfile != null, 10000));
-                Assert.Equal(800, cmd.LastProfile.Points.Length);
-                Assert.All(cmd.LastProfile.Points, p => Assert.Equal(0, p.Z));
+                // The batches it posted to the UI thread end there (each waits 10 s for the machine's coordinates,
+                // which no machine gives here, and is dropped).
+                Assert.True(UIThread.PumpOnce(60000));
+                Assert.Equal(800, profile.Points.Length);
+                Assert.All(profile.Points, p => Assert.Equal(0, p.Z));
 
                 cmd.IPAddress = new byte[] { 192, 168, 0, 1 };
                 Assert.Throws<InvalidOperationException>(() => cmd.Initialise());

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests.CAM
 {
     // A project's toolpath updates run in the background: its update service starts each through the viewport's UI
-    // context (the run's UI thread, Tests.UIThread), and it reports back there. Disposed before the project (declared
+    // context (the run's UI thread, Tests.UIThread), and it reports back there, run while this waits. Disposed before the project (declared
     // after it in a using), this waits until the updates the test caused have ended, so none is left running against a
     // disposed project. An update that fails shows its message box; it is answered here and fails the test.
     internal sealed class ProjectUpdates : IDisposable
@@ -36,6 +36,7 @@ namespace Tests.CAM
                     shown.Add(box, box.Text);
                     box.BeginInvoke(new Action(box.Close));
                 }
+                UIThread.PumpOnce();
                 Thread.Sleep(20);
             }
             Assert.True(m_Project.UpdateService.IsIdle, "The project's updates did not end.");
