@@ -148,8 +148,8 @@ namespace Tests.LaserTools
             public DockPanel NCEditorDockPanel => null;
             public DockPanel MachineEditorDockPanel => null;
             public DockManager DockManager => null;
-            // As the program's main window, the context of the thread that made it, taken when it is made.
-            public SynchronizationContext UIContext { get; } = SynchronizationContext.Current;
+            // The program's main window and its viewports report through one context, the UI thread's.
+            public SynchronizationContext UIContext => m_Viewport.UIContext;
             public DocumentModel ActiveViewport => m_Viewport;
             public INCEditorControl NCEditor => null;
             public IApplication Application { get; }
