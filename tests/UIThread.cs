@@ -1,7 +1,13 @@
 using System;
+using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
+using Xunit;
+using Xunit.Sdk;
+
+[assembly: Tests.UIThread.Drained]
 
 namespace Tests
 {
@@ -74,6 +80,22 @@ namespace Tests
                 while (s_Done < asked && DateTime.Now < end)
                     Monitor.Wait(s_Gate, Math.Max(0, (int)(end - DateTime.Now).TotalMilliseconds));
                 return s_Done >= asked;
+            }
+        }
+
+        // After each test, what it left posted to the UI thread runs before the test ends, not in another test's wait;
+        // a message box it shows there is answered and fails the test.
+        [AttributeUsage(AttributeTargets.Assembly)]
+        internal sealed class DrainedAttribute : BeforeAfterTestAttribute
+        {
+            public override void After(MethodInfo methodUnderTest)
+            {
+                if (PumpOnce(60000))
+                    return;
+                var boxes = Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList();
+                foreach (Form box in boxes)
+                    box.BeginInvoke(new Action(box.Close));
+                Assert.Fail("The UI thread's work did not end: " + string.Join(", ", boxes.Select(b => b.Text)));
             }
         }
     }
