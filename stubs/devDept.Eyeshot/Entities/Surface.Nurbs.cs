@@ -1,6 +1,6 @@
 // Part of the devDept stand-in's Surface: NURBS surfaces from degrees, knots and control points, their knot vectors, reversing
-// and flipping of the parameter directions, and the surface-building and projection operations of a modelling kernel (lofts,
-// Gordon surfaces, projecting curves), which the stand-in does not have: those report that they cannot be done.
+// and flipping of the parameter directions, and the surface-building operations handed on to OpenCascade (lofts, surfaces through
+// a network of curves, curves projected onto the surface).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -101,14 +101,57 @@ namespace devDept.Eyeshot.Entities
             return false;
         }
 
-        public ICurve[] Project(ICurve curve, Vector3D direction, double tolerance) => throw new NotSupportedException(NurbsKernelMessage);
+        /// <summary>The curve projected onto the surface along the direction: where the curve's prism, swept forward along the
+        /// direction past the surface (OpenCascade's BRepPrimAPI_MakePrism), meets the surface's face (BRepAlgoAPI_Section), joined
+        /// end to end within the tolerance; none where it misses.</summary>
+        public ICurve[] Project(ICurve curve, Vector3D direction, double tolerance)
+        {
+            var d = new Vector3D(direction);
+            d.Normalize();
+            double reach = ConvertToMesh(0, 0, Mesh.natureType.Plain, false).Vertices.Max(p => p.DistanceTo(curve.StartPoint)) + curve.Length();
+            var prism = new OCC.BRepPrimAPI.BRepPrimAPI_MakePrism(Brep.OccWire(curve), new OCC.gp.gp_Vec(d.X * reach, d.Y * reach, d.Z * reach)).Shape();
+            return SectionCurves(new OCC.BRepAlgoAPI.BRepAlgoAPI_Section(prism, ToOccFace(), false), tolerance, false)
+                ?? throw Brep.KernelFailure("project the curve onto the surface");
+        }
 
         /// <summary>The smooth sheet through the sections (OpenCascade's BRepOffsetAPI_ThruSections), a surface a face; degree, splitting at
         /// corners and speed change are left to the kernel.</summary>
         public static Surface[] Loft(IEnumerable<ICurve> curves, int degree = 3, bool splitAtCorners = false, bool speedChange = false) =>
             Brep.Loft(curves, degree, splitAtCorners, false, speedChange).ConvertToSurfaces();
 
-        public static Surface Gordon(IEnumerable<ICurve> uCurves, IEnumerable<ICurve> vCurves) => throw new NotSupportedException(NurbsKernelMessage);
-        public static Surface Gordon(IEnumerable<ICurve> uCurves, IEnumerable<ICurve> vCurves, double tolerance, double maxGap) => throw new NotSupportedException(NurbsKernelMessage);
+        /// <summary>As Gordon(uCurves, vCurves, tolerance, maxGap) with OpenCascade's filling tolerance (1e-4) as both.</summary>
+        public static Surface Gordon(IEnumerable<ICurve> uCurves, IEnumerable<ICurve> vCurves) => Gordon(uCurves, vCurves, 1e-4, 1e-4);
+
+        /// <summary>
+        /// The surface through the network of curves (OpenCascade's N-sided filling, BRepFill_Filling): the two curves of each set
+        /// on which the other set's curves end bound it (their ends joined within <paramref name="maxGap"/>), the others run across
+        /// it; the tolerance is the filling's 3D tolerance. A surface the face bounded by the four curves; a kernel failure throws.
+        /// </summary>
+        public static Surface Gordon(IEnumerable<ICurve> uCurves, IEnumerable<ICurve> vCurves, double tolerance, double maxGap)
+        {
+            var us = uCurves.ToList();
+            var vs = vCurves.ToList();
+            if (us.Count < 2 || vs.Count < 2) throw Brep.KernelFailure("make a surface through fewer than two curves each way");
+            // Each curve ends on the two bounding curves of the other set, in whatever order the sets come.
+            double Distance(ICurve c, Point3D p) { c.ClosestPointTo(p, out double t); return c.PointAt(t).DistanceTo(p); }
+            ICurve Nearest(List<ICurve> set, Point3D p) => set.OrderBy(c => Distance(c, p)).First();
+            var bounds = new[] { Nearest(us, vs[0].StartPoint), Nearest(vs, us[0].EndPoint), Nearest(us, vs[0].EndPoint), Nearest(vs, us[0].StartPoint) };
+            if (bounds.Distinct().Count() != 4) throw Brep.KernelFailure("find the four bounding curves of the network");
+            var edges = new OCC.TopTools.TopTools_HSequenceOfShape();
+            foreach (var c in bounds)
+                foreach (var e in Brep.ToOccEdges(c)) edges.Append(e);
+            var wires = new OCC.TopTools.TopTools_HSequenceOfShape();
+            OCC.ShapeAnalysis.ShapeAnalysis_FreeBounds.ConnectEdgesToWires(edges, Math.Max(maxGap, 1e-6), false, wires);
+            if (wires.Length() != 1) throw Brep.KernelFailure("join the boundary curves into one loop");
+            var filling = new OCC.BRepFill.BRepFill_Filling();
+            filling.SetConstrParam(1e-5, Math.Max(tolerance, 1e-6));
+            for (var x = new OCC.TopExp.TopExp_Explorer(wires.Value(1), OCC.TopAbs.TopAbs_ShapeEnum.TopAbs_EDGE); x.More(); x.Next())
+                filling.Add(OCC.TopoDS.TopoDS.ToEdge(x.Current()), OCC.GeomAbs.GeomAbs_Shape.GeomAbs_C0, true);
+            foreach (var c in us.Concat(vs).Except(bounds))
+                foreach (var e in Brep.ToOccEdges(c)) filling.Add(e, OCC.GeomAbs.GeomAbs_Shape.GeomAbs_C0, false);
+            filling.Build();
+            if (!filling.IsDone()) throw Brep.KernelFailure("fill the network of curves");
+            return Brep.FromShape(filling.Face()).SelectMany(b => b.ConvertToSurfaces()).FirstOrDefault() ?? throw Brep.KernelFailure("fill the network of curves");
+        }
     }
 }
