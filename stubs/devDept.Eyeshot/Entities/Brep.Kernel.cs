@@ -158,7 +158,7 @@ namespace devDept.Eyeshot.Entities
             return new BRepBuilderAPI_MakeEdge(bspline).Edge();
         }
 
-        static Geom_BSplineSurface ToOccSurface(NurbsSurf s)
+        internal static Geom_BSplineSurface ToOccSurface(NurbsSurf s)
         {
             int nu = s.ControlPoints.GetLength(0), nv = s.ControlPoints.GetLength(1);
             var poles = new TColgp_Array2OfPnt(1, nu, 1, nv);
@@ -343,7 +343,7 @@ namespace devDept.Eyeshot.Entities
             return chain.ToArray();
         }
 
-        static NurbsSurf FromOccSurface(Geom_BSplineSurface b)
+        internal static NurbsSurf FromOccSurface(Geom_BSplineSurface b)
         {
             int nu = b.NbUPoles(), nv = b.NbVPoles();
             var cps = new Point4D[nu, nv];

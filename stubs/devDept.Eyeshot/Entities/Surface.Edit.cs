@@ -1,6 +1,6 @@
 // Part of the devDept stand-in's Surface: untrimming, swapping u and v of a NURBS surface, the boundary edges, derivatives by central
-// differences, ruled surfaces (OpenCascade), and the surface edits of a modelling kernel the stand-in does not have (splitting by a
-// surface, decomposing into Bezier patches, trimming surface sets by each other): those report that they cannot be done.
+// differences, ruled surfaces, decomposing into polynomial patches and trimming surface sets by each other (OpenCascade); splitting by a
+// surface, which no caller can reach with a surface to split, reports that it cannot be done.
 // Extending, splitting in u or v and blends are in Surface.Extend.cs.
 using System;
 using System.Collections.Generic;
@@ -81,7 +81,30 @@ namespace devDept.Eyeshot.Entities
         }
         /// <summary>Splitting surfaces by a surface needs a modelling kernel this stand-in does not have.</summary>
         public static ssiFailureType Split(Surface surface, Surface cutter, double tolerance, out Surface[] first, out Surface[] second) => throw new NotSupportedException(EditKernelMessage);
-        public Surface[,] Decompose() => throw new NotSupportedException(EditKernelMessage);
+
+        /// <summary>
+        /// The surface cut at its inner knots into its polynomial patches within its domain ([i, j]: i along u, j along v), each
+        /// OpenCascade's Geom_BSplineSurface.Segment of its B-spline form; a surface of another kind is first turned into one
+        /// (BRepBuilderAPI_NurbsConvert of its face). Trimming loops do not cut the patches.
+        /// </summary>
+        public Surface[,] Decompose()
+        {
+            var s = Geometry is NurbsSurf ? this : Brep.FromShape(new OCC.BRepBuilderAPI.BRepBuilderAPI_NurbsConvert(ToOccFace(), true).Shape())
+                .SelectMany(b => b.ConvertToSurfaces()).FirstOrDefault();
+            if (!(s?.Geometry is NurbsSurf n)) throw Brep.KernelFailure("turn the surface into a B-spline");
+            double[] Cuts(double[] knots, Interval d) =>
+                new[] { d.Min }.Concat(knots.Where(k => k > d.Min + 1e-9 && k < d.Max - 1e-9).Distinct()).Concat(new[] { d.Max }).ToArray();
+            double[] us = Cuts(n.KnotVectorU, s.DomainU), vs = Cuts(n.KnotVectorV, s.DomainV);
+            var patches = new Surface[us.Length - 1, vs.Length - 1];
+            for (int i = 0; i + 1 < us.Length; i++)
+                for (int j = 0; j + 1 < vs.Length; j++)
+                {
+                    var b = Brep.ToOccSurface(n);
+                    b.Segment(us[i], us[i + 1], vs[j], vs[j + 1]);
+                    patches[i, j] = CopyAttributesTo(new Surface(Brep.FromOccSurface(b), new Interval(us[i], us[i + 1]), new Interval(vs[j], vs[j + 1])));
+                }
+            return patches;
+        }
 
         /// <summary>The ruled surface between the two curves (OpenCascade's BRepOffsetAPI_ThruSections, ruled).</summary>
         public static Surface Ruled(ICurve first, ICurve second)
@@ -91,7 +114,31 @@ namespace devDept.Eyeshot.Entities
             loft.AddWire(Brep.OccWire(second));
             return Brep.SingleBody(loft, "rule a surface between the curves").ConvertToSurfaces().First();
         }
+
+        /// <summary>
+        /// Trims each surface of the first set by the surfaces of the second and each of the second by those of the first (as they
+        /// were before), in place (TrimBy): a surface keeps its part on the side the other set's normals point to, the other side
+        /// when its set's reverse flag is set; the parts cut off come back in trimmedFirst and trimmedSecond. RecoverySuccessful when
+        /// a surface was cut, NoIntersections when the sets do not cross, UnknownFailure when the kernel fails.
+        /// </summary>
         public static ssiFailureType Trim(IList<Surface> first, IList<Surface> second, double tolerance, bool reverseFirst, bool reverseSecond,
-            out Surface[] trimmedFirst, out Surface[] trimmedSecond) => throw new NotSupportedException(EditKernelMessage);
+            out Surface[] trimmedFirst, out Surface[] trimmedSecond)
+        {
+            var firstTools = first.Select(f => (Surface)f.Clone()).ToList();
+            var cutFirst = new List<Surface>();
+            var cutSecond = new List<Surface>();
+            trimmedFirst = trimmedSecond = null;
+            bool cut = false;
+            foreach (var (set, tools, keep, cutOff) in new[] { (first, (IList<Surface>)second, !reverseFirst, cutFirst), (second, firstTools, !reverseSecond, cutSecond) })
+                foreach (var f in set)
+                {
+                    var result = f.TrimBy(tools, tolerance, keep, cutOff);
+                    if (result == ssiFailureType.UnknownFailure) return result;
+                    cut |= result == ssiFailureType.Type4;
+                }
+            trimmedFirst = cutFirst.ToArray();
+            trimmedSecond = cutSecond.ToArray();
+            return cut ? ssiFailureType.RecoverySuccessful : ssiFailureType.NoIntersections;
+        }
     }
 }

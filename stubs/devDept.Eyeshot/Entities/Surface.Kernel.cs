@@ -139,7 +139,10 @@ namespace devDept.Eyeshot.Entities
         /// part nearest to them. Type4 when the surface was cut, NoIntersections when they miss it, UnknownFailure when the kernel
         /// fails or more than one separate part would be kept (a surface holds one).
         /// </summary>
-        public ssiFailureType TrimBy(IList<Surface> trimmingSurfaces, double tolerance, bool keepSide)
+        public ssiFailureType TrimBy(IList<Surface> trimmingSurfaces, double tolerance, bool keepSide) => TrimBy(trimmingSurfaces, tolerance, keepSide, null);
+
+        /// <summary>As TrimBy(trimmingSurfaces, tolerance, keepSide); the parts cut off are added to <paramref name="cutOff"/> when given.</summary>
+        ssiFailureType TrimBy(IList<Surface> trimmingSurfaces, double tolerance, bool keepSide, List<Surface> cutOff)
         {
             var tools = trimmingSurfaces.Where(t => t?.Geometry != null).ToList();
             return TrimBy(tools.Select(t => t.ToOccShape()).ToList(), tolerance, p =>
@@ -153,7 +156,7 @@ namespace devDept.Eyeshot.Entities
                     if (q.DistanceTo(p) < best) { best = q.DistanceTo(p); side = Vector3D.Dot(p - q, t.NormalAt(u, v)); }
                 }
                 return (best, side > 0 == keepSide);
-            });
+            }, cutOff);
         }
 
         /// <summary>Trims the surface by a curve lying on it (OpenCascade's general fuse splits it along the curve): keeps the part on
@@ -171,8 +174,9 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>The general fuse of this surface's face with the tools; the one part kept (judged at the point of each part where
-        /// the judge's distance is least) becomes this surface's trimmed region.</summary>
-        ssiFailureType TrimBy(IEnumerable<TopoDS_Shape> tools, double tolerance, Func<Point3D, (double distance, bool keep)> judge)
+        /// the judge's distance is least) becomes this surface's trimmed region, the others are added to <paramref name="cutOff"/>
+        /// when given.</summary>
+        ssiFailureType TrimBy(IEnumerable<TopoDS_Shape> tools, double tolerance, Func<Point3D, (double distance, bool keep)> judge, List<Surface> cutOff = null)
         {
             try
             {
@@ -180,9 +184,11 @@ namespace devDept.Eyeshot.Entities
                 var parts = Split(face, tools, tolerance);
                 if (parts == null) return ssiFailureType.UnknownFailure;
                 if (parts.Count < 2) return ssiFailureType.NoIntersections;
-                var kept = parts.Select(f => Brep.FromShape(f).FirstOrDefault()).Where(b => b != null && b.Faces.Length == 1 && b.Faces[0].KernelMesh != null)
-                    .Where(b => judge(NearestPoint(b.Faces[0].KernelMesh, judge)).keep).ToList();
+                var judged = parts.Select(f => Brep.FromShape(f).FirstOrDefault()).Where(b => b != null && b.Faces.Length == 1 && b.Faces[0].KernelMesh != null)
+                    .ToLookup(b => judge(NearestPoint(b.Faces[0].KernelMesh, judge)).keep);
+                var kept = judged[true].ToList();
                 if (kept.Count != 1) return ssiFailureType.UnknownFailure;
+                cutOff?.AddRange(judged[false].Select(b => CopyAttributesTo(b.Faces[0].Parametric[0])));
                 var s = kept[0].Faces[0].Parametric[0];
                 Geometry = s.Geometry;
                 DomainU = s.DomainU;
