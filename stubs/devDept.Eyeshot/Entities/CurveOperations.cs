@@ -1,6 +1,7 @@
 // Stand-in for the curve operations devDept Eyeshot gives every ICurve: copies, lengths and parameters, points by length, splitting,
-// trimming, straightness, closed extrusions of planar curves and straight extrusions into sheets. Drafted extrusions, solids by
-// revolution and extensions of free-form curves need a modelling kernel and are not rebuilt: they report that they cannot be done.
+// trimming, straightness, closed extrusions of planar curves and straight extrusions into sheets; drafted extrusions are handed on to
+// OpenCascade. Solids by revolution and extensions of free-form curves need a modelling kernel and are not rebuilt: they report that
+// they cannot be done.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -242,10 +243,6 @@ namespace devDept.Eyeshot.Entities
             return n;
         }
 
-        /// <summary>
-        /// The sheet the curve sweeps when moved by the vector: a face on each of its pieces (a closed curve gives a tube open at both
-        /// ends). A draft angle (tapered walls) needs a modelling kernel this stand-in does not have.
-        /// </summary>
         /// <summary>The single curves the curve is made of: a composite curve's pieces (nested composites opened), else the curve itself.</summary>
         public static ICurve[] GetIndividualCurves(this ICurve curve) =>
             curve is CompositeCurve cc ? cc.CurveList.SelectMany(c => c.GetIndividualCurves()).ToArray() : new[] { curve };
@@ -266,10 +263,22 @@ namespace devDept.Eyeshot.Entities
         public static Surface[] ExtrudeAsSurface(this ICurve curve, Vector3D amount) =>
             new[] { new Surface(new Region.ExtrudedSurf((ICurve)((ICloneable)curve).Clone(), new Vector3D(amount)), (Interval)curve.Domain.Clone(), new Interval(0, 1)) };
 
+        /// <summary>
+        /// The sheet the curve sweeps when moved by the vector: a face on each of its pieces (a closed curve gives a tube open at both
+        /// ends). With a draft angle (radians) the walls lean by it from the vector to the curve's left (seen against the
+        /// vector), as a counter-clockwise region's walls lean in, as far along the vector as it reaches (OpenCascade's
+        /// BRepOffsetAPI_MakeDraft of the curve's wire).
+        /// </summary>
         public static Brep ExtrudeAsBrep(this ICurve curve, Vector3D amount, double draftAngle, double tolerance)
         {
             if (Math.Abs(draftAngle) > 1e-12)
-                throw new NotSupportedException("Drafted extrusions need a modelling kernel this stand-in does not have.");
+            {
+                var draft = new OCC.BRepOffsetAPI.BRepOffsetAPI_MakeDraft(Brep.OccWire(curve), Brep.Dir(amount), draftAngle);
+                draft.SetDraft(true);
+                draft.Perform(amount.Length / Math.Cos(draftAngle));
+                if (!draft.IsDone()) throw Brep.KernelFailure("extrude the curve with drafted walls");
+                return Brep.FromShape(draft.Shape()).FirstOrDefault() ?? throw Brep.KernelFailure("extrude the curve with drafted walls");
+            }
             var vertices = new List<Point3D>();
             var edges = new List<Brep.Edge>();
             var faces = new List<Brep.Face>();
