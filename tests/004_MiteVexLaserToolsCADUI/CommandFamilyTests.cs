@@ -635,6 +635,165 @@ namespace Tests.CADUI
             });
         }
 
+        // Gordon family: the arcs from (0, y, 0) over (5, y, 2) to (10, y, 0) at y = 0, 5 and 10 (U
+        // profiles) and the lines joining their ends (V profiles) are spanned by the piece of the
+        // arcs' cylinder (radius 7.25) 10 long: its area is the arc length times 10.
+        [Fact]
+        public void GordonSurfaceCommandSpansTheNetworkOfPickedCurves()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                var arcs = new[] { 0.0, 5, 10 }.Select(y =>
+                {
+                    var plane = new WorkPlaneFeature("Y" + y, session.Model, new WorkPlaneDefinition()
+                    {
+                        Plane = new PlaneByPointAndAxesComponent()
+                        {
+                            Root = new FixedPointComponent(0, y, 0),
+                            XAxis = new FixedDirectionComponent(new Vector3D(1, 0, 0)),
+                            YAxis = new FixedDirectionComponent(new Vector3D(0, 0, 1))
+                        }
+                    });
+                    session.Doc.Features.Add(plane);
+                    var sketch = new Sketch(session.Model, "Arc" + y, plane);
+                    session.Doc.Features.Add(sketch);
+                    var arc = new Arc(new Point3D(0, y, 0), new Point3D(5, y, 2), new Point3D(10, y, 0));
+                    sketch.SketchEntity.AddEntity(arc);
+                    return (sketch, (ICurve)arc);
+                }).ToList();
+                var floor = new Sketch(session.Model, "Lines", session.Model.XYPlane);
+                session.Doc.Features.Add(floor);
+                var lines = new[] { 0.0, 10 }.Select(x => (floor, (ICurve)floor.SketchEntity.AddLine(new Point3D(x, 0, 0), new Point3D(x, 10, 0)))).ToList();
+                session.Model.Update(true);
+
+                var cmd = new GordonSurfaceCommand();
+                session.App.CmdManager.StartCommand(cmd, false);
+                foreach (var (sketch, curve) in arcs)
+                    session.Pick(new SelectedSketchCurve(new Stack<BlockReference>(), sketch.SketchEntity, sketch.SketchEntity.CurveList.IndexOf(curve)));
+                cmd.Accept();
+                foreach (var (sketch, curve) in lines)
+                    session.Pick(new SelectedSketchCurve(new Stack<BlockReference>(), sketch.SketchEntity, sketch.SketchEntity.CurveList.IndexOf(curve)));
+                cmd.Accept();
+                Assert.Equal(3, cmd.Definition.UProfiles.Count);
+                Assert.Equal(2, cmd.Definition.VProfiles.Count);
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                var brep = Assert.Single(session.Model.Bodies.Select(b => session.Model.GetBrep(b)).Where(b => b != null));
+                double arcLength = 2 * 7.25 * Math.Asin(5 / 7.25);
+                Assert.InRange(brep.GetArea(out _), 0.995 * arcLength * 10, 1.005 * arcLength * 10);
+            });
+        }
+
+        // Trim faces family: a 10 x 10 sheet on the XY plane and a 10 x 10 sheet square to it on
+        // x = 5 (facing +x) trim each other: the first keeps its half on the side the second faces
+        // (x > 5), the second, reversed by the feature, its half behind the first (z < 0); the
+        // halves cut off come as bodies too, after the kept one of each set.
+        [Fact]
+        public void BrepTrimFacesByFacesCommandTrimsTheCrossingSheetsAtTheirCrossing()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                Body floor = session.Import(Surface.CreatePlanar(Plane.XY, new Point3D(0, 0, 0), new Point3D(10, 10, 0)).ConvertToBrep());
+                Body wall = session.Import(Surface.CreatePlanar(new Plane(new Point3D(5, 0, 0), Vector3D.AxisY, Vector3D.AxisZ), new Point3D(5, 0, -5), new Point3D(5, 10, 5)).ConvertToBrep());
+
+                // The command's highlights take their colours from the application's settings.
+                var settings = session.App.Settings;
+                session.App.Settings = new MiteVex.LaserTools.Settings.Settings();
+                var cmd = new BrepTrimFacesByFacesCommand();
+                try
+                {
+                    session.App.CmdManager.StartCommand(cmd, false);
+                    session.Pick(new SelectedFace(new Stack<BlockReference>(), session.Model.GetBrep(floor), 0));
+                    cmd.SelectionSequence.CurrentStep.Accept();
+                    session.Pick(new SelectedFace(new Stack<BlockReference>(), session.Model.GetBrep(wall), 0));
+                    cmd.Accept();
+                    session.Model.Update(true);
+
+                    Assert.False(cmd.Active);
+                    var pieces = session.Model.Bodies.Where(b => b != floor && b != wall).Select(b => session.Model.GetBrep(b)).Where(b => b != null).ToList();
+                    Assert.Equal(4, pieces.Count);
+                    var centroids = pieces.Select(b => { Assert.Equal(50, b.GetArea(out var c), 3); return c; }).ToList();
+                    Assert.Equal(new[] { 7.5, 2.5, 5, 5 }, centroids.Select(c => Math.Round(c.X, 3)));
+                    Assert.Equal(new[] { 0, 0, -2.5, 2.5 }, centroids.Select(c => Math.Round(c.Z, 3)));
+                }
+                finally
+                {
+                    if (cmd.Active)
+                        cmd.Cancel(true);
+                    session.App.Settings = settings;
+                }
+            });
+        }
+
+        // Decompose family: the flat NURBS face of degree 1 over 20 x 10 with an inner u knot at
+        // its middle comes apart into its two 10 x 10 patches, each a body of its own.
+        [Fact]
+        public void BrepDecomposeFaceCommandCutsTheFaceIntoItsPatches()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                var grid = new Point4D[3, 2];
+                for (int i = 0; i < 3; i++)
+                    for (int j = 0; j < 2; j++)
+                        grid[i, j] = new Point4D(10 * i, 10 * j, 0, 1);
+                Body sheet = session.Import(new Surface(1, new[] { 0, 0, 0.5, 1, 1 }, 1, new[] { 0.0, 0, 1, 1 }, grid).ConvertToBrep());
+
+                var cmd = new BrepDecomposeFaceCommand();
+                session.App.CmdManager.StartCommand(cmd, false);
+                session.Pick(new SelectedFace(new Stack<BlockReference>(), session.Model.GetBrep(sheet), 0));
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                var patches = session.Model.Bodies.Where(b => b != sheet).Select(b => session.Model.GetBrep(b)).Where(b => b != null).ToList();
+                Assert.Equal(2, patches.Count);
+                var centroids = patches.Select(b => { Assert.Equal(100, b.GetArea(out var c), 3); return Math.Round(c.X, 3); });
+                Assert.Equal(new[] { 5.0, 15 }, centroids.OrderBy(x => x));
+            });
+        }
+
+        // Drafted extrusion family: the open profile of one 10 long line on the XY plane, extruded by
+        // 5 along the Z axis with a 10 degree draft, gives the sheet leaning 10 degrees off the axis
+        // to the line's left, as the walls of a counter-clockwise region lean in: 5 high,
+        // 10 x 5 / cos(10 degrees) in area.
+        [Fact]
+        public void BrepExtrusionCommandDraftsTheWallOfAnOpenProfile()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                Body box = session.Import(Brep.CreateBox(1, 1, 1));
+                var sketch = new Sketch(session.Model, "Sketch", session.Model.XYPlane);
+                session.Doc.Features.Add(sketch);
+                var line = sketch.SketchEntity.AddLine(new Point2D(0, 5), new Point2D(10, 5));
+                session.Model.Update(true);
+
+                var cmd = new BrepExtrusionCommand();
+                session.App.CmdManager.StartCommand(cmd, false);
+                session.Pick(new SelectedSketchCurve(new Stack<BlockReference>(), sketch.SketchEntity, sketch.SketchEntity.CurveList.IndexOf(line)));
+                cmd.Accept();
+                cmd.Definition.ExtentA.Amount = 5;
+                cmd.Definition.Angle.Value = 10;
+                // Open profiles are only added (as bodies of their own beside the target body).
+                cmd.Definition.Operation.Value = FeatureOperation.Add;
+                cmd.Definition.TargetBody.Body = box;
+                cmd.Definition.Axis = new AxisByTwoPointsComponent() { PointA = new FixedPointComponent(0, 0, 0), PointB = new FixedPointComponent(0, 0, 1) };
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                var sheet = Assert.Single(session.Model.Bodies.Where(b => b != box).Select(b => session.Model.GetBrep(b)).Where(b => b != null));
+                Assert.Equal(50 / Math.Cos(10 * Math.PI / 180), sheet.GetArea(out var centroid), 3);
+                Assert.Equal(2.5, centroid.Z, 3);
+                Assert.Equal(5 + 2.5 * Math.Tan(10 * Math.PI / 180), centroid.Y, 3);
+            });
+        }
+
         // STEP and IGES import (the import command's own call, LaserToolsApp.ImportDocument, read by
         // OpenCascade behind the devDept stand-in): a 10 x 20 x 5 box written by the stand-in's
         // WriteSTEP, one written by OpenCascade's STEP writer and one by its IGES writer (faces, no
