@@ -729,6 +729,49 @@ namespace Tests.CADUI
             });
         }
 
+        // A trimming face keeps the side it faces, not the side its surface's normal points to: the
+        // wall of a round hole (radius 3) through a plate faces into the hole, against its
+        // cylinder's normal, so the sheet crossing it keeps the disk in the hole (its area taken on
+        // the body's tessellation, a little under 9 pi).
+        [Fact]
+        public void BrepTrimFacesByFacesCommandKeepsTheSideTheHoleWallFaces()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                var outline = new CompositeCurve(new Line(0, 0, 0, 20, 0, 0), new Line(20, 0, 0, 20, 20, 0), new Line(20, 20, 0, 0, 20, 0), new Line(0, 20, 0, 0, 0, 0));
+                Body plate = session.Import(new Region(outline, new Circle(Plane.XY, new Point3D(10, 10, 0), 3)).ExtrudeAsBrep(new Interval(-5, 5), 0, 0));
+                Body sheet = session.Import(Surface.CreatePlanar(Plane.XY, new Point3D(-2, -2, 0), new Point3D(22, 22, 0)).ConvertToBrep());
+                var plateBrep = session.Model.GetBrep(plate);
+                int wall = Array.FindIndex(plateBrep.Faces, f => f.Surface is CylindricalSurf);
+                Assert.False(plateBrep.Faces[wall].Sense);
+
+                var settings = session.App.Settings;
+                session.App.Settings = new MiteVex.LaserTools.Settings.Settings();
+                var cmd = new BrepTrimFacesByFacesCommand();
+                try
+                {
+                    session.App.CmdManager.StartCommand(cmd, false);
+                    session.Pick(new SelectedFace(new Stack<BlockReference>(), session.Model.GetBrep(sheet), 0));
+                    cmd.SelectionSequence.CurrentStep.Accept();
+                    session.Pick(new SelectedFace(new Stack<BlockReference>(), plateBrep, wall));
+                    cmd.Accept();
+                    session.Model.Update(true);
+
+                    var kept = session.Model.GetBrep(session.Model.Bodies.Where(b => b != plate && b != sheet).First());
+                    Assert.InRange(kept.GetArea(out var centroid), 0.96 * Math.PI * 9, Math.PI * 9);
+                    Assert.Equal(10, centroid.X, 3);
+                    Assert.Equal(10, centroid.Y, 3);
+                }
+                finally
+                {
+                    if (cmd.Active)
+                        cmd.Cancel(true);
+                    session.App.Settings = settings;
+                }
+            });
+        }
+
         // Decompose family: the flat NURBS face of degree 1 over 20 x 10 with an inner u knot at
         // its middle comes apart into its two 10 x 10 patches, each a body of its own.
         [Fact]

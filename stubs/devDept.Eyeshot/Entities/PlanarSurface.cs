@@ -28,7 +28,8 @@ namespace devDept.Eyeshot.Entities
         public override object Clone() => CopyAttributesTo(new PlanarSurface(new PlanarSurf((Plane)Plane.Clone()), (Interval)DomainU.Clone(), (Interval)DomainV.Clone())
         {
             Loops3D = Loops3D?.Select(l => (ICurve)((ICloneable)l).Clone()).ToArray(),
-            Trimming = (Region)Trimming?.Clone()
+            Trimming = (Region)Trimming?.Clone(),
+            FaceReversed = FaceReversed
         });
     }
 }

@@ -135,7 +135,8 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>
         /// Trims the surface by the trimming surfaces: OpenCascade's general fuse splits it where they cross it, and the part on the
-        /// side their normals point to (<paramref name="keepSide"/> true) or on the other side is kept, judged at the point of each
+        /// side they face (their normals, turned over for a face's surface its face uses turned over) (<paramref name="keepSide"/>
+        /// true) or on the other side is kept, judged at the point of each
         /// part nearest to them. Type4 when the surface was cut, NoIntersections when they miss it, UnknownFailure when the kernel
         /// fails or more than one separate part would be kept (a surface holds one).
         /// </summary>
@@ -153,7 +154,8 @@ namespace devDept.Eyeshot.Entities
                 {
                     t.ClosestPointTo(p, out double u, out double v);
                     var q = t.PointAt(u, v);
-                    if (q.DistanceTo(p) < best) { best = q.DistanceTo(p); side = Vector3D.Dot(p - q, t.NormalAt(u, v)); }
+                    // The side the trimming face faces: a face that uses its surface turned over faces against the normal.
+                    if (q.DistanceTo(p) < best) { best = q.DistanceTo(p); side = Vector3D.Dot(p - q, t.NormalAt(u, v)) * (t.FaceReversed ? -1 : 1); }
                 }
                 return (best, side > 0 == keepSide);
             }, cutOff);
@@ -195,6 +197,7 @@ namespace devDept.Eyeshot.Entities
                 DomainV = s.DomainV;
                 Loops3D = s.Loops3D;
                 Trimming = s.Trimming;
+                FaceReversed ^= s.FaceReversed;
                 return ssiFailureType.Type4;
             }
             catch (Exception e) when (e is ApplicationException || e is InvalidOperationException) { return ssiFailureType.UnknownFailure; }

@@ -20,6 +20,9 @@ namespace devDept.Eyeshot.Entities
         public ICurve[] Loops3D { get; set; }
         /// <summary>The trimming loops in (u, v), as a region; null for an untrimmed surface.</summary>
         public Region Trimming { get; set; }
+        /// <summary>True for the surface entity of a Brep face that uses its surface turned over (the face's Sense false): the face
+        /// faces against NormalAt there.</summary>
+        internal bool FaceReversed { get; set; }
         /// <summary>Bounded by loops other than its (u, v) domain's border: more than one loop, or a loop point off that border.</summary>
         public bool IsTrimmed => Trimming != null ? Trimming.ContourList.Count > 1 || Trimming.ContourList.Any(c => Enumerable.Range(0, 65).Select(i => c.PointAt(c.Domain.ParameterAt(i / 64.0))).Any(p =>
             Math.Min(Math.Min(Math.Abs(p.X - DomainU.Min), Math.Abs(p.X - DomainU.Max)) / Math.Max(DomainU.Length, 1e-12), Math.Min(Math.Abs(p.Y - DomainV.Min), Math.Abs(p.Y - DomainV.Max)) / Math.Max(DomainV.Length, 1e-12)) > 1e-6))
@@ -43,7 +46,8 @@ namespace devDept.Eyeshot.Entities
         public override object Clone() => CopyAttributesTo(new Surface((AnalyticSurf)Geometry?.Clone(), (Interval)DomainU.Clone(), (Interval)DomainV.Clone())
         {
             Loops3D = Loops3D?.Select(l => (ICurve)((ICloneable)l).Clone()).ToArray(),
-            Trimming = (Region)Trimming?.Clone()
+            Trimming = (Region)Trimming?.Clone(),
+            FaceReversed = FaceReversed
         });
 
         AnalyticSurf Geom => Geometry ?? throw new InvalidOperationException("This surface has no geometry.");
