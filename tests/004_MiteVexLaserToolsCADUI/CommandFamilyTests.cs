@@ -772,6 +772,60 @@ namespace Tests.CADUI
             });
         }
 
+        // Projection family: in a 3D sketch, the line across the inside of a cylinder (radius 5, axis
+        // Z) at height 10, projected along +Y onto the cylinder's face, falls on the half of the
+        // circle ahead of it: one arc 5 pi long at height 10 on the +Y side.
+        [Fact]
+        public void ProjectCurveOnSurfaceCommandProjectsTheSketchLineOntoTheCylinder()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                Body cylinder = session.Import(Brep.CreateCylinder(5, 20));
+                var cylinderBrep = session.Model.GetBrep(cylinder);
+                var sketch = new Sketch(session.Model, "Sketch", session.Model.XZPlane);
+                session.Doc.Features.Add(sketch);
+                var line = sketch.SketchEntity.AddLine(new Point3D(-10, 0, 10), new Point3D(10, 0, 10));
+                var axis = new WorkAxisFeature("Axis", session.Model, new WorkAxisDefinition()
+                {
+                    Axis = new AxisByTwoPointsComponent() { PointA = new FixedPointComponent(0, 0, 0), PointB = new FixedPointComponent(0, 1, 0) }
+                });
+                session.Doc.Features.Add(axis);
+                var sketch3D = new Sketch3D(session.Model, "Sketch3D");
+                session.Doc.Features.Add(sketch3D);
+                session.Model.Update(true);
+                session.Doc.ActiveFeature = sketch3D;
+
+                var settings = session.App.Settings;
+                session.App.Settings = new MiteVex.LaserTools.Settings.Settings();
+                var cmd = new Sketch3DProjectCurveOnSurfaceCommand();
+                try
+                {
+                    session.App.CmdManager.StartCommand(cmd, false);
+                    session.Pick(new SelectedSketchCurve(new Stack<BlockReference>(), sketch.SketchEntity, sketch.SketchEntity.CurveList.IndexOf(line)));
+                    cmd.Accept();
+                    session.Pick(new SelectedFace(new Stack<BlockReference>(), cylinderBrep, Array.FindIndex(cylinderBrep.Faces, f => f.Surface is CylindricalSurf)));
+                    cmd.Accept();
+                    ((MiteVex.LaserTools.CAD.UI.Selection.ModelFeatureSelectionStep)cmd.SelectionSequence.CurrentStep).AddFeature(axis);
+                    cmd.Accept();
+                    cmd.Accept();
+
+                    Assert.False(cmd.Active);
+                    var projected = sketch3D.Features.OfType<Sketch3DProjectCurveOnSurfaceFeature>().Single().Entities.OwnedEntities.OfType<ICurve>().ToList();
+                    var arc = Assert.Single(projected);
+                    Assert.Equal(5 * Math.PI, arc.Length(), 2);
+                    var mid = arc.PointAt(arc.Domain.Mid);
+                    Assert.Equal(new[] { 0.0, 5, 10 }, new[] { mid.X, mid.Y, mid.Z }.Select(x => Math.Round(x, 3)));
+                }
+                finally
+                {
+                    if (cmd.Active)
+                        cmd.Cancel(true);
+                    session.App.Settings = settings;
+                }
+            });
+        }
+
         // Decompose family: the flat NURBS face of degree 1 over 20 x 10 with an inner u knot at
         // its middle comes apart into its two 10 x 10 patches, each a body of its own.
         [Fact]
