@@ -638,6 +638,262 @@ namespace Tests.CADUI
             });
         }
 
+        // Gordon family: the arcs from (0, y, 0) over (5, y, 2) to (10, y, 0) at y = 0, 5 and 10 (U
+        // profiles) and the lines joining their ends (V profiles) are spanned by the piece of the
+        // arcs' cylinder (radius 7.25) 10 long: its area is the arc length times 10.
+        [Fact]
+        public void GordonSurfaceCommandSpansTheNetworkOfPickedCurves()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                var arcs = new[] { 0.0, 5, 10 }.Select(y =>
+                {
+                    var plane = new WorkPlaneFeature("Y" + y, session.Model, new WorkPlaneDefinition()
+                    {
+                        Plane = new PlaneByPointAndAxesComponent()
+                        {
+                            Root = new FixedPointComponent(0, y, 0),
+                            XAxis = new FixedDirectionComponent(new Vector3D(1, 0, 0)),
+                            YAxis = new FixedDirectionComponent(new Vector3D(0, 0, 1))
+                        }
+                    });
+                    session.Doc.Features.Add(plane);
+                    var sketch = new Sketch(session.Model, "Arc" + y, plane);
+                    session.Doc.Features.Add(sketch);
+                    var arc = new Arc(new Point3D(0, y, 0), new Point3D(5, y, 2), new Point3D(10, y, 0));
+                    sketch.SketchEntity.AddEntity(arc);
+                    return (sketch, (ICurve)arc);
+                }).ToList();
+                var floor = new Sketch(session.Model, "Lines", session.Model.XYPlane);
+                session.Doc.Features.Add(floor);
+                var lines = new[] { 0.0, 10 }.Select(x => (floor, (ICurve)floor.SketchEntity.AddLine(new Point3D(x, 0, 0), new Point3D(x, 10, 0)))).ToList();
+                session.Model.Update(true);
+
+                var cmd = new GordonSurfaceCommand();
+                session.App.CmdManager.StartCommand(cmd, false);
+                foreach (var (sketch, curve) in arcs)
+                    session.Pick(new SelectedSketchCurve(new Stack<BlockReference>(), sketch.SketchEntity, sketch.SketchEntity.CurveList.IndexOf(curve)));
+                cmd.Accept();
+                foreach (var (sketch, curve) in lines)
+                    session.Pick(new SelectedSketchCurve(new Stack<BlockReference>(), sketch.SketchEntity, sketch.SketchEntity.CurveList.IndexOf(curve)));
+                cmd.Accept();
+                Assert.Equal(3, cmd.Definition.UProfiles.Count);
+                Assert.Equal(2, cmd.Definition.VProfiles.Count);
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                var brep = Assert.Single(session.Model.Bodies.Select(b => session.Model.GetBrep(b)).Where(b => b != null));
+                double arcLength = 2 * 7.25 * Math.Asin(5 / 7.25);
+                Assert.InRange(brep.GetArea(out _), 0.995 * arcLength * 10, 1.005 * arcLength * 10);
+            });
+        }
+
+        // Trim faces family: a 10 x 10 sheet on the XY plane and a 10 x 10 sheet square to it on
+        // x = 5 (facing +x) trim each other: the first keeps its half on the side the second faces
+        // (x > 5), the second, reversed by the feature, its half behind the first (z < 0); the
+        // halves cut off come as bodies too, after the kept one of each set.
+        [Fact]
+        public void BrepTrimFacesByFacesCommandTrimsTheCrossingSheetsAtTheirCrossing()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                Body floor = session.Import(Surface.CreatePlanar(Plane.XY, new Point3D(0, 0, 0), new Point3D(10, 10, 0)).ConvertToBrep());
+                Body wall = session.Import(Surface.CreatePlanar(new Plane(new Point3D(5, 0, 0), Vector3D.AxisY, Vector3D.AxisZ), new Point3D(5, 0, -5), new Point3D(5, 10, 5)).ConvertToBrep());
+
+                // The command's highlights take their colours from the application's settings.
+                var settings = session.App.Settings;
+                session.App.Settings = new MiteVex.LaserTools.Settings.Settings();
+                var cmd = new BrepTrimFacesByFacesCommand();
+                try
+                {
+                    session.App.CmdManager.StartCommand(cmd, false);
+                    session.Pick(new SelectedFace(new Stack<BlockReference>(), session.Model.GetBrep(floor), 0));
+                    cmd.SelectionSequence.CurrentStep.Accept();
+                    session.Pick(new SelectedFace(new Stack<BlockReference>(), session.Model.GetBrep(wall), 0));
+                    cmd.Accept();
+                    session.Model.Update(true);
+
+                    Assert.False(cmd.Active);
+                    var pieces = session.Model.Bodies.Where(b => b != floor && b != wall).Select(b => session.Model.GetBrep(b)).Where(b => b != null).ToList();
+                    Assert.Equal(4, pieces.Count);
+                    var centroids = pieces.Select(b => { Assert.Equal(50, b.GetArea(out var c), 3); return c; }).ToList();
+                    Assert.Equal(new[] { 7.5, 2.5, 5, 5 }, centroids.Select(c => Math.Round(c.X, 3)));
+                    Assert.Equal(new[] { 0, 0, -2.5, 2.5 }, centroids.Select(c => Math.Round(c.Z, 3)));
+                }
+                finally
+                {
+                    if (cmd.Active)
+                        cmd.Cancel(true);
+                    session.App.Settings = settings;
+                }
+            });
+        }
+
+        // A trimming face keeps the side it faces, not the side its surface's normal points to: the
+        // wall of a round hole (radius 3) through a plate faces into the hole, against its
+        // cylinder's normal, so the sheet crossing it keeps the disk in the hole (its area taken on
+        // the body's tessellation, a little under 9 pi).
+        [Fact]
+        public void BrepTrimFacesByFacesCommandKeepsTheSideTheHoleWallFaces()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                var outline = new CompositeCurve(new Line(0, 0, 0, 20, 0, 0), new Line(20, 0, 0, 20, 20, 0), new Line(20, 20, 0, 0, 20, 0), new Line(0, 20, 0, 0, 0, 0));
+                Body plate = session.Import(new Region(outline, new Circle(Plane.XY, new Point3D(10, 10, 0), 3)).ExtrudeAsBrep(new Interval(-5, 5), 0, 0));
+                Body sheet = session.Import(Surface.CreatePlanar(Plane.XY, new Point3D(-2, -2, 0), new Point3D(22, 22, 0)).ConvertToBrep());
+                var plateBrep = session.Model.GetBrep(plate);
+                int wall = Array.FindIndex(plateBrep.Faces, f => f.Surface is CylindricalSurf);
+                Assert.False(plateBrep.Faces[wall].Sense);
+
+                var settings = session.App.Settings;
+                session.App.Settings = new MiteVex.LaserTools.Settings.Settings();
+                var cmd = new BrepTrimFacesByFacesCommand();
+                try
+                {
+                    session.App.CmdManager.StartCommand(cmd, false);
+                    session.Pick(new SelectedFace(new Stack<BlockReference>(), session.Model.GetBrep(sheet), 0));
+                    cmd.SelectionSequence.CurrentStep.Accept();
+                    session.Pick(new SelectedFace(new Stack<BlockReference>(), plateBrep, wall));
+                    cmd.Accept();
+                    session.Model.Update(true);
+
+                    var kept = session.Model.GetBrep(session.Model.Bodies.Where(b => b != plate && b != sheet).First());
+                    Assert.InRange(kept.GetArea(out var centroid), 0.96 * Math.PI * 9, Math.PI * 9);
+                    Assert.Equal(10, centroid.X, 3);
+                    Assert.Equal(10, centroid.Y, 3);
+                }
+                finally
+                {
+                    if (cmd.Active)
+                        cmd.Cancel(true);
+                    session.App.Settings = settings;
+                }
+            });
+        }
+
+        // Projection family: in a 3D sketch, the line across the inside of a cylinder (radius 5, axis
+        // Z) at height 10, projected along +Y onto the cylinder's face, falls on the half of the
+        // circle ahead of it: one arc 5 pi long at height 10 on the +Y side.
+        [Fact]
+        public void ProjectCurveOnSurfaceCommandProjectsTheSketchLineOntoTheCylinder()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                Body cylinder = session.Import(Brep.CreateCylinder(5, 20));
+                var cylinderBrep = session.Model.GetBrep(cylinder);
+                var sketch = new Sketch(session.Model, "Sketch", session.Model.XZPlane);
+                session.Doc.Features.Add(sketch);
+                var line = sketch.SketchEntity.AddLine(new Point3D(-10, 0, 10), new Point3D(10, 0, 10));
+                var axis = new WorkAxisFeature("Axis", session.Model, new WorkAxisDefinition()
+                {
+                    Axis = new AxisByTwoPointsComponent() { PointA = new FixedPointComponent(0, 0, 0), PointB = new FixedPointComponent(0, 1, 0) }
+                });
+                session.Doc.Features.Add(axis);
+                var sketch3D = new Sketch3D(session.Model, "Sketch3D");
+                session.Doc.Features.Add(sketch3D);
+                session.Model.Update(true);
+                session.Doc.ActiveFeature = sketch3D;
+
+                var settings = session.App.Settings;
+                session.App.Settings = new MiteVex.LaserTools.Settings.Settings();
+                var cmd = new Sketch3DProjectCurveOnSurfaceCommand();
+                try
+                {
+                    session.App.CmdManager.StartCommand(cmd, false);
+                    session.Pick(new SelectedSketchCurve(new Stack<BlockReference>(), sketch.SketchEntity, sketch.SketchEntity.CurveList.IndexOf(line)));
+                    cmd.Accept();
+                    session.Pick(new SelectedFace(new Stack<BlockReference>(), cylinderBrep, Array.FindIndex(cylinderBrep.Faces, f => f.Surface is CylindricalSurf)));
+                    cmd.Accept();
+                    ((MiteVex.LaserTools.CAD.UI.Selection.ModelFeatureSelectionStep)cmd.SelectionSequence.CurrentStep).AddFeature(axis);
+                    cmd.Accept();
+                    cmd.Accept();
+
+                    Assert.False(cmd.Active);
+                    var projected = sketch3D.Features.OfType<Sketch3DProjectCurveOnSurfaceFeature>().Single().Entities.OwnedEntities.OfType<ICurve>().ToList();
+                    var arc = Assert.Single(projected);
+                    Assert.Equal(5 * Math.PI, arc.Length(), 2);
+                    var mid = arc.PointAt(arc.Domain.Mid);
+                    Assert.Equal(new[] { 0.0, 5, 10 }, new[] { mid.X, mid.Y, mid.Z }.Select(x => Math.Round(x, 3)));
+                }
+                finally
+                {
+                    if (cmd.Active)
+                        cmd.Cancel(true);
+                    session.App.Settings = settings;
+                }
+            });
+        }
+
+        // Decompose family: the flat NURBS face of degree 1 over 20 x 10 with an inner u knot at
+        // its middle comes apart into its two 10 x 10 patches, each a body of its own.
+        [Fact]
+        public void BrepDecomposeFaceCommandCutsTheFaceIntoItsPatches()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                var grid = new Point4D[3, 2];
+                for (int i = 0; i < 3; i++)
+                    for (int j = 0; j < 2; j++)
+                        grid[i, j] = new Point4D(10 * i, 10 * j, 0, 1);
+                Body sheet = session.Import(new Surface(1, new[] { 0, 0, 0.5, 1, 1 }, 1, new[] { 0.0, 0, 1, 1 }, grid).ConvertToBrep());
+
+                var cmd = new BrepDecomposeFaceCommand();
+                session.App.CmdManager.StartCommand(cmd, false);
+                session.Pick(new SelectedFace(new Stack<BlockReference>(), session.Model.GetBrep(sheet), 0));
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                var patches = session.Model.Bodies.Where(b => b != sheet).Select(b => session.Model.GetBrep(b)).Where(b => b != null).ToList();
+                Assert.Equal(2, patches.Count);
+                var centroids = patches.Select(b => { Assert.Equal(100, b.GetArea(out var c), 3); return Math.Round(c.X, 3); });
+                Assert.Equal(new[] { 5.0, 15 }, centroids.OrderBy(x => x));
+            });
+        }
+
+        // Drafted extrusion family: the open profile of one 10 long line on the XY plane, extruded by
+        // 5 along the Z axis with a 10 degree draft, gives the sheet leaning 10 degrees off the axis
+        // to the line's left, as the walls of a counter-clockwise region lean in: 5 high,
+        // 10 x 5 / cos(10 degrees) in area.
+        [Fact]
+        public void BrepExtrusionCommandDraftsTheWallOfAnOpenProfile()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                Body box = session.Import(Brep.CreateBox(1, 1, 1));
+                var sketch = new Sketch(session.Model, "Sketch", session.Model.XYPlane);
+                session.Doc.Features.Add(sketch);
+                var line = sketch.SketchEntity.AddLine(new Point2D(0, 5), new Point2D(10, 5));
+                session.Model.Update(true);
+
+                var cmd = new BrepExtrusionCommand();
+                session.App.CmdManager.StartCommand(cmd, false);
+                session.Pick(new SelectedSketchCurve(new Stack<BlockReference>(), sketch.SketchEntity, sketch.SketchEntity.CurveList.IndexOf(line)));
+                cmd.Accept();
+                cmd.Definition.ExtentA.Amount = 5;
+                cmd.Definition.Angle.Value = 10;
+                // Open profiles are only added (as bodies of their own beside the target body).
+                cmd.Definition.Operation.Value = FeatureOperation.Add;
+                cmd.Definition.TargetBody.Body = box;
+                cmd.Definition.Axis = new AxisByTwoPointsComponent() { PointA = new FixedPointComponent(0, 0, 0), PointB = new FixedPointComponent(0, 0, 1) };
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                var sheet = Assert.Single(session.Model.Bodies.Where(b => b != box).Select(b => session.Model.GetBrep(b)).Where(b => b != null));
+                Assert.Equal(50 / Math.Cos(10 * Math.PI / 180), sheet.GetArea(out var centroid), 3);
+                Assert.Equal(2.5, centroid.Z, 3);
+                Assert.Equal(5 + 2.5 * Math.Tan(10 * Math.PI / 180), centroid.Y, 3);
+            });
+        }
+
         // STEP and IGES import (the import command's own call, LaserToolsApp.ImportDocument, read by
         // OpenCascade behind the devDept stand-in): a 10 x 20 x 5 box written by the stand-in's
         // WriteSTEP, one written by OpenCascade's STEP writer and one by its IGES writer (faces, no
