@@ -14,7 +14,8 @@ namespace Tests
     // The test run's UI thread, as the program has one: on Mono every Windows Forms synchronization context posts to the
     // control of the thread that made the first one, so that thread is made here, before any test. What viewports, work
     // units and solvers post (starts, progress, completions, a failed update's message box) waits there until a test
-    // that waits for such work pumps it (WaitFor), so no test's own loop holds another test's work.
+    // that waits for such work pumps it (WaitFor), and at the latest until that test ends (Drained), so no test's own
+    // loop holds another test's work.
     // It pumps only then, and only while the waiting test's thread sleeps: Mono's X11 driver shares one connection among
     // all threads, and a thread that reads it while another waits there for a synchronous event (a GraphicsExpose after
     // a TextBox scrolls) takes that event and leaves the other waiting for ever.
