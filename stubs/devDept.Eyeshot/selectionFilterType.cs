@@ -9,22 +9,25 @@ using devDept.Graphics;
 
 namespace devDept.Eyeshot
 {
+    // Flags: the program combines them (Vertex | Edge | Face) and tests them (filter & FACE) == FACE, so each kind is a bit
+    // and a name of one version is the same bit as the other's (Face as FACE, Entity as ALL: a whole entity).
+    [Flags]
     public enum selectionFilterType
     {
-        Entity,
-        Face,
-        Edge,
-        Vertex,
-        Point,
-        Label,
-        SketchCurve,
-        SketchPoint,
-        ALL,
-        EDGE,
-        FACE,
-        VERTEX,
-        POINTXYZ,
-        POLYLINE,
+        ALL = 1,
+        EDGE = 2,
+        FACE = 4,
+        VERTEX = 8,
+        POINTXYZ = 16,
+        POLYLINE = 32,
+        Point = 64,
+        Label = 128,
+        Entity = ALL,
+        Face = FACE,
+        Edge = EDGE,
+        Vertex = VERTEX,
+        SketchCurve = POLYLINE,
+        SketchPoint = POINTXYZ,
 
         // Names of another version the program's commands pass: a whole entity (a mesh, a point
         // cloud, a curve entity, a body) or a face.

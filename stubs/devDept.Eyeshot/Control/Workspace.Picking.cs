@@ -109,27 +109,23 @@ namespace devDept.Eyeshot.Control
                 foreach (var child in block.Entities) Collect(child, inner, ray, tol, mode, selectableOnly, hits);
                 return;
             }
-            if (mode == selectionFilterType.Face || mode == selectionFilterType.FACE)
+            // Faces, edges and vertices of a body, each by its flag (several together when combined).
+            if ((mode & (selectionFilterType.Face | selectionFilterType.Edge | selectionFilterType.Vertex)) != 0)
             {
                 if (e is Brep brep)
-                    foreach (var h in brep.FindClosestTriangle(toWorld, ray).GroupBy(h => h.FaceIndex).Select(g => g.First()))
-                        hits.Add(new PickHit { Item = new SelectedFace(stack, brep, h.FaceIndex), Point = h.IntersectionPoint, Depth = h.IntersectionPoint.DistanceTo(ray.P0) });
+                {
+                    if ((mode & selectionFilterType.Face) != 0)
+                        foreach (var h in brep.FindClosestTriangle(toWorld, ray).GroupBy(h => h.FaceIndex).Select(g => g.First()))
+                            hits.Add(new PickHit { Item = new SelectedFace(stack, brep, h.FaceIndex), Point = h.IntersectionPoint, Depth = h.IntersectionPoint.DistanceTo(ray.P0) });
+                    if ((mode & selectionFilterType.Edge) != 0)
+                        for (int i = 0; i < brep.Edges.Length; i++)
+                            if (brep.Edges[i].Curve != null) AddCurveHit(hits, new SelectedEdge(stack, brep, i), brep.Edges[i].Curve, toWorld, ray, tol);
+                    if ((mode & selectionFilterType.Vertex) != 0)
+                        for (int i = 0; i < brep.Vertices.Length; i++) AddPointHit(hits, new SelectedVertex(stack, brep, i), toWorld * brep.Vertices[i], ray, tol);
+                }
                 return;
             }
-            if (mode == selectionFilterType.Edge || mode == selectionFilterType.EDGE)
-            {
-                if (e is Brep brep)
-                    for (int i = 0; i < brep.Edges.Length; i++)
-                        if (brep.Edges[i].Curve != null) AddCurveHit(hits, new SelectedEdge(stack, brep, i), brep.Edges[i].Curve, toWorld, ray, tol);
-                return;
-            }
-            if (mode == selectionFilterType.Vertex || mode == selectionFilterType.VERTEX)
-            {
-                if (e is Brep brep)
-                    for (int i = 0; i < brep.Vertices.Length; i++) AddPointHit(hits, new SelectedVertex(stack, brep, i), toWorld * brep.Vertices[i], ray, tol);
-                return;
-            }
-            if (mode != selectionFilterType.Entity && mode != selectionFilterType.Point && mode != selectionFilterType.ALL) return;
+            if ((mode & (selectionFilterType.Entity | selectionFilterType.Point)) == 0) return;
             var entityItem = new SelectedItem(stack, e);
             if (e is Brep body)
             {
