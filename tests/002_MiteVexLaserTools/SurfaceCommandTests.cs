@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using devDept.Eyeshot;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using MiteVex.LaserTools.AppCore;
+using MiteVex.LaserTools.CAD;
+using MiteVex.LaserTools.CAD.Features;
+using MiteVex.LaserTools.Core;
+using MiteVex.LaserTools.Core.Commands;
+using Xunit;
+
+namespace Tests.LaserTools
+{
+    // The model environment's surface buttons as the program runs them: the command started through the command manager on
+    // the active model, faces and curves picked by clicks in the viewport (seen from above, a pixel a unit), steps and
+    // command accepted as with Enter.
+    [Collection("Application object")]
+    public class SurfaceCommandTests
+    {
+        // Split surface by curve: the top face of a 10-box clicked, then a line across it at x = 5; the split (a work unit)
+        // leaves the box with seven faces, the top in two halves.
+        [Fact]
+        public void TheClickedFaceIsSplitInTwoByTheClickedCurve()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                Brep box = session.Import(Brep.CreateBox(10, 10, 10));
+                session.Viewport.Entities.Add(new Line(new Point3D(5, 0, 10), new Point3D(5, 10, 10)));
+
+                var cmd = new MiteVex.LaserTools.Commands.Modification3D.SplitSurfaceByCurve();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(7, 5);
+                cmd.SelectionSequence.CurrentStep.Accept();
+                session.Viewport.Click(5, 2);
+                cmd.SelectionSequence.CurrentStep.Accept();
+                session.AcceptAndWaitForItsWork(cmd);
+
+                Assert.False(cmd.Active);
+                Assert.Equal(7, box.Faces.Length);
+                Assert.Equal(2, box.Faces.Count(f => f.Surface is PlanarSurf p && Math.Abs(p.Plane.Origin.Z - 10) < 1e-9 && Vector3D.AreParallel(p.Plane.AxisZ, Vector3D.AxisZ, 1e-9)));
+            });
+        }
+
+        // Trim surface by curves: a 10 x 10 sheet clicked as the face, then (the side control's "add curve") an arc across it,
+        // from (5, 0) through (7, 5) to (5, 10), clicked and accepted; accepting the command puts the part the trim keeps,
+        // the sheet left of the arc, in its place.
+        [Fact]
+        public void TheClickedSheetIsTrimmedToOneSideOfTheClickedCurve()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                Brep sheet = session.Import(Surface.CreatePlanar(Plane.XY, new Point3D(0, 0, 0), new Point3D(10, 10, 0)).ConvertToBrep());
+                session.Viewport.Entities.Add(new Arc(new Point3D(5, 0, 0), new Point3D(7, 5, 0), new Point3D(5, 10, 0)));
+
+                var cmd = new MiteVex.LaserTools.Commands.Modeling.TrimSurfaceByCurves();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(7, 5);
+                cmd.SelectionSequence.CurrentStep.Accept();
+                Assert.Same(sheet, cmd.TargetFace.Item);
+                cmd.StartAddCurve();
+                session.Viewport.Click(7, 5);
+                cmd.Accept();
+                Assert.Single(cmd.TrimCurves);
+                cmd.Accept();
+
+                Assert.False(cmd.Active);
+                Assert.DoesNotContain(sheet, session.Viewport.Entities);
+                Brep trimmed = Assert.Single(session.Viewport.Entities.OfType<Brep>());
+                // The sheet left of the arc: 50 and the arc's segment beyond x = 5, 13.75 (its edge as tessellated).
+                Assert.InRange(trimmed.GetArea(out var centroid), 63.6, 63.8);
+                Assert.InRange(centroid.X, 3, 3.5);
+            });
+        }
+
+        // Surface on mesh: the mesh of a 40 x 40 x 10 box clicked as the target, then two rows of three points clicked on its
+        // top, 15 apart (the command snaps a click to a point within 8 pixels), the first row closed with Enter, the second
+        // when it has as many points; accepting the command adds the surface through them, the 30 x 30 square at z = 10.
+        [Fact]
+        public void TheSurfaceThroughTheClickedRowsOfMeshPointsIsAdded()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                session.Import(Mesh.CreateBox(40, 40, 10));
+
+                var cmd = new MiteVex.LaserTools.Commands.Modeling.SurfaceOnMesh();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(20, 20);
+                Assert.Equal(MiteVex.LaserTools.Commands.Modeling.SurfaceOnMeshCmdState.PointSelection, cmd.CommandState);
+                foreach (var x in new[] { 5, 20, 35 })
+                    session.Viewport.Click(x, 5);
+                cmd.Accept();
+                foreach (var x in new[] { 5, 20, 35 })
+                    session.Viewport.Click(x, 35);
+                cmd.Accept();
+
+                Assert.False(cmd.Active);
+                Brep surface = Assert.Single(session.Viewport.Entities.OfType<Brep>());
+                Assert.Equal(900, surface.GetArea(out var centroid), 3);
+                Assert.Equal(new[] { 20.0, 20.0, 10.0 }, new[] { centroid.X, centroid.Y, centroid.Z }.Select(c => Math.Round(c, 3)));
+            });
+        }
+
+        // A model document active in the application, shown in a viewport the test clicks in, with a main window.
+        internal sealed class ClickSession
+        {
+            public ClickSession()
+            {
+                App = LaserToolsApp.Instance;
+                App.Settings ??= new MiteVex.LaserTools.Settings.Settings();
+                Doc = DocumentWrapper.CreateNewDocument(DocTypes.Model, false);
+                Viewport = new MouseViewport { Settings = new MiteVex.LaserTools.Settings.Settings(), Doc = Doc, Visible = true };
+                Model = new Model(Doc, Viewport, false);
+                Doc.Definition = Model;
+                var window = new DeleteBodiesCommandTests.MainWindow(App, Viewport);
+                App.UIManager.MainWindow = window;
+                App.MainWindow = window;
+                App.Viewports.Add(Viewport);
+                App.ActivateDocument(Doc);
+            }
+
+            public LaserToolsApp App { get; }
+            public DocumentWrapper Doc { get; }
+            public MouseViewport Viewport { get; }
+            public Model Model { get; }
+
+            // The entity becomes a body of the model as an imported file's would; its entity in the model is returned.
+            public T Import<T>(T entity) where T : Entity
+            {
+                var definition = new ModelImportDefinition("", new MiteVex.LaserTools.Core.Geometry.Frame());
+                definition.SuppressLink.Value = true;
+                Model.Features.Add(new ModelImportFeature("Import", Model, definition, new Entity[] { entity }, new Block[0]));
+                Model.Update(true);
+                return (T)Model.Viewport.Entities.OfType<T>().Last();
+            }
+
+            // Accepts the command and waits (a minute at most) until it has finished, after the work unit it started
+            // (run and reported on the run's UI thread, Tests.UIThread) has ended; a message box shown meanwhile is
+            // answered and fails the test.
+            public void AcceptAndWaitForItsWork(ACommand cmd)
+            {
+                bool finished = false;
+                cmd.CommandFinish += (s, e) => finished = true;
+                cmd.Accept();
+                var shown = new List<string>();
+                DateTime end = DateTime.Now.AddMinutes(1);
+                while (!finished && DateTime.Now < end)
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        shown.Add(box.Text);
+                        box.BeginInvoke(new Action(box.Close));
+                    }
+                    Thread.Sleep(20);
+                }
+                Assert.True(finished, "The command's work did not end.");
+                Assert.Empty(shown);
+            }
+        }
+
+        // The viewport as the mouse drives it: a move over the point, then press, release and click. The move comes 150 ms
+        // after the last, as a hand's between two picks: the selection manager keeps its hover item for 100 ms.
+        internal sealed class MouseViewport : DocumentModel
+        {
+            public MouseViewport() : base(false) { }
+
+            public void Click(int x, int y)
+            {
+                var click = new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
+                Thread.Sleep(150);
+                OnMouseMove(new MouseEventArgs(MouseButtons.None, 0, x, y, 0));
+                OnMouseDown(click);
+                OnMouseUp(click);
+                OnMouseClick(click);
+            }
+        }
+    }
+}
