@@ -44,7 +44,7 @@ namespace MiteVex.LaserTools.CAD.UI
 			};
 
 			this.m_TargetBodyStep = new BodySelectionStep(BodyTypes.Brep, "Select target body", 1, null);
-			this.m_FaceSelectionStep = new AnyEntitySelection(SelectionModes.MultipleSelection, SelectionFilterTypes.Entity, "Select faces");
+			this.m_FaceSelectionStep = new AnyEntitySelection(SelectionModes.MultipleSelection, SelectionFilterTypes.Face, "Select faces");
 			this.SelectionSequence = new SelectionSequence(new List<ASelectionStep>()
 			{
 				this.m_TargetBodyStep,
