@@ -110,13 +110,13 @@ namespace Tests.LaserTools
         // A model document active in the application, shown in a viewport the test clicks in, with a main window.
         internal sealed class ClickSession
         {
-            public ClickSession()
+            public ClickSession(bool baseFeatures = false)
             {
                 App = LaserToolsApp.Instance;
                 App.Settings ??= new MiteVex.LaserTools.Settings.Settings();
                 Doc = DocumentWrapper.CreateNewDocument(DocTypes.Model, false);
                 Viewport = new MouseViewport { Settings = new MiteVex.LaserTools.Settings.Settings(), Doc = Doc, Visible = true };
-                Model = new Model(Doc, Viewport, false);
+                Model = new Model(Doc, Viewport, baseFeatures);
                 Doc.Definition = Model;
                 var window = new DeleteBodiesCommandTests.MainWindow(App, Viewport);
                 App.UIManager.MainWindow = window;

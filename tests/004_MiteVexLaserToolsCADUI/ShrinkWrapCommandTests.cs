@@ -1,0 +1,68 @@
+using System;
+using System.Linq;
+using devDept.Eyeshot;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using MiteVex.LaserTools.CAD;
+using MiteVex.LaserTools.CAD.Features;
+using MiteVex.LaserTools.Core.Components;
+using Xunit;
+using ClickSession = Tests.LaserTools.SurfaceCommandTests.ClickSession;
+
+namespace Tests.CADUI
+{
+    // The model environment's "Shrink wrap" button as the program runs it: the command started through the command manager
+    // on the active model, the target body and the helix surface's face picked by clicks in the viewport (seen from above),
+    // the command accepted and the model recomputed.
+    [Collection("Application object")]
+    public class ShrinkWrapCommandTests
+    {
+        // Shrink wrap: a helix surface (between helices of radius 5 and 10 about Z, one turn from z = 0 to 10, on the
+        // vertices of two boxes) and a cylinder of radius 7.5; the cylinder clicked as the target, then the helix surface's
+        // face; accepting the command wraps the surface: its body's edges move radially, both by the same distance.
+        [Fact]
+        public void TheClickedHelixSurfaceFaceIsWrappedOntoTheClickedBody()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession(true);
+                var helices = new[] { 5.0, 10.0 }.Select(r =>
+                {
+                    session.Import(Brep.CreateBox(r, r, 10));
+                    Body box = session.Model.Bodies.Last();
+                    var definition = new Sketch3DHelixOnBodyDefinition();
+                    definition.Axis.Feature = session.Model.ZAxis;
+                    Brep brep = session.Model.GetBrep(box);
+                    foreach (var z in new[] { 0.0, 10.0 })
+                        definition.AddControlVertex(box, Array.FindIndex(brep.Vertices, v => v.DistanceTo(new Point3D(r, 0, z)) < 1e-9));
+                    var helix = new Sketch3DHelixOnBodyFeature("Helix", session.Model, definition);
+                    session.Model.Features.Add(helix);
+                    return helix;
+                }).ToList();
+                var surfaceDefinition = new BrepHelixSurfaceDefinition();
+                foreach (var helix in helices)
+                    surfaceDefinition.Curves.Add(new FeatureReferenceComponent<Sketch3DHelixOnBodyFeature> { Feature = helix });
+                session.Model.Features.Add(new BrepHelixSurfaceFeature("Helix surface", session.Model, surfaceDefinition));
+                session.Model.Update(true);
+                Body ribbon = session.Model.Bodies.Last();
+                var before = session.Model.GetBrep(ribbon).Vertices.Select(v => Math.Sqrt(v.X * v.X + v.Y * v.Y)).ToList();
+                session.Import(Brep.CreateCylinder(7.5, 10));
+
+                var cmd = new MiteVex.LaserTools.CAD.UI.BrepHelixSurfaceShrinkwrapCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(-3, -3);
+                session.Viewport.Click(-9, -1);
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                Assert.Single(cmd.Definition.WorkFaces);
+                // The probes across the face (radius 5 to 10, ±1 along the radius) meet the cylinder at most 0.83 outward
+                // of a probe's centre: both edges move out by that much (the cylinder as tessellated, 0.82).
+                var after = session.Model.GetBrep(ribbon).Vertices.Select(v => Math.Sqrt(v.X * v.X + v.Y * v.Y)).ToList();
+                Assert.Equal(before.Count, after.Count);
+                Assert.All(before.Zip(after, (b, a) => a - b), moved => Assert.InRange(moved, 0.8, 0.84));
+            });
+        }
+    }
+}
