@@ -141,8 +141,8 @@ namespace Tests.LaserTools
             }
 
             // Accepts the command and waits (a minute at most) until it has finished, after the work unit it started
-            // (run and reported on the run's UI thread, Tests.UIThread) has ended; a message box shown meanwhile is
-            // answered and fails the test.
+            // (started and reported on the run's UI thread, pumped here: Tests.UIThread) has ended; a message box shown
+            // meanwhile is answered and fails the test.
             public void AcceptAndWaitForItsWork(ACommand cmd)
             {
                 bool finished = false;
@@ -157,6 +157,7 @@ namespace Tests.LaserTools
                         shown.Add(box.Text);
                         box.BeginInvoke(new Action(box.Close));
                     }
+                    UIThread.PumpOnce();
                     Thread.Sleep(20);
                 }
                 Assert.True(finished, "The command's work did not end.");
