@@ -687,6 +687,35 @@ namespace Tests.CADUI
             });
         }
 
+        // The three-curve patch of the triangle sketched from (0, 0) over (10, 0) to (0, 10) is the
+        // flat triangle filled (its longest side split to give four sides): area 50, measured on the
+        // face as it is cut along its loops, not over its surface's (u, v) box.
+        [Fact]
+        public void Brep3CurvesPatchFeatureFillsTheSketchedTriangle()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                var sketch = new Sketch(session.Model, "Sketch", session.Model.XYPlane);
+                session.Doc.Features.Add(sketch);
+                var corners = new[] { new Point2D(0, 0), new Point2D(10, 0), new Point2D(0, 10) };
+                var lines = Enumerable.Range(0, 3).Select(i => sketch.SketchEntity.AddLine(corners[i], corners[(i + 1) % 3])).ToList();
+                session.Model.Update(true);
+                ICurveComponent[] Profile(Line line) => new ICurveComponent[] { new Sketch2DCurveComponent(session.Model, new SelectedSketchCurve(new Stack<BlockReference>(), sketch.SketchEntity, sketch.SketchEntity.CurveList.IndexOf(line))) };
+                var definition = new Brep3CurvesPatchDefinition();
+                definition.AddCurveOneProfile(Profile(lines[0]));
+                definition.AddCurveTwoProfile(Profile(lines[1]));
+                definition.AddCurveThreeProfile(Profile(lines[2]));
+                session.Model.Features.Add(new Brep3CurvesPatchFeature("Patch", session.Model, definition));
+                session.Model.Update(true);
+
+                var patch = Assert.Single(session.Model.Bodies.Select(b => session.Model.GetBrep(b)).Where(b => b != null));
+                Assert.Equal(50, patch.GetArea(out var centroid), 2);
+                Assert.Equal(10 / 3.0, centroid.X, 2);
+                Assert.Equal(10 / 3.0, centroid.Y, 2);
+            });
+        }
+
         // Trim faces family: a 10 x 10 sheet on the XY plane and a 10 x 10 sheet square to it on
         // x = 5 (facing +x) trim each other: the first keeps its half on the side the second faces
         // (x > 5), the second, reversed by the feature, its half behind the first (z < 0); the

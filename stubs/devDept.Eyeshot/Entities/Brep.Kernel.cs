@@ -356,6 +356,19 @@ namespace devDept.Eyeshot.Entities
                 b.VDegree(), Enumerable.Range(vk.Lower(), vk.Length()).Select(vk.Value).ToArray(), cps);
         }
 
+        /// <summary>The face's triangles as OpenCascade's mesher cuts its surface along its loops; null where the surface has no
+        /// OpenCascade form here or the kernel fails.</summary>
+        Mesh KernelTriangles(Face face)
+        {
+            try
+            {
+                var f = ToOccFace(face);
+                new BRepMesh_IncrementalMesh(f, KernelDeflection, false, 0.1);
+                return FaceTriangles(f);
+            }
+            catch (Exception e) when (e is NotSupportedException || e is ApplicationException || e is InvalidOperationException) { return null; }
+        }
+
         /// <summary>The face's triangles from OpenCascade's mesher, facing out of the body.</summary>
         static Mesh FaceTriangles(TopoDS_Face f)
         {

@@ -1,4 +1,4 @@
-// Stand-in for devDept Eyeshot's Brep (tessellation part): each planar face's outer loop, sampled from its edge curves, cut into triangles by ear clipping in the loop's own plane (holes of faces are not cut out); faces on curved surfaces as a grid over their (u, v) box.
+// Stand-in for devDept Eyeshot's Brep (tessellation part): each planar face's outer loop, sampled from its edge curves, cut into triangles by ear clipping in the loop's own plane (holes of faces are not cut out); faces on curved surfaces as a grid over their (u, v) box, trimmed ones as OpenCascade's mesher cuts them.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -49,10 +49,19 @@ namespace devDept.Eyeshot.Entities
                     triangles.AddRange(face.KernelMesh.Triangles.Select(t => new IndexTriangle(first + t.V1, first + t.V2, first + t.V3)));
                     continue;
                 }
-                // Faces on curved surfaces: a grid over the face's (u, v) box, 16 x 16 cells (the loops do not cut it).
+                // Faces on curved surfaces: a trimmed one as OpenCascade's mesher cuts it along its loops (where its surface has an
+                // OpenCascade form), else a grid over the face's (u, v) box, 16 x 16 cells (the loops do not cut it).
                 if (face.Surface != null && !(face.Surface is PlanarSurf) && face.Parametric != null)
                 {
                     var s = face.Parametric[0];
+                    var cut = s.IsTrimmed ? KernelTriangles(face) : null;
+                    if (cut != null)
+                    {
+                        int first = vertices.Count;
+                        vertices.AddRange(cut.Vertices.Select(v => new Point3D(v.X, v.Y, v.Z)));
+                        triangles.AddRange(cut.Triangles.Select(t => new IndexTriangle(first + t.V1, first + t.V2, first + t.V3)));
+                        continue;
+                    }
                     const int n = 16;
                     int o = vertices.Count;
                     for (int i = 0; i <= n; i++)
