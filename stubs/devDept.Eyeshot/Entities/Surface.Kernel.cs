@@ -190,7 +190,12 @@ namespace devDept.Eyeshot.Entities
                     .ToLookup(b => judge(NearestPoint(b.Faces[0].KernelMesh, judge)).keep);
                 var kept = judged[true].ToList();
                 if (kept.Count != 1) return ssiFailureType.UnknownFailure;
-                cutOff?.AddRange(judged[false].Select(b => CopyAttributesTo(b.Faces[0].Parametric[0])));
+                cutOff?.AddRange(judged[false].Select(b =>
+                {
+                    var part = b.Faces[0].Parametric[0];
+                    part.FaceReversed ^= FaceReversed;
+                    return CopyAttributesTo(part);
+                }));
                 var s = kept[0].Faces[0].Parametric[0];
                 Geometry = s.Geometry;
                 DomainU = s.DomainU;
