@@ -109,6 +109,14 @@ namespace devDept.Eyeshot.Control
                 foreach (var child in block.Entities) Collect(child, inner, ray, tol, mode, selectableOnly, hits);
                 return;
             }
+            // Curves and points of a sketch shown in the view (the one edited is picked above), as sketch items.
+            if (e is SketchEntity sketch && sketch != CurrentSketch && (mode & (selectionFilterType.SketchCurve | selectionFilterType.SketchPoint)) != 0)
+            {
+                for (int i = 0; i < sketch.CurveList.Count; i++)
+                    if ((mode & (sketch.CurveList[i] is Point ? selectionFilterType.SketchPoint : selectionFilterType.SketchCurve)) != 0)
+                        AddCurveHit(hits, new SelectedSketchCurve(stack, sketch, i), sketch.CurveList[i], toWorld, ray, tol);
+                return;
+            }
             // Faces, edges and vertices of a body, each by its flag (several together when combined).
             if ((mode & (selectionFilterType.Face | selectionFilterType.Edge | selectionFilterType.Vertex)) != 0)
             {
