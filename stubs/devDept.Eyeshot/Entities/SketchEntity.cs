@@ -14,6 +14,13 @@ namespace devDept.Eyeshot.Entities
 
         public List<ICurve> CurveList { get; } = new List<ICurve>();
 
+        /// <summary>Regenerates its curves too: their vertices draw (and highlight) the sketch.</summary>
+        public override void Regen(double chordalErr)
+        {
+            foreach (var curve in CurveList.OfType<Entity>()) curve.Regen(chordalErr);
+            base.Regen(chordalErr);
+        }
+
         /// <summary>The sketch the entity draws; the stand-in keeps the sketch's curves on the entity itself.</summary>
         public SketchEntity Sketch => this;
 
