@@ -11,12 +11,43 @@ using ClickSession = Tests.LaserTools.SurfaceCommandTests.ClickSession;
 
 namespace Tests.CADUI
 {
-    // The model environment's "Shrink wrap" button as the program runs it: the command started through the command manager
-    // on the active model, the target body and the helix surface's face picked by clicks in the viewport (seen from above),
-    // the command accepted and the model recomputed.
+    // The model environment's surface buttons of this part as the program runs them: the command started through the
+    // command manager on the active model, bodies, faces and sketch curves picked by clicks in the viewport (seen from
+    // above, a pixel a unit), the command accepted and the model recomputed.
     [Collection("Application object")]
-    public class ShrinkWrapCommandTests
+    public class SurfaceCommandTests
     {
+        // Split at curve: a line sketched on the XY plane across the top of a box standing below it, clicked as the profile,
+        // then the top face clicked; the split leaves the box with seven faces.
+        [Fact]
+        public void TheClickedFaceIsSplitAtTheClickedSketchCurve()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession(true);
+                var box = Brep.CreateBox(10, 10, 10);
+                box.Translate(0, 0, -10);
+                session.Import(box);
+                Body body = session.Model.Bodies.Last();
+                var sketch = new Sketch(session.Model, "Sketch", session.Model.XYPlane);
+                session.Doc.Features.Add(sketch);
+                sketch.SketchEntity.AddLine(new Point2D(5, 0), new Point2D(5, 10));
+                session.Model.Update(true);
+
+                var cmd = new MiteVex.LaserTools.CAD.UI.BrepSplitFaceByCurveCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(5, 3);
+                cmd.SelectionSequence.CurrentStep.Accept();
+                session.Viewport.Click(7, 5);
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                Assert.Single(cmd.Definition.SplitProfile);
+                Assert.Equal(7, session.Model.GetBrep(body).Faces.Length);
+            });
+        }
+
         // Shrink wrap: a helix surface (between helices of radius 5 and 10 about Z, one turn from z = 0 to 10, on the
         // vertices of two boxes) and a cylinder of radius 7.5; the cylinder clicked as the target, then the helix surface's
         // face; accepting the command wraps the surface: its body's edges move radially, both by the same distance.
