@@ -1,7 +1,7 @@
 // Stand-in for the curve operations devDept Eyeshot gives every ICurve: copies, lengths and parameters, points by length, splitting,
-// trimming, straightness, closed extrusions of planar curves and straight extrusions into sheets; drafted extrusions are handed on to
-// OpenCascade. Solids by revolution and extensions of free-form curves need a modelling kernel and are not rebuilt: they report that
-// they cannot be done.
+// trimming, straightness, closed extrusions of planar curves and straight extrusions into sheets; drafted extrusions and revolutions
+// are handed on to OpenCascade. Extensions of free-form curves need a modelling kernel and are not rebuilt: they report that they
+// cannot be done.
 using System;
 using System.Collections.Generic;
 using System.Linq;
