@@ -605,6 +605,38 @@ namespace Tests.CADUI
             });
         }
 
+        // On a body of two faces (10 x 10 sheets joined at x = 10) only the strip beyond the picked
+        // edge at x = 20 is made, and it is stitched onto the body: three faces, 25 x 10.
+        [Fact]
+        public void BrepExtendFaceCommandStitchesTheStripOntoABodyOfSeveralFaces()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                Brep joined = new MiteVex.LaserTools.Core.Geometry.BrepStitcher(
+                    Surface.CreatePlanar(Plane.XY, new Point3D(0, 0, 0), new Point3D(10, 10, 0)).ConvertToBrep(),
+                    Surface.CreatePlanar(Plane.XY, new Point3D(10, 0, 0), new Point3D(20, 10, 0)).ConvertToBrep()).Compute();
+                joined.Rebuild();
+                Body sheet = session.Import(joined);
+                var brep = session.Model.GetBrep(sheet);
+                int edge = Array.FindIndex(brep.Edges, e => Math.Abs(e.Curve.StartPoint.X - 20) < 1e-9 && Math.Abs(e.Curve.EndPoint.X - 20) < 1e-9);
+
+                var cmd = new BrepExtendFaceCommand();
+                session.App.CmdManager.StartCommand(cmd, false);
+                session.Pick(new SelectedEdge(new Stack<BlockReference>(), brep, edge));
+                cmd.SelectionSequence.CurrentStep.Accept();
+                cmd.Definition.ExtensionAmount.Value = 5;
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                var extended = session.Model.GetBrep(sheet);
+                Assert.Equal(3, extended.Faces.Length);
+                Assert.Equal(250, extended.GetArea(out var centroid), 6);
+                Assert.Equal(12.5, centroid.X, 6);
+            });
+        }
+
         // Blend family: between the facing edges of two 10 x 10 plane sheets 5 apart the blend is
         // the flat 5 x 10 strip that carries both sheets on.
         [Fact]

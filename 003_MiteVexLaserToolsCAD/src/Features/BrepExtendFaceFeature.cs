@@ -8,6 +8,7 @@ using MiteVex.LaserTools.Core.Entities;
 using MiteVex.LaserTools.Core.EntityProperties;
 using MiteVex.LaserTools.Core.Exceptions;
 using MiteVex.LaserTools.Core.Features;
+using MiteVex.LaserTools.Core.Geometry;
 using MiteVex.LaserTools.Core.Serialization;
 using MiteVex.LaserTools.Core.Util;
 using System;
@@ -169,8 +170,9 @@ namespace MiteVex.LaserTools.CAD.Features
             Brep extended = BuildExtendedFace(previousState);
 
             var sourceBody = previousState.GetBodyState(Definition.TargetBody) as BrepWithIDs;
-            // Only a single-face body is replaced in the result state; the extended brep copies
-            // the source body's display info so it looks the same.
+            // A single-face body is replaced by the extended brep; on a body with several faces the
+            // new strip is stitched onto a copy of the body. Either result copies the source body's
+            // display info so it looks the same.
             if (sourceBody.Faces.Length == 1)
             {
                 new EntityDisplayInfo(sourceBody).ApplyTo(extended);
@@ -179,6 +181,10 @@ namespace MiteVex.LaserTools.CAD.Features
             else
             {
                 var cloneBody = new BrepWithIDs(sourceBody.ID, sourceBody);
+                Brep stitched = new BrepStitcher(cloneBody, extended).Compute();
+                stitched.Rebuild();
+                new EntityDisplayInfo(sourceBody).ApplyTo(stitched);
+                resultState.SetBodyState(Definition.TargetBody, new BrepWithIDs(sourceBody.ID, cloneBody, stitched));
             }
         }
 
