@@ -11,7 +11,7 @@ using System;
 using System.Linq;
 
 namespace MiteVex.LaserTools.CAD.UI {
-    /// <summary> Command that converts selected point cloud bodies into a mesh </summary>
+    /// <summary> Command that converts a selected mesh body into a point cloud </summary>
     public class PointCloudConvertMeshCommand : AModelFeatureCommand<PointCloudConvertMeshFeature, PointCloudConvertMeshDefinition> {
         /// <summary>
         /// Created in OnStart, so it is null until the command starts; Cleanup checks for that.
@@ -36,8 +36,8 @@ namespace MiteVex.LaserTools.CAD.UI {
                 UseContextForm = true
             };
 
-            // Only point-cloud bodies can be picked for conversion.
-            m_BodySelectionStep = new BodySelectionStep(BodyTypes.PointCloud, "Select bodies");
+            // Only mesh bodies can be picked for conversion.
+            m_BodySelectionStep = new BodySelectionStep(BodyTypes.Mesh, "Select bodies");
             m_BodySelectionStep.OnAccept += M_BodySelectionStep_OnAccept;
 
 

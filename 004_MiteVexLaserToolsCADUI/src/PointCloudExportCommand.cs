@@ -42,7 +42,7 @@ namespace MiteVex.LaserTools.CAD.UI
                 SideControlType = typeof(PointCloudExportSC)
             };
 
-            m_SelectionStep = new UI.Selection.BodySelectionStep(BodyTypes.Mesh, "Select point clouds to export");
+            m_SelectionStep = new UI.Selection.BodySelectionStep(BodyTypes.PointCloud, "Select point clouds to export");
             SelectionSequence = new SelectionSequence(new ASelectionStep[]
             {
                 m_SelectionStep

@@ -38,7 +38,7 @@ namespace MiteVex.LaserTools.CAD.UI
             };
 
             // maxBodies is 1 because the filter works on a single cloud.
-            m_BodySelectionStep = new BodySelectionStep(BodyTypes.Mesh, Resources.Resources.sSelectPointCloud, count: 1);
+            m_BodySelectionStep = new BodySelectionStep(BodyTypes.PointCloud, Resources.Resources.sSelectPointCloud, count: 1);
             SelectionSequence = new SelectionSequence(new ASelectionStep[]
             {
                 m_BodySelectionStep

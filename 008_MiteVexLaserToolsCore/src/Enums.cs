@@ -87,7 +87,8 @@ namespace MiteVex.LaserTools.Core
         // The names the commands use for these states: waiting, running (selecting, previewing,
         // working), done.
         Idle = Initial,
-        StandBy = Initial,
+        // A step standing by for the user's picks is running (the point cloud commands accept it so).
+        StandBy = InProgress,
         Active = InProgress,
         Running = InProgress,
         Started = InProgress,

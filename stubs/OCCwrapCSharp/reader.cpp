@@ -69,6 +69,9 @@ DELETE_(gp_Pln)
 
 // BRepBuilderAPI_NurbsConvert -> BRepBuilderAPI_ModifyShape -> BRepBuilderAPI_MakeShape
 EXPORT BRepBuilderAPI_NurbsConvert* CSharp_new_BRepBuilderAPI_NurbsConvert__SWIG_0() { GUARD(nullptr, return new BRepBuilderAPI_NurbsConvert();) }
+EXPORT BRepBuilderAPI_NurbsConvert* CSharp_new_BRepBuilderAPI_NurbsConvert__SWIG_1(TopoDS_Shape* s, unsigned copyShape) {
+  NONNULL(s, nullptr) GUARD(nullptr, return new BRepBuilderAPI_NurbsConvert(*s, copyShape != 0);)
+}
 EXPORT BRepBuilderAPI_NurbsConvert* CSharp_new_BRepBuilderAPI_NurbsConvert__SWIG_2(TopoDS_Shape* s) {
   NONNULL(s, nullptr) GUARD(nullptr, return new BRepBuilderAPI_NurbsConvert(*s);)
 }

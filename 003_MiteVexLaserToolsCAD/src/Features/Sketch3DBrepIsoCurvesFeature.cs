@@ -56,16 +56,19 @@ namespace MiteVex.LaserTools.CAD.Features
         // and curve extraction always use the same axis.
         List<double> isolineParameters = CalculateIsolineParameters(surface, Definition.DistanceBetweenCurves, Definition.CurveAmount, !Definition.VDirection);
         List<ICurve> isoCurves = new List<ICurve>();
+        Interval domain = !Definition.VDirection ? surface.DomainU : surface.DomainV;
         foreach (double desiredParameter in isolineParameters)
         {
+          // The iso-curve helpers take the parameter as a fraction of the domain.
+          double fraction = (desiredParameter - domain.Min) / (domain.Max - domain.Min);
           ICurve curve = null;
           if (!Definition.VDirection)
           {
-            curve = CurveUtil.GetIsoCurveU(surface, desiredParameter);
+            curve = CurveUtil.GetIsoCurveU(surface, fraction);
           }
           else
           {
-            curve = CurveUtil.GetIsoCurveV(surface, desiredParameter);
+            curve = CurveUtil.GetIsoCurveV(surface, fraction);
           }
 
 

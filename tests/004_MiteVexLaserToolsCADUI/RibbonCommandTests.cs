@@ -1,0 +1,224 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using MiteVex.LaserTools.CAD;
+using MiteVex.LaserTools.CAD.Features;
+using MiteVex.LaserTools.CAD.UI;
+using MiteVex.LaserTools.Core.Entities;
+using Xunit;
+using ClickSession = Tests.LaserTools.SurfaceCommandTests.ClickSession;
+using MainWindow = Tests.LaserTools.DeleteBodiesCommandTests.MainWindow;
+
+namespace Tests.CADUI
+{
+    // Commands of this part as the program runs them behind the licence check: the application initialised, a model
+    // document active (its environment's ribbon merged into the main window's), the command started by its ribbon
+    // button, bodies and faces picked by clicks in the viewport (seen from above, a pixel a unit), the side panel's OK.
+    [Collection("Application object")]
+    public class RibbonCommandTests
+    {
+        // Decompose face: the top face of a 10-box (a plane, no NURBS) clicked, OK: one face of area 100 comes out.
+        [Fact]
+        public void DecomposingABoxTopGivesOneFaceOfItsArea()
+        {
+            Run(session =>
+            {
+                Body box = Body(session, Brep.CreateBox(10, 10, 10));
+                Press(session, "m_BBIDecomposeFace");
+                session.Viewport.Click(5, 5);
+                OK(session);
+                session.Model.Update(true);
+
+                var faces = session.Model.Bodies.Where(b => b != box).Select(b => session.Model.GetBrep(b)).ToList();
+                Brep face = Assert.Single(faces);
+                Assert.Equal(100, face.GetArea(out var centroid), 6);
+                Assert.Equal(10, centroid.Z, 6);
+            });
+        }
+
+        // Point cloud export: a 5-point cloud clicked, OK, the file named in the save dialog: it holds the 5 points.
+        [Fact]
+        public void TheClickedCloudIsExportedWithItsPoints()
+        {
+            Run(session =>
+            {
+                var points = Enumerable.Range(0, 5).Select(i => new Point3D(2 * i, 3, 1)).ToArray();
+                Body(session, new PointCloud(points));
+                string file = Path.Combine(Path.GetTempPath(), $"cloud-{Guid.NewGuid():N}.asc");
+                Press(session, "m_BBIPointCloudExport");
+                session.Viewport.Click(4, 3);
+                var answer = Answer(box =>
+                {
+                    var name = All(box).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.Text.Length == 0);
+                    name.Text = file;
+                    All(box).OfType<Button>().First(b => b.Text.Contains("Save")).PerformClick();
+                });
+                try { OK(session); }
+                finally { answer.Dispose(); }
+                try
+                {
+                    var lines = File.ReadAllLines(file).Where(l => l.Trim().Length > 0).ToList();
+                    Assert.Equal(5, lines.Count);
+                    Assert.Equal(points.Select(p => p.X), lines.Select(l => double.Parse(l.Split(' ')[0], System.Globalization.CultureInfo.InvariantCulture)));
+                }
+                finally { File.Delete(file); }
+            });
+        }
+
+        // Mesh to point cloud: the mesh of a 10-box clicked, OK: the mesh leaves, a cloud of its vertices takes its place.
+        [Fact]
+        public void TheClickedMeshBecomesACloudOfItsVertices()
+        {
+            Run(session =>
+            {
+                var mesh = Mesh.CreateBox(10, 10, 10);
+                Body body = Body(session, mesh);
+                int vertices = session.Model.GetMesh(body).Vertices.Length;
+                Press(session, "m_BBIMeshConvert2Pointcloud");
+                session.Viewport.Click(5, 5);
+                OK(session);
+                session.Model.Update(true);
+
+                Assert.Null(session.Model.GetMesh(body));
+                var cloud = Assert.Single(session.Model.Bodies.Select(b => session.Model.GetPointCloud(b)).Where(c => c != null));
+                Assert.Equal(vertices, cloud.Vertices.Length);
+            });
+        }
+
+        // Point cloud filter: a cloud of two pairs of points 0.1 apart and one lone point clicked, OK with the
+        // tolerance 0.5: each pair becomes its middle, the lone point stays.
+        [Fact]
+        public void TheClickedCloudIsFilteredToOnePointAPair()
+        {
+            Run(session =>
+            {
+                Body body = Body(session, new PointCloud(new[] { new Point3D(0, 0, 0), new Point3D(0.1, 0, 0), new Point3D(5, 0, 0), new Point3D(5, 0.1, 0), new Point3D(10, 0, 0) }));
+                Press(session, "m_BBIReducePointCloud");
+                session.Viewport.Click(5, 0);
+                OK(session);
+                session.Model.Update(true);
+
+                var kept = session.Model.GetPointCloud(body).Vertices.Select(v => (Math.Round(v.X, 6), Math.Round(v.Y, 6)));
+                Assert.Equal(new[] { (0.05, 0.0), (5.0, 0.05), (10.0, 0.0) }, kept);
+            });
+        }
+
+        // Iso curves: in a new 3D sketch, "generate iso curves" with its defaults (1 curve, 1 from the start of U), the
+        // top of a 10-box clicked, OK: the curve runs across the top at x = 1.
+        [Fact]
+        public void TheIsoCurveLiesOneMillimetreFromTheFaceEdge()
+        {
+            Run(session =>
+            {
+                Body(session, Brep.CreateBox(10, 10, 10));
+                var sketch = new Sketch3D(session.Model, "3D Sketch", null);
+                session.Model.AddFeature(sketch);
+                sketch.StartEdit();
+                session.Doc.ActiveFeature = sketch;
+                Press(session, "m_BBIGenerateIsoCurves");
+                session.Viewport.Click(5, 5);
+                OK(session);
+                session.Model.Update(true);
+
+                var curve = Assert.Single(sketch.Features.OfType<Sketch3DBrepIsoCurvesFeature>().Single().Entities.OwnedEntities.OfType<ICurve>());
+                Assert.Equal(new[] { 1.0, 1.0 }, new[] { curve.StartPoint.X, curve.EndPoint.X }.Select(x => Math.Round(x, 4)));
+                Assert.Equal(10, curve.Length(), 6);
+            });
+        }
+
+        // Brep analysis: a 10 x 10 sheet (one face, four edges on it alone) clicked: the work unit's result reaches the
+        // side panel, whose tree lists the four open edges. (A box is sound: no open edge, no face without triangles, an
+        // empty validity log, so the tree stays empty.)
+        [Fact]
+        public void TheBrepAnalysisOfASheetListsItsOpenEdgesInTheSidePanel()
+        {
+            Run(session =>
+            {
+                Body(session, Surface.CreatePlanar(Plane.XY, new Point3D(0, 0, 0), new Point3D(10, 10, 0)).ConvertToBrep());
+                Press(session, "m_BBIBrepAnalysis");
+                var panel = Assert.IsType<BrepAnalysisSC>(session.App.UIManager.GetActiveSideControl());
+                var tree = Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraTreeList.TreeList>(panel, "m_TLStitchResult");
+                session.Viewport.Click(5, 5);
+                DateTime end = DateTime.Now.AddSeconds(30);
+                while (!(tree.Nodes.Count > 0 && "EDGES".Equals(tree.Nodes[0].Tag)) && DateTime.Now < end)
+                {
+                    UIThread.PumpOnce();
+                    Thread.Sleep(20);
+                }
+
+                Assert.Equal(1, tree.Nodes.Count);
+                var edges = tree.Nodes[0];
+                Assert.Equal("EDGES", (string)edges.Tag);
+                Assert.Equal(4, edges.Nodes.Count);
+            });
+        }
+
+        // The application initialised as Program.Main does behind the licence check, a model document active in it.
+        internal static void Run(Action<ClickSession> test)
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession(true);
+                Tests.LaserTools.StartTests.Initialise(session.App);
+                session.App.ActivateDocument(null);
+                session.App.ActivateDocument(session.Doc);
+                try { test(session); }
+                finally
+                {
+                    session.App.CmdManager.CommandStack.ActiveCommand?.Cancel(true);
+                    session.App.Viewports.Remove(session.Viewport);
+                    session.App.ActivateDocument(null);
+                    session.App.MainWindow = null;
+                }
+            });
+        }
+
+        internal static Body Body(ClickSession session, Entity entity)
+        {
+            session.Import(entity);
+            return session.Model.Bodies.Last();
+        }
+
+        // A click on the ribbon button of that name, among the pages merged into the main window's ribbon.
+        internal static void Press(ClickSession session, string name)
+        {
+            ((MainWindow)session.App.MainWindow).DevExpressRibbon.MergedPages.SelectMany(p => p.Groups)
+                .SelectMany(g => Items(g.ItemLinks)).First(i => i.Name == name).PerformClick();
+        }
+
+        // The items of the links, and those of their sub menus.
+        private static IEnumerable<BarItem> Items(BarItemLinkCollection links) =>
+            links.Cast<BarItemLink>().SelectMany(l => new[] { l.Item }.Concat(l.Item is BarSubItem sub ? Items(sub.ItemLinks) : new BarItem[0]));
+
+        // A click on the OK button of the running command's side panel.
+        internal static void OK(ClickSession session)
+        {
+            var panel = session.App.UIManager.GetActiveSideControl();
+            Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.SimpleButton>((Control)panel, "m_SBOK").PerformClick();
+        }
+
+        internal static IEnumerable<Control> All(Control control) =>
+            control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
+        // The modal window that opens next is answered so.
+        internal static System.Windows.Forms.Timer Answer(Action<Form> answer)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (box == null) return;
+                timer.Stop();
+                answer(box);
+            };
+            timer.Start();
+            return timer;
+        }
+    }
+}
