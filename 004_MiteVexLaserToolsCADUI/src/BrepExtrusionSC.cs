@@ -119,7 +119,10 @@ public class BrepExtrusionSC : CommandSideControlBase
         // change already finds a second extent. Its amount comes from the ExtentB editor, which
         // starts at 10 mm.
         if (lNewDirection == ExtrudeDirection.Symmetric && Command.Definition.ExtentB == null)
+        {
             Command.Definition.ExtentB = new ExtrusionExtent { Type = ExtentType.Absolute, Amount = m_DIExtrusionExtentB.Value };
+            m_DIExtrusionExtentB.Command = Command;
+        }
 
         Command.Definition.Direction.Value = lNewDirection;
 
@@ -150,7 +153,9 @@ public class BrepExtrusionSC : CommandSideControlBase
         // "Definition.ExtentA.Amount", against this command.
         m_DIAngle.Command = Command;
         m_DIExtrusionExtentA.Command = Command;
-        m_DIExtrusionExtentB.Command = Command;
+        // "Definition.ExtentB.Amount" can only be bound while ExtentB exists; the direction combo binds it once it makes one.
+        if (Command.Definition.ExtentB != null)
+            m_DIExtrusionExtentB.Command = Command;
 
         m_UCSelectionSequence.Sequence = Command.SelectionSequence;
         m_UCTargetBodySelection.Sequence = Command.TargetBodySelectionSequence;

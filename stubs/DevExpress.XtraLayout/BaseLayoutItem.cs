@@ -88,7 +88,14 @@ namespace DevExpress.XtraLayout
         public bool Enabled
         {
             get { return m_Enabled; }
-            set { m_Enabled = value; OnChanged(); }
+            set
+            {
+                m_Enabled = value;
+                // The item's control takes it when it is set; a layout pass leaves the control's own Enabled as it is.
+                if (this is LayoutControlItem item && item.Control != null)
+                    item.Control.Enabled = value;
+                OnChanged();
+            }
         }
 
         // Shown unless it or one of its groups is hidden or collapsed.

@@ -189,7 +189,6 @@ namespace DevExpress.XtraLayout
                     if (control.Parent != this)
                         Controls.Add(control);
                     control.Visible = itemShown;
-                    control.Enabled = item.Enabled;
                     if (itemShown)
                         control.Bounds = ControlBounds(controlItem, cell);
                 }

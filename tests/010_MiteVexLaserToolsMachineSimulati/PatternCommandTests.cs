@@ -70,9 +70,14 @@ namespace Tests.MachineSimulation
                 var cmd = Assert.IsType<LinearPatternCommand>(app.CmdManager.CommandStack.ActiveCommand);
                 var panel = Assert.IsType<SCLinearPattern>(app.UIManager.GetActiveSideControl());
 
+                // OK stays disabled until an operation is ticked, also after the panel is laid out again.
+                var ok = Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.SimpleButton>(panel, "m_SBOK");
+                panel.Width += 20;
+                Assert.False(ok.Enabled);
                 Tests.LaserTools.MeshCommandTests.Find<TreeList>(panel, "m_TreeListOps").Nodes[0].Checked = true;
+                Assert.True(ok.Enabled);
                 Tests.LaserTools.MeshCommandTests.Find<MiteVex.LaserTools.Core.UI.Controls.IntegerInputSpinEdit>(panel, "m_InputCount").Value = 3;
-                Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.SimpleButton>(panel, "m_SBOK").PerformClick();
+                ok.PerformClick();
 
                 Assert.False(cmd.Active);
                 var pattern = Assert.Single(project.ActiveCAMSetup.Features.GetFeatures<LinearPatternOperation>());

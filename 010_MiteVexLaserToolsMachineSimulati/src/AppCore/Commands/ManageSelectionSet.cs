@@ -4,6 +4,7 @@ using System.Linq;
 
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
+using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
 using MiteVex.LaserTools.Core.UI.CommandUI;
 
@@ -11,10 +12,13 @@ namespace MiteVex.LaserTools.AppCore.Commands
 {
     /// <summary>
     /// Manages the named selection sets of the viewport: saves the current selection under a new
-    /// name, makes a saved set the selection again, removes a set.
+    /// name, makes a saved set the selection again, removes a set. The bodies to save are picked
+    /// while it runs.
     /// </summary>
     public class ManageSelectionSet : AGeometry3DCommand
     {
+        private readonly ASelectionStep m_Selection;
+
         public override CommandUIControl UIProvider { get; protected set; }
 
         public ManageSelectionSet() : base(true, true, false,
@@ -29,6 +33,9 @@ namespace MiteVex.LaserTools.AppCore.Commands
                 SideControlType = typeof(ManageSelectionSetSC),
                 UseCommandSideControl = true
             };
+
+            m_Selection = new AnyEntitySelection(SelectionModes.ByPick, devDept.Eyeshot.selectionFilterType.ALL,
+                Resources.Resources.sSelectObjects);
         }
 
         /// <summary>Raised when a set was saved or removed.</summary>
@@ -41,6 +48,24 @@ namespace MiteVex.LaserTools.AppCore.Commands
         public override void Add3DPoint(double x, double y, double z)
         {
             // nothing to do here
+        }
+
+        protected override void OnStart()
+        {
+            SelectionSequence = new SelectionSequence(new List<ASelectionStep> { m_Selection });
+            SelectionSequence.App = App;
+            SelectionSequence.Viewport = Viewport;
+            SelectionSequence.ResetToStep(0, true);
+        }
+
+        protected override void OnCancel(ref bool veto)
+        {
+            SelectionSequence?.Cancel();
+        }
+
+        protected override void OnAccept(ref bool veto)
+        {
+            SelectionSequence?.Cancel();
         }
 
         /// <summary>
