@@ -410,8 +410,8 @@ namespace MiteVex.LaserTools.CAM.Geometry {
                     var newRegion = new CAMGeometryPlanarContourRegion(outer, holes, capturedPlane, contourTol: 0.001, skipInnerContourChecks: false);
                     regions.Add(newRegion);
                     // remove all contours used here
-                    polygon2Ds.Remove(generalPoly.Outer);
-                    generalPoly.Holes.ToList().ForEach(h => polygon2Ds.Remove(h));
+                    polygon2Ds.Remove(((Polygon2DCurve)generalSolid.Outer.source).Polygon);
+                    generalSolid.Holes.ToList().ForEach(h => polygon2Ds.Remove(((Polygon2DCurve)h.source).Polygon));
                 }
             }
             swNest.Stop();
