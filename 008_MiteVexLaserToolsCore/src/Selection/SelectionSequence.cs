@@ -175,6 +175,9 @@ namespace MiteVex.LaserTools.Core.Selection
 
         private void Step_OnSelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            // A step shared with another sequence changes while that one runs it: not this one's.
+            if (IndexOf((ASelectionStep)sender) != CurrentStepIndex)
+                return;
             OnSelectionChanged?.Invoke(this, e);
         }
     }
