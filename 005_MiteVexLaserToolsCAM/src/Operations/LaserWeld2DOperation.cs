@@ -81,6 +81,10 @@ namespace MiteVex.LaserTools.CAM.Operations
 		/// </remarks>
 		public double LeadInDistance { get; set; } = 1d;
 
+		/// <summary>
+		/// Feed rate of the lead-in moves.
+		/// </summary>
+		public double LeadInFeed { get; set; } = 100d;
 
 
 
@@ -105,6 +109,10 @@ namespace MiteVex.LaserTools.CAM.Operations
 		/// </remarks>
 		public double LeadOutDistance { get; set; } = 1d;
 
+		/// <summary>
+		/// Feed rate of the lead-out moves.
+		/// </summary>
+		public double LeadOutFeed { get; set; } = 100d;
 
 		public double LeadOutRadius { get; set; } = 1d;
 
@@ -236,10 +244,12 @@ namespace MiteVex.LaserTools.CAM.Operations
 			LeadInAngle = other.LeadInAngle;
 			LeadInDistance = other.LeadInDistance;
 			LeadInRadius = other.LeadInRadius;
+			LeadInFeed = other.LeadInFeed;
 
 			LeadOutAngle = other.LeadOutAngle;
 			LeadOutDistance = other.LeadOutDistance;
 			LeadOutRadius = other.LeadOutRadius;
+			LeadOutFeed = other.LeadOutFeed;
 		}
 
 
@@ -449,6 +459,8 @@ namespace MiteVex.LaserTools.CAM.Operations
 
 				ApproachRetractSettings = new ApproachRetractSettings( elmt.Element( "ApproachRetract" ), ctx );
 				LeadInOutSettings = new LeadInOutSettings( elmt.Element( nameof( LeadInOutSettings ) ), ctx );
+				LeadInFeed = elmt.DoubleAttribute( nameof( LeadInFeed ), LeadInFeed );
+				LeadOutFeed = elmt.DoubleAttribute( nameof( LeadOutFeed ), LeadOutFeed );
 
 				var sa = elmt.Attribute( nameof( SideAngle ) );
 				SideAngle = sa is not null ? sa.AsDouble() : 0d;
@@ -492,17 +504,20 @@ namespace MiteVex.LaserTools.CAM.Operations
 			// check is made.
 			elmt.Add( ApproachRetractSettings.ToXElement( "ApproachRetract", ctx ) );
 			elmt.Add( LeadInOutSettings.ToXElement( nameof( LeadInOutSettings ), ctx ) );
+			elmt.SetAttributeValue( nameof( LeadInFeed ), LeadInFeed );
+			elmt.SetAttributeValue( nameof( LeadOutFeed ), LeadOutFeed );
 
 			elmt.SetAttributeValue( nameof( AdvancingAngle ), AdvancingAngle );
 			elmt.SetAttributeValue( nameof( SideAngle ), SideAngle );
 		}
 
 		/// <summary>
-		/// One weld per contour: the contour in its plane, taken into the group's frame and offset by
+		/// One weld per contour: the contour in its plane, taken from the plane's frame into the group's and offset by
 		/// ContourOffset in that plane (to the other side with FlipWeldingSide, which reverses the
 		/// run), welded at ContourFeed with the plane normal as tool axis and the side/advancing
-		/// angles applied; lead-in/out of LeadInOutSettings when IsLeadIn/IsLeadOut, on the side the
-		/// weld is offset to; consecutive welds joined by connections lifted by SafeRetractDistance.
+		/// angles applied; lead-in/out as LeadInOutSettings' modes give them (none for None), at
+		/// LeadInFeed/LeadOutFeed, on the side the weld is offset to; consecutive welds joined by
+		/// connections lifted by SafeRetractDistance.
 		/// </summary>
 		public override void Compute()
 		{
@@ -516,7 +531,8 @@ namespace MiteVex.LaserTools.CAM.Operations
 					continue;
 
 				var sourceFrame = contour.SourceFeature?.GlobalFrame ?? new Frame();
-				curve.TransformBy( CAMGroup.GlobalFrame.GetInverseTransform() * sourceFrame.GetTransform() );
+				// The curve comes in its plane's own frame: taken back into the part, then into the group.
+				curve.TransformBy( CAMGroup.GlobalFrame.GetInverseTransform() * sourceFrame.GetTransform() * new Frame( plane ).GetTransform() );
 				if ( FlipWeldingSide )
 					curve.Reverse();
 				var weldCurve = Math.Abs( ContourOffset ) > 1e-9 ? BuildOffsetCurve( curve, plane ) : curve;
@@ -542,7 +558,7 @@ namespace MiteVex.LaserTools.CAM.Operations
 				}
 
 				var path = new Path( "Weld", idx++, Project, moves.ToArray() );
-				if ( ( IsLeadIn || IsLeadOut ) && LeadInOutSettings != null )
+				if ( LeadInOutSettings != null )
 				{
 					var first = moves.First();
 					var last = moves.Last();
@@ -552,9 +568,11 @@ namespace MiteVex.LaserTools.CAM.Operations
 						.ComputeLeadInOut( first, last,
 							Vector3D.Cross( first.LocalStartNormal, first.LocalStartTangent ) * side,
 							Vector3D.Cross( last.LocalEndNormal, last.LocalEndTangent ) * side );
-					if ( IsLeadIn && leadIn.Count > 0 )
+					leadIn.ForEach( m => m.FeedRate = LeadInFeed );
+					leadOut.ForEach( m => m.FeedRate = LeadOutFeed );
+					if ( leadIn.Count > 0 )
 						path.Insert( 0, (ACAMNode)new LeadIn( Project, leadIn ) );
-					if ( IsLeadOut && leadOut.Count > 0 )
+					if ( leadOut.Count > 0 )
 						path.Add( new LeadOut( Project, leadOut ) );
 				}
 
