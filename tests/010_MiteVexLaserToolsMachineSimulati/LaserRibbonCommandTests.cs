@@ -1,0 +1,210 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using devDept.Geometry;
+using MiteVex.LaserTools.AppCore;
+using MiteVex.LaserTools.CAM;
+using MiteVex.LaserTools.CAM.CAMElements;
+using MiteVex.LaserTools.Core;
+using MiteVex.LaserTools.Core.Commands;
+using OCC.BRepPrimAPI;
+using OCC.STEPControl;
+using Tests.CAM;
+using Tests.LaserTools;
+using Xunit;
+using MiteVex.LaserTools.Core.UI.Controls;
+using CAMPath = MiteVex.LaserTools.CAM.CAMElements.Path;
+using Path = System.IO.Path;
+
+namespace Tests.MachineSimulation
+{
+    // The laser ribbon's commands as a user runs them: a CAM project (a new one holds EmptyMachine) with a 20 x 10 x 5 box
+    // part opened from STEP, the command started by its ribbon button, its side panel in the main window's command panel,
+    // the part clicked in the viewport (seen from above, a pixel a unit), OK, then the setup's Update as the project
+    // tree's menu runs it; the moves that come back are read.
+    [Collection("Application object")]
+    public class LaserRibbonCommandTests
+    {
+        // Laser cutting 2D: "Add", the top face clicked (its outline), Enter, tool radius 0.5, OK, Update: one path, its cut (all
+        // but the leads) a closed loop 0.5 round the top outline at z 5; nothing runs on the edge itself.
+        [Fact]
+        public void LaserCutting2DCutsTheTopOutlineOnceAtTheToolRadius()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                var panel = session.Start("m_BBILaserCutting2D");
+                Button(panel, "Add").PerformClick();
+                session.Viewport.Click(10, 5);
+                session.App.CmdManager.CommandStack.ActiveCommand.Accept();
+                Editor(panel, "m_SpinEditRadius").Value = 0.5;
+                session.OK(panel);
+                session.Update();
+
+                var path = Assert.Single(session.Project.ActiveCAMSetup.Job.GetElements<CAMPath>(true, false));
+                var cut = path.GetElements<ACAMMove>(true, false).Where(m => m.ParentGroup == path).ToList();
+                Assert.Equal(0, cut.First().GlobalStart.DistanceTo(cut.Last().GlobalEnd), 3);
+                Assert.All(cut.Select(m => m.GlobalStart), p => Assert.Equal(0.5, FromOutline(p), 2));
+            });
+        }
+
+        // Laser welding 2D: its panel opens; "Add", the four top edges clicked, Enter, the top face clicked, Enter; offset 0,
+        // lead-in feed 250 and lead-out feed 350 typed on its tabs; OK, Update: the weld runs on the outline at z 5, its
+        // lead-in at 250, its lead-out at 350.
+        [Fact]
+        public void LaserWelding2DWeldsThePickedOutlineWithTheTypedLeadFeeds()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                var panel = session.Start("m_BBILaserWelding2D");
+                Button(panel, "Add").PerformClick();
+                session.PickTopEdgesAndFace();
+                session.Tab(panel, "m_TabParameters");
+                Editor(panel, "m_DIContourOffset").Value = 0;
+                session.Tab(panel, "m_TabTechnology");
+                Editor(panel, "m_DILeadInFeed").Value = 250;
+                Editor(panel, "m_DILeadOutFeed").Value = 350;
+                session.OK(panel);
+                session.Update();
+
+                var path = Assert.Single(session.Project.ActiveCAMSetup.Job.GetElements<CAMPath>(true, false));
+                Assert.All(path.GetElements<ACAMMove>(true, false).Where(m => m.ParentGroup == path).Select(m => m.GlobalStart), p => Assert.Equal(0, FromOutline(p), 3));
+                Assert.Equal(250, Assert.Single(path.GetElements<LeadIn>(true, false)).GetElements<ACAMMove>(true, false).Single().FeedRate);
+                Assert.Equal(350, Assert.Single(path.GetElements<LeadOut>(true, false)).GetElements<ACAMMove>(true, false).Single().FeedRate);
+            });
+        }
+
+        // Constant offset: "Add contour", the four top edges clicked, Enter, the top face clicked (the step its contour
+        // sequence shares with the assign-faces sequence), Enter, OK, Update: the pass runs round the top face at z 5.
+        [Fact]
+        public void ConstantOffsetTakesTheTopFaceAfterTheTopEdges()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                var panel = session.Start("m_BBIMultiAxisCoating");
+                MeshCommandTests.Find<SimpleButton>(panel, "m_ButtonAddContour").PerformClick();
+                session.PickTopEdgesAndFace();
+                session.OK(panel);
+                session.Update();
+
+                var moves = session.Project.ActiveCAMSetup.Job.GetElements<ACAMMove>(true, false);
+                Assert.Equal(4, moves.Count);
+                Assert.All(moves.Select(m => m.GlobalStart), p => Assert.Equal(0, FromOutline(p), 3));
+            });
+        }
+
+        // How far the point lies from the top outline of the box, (0, 0, 5) to (20, 10, 5).
+        private static double FromOutline(Point3D p)
+        {
+            double dx = Math.Max(Math.Max(-p.X, p.X - 20), 0), dy = Math.Max(Math.Max(-p.Y, p.Y - 10), 0);
+            double outside = Math.Sqrt(dx * dx + dy * dy), inside = Math.Min(Math.Min(p.X, 20 - p.X), Math.Min(p.Y, 10 - p.Y));
+            return Math.Abs(p.Z - 5) + (outside > 0 ? outside : inside);
+        }
+
+        private static DoubleInputSpinEdit Editor(Control panel, string name) => MeshCommandTests.Find<DoubleInputSpinEdit>(panel, name);
+
+        // The panel's button with that text.
+        private static Button Button(Control parent, string text) =>
+            parent.Controls.OfType<Button>().FirstOrDefault(b => b.Text == text) ?? parent.Controls.Cast<Control>().Select(c => Button(c, text)).FirstOrDefault(b => b != null);
+
+        // The CAM project made active in the application, as the program opens a new one, with the box part loaded.
+        internal sealed class LaserSession : IDisposable
+        {
+            private readonly ProjectUpdates m_Updates;
+            // The main window's command panel on the screen.
+            private readonly Form m_Form = new Form();
+            private readonly string m_Step = Path.ChangeExtension(Path.GetTempFileName(), ".step");
+
+            public LaserSession()
+            {
+                App = LaserToolsApp.Instance;
+                App.Settings = new MiteVex.LaserTools.Settings.Settings();
+                var doc = DocumentWrapper.CreateNewDocument(DocTypes.CAMProject, false);
+                Viewport = new SurfaceCommandTests.MouseViewport { Settings = App.Settings, Doc = doc, Visible = true };
+                Project = new Project(Viewport);
+                m_Updates = new ProjectUpdates(Project);
+                doc.Definition = Project;
+                var window = new DeleteBodiesCommandTests.MainWindow(App, Viewport);
+                App.UIManager.MainWindow = window;
+                App.MainWindow = window;
+                m_Form.Controls.Add(window.CommandDockPanel);
+                StartTests.Initialise(App);
+                App.Viewports.Add(Viewport);
+                App.ActivateDocument(doc);
+
+                using (var writer = new STEPControl_Writer())
+                {
+                    writer.Transfer(new BRepPrimAPI_MakeBox(20, 10, 5).Shape(), STEPControl_StepModelType.STEPControl_AsIs);
+                    writer.Write(m_Step);
+                }
+                Project.Parts.AddNew(m_Step, true);
+                Assert.True(UIThread.WaitFor(() => Project.Parts.Count == 1, 60), "The part did not load.");
+                m_Updates.Wait();
+            }
+
+            public LaserToolsApp App { get; }
+            public SurfaceCommandTests.MouseViewport Viewport { get; }
+            public Project Project { get; }
+
+            // Clicks the laser ribbon's button; gives the side panel the command shows.
+            public Control Start(string button)
+            {
+                var ribbon = ((DeleteBodiesCommandTests.MainWindow)App.MainWindow).DevExpressRibbon;
+                ribbon.MergedPages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks.Cast<BarItemLink>())
+                    .Select(l => l.Item).First(i => i.Name == button).PerformClick();
+                m_Form.Show();
+                return (Control)App.UIManager.GetActiveSideControl();
+            }
+
+            // The top outline's four edges clicked (the last three with Ctrl held), Enter, the top face clicked, Enter.
+            public void PickTopEdgesAndFace()
+            {
+                Viewport.Click(10, 0);
+                SidePanelCommandTests.HoldControl(() =>
+                {
+                    Viewport.Click(20, 5);
+                    Viewport.Click(10, 10);
+                    Viewport.Click(0, 5);
+                });
+                var cmd = App.CmdManager.CommandStack.ActiveCommand;
+                cmd.Accept();
+                Viewport.Click(10, 5);
+                cmd.Accept();
+            }
+
+            // The panel's tab clicked: that page shown.
+            public void Tab(Control panel, string page)
+            {
+                var tabs = MeshCommandTests.Find<DevExpress.XtraTab.XtraTabControl>(panel, "m_TabControl");
+                tabs.SelectedTabPage = tabs.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Single(p => p.Name == page);
+            }
+
+            public void OK(Control panel) => MeshCommandTests.Find<SimpleButton>(panel, "m_SBOK").PerformClick();
+
+            // The setup node's "Update": the animation reset and the setup's toolpath recomputed.
+            public void Update()
+            {
+                Project.Animation.Reset();
+                Project.UpdateService.RequestUpdate(Project.ActiveCAMSetup);
+                m_Updates.Wait();
+            }
+
+            public void Dispose()
+            {
+                App.CmdManager.CommandStack.ActiveCommand?.Cancel(true);
+                App.Viewports.Remove(Viewport);
+                App.ActivateDocument(null);
+                App.MainWindow = null;
+                m_Updates.Dispose();
+                Project.Dispose();
+                File.Delete(m_Step);
+                m_Form.Close();
+            }
+        }
+    }
+}
