@@ -10,12 +10,12 @@ using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
+using MiteVex.LaserTools.Core.UI.Controls;
 using OCC.BRepPrimAPI;
 using OCC.STEPControl;
 using Tests.CAM;
 using Tests.LaserTools;
 using Xunit;
-using MiteVex.LaserTools.Core.UI.Controls;
 using CAMPath = MiteVex.LaserTools.CAM.CAMElements.Path;
 using Path = System.IO.Path;
 
@@ -203,6 +203,7 @@ namespace Tests.MachineSimulation
                 m_Updates.Dispose();
                 Project.Dispose();
                 File.Delete(m_Step);
+                m_Form.Controls.Clear();
                 m_Form.Close();
             }
         }
