@@ -72,7 +72,7 @@ namespace Tests.MachineSimulation
 
                 // OK stays disabled until an operation is ticked, also after the panel is laid out again.
                 var ok = Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.SimpleButton>(panel, "m_SBOK");
-                panel.Width += 20;
+                ok.Parent.Width += 20;
                 Assert.False(ok.Enabled);
                 Tests.LaserTools.MeshCommandTests.Find<TreeList>(panel, "m_TreeListOps").Nodes[0].Checked = true;
                 Assert.True(ok.Enabled);

@@ -48,6 +48,7 @@ namespace Tests.MachineSimulation
 
                     viewport.Click(5, 5);
                     SidePanelCommandTests.HoldControl(() => viewport.Click(25, 5));
+                    Assert.Equal(2, viewport.SelectionMgr.CurrentSelection.Count);
                     MeshCommandTests.Find<TextEdit>(panel, "m_TextName").Text = "Boxes";
                     MeshCommandTests.Find<SimpleButton>(panel, "m_SBSave").PerformClick();
                     viewport.Click(50, 50);
