@@ -30,7 +30,7 @@ namespace devDept.Eyeshot
         SketchPoint = POINTXYZ,
 
         // Names of another version the program's commands pass: a whole entity (a mesh, a point
-        // cloud, a curve entity, a body) or a face.
+        // cloud, a curve entity, a body), a face, or as their name says several together.
         Standard = Entity,
         EntireEntity = Entity,
         Single = Entity,
@@ -40,7 +40,7 @@ namespace devDept.Eyeshot
         Solids = Entity,
         Union = Entity,
         crossing = Entity,
-        EdgeOrFaceOrSolidEntity = Entity,
+        EdgeOrFaceOrSolidEntity = Edge | Face | Entity,
         FaceOrSolidEntity = Entity,
         Faces = Face,
         CompleteFace = Face,

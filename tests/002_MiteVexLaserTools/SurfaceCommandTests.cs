@@ -180,6 +180,13 @@ namespace Tests.LaserTools
                 OnMouseUp(click);
                 OnMouseClick(click);
             }
+
+            // The mouse moved over the point (a drag when a press went before).
+            public void Move(int x, int y)
+            {
+                Thread.Sleep(150);
+                OnMouseMove(new MouseEventArgs(MouseButtons.None, 0, x, y, 0));
+            }
         }
     }
 }

@@ -479,23 +479,25 @@ namespace Tests.CADUI
             });
         }
 
-        // Splitting a box that reaches 4 mm below the XY plane by that plane gives two bodies whose
-        // volumes add up to the box's.
+        // Splitting a box that reaches 4 mm below the XY plane by that plane, the box and then the
+        // plane (its quad, which reaches the origin beside the box) clicked, gives two bodies whose volumes add up to the box's.
         [Fact]
         public void BrepSplitByPlaneCommandCutsTheBoxInTwo()
         {
             WithoutSettingsFile(() =>
             {
-                var session = new ModelSession(true);
+                var session = new Tests.LaserTools.SurfaceCommandTests.ClickSession(true);
                 var box = Brep.CreateBox(10, 10, 10);
-                box.Translate(0, 0, -4);
-                Body body = session.Import(box);
+                box.Translate(5, 5, -4);
+                session.Import(box);
+                // The XY plane shown (the feature tree's eye).
+                session.Model.XYPlane.Visible = true;
 
                 var cmd = new BrepSplitByPlaneCommand();
                 session.App.CmdManager.StartCommand(cmd, false);
-                session.Pick(session.Model.GetBrep(body));
+                session.Viewport.Click(10, 10);
                 cmd.SelectionSequence.CurrentStep.Accept();
-                ((MiteVex.LaserTools.CAD.UI.Selection.ModelFeatureSelectionStep)cmd.SelectionSequence.CurrentStep).AddFeature(session.Model.XYPlane);
+                session.Viewport.Click(2, 2);
                 cmd.Accept();
                 session.Model.Update(true);
 

@@ -76,12 +76,14 @@ namespace devDept.Eyeshot.Control
         public event ObjectManipulatorEventHandler MouseUp;
 
         /// <summary>
-        /// Shows the manipulator for the entities it will move, placed by the transformation (none and center: at the centre of the
+        /// Shows the manipulator for the entities it will move (none given: the selected entities of the viewport control showing
+        /// it), placed by the transformation (none and center: at the centre of the
         /// entities' box). Transformation is where the manipulator is (dragged or set, it moves), InitialTransformation where it was
         /// enabled; both start at that placement.
         /// </summary>
         public void Enable(Transformation initial, bool center = false, IList<Entity> entities = null)
         {
+            entities = entities ?? Owner?.Entities.Where(e => e.Selected).ToList();
             m_Entities = entities;
             if (initial == null)
             {
@@ -96,6 +98,9 @@ namespace devDept.Eyeshot.Control
             Visible = true;
         }
 
+        /// <summary>The viewport control showing the manipulator.</summary>
+        internal Workspace Owner { get; set; }
+
         /// <summary>The entities the manipulator moves (given to Enable).</summary>
         public IList<Entity> Entities { get; private set; } = new List<Entity>();
 
@@ -104,7 +109,7 @@ namespace devDept.Eyeshot.Control
 
         private IList<Entity> m_Entities;
 
-        /// <summary>Moves the entities given to Enable by the move from InitialTransformation to Transformation, then hides the manipulator.</summary>
+        /// <summary>Moves the entities of Enable by the move from InitialTransformation to Transformation, then hides the manipulator.</summary>
         public void Apply()
         {
             if (m_Entities != null)

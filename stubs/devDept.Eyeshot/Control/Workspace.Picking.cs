@@ -76,13 +76,13 @@ namespace devDept.Eyeshot.Control
         /// points too), Brep faces, edges or vertices, or sketch curves/points; nearest the viewer first. A curve, edge or point counts
         /// when it passes within half the pick box of the ray (the plain view: a pixel is a unit), and in front of a face it lies on.
         /// </summary>
-        private List<PickHit> Pick(System.Drawing.Point p, bool selectableOnly)
+        private List<PickHit> Pick(System.Drawing.Point p, bool selectableOnly, selectionFilterType? filter = null)
         {
             var hits = new List<PickHit>();
             var ray = PickingRay(p);
             if (ray == null) return hits;
             double tol = Math.Max(1, PickBoxSize) / 2.0;
-            var mode = SelectionFilterMode;
+            var mode = filter ?? SelectionFilterMode;
             if (CurrentSketch != null && (mode == selectionFilterType.Entity || mode == selectionFilterType.SketchCurve || mode == selectionFilterType.SketchPoint))
             {
                 for (int i = 0; i < CurrentSketch.CurveList.Count; i++)
@@ -147,6 +147,11 @@ namespace devDept.Eyeshot.Control
             else if (e is Mesh mesh)
             {
                 var h = mesh.FindClosestTriangle(toWorld, ray).FirstOrDefault();
+                if (h != null) hits.Add(new PickHit { Item = entityItem, Point = h.IntersectionPoint, Depth = h.IntersectionPoint.DistanceTo(ray.P0) });
+            }
+            else if (e is Quad quad)
+            {
+                var h = quad.GetTessellation().First().FindClosestTriangle(toWorld, ray).FirstOrDefault();
                 if (h != null) hits.Add(new PickHit { Item = entityItem, Point = h.IntersectionPoint, Depth = h.IntersectionPoint.DistanceTo(ray.P0) });
             }
             else if (e is Point point) AddPointHit(hits, entityItem, toWorld * point.Position, ray, tol);

@@ -1,4 +1,4 @@
-// Stand-in for devDept Eyeshot's Brep (tessellation part): each planar face's outer loop, sampled from its edge curves, cut into triangles by ear clipping in the loop's own plane (holes of faces are not cut out); faces on curved surfaces as a grid over their (u, v) box, trimmed ones as OpenCascade's mesher cuts them.
+// Stand-in for devDept Eyeshot's Brep (tessellation part): each planar face's outer loop, sampled from its edge curves within the chordal error, cut into triangles by ear clipping in the loop's own plane (holes of faces are not cut out); faces on curved surfaces as a grid over their (u, v) box, as fine as the chordal error asks, trimmed ones as OpenCascade's mesher cuts them.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +8,20 @@ namespace devDept.Eyeshot.Entities
 {
     public partial class Brep
     {
-        const int CurveSamples = 16;
+        /// <summary>How many equal steps over [0, 1] keep the chords of the curve at(t) within the chordal error (their middles
+        /// within it of the curve's), doubled from 4 up to 256 at most.</summary>
+        static int Steps(Func<double, Point3D> at, double chordalError)
+        {
+            int n = 4;
+            while (n < 256 && Enumerable.Range(0, n).Any(i =>
+            {
+                Point3D a = at((double)i / n), b = at((i + 1.0) / n);
+                return at((i + 0.5) / n).DistanceTo(new Point3D((a.X + b.X) / 2, (a.Y + b.Y) / 2, (a.Z + b.Z) / 2)) > chordalError;
+            }))
+                n *= 2;
+            return n;
+        }
+
 
         /// <summary>As the four-argument form with no angular tolerance, plain and welded.</summary>
         /// <summary>Area of the faces, measured on their tessellation (chordal error 0.05), and its area-weighted centroid.</summary>
@@ -50,7 +63,8 @@ namespace devDept.Eyeshot.Entities
                     continue;
                 }
                 // Faces on curved surfaces: a trimmed one as OpenCascade's mesher cuts it along its loops (where its surface has an
-                // OpenCascade form), else a grid over the face's (u, v) box, 16 x 16 cells (the loops do not cut it).
+                // OpenCascade form), else a grid over the face's (u, v) box, its cells as many along u and v as keep the
+                // chordal error along its middle and edge lines (the loops do not cut it).
                 if (face.Surface != null && !(face.Surface is PlanarSurf) && face.Parametric != null)
                 {
                     var s = face.Parametric[0];
@@ -62,15 +76,17 @@ namespace devDept.Eyeshot.Entities
                         triangles.AddRange(cut.Triangles.Select(t => new IndexTriangle(first + t.V1, first + t.V2, first + t.V3)));
                         continue;
                     }
-                    const int n = 16;
+                    Point3D At(double u, double v) => s.PointAt(s.DomainU.ParameterAt(u), s.DomainV.ParameterAt(v));
+                    int n = new[] { 0, 0.5, 1 }.Max(v => Steps(u => At(u, v), chordalError));
+                    int m = new[] { 0, 0.5, 1 }.Max(u => Steps(v => At(u, v), chordalError));
                     int o = vertices.Count;
                     for (int i = 0; i <= n; i++)
-                        for (int j = 0; j <= n; j++)
-                            vertices.Add(s.PointAt(s.DomainU.ParameterAt((double)i / n), s.DomainV.ParameterAt((double)j / n)));
+                        for (int j = 0; j <= m; j++)
+                            vertices.Add(At((double)i / n, (double)j / m));
                     for (int i = 0; i < n; i++)
-                        for (int j = 0; j < n; j++)
+                        for (int j = 0; j < m; j++)
                         {
-                            int a0 = o + i * (n + 1) + j, a1 = a0 + n + 1;
+                            int a0 = o + i * (m + 1) + j, a1 = a0 + m + 1;
                             if (face.Sense)
                             {
                                 triangles.Add(new IndexTriangle(a0, a1, a1 + 1));
@@ -85,7 +101,7 @@ namespace devDept.Eyeshot.Entities
                     continue;
                 }
                 if (face.Loops == null || face.Loops.Length == 0) continue;
-                var loop = LoopPoints(face.Loops[0]);
+                var loop = LoopPoints(face.Loops[0], chordalError);
                 if (loop.Count < 3) continue;
                 int offset = vertices.Count;
                 vertices.AddRange(loop);
@@ -95,7 +111,7 @@ namespace devDept.Eyeshot.Entities
             return new Mesh(nature, vertices, triangles);
         }
 
-        List<Point3D> LoopPoints(Loop loop)
+        List<Point3D> LoopPoints(Loop loop, double chordalError)
         {
             var pts = new List<Point3D>();
             foreach (var seg in loop.Segments)
@@ -110,8 +126,9 @@ namespace devDept.Eyeshot.Entities
                 else
                 {
                     var d = edge.Curve.Domain;
-                    for (int i = 0; i <= CurveSamples; i++)
-                        samples.Add(edge.Curve.PointAt(d.Min + (d.Max - d.Min) * i / CurveSamples));
+                    int n = Steps(t => edge.Curve.PointAt(d.ParameterAt(t)), chordalError);
+                    for (int i = 0; i <= n; i++)
+                        samples.Add(edge.Curve.PointAt(d.ParameterAt((double)i / n)));
                 }
                 if (!seg.Sense) samples.Reverse();
                 // Each edge adds all but its last point; the next edge starts there.

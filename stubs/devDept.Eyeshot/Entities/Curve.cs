@@ -57,7 +57,8 @@ namespace devDept.Eyeshot.Entities
         }
 
         public Vector3D TangentAt(double t) => CurveMath.Tangent(this, t);
-        public double Length() => CurveMath.Length(this);
+        /// <summary>The length: a degree-1 curve's exactly, along its control polygon; others measured on samples.</summary>
+        public double Length() => Degree == 1 ? Enumerable.Range(1, ControlPoints.Length - 1).Sum(i => ControlPoints[i - 1].DistanceTo(ControlPoints[i])) : CurveMath.Length(this);
 
         public void Reverse()
         {

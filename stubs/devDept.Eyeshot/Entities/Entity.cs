@@ -42,7 +42,7 @@ namespace devDept.Eyeshot.Entities
         /// tessellation within the chordal error as its vertices).</summary>
         public virtual void Regen(double chordalErr)
         {
-            if (this is ICurve curve && !(this is LinearPath))
+            if (this is ICurve curve && !(this is LinearPath) && !(this is Point))
                 Vertices = curve.ComputeTessellation(chordalErr);
             Point3D min = null, max = null;
             foreach (var p in GetBoxPoints())

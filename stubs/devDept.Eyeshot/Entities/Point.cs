@@ -10,11 +10,12 @@ namespace devDept.Eyeshot.Entities
     [Serializable]
     public class Point : Entity, ICurve
     {
-        public Point3D Position { get; set; }
+        /// <summary>The point's one vertex.</summary>
+        public Point3D Position { get => Vertices[0]; set => Vertices[0] = value; }
         public float Size { get; set; } = 1;
 
-        public Point(Point3D position) { Position = position; }
-        public Point(Point3D position, float size) { Position = position; Size = size; }
+        public Point(Point3D position) { Vertices = new[] { position }; }
+        public Point(Point3D position, float size) : this(position) { Size = size; }
         public Point(double x, double y, double z = 0) : this(new Point3D(x, y, z)) { }
 
         /// <summary>The point seen as a curve of one point: it starts and ends at its position, over the domain [0, 0].</summary>
@@ -39,7 +40,7 @@ namespace devDept.Eyeshot.Entities
         public double Y => Position.Y;
         public double Z => Position.Z;
 
-        public override void TransformBy(Transformation transform) { Position = transform * Position; }
+        public override void TransformBy(Transformation transform) { Position.TransformBy(transform); }
 
         protected override IEnumerable<Point3D> GetBoxPoints() { yield return Position; }
 

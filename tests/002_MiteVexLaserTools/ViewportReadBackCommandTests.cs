@@ -1,0 +1,134 @@
+using System;
+using System.Linq;
+using devDept.Eyeshot;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using MiteVex.LaserTools.Core.Features;
+using Xunit;
+using ClickSession = Tests.LaserTools.SurfaceCommandTests.ClickSession;
+
+namespace Tests.LaserTools
+{
+    // Commands that read back from the viewport what lies under the cursor (its world point, the picked entity, face or edge)
+    // and what the picked entities are made of, each started through the command manager as its button starts it and fed by
+    // clicks in the viewport (seen from above, a pixel a unit).
+    [Collection("Application object")]
+    public class ViewportReadBackCommandTests
+    {
+        // Work point on edge: a click on the top front edge of a 10-box, (0, 0, 10)-(10, 0, 10), puts the one point at its middle.
+        [Fact]
+        public void TheWorkPointLiesOnTheClickedEdge()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                session.Import(Brep.CreateBox(10, 10, 10));
+
+                var cmd = new MiteVex.LaserTools.Commands.Workpoint.CreateWorkpointOnEdge();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(3, 0);
+                cmd.SelectionSequence.CurrentStep?.Accept();
+
+                Point point = Assert.Single(session.Viewport.Entities.OfType<Point>());
+                Assert.Equal(0, point.Position.DistanceTo(new Point3D(5, 0, 10)), 6);
+                cmd.Cancel(false);
+            });
+        }
+
+        // 2D translation: the line (500, 0)-(520, 0) clicked, the base point (510, 5) clicked, the handle dragged to (540, 25):
+        // OK moves the line by (30, 20).
+        [Fact]
+        public void Translation2DMovesTheClickedLineByTheHandle()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                session.Doc.ActiveDraft = new Draft("Draft", new WorkPlane("Plane", session.Doc, Plane.XY));
+                var line = new Line(new Point3D(500, 0, 0), new Point3D(520, 0, 0));
+                session.Viewport.Entities.Add(line);
+
+                var cmd = new MiteVex.LaserTools.Commands.Transform2D.Translation2D();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(510, 0);
+                session.Viewport.Click(510, 5);
+                session.Viewport.ObjectManipulator.Transformation = new Translation(540, 25, 0);
+                cmd.Accept();
+
+                Assert.Equal(0, line.StartPoint.DistanceTo(new Point3D(530, 20, 0)), 6);
+                Assert.Equal(0, line.EndPoint.DistanceTo(new Point3D(550, 20, 0)), 6);
+            });
+        }
+
+        // Node modification: a click on the spline (0, 0), (10, 20), (20, 0), a press on its middle node's handle, a drag to
+        // (15, 25) and a click there: the node is at (15, 25).
+        [Fact]
+        public void NodeModificationMovesTheDraggedNodeOfTheClickedSpline()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                session.Doc.ActiveDraft = new Draft("Draft", new WorkPlane("Plane", session.Doc, Plane.XY));
+                var spline = new Curve(2, new[] { new Point3D(0, 0, 0), new Point3D(10, 20, 0), new Point3D(20, 0, 0) });
+                session.Viewport.Entities.Add(spline);
+
+                var cmd = new MiteVex.LaserTools.Commands.Modification2D.NodeModification2D();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(10, 10);
+                session.Viewport.Click(10, 20);
+                session.Viewport.Move(15, 25);
+                session.Viewport.Click(15, 25);
+                cmd.Accept();
+
+                Assert.Equal(0, spline.ControlPoints[1].DistanceTo(new Point3D(15, 25, 0)), 6);
+            });
+        }
+
+        // Physical properties of the cylinder the primitive command makes from the clicks (0, 0) and (3, 4), r 5 h 10, clicked:
+        // its volume within 0.5 % of 785.40.
+        [Fact]
+        public void PhysicalPropertiesOfTheClickedPrimitiveCylinder()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                session.Doc.ActiveDraft = new Draft("Draft", new WorkPlane("Plane", session.Doc, Plane.XY));
+                var create = new MiteVex.LaserTools.Commands.Primitives.CreateCylinder();
+                Assert.True(session.App.CmdManager.TryStartCommand(create, true));
+                session.Viewport.Click(0, 0);
+                session.Viewport.Click(3, 4);
+                create.Accept();
+                Assert.Single(session.Viewport.Entities.OfType<Brep>());
+                session.Doc.ActiveDraft = null;
+
+                var cmd = new MiteVex.LaserTools.AppCore.Commands.PhysicalProperties();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(1, 1);
+                cmd.SelectionSequence.CurrentStep.Accept();
+
+                var result = Assert.IsType<MiteVex.LaserTools.AppCore.Commands.PhysicalProperties.Properties>(cmd.Result);
+                Assert.InRange(result.Volume, Math.PI * 250 * 0.995, Math.PI * 250);
+                cmd.Accept();
+            });
+        }
+
+        // Edge-loop gaps ("select faces"): a click on the top of a 10-box selects that face, which the check's work unit takes.
+        [Fact]
+        public void EdgeLoopGapsGetsTheClickedFace()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                Brep box = session.Import(Brep.CreateBox(10, 10, 10));
+
+                var cmd = new MiteVex.LaserTools.Commands.Analysis3D.AnalyzeEdgeLoopGaps();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(5, 5);
+                var face = Assert.IsType<SelectedFace>(Assert.Single(cmd.SelectionSequence.CurrentStep.Selection));
+                Assert.Same(box, face.Item);
+                Assert.Equal(10, box.Faces[face.Index].Tessellation.Vertices.Max(v => v.Z), 9);
+                cmd.SelectionSequence.CurrentStep.Accept();
+                session.AcceptAndWaitForItsWork(cmd);
+            });
+        }
+    }
+}
