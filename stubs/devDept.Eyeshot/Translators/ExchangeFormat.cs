@@ -1,9 +1,11 @@
 // Part of the devDept stand-in: the exchange-format translators. ReadSTEP and ReadIGES hand on to OpenCascade (031_OCC's
 // wrapper on Debian's OCCT): the file's shapes become the stand-in's Breps, faces that come without a solid (as IGES files
-// mostly hold them) sewn into one first; the other translators than WriteSTEP are plain (the stand-in holds no kernel of
-// their formats): running one says so.
+// mostly hold them) sewn into one first, edges outside faces the stand-in's curves; the writers take the entities as placed
+// (Placed); the translators of formats the stand-in holds no kernel of are plain: running one says so.
 using System;
+using System.Collections.Generic;
 using devDept.Eyeshot.Entities;
+using devDept.Geometry;
 using OCC.BRepBuilderAPI;
 using OCC.IFSelect;
 using OCC.TopAbs;
@@ -24,6 +26,9 @@ namespace devDept.Eyeshot.Translators
                 throw new InvalidOperationException("OpenCascade could not read the " + format + " file \"" + fileName + "\".");
             reader.TransferRoots();
             var shape = reader.OneShape();
+            var curves = new List<Entity>();
+            for (var x = new TopExp_Explorer(shape, TopAbs_ShapeEnum.TopAbs_EDGE, TopAbs_ShapeEnum.TopAbs_FACE); x.More(); x.Next())
+                curves.Add((Entity)Brep.FromOccEdge(OCC.TopoDS.TopoDS.ToEdge(x.Current())));
             if (!new TopExp_Explorer(shape, TopAbs_ShapeEnum.TopAbs_SOLID).More() && new TopExp_Explorer(shape, TopAbs_ShapeEnum.TopAbs_FACE).More())
             {
                 var sewing = new BRepBuilderAPI_Sewing(1e-3);
@@ -31,7 +36,38 @@ namespace devDept.Eyeshot.Translators
                 sewing.Perform();
                 shape = Brep.Solidify(sewing.SewedShape());
             }
-            return Brep.FromShape(shape);
+            var bodies = new List<Entity>(Brep.FromShape(shape));
+            bodies.AddRange(curves);
+            return bodies.ToArray();
+        }
+
+        /// <summary>The entities a writer exports, the workspace's or the given ones, those inside block references as copies
+        /// placed by the references' transformations.</summary>
+        public static IEnumerable<Entity> Placed(WriteParamsWithUnits p) =>
+            Placed(p.Workspace != null ? p.Workspace.Entities : p.Entities, p.Workspace != null ? p.Workspace.Blocks : p.Blocks, null);
+
+        private static IEnumerable<Entity> Placed(IEnumerable<Entity> entities, BlockKeyedCollection blocks, Transformation parent)
+        {
+            if (entities == null)
+                yield break;
+            foreach (var entity in entities)
+            {
+                if (entity is BlockReference reference)
+                {
+                    if (blocks != null && blocks.Contains(reference.BlockName))
+                        foreach (var e in Placed(blocks[reference.BlockName].Entities, blocks, reference.GetFullTransformation(blocks, parent)))
+                            yield return e;
+                    continue;
+                }
+                if (parent == null)
+                {
+                    yield return entity;
+                    continue;
+                }
+                var copy = (Entity)entity.Clone();
+                copy.TransformBy(parent);
+                yield return copy;
+            }
         }
     }
 }

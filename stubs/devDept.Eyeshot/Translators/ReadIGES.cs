@@ -1,4 +1,5 @@
-// Stand-in for devDept Eyeshot's ReadIGES: a work unit reading an IGES file's bodies as Breps through OpenCascade (see ExchangeFormat); hidden entities and Simplify change nothing.
+// Stand-in for devDept Eyeshot's ReadIGES: a work unit reading an IGES file's bodies as Breps and its free curves through OpenCascade
+// (see ExchangeFormat); a file of neither reads as an empty root block; hidden entities and Simplify change nothing.
 using System.ComponentModel;
 using devDept.Eyeshot.Entities;
 
@@ -19,6 +20,9 @@ namespace devDept.Eyeshot.Translators
         public override void DoWork(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
         {
             Entities = ExchangeFormat.ReadBodies(new OCC.IGESControl.IGESControl_Reader(), "IGES", FileName);
+            Blocks = new BlockKeyedCollection();
+            if (Entities.Length == 0)
+                Blocks.Add(new Block(Blocks.RootBlockName));
         }
     }
 }
