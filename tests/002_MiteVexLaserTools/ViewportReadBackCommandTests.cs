@@ -130,5 +130,26 @@ namespace Tests.LaserTools
                 session.AcceptAndWaitForItsWork(cmd);
             });
         }
+
+        // Project surface to plane: the top face of a 10 x 20 x 5 box clicked and the command accepted; the outline dropped
+        // onto the XY plane (straight pieces) is 60 long.
+        [Fact]
+        public void TheProjectedOutlineOfTheClickedFaceHasItsExactLength()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                session.Import(Brep.CreateBox(10, 20, 5));
+
+                var cmd = new MiteVex.LaserTools.Commands.Modification3D.ProjectSurface2Plane();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(5, 10);
+                cmd.SelectionSequence.CurrentStep.Accept();
+                session.AcceptAndWaitForItsWork(cmd);
+                UIThread.WaitFor(() => session.Viewport.Entities.OfType<Curve>().Any(), 60);
+
+                Assert.Equal(60, session.Viewport.Entities.OfType<Curve>().Sum(c => c.Length()), 6);
+            });
+        }
     }
 }

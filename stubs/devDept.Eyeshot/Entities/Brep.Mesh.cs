@@ -9,10 +9,10 @@ namespace devDept.Eyeshot.Entities
     public partial class Brep
     {
         /// <summary>How many equal steps over [0, 1] keep the chords of the curve at(t) within the chordal error (their middles
-        /// within it of the curve's), doubled from 4 up to 256 at most.</summary>
+        /// within it of the curve's), doubled from 16 up to 256 at most.</summary>
         static int Steps(Func<double, Point3D> at, double chordalError)
         {
-            int n = 4;
+            int n = 16;
             while (n < 256 && Enumerable.Range(0, n).Any(i =>
             {
                 Point3D a = at((double)i / n), b = at((i + 1.0) / n);
