@@ -107,6 +107,90 @@ namespace Tests.LaserTools
             });
         }
 
+        // Defeature: a 20 x 20 x 10 box with a 5 x 5 x 2 boss on its top clicked; the side list holds the boss (its five faces),
+        // its row chosen and the command accepted: the body is the box again, six faces and a volume of 4000.
+        [Fact]
+        public void TheBossOfTheClickedBodyIsListedAndRemovingItLeavesTheBox()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                Brep boss = Brep.CreateBox(5, 5, 2);
+                boss.Translate(7.5, 7.5, 10);
+                session.Import(Brep.Union(Brep.CreateBox(20, 20, 10), boss)[0]);
+
+                var cmd = new MiteVex.LaserTools.CAD.UI.BrepDefeatureCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(3, 3);
+                cmd.SelectionSequence.CurrentStep.Accept();
+                var list = MeshCommandTests.Find<DevExpress.XtraTreeList.TreeList>(session.App.UIManager.GetActiveSideControl(), "m_TLFeatures");
+                Assert.Equal(5, Assert.Single(cmd.Features).InnerFaces.Length);
+                list.FocusedNode = Assert.Single(list.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>());
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Brep body = Assert.Single(session.Viewport.Entities.OfType<Brep>());
+                Assert.Equal(6, body.Faces.Length);
+                Assert.Equal(4000, Volume(body), 6);
+            });
+        }
+
+        // Modify surface: the top face of a 10-box clicked shows the control points of its plane (the degree-1 patch over its
+        // corners); the corner at (10, 10) clicked and moved 4 up (as the manipulator's drag moves it), the command accepted:
+        // the top bends up to that corner, the box gains the 100 under it.
+        [Fact]
+        public void TheClickedControlPointOfABoxTopIsMovedAndTheFaceBends()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                session.Import(Brep.CreateBox(10, 10, 10));
+
+                var cmd = new MiteVex.LaserTools.CAD.UI.BrepManipulateFaceCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(7, 5);
+                Assert.Equal(new[] { 2, 2 }, new[] { cmd.UCount, cmd.VCount });
+                var corner = session.Viewport.WorldToScreen(new Point3D(10, 10, 10));
+                session.Viewport.Click((int)corner.X, session.Viewport.Height - (int)corner.Y);
+                Assert.Equal(new Point3D(10, 10, 10), cmd.ControlPointToWorld(cmd.SelectedU, cmd.SelectedV));
+                cmd.MoveControlPoint(cmd.SelectedU, cmd.SelectedV, new Point3D(10, 10, 14));
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Brep body = Assert.Single(session.Viewport.Entities.OfType<Brep>());
+                Assert.InRange(Volume(body), 1099, 1101);
+            });
+        }
+
+        // Modify subdivision: the side panel's seed type set to "edit existing face" starts the face step; the top face of a
+        // 10-box clicked gives the 4 x 4 control grid over it.
+        [Fact]
+        public void ThePanelsSeedTypeEditExistingFaceTakesTheClickedFace()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                session.Import(Brep.CreateBox(10, 10, 10));
+
+                var cmd = new MiteVex.LaserTools.CAD.UI.SubDivisionModificationCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                var seedType = MeshCommandTests.Find<DevExpress.XtraEditors.ComboBoxEdit>(session.App.UIManager.GetActiveSideControl(), "comboSeedAreaType");
+                seedType.EditValue = SubDivisionSeedAreaType.EditExistingFace;
+                session.Viewport.Click(7, 5);
+
+                Assert.NotNull(cmd.OriginalSurface);
+                Assert.Equal(new[] { 4, 4 }, new[] { cmd.UCount, cmd.VCount });
+                Assert.Equal(10, cmd.SubDGrid[3, 3].Z, 9);
+            });
+        }
+
+        static double Volume(Brep body)
+        {
+            var volume = new VolumeProperties();
+            volume.Add(body.ConvertToMesh(0.01));
+            return volume.Volume;
+        }
+
         // A model document active in the application, shown in a viewport the test clicks in, with a main window.
         internal sealed class ClickSession
         {

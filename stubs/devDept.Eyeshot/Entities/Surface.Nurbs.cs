@@ -37,8 +37,32 @@ namespace devDept.Eyeshot.Entities
             return new Surface(1, Knots(nu), 1, Knots(nv), cps);
         }
 
-        public double[] KnotVectorU => (Geometry as NurbsSurf)?.KnotVectorU;
-        public double[] KnotVectorV => (Geometry as NurbsSurf)?.KnotVectorV;
+        public double[] KnotVectorU => NurbsForm?.KnotVectorU;
+        public double[] KnotVectorV => NurbsForm?.KnotVectorV;
+
+        /// <summary>The geometry as a NURBS over the domain: a NURBS itself; a plane the degree-1 patch over the domain's corners;
+        /// another analytic surface OpenCascade's B-spline of it over the domain (GeomConvert); null without geometry.</summary>
+        NurbsSurf NurbsForm
+        {
+            get
+            {
+                double u0 = DomainU.Min, u1 = DomainU.Max, v0 = DomainV.Min, v1 = DomainV.Max;
+                switch (Geometry)
+                {
+                    case null: return null;
+                    case NurbsSurf n: return n;
+                    case PlanarSurf p:
+                        var corners = new Point4D[2, 2];
+                        for (int i = 0; i < 2; i++)
+                            for (int j = 0; j < 2; j++)
+                                corners[i, j] = new Point4D(p.PointAt(i == 0 ? u0 : u1, j == 0 ? v0 : v1), 1);
+                        return new NurbsSurf(1, new[] { u0, u0, u1, u1 }, 1, new[] { v0, v0, v1, v1 }, corners);
+                    default:
+                        var patch = new OCC.Geom.Geom_RectangularTrimmedSurface(OCC.BRep.BRep_Tool.Surface(Brep.UntrimmedFace(Geometry)), u0, u1, v0, v1);
+                        return Brep.FromOccSurface(OCC.GeomConvert.GeomConvert.SurfaceToBSplineSurface(patch));
+                }
+            }
+        }
 
         /// <summary>Reverses the u direction of a NURBS surface (control point columns and knots mirrored); the shape stays.</summary>
         public void ReverseU()

@@ -1,4 +1,5 @@
-// Part of the devDept stand-in's Surface: its area and centroid (inside its trimming loops), and the NURBS data of a surface whose geometry is a NURBS.
+// Part of the devDept stand-in's Surface: its area and centroid (inside its trimming loops), and the NURBS data of its geometry
+// (of an analytic one, its NURBS form over the domain).
 using System.Linq;
 using System;
 using devDept.Geometry;
@@ -89,9 +90,9 @@ namespace devDept.Eyeshot.Entities
             return Enumerable.Range(0, 1024).Select(i => curve.PointAt(curve.Domain.ParameterAt(i / 1024.0)));
         }
 
-        /// <summary>The control points of a NURBS surface (U by V); null for other geometry.</summary>
-        public Point4D[,] ControlPoints => (Geometry as NurbsSurf)?.ControlPoints;
-        public int DegreeU => (Geometry as NurbsSurf)?.DegreeU ?? 0;
+        /// <summary>The control points (U by V) of the geometry's NURBS form; null without geometry.</summary>
+        public Point4D[,] ControlPoints => NurbsForm?.ControlPoints;
+        public int DegreeU => NurbsForm?.DegreeU ?? 0;
 
         /// <summary>The box of the control points (of a 16 x 16 grid of surface points for other geometry).</summary>
         public void ControlBoundingBox(out Point3D min, out Point3D max)
@@ -106,6 +107,6 @@ namespace devDept.Eyeshot.Entities
             min = new Point3D(pts.Min(p => p.X), pts.Min(p => p.Y), pts.Min(p => p.Z));
             max = new Point3D(pts.Max(p => p.X), pts.Max(p => p.Y), pts.Max(p => p.Z));
         }
-        public int DegreeV => (Geometry as NurbsSurf)?.DegreeV ?? 0;
+        public int DegreeV => NurbsForm?.DegreeV ?? 0;
     }
 }
