@@ -72,6 +72,42 @@ namespace Tests.LaserTools
             }
         }
 
+        // Offset: in the edited sketch, the offset button, a click on the line from (0, 5) to (20, 5), 5 typed into the value
+        // form: the parallel line 5 to the right of the line's run (y = 0) is added, tied to it by distance and parallelism.
+        [Fact]
+        public void SketchCurveOffsetAddsTheParallelLineAtTheTypedDistance()
+        {
+            Tests.CADUI.RibbonCommandTests.Run(session =>
+            {
+                var sketch = new Sketch(session.Model, "Sketch", session.Model.XYPlane);
+                session.Doc.Features.Add(sketch);
+                Line line = sketch.SketchEntity.AddLine(new Point2D(0, 5), new Point2D(20, 5));
+                session.Model.Update(true);
+                sketch.StartEdit();
+                // In the program the viewport sits in frmMainApp, so StartEdit pauses the sketch's drag handler while a command
+                // runs; the test window is no form holding the viewport, so the handler is hooked here as StartEdit hooks it.
+                var pause = (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), sketch, typeof(Sketch).GetMethod("CommandStack_ActiveCommandChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic));
+                session.App.CmdManager.CommandStack.ActiveCommandChanged += pause;
+                try
+                {
+                    Tests.CADUI.RibbonCommandTests.Press(session, "m_BBISketchCurveOffset");
+                    using var typing = Tests.CADUI.RibbonCommandTests.Answer(input =>
+                    {
+                        input.Controls.Find("m_TEValue", true)[0].Text = "5";
+                        typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(input, new object[] { new KeyEventArgs(Keys.Enter) });
+                    });
+                    session.Viewport.Click(10, 5);
+                }
+                finally
+                {
+                    session.App.CmdManager.CommandStack.ActiveCommandChanged -= pause;
+                }
+
+                var offset = Assert.Single(sketch.SketchEntity.CurveList.OfType<Line>(), l => l != line);
+                Assert.Equal(new[] { 0.0, 0, 20, 0 }, new[] { offset.StartPoint.X, offset.StartPoint.Y, offset.EndPoint.X, offset.EndPoint.Y }.Select(c => Math.Round(c, 9)));
+            });
+        }
+
         // The viewport, clicked as the user clicks it.
         private sealed class ClickableViewport : DocumentModel
         {

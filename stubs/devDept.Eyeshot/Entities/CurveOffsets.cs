@@ -106,10 +106,27 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>
         /// Offsets the curve by distance in the plane normal to normal (through the curve's start), with the sign rule of
-        /// QuickOffset; the result is polylines.
+        /// QuickOffset: a line gives the parallel line, an arc or circle in that plane the concentric one (none when its
+        /// radius would vanish); other curves give polylines.
         /// </summary>
         public static ICurve[] Offset(this ICurve curve, double distance, Vector3D normal, bool sharpCorners = false)
         {
+            if (curve is Line line)
+            {
+                var right = Vector3D.Cross(line.EndPoint - line.StartPoint, normal);
+                right.Normalize();
+                return new ICurve[] { new Line(line.StartPoint + right * distance, line.EndPoint + right * distance) };
+            }
+            if (curve is Circle circle && Vector3D.AreParallel(circle.Plane.AxisZ, normal, 1e-9))
+            {
+                // Right of a counter-clockwise run (about the normal) is outward.
+                double radius = circle.Radius + (Vector3D.Dot(circle.Plane.AxisZ, normal) > 0 ? distance : -distance);
+                if (radius <= 0)
+                    return new ICurve[0];
+                var result = (Circle)circle.Clone();
+                result.Radius = radius;
+                return new ICurve[] { result };
+            }
             var lp = curve.ConvertToLinearPath(0.001);
             var plane = new Plane(lp.Vertices[0], normal);
             return lp.QuickOffset(distance, plane, sharpCorners ? cornerType.Sharp : cornerType.Rounded, 0.001, 0);
