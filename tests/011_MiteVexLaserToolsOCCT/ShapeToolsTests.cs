@@ -61,6 +61,15 @@ namespace Tests.OCCT
             Assert.Equal(6.0, Volume(box), 6);
         }
 
+        // A body handed to OpenCascade through an IGES file (written by the devDept writer, read by OpenCascade's XCAF reader).
+        [Fact]
+        public void BoxBodyThroughIgesIsOneSolidOfItsVolume()
+        {
+            var shape = Assert.Single(Brep.CreateBox(10, 20, 5).ToOccShapeIGES());
+
+            Assert.Equal(1000.0, Volume(Assert.Single(shape.GetAllSolids())), 6);
+        }
+
         [Fact]
         public void StepFileWrittenAndReadBackHoldsOneSolid()
         {
