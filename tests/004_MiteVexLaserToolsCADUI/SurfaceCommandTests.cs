@@ -48,6 +48,42 @@ namespace Tests.CADUI
             });
         }
 
+        // Sweep (the model ribbon's button): a circle of radius 2 sketched on the XZ plane clicked as the profile and accepted,
+        // then a 40 mm line sketched on the XY plane along Y from its centre clicked as the rail and accepted; accepting the command
+        // adds the swept body, the cylinder of volume pi x 4 x 40.
+        [Fact]
+        public void TheClickedCircleSweptAlongTheClickedLineGivesASolid()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession(true);
+                Tests.LaserTools.StartTests.Initialise(session.App);
+                session.App.ActivateDocument(session.Doc);
+                var profile = new Sketch(session.Model, "Profile", session.Model.XZPlane);
+                session.Doc.Features.Add(profile);
+                profile.SketchEntity.AddCircle(new Circle(profile.SketchEntity.Plane, new Point2D(0, 0), 2));
+                var rail = new Sketch(session.Model, "Rail", session.Model.XYPlane);
+                session.Doc.Features.Add(rail);
+                rail.SketchEntity.AddLine(new Point2D(0, 0), new Point2D(0, 40));
+                session.Model.Update(true);
+
+                ((Tests.LaserTools.DeleteBodiesCommandTests.MainWindow)session.App.MainWindow).DevExpressRibbon.MergedPages.SelectMany(p => p.Groups)
+                    .SelectMany(g => g.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>()).Select(l => l.Item).First(i => i.Name == "m_BBISweep").PerformClick();
+                var cmd = Assert.IsType<MiteVex.LaserTools.CAD.UI.BrepSweepCommand>(session.App.CmdManager.CommandStack.ActiveCommand);
+                session.Viewport.Click(1, 0);
+                cmd.Accept();
+                session.Viewport.Click(0, 20);
+                cmd.Accept();
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                var volume = new VolumeProperties();
+                volume.Add(session.Model.GetBrep(Assert.Single(session.Model.Bodies)).ConvertToMesh(0.001));
+                Assert.Equal(Math.PI * 4 * 40, volume.Volume, Math.PI * 4 * 40 * 0.005);
+            });
+        }
+
         // Shrink wrap: a helix surface (between helices of radius 5 and 10 about Z, one turn from z = 0 to 10, on the
         // vertices of two boxes) and a cylinder of radius 7.5; the cylinder clicked as the target, then the helix surface's
         // face; accepting the command wraps the surface: its body's edges move radially, both by the same distance.
