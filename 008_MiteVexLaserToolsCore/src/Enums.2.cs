@@ -11,6 +11,8 @@ namespace MiteVex.LaserTools.Core {
         ByBox = 0x2,
         ByPoly = 0x4,
         SmartSelect = 0x8,
+        // Picks the faces of the bodies the filter names.
+        ByFace = 0x10,
 
         // The names the commands use for these modes.
         None = Disabled,
@@ -27,8 +29,7 @@ namespace MiteVex.LaserTools.Core {
         ENTITY = ByPick,
         ENTITYINFACE = ByPick,
         SubEntity = ByPick,
-        SelectByFace = ByPick,
-        ByFace = ByPick,
+        SelectByFace = ByFace,
         Repeatable = ByPick,
         Add = ByPick,
         ReplaceCurrentSelection = ByPick,

@@ -42,7 +42,8 @@ namespace MiteVex.LaserTools.Core
         Edges          = Edge,
         EDGES          = Edge,
         Curve          = AllCurves,
-        Solid          = Brep,
+        // Sketch curves and bodies: the equal constraint picks lines and circles with it, the lofts and the slicer bodies.
+        Solid          = AllSketchCurves | AllBodies,
         All            = AnyEntities,
         CurrentWorkspace = AnyEntities,
         VisibleOnly    = AnyEntities,

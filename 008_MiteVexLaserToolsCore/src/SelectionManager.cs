@@ -745,6 +745,11 @@ namespace MiteVex.LaserTools.Core {
                     }
                 }
 
+                // Picking by face: the faces of the bodies the filter names, not the bodies.
+                if((Mode & SelectionModes.ByFace) != 0 && (filter & SelectionFilterTypes.Brep) != 0) {
+                    filter = (filter & ~SelectionFilterTypes.Brep) | SelectionFilterTypes.Face;
+                }
+
                 SelectedItem[] r = null, r2 = null;
                 if((filter & SelectionFilterTypes.AnyEntities) != 0) {
                     m_Viewport.SelectionFilterMode = selectionFilterType.Entity;
@@ -863,6 +868,11 @@ namespace MiteVex.LaserTools.Core {
                         filter &= ~SelectionFilterTypes.SketchPoint;
                         filter |= SelectionFilterTypes.Point;
                     }
+                }
+
+                // Picking by face: the faces of the bodies the filter names, not the bodies.
+                if((Mode & SelectionModes.ByFace) != 0 && (filter & SelectionFilterTypes.Brep) != 0) {
+                    filter = (filter & ~SelectionFilterTypes.Brep) | SelectionFilterTypes.Face;
                 }
 
                 SelectedItem r = null;

@@ -119,9 +119,10 @@ namespace Tests.LaserTools
         }
 
         // The main window as the commands see it: its ribbon, the command panel, a status bar text
-        // and the one viewport. As frmMainApp does once loaded, a change of the running command
-        // goes to its HandleCommandChange (the side control of the command in the command panel).
-        internal sealed class MainWindow : IMainAppForm
+        // and the one viewport, held as its control (DocumentModel.ParentForm finds the window so).
+        // As frmMainApp does once loaded, a change of the running command goes to its
+        // HandleCommandChange (the side control of the command in the command panel).
+        internal sealed class MainWindow : System.Windows.Forms.UserControl, IMainAppForm
         {
             private readonly DocumentModel m_Viewport;
 
@@ -129,6 +130,7 @@ namespace Tests.LaserTools
             {
                 Application = app;
                 m_Viewport = viewport;
+                Controls.Add(viewport);
                 CommandDockPanel.Controls.Add(CommandControlContainer);
                 app.CmdManager.CommandStack.ActiveCommandChanged += (sender, e) =>
                 {
@@ -137,7 +139,7 @@ namespace Tests.LaserTools
                 };
             }
 
-            public IntPtr Handle => IntPtr.Zero;
+            IntPtr System.Windows.Forms.IWin32Window.Handle => IntPtr.Zero;
             public RibbonControl DevExpressRibbon { get; } = new RibbonControl();
             public DockPanel CommandDockPanel { get; } = new DockPanel();
             public ControlContainer CommandControlContainer { get; } = new ControlContainer();

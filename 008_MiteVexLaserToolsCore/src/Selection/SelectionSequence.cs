@@ -82,7 +82,10 @@ namespace MiteVex.LaserTools.Core.Selection
         /// </summary>
         public int CurrentStepIndex { get; private set; } = -1;
 
-        public ASelectionStep CurrentStep => CurrentStepIndex >= 0 && CurrentStepIndex < Count ? this[CurrentStepIndex] : null;
+        /// <summary>
+        /// The running step; null before the start and once the sequence has finished.
+        /// </summary>
+        public ASelectionStep CurrentStep => State != InteractionStates.Finished && CurrentStepIndex >= 0 && CurrentStepIndex < Count ? this[CurrentStepIndex] : null;
 
         /// <summary>
         /// Initial before the start, InProgress while a step runs, Finished after the last step

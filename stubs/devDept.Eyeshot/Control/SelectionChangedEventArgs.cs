@@ -14,8 +14,9 @@ namespace devDept.Eyeshot.Control
         public SelectionChangedEventArgs() { AddedItems = new List<SelectedItem>(); RemovedItems = new List<SelectedItem>(); }
         public SelectionChangedEventArgs(IEnumerable<SelectedItem> addedItems, IEnumerable<SelectedItem> removedItems)
         {
-            AddedItems = addedItems == null ? new List<SelectedItem>() : addedItems as List<SelectedItem> ?? new List<SelectedItem>(addedItems);
-            RemovedItems = removedItems == null ? new List<SelectedItem>() : removedItems as List<SelectedItem> ?? new List<SelectedItem>(removedItems);
+            // Lists of its own: a caller may hand its live selection.
+            AddedItems = addedItems == null ? new List<SelectedItem>() : new List<SelectedItem>(addedItems);
+            RemovedItems = removedItems == null ? new List<SelectedItem>() : new List<SelectedItem>(removedItems);
         }
 
         public List<SelectedItem> AddedItems { get; set; }

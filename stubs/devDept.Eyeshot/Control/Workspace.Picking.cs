@@ -91,6 +91,10 @@ namespace devDept.Eyeshot.Control
                     if (mode != selectionFilterType.Entity && (mode == selectionFilterType.SketchPoint) != (c is Point)) continue;
                     var item = mode == selectionFilterType.Entity ? new SelectedItem((Entity)c) : new SelectedSketchCurve(new Stack<BlockReference>(), CurrentSketch, i);
                     AddCurveHit(hits, item, c, new Identity(), ray, tol);
+                    // The sketch's points at the curve's ends and centre, ahead of the curve.
+                    if (mode == selectionFilterType.Entity && !(c is Point))
+                        foreach (var end in c.IsClosed ? new[] { CurrentSketch.CenterPoint(c) } : new[] { CurrentSketch.StartPoint(c), CurrentSketch.EndPoint(c), CurrentSketch.CenterPoint(c) })
+                            if (end != null) AddPointHit(hits, new SelectedItem(end), end.Position, ray, tol);
                 }
             }
             foreach (var e in Entities) Collect(e, new List<BlockReference>(), ray, tol, mode, selectableOnly, hits);
@@ -153,12 +157,12 @@ namespace devDept.Eyeshot.Control
             else if (e is ICurve curve) AddCurveHit(hits, entityItem, curve, toWorld, ray, tol);
         }
 
-        /// <summary>Adds the point when it lies within tol of the ray (put before what lies as deep).</summary>
+        /// <summary>Adds the point when it lies within tol of the ray (put before what lies as deep: the curves and edges through it).</summary>
         private static bool AddPointHit(List<PickHit> hits, SelectedItem item, Point3D p, Segment3D ray, double tol)
         {
             var onRay = ray.ClosestPointTo(p);
             if (onRay.DistanceTo(p) > tol) return false;
-            hits.Add(new PickHit { Item = item, Point = p, Depth = onRay.DistanceTo(ray.P0) - tol });
+            hits.Add(new PickHit { Item = item, Point = p, Depth = onRay.DistanceTo(ray.P0) - 2 * tol });
             return true;
         }
 

@@ -38,19 +38,33 @@ namespace devDept.Eyeshot.Entities
             return regions;
         }
 
+        // One point per curve end and centre (start, end, centre), kept where the curve puts it.
+        [NonSerialized] private Dictionary<ICurve, Point[]> m_CurvePoints;
+
+        private Point CurvePoint(ICurve curve, int which, Point3D position)
+        {
+            if (position == null) return null;
+            m_CurvePoints ??= new Dictionary<ICurve, Point[]>();
+            if (!m_CurvePoints.TryGetValue(curve, out var points)) m_CurvePoints[curve] = points = new Point[3];
+            position = new Point3D(position.X, position.Y, position.Z);
+            if (points[which] == null) points[which] = new Point(position);
+            else points[which].Position = position;
+            return points[which];
+        }
+
         /// <summary>The sketch point at the start of one of its curves.</summary>
-        public Point StartPoint(ICurve curve) => new Point(curve.StartPoint);
+        public Point StartPoint(ICurve curve) => CurvePoint(curve, 0, curve.StartPoint);
 
         /// <summary>The sketch point at the end of one of its curves.</summary>
-        public Point EndPoint(ICurve curve) => new Point(curve.EndPoint);
+        public Point EndPoint(ICurve curve) => CurvePoint(curve, 1, curve.EndPoint);
 
         /// <summary>The sketch point at the centre of one of its circles, arcs or ellipses (null for other curves).</summary>
         public Point CenterPoint(ICurve curve)
         {
             switch (curve)
             {
-                case Circle c: return new Point(c.Center);
-                case Ellipse e: return new Point(e.Center);
+                case Circle c: return CurvePoint(curve, 2, c.Center);
+                case Ellipse e: return CurvePoint(curve, 2, e.Center);
                 default: return null;
             }
         }

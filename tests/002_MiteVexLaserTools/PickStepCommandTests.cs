@@ -1,0 +1,132 @@
+using System.Linq;
+using devDept.Eyeshot.Entities;
+using MiteVex.LaserTools.CAD.Features;
+using MiteVex.LaserTools.Commands.Sketching;
+using MiteVex.LaserTools.Commands.Sketching.Constraints;
+using Xunit;
+
+namespace Tests.LaserTools
+{
+    // The sketch ribbon's constraint and mirror buttons as the program runs them: a sketch on the model's XY plane entered as
+    // the feature tree enters it, its lines drawn by the line button, the command's input clicked in the viewport
+    // (SurfaceCommandTests.ClickSession: seen from above, a pixel a unit) and each selection step ended with its OK.
+    [Collection("Application object")]
+    public class PickStepCommandTests
+    {
+        private static Sketch StartSketch(SurfaceCommandTests.ClickSession session)
+        {
+            var sketch = new Sketch(session.Model, "Sketch", session.Model.XYPlane);
+            session.Doc.Features.Add(sketch);
+            sketch.StartEdit();
+            return sketch;
+        }
+
+        // Lines from click to click (the sketch's line button), accepted; the sketch's lines are returned.
+        private static Line[] DrawLine(SurfaceCommandTests.ClickSession session, Sketch sketch, int x0, int y0, int x1, int y1)
+        {
+            var cmd = new SketchLine();
+            Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+            session.Viewport.Click(x0, y0);
+            session.Viewport.Click(x1, y1);
+            cmd.Accept();
+            return sketch.SketchEntity.CurveList.OfType<Line>().ToArray();
+        }
+
+        // Each click, then the running step's OK.
+        private static void ClickSteps(SurfaceCommandTests.ClickSession session, MiteVex.LaserTools.Core.Commands.ACommand cmd, params int[] xy)
+        {
+            for (int i = 0; i < xy.Length; i += 2)
+            {
+                session.Viewport.Click(xy[i], xy[i + 1]);
+                cmd.SelectionSequence.CurrentStep?.Accept();
+            }
+        }
+
+        // Fix: a click on the end of a line (20, 0) fixes the sketch's point at that end, the one the sketch gives for it.
+        [Fact]
+        public void FixOnALinesEndFixesThatEndsPoint()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new SurfaceCommandTests.ClickSession(true);
+                var sketch = StartSketch(session);
+                var line = DrawLine(session, sketch, 0, 0, 20, 0).Single();
+
+                var cmd = new SketchFixConstraint();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                ClickSteps(session, cmd, 20, 0);
+
+                Assert.False(cmd.Active);
+                var constraint = Assert.Single(sketch.SketchEntity.Constraints.OfType<PointFixedVisualConstraint>());
+                Assert.Same(sketch.SketchEntity.EndPoint(line), Assert.Single(constraint.Constrained));
+            });
+        }
+
+        // Coincident: the end of one line (20, 0) and the start of another (30, 10) clicked are made coincident.
+        [Fact]
+        public void CoincidentJoinsTheTwoClickedLineEnds()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new SurfaceCommandTests.ClickSession(true);
+                var sketch = StartSketch(session);
+                DrawLine(session, sketch, 0, 0, 20, 0);
+                var lines = DrawLine(session, sketch, 30, 10, 30, 30);
+
+                var cmd = new SketchJoinConstraint(false);
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                ClickSteps(session, cmd, 20, 0, 30, 10);
+
+                Assert.False(cmd.Active);
+                var constraint = Assert.Single(sketch.SketchEntity.Constraints.OfType<CoincidentVisualConstraint>());
+                Assert.Equal(new Entity[] { sketch.SketchEntity.EndPoint(lines[0]), sketch.SketchEntity.StartPoint(lines[1]) }, constraint.Constrained);
+            });
+        }
+
+        // Equal: two lines clicked in their middles are made equal in length.
+        [Fact]
+        public void EqualTiesTheTwoClickedLines()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new SurfaceCommandTests.ClickSession(true);
+                var sketch = StartSketch(session);
+                DrawLine(session, sketch, 0, 0, 20, 0);
+                var lines = DrawLine(session, sketch, 30, 10, 30, 30);
+
+                var cmd = new SketchEqualConstraint();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                ClickSteps(session, cmd, 10, 0, 30, 20);
+
+                Assert.False(cmd.Active);
+                var constraint = Assert.Single(sketch.SketchEntity.Constraints.OfType<EqualVisualConstraint>());
+                Assert.Equal(lines, constraint.Constrained);
+            });
+        }
+
+        // Mirror twice in a row: the axis x = 0, then the line from (10, 10) to (20, 10), then the one from (10, 30) to (20, 30);
+        // each gets its copy across the axis.
+        [Fact]
+        public void MirrorCopiesEachClickedLineAcrossTheAxis()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new SurfaceCommandTests.ClickSession(true);
+                var sketch = StartSketch(session);
+                DrawLine(session, sketch, 0, 0, 0, 40);
+                DrawLine(session, sketch, 10, 10, 20, 10);
+                DrawLine(session, sketch, 10, 30, 20, 30);
+
+                var cmd = new SketchMirror();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(0, 20);
+                session.Viewport.Click(15, 10);
+                session.Viewport.Click(15, 30);
+                cmd.Accept();
+
+                var copies = sketch.SketchEntity.CurveList.OfType<Line>().Skip(3).Select(l => (l.StartPoint.X + l.EndPoint.X) / 2 + "," + l.StartPoint.Y).ToArray();
+                Assert.Equal(new[] { "-15,10", "-15,30" }, copies);
+            });
+        }
+    }
+}
