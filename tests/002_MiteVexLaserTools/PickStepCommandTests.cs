@@ -128,5 +128,35 @@ namespace Tests.LaserTools
                 Assert.Equal(new[] { "-15,10", "-15,30" }, copies);
             });
         }
+
+        // Planar surface: a 20 x 10 rectangle drawn in a sketch that is kept, one side clicked with the alternate selection
+        // key held (its connected curves: all four), the step's OK, Enter: the face has area 200.
+        [Fact]
+        public void PlanarSurfaceOfAKeptRectangleHasItsArea()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new SurfaceCommandTests.ClickSession(true);
+                var sketch = StartSketch(session);
+                var line = new SketchLine();
+                Assert.True(session.App.CmdManager.TryStartCommand(line, true));
+                foreach (var (x, y) in new[] { (0, 0), (20, 0), (20, 10), (0, 10), (0, 0) })
+                    session.Viewport.Click(x, y);
+                line.Accept();
+                sketch.AcceptEdit();
+
+                var cmd = new MiteVex.LaserTools.CAD.UI.BrepPlanarFaceCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.HoldAlt(true);
+                session.Viewport.Click(10, 0);
+                session.Viewport.HoldAlt(false);
+                cmd.SelectionSequence.CurrentStep.Accept();
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                Assert.Equal(200, Assert.Single(session.Viewport.Entities.OfType<Brep>()).GetArea(out _), 6);
+            });
+        }
     }
 }

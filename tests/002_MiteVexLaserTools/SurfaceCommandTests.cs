@@ -122,7 +122,7 @@ namespace Tests.LaserTools
                 var cmd = new MiteVex.LaserTools.CAD.UI.BrepDefeatureCommand();
                 Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
                 session.Viewport.Click(3, 3);
-                cmd.SelectionSequence.CurrentStep.Accept();
+                cmd.SelectionSequence.CurrentStep?.Accept();
                 var list = MeshCommandTests.Find<DevExpress.XtraTreeList.TreeList>(session.App.UIManager.GetActiveSideControl(), "m_TLFeatures");
                 Assert.Equal(5, Assert.Single(cmd.Features).InnerFaces.Length);
                 list.FocusedNode = Assert.Single(list.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>());
@@ -263,6 +263,14 @@ namespace Tests.LaserTools
                 OnMouseDown(click);
                 OnMouseUp(click);
                 OnMouseClick(click);
+            }
+
+            // The alternate selection key (Alt by the settings) pressed or released, as the window hands it on.
+            public void HoldAlt(bool down)
+            {
+                var msg = Message.Create(IntPtr.Zero, 0x104, (IntPtr)Keys.Menu, IntPtr.Zero);
+                if (down) ProcessCmdKey(ref msg, Keys.Alt | Keys.Menu);
+                else OnKeyUp(new KeyEventArgs(Keys.Alt | Keys.Menu));
             }
         }
     }

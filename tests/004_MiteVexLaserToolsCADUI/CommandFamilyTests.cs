@@ -593,7 +593,7 @@ namespace Tests.CADUI
                 var cmd = new BrepExtendFaceCommand();
                 session.App.CmdManager.StartCommand(cmd, false);
                 session.Pick(new SelectedEdge(new Stack<BlockReference>(), brep, edge));
-                cmd.SelectionSequence.CurrentStep.Accept();
+                cmd.SelectionSequence.CurrentStep?.Accept();
                 cmd.Definition.ExtensionAmount.Value = 5;
                 cmd.Accept();
                 session.Model.Update(true);
@@ -624,7 +624,7 @@ namespace Tests.CADUI
                 var cmd = new BrepExtendFaceCommand();
                 session.App.CmdManager.StartCommand(cmd, false);
                 session.Pick(new SelectedEdge(new Stack<BlockReference>(), brep, edge));
-                cmd.SelectionSequence.CurrentStep.Accept();
+                cmd.SelectionSequence.CurrentStep?.Accept();
                 cmd.Definition.ExtensionAmount.Value = 5;
                 cmd.Accept();
                 session.Model.Update(true);

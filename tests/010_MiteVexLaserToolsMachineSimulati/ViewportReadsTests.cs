@@ -99,7 +99,7 @@ namespace Tests.MachineSimulation
                 {
                     foreach (int face in sides)
                         session.Viewport.SelectionMgr.AddToSelection(new SelectedFace(new Stack<BlockReference>(), box, face));
-                    cmd.SelectionSequence.CurrentStep.Accept();
+                    cmd.SelectionSequence.CurrentStep?.Accept();
 
                     var result = Assert.IsType<EyeshotParallelFaceObjectsProps>(cmd.Result);
                     Assert.Equal(10, result.Distance, 9);
