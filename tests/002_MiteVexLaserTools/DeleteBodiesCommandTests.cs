@@ -119,8 +119,8 @@ namespace Tests.LaserTools
         }
 
         // The main window as the commands see it: its ribbon, the command panel, a status bar text
-        // and the one viewport, held as its control (DocumentModel.ParentForm finds the window so).
-        // As frmMainApp does once loaded, a change of the running command goes to its
+        // and the one viewport (SurfaceCommandTests.ClickSession puts it in the window as its control,
+        // where DocumentModel.ParentForm finds the window). As frmMainApp does once loaded, a change of the running command goes to its
         // HandleCommandChange (the side control of the command in the command panel).
         internal sealed class MainWindow : System.Windows.Forms.UserControl, IMainAppForm
         {
@@ -130,7 +130,6 @@ namespace Tests.LaserTools
             {
                 Application = app;
                 m_Viewport = viewport;
-                Controls.Add(viewport);
                 CommandDockPanel.Controls.Add(CommandControlContainer);
                 app.CmdManager.CommandStack.ActiveCommandChanged += (sender, e) =>
                 {

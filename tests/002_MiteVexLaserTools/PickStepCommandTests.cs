@@ -1,15 +1,18 @@
+using System;
 using System.Linq;
 using devDept.Eyeshot.Entities;
+using devDept.Geometry;
 using MiteVex.LaserTools.CAD.Features;
+using MiteVex.LaserTools.CAD.UI;
 using MiteVex.LaserTools.Commands.Sketching;
 using MiteVex.LaserTools.Commands.Sketching.Constraints;
 using Xunit;
 
 namespace Tests.LaserTools
 {
-    // The sketch ribbon's constraint and mirror buttons as the program runs them: a sketch on the model's XY plane entered as
-    // the feature tree enters it, its lines drawn by the line button, the command's input clicked in the viewport
-    // (SurfaceCommandTests.ClickSession: seen from above, a pixel a unit) and each selection step ended with its OK.
+    // The sketch and 3D sketch ribbons' buttons as the program runs them: a sketch on the model's XY plane (or a 3D sketch)
+    // entered as the feature tree enters it, a sketch's lines drawn by the line button, the command's input clicked in the
+    // viewport (SurfaceCommandTests.ClickSession: seen from above, a pixel a unit), each selection step ended with its OK.
     [Collection("Application object")]
     public class PickStepCommandTests
     {
@@ -20,6 +23,35 @@ namespace Tests.LaserTools
             sketch.StartEdit();
             return sketch;
         }
+
+        // A 3D sketch, entered as the feature tree's "add 3D sketch" enters it, beside a 10-box.
+        private static Sketch3D Start3DSketchBesideABox(SurfaceCommandTests.ClickSession session)
+        {
+            session.Import(Brep.CreateBox(10, 10, 10));
+            var sketch = new Sketch3D(session.Model, "3D Sketch", null);
+            session.Model.AddFeature(sketch);
+            sketch.StartEdit();
+            session.Doc.ActiveFeature = sketch;
+            return sketch;
+        }
+
+        // Clicks with Ctrl held (each adds to the step's picks), then Enter.
+        private static void CtrlClicksThenAccept(SurfaceCommandTests.ClickSession session, MiteVex.LaserTools.Core.Commands.ACommand cmd, params int[] xy)
+        {
+            SurfaceCommandTests.MouseViewport.HoldCtrl(true);
+            try
+            {
+                for (int i = 0; i < xy.Length; i += 2)
+                    session.Viewport.Click(xy[i], xy[i + 1]);
+            }
+            finally
+            {
+                SurfaceCommandTests.MouseViewport.HoldCtrl(false);
+            }
+            cmd.Accept();
+        }
+
+        private static Entity[] Drawn(Sketch3D sketch) => sketch.Features.SelectMany(f => f.Entities.OwnedEntities).ToArray();
 
         // Lines from click to click (the sketch's line button), accepted; the sketch's lines are returned.
         private static Line[] DrawLine(SurfaceCommandTests.ClickSession session, Sketch sketch, int x0, int y0, int x1, int y1)
@@ -40,6 +72,64 @@ namespace Tests.LaserTools
                 session.Viewport.Click(xy[i], xy[i + 1]);
                 cmd.SelectionSequence.CurrentStep?.Accept();
             }
+        }
+
+        // 3D line: the corners (0, 0) and (10, 10) of the box top clicked (its vertices, not the edges through them): the line
+        // across the face, 14.14 long.
+        [Fact]
+        public void Line3DBetweenTwoClickedCornersRunsAcrossTheFace()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new SurfaceCommandTests.ClickSession(true);
+                var sketch = Start3DSketchBesideABox(session);
+                var cmd = new Sketch3DLineCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                CtrlClicksThenAccept(session, cmd, 0, 0, 10, 10);
+
+                var line = Assert.IsType<Line>(Assert.Single(Drawn(sketch)));
+                Assert.Equal(Math.Sqrt(200), line.Length(), 9);
+                Assert.Equal(0, line.StartPoint.DistanceTo(new Point3D(0, 0, 10)), 9);
+            });
+        }
+
+        // 3D circle through the three clicked corners (0, 0), (10, 0), (10, 10) of the box top: centred on the top, radius 7.07.
+        [Fact]
+        public void Circle3DThroughThreeClickedCornersIsTheirCircle()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new SurfaceCommandTests.ClickSession(true);
+                var sketch = Start3DSketchBesideABox(session);
+                var cmd = new Sketch3DCircleCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                CtrlClicksThenAccept(session, cmd, 0, 0, 10, 0, 10, 10);
+
+                var circle = Assert.IsType<Circle>(Assert.Single(Drawn(sketch)));
+                Assert.Equal(Math.Sqrt(50), circle.Radius, 9);
+                Assert.Equal(0, circle.Center.DistanceTo(new Point3D(5, 5, 10)), 9);
+            });
+        }
+
+        // Spline on body through the corners (0, 0), (10, 0), (10, 10) of the box top, clicked one after the other: a curve from
+        // the first corner to the last.
+        [Fact]
+        public void SplineOnBodyRunsThroughTheClickedCorners()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new SurfaceCommandTests.ClickSession(true);
+                var sketch = Start3DSketchBesideABox(session);
+                var cmd = new Sketch3DCurveOnBodyCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                foreach (var (x, y) in new[] { (0, 0), (10, 0), (10, 10) })
+                    session.Viewport.Click(x, y);
+                cmd.Accept();
+
+                var curve = Assert.IsAssignableFrom<ICurve>(Assert.Single(Drawn(sketch)));
+                Assert.Equal(0, curve.StartPoint.DistanceTo(new Point3D(0, 0, 10)), 6);
+                Assert.Equal(0, curve.EndPoint.DistanceTo(new Point3D(10, 10, 10)), 6);
+            });
         }
 
         // Fix: a click on the end of a line (20, 0) fixes the sketch's point at that end, the one the sketch gives for it.

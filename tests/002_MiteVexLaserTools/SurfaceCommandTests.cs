@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using devDept.Eyeshot;
@@ -203,6 +204,8 @@ namespace Tests.LaserTools
                 Model = new Model(Doc, Viewport, baseFeatures);
                 Doc.Definition = Model;
                 var window = new DeleteBodiesCommandTests.MainWindow(App, Viewport);
+                // The viewport sits in the window, as in the program (a sketch's editing finds the command stack through it).
+                window.Controls.Add(Viewport);
                 App.UIManager.MainWindow = window;
                 App.MainWindow = window;
                 App.Viewports.Add(Viewport);
@@ -263,6 +266,15 @@ namespace Tests.LaserTools
                 OnMouseDown(click);
                 OnMouseUp(click);
                 OnMouseClick(click);
+            }
+
+            // Ctrl held or released, in Mono's key state (Control.ModifierKeys reads it): clicks then add to the selection.
+            public static void HoldCtrl(bool down)
+            {
+                const BindingFlags any = BindingFlags.Static | BindingFlags.Instance | BindingFlags.NonPublic;
+                object driver = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetField("driver", any).GetValue(null);
+                object keyboard = driver.GetType().GetField("Keyboard", any).GetValue(driver);
+                ((byte[])keyboard.GetType().GetField("key_state_table", any).GetValue(keyboard))[(int)Keys.ControlKey] = (byte)(down ? 0x80 : 0);
             }
 
             // The alternate selection key (Alt by the settings) pressed or released, as the window hands it on.

@@ -34,8 +34,9 @@ namespace MiteVex.LaserTools.CAD.Components
 
         public static Point3D GetPoint(this SelectedItem item)
         {
+            // 008's vertex point, named: as an extension call this method (the nearer one) would take it.
             if (item is SelectedVertex sv)
-                return sv.GetPoint();
+                return SelectedItemExtensions.GetPoint(sv);
             if (!(item is SelectedSubItem) && item.Item is devDept.Eyeshot.Entities.Point p)
                 return p.Position;
             return null;
