@@ -284,6 +284,13 @@ namespace Tests.LaserTools
                 if (down) ProcessCmdKey(ref msg, Keys.Alt | Keys.Menu);
                 else OnKeyUp(new KeyEventArgs(Keys.Alt | Keys.Menu));
             }
+
+            // The mouse moved over the point (a drag when a press went before).
+            public void Move(int x, int y)
+            {
+                Thread.Sleep(150);
+                OnMouseMove(new MouseEventArgs(MouseButtons.None, 0, x, y, 0));
+            }
         }
     }
 }
