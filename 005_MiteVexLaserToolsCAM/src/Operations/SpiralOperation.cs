@@ -211,6 +211,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                 return;
             }
 
+            RotationCenterFrame = new Frame(ReferenceGeometryAxis.Axis.StartPoint, RotationAxisVector);
             var mesh = ConvertMesh(true, false, body);
             ExamineExtents(mesh, out var bMin, out var bMax, out var virtualRotationAxis);
             GenerateContours(bMin.DistanceTo(bMax), mesh, out var contourTargetResolution, out var contours, out var contourPoints);
