@@ -1,5 +1,5 @@
-// Stand-in for gsSlicer's FillCurveSet2d: the fill paths produced for one region: open paths (Curves, and in the order
-// they were added, FillCurvesInOrder) and closed loops (Loops).
+// Stand-in for gsSlicer's FillCurveSet2d: the fill paths produced for one region: open paths (Curves), closed loops (Loops),
+// and both in the order they were added (FillCurvesInOrder).
 using System.Collections.Generic;
 using g3;
 
@@ -40,7 +40,7 @@ namespace gs
 			foreach (FillPolygon2d l in Loops) l.Reverse();
 		}
 
-		public void Append(FillPolygon2d loop, FillTypeFlags flags) { loop.TypeFlags = flags; Loops.Add(loop); }
+		public void Append(FillPolygon2d loop, FillTypeFlags flags) { loop.TypeFlags = flags; Loops.Add(loop); FillCurvesInOrder.Add(loop); }
 
 		/// <summary>An open path of the given kind.</summary>
 		public void Append(PolyLine2d path, FillTypeFlags flags) { Append(new FillPolyline2d(path, flags)); }

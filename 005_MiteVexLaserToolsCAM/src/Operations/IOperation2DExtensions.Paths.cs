@@ -53,7 +53,7 @@ namespace MiteVex.LaserTools.CAM.Operations
         }
 
         /// <summary>
-        /// Builds the path of one fill curve: the curve is simplified with the given tolerance
+        /// Builds the path of one fill curve (a closed one back to its start): the curve is simplified with the given tolerance
         /// (keeping details down to a tenth of it), taken into the operation's frame like
         /// BuildContourPath, and each vertex gets the normal the provider gives at that point
         /// (searched within the contour tolerance); where the provider has none, the given normal.
@@ -70,7 +70,7 @@ namespace MiteVex.LaserTools.CAM.Operations
             Frame globalPlaneFrame,
             devDept.Geometry.Vector3D normalRelativeToOpFrame)
         {
-            IList<Point3D> vertices = EyeshotGeometry3.ToEyeshotPoints(fillCurve.Vertices, false);
+            IList<Point3D> vertices = EyeshotGeometry3.ToEyeshotPoints((fillCurve is gs.FillCurve2d curve ? curve.ToPolyLine() : fillCurve).Vertices, false);
             if (simplificationTolerance > 0 && vertices.Count > 2)
             {
                 vertices = SimplificationHelpers.Simplify(vertices, simplificationTolerance, simplificationTolerance * 0.1f, false);
