@@ -583,9 +583,16 @@ namespace MiteVex.LaserTools.CAM.Operations
                             }
                             if (moves.Count == 0)
                                 continue;
+                            // The tool directions turn about the travel, so the moves get their tangents first.
+                            moves.ForEach(m => m.UpdateTangents(null, null));
                             if (AdvancingAngle != 0 || SideAngle != 0)
                             {
-                                MoveAdjustmentUtil.RotateNormals(moves, SideAngle / 180 * Math.PI, SideAngle / 180 * Math.PI,
+                                // RotateNormals turns the direction away from its frame's Y (the direction
+                                // across the tangent); the side angle tilts it towards the face's lift side
+                                // whichever way the ring runs about the axis.
+                                var across = Vector3D.Cross(moves[0].LocalStartNormal, moves[0].LocalStartTangent);
+                                var side = (Vector3D.Dot(across, groupFrame.ToLocalVector(partFrame.ToGlobalVector(faceNormal))) > 0 ? -1 : 1) * SideAngle / 180 * Math.PI;
+                                MoveAdjustmentUtil.RotateNormals(moves, side, side,
                                     AdvancingAngle / 180 * Math.PI, AdvancingAngle / 180 * Math.PI);
                             }
 
