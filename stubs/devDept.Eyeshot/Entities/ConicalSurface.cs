@@ -5,24 +5,23 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Entities
 {
     [Serializable]
-    public class ConicalSurface : Surface
+    public class ConicalSurface : RevolvedSurface
     {
-        public Plane Plane { get; set; } = Plane.XY;
         public double Radius { get; set; }
         public double HalfAngle { get; set; }
         public Vector3D Axis => Plane.AxisZ;
         public Point3D Tip => new ConicalSurf(Plane, Radius, HalfAngle).Tip;
 
         public ConicalSurface() { }
-        public ConicalSurface(Plane plane, double radius, double halfAngle)
+        public ConicalSurface(Plane plane, double radius, double halfAngle) : this(new ConicalSurf(plane, radius, halfAngle), new Interval(0, 2 * Math.PI), new Interval(0, 1)) { }
+
+        /// <summary>A face's cone over a (u, v) domain (its loops are set by the caller).</summary>
+        public ConicalSurface(ConicalSurf geometry, Interval domainU, Interval domainV) : base(geometry, geometry.Plane, domainU, domainV)
         {
-            Plane = plane; Radius = radius; HalfAngle = halfAngle;
-            Geometry = new ConicalSurf(plane, radius, halfAngle);
-            DomainU = new Interval(0, 2 * Math.PI);
+            Radius = geometry.Radius; HalfAngle = geometry.HalfAngle;
         }
 
-        public override void TransformBy(Transformation transform) { Plane.TransformBy(transform); }
-
-        public override object Clone() => CopyAttributesTo(new ConicalSurface((Plane)Plane.Clone(), Radius, HalfAngle));
+        /// <summary>A copy with its own cone, domain and trimming loops.</summary>
+        public override object Clone() => CopyBoundsTo(new ConicalSurface(new ConicalSurf((Plane)Plane.Clone(), Radius, HalfAngle), (Interval)DomainU.Clone(), (Interval)DomainV.Clone()));
     }
 }

@@ -8,9 +8,8 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Entities
 {
     [Serializable]
-    public class CylindricalSurface : Surface
+    public class CylindricalSurface : RevolvedSurface
     {
-        public Plane Plane { get; set; } = Plane.XY;
         public double Radius { get; set; }
         /// <summary>The angular span around the axis (the U domain, radians).</summary>
         public Interval Angle => DomainU;
@@ -18,11 +17,13 @@ namespace devDept.Eyeshot.Entities
         public Point3D Center => Plane.Origin;
 
         public CylindricalSurface() { }
-        public CylindricalSurface(Plane plane, double radius) { Plane = plane; Radius = radius; Geometry = new CylindricalSurf(plane, radius); DomainU = new Interval(0, 2 * Math.PI); }
+        public CylindricalSurface(Plane plane, double radius) : this(new CylindricalSurf(plane, radius), new Interval(0, 2 * Math.PI), new Interval(0, 1)) { }
 
-        public override void TransformBy(Transformation transform) { Plane.TransformBy(transform); }
+        /// <summary>A face's cylinder over a (u, v) domain (its loops are set by the caller).</summary>
+        public CylindricalSurface(CylindricalSurf geometry, Interval domainU, Interval domainV) : base(geometry, geometry.Plane, domainU, domainV) { Radius = geometry.Radius; }
 
-        public override object Clone() => CopyAttributesTo(new CylindricalSurface((Plane)Plane.Clone(), Radius));
+        /// <summary>A copy with its own cylinder, domain and trimming loops.</summary>
+        public override object Clone() => CopyBoundsTo(new CylindricalSurface(new CylindricalSurf((Plane)Plane.Clone(), Radius), (Interval)DomainU.Clone(), (Interval)DomainV.Clone()));
 
         /// <summary>A Brep of one face on the cylinder (untrimmed: the entity holds no trimming loops).</summary>
         public override Brep ConvertToBrep() =>
