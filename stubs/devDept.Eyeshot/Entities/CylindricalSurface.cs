@@ -25,8 +25,9 @@ namespace devDept.Eyeshot.Entities
         /// <summary>A copy with its own cylinder, domain and trimming loops.</summary>
         public override object Clone() => CopyBoundsTo(new CylindricalSurface(new CylindricalSurf((Plane)Plane.Clone(), Radius), (Interval)DomainU.Clone(), (Interval)DomainV.Clone()));
 
-        /// <summary>A Brep of one face on the cylinder (untrimmed: the entity holds no trimming loops).</summary>
-        public override Brep ConvertToBrep() =>
+        /// <summary>A Brep of one face on the cylinder: a face's surface bounded as any surface (by its loops, else its domain), one
+        /// made from a plane and radius alone untrimmed (it holds no trimming loops).</summary>
+        public override Brep ConvertToBrep() => Trimming != null || Loops3D?.Length > 0 ? base.ConvertToBrep() :
             new Brep(new Point3D[0], new Brep.Edge[0], new[] { new Brep.Face(new CylindricalSurf((Plane)Plane.Clone(), Radius), new Brep.Loop[0], true) });
     }
 }
