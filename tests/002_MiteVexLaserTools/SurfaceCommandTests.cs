@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using devDept.Eyeshot;
@@ -122,7 +123,7 @@ namespace Tests.LaserTools
                 var cmd = new MiteVex.LaserTools.CAD.UI.BrepDefeatureCommand();
                 Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
                 session.Viewport.Click(3, 3);
-                cmd.SelectionSequence.CurrentStep.Accept();
+                cmd.SelectionSequence.CurrentStep?.Accept();
                 var list = MeshCommandTests.Find<DevExpress.XtraTreeList.TreeList>(session.App.UIManager.GetActiveSideControl(), "m_TLFeatures");
                 Assert.Equal(5, Assert.Single(cmd.Features).InnerFaces.Length);
                 list.FocusedNode = Assert.Single(list.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>());
@@ -203,6 +204,8 @@ namespace Tests.LaserTools
                 Model = new Model(Doc, Viewport, baseFeatures);
                 Doc.Definition = Model;
                 var window = new DeleteBodiesCommandTests.MainWindow(App, Viewport);
+                // The viewport sits in the window, as in the program (a sketch's editing finds the command stack through it).
+                window.Controls.Add(Viewport);
                 App.UIManager.MainWindow = window;
                 App.MainWindow = window;
                 App.Viewports.Add(Viewport);
@@ -263,6 +266,23 @@ namespace Tests.LaserTools
                 OnMouseDown(click);
                 OnMouseUp(click);
                 OnMouseClick(click);
+            }
+
+            // Ctrl held or released, in Mono's key state (Control.ModifierKeys reads it): clicks then add to the selection.
+            public static void HoldCtrl(bool down)
+            {
+                const BindingFlags any = BindingFlags.Static | BindingFlags.Instance | BindingFlags.NonPublic;
+                object driver = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetField("driver", any).GetValue(null);
+                object keyboard = driver.GetType().GetField("Keyboard", any).GetValue(driver);
+                ((byte[])keyboard.GetType().GetField("key_state_table", any).GetValue(keyboard))[(int)Keys.ControlKey] = (byte)(down ? 0x80 : 0);
+            }
+
+            // The alternate selection key (Alt by the settings) pressed or released, as the window hands it on.
+            public void HoldAlt(bool down)
+            {
+                var msg = Message.Create(IntPtr.Zero, 0x104, (IntPtr)Keys.Menu, IntPtr.Zero);
+                if (down) ProcessCmdKey(ref msg, Keys.Alt | Keys.Menu);
+                else OnKeyUp(new KeyEventArgs(Keys.Alt | Keys.Menu));
             }
 
             // The mouse moved over the point (a drag when a press went before).
