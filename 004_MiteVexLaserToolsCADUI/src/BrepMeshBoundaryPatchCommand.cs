@@ -185,7 +185,7 @@ namespace MiteVex.LaserTools.CAD.UI {
                     m_BoundaryLoops = BoundaryCurves.FirstOrDefault()?.OpenLoops;
                 }
                 else {
-                    m_ConvertedMesh = mesh.ToDMesh3();
+                    m_ConvertedMesh = mesh.ToDMesh3(false, false);
                     m_BoundaryLoops = new MeshBoundaryLoops(m_ConvertedMesh, true).ToList();
                 }
 
@@ -251,7 +251,7 @@ namespace MiteVex.LaserTools.CAD.UI {
         }
 
         protected override void OnBodySelectionChanged() {
-            m_ConvertedMesh = TargetMesh.ToDMesh3();
+            m_ConvertedMesh = TargetMesh.ToDMesh3(false, false);
             MeshBoundaryLoops loops = new MeshBoundaryLoops(m_ConvertedMesh, true);
             m_BoundaryLoops = loops.ToList();
             m_BoundaryLoops.Sort((a, b) => b.Length(m_ConvertedMesh).CompareTo(a.Length(m_ConvertedMesh)));

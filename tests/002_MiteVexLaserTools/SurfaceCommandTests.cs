@@ -184,6 +184,73 @@ namespace Tests.LaserTools
             });
         }
 
+        // Mesh boundary patch: a sheet around a 10 x 10 hole at z = 10 (its outer corners 1 above and below, so that its
+        // best-fit plane is z = 10 and the hole's rim lies in its band), clicked, the hole's loop ticked in the side list,
+        // Enter: the patch closes the hole at z = 10, centred on it; the fitted curve rounds the corners a little (108.8).
+        [Fact]
+        public void TheTickedLoopOfTheClickedMeshIsPatched()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                var corners = new[] { (0, 0, 9), (30, 0, 11), (30, 30, 9), (0, 30, 11), (10, 10, 10), (20, 10, 10), (20, 20, 10), (10, 20, 10) };
+                var triangles = Enumerable.Range(0, 4).SelectMany(k => new[] { new IndexTriangle(k, (k + 1) % 4, 4 + (k + 1) % 4), new IndexTriangle(k, 4 + (k + 1) % 4, 4 + k) });
+                session.Import(new Mesh(Mesh.natureType.Plain, corners.Select(c => new Point3D(c.Item1, c.Item2, c.Item3)).ToList(), triangles.ToList()));
+
+                var cmd = new MiteVex.LaserTools.CAD.UI.BrepMeshBoundaryPatchCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(5, 5);
+                var loops = MeshCommandTests.Find<DevExpress.XtraTreeList.TreeList>(session.App.UIManager.GetActiveSideControl(), "m_TreeListLoops");
+                Assert.Equal(2, loops.Nodes.Count);
+                loops.Nodes[1].Checked = true;
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Brep patch = Assert.Single(session.Viewport.Entities.OfType<Brep>());
+                Assert.InRange(patch.GetArea(out var centroid), 100, 110);
+                Assert.Equal(new[] { 15.0, 15.0, 10.0 }, new[] { centroid.X, centroid.Y, centroid.Z }.Select(c => Math.Round(c, 2)));
+            });
+        }
+
+        // Blade loft: a 60 x 40 rectangle sketched on XY, one side clicked (the step takes the four lines joined to it), Enter;
+        // the panel's outer and inner radii set to 60 and 40 (above the height, 20), apex A clicked on the left side and apex B
+        // on the right: accepting the command adds the blade, the loft of the arcs over the profile with its base and top.
+        [Fact]
+        public void TheBladeLoftOverTheClickedProfileMakesItsBody()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession(true);
+                var sketch = new Sketch(session.Model, "Sketch", session.Model.XYPlane);
+                session.Doc.Features.Add(sketch);
+                var corners = new[] { new Point2D(20, 20), new Point2D(80, 20), new Point2D(80, 60), new Point2D(20, 60) };
+                for (int i = 0; i < 4; i++)
+                    sketch.SketchEntity.AddLine(corners[i], corners[(i + 1) % 4]);
+                session.Model.Update(true);
+
+                var cmd = new MiteVex.LaserTools.CAD.UI.BrepBladeLoftCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(50, 20);
+                cmd.Accept();
+                Assert.Equal(200, cmd.Definition.GetProfileCurve(session.Model.CurrentState).Length(), 9);
+                var panel = session.App.UIManager.GetActiveSideControl();
+                MeshCommandTests.Find<MiteVex.LaserTools.Core.UI.Controls.DoubleInputSpinEdit>(panel, "m_DIOuterRadius").Value = 60;
+                MeshCommandTests.Find<MiteVex.LaserTools.Core.UI.Controls.DoubleInputSpinEdit>(panel, "m_DIInnerRadius").Value = 40;
+                MeshCommandTests.Find<DevExpress.XtraEditors.SimpleButton>(panel, "m_SBSelectApexA").PerformClick();
+                session.Viewport.Click(20, 40);
+                MeshCommandTests.Find<DevExpress.XtraEditors.SimpleButton>(panel, "m_SBSelectApexB").PerformClick();
+                session.Viewport.Click(80, 40);
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Brep blade = Assert.Single(session.Model.Bodies.Select(b => session.Model.GetBrep(b)).Where(b => b != null));
+                Assert.Equal(3, blade.Faces.Length);
+                blade.Regen(0.1);
+                Assert.Equal(new[] { 0.0, 20.0 }, new[] { blade.BoxMin.Z, blade.BoxMax.Z }.Select(z => Math.Round(z, 3)));
+                Assert.InRange(Volume(blade), 30000, 2400 * 20);
+            });
+        }
+
         static double Volume(Brep body)
         {
             var volume = new VolumeProperties();

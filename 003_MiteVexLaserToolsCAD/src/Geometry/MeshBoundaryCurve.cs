@@ -406,8 +406,11 @@ namespace MiteVex.LaserTools.CAD.Geometry
 					if (m_HintPoints[i].DistanceTo(m_HintPoints[i - 1]) > maxGapWithoutHint)
 					{
 						Point3D midP = (m_HintPoints[i] + m_HintPoints[i - 1]) * 0.5;
-						int closestIndex = m_OuterLoopPoints.IndexOfClosestTo(midP);
-						m_HintPoints.Insert(i, m_OuterLoopPoints[closestIndex]);
+						// The point of the loop (its polyline) nearest the midpoint: a loop without a vertex in between gives a point
+						// on its edge, not one of the two ends again.
+						ICurve loopPath = new LinearPath(m_OuterLoopPoints.ToArray());
+						loopPath.ClosestPointTo(midP, out double t);
+						m_HintPoints.Insert(i, loopPath.PointAt(t));
 						i++;
 					}
 				}
@@ -508,6 +511,9 @@ namespace MiteVex.LaserTools.CAD.Geometry
 				}
 			}
 		
+			// A whole loop ends where it starts, as the seam of the fitted curve takes it.
+			if (pc.Count == loop.VertexCount && pc.Count > 0)
+				pc.Add(pc[0]);
 			return (pc.ConvertAll(dv => new Point3D(dv.x, dv.y, dv.z)));
 		}
 

@@ -51,6 +51,12 @@ namespace devDept.Eyeshot.Entities
         public double StartAngle => _start;
         public double EndAngle => _end;
         public double AngleInRadians => _end - _start;
+
+        /// <summary>Cuts the arc at the angle t in place, keeping the part after t (trimStart) or before it.</summary>
+        internal void TrimAt(double t, bool trimStart)
+        {
+            if (trimStart) _start = t; else _end = t;
+        }
         /// <summary>Whether the arc runs the full circle.</summary>
         public bool IsCircle => Math.Abs(Math.Abs(AngleInRadians) - 2 * Math.PI) < 1e-9;
         public double AngleInDegrees => AngleInRadians * 180.0 / Math.PI;

@@ -143,6 +143,7 @@ namespace devDept.Eyeshot.Entities
             switch (curve)
             {
                 case Curve c: c.TrimAt(t, trimStart); break;
+                case Arc arc: arc.TrimAt(t, trimStart); break;
                 case Line l:
                     var p = l.PointAt(t);
                     if (trimStart) l.StartPoint = p; else l.EndPoint = p;

@@ -39,10 +39,21 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>The sketch point at the start of one of its curves.</summary>
-        public Point StartPoint(ICurve curve) => new Point(curve.StartPoint);
+        public Point StartPoint(ICurve curve) => PointAt(curve.StartPoint);
 
         /// <summary>The sketch point at the end of one of its curves.</summary>
-        public Point EndPoint(ICurve curve) => new Point(curve.EndPoint);
+        public Point EndPoint(ICurve curve) => PointAt(curve.EndPoint);
+
+        List<Point> m_EndPoints;
+
+        /// <summary>The sketch point at the place: one of its points there, else the one the curve ends there share (made once).</summary>
+        Point PointAt(Point3D position)
+        {
+            m_EndPoints = m_EndPoints ?? new List<Point>();
+            var found = CurveList.OfType<Point>().Concat(m_EndPoints).FirstOrDefault(p => p.Position.DistanceTo(position) < 1e-9);
+            if (found == null) m_EndPoints.Add(found = new Point(position));
+            return found;
+        }
 
         /// <summary>The sketch point at the centre of one of its circles, arcs or ellipses (null for other curves).</summary>
         public Point CenterPoint(ICurve curve)
