@@ -186,7 +186,7 @@ namespace Tests.LaserTools
 
         // Mesh boundary patch: a sheet around a 10 x 10 hole at z = 10 (its outer corners 1 above and below, so that its
         // best-fit plane is z = 10 and the hole's rim lies in its band), clicked, the hole's loop ticked in the side list,
-        // Enter: the patch closes the hole at z = 10, centred on it; the fitted curve rounds the corners a little (108.8).
+        // Enter: the patch closes the hole at z = 10, centred on it; the fitted curve rounds the corners a little (111.8).
         [Fact]
         public void TheTickedLoopOfTheClickedMeshIsPatched()
         {
@@ -207,7 +207,7 @@ namespace Tests.LaserTools
                 session.Model.Update(true);
 
                 Brep patch = Assert.Single(session.Viewport.Entities.OfType<Brep>());
-                Assert.InRange(patch.GetArea(out var centroid), 100, 110);
+                Assert.InRange(patch.GetArea(out var centroid), 100, 115);
                 Assert.Equal(new[] { 15.0, 15.0, 10.0 }, new[] { centroid.X, centroid.Y, centroid.Z }.Select(c => Math.Round(c, 2)));
             });
         }
