@@ -54,11 +54,8 @@ namespace Tests.CADUI
         [Fact]
         public void TheClickedCircleSweptAlongTheClickedLineGivesASolid()
         {
-            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            RibbonCommandTests.Run(session =>
             {
-                var session = new ClickSession(true);
-                Tests.LaserTools.StartTests.Initialise(session.App);
-                session.App.ActivateDocument(session.Doc);
                 var profile = new Sketch(session.Model, "Profile", session.Model.XZPlane);
                 session.Doc.Features.Add(profile);
                 profile.SketchEntity.AddCircle(new Circle(profile.SketchEntity.Plane, new Point2D(0, 0), 2));
@@ -67,8 +64,7 @@ namespace Tests.CADUI
                 rail.SketchEntity.AddLine(new Point2D(0, 0), new Point2D(0, 40));
                 session.Model.Update(true);
 
-                ((Tests.LaserTools.DeleteBodiesCommandTests.MainWindow)session.App.MainWindow).DevExpressRibbon.MergedPages.SelectMany(p => p.Groups)
-                    .SelectMany(g => g.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>()).Select(l => l.Item).First(i => i.Name == "m_BBISweep").PerformClick();
+                RibbonCommandTests.Press(session, "m_BBISweep");
                 var cmd = Assert.IsType<MiteVex.LaserTools.CAD.UI.BrepSweepCommand>(session.App.CmdManager.CommandStack.ActiveCommand);
                 session.Viewport.Click(1, 0);
                 cmd.Accept();
