@@ -38,7 +38,8 @@ namespace devDept.Eyeshot.Entities
             return regions;
         }
 
-        // One point per curve end and centre (start, end, centre), kept where the curve puts it.
+        // One point per curve end and centre (start, end, centre), kept where the curve puts it; curve ends that meet when
+        // their points are first asked for share one point (a chain of curves is joined through them).
         [NonSerialized] private Dictionary<ICurve, Point[]> m_CurvePoints;
 
         private Point CurvePoint(ICurve curve, int which, Point3D position)
@@ -47,7 +48,8 @@ namespace devDept.Eyeshot.Entities
             m_CurvePoints ??= new Dictionary<ICurve, Point[]>();
             if (!m_CurvePoints.TryGetValue(curve, out var points)) m_CurvePoints[curve] = points = new Point[3];
             position = new Point3D(position.X, position.Y, position.Z);
-            if (points[which] == null) points[which] = new Point(position);
+            if (points[which] == null)
+                points[which] = (which < 2 ? m_CurvePoints.Values.SelectMany(p => p.Take(2)).FirstOrDefault(p => p != null && p.Position.DistanceTo(position) < 1e-9) : null) ?? new Point(position);
             else points[which].Position = position;
             return points[which];
         }
