@@ -595,7 +595,7 @@ namespace Tests.CADUI
                 var cmd = new BrepExtendFaceCommand();
                 session.App.CmdManager.StartCommand(cmd, false);
                 session.Pick(new SelectedEdge(new Stack<BlockReference>(), brep, edge));
-                cmd.SelectionSequence.CurrentStep.Accept();
+                cmd.SelectionSequence.CurrentStep?.Accept();
                 cmd.Definition.ExtensionAmount.Value = 5;
                 cmd.Accept();
                 session.Model.Update(true);
@@ -626,7 +626,7 @@ namespace Tests.CADUI
                 var cmd = new BrepExtendFaceCommand();
                 session.App.CmdManager.StartCommand(cmd, false);
                 session.Pick(new SelectedEdge(new Stack<BlockReference>(), brep, edge));
-                cmd.SelectionSequence.CurrentStep.Accept();
+                cmd.SelectionSequence.CurrentStep?.Accept();
                 cmd.Definition.ExtensionAmount.Value = 5;
                 cmd.Accept();
                 session.Model.Update(true);
