@@ -42,7 +42,7 @@ namespace MiteVex.LaserTools.AppCore.Commands
                 UseCommandSideControl = true
             };
 
-            m_Selection = new AnyEntitySelection(SelectionModes.ByPick, selectionFilterType.FACE | selectionFilterType.EDGE | selectionFilterType.VERTEX,
+            m_Selection = new AnyEntitySelection(SelectionModes.ByPick, selectionFilterType.ALL | selectionFilterType.FACE | selectionFilterType.EDGE | selectionFilterType.VERTEX,
                 Resources.Resources.sAnalyzeObjects, 1);
             m_Selection.OnStop += Selection_OnStop;
         }
