@@ -66,7 +66,7 @@ namespace MiteVex.LaserTools.CAD.UI
 		{
 			// A step still in progress is accepted first, so bodies picked but not yet confirmed
 			// are included in the saved IDs.
-			if (SelectionSequence.State == InteractionStates.Accept)
+			if (SelectionSequence.State == InteractionStates.InProgress)
 				SelectionSequence.CurrentStep.Accept();
 
 			this.Definition.BodyIDs.SetData(m_BodySelectionStep.SelectedBodies.Select(b => b.ID));
