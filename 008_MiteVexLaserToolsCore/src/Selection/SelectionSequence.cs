@@ -94,11 +94,13 @@ namespace MiteVex.LaserTools.Core.Selection
         public InteractionStates State { get; private set; } = InteractionStates.Initial;
 
         /// <summary>
-        /// Starts the sequence at its first step, with every step's selection cleared.
+        /// Starts the sequence at its first step, with every step's selection cleared; a running sequence goes on (the
+        /// commands reset it to a step, which starts it, and then start it).
         /// </summary>
         public void Start()
         {
-            ResetToStep(0, true);
+            if (State != InteractionStates.InProgress)
+                ResetToStep(0, true);
         }
 
         /// <summary>
@@ -178,8 +180,9 @@ namespace MiteVex.LaserTools.Core.Selection
 
         private void Step_OnSelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            // A step shared with another sequence changes while that one runs it: not this one's.
-            if (IndexOf((ASelectionStep)sender) != CurrentStepIndex)
+            // Only the running sequence passes on its running step's changes (a step shared with another sequence
+            // changes while that one runs it).
+            if (State != InteractionStates.InProgress || IndexOf((ASelectionStep)sender) != CurrentStepIndex)
                 return;
             OnSelectionChanged?.Invoke(this, e);
         }
