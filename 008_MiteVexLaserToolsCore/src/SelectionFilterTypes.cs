@@ -42,8 +42,7 @@ namespace MiteVex.LaserTools.Core
         Edges          = Edge,
         EDGES          = Edge,
         Curve          = AllCurves,
-        // Sketch curves and bodies: the equal constraint picks lines and circles with it, the lofts and the slicer bodies.
-        Solid          = AllSketchCurves | AllBodies,
+        Solid          = Brep,
         All            = AnyEntities,
         CurrentWorkspace = AnyEntities,
         VisibleOnly    = AnyEntities,

@@ -36,10 +36,10 @@ namespace MiteVex.LaserTools.Commands.Sketching.Constraints
 
             // Allowed types for the second step are narrowed to the first pick's type once that is
             // accepted.
-            m_FirstEntityStep = new EntityByTypeSelection(new List<Type>() { typeof(Line), typeof(Circle) }, SelectionModes.Add, SelectionFilterTypes.Solid, Resources.Resources.sConstraintSelectLineCircleArcEllipse);
+            m_FirstEntityStep = new EntityByTypeSelection(new List<Type>() { typeof(Line), typeof(Circle) }, SelectionModes.Add, SelectionFilterTypes.Entity, Resources.Resources.sConstraintSelectLineCircleArcEllipse);
             m_FirstEntityStep.OnAccept += M_FirstEntityStep_OnAccept;
 
-            m_SecondEntityStep = new EntityByTypeSelection(new List<Type>() { typeof(Line), typeof(Circle) }, SelectionModes.Add, SelectionFilterTypes.Solid, Resources.Resources.sConstraintSelectCircleArcOrEllipse);
+            m_SecondEntityStep = new EntityByTypeSelection(new List<Type>() { typeof(Line), typeof(Circle) }, SelectionModes.Add, SelectionFilterTypes.Entity, Resources.Resources.sConstraintSelectCircleArcOrEllipse);
             m_SecondEntityStep.OnPreSelection += M_SecondEntityStep_OnPreSelection;
 
             SelectionSequence = new SelectionSequence(m_FirstEntityStep, m_SecondEntityStep);
