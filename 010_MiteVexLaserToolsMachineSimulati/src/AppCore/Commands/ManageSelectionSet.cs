@@ -50,22 +50,32 @@ namespace MiteVex.LaserTools.AppCore.Commands
             // nothing to do here
         }
 
+        // The viewport's selection is kept when the pick step starts and when it ends (each clears it).
         protected override void OnStart()
         {
+            var selected = Viewport.SelectionMgr.CurrentSelection;
             SelectionSequence = new SelectionSequence(new List<ASelectionStep> { m_Selection });
             SelectionSequence.App = App;
             SelectionSequence.Viewport = Viewport;
             SelectionSequence.ResetToStep(0, true);
+            Viewport.SelectionMgr.AddToSelection(selected, true);
         }
 
         protected override void OnCancel(ref bool veto)
         {
-            SelectionSequence?.Cancel();
+            EndSelection();
         }
 
         protected override void OnAccept(ref bool veto)
         {
+            EndSelection();
+        }
+
+        private void EndSelection()
+        {
+            var selected = Viewport.SelectionMgr.CurrentSelection;
             SelectionSequence?.Cancel();
+            Viewport.SelectionMgr.AddToSelection(selected, true);
         }
 
         /// <summary>
