@@ -79,10 +79,11 @@ namespace MiteVex.LaserTools.CAD.UI
         protected override void OnAccept(ref bool veto)
         {
             // While the selection sequence is still running, Accept only finishes the current step
-            // and vetoes, so the feature is not built before a body is chosen.
+            // (one holding its body) and vetoes, so the feature is not built before a body is chosen.
             if (this.SelectionSequence.State == Core.InteractionStates.Working)
             {
-                this.SelectionSequence.CurrentStep.Accept();
+                if (this.SelectionSequence.CurrentStep.IsValidStep())
+                    this.SelectionSequence.CurrentStep.Accept();
                 veto = true;
                 return;
             }

@@ -78,7 +78,7 @@ namespace MiteVex.LaserTools.CAD.UI
         {
             // Unlike the point-cloud command, there is no veto after accepting the current step;
             // the checks below decide whether the accept goes through.
-            if (this.SelectionSequence.State == Core.InteractionStates.Working)
+            if (this.SelectionSequence.State == Core.InteractionStates.Working && this.SelectionSequence.CurrentStep.IsValidStep())
             {
                 this.SelectionSequence.CurrentStep.Accept();
             }
