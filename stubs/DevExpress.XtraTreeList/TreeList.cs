@@ -510,15 +510,25 @@ namespace DevExpress.XtraTreeList
             base.OnAfterSelect(e);
             TreeListNode node = e.Node?.Tag as TreeListNode;
             if (node != m_LastFocused)
-                OnFocusedNode(node);
+                OnFocusedNode(node, !OptionsSelection.MultiSelect || !IsCollapsedAbove(node, m_LastFocused));
         }
 
-        // The focused node is selected (added to the selection on Ctrl with multi-select), and FocusedNodeChanged raised.
-        private void OnFocusedNode(TreeListNode node)
+        // Whether the node is a collapsed ancestor of the other (a collapse hiding the focused node focuses the collapsed one).
+        private static bool IsCollapsedAbove(TreeListNode node, TreeListNode other)
         {
-            if (!OptionsSelection.MultiSelect || (ModifierKeys & Keys.Control) == 0)
+            for (TreeListNode parent = other?.ParentNode; parent != null; parent = parent.ParentNode)
+                if (parent == node)
+                    return !node.Expanded;
+            return false;
+        }
+
+        // The focused node is selected (added to the selection on Ctrl with multi-select) unless the focus only moved off a
+        // node hidden by a collapse (a multi-select selection stays as it was), and FocusedNodeChanged raised.
+        private void OnFocusedNode(TreeListNode node, bool select = true)
+        {
+            if (select && (!OptionsSelection.MultiSelect || (ModifierKeys & Keys.Control) == 0))
                 Selection.Set(node);
-            else
+            else if (select)
                 Selection.Add(node);
             TreeListNode old = m_LastFocused;
             m_LastFocused = node;
