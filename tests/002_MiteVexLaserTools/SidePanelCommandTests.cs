@@ -9,6 +9,7 @@ using DevExpress.XtraBars;
 using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.AppCore.Commands;
 using MiteVex.LaserTools.CAD;
+using MiteVex.LaserTools.CAD.Components;
 using MiteVex.LaserTools.CAD.Features;
 using MiteVex.LaserTools.Core;
 using Xunit;
@@ -120,6 +121,132 @@ namespace Tests.LaserTools
 
                 var grid = MeshCommandTests.Find<DevExpress.XtraVerticalGrid.PropertyGridControl>(panel, "m_PropGridResult");
                 Assert.Equal(10, Assert.IsType<EyeshotParallelFaceObjectsProps>(grid.SelectedObject).Distance, 6);
+            });
+        }
+
+        // Measure: the top of a 10 x 20 x 5 box clicked and a loose line from (40, 0) to (50, 0) with Ctrl held: 30 apart
+        // (the box's corner (10, 0, 0) to the line's start).
+        [Fact]
+        public void MeasureGivesTheDistanceOfAClickedFaceToAClickedLine()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = Start(false);
+                session.Import(Brep.CreateBox(10, 20, 5));
+                session.Viewport.Entities.Add(new Line(new Point3D(40, 0, 0), new Point3D(50, 0, 0)));
+
+                Press(session, "m_BBIMeasure");
+                var panel = Assert.IsType<AnalysisResultSC>(session.App.UIManager.GetActiveSideControl());
+                session.Viewport.Click(5, 10);
+                HoldControl(() => session.Viewport.Click(45, 0));
+
+                var grid = MeshCommandTests.Find<DevExpress.XtraVerticalGrid.PropertyGridControl>(panel, "m_PropGridResult");
+                Assert.Equal(30, Assert.IsType<EyeshotDistanceBetweenEntitiesObjectsProps>(grid.SelectedObject).Distance, 6);
+            });
+        }
+
+        // Analyze: a click on a loose line from (40, 0) to (50, 0) beside a box shows the line, 10 long.
+        [Fact]
+        public void AnalyzeShowsTheClickedLine()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = Start(false);
+                session.Import(Brep.CreateBox(10, 20, 5));
+                session.Viewport.Entities.Add(new Line(new Point3D(40, 0, 0), new Point3D(50, 0, 0)));
+
+                Press(session, "m_BBIMeasureAnalyze");
+                var panel = Assert.IsType<AnalysisResultSC>(session.App.UIManager.GetActiveSideControl());
+                session.Viewport.Click(45, 0);
+
+                var grid = MeshCommandTests.Find<DevExpress.XtraVerticalGrid.PropertyGridControl>(panel, "m_PropGridResult");
+                Assert.Equal(10, Assert.IsType<EyeshotLineProps>(grid.SelectedObject).Length, 6);
+            });
+        }
+
+        // Scale: a 10-box clicked, the step accepted with its own button on the panel, 2 typed as the factor, Enter: the box
+        // is twice as large, of volume 8000.
+        [Fact]
+        public void ScaleTakesTheBodyOfTheStepAcceptedOnItsPanel()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = Start(false);
+                session.Import(Brep.CreateBox(10, 10, 10));
+
+                Press(session, "m_BBIScale");
+                var cmd = Assert.IsType<MiteVex.LaserTools.CAD.UI.BodyScaleCommand>(session.App.CmdManager.CommandStack.ActiveCommand);
+                var panel = Assert.IsType<MiteVex.LaserTools.CAD.UI.BodyScaleSC>(session.App.UIManager.GetActiveSideControl());
+                session.Viewport.Click(5, 5);
+                MeshCommandTests.Find<DevExpress.XtraEditors.SimpleButton>(panel, "m_ButtonAcceptSelected").PerformClick();
+                MeshCommandTests.Find<MiteVex.LaserTools.Core.UI.Controls.DoubleInputSpinEdit>(panel, "numberInputControlGlobalScaleFactor").Value = 2;
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                var brep = Assert.Single(session.Model.Bodies.Select(b => session.Model.GetBrep(b)).Where(b => b != null));
+                var volume = new VolumeProperties();
+                volume.Add(brep.ConvertToMesh(0.01));
+                Assert.Equal(8000, volume.Volume, 6);
+            });
+        }
+
+        // Align from the model tree: work planes "Source" (z 0) and "Target" (z 20) and a 10-box; the main window's model tree
+        // the panel's first step started, the tree rows "Source", "Target" and the box's (under "Bodies") clicked, each with
+        // Enter, then Enter: the box is moved to z 20..30.
+        [Fact]
+        public void AlignMovesTheBodyPickedByItsTreeRow()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = Start(false);
+                foreach (var (name, z) in new[] { ("Source", 0), ("Target", 20) })
+                    session.Doc.Features.Add(new WorkPlaneFeature(name, session.Model, new WorkPlaneDefinition
+                    {
+                        Plane = new PlaneByPointAndAxesComponent
+                        {
+                            Root = new FixedPointComponent(0, 0, z),
+                            XAxis = new FixedDirectionComponent(new Vector3D(1, 0, 0)),
+                            YAxis = new FixedDirectionComponent(new Vector3D(0, 1, 0))
+                        }
+                    }));
+                session.Import(Brep.CreateBox(10, 10, 10));
+                var modelTree = new MiteVex.LaserTools.CAD.UI.Controls.FeatureTree.UCModelTree { Viewport = session.Viewport };
+                using var form = new Form();
+                form.Controls.Add(modelTree);
+                form.Show();
+                try
+                {
+                    Press(session, "m_BBIAlign");
+                    var cmd = session.App.CmdManager.CommandStack.ActiveCommand;
+                    var start = MeshCommandTests.Find<DevExpress.XtraEditors.CheckButton>(session.App.UIManager.GetActiveSideControl(), "m_ButtonStartSelection");
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(start, new object[] { EventArgs.Empty });
+                    var tree = MeshCommandTests.Find<DevExpress.XtraTreeList.TreeList>(modelTree, "m_FeatureTreeList");
+                    DevExpress.XtraTreeList.Nodes.TreeListNode Row(string text) => tree.NodesIterator.All.First(n =>
+                        ((MiteVex.LaserTools.CAD.UI.Controls.FeatureTree.AModelNode)tree.GetDataRecordByNode(n)).Description == text);
+                    foreach (var row in new[] { Row("Source"), Row("Target"), Row("Bodies").Nodes.First() })
+                    {
+                        tree.FocusedNode = row;
+                        cmd.Accept();
+                    }
+                    cmd.Accept();
+                    session.Model.Update(true);
+
+                    Assert.False(cmd.Active);
+                    Brep moved = session.Model.Bodies.Select(b => session.Model.GetBrep(b)).Single(b => b != null);
+                    moved.Regen(0.1);
+                    Assert.Equal(new[] { 20.0, 30.0 }, new[] { moved.BoxMin.Z, moved.BoxMax.Z }.Select(z => Math.Round(z, 6)));
+                }
+                finally
+                {
+                    // The tree leaves the selection steps' events (it hears every step while it lives).
+                    foreach (var name in new[] { "SelectionStepStarted", "SelectionStepEnded" })
+                    {
+                        var field = typeof(MiteVex.LaserTools.Core.Selection.ASelectionStep).GetField(name, BindingFlags.Static | BindingFlags.NonPublic);
+                        foreach (var handler in ((Delegate)field.GetValue(null)).GetInvocationList().Where(h => h.Target == modelTree))
+                            field.SetValue(null, Delegate.Remove((Delegate)field.GetValue(null), handler));
+                    }
+                }
             });
         }
 

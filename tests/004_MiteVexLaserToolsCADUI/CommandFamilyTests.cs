@@ -509,23 +509,26 @@ namespace Tests.CADUI
             });
         }
 
-        // Mesh split by plane: a mesh box reaching 4 mm below the XY plane, split by it, gives one
-        // mesh body below the plane and one above in place of the box.
+        // Mesh split by plane: a mesh box reaching 4 mm below the XY plane clicked, Enter, Enter (no plane yet: the plane step
+        // stays), then the plane clicked (its quad, beside the box) and Enter: one mesh body below the plane and one above in
+        // place of the box.
         [Fact]
         public void MeshSplitByPlaneCommandCutsTheMeshBoxInTwo()
         {
             WithoutSettingsFile(() =>
             {
-                var session = new ModelSession(true);
+                var session = new Tests.LaserTools.SurfaceCommandTests.ClickSession(true);
                 var box = Mesh.CreateBox(10, 10, 10);
-                box.Translate(0, 0, -4);
-                Body body = session.Import(box);
+                box.Translate(5, 5, -4);
+                session.Import(box);
+                session.Model.XYPlane.Visible = true;
 
                 var cmd = new MeshSplitByPlaneCommand();
                 session.App.CmdManager.StartCommand(cmd, false);
-                session.Pick(session.Model.GetMesh(body));
-                cmd.SelectionSequence.CurrentStep.Accept();
-                ((MiteVex.LaserTools.CAD.UI.Selection.ModelFeatureSelectionStep)cmd.SelectionSequence.CurrentStep).AddFeature(session.Model.XYPlane);
+                session.Viewport.Click(10, 10);
+                cmd.Accept();
+                cmd.Accept();
+                session.Viewport.Click(2, 2);
                 cmd.Accept();
                 session.Model.Update(true);
 
@@ -533,6 +536,32 @@ namespace Tests.CADUI
                 var spans = session.Model.Bodies.Select(b => session.Model.GetMesh(b)).Where(m => m != null)
                     .Select(m => (Math.Round(m.Vertices.Min(v => v.Z), 6), Math.Round(m.Vertices.Max(v => v.Z), 6))).OrderBy(z => z.Item1).ToList();
                 Assert.Equal(new[] { (-4.0, 0.0), (0.0, 6.0) }, spans);
+            });
+        }
+
+        // Mesh from point cloud: Enter with no cloud picked (the step stays), then the cloud of an 11 x 11 grid of points on
+        // z = 0 clicked and Enter: a mesh body through its 121 points.
+        [Fact]
+        public void MeshConvertPointCloudCommandTakesTheCloudClickedAfterAnEmptyEnter()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new Tests.LaserTools.SurfaceCommandTests.ClickSession(true);
+                var coordinates = new List<float>();
+                for (int i = 0; i <= 10; i++)
+                    for (int j = 0; j <= 10; j++)
+                        coordinates.AddRange(new float[] { i, j, 0 });
+                session.Import<Entity>(new FastPointCloud(coordinates.ToArray()));
+
+                var cmd = new MeshConvertPointCloudCommand();
+                session.App.CmdManager.StartCommand(cmd, false);
+                cmd.Accept();
+                session.Viewport.Click(5, 5);
+                cmd.Accept();
+                session.Model.Update(true);
+
+                var mesh = Assert.Single(session.Model.Bodies.Select(b => session.Model.GetMesh(b)).Where(m => m != null));
+                Assert.Equal(121, mesh.Vertices.Length);
             });
         }
 

@@ -98,6 +98,32 @@ namespace Tests.MachineSimulation
             });
         }
 
+        // Constant offset: a contour added as above, its first edge's row clicked, "Add face" and the top face clicked (the
+        // assign-faces sequence runs the face step it shares with the contour sequence to its end), then a second contour added
+        // the same way: its face pick stays the contour sequence's, the second contour holds the top face.
+        [Fact]
+        public void ConstantOffsetAddsASecondContourAfterAFaceWasAssigned()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                var panel = session.Start("m_BBIMultiAxisCoating");
+                MeshCommandTests.Find<SimpleButton>(panel, "m_ButtonAddContour").PerformClick();
+                session.PickTopEdgesAndFace();
+                var edges = MeshCommandTests.Find<DevExpress.XtraTreeList.TreeList>(panel, "m_TreeContourEdges");
+                edges.FocusedNode = edges.Nodes.First();
+                MeshCommandTests.Find<SimpleButton>(panel, "m_BIAddContourFace").PerformClick();
+                session.Viewport.Click(10, 5);
+                MeshCommandTests.Find<SimpleButton>(panel, "m_ButtonAddContour").PerformClick();
+                session.PickTopEdgesAndFace();
+
+                var cmd = (MiteVex.LaserTools.MachineSimulation.Commands.LaserConstantOffsetOperationCommand)session.App.CmdManager.CommandStack.ActiveCommand;
+                var contours = ((MiteVex.LaserTools.CAM.Operations.ContourOperation)cmd.Operation).Contours;
+                Assert.Equal(2, contours.Count);
+                Assert.Single(contours[1].Faces);
+            });
+        }
+
         // How far the point lies from the top outline of the box, (0, 0, 5) to (20, 10, 5).
         private static double FromOutline(Point3D p)
         {

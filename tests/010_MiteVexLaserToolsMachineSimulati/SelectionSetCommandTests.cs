@@ -13,7 +13,8 @@ using Xunit;
 namespace Tests.MachineSimulation
 {
     // The laser environment's selection sets button on a CAM project: two boxes clicked (the second with Ctrl) are saved
-    // as a set from its panel, a click on empty space clears the selection, and activating the set selects both again.
+    // as a set from its panel, a click on empty space clears the selection, and activating the set selects both again;
+    // Enter closes the panel with both still selected, and the button pressed again saves them as they are.
     [Collection("Application object")]
     public class SelectionSetCommandTests
     {
@@ -41,9 +42,10 @@ namespace Tests.MachineSimulation
                 {
                     app.Viewports.Add(viewport);
                     app.ActivateDocument(doc);
-                    window.DevExpressRibbon.MergedPages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>())
-                        .Select(l => l.Item).First(i => i.Name == "m_BBISelectionSets").PerformClick();
-                    Assert.IsType<ManageSelectionSet>(app.CmdManager.CommandStack.ActiveCommand);
+                    var button = window.DevExpressRibbon.MergedPages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>())
+                        .Select(l => l.Item).First(i => i.Name == "m_BBISelectionSets");
+                    button.PerformClick();
+                    var cmd = Assert.IsType<ManageSelectionSet>(app.CmdManager.CommandStack.ActiveCommand);
                     var panel = Assert.IsType<ManageSelectionSetSC>(app.UIManager.GetActiveSideControl());
 
                     viewport.Click(5, 5);
@@ -57,6 +59,15 @@ namespace Tests.MachineSimulation
                     MeshCommandTests.Find<SimpleButton>(panel, "m_SBActivate").PerformClick();
 
                     Assert.Equal(new[] { small, other }, viewport.SelectionMgr.CurrentSelection.Select(s => s.Item).OrderBy(e => e == other));
+                    cmd.Accept();
+                    Assert.Equal(2, viewport.SelectionMgr.CurrentSelection.Count);
+
+                    button.PerformClick();
+                    panel = Assert.IsType<ManageSelectionSetSC>(app.UIManager.GetActiveSideControl());
+                    MeshCommandTests.Find<TextEdit>(panel, "m_TextName").Text = "Again";
+                    MeshCommandTests.Find<SimpleButton>(panel, "m_SBSave").PerformClick();
+                    Assert.True(viewport.SelectionSetMgr.SelectionSets.TryGetObject("Again", out var saved));
+                    Assert.Equal(new[] { small, other }, saved.SelectionSetEntities.Select(s => s.Item).OrderBy(e => e == other));
                 }
                 finally
                 {
