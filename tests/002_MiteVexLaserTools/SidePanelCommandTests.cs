@@ -134,7 +134,7 @@ namespace Tests.LaserTools
         }
 
         // The button of the merged ribbons (the model's analyze button is one of its items, on none of its pages).
-        private static void Press(SurfaceCommandTests.ClickSession session, string button)
+        internal static void Press(SurfaceCommandTests.ClickSession session, string button)
         {
             ((DeleteBodiesCommandTests.MainWindow)session.App.MainWindow).DevExpressRibbon.MergedPages.Select(p => p.Ribbon).Distinct()
                 .SelectMany(r => r.Items).First(i => i.Name == button).PerformClick();

@@ -159,6 +159,52 @@ namespace Tests.CADUI
             });
         }
 
+        // Brep analysis of a 10-box whose top face's loop is broken (one of its edges walked the wrong way), clicked: the
+        // validity log names that face's surface and the loop, and the tree lists the face under "Invalid faces".
+        [Fact]
+        public void TheBrepAnalysisOfABoxWithABrokenLoopListsThatFaceAsInvalid()
+        {
+            Run(session =>
+            {
+                Body(session, BoxWithBrokenTop());
+                Press(session, "m_BBIBrepAnalysis");
+                var tree = Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraTreeList.TreeList>(session.App.UIManager.GetActiveSideControl(), "m_TLStitchResult");
+                session.Viewport.Click(5, 5);
+                Func<DevExpress.XtraTreeList.Nodes.TreeListNode> invalid = () => tree.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().FirstOrDefault(n => "FACES".Equals(n.Tag) && n.Nodes.Count > 0);
+                Assert.True(UIThread.WaitFor(() => invalid() != null, 30));
+
+                Assert.Equal(1, Assert.IsType<FaceNode>(Assert.Single(invalid().Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>()).Tag).FaceId);
+            });
+        }
+
+        // Analyse faces: the broken top of that box clicked, Enter: the panel lists the face, with the validity log.
+        [Fact]
+        public void AnalyseFacesListsTheClickedFaceOfABrokenBody()
+        {
+            Run(session =>
+            {
+                Body(session, BoxWithBrokenTop());
+                Tests.LaserTools.SidePanelCommandTests.Press(session, "m_BBIAnalyseFaces");
+                var cmd = (BrepProblemFaceAnalysisCommand)session.App.CmdManager.CommandStack.ActiveCommand;
+                session.Viewport.Click(5, 5);
+                cmd.SelectionSequence.CurrentStep.Accept();
+
+                var node = Assert.Single(cmd.FaceNodes);
+                Assert.Equal(1, node.FaceId);
+                Assert.Contains("The trim loop at index 0 is not closed", node.ErrorInfo);
+            });
+        }
+
+        // A 10-box whose top face runs from (10, 0, 10) to (10, 10, 10) over an edge of its own, to a vertex of its own there:
+        // its loop does not close, though its edges meet (a seam left unsewn).
+        static Brep BoxWithBrokenTop()
+        {
+            var box = Brep.CreateBox(10, 10, 10);
+            var seam = new Brep.Edge(new Line(new Point3D(10, 0, 10), new Point3D(10, 10, 10)), 5, 8);
+            box.Faces[1].Loops[0].Segments[1] = new Brep.OrientedEdge(12, true);
+            return new Brep(box.Vertices.Concat(new[] { new Brep.Vertex(10, 10, 10) }).ToArray(), box.Edges.Concat(new[] { seam }).ToArray(), box.Faces);
+        }
+
         // The application initialised as Program.Main does behind the licence check, a model document active in it.
         internal static void Run(Action<ClickSession> test)
         {

@@ -32,7 +32,8 @@ namespace devDept.Eyeshot.Entities
         public bool IsValid() => IsValid(null);
 
         /// <summary>True when every edge names existing vertices and every loop runs over existing edges, each segment starting where
-        /// the one before ends; the faults found are written to <paramref name="log"/>.</summary>
+        /// the one before ends; the faults found are written to <paramref name="log"/> (a loop that does not close as "Parametric
+        /// surface of face #f is not valid" and "The trim loop at index l is not closed", l its index among the face's loops).</summary>
         public bool IsValid(StringBuilder log)
         {
             bool ok = true;
@@ -43,16 +44,17 @@ namespace devDept.Eyeshot.Entities
             if (!ok) return false;
             for (int f = 0; f < Faces.Length; f++)
             {
-                foreach (var loop in Faces[f].Loops ?? new Loop[0])
+                var loops = Faces[f].Loops ?? new Loop[0];
+                for (int l = 0; l < loops.Length; l++)
                 {
-                    var segs = loop.Segments ?? new OrientedEdge[0];
+                    var segs = loops[l].Segments ?? new OrientedEdge[0];
                     if (segs.Any(s => s.CurveIndex < 0 || s.CurveIndex >= Edges.Length)) { Fault($"Face {f} has a loop over an edge that does not exist."); continue; }
                     for (int i = 0; i < segs.Length; i++)
                     {
                         int end = segs[i].Sense ? Edges[segs[i].CurveIndex].EndPointIndex : Edges[segs[i].CurveIndex].StartPointIndex;
                         var next = segs[(i + 1) % segs.Length];
                         int start = next.Sense ? Edges[next.CurveIndex].StartPointIndex : Edges[next.CurveIndex].EndPointIndex;
-                        if (end != start) { Fault($"Face {f} has a loop that is not closed."); break; }
+                        if (end != start) { Fault($"Parametric surface of face #{f} is not valid"); Fault($"The trim loop at index {l} is not closed"); break; }
                     }
                 }
             }
