@@ -152,6 +152,21 @@ namespace Tests.LaserTools
             });
         }
 
+        // Snapping: a second line begun by a click at (19, 1) starts at the first line's end (20, 0), the snap point nearest on screen.
+        [Fact]
+        public void ALineBegunNearAnotherLinesEndStartsAtThatEnd()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new SurfaceCommandTests.ClickSession(true);
+                var sketch = StartSketch(session);
+                DrawLine(session, sketch, 0, 0, 20, 0);
+                var lines = DrawLine(session, sketch, 19, 1, 19, 30);
+
+                Assert.Equal(0, lines[1].StartPoint.DistanceTo(new Point3D(20, 0, 0)), 9);
+            });
+        }
+
         // Coincident: the end of one line (20, 0) and the start of another (30, 10) clicked are made coincident.
         [Fact]
         public void CoincidentJoinsTheTwoClickedLineEnds()
