@@ -1,5 +1,5 @@
 // Stand-in for DevExpress's SpinEdit: a TextEdit holding a decimal Value, shown through the display format (edit format while focused);
-// typed text is taken on Enter or on leaving, Up/Down keys and the wheel step by Increment, kept within MinValue..MaxValue.
+// typed text is taken on Enter or on leaving, Up/Down keys and the wheel step by Increment; what is typed or spun is kept within MinValue..MaxValue, a value set in code is not.
 using System;
 using System.Globalization;
 using System.Text.RegularExpressions;
@@ -120,7 +120,7 @@ namespace DevExpress.XtraEditors
             SpinEventArgs args = new SpinEventArgs(up);
             Spin?.Invoke(this, args);
             if (!args.Handled)
-                Value = m_Value + (up ? Properties.Increment : -Properties.Increment);
+                Value = Properties.Limit(m_Value + (up ? Properties.Increment : -Properties.Increment));
         }
 
         // Takes the number the text starts with (a unit after it is ignored); text without a number leaves the value.
@@ -132,7 +132,7 @@ namespace DevExpress.XtraEditors
             string number = match.Value.Trim().Replace(",", ".");
             decimal parsed;
             if (decimal.TryParse(number, NumberStyles.Float, CultureInfo.InvariantCulture, out parsed))
-                Value = parsed;
+                Value = Properties.Limit(parsed);
         }
 
         private void ShowValue()

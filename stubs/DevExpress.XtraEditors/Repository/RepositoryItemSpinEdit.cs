@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's RepositoryItemSpinEdit: the range and step of a SpinEdit (no range while MinValue equals MaxValue).
+// Stand-in for DevExpress's RepositoryItemSpinEdit: the range and step of a SpinEdit (no range while MinValue equals MaxValue); the range limits what the user types or spins, not a value set in code.
 namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
@@ -33,13 +33,16 @@ namespace DevExpress.XtraEditors.Repository
 
         public bool IsFloatValue { get; set; } = true;
 
-        /// <summary>
-        /// The value kept inside MinValue..MaxValue when a range is set, and whole when IsFloatValue is off.
-        /// </summary>
+        /// <summary>The value made whole when IsFloatValue is off.</summary>
         internal decimal Fit(decimal value)
         {
-            if (!IsFloatValue)
-                value = decimal.Round(value);
+            return IsFloatValue ? value : decimal.Round(value);
+        }
+
+        /// <summary>A value the user typed or spun: fitted, and kept inside MinValue..MaxValue when a range is set.</summary>
+        internal decimal Limit(decimal value)
+        {
+            value = Fit(value);
             if (m_MinValue != m_MaxValue)
             {
                 if (value < m_MinValue)
