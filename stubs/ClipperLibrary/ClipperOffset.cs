@@ -1,6 +1,6 @@
 // Stand-in for Clipper's ClipperOffset: thickens paths into bands (round, miter or square joins; round, square or butt
 // ends, or closed rings) as the union of per-segment rectangles and per-vertex join shapes; closed polygons grow by
-// their band or shrink by it.
+// their band or shrink by it; at offset 0 closed polygons come back unchanged.
 using System;
 using System.Collections.Generic;
 
@@ -94,6 +94,12 @@ namespace ClipperLibrary
 					result.Execute(delta > 0 ? ClipType.ctUnion : ClipType.ctDifference, solution, PolyFillType.pftNonZero, PolyFillType.pftNonZero);
 					return;
 				}
+			}
+			else
+			{
+				// No offset: the closed polygons come back as they are (joined where they overlap); open paths give nothing.
+				foreach (var (path, jt, et) in m_Paths)
+					if (et == EndType.etClosedPolygon) clipper.AddPath(path, PolyType.ptSubject, true);
 			}
 			clipper.Execute(ClipType.ctUnion, solution, PolyFillType.pftNonZero);
 		}

@@ -1,4 +1,4 @@
-// Stand-in for geometry3Sharp's DGraph2Util: splits a 2D graph into open paths (between end/branch vertices) and closed loops, and chains paths.
+// Stand-in for geometry3Sharp's DGraph2Util: splits a 2D graph into open paths (between end/branch vertices) and closed loops, and chains paths (plain chaining only where two ends pair up uniquely).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -64,10 +64,34 @@ namespace g3
 			return c;
 		}
 
-		/// <summary>Joins open paths whose ends meet (within epsilon) into longer paths; a path whose ends meet each other stays a path.</summary>
+		/// <summary>
+		/// Joins two open paths where their ends pair up uniquely (no third path end within epsilon); ends meeting at a junction
+		/// and dangling ends are left alone, and a path whose ends meet each other stays a path.
+		/// </summary>
 		public static void ChainOpenPaths(Curves c, double epsilon = MathUtil.Epsilon)
 		{
-			ChainPaths(c, epsilon, (a, b) => 0);
+			var paths = c.Paths.Where(p => p.VertexCount >= 2).ToList();
+			bool joined = true;
+			while (joined)
+			{
+				joined = false;
+				var ends = paths.SelectMany((p, i) => new[] { (path: i, atEnd: false, at: p.Start), (path: i, atEnd: true, at: p.End) }).ToList();
+				foreach (var e in ends)
+				{
+					var near = ends.Where(o => o.at.Distance(e.at) <= epsilon).ToList();
+					if (near.Count != 2) continue;
+					var other = near.First(o => o.path != e.path || o.atEnd != e.atEnd);
+					if (other.path == e.path || ends.Count(o => o.at.Distance(other.at) <= epsilon) != 2) continue;
+					// e's path turned to end at the join, the other's to start there.
+					var merged = new PolyLine2d(Oriented(paths[e.path], !e.atEnd).Vertices);
+					merged.AppendVertices(Oriented(paths[other.path], other.atEnd).Vertices.Skip(1));
+					paths[e.path] = merged;
+					paths.RemoveAt(other.path);
+					joined = true;
+					break;
+				}
+			}
+			c.Paths = paths;
 		}
 
 		/// <summary>

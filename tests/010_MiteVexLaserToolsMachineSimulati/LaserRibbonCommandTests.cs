@@ -11,6 +11,7 @@ using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI.Controls;
+using MiteVex.LaserTools.Licensing;
 using OCC.BRepPrimAPI;
 using OCC.STEPControl;
 using Tests.CAM;
@@ -95,6 +96,55 @@ namespace Tests.MachineSimulation
                 var moves = session.Project.ActiveCAMSetup.Job.GetElements<ACAMMove>(true, false);
                 Assert.Equal(4, moves.Count);
                 Assert.All(moves.Select(m => m.GlobalStart), p => Assert.Equal(0, FromOutline(p), 3));
+            });
+        }
+
+        // UV iso curves: "Add face", the top face clicked, Enter, "Along U" checked, stepover 2 typed (the panel's default mode
+        // fills the face at the stepover), OK, Update: ten passes across the top 2 apart, x 0 to 18, on the top.
+        [Fact]
+        public void UVIsoCurvesFillTheTopFaceAtTheTypedStepover()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                var panel = session.Start("m_BBIUVIsoCurves");
+                MeshCommandTests.Find<SimpleButton>(panel, "m_ButtonAddFace").PerformClick();
+                session.Viewport.Click(10, 5);
+                session.App.CmdManager.CommandStack.ActiveCommand.Accept();
+                session.Tab(panel, "m_TabParameters");
+                MeshCommandTests.Find<CheckEdit>(panel, "m_CEAlongU").Checked = true;
+                Editor(panel, "m_DIOffsetWidth").Value = 2;
+                session.OK(panel);
+                session.Update();
+
+                var passes = session.Project.ActiveCAMSetup.Job.GetElements<CAMPath>(true, false)
+                    .Select(p => p.GetElements<ACAMMove>(true, false).Select(m => m.GlobalStart).ToList()).ToList();
+                Assert.Equal(Enumerable.Range(0, 10).Select(i => 2.0 * i), passes.Select(p => Math.Round(p.Average(q => q.X), 3)));
+                Assert.All(passes.SelectMany(p => p), q => Assert.Equal(5, q.Z, 3));
+            });
+        }
+
+        // Centreline: "Add", the four top edges and the top face clicked, defaults, OK, Update: the centre line of the top,
+        // at y 5 from about x 2.5 to 17.5, z 5.
+        [Fact]
+        public void CenterlineRunsAlongTheMiddleOfTheTop()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                // Behind the licence check, with the cutting module the command asks for.
+                session.App.License = new AppLicense(LicenseModules.Laser_Cutting);
+                var panel = session.Start("m_BBICenterline");
+                Button(panel, "Add").PerformClick();
+                session.PickTopEdgesAndFace();
+                session.OK(panel);
+                session.Update();
+
+                var points = session.Project.ActiveCAMSetup.Job.GetElements<ACAMMove>(true, false).SelectMany(m => new[] { m.GlobalStart, m.GlobalEnd }).ToList();
+                Assert.NotEmpty(points);
+                Assert.All(points, q => { Assert.Equal(5, q.Y, 1); Assert.Equal(5, q.Z, 3); });
+                Assert.InRange(points.Min(q => q.X), 1.5, 3.5);
+                Assert.InRange(points.Max(q => q.X), 16.5, 18.5);
             });
         }
 
@@ -200,6 +250,7 @@ namespace Tests.MachineSimulation
                 App.Viewports.Remove(Viewport);
                 App.ActivateDocument(null);
                 App.MainWindow = null;
+                App.License = null;
                 m_Updates.Dispose();
                 Project.Dispose();
                 File.Delete(m_Step);
