@@ -213,6 +213,40 @@ namespace Tests.LaserTools
             });
         }
 
+        // Mesh boundary patch of a sheet whose triangles face down: the sheet of the test above round a round hole, r 5 about
+        // (15, 15) at z = 10, 24 points on each rim (its outer corners among them, at z 9 and 11), clicked, the hole's loop
+        // ticked, Enter: the patch over the hole is turned to face +z, of the hole's area (the fitted curve inside the rim).
+        [Fact]
+        public void ThePatchOfADownFacingMeshFacesUp()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                var points = new List<Point3D>();
+                for (int i = 0; i < 24; i++)
+                {
+                    double a = i * Math.PI / 12, c = Math.Cos(a), s = Math.Sin(a), r = 15 / Math.Max(Math.Abs(c), Math.Abs(s));
+                    points.Add(new Point3D(15 + r * c, 15 + r * s, 10 + r * c * -r * s / 225));
+                    points.Add(new Point3D(15 + 5 * c, 15 + 5 * s, 10));
+                }
+                var triangles = Enumerable.Range(0, 24).SelectMany(k => new[] { new IndexTriangle(2 * k, 2 * k + 1, (2 * k + 3) % 48), new IndexTriangle(2 * k, (2 * k + 3) % 48, (2 * k + 2) % 48) });
+                session.Import(new Mesh(Mesh.natureType.Plain, points, triangles.ToList()));
+
+                var cmd = new MiteVex.LaserTools.CAD.UI.BrepMeshBoundaryPatchCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(5, 5);
+                var loops = MeshCommandTests.Find<DevExpress.XtraTreeList.TreeList>(session.App.UIManager.GetActiveSideControl(), "m_TreeListLoops");
+                loops.Nodes[1].Checked = true;
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Brep patch = Assert.Single(session.Viewport.Entities.OfType<Brep>());
+                Assert.InRange(patch.GetArea(out var centroid), 77, 78.6);
+                Assert.Equal(new[] { 15.0, 15.0, 10.0 }, new[] { centroid.X, centroid.Y, centroid.Z }.Select(c => Math.Round(c, 2)));
+                Assert.Equal(1, patch.Faces[0].Surface.Normal(0, 0).Z * (patch.Faces[0].Sense ? 1 : -1), 9);
+            });
+        }
+
         // Blade loft: a 60 x 40 rectangle sketched on XY, one side clicked (the step takes the four lines joined to it), Enter;
         // the panel's outer and inner radii set to 60 and 40 (above the height, 20), apex A clicked on the left side and apex B
         // on the right: accepting the command adds the blade, the loft of the arcs over the profile with its base and top.

@@ -78,8 +78,23 @@ namespace devDept.Eyeshot.Entities
             g.ControlPoints = cp;
         }
 
-        /// <summary>Turns the surface's normal the other way (a NURBS surface by reversing u).</summary>
-        public void FlipNormal() => ReverseU();
+        /// <summary>Turns the surface's normal the other way: a plane flipped (v runs the other way: the v domain and the (u, v)
+        /// trimming loops mirrored, the 3D loops reversed); another surface by reversing u, an analytic one first made its NURBS
+        /// form.</summary>
+        public void FlipNormal()
+        {
+            if (Geometry is PlanarSurf p)
+            {
+                p.Plane.Flip();
+                if (this is PlanarSurface ps) ps.Plane = p.Plane;
+                DomainV = new Interval(-DomainV.Max, -DomainV.Min);
+                Trimming?.TransformBy(new Mirror(Plane.XZ));
+                if (Loops3D != null) foreach (var loop in Loops3D) loop.Reverse();
+                return;
+            }
+            if (!(Geometry is NurbsSurf)) Geometry = NurbsForm;
+            ReverseU();
+        }
 
         /// <summary>Rebuilds the boundary loops from the domain of an untrimmed surface (trimmed ones keep theirs).</summary>
         public void RebuildEdges(double tolerance = 0)
