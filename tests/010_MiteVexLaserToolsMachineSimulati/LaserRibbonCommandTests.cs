@@ -78,6 +78,36 @@ namespace Tests.MachineSimulation
             });
         }
 
+        // Laser welding 2D offset from the outline: the four top edges and the top face picked, the offset typed (0.3, its
+        // default, outside; -0.3 inside), OK, Update: the weld is one closed loop round the outline at that distance, z 5,
+        // each move along a side of the offset rectangle and its four square corners reached.
+        [Theory]
+        [InlineData(0.3)]
+        [InlineData(-0.3)]
+        public void LaserWelding2DWeldsOneLoopAtTheTypedOffset(double offset)
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                var panel = session.Start("m_BBILaserWelding2D");
+                Button(panel, "Add").PerformClick();
+                session.PickTopEdgesAndFace();
+                session.Tab(panel, "m_TabParameters");
+                Editor(panel, "m_DIContourOffset").Value = offset;
+                session.OK(panel);
+                session.Update();
+
+                var path = Assert.Single(session.Project.ActiveCAMSetup.Job.GetElements<CAMPath>(true, false));
+                var weld = path.GetElements<ACAMMove>(true, false).Where(m => m.ParentGroup == path).ToList();
+                Assert.Equal(0, weld.First().GlobalStart.DistanceTo(weld.Last().GlobalEnd), 3);
+                double lo = -offset, hx = 20 + offset, hy = 10 + offset;
+                Assert.All(weld.Select(m => Point3D.MidPoint(m.GlobalStart, m.GlobalEnd)), p =>
+                    Assert.Equal(0, Math.Abs(p.Z - 5) + Math.Min(Math.Min(Math.Abs(p.X - lo), Math.Abs(p.X - hx)), Math.Min(Math.Abs(p.Y - lo), Math.Abs(p.Y - hy))), 3));
+                foreach (var corner in new[] { new Point3D(lo, lo, 5), new Point3D(hx, lo, 5), new Point3D(hx, hy, 5), new Point3D(lo, hy, 5) })
+                    Assert.Contains(weld, m => m.GlobalStart.DistanceTo(corner) < 1e-3);
+            });
+        }
+
         // Constant offset: "Add contour", the four top edges clicked, Enter, the top face clicked (the step its contour
         // sequence shares with the assign-faces sequence), Enter, OK, Update: the pass runs round the top face at z 5.
         [Fact]

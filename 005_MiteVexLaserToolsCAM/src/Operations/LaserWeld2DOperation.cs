@@ -702,8 +702,8 @@ namespace MiteVex.LaserTools.CAM.Operations
 			// throw inside the lambda.
 			offsetCurves[1].ToList().Where( offC => offC is not null ).ToList().ForEach( offC => { offsetStartCurves.AddRange( offC.CurveList ); } );
 
-			// return the "composite" curve
-			Eyeshot.CompositeCurve offsetCurve = new Eyeshot.CompositeCurve( [ .. EntityUtil.ExplodeCompositeCurves( offsetStartCurves ) ] );
+			// return the "composite" curve, the pieces and corner joints chained end to start
+			Eyeshot.CompositeCurve offsetCurve = new Eyeshot.CompositeCurve( EntityUtil.ExplodeCompositeCurves( offsetStartCurves ), true );
 			return offsetCurve;
 		}
 	}

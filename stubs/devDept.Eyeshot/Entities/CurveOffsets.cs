@@ -154,7 +154,8 @@ namespace devDept.Eyeshot.Entities
             return false;
         }
 
-        /// <summary>Splits the curve at parameter t into the part before and the part after (arcs into arcs, lines into lines).</summary>
+        /// <summary>Splits the curve at parameter t into the part before and the part after (arcs into arcs, lines into lines, composite
+        /// curves into composite curves: the part holding t split, or at a joint the split between parts).</summary>
         public static bool SplitAt(this ICurve curve, double t, out ICurve first, out ICurve second)
         {
             first = second = null;
@@ -177,6 +178,17 @@ namespace devDept.Eyeshot.Entities
                     bool ok = c.SplitAt(t, out var ca, out var cb);
                     first = ca; second = cb;
                     return ok;
+                case CompositeCurve cc:
+                    double start = 0;
+                    int i = 0;
+                    while (i < cc.CurveList.Count - 1 && t >= start + cc.CurveList[i].Domain.Length) start += cc.CurveList[i++].Domain.Length;
+                    var before = cc.CurveList.Take(i).Select(c => c.Clone()).ToList();
+                    var after = cc.CurveList.Skip(i + 1).Select(c => c.Clone()).ToList();
+                    if (cc.CurveList[i].SplitAt(cc.CurveList[i].Domain.Min + t - start, out var pa, out var pb)) { before.Add(pa); after.Insert(0, pb); }
+                    else after.Insert(0, cc.CurveList[i].Clone());
+                    first = new CompositeCurve(before);
+                    second = new CompositeCurve(after);
+                    return true;
                 default:
                     // Other curves are split in their NURBS form, at the parameter of the same point.
                     var nurbs = curve.GetNurbsForm();

@@ -152,6 +152,9 @@ namespace devDept.Eyeshot.Entities
                     if (!lp.SplitAt(t, out var a, out var b)) return;
                     lp.Vertices = ((LinearPath)(trimStart ? b.ConvertToLinearPath() : a.ConvertToLinearPath())).Vertices;
                     break;
+                case CompositeCurve cc:
+                    if (cc.SplitAt(t, out var head, out var tail)) cc.CurveList = ((CompositeCurve)(trimStart ? tail : head)).CurveList;
+                    break;
                 default:
                     throw new NotSupportedException("Trimming a " + curve.GetType().Name + " in place is not supported by this stand-in.");
             }
