@@ -183,6 +183,7 @@ UPCAST(BRepAlgoAPI_BuilderAlgo, BRepAlgoAPI_Algo)
 UPCAST(BRepAlgoAPI_Algo, BRepBuilderAPI_MakeShape)
 EXPORT void CSharp_BRepAlgoAPI_BooleanOperation_Build__SWIG_1(BRepAlgoAPI_BooleanOperation* b) { GUARD(, b->Build();) }
 EXPORT unsigned CSharp_BRepAlgoAPI_Algo_HasErrors(BRepAlgoAPI_Algo* a) { return a->HasErrors(); }
+EXPORT unsigned CSharp_BRepAlgoAPI_BuilderAlgo_HasGenerated(BRepAlgoAPI_BuilderAlgo* b) { return b->HasGenerated(); }
 
 // Chamfers: BRepFilletAPI_MakeChamfer -> BRepFilletAPI_LocalOperation
 EXPORT BRepFilletAPI_MakeChamfer* CSharp_new_BRepFilletAPI_MakeChamfer(TopoDS_Shape* s) { NONNULL(s, nullptr) GUARD(nullptr, return new BRepFilletAPI_MakeChamfer(*s);) }
