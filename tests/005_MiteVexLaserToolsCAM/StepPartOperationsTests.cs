@@ -27,11 +27,12 @@ namespace Tests.CAM
             public readonly ProjectUpdates Updates;
             public readonly Part Part;
             public readonly Brep Body;
+            public readonly Brep[] Bodies;
 
-            public Session(Brep shape)
+            public Session(params Brep[] shapes)
             {
                 string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "part-" + Guid.NewGuid().ToString("N") + ".step");
-                new WriteSTEP(new WriteParamsWithUnits(new Entity[] { shape }, null, null, linearUnitsType.Millimeters, false), file).DoWork(null, null);
+                new WriteSTEP(new WriteParamsWithUnits(shapes, null, null, linearUnitsType.Millimeters, false), file).DoWork(null, null);
                 var doc = DocumentWrapper.CreateNewDocument(DocTypes.Model, false);
                 Project = new Project(new DocumentModel(false) { Doc = doc, Settings = new MiteVex.LaserTools.Settings.Settings() });
                 doc.Definition = Project;
@@ -40,7 +41,8 @@ namespace Tests.CAM
                 Assert.True(UIThread.WaitFor(() => Project.Parts.Count > 0, 60), "The part was not loaded.");
                 Updates.Wait();
                 Part = (Part)Project.Parts.Single();
-                Body = Part.Entities.OwnedEntities.OfType<Brep>().Single();
+                Bodies = Part.Entities.OwnedEntities.OfType<Brep>().ToArray();
+                Body = Bodies.First();
             }
 
             public T New<T>(T op, Type command) where T : FaceSetOperation
@@ -90,6 +92,57 @@ namespace Tests.CAM
             for (int i = 1; i < points.Count; i++)
                 turned += Math.IEEERemainder(Math.Atan2(points[i].Y, points[i].X) - Math.Atan2(points[i - 1].Y, points[i - 1].X), 2 * Math.PI);
             Assert.InRange(Math.Abs(turned) / (2 * Math.PI), 17, 19);
+        }
+
+        // BuildBLISK on a hub (cylinder r 5 h 20) with a blade (box x -1..1, y 0..12, z 5..15): the hub's side face the base
+        // set, the blade's six faces the build set, the axis from the hub: the layers lie on the blade from r 5 outward.
+        [Fact]
+        public void BuildBLISKLayersTheBladeOutwardFromTheHub()
+        {
+            var blade = Brep.CreateBox(2, 12, 10);
+            blade.Translate(-1, 0, 5);
+            using var s = new Session(Brep.CreateCylinder(5, 20), blade);
+            var hub = s.Bodies.Single(b => b.Faces.Any(f => f.Surface is CylindricalSurf));
+            var box = s.Bodies.Single(b => b != hub);
+            var side = hub.Faces.Single(f => f.Surface is CylindricalSurf);
+            var op = s.New(new BuildBLISKOperation("BLISK", s.Project), typeof(BuildBLISKCommand));
+            op.AddOrGetFaceSet("BaseBodyFaceSet", s.Part, true).AddFace(new CAMGeometryFace(side, hub, s.Part));
+            var build = op.AddOrGetFaceSet("BuildBodyFaceSet", s.Part, true);
+            foreach (var face in box.Faces)
+                build.AddFace(new CAMGeometryFace(face, box, s.Part));
+            op.ReferenceGeometryAxis = new CAMGeometryAxis(side, hub, s.Part);
+
+            s.Update(op);
+
+            var points = op.CAMGroup.GetElements<ACAMMove>(true, false).Select(m => m.GlobalEndFrame.Root).ToList();
+            Assert.NotEmpty(points);
+            Assert.All(points, p => { Assert.InRange(p.X, -1.1, 1.1); Assert.InRange(p.Z, 4.9, 15.1); });
+            Assert.InRange(points.Min(p => p.Y), 4.5, 5.5);
+            Assert.InRange(points.Max(p => p.Y), 9.5, 12);
+        }
+
+        // The same on one body, a hub r 20 h 5 fused with a 60 x 2 x 5 bar across it (coplanar tops): the layers lie on the bar
+        // beyond r 20.
+        [Fact]
+        public void BuildBLISKLayersTheBarOfAFusedPartBeyondTheHub()
+        {
+            var bar = Brep.CreateBox(60, 2, 5);
+            bar.Translate(-30, -1, 0);
+            using var s = new Session(Brep.Union(Brep.CreateCylinder(20, 5), bar).Single());
+            var op = s.New(new BuildBLISKOperation("BLISK", s.Project), typeof(BuildBLISKCommand));
+            var baseSet = op.AddOrGetFaceSet("BaseBodyFaceSet", s.Part, true);
+            foreach (var face in s.Body.Faces.Where(f => f.Surface is CylindricalSurf))
+                baseSet.AddFace(new CAMGeometryFace(face, s.Body, s.Part));
+            var build = op.AddOrGetFaceSet("BuildBodyFaceSet", s.Part, true);
+            foreach (var face in s.Body.Faces.Where(f => !(f.Surface is CylindricalSurf)))
+                build.AddFace(new CAMGeometryFace(face, s.Body, s.Part));
+            op.ReferenceGeometryAxis = new CAMGeometryAxis(s.Body.Faces.First(f => f.Surface is CylindricalSurf), s.Body, s.Part);
+
+            s.Update(op);
+
+            var points = op.CAMGroup.GetElements<ACAMMove>(true, false).Select(m => m.GlobalEndFrame.Root).ToList();
+            Assert.NotEmpty(points);
+            Assert.All(points, p => { Assert.True(Math.Sqrt(p.X * p.X + p.Y * p.Y) > 20); Assert.InRange(p.Y, -1.1, 1.1); Assert.InRange(p.Z, -0.1, 5.1); });
         }
 
         // Each of the six layers (0.8 apart) cuts the box's closed 20 x 10 outline at its height.

@@ -10,7 +10,7 @@ namespace devDept.Eyeshot.Entities
     {
         /// <summary>
         /// Each tessellation triangle is cut by the plane (a corner on the plane counts as above it); the cuts are chained by
-        /// their end points, within tolerance, into closed polylines.
+        /// their end points (the nearest within tolerance) into the closed polylines that return to their starts.
         /// </summary>
         public ICurve[] Section(Plane plane, double tolerance)
         {
@@ -31,6 +31,8 @@ namespace devDept.Eyeshot.Entities
                     segments.Add((cuts[0], cuts[1]));
             }
 
+            // A chain grows by the unused segment with an end nearest its own end (within tolerance) until none is left, and
+            // is a loop when it has returned to its start.
             var loops = new List<ICurve>();
             var used = new bool[segments.Count];
             for (int s = 0; s < segments.Count; s++)
@@ -38,21 +40,24 @@ namespace devDept.Eyeshot.Entities
                 if (used[s]) continue;
                 used[s] = true;
                 var pts = new List<Point3D> { segments[s].a, segments[s].b };
-                bool grown = true;
-                while (grown && pts[0].DistanceTo(pts[pts.Count - 1]) > tolerance)
+                while (true)
                 {
-                    grown = false;
                     var end = pts[pts.Count - 1];
+                    int next = -1;
+                    Point3D far = null;
+                    double nearest = tolerance;
                     for (int o = 0; o < segments.Count; o++)
                     {
                         if (used[o]) continue;
-                        if (segments[o].a.DistanceTo(end) <= tolerance) pts.Add(segments[o].b);
-                        else if (segments[o].b.DistanceTo(end) <= tolerance) pts.Add(segments[o].a);
-                        else continue;
-                        used[o] = true;
-                        grown = true;
-                        break;
+                        double da = segments[o].a.DistanceTo(end), db = segments[o].b.DistanceTo(end);
+                        if (Math.Min(da, db) > nearest) continue;
+                        nearest = Math.Min(da, db);
+                        next = o;
+                        far = da <= db ? segments[o].b : segments[o].a;
                     }
+                    if (next < 0) break;
+                    used[next] = true;
+                    pts.Add(far);
                 }
                 if (pts.Count > 3 && pts[0].DistanceTo(pts[pts.Count - 1]) <= tolerance)
                 {
