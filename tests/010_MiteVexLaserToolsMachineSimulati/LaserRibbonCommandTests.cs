@@ -11,6 +11,7 @@ using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI.Controls;
+using MiteVex.LaserTools.Licensing;
 using OCC.BRepPrimAPI;
 using OCC.STEPControl;
 using Tests.CAM;
@@ -78,6 +79,36 @@ namespace Tests.MachineSimulation
             });
         }
 
+        // Laser welding 2D offset from the outline: the four top edges and the top face picked, the offset typed (0.3, its
+        // default, outside; -0.3 inside), OK, Update: the weld is one closed loop round the outline at that distance, z 5,
+        // each move along a side of the offset rectangle and its four square corners reached.
+        [Theory]
+        [InlineData(0.3)]
+        [InlineData(-0.3)]
+        public void LaserWelding2DWeldsOneLoopAtTheTypedOffset(double offset)
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                var panel = session.Start("m_BBILaserWelding2D");
+                Button(panel, "Add").PerformClick();
+                session.PickTopEdgesAndFace();
+                session.Tab(panel, "m_TabParameters");
+                Editor(panel, "m_DIContourOffset").Value = offset;
+                session.OK(panel);
+                session.Update();
+
+                var path = Assert.Single(session.Project.ActiveCAMSetup.Job.GetElements<CAMPath>(true, false));
+                var weld = path.GetElements<ACAMMove>(true, false).Where(m => m.ParentGroup == path).ToList();
+                Assert.Equal(0, weld.First().GlobalStart.DistanceTo(weld.Last().GlobalEnd), 3);
+                double lo = -offset, hx = 20 + offset, hy = 10 + offset;
+                Assert.All(weld.Select(m => Point3D.MidPoint(m.GlobalStart, m.GlobalEnd)), p =>
+                    Assert.Equal(0, Math.Abs(p.Z - 5) + Math.Min(Math.Min(Math.Abs(p.X - lo), Math.Abs(p.X - hx)), Math.Min(Math.Abs(p.Y - lo), Math.Abs(p.Y - hy))), 3));
+                foreach (var corner in new[] { new Point3D(lo, lo, 5), new Point3D(hx, lo, 5), new Point3D(hx, hy, 5), new Point3D(lo, hy, 5) })
+                    Assert.Contains(weld, m => m.GlobalStart.DistanceTo(corner) < 1e-3);
+            });
+        }
+
         // Constant offset: "Add contour", the four top edges clicked, Enter, the top face clicked (the step its contour
         // sequence shares with the assign-faces sequence), Enter, OK, Update: the pass runs round the top face at z 5.
         [Fact]
@@ -121,6 +152,55 @@ namespace Tests.MachineSimulation
                 var contours = ((MiteVex.LaserTools.CAM.Operations.ContourOperation)cmd.Operation).Contours;
                 Assert.Equal(2, contours.Count);
                 Assert.Single(contours[1].Faces);
+            });
+        }
+
+        // UV iso curves: "Add face", the top face clicked, Enter, "Along U" checked, stepover 2 typed (the panel's default mode
+        // fills the face at the stepover), OK, Update: ten passes across the top 2 apart, x 0 to 18, on the top.
+        [Fact]
+        public void UVIsoCurvesFillTheTopFaceAtTheTypedStepover()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                var panel = session.Start("m_BBIUVIsoCurves");
+                MeshCommandTests.Find<SimpleButton>(panel, "m_ButtonAddFace").PerformClick();
+                session.Viewport.Click(10, 5);
+                session.App.CmdManager.CommandStack.ActiveCommand.Accept();
+                session.Tab(panel, "m_TabParameters");
+                MeshCommandTests.Find<CheckEdit>(panel, "m_CEAlongU").Checked = true;
+                Editor(panel, "m_DIOffsetWidth").Value = 2;
+                session.OK(panel);
+                session.Update();
+
+                var passes = session.Project.ActiveCAMSetup.Job.GetElements<CAMPath>(true, false)
+                    .Select(p => p.GetElements<ACAMMove>(true, false).Select(m => m.GlobalStart).ToList()).ToList();
+                Assert.Equal(Enumerable.Range(0, 10).Select(i => 2.0 * i), passes.Select(p => Math.Round(p.Average(q => q.X), 3)));
+                Assert.All(passes.SelectMany(p => p), q => Assert.Equal(5, q.Z, 3));
+            });
+        }
+
+        // Centreline: "Add", the four top edges and the top face clicked, defaults, OK, Update: the centre line of the top,
+        // at y 5 from about x 2.5 to 17.5, z 5.
+        [Fact]
+        public void CenterlineRunsAlongTheMiddleOfTheTop()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                // Behind the licence check, with the cutting module the command asks for.
+                session.App.License = new AppLicense(LicenseModules.Laser_Cutting);
+                var panel = session.Start("m_BBICenterline");
+                Button(panel, "Add").PerformClick();
+                session.PickTopEdgesAndFace();
+                session.OK(panel);
+                session.Update();
+
+                var points = session.Project.ActiveCAMSetup.Job.GetElements<ACAMMove>(true, false).SelectMany(m => new[] { m.GlobalStart, m.GlobalEnd }).ToList();
+                Assert.NotEmpty(points);
+                Assert.All(points, q => { Assert.Equal(5, q.Y, 1); Assert.Equal(5, q.Z, 3); });
+                Assert.InRange(points.Min(q => q.X), 1.5, 3.5);
+                Assert.InRange(points.Max(q => q.X), 16.5, 18.5);
             });
         }
 
@@ -226,6 +306,7 @@ namespace Tests.MachineSimulation
                 App.Viewports.Remove(Viewport);
                 App.ActivateDocument(null);
                 App.MainWindow = null;
+                App.License = null;
                 m_Updates.Dispose();
                 Project.Dispose();
                 File.Delete(m_Step);
