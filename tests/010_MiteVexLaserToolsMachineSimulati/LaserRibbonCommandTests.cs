@@ -110,9 +110,11 @@ namespace Tests.MachineSimulation
         }
 
         // Constant offset: "Add contour", the four top edges clicked, Enter, the top face clicked (the step its contour
-        // sequence shares with the assign-faces sequence), Enter, OK, Update: the pass runs round the top face at z 5.
+        // sequence shares with the assign-faces sequence), Enter; on the Parameters tab offset mode "number of offsets",
+        // count 3, width 2 typed; OK, Update: the pass round the top outline at z 5 and the passes inside the face 2 and
+        // 4 from it (a third, 6 from it, would lie beyond the middle of the 10 wide face).
         [Fact]
-        public void ConstantOffsetTakesTheTopFaceAfterTheTopEdges()
+        public void ConstantOffsetRunsTheTypedOffsetsInsideTheTopFace()
         {
             CommandManagerTests.WithoutSettingsFile(() =>
             {
@@ -120,12 +122,23 @@ namespace Tests.MachineSimulation
                 var panel = session.Start("m_BBIMultiAxisCoating");
                 MeshCommandTests.Find<SimpleButton>(panel, "m_ButtonAddContour").PerformClick();
                 session.PickTopEdgesAndFace();
+                session.Tab(panel, "m_TabParameters");
+                MeshCommandTests.Find<ComboBoxEdit>(panel, "m_CBEOffsetMode").SelectedIndex = 1;
+                MeshCommandTests.Find<IntegerInputSpinEdit>(panel, "m_IIOffsetCount").Value = 3;
+                Editor(panel, "m_DIOffsetWidth").Value = 2;
                 session.OK(panel);
                 session.Update();
 
-                var moves = session.Project.ActiveCAMSetup.Job.GetElements<ACAMMove>(true, false);
-                Assert.Equal(4, moves.Count);
-                Assert.All(moves.Select(m => m.GlobalStart), p => Assert.Equal(0, FromOutline(p), 3));
+                // A level line on the mesh runs at its distance from the outline or, where it cuts a corner of the
+                // distance (between its triangles' corners), up to an element (2) further in.
+                var levels = session.Project.ActiveCAMSetup.Job.GetElements<CAMPath>(true, false).Select(path =>
+                {
+                    var distances = path.GetElements<ACAMMove>(true, false).Select(m => FromOutline(m.GlobalStart)).ToList();
+                    double level = Math.Round(distances.Min());
+                    Assert.All(distances, d => Assert.InRange(d, level - 0.1, level + 1));
+                    return level;
+                });
+                Assert.Equal(new[] { 0.0, 2, 4 }, levels.OrderBy(l => l));
             });
         }
 

@@ -4,6 +4,7 @@ using OCC.STEPControl;
 using OCC.StlAPI;
 using OCC.TopoDS;
 using System;
+using System.Linq;
 using g3;
 
 namespace MiteVex.LaserTools.Meshing
@@ -12,7 +13,8 @@ namespace MiteVex.LaserTools.Meshing
     /// Surface mesher behind the CM2 adapters: meshes the shapes of a STEP file and writes the
     /// triangles to an STL file. The meshing is OpenCascade's incremental mesher, driven by the
     /// chordal error: a negative maxChordalError is taken relative to the edge sizes, a positive
-    /// one as an absolute distance.
+    /// one as an absolute distance; the triangles are then refined towards the target element size
+    /// (borders and sharp edges cut into equal parts no longer than it).
     /// </summary>
     public static class CM2SurfMesher
     {
@@ -24,7 +26,7 @@ namespace MiteVex.LaserTools.Meshing
         }
 
         /// <summary>
-        /// Returns whether the STL file was written. Element size, gradation, fix tolerance,
+        /// Returns whether the STL file was written. Gradation, fix tolerance, minimum element size,
         /// optimisation level, chordal control and thread count are not used by this mesher.
         /// </summary>
         public static bool ConvertToMesh(string stepFile, string stlFile, double targetElementSize, double maxChordalError,
@@ -42,8 +44,50 @@ namespace MiteVex.LaserTools.Meshing
                 var mesher = new BRepMesh_IncrementalMesh(shape, Math.Abs(maxChordalError), maxChordalError < 0);
                 if (!mesher.IsDone())
                     return false;
-                return new StlAPI_Writer().Write(shape, stlFile);
+                return new StlAPI_Writer().Write(shape, stlFile) && RefineTo(stlFile, targetElementSize);
             }
+        }
+
+        // Refines the STL file's triangles towards the element size: the open borders and sharp edges (faces meeting at more
+        // than 30 degrees) cut into equal parts no longer than it and kept in place, the rest by geometry3Sharp's remesher,
+        // its new vertices kept on the first triangles.
+        private static bool RefineTo(string stlFile, double elementSize)
+        {
+            if (elementSize <= 0)
+                return true;
+            var builder = new DMesh3Builder();
+            if (StandardMeshReader.ReadFile(stlFile, ReadOptions.Defaults, builder).code != IOCode.Ok)
+                return false;
+            for (int m = 0; m < builder.Meshes.Count; m++)
+            {
+                var mesh = builder.Meshes[m];
+                var surface = MeshProjectionTarget.Auto(mesh);
+                var constraints = new MeshConstraints();
+                // The first triangles' corners stay: they hold the chordal error.
+                foreach (int v in mesh.VertexIndices())
+                    constraints.FixVertex(v);
+                foreach (var ends in mesh.EdgeIndices().Where(e => mesh.IsBoundaryEdge(e)
+                    || mesh.GetTriNormal(mesh.GetEdgeT(e).a).Dot(mesh.GetTriNormal(mesh.GetEdgeT(e).b)) < Math.Cos(Math.PI / 6)).Select(mesh.GetEdgeV).ToList())
+                {
+                    // Splitting a neighbour renumbers a border edge: it is found by its ends.
+                    int rest = mesh.FindEdge(ends.a, ends.b);
+                    for (int k = (int)Math.Ceiling(mesh.GetVertex(ends.a).Distance(mesh.GetVertex(ends.b)) / elementSize - 1e-9); k > 1; k--)
+                    {
+                        if (mesh.SplitEdge(rest, out var split, 1.0 / k) != MeshResult.Ok)
+                            break;
+                        constraints.FixVertex(split.vNew);
+                        rest = split.eNewBN;
+                    }
+                }
+                var remesher = new Remesher(mesh);
+                remesher.SetTargetEdgeLength(elementSize);
+                remesher.SetExternalConstraints(constraints);
+                remesher.SetProjectionTarget(surface);
+                for (int pass = 0; pass < 10; pass++)
+                    remesher.BasicRemeshPass();
+                builder.Meshes[m] = remesher.Mesh;
+            }
+            return StandardMeshWriter.WriteMeshes(stlFile, builder.Meshes, WriteOptions.Defaults).code == IOCode.Ok;
         }
 
         /// <summary>
