@@ -55,6 +55,28 @@ namespace Tests.LaserTools
             }
         }
 
+        // By its ribbon button, three 10-boxes at x 10, 30 and 80, a drag from (5, 5) to (45, 25) over the first two, Enter:
+        // the two boxes the box touches leave the model, the third stays.
+        [Fact]
+        public void TheBodiesUnderADraggedBoxAreDeleted()
+        {
+            Tests.CADUI.RibbonCommandTests.Run(session =>
+            {
+                var bodies = new[] { 10, 30, 80 }.Select(x =>
+                {
+                    var box = Brep.CreateBox(10, 10, 10);
+                    box.Translate(x, 0, 0);
+                    return Tests.CADUI.RibbonCommandTests.Body(session, box);
+                }).ToArray();
+                Tests.CADUI.RibbonCommandTests.Press(session, "m_BBIDeleteBodies");
+                session.Viewport.Drag(5, 5, 45, 25);
+                session.App.CmdManager.CommandStack.ActiveCommand.Accept();
+                session.Model.Update(true);
+
+                Assert.Equal(new[] { false, false, true }, bodies.Select(b => session.Model.GetBrep(b) != null));
+            });
+        }
+
         // The command's side panel shows in the main window's command panel while it runs; its OK
         // accepts the command (the picked body leaves) and the panel is emptied and hidden after.
         [Fact]

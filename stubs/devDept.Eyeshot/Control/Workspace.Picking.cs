@@ -71,18 +71,59 @@ namespace devDept.Eyeshot.Control
             public double Depth;
         }
 
-        /// <summary>
-        /// The items under the screen point by the selection filter: whole entities (Entity; while a sketch is edited its curves and
-        /// points too), Brep faces, edges or vertices, or sketch curves/points; nearest the viewer first. A curve, edge or point counts
-        /// when it passes within half the pick box of the ray (the plain view: a pixel is a unit), and in front of a face it lies on.
-        /// </summary>
+        /// <summary>The items under the screen point by the selection filter (as Visit hands them), nearest the viewer first.</summary>
         private List<PickHit> Pick(System.Drawing.Point p, bool selectableOnly, selectionFilterType? filter = null)
         {
-            var hits = new List<PickHit>();
             var ray = PickingRay(p);
-            if (ray == null) return hits;
-            double tol = Math.Max(1, PickBoxSize) / 2.0;
-            var mode = filter ?? SelectionFilterMode;
+            if (ray == null) return new List<PickHit>();
+            var test = new RayTest(ray, Math.Max(1, PickBoxSize) / 2.0);
+            Visit(test, filter ?? SelectionFilterMode, selectableOnly);
+            return test.Hits.OrderBy(h => h.Depth).ToList();
+        }
+
+        /// <summary>What the shown items are tested against, item by item: the picking ray, or a selection region (Workspace.Selection.cs).</summary>
+        private abstract class ItemTest
+        {
+            public abstract void Point(SelectedItem item, Point3D p);
+            public abstract void Curve(SelectedItem item, ICurve curve, Transformation toWorld);
+            /// <summary>The points of a cloud (in the world).</summary>
+            public abstract void Points(SelectedItem item, IEnumerable<Point3D> points);
+            /// <summary>The triangles of the meshes (a body's faces, a mesh, a quad), placed by toWorld.</summary>
+            public abstract void Triangles(SelectedItem item, IEnumerable<Mesh> meshes, Transformation toWorld);
+        }
+
+        /// <summary>
+        /// The picking ray's test: a curve, edge or point counts when it passes within tol of the ray (the plain view: a pixel
+        /// is a unit), and in front of a face it lies on; a surface where the ray meets one of its triangles.
+        /// </summary>
+        private sealed class RayTest : ItemTest
+        {
+            private readonly Segment3D m_Ray;
+            private readonly double m_Tol;
+
+            public RayTest(Segment3D ray, double tol) { m_Ray = ray; m_Tol = tol; }
+
+            public List<PickHit> Hits { get; } = new List<PickHit>();
+
+            public override void Point(SelectedItem item, Point3D p) => AddPointHit(Hits, item, p, m_Ray, m_Tol);
+            public override void Curve(SelectedItem item, ICurve curve, Transformation toWorld) => AddCurveHit(Hits, item, curve, toWorld, m_Ray, m_Tol);
+            public override void Points(SelectedItem item, IEnumerable<Point3D> points)
+            {
+                foreach (var p in points) if (AddPointHit(Hits, item, p, m_Ray, m_Tol)) break;
+            }
+            public override void Triangles(SelectedItem item, IEnumerable<Mesh> meshes, Transformation toWorld)
+            {
+                var h = meshes.Where(m => m != null).SelectMany(m => m.FindClosestTriangle(toWorld, m_Ray)).OrderBy(t => t.IntersectionPoint.DistanceTo(m_Ray.P0)).FirstOrDefault();
+                if (h != null) Hits.Add(new PickHit { Item = item, Point = h.IntersectionPoint, Depth = h.IntersectionPoint.DistanceTo(m_Ray.P0) });
+            }
+        }
+
+        /// <summary>
+        /// Hands the shown items by the selection filter to the test: whole entities (Entity; while a sketch is edited its curves
+        /// and points too), Brep faces, edges or vertices, or sketch curves/points.
+        /// </summary>
+        private void Visit(ItemTest test, selectionFilterType mode, bool selectableOnly)
+        {
             if (CurrentSketch != null && (mode == selectionFilterType.Entity || mode == selectionFilterType.SketchCurve || mode == selectionFilterType.SketchPoint))
             {
                 for (int i = 0; i < CurrentSketch.CurveList.Count; i++)
@@ -90,18 +131,24 @@ namespace devDept.Eyeshot.Control
                     var c = CurrentSketch.CurveList[i];
                     if (mode != selectionFilterType.Entity && (mode == selectionFilterType.SketchPoint) != (c is Point)) continue;
                     var item = mode == selectionFilterType.Entity ? new SelectedItem((Entity)c) : new SelectedSketchCurve(new Stack<BlockReference>(), CurrentSketch, i);
-                    AddCurveHit(hits, item, c, new Identity(), ray, tol);
+                    test.Curve(item, c, new Identity());
                     // The sketch's points at the curve's ends and centre, ahead of the curve.
                     if (mode == selectionFilterType.Entity && !(c is Point))
                         foreach (var end in c.IsClosed ? new[] { CurrentSketch.CenterPoint(c) } : new[] { CurrentSketch.StartPoint(c), CurrentSketch.EndPoint(c), CurrentSketch.CenterPoint(c) })
-                            if (end != null) AddPointHit(hits, new SelectedItem(end), end.Position, ray, tol);
+                            if (end != null) test.Point(new SelectedItem(end), end.Position);
                 }
             }
-            foreach (var e in Entities) Collect(e, new List<BlockReference>(), ray, tol, mode, selectableOnly, hits);
-            return hits.OrderBy(h => h.Depth).ToList();
+            foreach (var e in Entities) Collect(e, new List<BlockReference>(), mode, selectableOnly, test);
         }
 
-        private void Collect(Entity e, List<BlockReference> parents, Segment3D ray, double tol, selectionFilterType mode, bool selectableOnly, List<PickHit> hits)
+        /// <summary>The triangles of the body's face.</summary>
+        private static Mesh FaceMesh(Brep brep, int face)
+        {
+            if (brep.Faces[face].Owner == null) brep.Faces[face].Owner = brep;
+            return brep.Faces[face].Tessellation;
+        }
+
+        private void Collect(Entity e, List<BlockReference> parents, selectionFilterType mode, bool selectableOnly, ItemTest test)
         {
             if (!e.Visible || (selectableOnly && !e.Selectable)) return;
             var toWorld = PlacementOf(parents);
@@ -110,15 +157,15 @@ namespace devDept.Eyeshot.Control
             {
                 if (!Blocks.TryGetValue(br.BlockName, out Block block)) return;
                 var inner = new List<BlockReference>(parents) { br };
-                foreach (var child in block.Entities) Collect(child, inner, ray, tol, mode, selectableOnly, hits);
+                foreach (var child in block.Entities) Collect(child, inner, mode, selectableOnly, test);
                 return;
             }
-            // Curves and points of a sketch shown in the view (the one edited is picked above), as sketch items.
+            // Curves and points of a sketch shown in the view (the one edited is visited above), as sketch items.
             if (e is SketchEntity sketch && sketch != CurrentSketch && (mode & (selectionFilterType.SketchCurve | selectionFilterType.SketchPoint)) != 0)
             {
                 for (int i = 0; i < sketch.CurveList.Count; i++)
                     if ((mode & (sketch.CurveList[i] is Point ? selectionFilterType.SketchPoint : selectionFilterType.SketchCurve)) != 0)
-                        AddCurveHit(hits, new SelectedSketchCurve(stack, sketch, i), sketch.CurveList[i], toWorld, ray, tol);
+                        test.Curve(new SelectedSketchCurve(stack, sketch, i), sketch.CurveList[i], toWorld);
                 return;
             }
             // Faces, edges and vertices of a body, each by its flag (several together when combined).
@@ -127,39 +174,23 @@ namespace devDept.Eyeshot.Control
                 if (e is Brep brep)
                 {
                     if ((mode & selectionFilterType.Face) != 0)
-                        foreach (var h in brep.FindClosestTriangle(toWorld, ray).GroupBy(h => h.FaceIndex).Select(g => g.First()))
-                            hits.Add(new PickHit { Item = new SelectedFace(stack, brep, h.FaceIndex), Point = h.IntersectionPoint, Depth = h.IntersectionPoint.DistanceTo(ray.P0) });
+                        for (int i = 0; i < brep.Faces.Length; i++) test.Triangles(new SelectedFace(stack, brep, i), new[] { FaceMesh(brep, i) }, toWorld);
                     if ((mode & selectionFilterType.Edge) != 0)
                         for (int i = 0; i < brep.Edges.Length; i++)
-                            if (brep.Edges[i].Curve != null) AddCurveHit(hits, new SelectedEdge(stack, brep, i), brep.Edges[i].Curve, toWorld, ray, tol);
+                            if (brep.Edges[i].Curve != null) test.Curve(new SelectedEdge(stack, brep, i), brep.Edges[i].Curve, toWorld);
                     if ((mode & selectionFilterType.Vertex) != 0)
-                        for (int i = 0; i < brep.Vertices.Length; i++) AddPointHit(hits, new SelectedVertex(stack, brep, i), toWorld * brep.Vertices[i], ray, tol);
+                        for (int i = 0; i < brep.Vertices.Length; i++) test.Point(new SelectedVertex(stack, brep, i), toWorld * brep.Vertices[i]);
                 }
                 return;
             }
             if ((mode & (selectionFilterType.Entity | selectionFilterType.Point)) == 0) return;
             var entityItem = new SelectedItem(stack, e);
-            if (e is Brep body)
-            {
-                var h = body.FindClosestTriangle(toWorld, ray).FirstOrDefault();
-                if (h != null) hits.Add(new PickHit { Item = entityItem, Point = h.IntersectionPoint, Depth = h.IntersectionPoint.DistanceTo(ray.P0) });
-            }
-            else if (e is PointCloud cloud)
-            {
-                foreach (var v in cloud.Vertices) if (AddPointHit(hits, entityItem, toWorld * v, ray, tol)) break;
-            }
-            else if (e is Mesh mesh)
-            {
-                var h = mesh.FindClosestTriangle(toWorld, ray).FirstOrDefault();
-                if (h != null) hits.Add(new PickHit { Item = entityItem, Point = h.IntersectionPoint, Depth = h.IntersectionPoint.DistanceTo(ray.P0) });
-            }
-            else if (e is Quad quad)
-            {
-                var h = quad.GetTessellation().First().FindClosestTriangle(toWorld, ray).FirstOrDefault();
-                if (h != null) hits.Add(new PickHit { Item = entityItem, Point = h.IntersectionPoint, Depth = h.IntersectionPoint.DistanceTo(ray.P0) });
-            }
-            else if (e is Point point) AddPointHit(hits, entityItem, toWorld * point.Position, ray, tol);
-            else if (e is ICurve curve) AddCurveHit(hits, entityItem, curve, toWorld, ray, tol);
+            if (e is Brep body) test.Triangles(entityItem, Enumerable.Range(0, body.Faces.Length).Select(i => FaceMesh(body, i)), toWorld);
+            else if (e is PointCloud cloud) test.Points(entityItem, cloud.Vertices.Select(v => toWorld * v));
+            else if (e is Mesh mesh) test.Triangles(entityItem, new[] { mesh }, toWorld);
+            else if (e is Quad quad) test.Triangles(entityItem, new[] { quad.GetTessellation().First() }, toWorld);
+            else if (e is Point point) test.Point(entityItem, toWorld * point.Position);
+            else if (e is ICurve curve) test.Curve(entityItem, curve, toWorld);
         }
 
         /// <summary>Adds the point when it lies within tol of the ray (put before what lies as deep: the curves and edges through it).</summary>
