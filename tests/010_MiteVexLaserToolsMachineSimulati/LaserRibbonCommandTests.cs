@@ -217,6 +217,31 @@ namespace Tests.MachineSimulation
             });
         }
 
+        // Slicer (with the deposition module): beside the box part a mesh box part from x 30 to 40; the mesh clicked is not
+        // taken (only a solid is sliced), the box clicked is: its body is the step's pick.
+        [Fact]
+        public void SlicerTakesTheClickedSolidNotTheMesh()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                session.App.License = new AppLicense(LicenseModules.Mill);
+                var mesh = devDept.Eyeshot.Entities.Mesh.CreateBox(10, 10, 5);
+                mesh.Translate(30, 0, 0);
+                session.Project.Parts.Add(new MiteVex.LaserTools.CAM.Features.Part("Mesh", session.Project, "Mesh.stl", new MiteVex.LaserTools.Core.Geometry.Frame(),
+                    new System.Collections.Generic.List<devDept.Eyeshot.Entities.Entity> { mesh }, new System.Collections.Generic.List<MiteVex.LaserTools.Core.Features.AFeature>()));
+                session.Update();
+
+                session.Start("m_BBISlicer");
+                session.Viewport.Click(35, 5);
+                Assert.Empty(session.Viewport.SelectionMgr.CurrentSelection);
+                session.Viewport.Click(10, 5);
+
+                var picked = Assert.Single(session.Viewport.SelectionMgr.CurrentSelection);
+                Assert.Same(session.Project.Parts.First().Entities.OwnedEntities[0], picked.Item);
+            });
+        }
+
         // How far the point lies from the top outline of the box, (0, 0, 5) to (20, 10, 5).
         private static double FromOutline(Point3D p)
         {
