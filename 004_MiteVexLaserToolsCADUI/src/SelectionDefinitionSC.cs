@@ -1,4 +1,7 @@
+using System.ComponentModel;
 using DevExpress.XtraVerticalGrid;
+using DevExpress.XtraVerticalGrid.Events;
+using MiteVex.LaserTools.Core.Components;
 using MiteVex.LaserTools.Core.Selection;
 using MiteVex.LaserTools.Core.UI;
 
@@ -27,6 +30,48 @@ namespace MiteVex.LaserTools.CAD.UI
         {
             m_UCSelectionSequence.Sequence = sequence;
             m_PropGridDefinition.SelectedObject = definition;
+        }
+
+        /// <summary>
+        /// The definition holds its values in components: each component whose value can be typed (its data type converts
+        /// from text) is shown by that value, which an edit hands to the component; the other properties stay as they are.
+        /// </summary>
+        private void m_PropGridDefinition_CustomPropertyDescriptors(object sender, CustomPropertyDescriptorsEventArgs e)
+        {
+            if (e.Context.PropertyDescriptor != null)
+                return;
+            var properties = new PropertyDescriptorCollection(null);
+            foreach (PropertyDescriptor property in e.Properties)
+            {
+                var component = property.GetValue(e.Source) as AComponent;
+                bool typed = component != null && TypeDescriptor.GetConverter(component.DataType).CanConvertFrom(typeof(string));
+                properties.Add(typed ? new ComponentValueDescriptor(property, component.DataType) : property);
+            }
+            e.Properties = properties;
+        }
+
+        /// <summary>
+        /// The value of a component property of the definition, read and written through the component.
+        /// </summary>
+        private class ComponentValueDescriptor : PropertyDescriptor
+        {
+            private readonly PropertyDescriptor m_Property;
+            private readonly System.Type m_DataType;
+
+            public ComponentValueDescriptor(PropertyDescriptor property, System.Type dataType) : base(property)
+            {
+                m_Property = property;
+                m_DataType = dataType;
+            }
+
+            public override System.Type ComponentType => m_Property.ComponentType;
+            public override bool IsReadOnly => false;
+            public override System.Type PropertyType => m_DataType;
+            public override object GetValue(object component) => ((AComponent)m_Property.GetValue(component)).GetData();
+            public override void SetValue(object component, object value) => ((AComponent)m_Property.GetValue(component)).SetData(value);
+            public override bool CanResetValue(object component) => false;
+            public override void ResetValue(object component) { }
+            public override bool ShouldSerializeValue(object component) => false;
         }
 
         /// <summary>
@@ -105,6 +150,7 @@ namespace MiteVex.LaserTools.CAD.UI
             this.m_PropGridDefinition.Name = "m_PropGridDefinition";
             this.m_PropGridDefinition.Size = new System.Drawing.Size(311, 387);
             this.m_PropGridDefinition.TabIndex = 6;
+            this.m_PropGridDefinition.CustomPropertyDescriptors += new DevExpress.XtraVerticalGrid.Events.CustomPropertyDescriptorsEventHandler(this.m_PropGridDefinition_CustomPropertyDescriptors);
             // 
             // layoutControlItem1
             // 

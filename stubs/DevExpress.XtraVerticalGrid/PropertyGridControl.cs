@@ -1,5 +1,6 @@
 // Stand-in for DevExpress's PropertyGridControl: shows its rows as a two-column Windows Forms grid (caption, value of the row's FieldName on SelectedObject);
-// category rows head their child rows; with no rows, a row per property of the object; an edited value is converted to the property's type, written to the object, and CellValueChanged is raised.
+// category rows head their child rows; with no rows, a row per property of the object (read and written through the descriptors
+// CustomPropertyDescriptors hands back); an edited value is converted to the property's type, written to the object, and CellValueChanged is raised.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -15,6 +16,7 @@ namespace DevExpress.XtraVerticalGrid
     {
         private readonly DataGridView m_Grid = new DataGridView();
         private readonly List<BaseRow> m_ShownRows = new List<BaseRow>();
+        private readonly Dictionary<BaseRow, PropertyDescriptor> m_RowProperties = new Dictionary<BaseRow, PropertyDescriptor>();
         private object m_SelectedObject;
         private int m_Initializing;
         private bool m_Filling;
@@ -89,6 +91,7 @@ namespace DevExpress.XtraVerticalGrid
             {
                 m_Grid.Rows.Clear();
                 m_ShownRows.Clear();
+                m_RowProperties.Clear();
                 foreach (var row in Rows)
                     AddRow(row, 0);
                 if (Rows.Count == 0 && m_SelectedObject != null)
@@ -115,6 +118,7 @@ namespace DevExpress.XtraVerticalGrid
                 var row = new EditorRow();
                 row.Properties.Caption = property.DisplayName;
                 row.Properties.FieldName = property.Name;
+                m_RowProperties[row] = property;
                 AddRow(row, 0);
             }
         }
@@ -132,17 +136,38 @@ namespace DevExpress.XtraVerticalGrid
             else
             {
                 var property = FindProperty(row);
-                gridRow.Cells[1].Value = property == null ? null : row.Properties.DisplayFormat.GetDisplayText(property.GetValue(m_SelectedObject));
+                gridRow.Cells[1].Value = DisplayText(row, property);
                 gridRow.ReadOnly = property == null || property.IsReadOnly || row.Properties.ReadOnly;
             }
             foreach (var child in row.ChildRows)
                 AddRow(child, depth + 1);
         }
 
+        private string DisplayText(BaseRow row, PropertyDescriptor property) =>
+            property == null ? null : row.Properties.DisplayFormat.GetDisplayText(property.GetValue(m_SelectedObject));
+
+        // Each value cell shows its property's value again; the rows stay, so a cell that is being edited keeps its place.
+        private void ShowValues()
+        {
+            m_Filling = true;
+            try
+            {
+                for (int i = 0; i < m_ShownRows.Count; i++)
+                    if (!(m_ShownRows[i] is CategoryRow))
+                        m_Grid.Rows[i].Cells[1].Value = DisplayText(m_ShownRows[i], FindProperty(m_ShownRows[i]));
+            }
+            finally
+            {
+                m_Filling = false;
+            }
+        }
+
         private PropertyDescriptor FindProperty(BaseRow row)
         {
             if (m_SelectedObject == null || string.IsNullOrEmpty(row.Properties.FieldName))
                 return null;
+            if (m_RowProperties.TryGetValue(row, out var property))
+                return property;
             return TypeDescriptor.GetProperties(m_SelectedObject)[row.Properties.FieldName];
         }
 
@@ -163,12 +188,12 @@ namespace DevExpress.XtraVerticalGrid
             catch (Exception)
             {
                 // A value the property does not take: the cell shows the property's value again.
-                FillGrid();
+                ShowValues();
                 return;
             }
             property.SetValue(m_SelectedObject, value);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(row, 0, value));
-            FillGrid();
+            ShowValues();
         }
     }
 }

@@ -26,7 +26,7 @@ namespace Tests.CADUI
     [Collection("Application object")]
     public class CommandFamilyTests
     {
-        // Mesh family: reducing a picked mesh body leaves at most the asked triangles in the model.
+        // Mesh family: reducing a picked mesh body leaves at most the triangles typed in the panel's grid in the model.
         [Fact]
         public void MeshReduceCommandReducesThePickedMeshBody()
         {
@@ -41,8 +41,9 @@ namespace Tests.CADUI
             session.App.CmdManager.StartCommand(cmd, false);
             Assert.True(cmd.Active);
             session.Pick(session.Model.GetMesh(body));
-            cmd.Definition.DecimationType.Value = DecimationType.g3Decimation;
-            cmd.Definition.TargetTriCount.Value = trianglesBefore / 4;
+            var panel = (System.Windows.Forms.Control)session.App.UIManager.GetActiveSideControl();
+            RibbonCommandTests.Type(panel, "DecimationType", "g3Decimation");
+            RibbonCommandTests.Type(panel, "TargetTriCount", (trianglesBefore / 4).ToString());
             cmd.Accept();
 
             Assert.False(cmd.Active);
@@ -383,7 +384,7 @@ namespace Tests.CADUI
             });
         }
 
-        // A 2 mm fillet on a 10 mm edge of a box takes off the corner's square less the quarter disc
+        // A 2 mm fillet (typed in the panel's grid) on a 10 mm edge of a box takes off the corner's square less the quarter disc
         // along the edge.
         [Fact]
         public void BrepFilletCommandRoundsThePickedEdge()
@@ -399,7 +400,7 @@ namespace Tests.CADUI
                 session.App.CmdManager.StartCommand(cmd, false);
                 session.Pick(new SelectedEdge(new Stack<BlockReference>(), brep, edge));
                 cmd.Accept();
-                cmd.Definition.Radius.Value = 2;
+                RibbonCommandTests.Type((System.Windows.Forms.Control)session.App.UIManager.GetActiveSideControl(), "Radius", "2");
                 cmd.Accept();
                 session.Model.Update(true);
 

@@ -205,6 +205,26 @@ namespace Tests.CADUI
             return new Brep(box.Vertices.Concat(new[] { new Brep.Vertex(10, 10, 10) }).ToArray(), box.Edges.Concat(new[] { seam }).ToArray(), box.Faces);
         }
 
+        // Surface offset: the top face of a 10-box clicked, 2 typed as the offset in the panel's grid, OK: the offset face
+        // comes out at z = 12.
+        [Fact]
+        public void TheClickedFaceIsOffsetByTheTypedDistance()
+        {
+            Run(session =>
+            {
+                Body box = Body(session, Brep.CreateBox(10, 10, 10));
+                Press(session, "m_BBISurfaceOffset");
+                session.Viewport.Click(5, 5);
+                Type((Control)session.App.UIManager.GetActiveSideControl(), "Offset", "2");
+                OK(session);
+                session.Model.Update(true);
+
+                Brep face = Assert.Single(session.Model.Bodies.Where(b => b != box).Select(b => session.Model.GetBrep(b)));
+                Assert.Equal(100, face.GetArea(out var centroid), 6);
+                Assert.Equal(12, centroid.Z, 6);
+            });
+        }
+
         // The application initialised as Program.Main does behind the licence check, a model document active in it.
         internal static void Run(Action<ClickSession> test)
         {
@@ -247,6 +267,16 @@ namespace Tests.CADUI
         {
             var panel = session.App.UIManager.GetActiveSideControl();
             Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.SimpleButton>((Control)panel, "m_SBOK").PerformClick();
+        }
+
+        // The text typed into the value cell of the row of that caption in the panel's definition grid, the cell then left.
+        internal static void Type(Control panel, string caption, string text)
+        {
+            var grid = Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraVerticalGrid.PropertyGridControl>(panel, "m_PropGridDefinition").Controls.OfType<DataGridView>().Single();
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => caption.Equals(r.Cells[0].Value)).Cells[1];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
         }
 
         internal static IEnumerable<Control> All(Control control) =>
