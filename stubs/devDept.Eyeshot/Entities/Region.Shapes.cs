@@ -9,9 +9,10 @@ namespace devDept.Eyeshot.Entities
 {
     public partial class Region
     {
-        /// <summary>A region of the contours on the plane; with sortAndOrient the contours are ordered and turned as SortAndOrient does.</summary>
+        /// <summary>A region of the contours on the plane (its Plane); with sortAndOrient the contours are ordered and turned as SortAndOrient does.</summary>
         public Region(IList<ICurve> contours, Plane plane, bool sortAndOrient) : this((IEnumerable<ICurve>)contours)
         {
+            m_Plane = (Plane)plane?.Clone();
             if (sortAndOrient) SortAndOrient();
         }
 

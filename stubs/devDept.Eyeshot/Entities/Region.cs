@@ -29,11 +29,15 @@ namespace devDept.Eyeshot.Entities
             Vertices = ContourList.SelectMany(c => c.ConvertToLinearPath(chordalErr > 0 ? chordalErr : 0.01).Vertices).ToArray();
         }
 
-        /// <summary>The plane of the outer contour, from three of its points far apart.</summary>
+        /// <summary>The plane the region was made on (Region(contours, plane, sortAndOrient)); null takes it from the outer contour.</summary>
+        private Plane m_Plane;
+
+        /// <summary>The plane the region was made on, else the plane of the outer contour, from three of its points far apart.</summary>
         public Plane Plane
         {
             get
             {
+                if (m_Plane != null) return m_Plane;
                 var c = ContourList[0];
                 var d = c.Domain;
                 var pts = Enumerable.Range(0, 64).Select(i => c.PointAt(d.ParameterAt(i / 64.0))).ToList();
@@ -48,6 +52,7 @@ namespace devDept.Eyeshot.Entities
         public override void TransformBy(Transformation transform)
         {
             foreach (var c in ContourList) c.TransformBy(transform);
+            m_Plane?.TransformBy(transform);
         }
 
         protected override IEnumerable<Point3D> GetBoxPoints()
@@ -56,6 +61,6 @@ namespace devDept.Eyeshot.Entities
                 for (int i = 0; i <= 32; i++) yield return c.PointAt(c.Domain.ParameterAt(i / 32.0));
         }
 
-        public override object Clone() => CopyAttributesTo(new Region(ContourList.Select(c => (ICurve)((ICloneable)c).Clone())));
+        public override object Clone() => CopyAttributesTo(new Region(ContourList.Select(c => (ICurve)((ICloneable)c).Clone())) { m_Plane = (Plane)m_Plane?.Clone() });
     }
 }
