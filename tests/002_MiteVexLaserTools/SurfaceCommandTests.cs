@@ -358,6 +358,16 @@ namespace Tests.LaserTools
                 Thread.Sleep(150);
                 OnMouseMove(new MouseEventArgs(MouseButtons.None, 0, x, y, 0));
             }
+
+            // A press of the button at the first point, the mouse moved to the second with it held, the release there.
+            public void Drag(int x0, int y0, int x1, int y1, MouseButtons button = MouseButtons.Left)
+            {
+                Move(x0, y0);
+                OnMouseDown(new MouseEventArgs(button, 1, x0, y0, 0));
+                Thread.Sleep(150);
+                OnMouseMove(new MouseEventArgs(button, 0, x1, y1, 0));
+                OnMouseUp(new MouseEventArgs(button, 1, x1, y1, 0));
+            }
         }
     }
 }

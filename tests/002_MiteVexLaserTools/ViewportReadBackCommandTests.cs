@@ -35,27 +35,29 @@ namespace Tests.LaserTools
             });
         }
 
-        // 2D translation: the line (500, 0)-(520, 0) clicked, the base point (510, 5) clicked, the handle dragged to (540, 25):
-        // OK moves the line by (30, 20).
+        // 2D translation: a draft on a work plane turned a quarter about z (its x along the world's y) holds the line from 500 to
+        // 520 along its x, (0, 500)-(0, 520) in the world; the line clicked, the base point (5, 510) clicked, the handle's ball
+        // dragged from there to (35, 530): OK moves the line by (30, 20) in the world, (20, -30) in the draft.
         [Fact]
-        public void Translation2DMovesTheClickedLineByTheHandle()
+        public void Translation2DMovesTheClickedLineByTheDraggedHandle()
         {
             Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
             {
                 var session = new ClickSession();
-                session.Doc.ActiveDraft = new Draft("Draft", new WorkPlane("Plane", session.Doc, Plane.XY));
-                var line = new Line(new Point3D(500, 0, 0), new Point3D(520, 0, 0));
-                session.Viewport.Entities.Add(line);
+                var draft = new Draft("Draft", new WorkPlane("Plane", session.Doc, new Plane(new Point3D(0, 0, 0), Vector3D.AxisY, -1 * Vector3D.AxisX)));
+                session.Doc.Features.Add(draft);
+                session.Doc.ActiveDraft = draft;
+                var line = (Line)draft.AddEntityAsOperationResult(new Line(new Point3D(500, 0, 0), new Point3D(520, 0, 0)));
 
                 var cmd = new MiteVex.LaserTools.Commands.Transform2D.Translation2D();
                 Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
-                session.Viewport.Click(510, 0);
-                session.Viewport.Click(510, 5);
-                session.Viewport.ObjectManipulator.Transformation = new Translation(540, 25, 0);
+                session.Viewport.Click(0, 510);
+                session.Viewport.Click(5, 510);
+                session.Viewport.Drag(5, 510, 35, 530);
                 cmd.Accept();
 
-                Assert.Equal(0, line.StartPoint.DistanceTo(new Point3D(530, 20, 0)), 6);
-                Assert.Equal(0, line.EndPoint.DistanceTo(new Point3D(550, 20, 0)), 6);
+                Assert.Equal(0, line.StartPoint.DistanceTo(new Point3D(520, -30, 0)), 6);
+                Assert.Equal(0, line.EndPoint.DistanceTo(new Point3D(540, -30, 0)), 6);
             });
         }
 

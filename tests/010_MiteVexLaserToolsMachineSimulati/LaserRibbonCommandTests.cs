@@ -98,6 +98,23 @@ namespace Tests.MachineSimulation
             });
         }
 
+        // Set origin: the manipulator shows at the active origin, the world origin; its X arrow pressed 40 pixels right of it and
+        // dragged 20 pixels further, OK: the setup's new origin step moves the origin 20 along x from where it is defined.
+        [Fact]
+        public void SetOriginMovesTheOriginByTheDraggedArrow()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                var panel = session.Start("m_BBISetOrigin");
+                session.Viewport.Drag(40, 0, 60, 0);
+                session.OK(panel);
+
+                var step = Assert.Single(session.Project.ActiveCAMSetup.Features.OfType<MiteVex.LaserTools.CAM.Operations.ChangeOriginOperation>());
+                Assert.Equal(new[] { 20.0, 0.0, 0.0 }, new[] { step.NewTransformation.Root.X, step.NewTransformation.Root.Y, step.NewTransformation.Root.Z }.Select(c => Math.Round(c, 6)));
+            });
+        }
+
         // How far the point lies from the top outline of the box, (0, 0, 5) to (20, 10, 5).
         private static double FromOutline(Point3D p)
         {

@@ -1,4 +1,5 @@
-// Stand-in for devDept Eyeshot's ObjectManipulator: the move/rotate handle shown in the viewport (plain: keeps its transformation and raises its events when told).
+// Stand-in for devDept Eyeshot's ObjectManipulator: the move/rotate handle shown in the viewport (plain: not drawn); the mouse drags
+// its ball, arrows and rings (the viewport control hands on its presses, moves and releases), changing its transformation.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -77,25 +78,38 @@ namespace devDept.Eyeshot.Control
 
         /// <summary>
         /// Shows the manipulator for the entities it will move (none given: the selected entities of the viewport control showing
-        /// it), placed by the transformation (none and center: at the centre of the
+        /// it, also those inside its block references), placed by the transformation (none and center: at the centre of the
         /// entities' box). Transformation is where the manipulator is (dragged or set, it moves), InitialTransformation where it was
         /// enabled; both start at that placement.
         /// </summary>
         public void Enable(Transformation initial, bool center = false, IList<Entity> entities = null)
         {
-            entities = entities ?? Owner?.Entities.Where(e => e.Selected).ToList();
-            m_Entities = entities;
+            var set = entities == null ? null : new HashSet<Entity>(entities);
+            m_Entities = new List<KeyValuePair<Entity, Transformation>>();
+            if (Owner != null) Placed(Owner.Entities, new Identity(), e => set == null ? e.Selected : set.Contains(e), 0);
+            // Given entities the viewport does not show are taken as placed in the world.
+            if (set != null) m_Entities.AddRange(entities.Where(e => !m_Entities.Any(p => p.Key == e)).Select(e => new KeyValuePair<Entity, Transformation>(e, new Identity())));
             if (initial == null)
             {
-                var boxes = (entities ?? new List<Entity>()).Where(e => e.BoxMin != null && e.BoxMax != null).ToList();
-                initial = center && boxes.Count > 0
-                    ? new Translation((boxes.Min(e => e.BoxMin.X) + boxes.Max(e => e.BoxMax.X)) / 2, (boxes.Min(e => e.BoxMin.Y) + boxes.Max(e => e.BoxMax.Y)) / 2, (boxes.Min(e => e.BoxMin.Z) + boxes.Max(e => e.BoxMax.Z)) / 2)
+                var corners = m_Entities.Where(p => p.Key.BoxMin != null && p.Key.BoxMax != null).SelectMany(p => new[] { p.Value * p.Key.BoxMin, p.Value * p.Key.BoxMax }).ToList();
+                initial = center && corners.Count > 0
+                    ? new Translation((corners.Min(c => c.X) + corners.Max(c => c.X)) / 2, (corners.Min(c => c.Y) + corners.Max(c => c.Y)) / 2, (corners.Min(c => c.Z) + corners.Max(c => c.Z)) / 2)
                     : (Transformation)new Identity();
             }
             InitialTransformation = (Transformation)initial.Clone();
             Transformation = (Transformation)initial.Clone();
-            Entities = entities ?? new List<Entity>();
+            Entities = entities ?? m_Entities.Select(p => p.Key).ToList();
             Visible = true;
+        }
+
+        /// <summary>Adds the wanted entities of the list, placed by the transformation, and those inside its block references.</summary>
+        private void Placed(IEnumerable<Entity> list, Transformation placement, Func<Entity, bool> wanted, int depth)
+        {
+            foreach (var e in list)
+            {
+                if (wanted(e)) m_Entities.Add(new KeyValuePair<Entity, Transformation>(e, placement));
+                else if (e is BlockReference br && depth < 32 && Owner.Blocks.TryGetValue(br.BlockName, out Block block)) Placed(block.Entities, placement * br.Transformation, wanted, depth + 1);
+            }
         }
 
         /// <summary>The viewport control showing the manipulator.</summary>
@@ -107,9 +121,11 @@ namespace devDept.Eyeshot.Control
         /// <summary>A copy with the same settings and transformations (its handles are shared).</summary>
         public object Clone() => MemberwiseClone();
 
-        private IList<Entity> m_Entities;
+        /// <summary>The entities of Enable, each with the placement of the block it sits in (identity at the top level).</summary>
+        private List<KeyValuePair<Entity, Transformation>> m_Entities;
 
-        /// <summary>Moves the entities of Enable by the move from InitialTransformation to Transformation, then hides the manipulator.</summary>
+        /// <summary>Moves the entities of Enable by the move from InitialTransformation to Transformation (inside a block, by that
+        /// move as seen in the block's placement), then hides the manipulator.</summary>
         public void Apply()
         {
             if (m_Entities != null)
@@ -117,8 +133,12 @@ namespace devDept.Eyeshot.Control
                 var back = (Transformation)InitialTransformation.Clone();
                 back.Invert();
                 var move = Transformation * back;
-                foreach (Entity entity in m_Entities)
-                    entity.TransformBy(move);
+                foreach (var placed in m_Entities)
+                {
+                    var toBlock = (Transformation)placed.Value.Clone();
+                    toBlock.Invert();
+                    placed.Key.TransformBy(toBlock * move * placed.Value);
+                }
             }
             m_Entities = null;
             InitialTransformation = (Transformation)Transformation.Clone();
@@ -131,6 +151,134 @@ namespace devDept.Eyeshot.Control
             m_Entities = null;
             Transformation = (Transformation)InitialTransformation.Clone();
             Visible = false;
+        }
+
+        // ---- Dragging by the mouse. The handles keep their size on the screen: the ball at the origin 8 pixels round, the arrows
+        // 80 pixels along the axes from the origin, the rings 60 pixels round the origin about the axes; a press within 5 pixels
+        // of an arrow or ring takes it (the ball first, then the arrows, then the rings).
+        private const double BallPixels = 8, ArrowPixels = 80, RingPixels = 60, GripPixels = 5;
+
+        private bool m_Pressed;
+        private actionType m_DragAction;
+        private Vector3D m_DragAxis;
+        private Segment3D m_PressRay;
+        private Transformation m_PressTransformation;
+
+        /// <summary>A press at the screen point: on a handle it starts that handle's drag. Raises MouseDown; true on a handle.</summary>
+        internal bool OnMouseDown(System.Drawing.Point p)
+        {
+            m_Pressed = true;
+            m_PressRay = Owner.PickingRay(p);
+            m_PressTransformation = (Transformation)Transformation.Clone();
+            m_DragAction = HandleUnder(p, m_PressRay, out m_DragAxis);
+            MouseDown?.Invoke(this, new ObjectManipulatorEventArgs(m_DragAction) { Axis = m_DragAxis });
+            return m_DragAction != actionType.None;
+        }
+
+        /// <summary>The mouse moved to the screen point: while pressed, the dragged handle moves the manipulator (along the arrow's axis,
+        /// in the view plane for the ball, about the ring's axis) and MouseDrag is raised; else MouseOver.</summary>
+        internal void OnMouseMove(System.Drawing.Point p)
+        {
+            var ray = Owner.PickingRay(p);
+            if (!m_Pressed)
+            {
+                var over = HandleUnder(p, ray, out Vector3D axis);
+                MouseOver?.Invoke(this, new ObjectManipulatorEventArgs(over) { Axis = axis });
+                return;
+            }
+            if (m_DragAction != actionType.None && ray != null && m_PressRay != null)
+                Transformation = Dragged(ray) ?? Transformation;
+            MouseDrag?.Invoke(this, new ObjectManipulatorEventArgs(m_DragAction) { Axis = m_DragAxis });
+        }
+
+        /// <summary>The release of a press: ends the drag and raises MouseUp.</summary>
+        internal void OnMouseUp()
+        {
+            if (!m_Pressed) return;
+            m_Pressed = false;
+            var action = m_DragAction;
+            m_DragAction = actionType.None;
+            MouseUp?.Invoke(this, new ObjectManipulatorEventArgs(action) { Axis = m_DragAxis });
+        }
+
+        /// <summary>The axis (0 X, 1 Y, 2 Z) of the frame the transformation places, as a unit vector.</summary>
+        private static Vector3D WorldAxis(Transformation placement, int i)
+        {
+            var v = placement * new Vector3D(i == 0 ? 1 : 0, i == 1 ? 1 : 0, i == 2 ? 1 : 0);
+            v.Normalize();
+            return v;
+        }
+
+        /// <summary>The handle the picking ray under the screen point meets, and its axis (local, a unit axis; null for the ball).</summary>
+        private actionType HandleUnder(System.Drawing.Point p, Segment3D ray, out Vector3D axis)
+        {
+            axis = null;
+            if (!Visible || ray == null) return actionType.None;
+            var o = Transformation * new Point3D();
+            // The world size of a pixel: how far apart the rays under neighbouring pixels run.
+            var next = Owner.PickingRay(new System.Drawing.Point(p.X + 1, p.Y));
+            double pixel = next == null ? 1 : Math.Max(1e-12, ray.DistanceTo(next.P0));
+            if (Ball.Visible && Ball.Selectable && ray.DistanceTo(o) <= BallPixels * pixel) return actionType.Translate;
+            var arrows = new[] { TranslateX, TranslateY, TranslateZ };
+            for (int i = 0; i < 3; i++)
+                if (arrows[i].Visible && arrows[i].Selectable
+                    && Segment3D.Intersection(ray, new Segment3D(o, o + WorldAxis(Transformation, i) * (ArrowPixels * pixel)), false, out Point3D onRay, out Point3D onArrow, out _, out _)
+                    && onRay.DistanceTo(onArrow) <= GripPixels * pixel)
+                {
+                    axis = WorldAxis(new Identity(), i);
+                    return actionType.Translate;
+                }
+            // Styles with translation arrows only show no rings.
+            if (StyleMode == styleType.Translate || StyleMode == styleType.CompactTranslationOnly) return actionType.None;
+            var rings = new[] { RotateX, RotateY, RotateZ };
+            for (int i = 0; i < 3; i++)
+            {
+                if (!rings[i].Visible || !rings[i].Selectable) continue;
+                Vector3D u = WorldAxis(Transformation, (i + 1) % 3) * (RingPixels * pixel), v = WorldAxis(Transformation, (i + 2) % 3) * (RingPixels * pixel);
+                for (int k = 0; k < 128; k++)
+                    if (ray.DistanceTo(o + u * Math.Cos(k * Math.PI / 64) + v * Math.Sin(k * Math.PI / 64)) <= GripPixels * pixel)
+                    {
+                        axis = WorldAxis(new Identity(), i);
+                        return actionType.Rotate;
+                    }
+            }
+            return actionType.None;
+        }
+
+        /// <summary>Where the drag from the press to the ray puts the manipulator (snapped to TranslationStep/RotationStep when set); null when the ray gives no place.</summary>
+        private Transformation Dragged(Segment3D ray)
+        {
+            var o = m_PressTransformation * new Point3D();
+            if (m_DragAction == actionType.Translate && m_DragAxis == null)
+            {
+                var view = ray.P1 - ray.P0;
+                Point3D from = OnPlane(m_PressRay, o, view), to = OnPlane(ray, o, view);
+                return from == null || to == null ? null : new Translation(to.X - from.X, to.Y - from.Y, to.Z - from.Z) * m_PressTransformation;
+            }
+            var a = m_PressTransformation * m_DragAxis;
+            a.Normalize();
+            if (m_DragAction == actionType.Translate)
+            {
+                var line = new Segment3D(o, o + a);
+                if (!Segment3D.Intersection(m_PressRay, line, true, out _, out _, out _, out double t0) || !Segment3D.Intersection(ray, line, true, out _, out _, out _, out double t)) return null;
+                var move = a * Snap(t - t0, TranslationStep);
+                return new Translation(move.X, move.Y, move.Z) * m_PressTransformation;
+            }
+            Point3D p0 = OnPlane(m_PressRay, o, a), p1 = OnPlane(ray, o, a);
+            if (p0 == null || p1 == null) return null;
+            Vector3D f = p0 - o, g = p1 - o;
+            return new Rotation(Snap(Math.Atan2(Vector3D.Dot(Vector3D.Cross(f, g), a), Vector3D.Dot(f, g)), RotationStep), a, o) * m_PressTransformation;
+        }
+
+        private static double Snap(double value, double step) => step > 0 ? Math.Round(value / step) * step : value;
+
+        /// <summary>Where the ray's line crosses the plane through the point with the normal; null when it runs along the plane.</summary>
+        private static Point3D OnPlane(Segment3D ray, Point3D point, Vector3D normal)
+        {
+            var d = ray.P1 - ray.P0;
+            double dn = Vector3D.Dot(d, normal);
+            if (Math.Abs(dn) < 1e-12 * d.Length * normal.Length) return null;
+            return ray.P0 + d * (Vector3D.Dot(point - ray.P0, normal) / dn);
         }
     }
 }

@@ -48,7 +48,7 @@ namespace devDept.Eyeshot.Control
         }
 
         /// <summary>The ray under the screen point, from the camera's near plane to its far plane; null when the view gives none.</summary>
-        private Segment3D PickingRay(System.Drawing.Point p)
+        internal Segment3D PickingRay(System.Drawing.Point p)
         {
             var camera = ActiveViewport.Camera;
             if (!ScreenToPlane(p, camera.NearPlane, out Point3D near) || !ScreenToPlane(p, camera.FarPlane, out Point3D far)) return null;
