@@ -48,9 +48,34 @@ namespace devDept.Eyeshot
         public double Distance { get; set; } = 100;
         public Point3D Location { get => cameraLocation; set => cameraLocation = value; }
 
-        /// <summary>Tilts the camera by the angle (plain: the view is not turned).</summary>
-        public void Tilt(double angle) { }
-        public void Tilt(Vector3D axis) { }
+        /// <summary>Turns the camera about its view direction by the angle, in degrees.</summary>
+        public void Tilt(double angle)
+        {
+            GetFrame(out _, out _, out Vector3D y, out Vector3D z);
+            upVector = new Rotation(angle * Math.PI / 180, z) * y;
+        }
+
+        /// <summary>Turns the camera about its view direction until its up direction is the axis (made square to the view direction).</summary>
+        public void Tilt(Vector3D axis)
+        {
+            var n = ViewNormal;
+            var up = axis - n * Vector3D.Dot(axis, n);
+            if (up.Normalize()) upVector = up;
+        }
+
+        /// <summary>How many world units a pixel of the view spans (the view's zoom).</summary>
+        internal double PixelSize { get; set; } = 1;
+        /// <summary>Where on the control the target shows, in pixels from its top left.</summary>
+        internal PointF TargetPixel { get; set; }
+
+        /// <summary>Looks from the location at the target, the up direction made square to the view direction.</summary>
+        internal void LookAt(Point3D location, Point3D target, Vector3D up)
+        {
+            cameraLocation = location;
+            cameraTarget = target;
+            upVector = up;
+            UpdateLocation();
+        }
 
         // ---- Look-at state and projection, as camera subclasses use them.
         protected Point3D cameraLocation = new Point3D(0, 0, 100);
@@ -62,8 +87,13 @@ namespace devDept.Eyeshot
 
         public Camera() { }
 
-        public Camera(Camera another)
+        public Camera(Camera another) { Set(another); }
+
+        /// <summary>Takes the other camera's settings, look-at state and zoom.</summary>
+        internal void Set(Camera another)
         {
+            PixelSize = another.PixelSize;
+            TargetPixel = another.TargetPixel;
             ProjectionMode = another.ProjectionMode;
             NearDistance = another.NearDistance;
             FarDistance = another.FarDistance;

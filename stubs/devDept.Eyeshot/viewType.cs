@@ -15,7 +15,7 @@ namespace devDept.Eyeshot
         Front,
         Right,
         Left,
-        Back,
+        Rear,
         Bottom,
         Isometric,
         Trimetric,

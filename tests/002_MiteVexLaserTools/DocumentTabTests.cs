@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Forms;
@@ -57,6 +58,31 @@ namespace Tests.LaserTools
                 app.DocumentClose -= onClose;
                 app.CloseDocument(keptViewport);
                 app.ActivateDocument(null);
+            }
+        }
+
+        // A new document's host, made as the document provider makes it (with its own copy of the application's settings), when
+        // the settings' initial view is Front: its view looks from the front, the mouse's (20, 30) lying at (20, 0, 30) on the XZ
+        // plane, and the XY plane seen edge-on.
+        [Fact]
+        public void ANewDocumentOpensInTheSettingsInitialView()
+        {
+            var app = LaserToolsApp.Instance;
+            app.Settings ??= new MiteVex.LaserTools.Settings.Settings();
+            int initial = app.Settings.DisplaySettings.InitialView;
+            app.Settings.DisplaySettings.InitialView = (int)devDept.Eyeshot.viewType.Front;
+            try
+            {
+                using (var host = new frmDocumentHostNew(new MiteVex.LaserTools.Settings.Settings(app.Settings)) { Doc = DocumentWrapper.CreateNewDocument(DocTypes.Model, false) })
+                {
+                    Assert.True(host.Viewport.ScreenToPlane(new System.Drawing.Point(20, 30), devDept.Geometry.Plane.XZ, out var onXZ));
+                    Assert.Equal(new[] { 20.0, 0, 30 }, new[] { onXZ.X, onXZ.Y, onXZ.Z }.Select(c => System.Math.Round(c, 9)));
+                    Assert.False(host.Viewport.ScreenToPlane(new System.Drawing.Point(20, 30), devDept.Geometry.Plane.XY, out _));
+                }
+            }
+            finally
+            {
+                app.Settings.DisplaySettings.InitialView = initial;
             }
         }
     }

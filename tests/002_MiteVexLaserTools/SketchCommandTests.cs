@@ -108,6 +108,30 @@ namespace Tests.LaserTools
             });
         }
 
+        // Line in the Front view: a sketch on the model's XZ plane edited, the view set to Front (as the viewport's view toolbar
+        // sets it), the sketch ribbon's line button, clicks at (20, 30) and (60, 30), Enter: the line runs from (20, 0, 30) to
+        // (60, 0, 30), at y 0 with the clicked x and z.
+        [Fact]
+        public void ALineClickedOnAnXZSketchInTheFrontViewLiesAtTheClickedXAndZ()
+        {
+            Tests.CADUI.RibbonCommandTests.Run(session =>
+            {
+                var sketch = new Sketch(session.Model, "Sketch", session.Model.XZPlane);
+                session.Doc.Features.Add(sketch);
+                session.Model.Update(true);
+                sketch.StartEdit();
+                session.Viewport.SetView(devDept.Eyeshot.viewType.Front);
+                Tests.CADUI.RibbonCommandTests.Press(session, "m_BBISketchLine");
+                var cmd = session.App.CmdManager.CommandStack.ActiveCommand;
+                session.Viewport.Click(20, 30);
+                session.Viewport.Click(60, 30);
+                cmd.Accept();
+
+                var line = Assert.Single(sketch.SketchEntity.CurveList.OfType<Line>());
+                Assert.Equal(new[] { 20.0, 0, 30, 60, 0, 30 }, new[] { line.StartPoint.X, line.StartPoint.Y, line.StartPoint.Z, line.EndPoint.X, line.EndPoint.Y, line.EndPoint.Z }.Select(c => Math.Round(c, 9)));
+            });
+        }
+
         // The viewport, clicked as the user clicks it.
         private sealed class ClickableViewport : DocumentModel
         {

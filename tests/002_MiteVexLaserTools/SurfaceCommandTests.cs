@@ -336,12 +336,15 @@ namespace Tests.LaserTools
             }
 
             // Ctrl held or released, in Mono's key state (Control.ModifierKeys reads it): clicks then add to the selection.
-            public static void HoldCtrl(bool down)
+            public static void HoldCtrl(bool down) => Hold(Keys.ControlKey, down);
+
+            // The key held or released, in Mono's key state.
+            public static void Hold(Keys key, bool down)
             {
                 const BindingFlags any = BindingFlags.Static | BindingFlags.Instance | BindingFlags.NonPublic;
                 object driver = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetField("driver", any).GetValue(null);
                 object keyboard = driver.GetType().GetField("Keyboard", any).GetValue(driver);
-                ((byte[])keyboard.GetType().GetField("key_state_table", any).GetValue(keyboard))[(int)Keys.ControlKey] = (byte)(down ? 0x80 : 0);
+                ((byte[])keyboard.GetType().GetField("key_state_table", any).GetValue(keyboard))[(int)key] = (byte)(down ? 0x80 : 0);
             }
 
             // The alternate selection key (Alt by the settings) pressed or released, as the window hands it on.

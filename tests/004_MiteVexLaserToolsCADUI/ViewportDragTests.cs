@@ -9,8 +9,8 @@ using Xunit;
 
 namespace Tests.CADUI
 {
-    // The viewport driven by mouse drags as a user drags (a press, a move with the button held, the release), on commands started
-    // by their ribbon buttons in the model document (seen from above, a pixel a unit).
+    // The viewport driven by mouse drags as a user drags (a press, a move with the button held, the release), in the model
+    // document (seen from above, a pixel a unit): the manipulator of commands started by their ribbon buttons, and the view.
     [Collection("Application object")]
     public class ViewportDragTests
     {
@@ -54,6 +54,37 @@ namespace Tests.CADUI
 
                 var plane = session.Model.Features.OfType<WorkPlaneFeature>().Last().Geometry;
                 Assert.Equal(new[] { 20.0, 10.0, 0.0, 1.0 }, new[] { plane.Origin.X, plane.Origin.Y, plane.Origin.Z, plane.AxisZ.Z }.Select(c => System.Math.Round(c, 6)));
+            });
+        }
+
+        // Orbit: a drag with the settings' orbit button (the middle one, Shift held) 180 pixels across the default top view turns
+        // the camera a quarter turn about its target, the origin: it looks from -x, still 100 away, and the XY plane is seen edge-on.
+        [Fact]
+        public void AnOrbitDragTurnsTheViewAboutTheTarget()
+        {
+            RibbonCommandTests.Run(session =>
+            {
+                Tests.LaserTools.SurfaceCommandTests.MouseViewport.Hold(System.Windows.Forms.Keys.ShiftKey, true);
+                try { session.Viewport.Drag(100, 100, 280, 100, System.Windows.Forms.MouseButtons.Middle); }
+                finally { Tests.LaserTools.SurfaceCommandTests.MouseViewport.Hold(System.Windows.Forms.Keys.ShiftKey, false); }
+
+                var camera = session.Viewport.ActiveViewport.Camera;
+                Assert.Equal(new[] { -100.0, 0, 0, 0, 0, 0 }, new[] { camera.Location.X, camera.Location.Y, camera.Location.Z, camera.Target.X, camera.Target.Y, camera.Target.Z }.Select(c => System.Math.Round(c, 6)));
+                Assert.False(session.Viewport.ScreenToPlane(new System.Drawing.Point(20, 30), devDept.Geometry.Plane.XY, out _));
+            });
+        }
+
+        // Pan: a drag with the settings' pan button (the middle one) from (10, 10) to (40, 50) moves the view with the mouse: the
+        // point (10, 10) of the XY plane now lies under (40, 50).
+        [Fact]
+        public void APanDragMovesTheViewWithTheMouse()
+        {
+            RibbonCommandTests.Run(session =>
+            {
+                session.Viewport.Drag(10, 10, 40, 50, System.Windows.Forms.MouseButtons.Middle);
+
+                Assert.True(session.Viewport.ScreenToPlane(new System.Drawing.Point(40, 50), devDept.Geometry.Plane.XY, out var under));
+                Assert.Equal(new[] { 10.0, 10, 0 }, new[] { under.X, under.Y, under.Z }.Select(c => System.Math.Round(c, 6)));
             });
         }
 

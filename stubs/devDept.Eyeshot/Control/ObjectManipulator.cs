@@ -154,9 +154,9 @@ namespace devDept.Eyeshot.Control
         }
 
         // ---- Dragging by the mouse. The handles keep their size on the screen: the ball at the origin 8 pixels round, the arrows
-        // 80 pixels along the axes from the origin, the rings 60 pixels round the origin about the axes; a press within 5 pixels
-        // of an arrow or ring takes it (the ball first, then the arrows, then the rings).
-        private const double BallPixels = 8, ArrowPixels = 80, RingPixels = 60, GripPixels = 5;
+        // along the axes from 20 to 80 pixels off the origin, the rings 60 pixels round the origin about the axes; a press within 5
+        // pixels of an arrow or ring takes it (the ball first, then the arrows, then the rings).
+        private const double BallPixels = 8, ArrowFromPixels = 20, ArrowPixels = 80, RingPixels = 60, GripPixels = 5;
 
         private bool m_Pressed;
         private actionType m_DragAction;
@@ -164,19 +164,20 @@ namespace devDept.Eyeshot.Control
         private Segment3D m_PressRay;
         private Transformation m_PressTransformation;
 
-        /// <summary>A press at the screen point: on a handle it starts that handle's drag. Raises MouseDown; true on a handle.</summary>
+        /// <summary>A press at the screen point: on a handle it starts that handle's drag and raises MouseDown (true).</summary>
         internal bool OnMouseDown(System.Drawing.Point p)
         {
             m_Pressed = true;
             m_PressRay = Owner.PickingRay(p);
             m_PressTransformation = (Transformation)Transformation.Clone();
             m_DragAction = HandleUnder(p, m_PressRay, out m_DragAxis);
+            if (m_DragAction == actionType.None) return false;
             MouseDown?.Invoke(this, new ObjectManipulatorEventArgs(m_DragAction) { Axis = m_DragAxis });
-            return m_DragAction != actionType.None;
+            return true;
         }
 
         /// <summary>The mouse moved to the screen point: while pressed, the dragged handle moves the manipulator (along the arrow's axis,
-        /// in the view plane for the ball, about the ring's axis) and MouseDrag is raised; else MouseOver.</summary>
+        /// in the view plane for the ball, about the ring's axis) and MouseDrag is raised (ActionMode None off the handles); else MouseOver.</summary>
         internal void OnMouseMove(System.Drawing.Point p)
         {
             var ray = Owner.PickingRay(p);
@@ -191,14 +192,13 @@ namespace devDept.Eyeshot.Control
             MouseDrag?.Invoke(this, new ObjectManipulatorEventArgs(m_DragAction) { Axis = m_DragAxis });
         }
 
-        /// <summary>The release of a press: ends the drag and raises MouseUp.</summary>
+        /// <summary>The release of a press: ends the drag of a handle, raising MouseUp.</summary>
         internal void OnMouseUp()
         {
-            if (!m_Pressed) return;
+            var action = m_Pressed ? m_DragAction : actionType.None;
             m_Pressed = false;
-            var action = m_DragAction;
             m_DragAction = actionType.None;
-            MouseUp?.Invoke(this, new ObjectManipulatorEventArgs(action) { Axis = m_DragAxis });
+            if (action != actionType.None) MouseUp?.Invoke(this, new ObjectManipulatorEventArgs(action) { Axis = m_DragAxis });
         }
 
         /// <summary>The axis (0 X, 1 Y, 2 Z) of the frame the transformation places, as a unit vector.</summary>
@@ -222,7 +222,7 @@ namespace devDept.Eyeshot.Control
             var arrows = new[] { TranslateX, TranslateY, TranslateZ };
             for (int i = 0; i < 3; i++)
                 if (arrows[i].Visible && arrows[i].Selectable
-                    && Segment3D.Intersection(ray, new Segment3D(o, o + WorldAxis(Transformation, i) * (ArrowPixels * pixel)), false, out Point3D onRay, out Point3D onArrow, out _, out _)
+                    && Segment3D.Intersection(ray, new Segment3D(o + WorldAxis(Transformation, i) * (ArrowFromPixels * pixel), o + WorldAxis(Transformation, i) * (ArrowPixels * pixel)), false, out Point3D onRay, out Point3D onArrow, out _, out _)
                     && onRay.DistanceTo(onArrow) <= GripPixels * pixel)
                 {
                     axis = WorldAxis(new Identity(), i);
