@@ -15,7 +15,7 @@ namespace devDept.Eyeshot
 
         public FrustumParams() { }
 
-        /// <summary>The frustum bounded by the planes (each with its normal pointing out), over the blocks of the viewport.</summary>
+        /// <summary>The frustum bounded by the planes (each with its normal pointing in: a point is inside where no plane's value is negative), over the blocks of the viewport.</summary>
         public FrustumParams(PlaneEquation[] frustum, Control.Workspace viewport)
         {
             Frustum = frustum;
@@ -30,7 +30,10 @@ namespace devDept.Eyeshot
         public bool MayContain(IList<Point3D> points)
         {
             if (Frustum == null || points.Count == 0) return true;
-            return Frustum.All(eq => points.Any(p => eq.SignedDistance(p) <= 0));
+            return Frustum.All(eq => points.Any(p => eq.SignedDistance(p) >= 0));
         }
+
+        /// <summary>The items the viewport's own box test found in the frustum (Entity.IsCrossing's answer by default); null when none was made.</summary>
+        internal ISet<ISelectableItem> Found { get; set; }
     }
 }

@@ -108,6 +108,34 @@ namespace Tests.LaserTools
             });
         }
 
+        // The edited sketch's own selection: with lines from (10, 10) to (30, 10) and from (10, 40) to (30, 40), a click on the
+        // first at (20, 10), or a drag from (5, 5) to (35, 15) (left to right: what it encloses), then Delete: that line leaves
+        // the sketch, the other stays.
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void TheClickedOrWindowedLineOfTheEditedSketchIsDeleted(bool window)
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new SurfaceCommandTests.ClickSession(true);
+                var sketch = new Sketch(session.Model, "Sketch", session.Model.XYPlane);
+                session.Doc.Features.Add(sketch);
+                sketch.SketchEntity.AddLine(new Point2D(10, 10), new Point2D(30, 10));
+                Line kept = sketch.SketchEntity.AddLine(new Point2D(10, 40), new Point2D(30, 40));
+                session.Model.Update(true);
+                sketch.StartEdit();
+
+                if (window)
+                    session.Viewport.Drag(5, 5, 35, 15);
+                else
+                    session.Viewport.Click(20, 10);
+                typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(session.Viewport, new object[] { new KeyEventArgs(Keys.Delete) });
+
+                Assert.Same(kept, Assert.Single(sketch.SketchEntity.CurveList.OfType<Line>()));
+            });
+        }
+
         // The viewport, clicked as the user clicks it.
         private sealed class ClickableViewport : DocumentModel
         {

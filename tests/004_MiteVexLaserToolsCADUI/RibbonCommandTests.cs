@@ -205,6 +205,27 @@ namespace Tests.CADUI
             return new Brep(box.Vertices.Concat(new[] { new Brep.Vertex(10, 10, 10) }).ToArray(), box.Edges.Concat(new[] { seam }).ToArray(), box.Faces);
         }
 
+        // Point cloud edit: a cloud of points at x 0, 10, 20 and 30 (y 10) clicked, Enter; the panel's box selection, a drag from
+        // (5, 5) to (25, 15) over the two middle points, OK: those two points leave the cloud.
+        [Fact]
+        public void ThePointsInADraggedWindowAreRemovedFromTheCloud()
+        {
+            Run(session =>
+            {
+                Body body = Body(session, new PointCloud(new[] { 0, 10, 20, 30 }.Select(x => new Point3D(x, 10, 0))));
+                Press(session, "m_BBIEditPointCloud");
+                session.Viewport.Click(0, 10);
+                session.App.CmdManager.CommandStack.ActiveCommand.Accept();
+                var boxSelect = Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.CheckButton>(session.App.UIManager.GetActiveSideControl(), "m_CBBoxSelect");
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(boxSelect, new object[] { EventArgs.Empty });
+                session.Viewport.Drag(5, 5, 25, 15);
+                OK(session);
+                session.Model.Update(true);
+
+                Assert.Equal(new[] { 0.0, 30.0 }, session.Model.GetPointCloud(body).Vertices.Select(v => v.X));
+            });
+        }
+
         // The application initialised as Program.Main does behind the licence check, a model document active in it.
         internal static void Run(Action<ClickSession> test)
         {

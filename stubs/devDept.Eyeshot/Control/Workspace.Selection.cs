@@ -1,9 +1,11 @@
 // Stand-in for devDept Eyeshot's Workspace, its box selection: the items of the selection filter inside (enclosed) or touching
-// (crossing) a screen rectangle, tested against the frustum the picking rays of its corners bound; the visible ones among them.
+// (crossing) a screen rectangle, tested against the frustum the picking rays of its corners bound; the visible ones among them;
+// and the viewport's own selection by the mouse in the select action modes.
 using System;
 using System.Collections.Generic;
 using Rectangle = System.Drawing.Rectangle;
 using System.Linq;
+using System.Windows.Forms;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 
@@ -12,32 +14,150 @@ namespace devDept.Eyeshot.Control
     public partial class Workspace
     {
         /// <summary>The items of the selection filter touching the rectangle where they are seen: not behind a surface nearer the viewer.</summary>
-        public SelectedItem[] GetAllVisibleItems(Rectangle rect, bool selectableOnly = true) =>
-            BoxTest(rect, false, selectableOnly)?.Found.Where(f => Spread(f.Seen).Any(piece => piece.Any(IsSeen))).Select(f => f.Item).ToArray() ?? new SelectedItem[0];
+        public SelectedItem[] GetAllVisibleItems(Rectangle rect, bool selectableOnly = true) => BoxItems(rect, BoxKind.Visible, selectableOnly, out _).ToArray();
+
+        /// <summary>The items of the selection filter wholly inside the rectangle (the first only when asked).</summary>
+        public SelectedItem[] GetEnclosedEntities(Rectangle rect, bool firstOnly, out bool wasStopped, bool selectableOnly = true)
+        {
+            wasStopped = false;
+            return BoxItems(rect, BoxKind.Enclosed, selectableOnly, out _).Take(firstOnly ? 1 : int.MaxValue).ToArray();
+        }
+
+        /// <summary>The items of the selection filter inside or crossing the rectangle (the first only when asked).</summary>
+        public SelectedItem[] GetCrossingEntities(Rectangle rect, bool firstOnly, out bool wasStopped, bool selectableOnly = true)
+        {
+            wasStopped = false;
+            return BoxItems(rect, BoxKind.Crossing, selectableOnly, out _).Take(firstOnly ? 1 : int.MaxValue).ToArray();
+        }
+
+        private enum BoxKind { Enclosed, Crossing, Visible }
+
+        /// <summary>The items of the selection filter the rectangle takes, with the frustum it was tested against (null, and no items, where the view gives none).</summary>
+        private List<SelectedItem> BoxItems(Rectangle rect, BoxKind kind, bool selectableOnly, out PlaneEquation[] frustum)
+        {
+            frustum = SelectionFrustum(rect);
+            if (frustum == null) return new List<SelectedItem>();
+            var test = new RegionTest(frustum, kind == BoxKind.Enclosed, PickingRay(new System.Drawing.Point(rect.X + rect.Width / 2, rect.Y + rect.Height / 2)).Direction);
+            Visit(test, SelectionFilterMode, selectableOnly);
+            return test.Found.Where(f => kind != BoxKind.Visible || Spread(f.Seen).Any(piece => piece.Any(IsSeen))).Select(f => f.Item).ToList();
+        }
 
         /// <summary>About 32 of the pieces at most, spread over them.</summary>
         private static IEnumerable<Point3D[]> Spread(List<Point3D[]> pieces) => pieces.Where((p, i) => i % Math.Max(1, pieces.Count / 32) == 0);
 
-        /// <summary>The items of the selection filter wholly inside the rectangle (the first only when asked).</summary>
-        public SelectedItem[] GetEnclosedEntities(Rectangle rect, bool firstOnly, out bool wasStopped, bool selectableOnly = true) => BoxItems(rect, true, firstOnly, out wasStopped, selectableOnly);
+        // ---- The viewport's own selection in the select action modes. A press in a pick mode selects the first item under the
+        // mouse, in SelectAuto/SelectWindowPolygon too where there is one; else (and in the box modes) a box begins, taken at the
+        // release: SelectAuto's from left to right the enclosed items, from right to left the crossing ones, SelectByBox's the
+        // crossing, SelectVisibleByBox's the visible ones; a release where the press was picks there. Ctrl toggles the items, else
+        // they replace the selection. The items added and removed go to SelectionChanged.
+        private System.Drawing.Point? m_BoxStart;
+        private actionType m_BoxMode;
 
-        /// <summary>The items of the selection filter inside or crossing the rectangle (the first only when asked).</summary>
-        public SelectedItem[] GetCrossingEntities(Rectangle rect, bool firstOnly, out bool wasStopped, bool selectableOnly = true) => BoxItems(rect, false, firstOnly, out wasStopped, selectableOnly);
-
-        private SelectedItem[] BoxItems(Rectangle rect, bool enclosed, bool firstOnly, out bool wasStopped, bool selectableOnly)
+        private void SelectionMouseDown(MouseEventArgs e)
         {
-            wasStopped = false;
-            var items = BoxTest(rect, enclosed, selectableOnly)?.Found.Select(f => f.Item) ?? new SelectedItem[0];
-            return (firstOnly ? items.Take(1) : items).ToArray();
+            m_BoxStart = null;
+            if (e.Button != MouseButtons.Left) return;
+            var mode = ActionMode;
+            bool auto = mode == actionType.SelectAuto || mode == actionType.SelectWindowPolygon;
+            if (mode == actionType.SelectByPick || mode == actionType.SelectVisibleByPick || mode == actionType.SelectVisibleByPickBox ||
+                mode == actionType.SelectVisibleByPickDynamic || auto && Pick(e.Location, true).Count > 0)
+                SelectAndTell(PickBox(e.Location), true, BoxKind.Crossing);
+            else if (auto || mode == actionType.SelectByBox || mode == actionType.SelectVisibleByBox)
+            {
+                m_BoxStart = e.Location;
+                m_BoxMode = mode;
+            }
         }
 
-        private RegionTest BoxTest(Rectangle rect, bool enclosed, bool selectableOnly)
+        private void SelectionMouseUp(MouseEventArgs e)
         {
-            var frustum = SelectionFrustum(rect);
-            if (frustum == null) return null;
-            var test = new RegionTest(frustum, enclosed, PickingRay(new System.Drawing.Point(rect.X + rect.Width / 2, rect.Y + rect.Height / 2)).Direction);
-            Visit(test, SelectionFilterMode, selectableOnly);
-            return test;
+            if (e.Button != MouseButtons.Left || m_BoxStart == null) return;
+            var start = m_BoxStart.Value;
+            m_BoxStart = null;
+            if (Math.Abs(e.X - start.X) <= PickBoxSize && Math.Abs(e.Y - start.Y) <= PickBoxSize)
+                SelectAndTell(PickBox(e.Location), m_BoxMode != actionType.SelectVisibleByBox, m_BoxMode == actionType.SelectVisibleByBox ? BoxKind.Visible : BoxKind.Crossing);
+            else
+                SelectAndTell(Rectangle.FromLTRB(Math.Min(start.X, e.X), Math.Min(start.Y, e.Y), Math.Max(start.X, e.X), Math.Max(start.Y, e.Y)), false,
+                    m_BoxMode == actionType.SelectVisibleByBox ? BoxKind.Visible : m_BoxMode == actionType.SelectByBox || e.X < start.X ? BoxKind.Crossing : BoxKind.Enclosed);
+        }
+
+        private Rectangle PickBox(System.Drawing.Point p) => new Rectangle(p.X - PickBoxSize / 2, p.Y - PickBoxSize / 2, Math.Max(1, PickBoxSize), Math.Max(1, PickBoxSize));
+
+        private void SelectAndTell(Rectangle rect, bool firstOnly, BoxKind kind)
+        {
+            var args = new SelectionChangedEventArgs();
+            bool toggle = (ModifierKeys & Keys.Control) != 0;
+            if (kind == BoxKind.Enclosed) ProcessSelectionEnclosed(rect, firstOnly, toggle, args);
+            else if (kind == BoxKind.Visible) ProcessSelectionVisibleOnly(rect, firstOnly, toggle, args);
+            else ProcessSelection(rect, firstOnly, toggle, args);
+            OnSelectionChanged(args);
+        }
+
+        /// <summary>Selects the items of the filter crossing the box (the first under its centre when firstOnly); invert toggles them, else they replace the selection.</summary>
+        public virtual void ProcessSelection(Rectangle selectionBox, bool firstOnly, bool invert, SelectionChangedEventArgs eventArgs, bool selectableOnly = true) =>
+            Select(selectionBox, firstOnly, BoxKind.Crossing, invert, eventArgs, selectableOnly);
+
+        /// <summary>Selects the items of the filter wholly inside the box (the first under its centre when firstOnly), as ProcessSelection.</summary>
+        public virtual void ProcessSelectionEnclosed(Rectangle selectionBox, bool firstOnly, bool invert, SelectionChangedEventArgs eventArgs) =>
+            Select(selectionBox, firstOnly, BoxKind.Enclosed, invert, eventArgs, true);
+
+        /// <summary>Selects the items of the filter seen in the box (the first under its centre when firstOnly), as ProcessSelection.</summary>
+        public virtual void ProcessSelectionVisibleOnly(Rectangle selectionBox, bool firstOnly, bool invert, SelectionChangedEventArgs eventArgs, bool selectableOnly = true, bool temporarySelection = false) =>
+            Select(selectionBox, firstOnly, BoxKind.Visible, invert, eventArgs, selectableOnly);
+
+        /// <summary>
+        /// The selection of a box: the first item under its centre, or the items it takes. Each entity shown at the top is asked
+        /// itself whether the box takes it (Entity.IsCrossing, by default whether it is among those items): a point cloud editor
+        /// selects its own points there. The items added and removed are put in the event's lists.
+        /// </summary>
+        private void Select(Rectangle rect, bool firstOnly, BoxKind kind, bool invert, SelectionChangedEventArgs eventArgs, bool selectableOnly)
+        {
+            List<SelectedItem> items;
+            if (firstOnly) items = Pick(new System.Drawing.Point(rect.X + rect.Width / 2, rect.Y + rect.Height / 2), selectableOnly).Take(1).Select(h => h.Item).ToList();
+            else
+            {
+                var found = BoxItems(rect, kind, selectableOnly, out PlaneEquation[] frustum);
+                var top = new HashSet<Entity>(Entities);
+                items = found.Where(i => i.Parents.Count > 0 || !(i.Item is Entity e && top.Contains(e))).ToList();
+                if (frustum != null)
+                {
+                    var data = new FrustumParams(frustum, this) { Found = new HashSet<ISelectableItem>(found.Where(i => i.Parents.Count == 0).Select(i => i.Item)) };
+                    items.AddRange(Entities.Where(e => e.Visible && (!selectableOnly || e.Selectable) && e.IsCrossing(data)).Select(e => new SelectedItem(e)));
+                }
+            }
+            var chosen = items.GroupBy(i => i.Item).Select(g => g.First()).ToList();
+            if (!invert)
+                foreach (var selected in SelectedItems().Where(s => !chosen.Any(c => c.Item == s.Item)))
+                {
+                    selected.Select(false);
+                    eventArgs.RemovedItems.Add(selected);
+                }
+            foreach (var item in chosen)
+            {
+                bool on = !invert || !item.Item.Selected;
+                if (item.Item.Selected == on) continue;
+                item.Select(on);
+                (on ? eventArgs.AddedItems : eventArgs.RemovedItems).Add(item);
+            }
+        }
+
+        /// <summary>The selected items among those shown (whole entities; while a sketch is edited its curves and points too).</summary>
+        private List<SelectedItem> SelectedItems()
+        {
+            var test = new SelectedTest();
+            Visit(test, selectionFilterType.Entity, false);
+            return test.Items.GroupBy(i => i.Item).Select(g => g.First()).ToList();
+        }
+
+        private sealed class SelectedTest : ItemTest
+        {
+            public List<SelectedItem> Items { get; } = new List<SelectedItem>();
+
+            private void Add(SelectedItem item) { if (item.Item.Selected) Items.Add(item); }
+            public override void Point(SelectedItem item, Point3D p) => Add(item);
+            public override void Curve(SelectedItem item, ICurve curve, Transformation toWorld) => Add(item);
+            public override void Points(SelectedItem item, IEnumerable<Point3D> points) => Add(item);
+            public override void Triangles(SelectedItem item, IEnumerable<Mesh> meshes, Transformation toWorld) => Add(item);
         }
 
         /// <summary>

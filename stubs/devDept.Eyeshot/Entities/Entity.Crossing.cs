@@ -6,8 +6,8 @@ namespace devDept.Eyeshot.Entities
 {
     public abstract partial class Entity
     {
-        /// <summary>Whether the entity crosses the selection frustum (here: whether its box points may lie in it).</summary>
-        protected virtual bool IsCrossing(FrustumParams data) => data.MayContain(GetBoxPoints().ToList());
+        /// <summary>Whether the entity crosses the selection frustum: whether the viewport's box selection found it there (without one: whether its box points may lie in it).</summary>
+        protected internal virtual bool IsCrossing(FrustumParams data) => data.Found?.Contains(this) ?? data.MayContain(GetBoxPoints().ToList());
 
         /// <summary>Whether one of the entity's box points falls inside the screen polygon.</summary>
         protected virtual bool IsCrossingScreenPolygon(ScreenPolygonParams data) =>
