@@ -94,35 +94,8 @@ namespace Tests.CAM
             Assert.InRange(Math.Abs(turned) / (2 * Math.PI), 17, 19);
         }
 
-        // BuildBLISK on a hub (cylinder r 5 h 20) with a blade (box x -1..1, y 0..12, z 5..15): the hub's side face the base
-        // set, the blade's six faces the build set, the axis from the hub: the layers lie on the blade from r 5 outward.
-        [Fact]
-        public void BuildBLISKLayersTheBladeOutwardFromTheHub()
-        {
-            var blade = Brep.CreateBox(2, 12, 10);
-            blade.Translate(-1, 0, 5);
-            using var s = new Session(Brep.CreateCylinder(5, 20), blade);
-            var hub = s.Bodies.Single(b => b.Faces.Any(f => f.Surface is CylindricalSurf));
-            var box = s.Bodies.Single(b => b != hub);
-            var side = hub.Faces.Single(f => f.Surface is CylindricalSurf);
-            var op = s.New(new BuildBLISKOperation("BLISK", s.Project), typeof(BuildBLISKCommand));
-            op.AddOrGetFaceSet("BaseBodyFaceSet", s.Part, true).AddFace(new CAMGeometryFace(side, hub, s.Part));
-            var build = op.AddOrGetFaceSet("BuildBodyFaceSet", s.Part, true);
-            foreach (var face in box.Faces)
-                build.AddFace(new CAMGeometryFace(face, box, s.Part));
-            op.ReferenceGeometryAxis = new CAMGeometryAxis(side, hub, s.Part);
-
-            s.Update(op);
-
-            var points = op.CAMGroup.GetElements<ACAMMove>(true, false).Select(m => m.GlobalEndFrame.Root).ToList();
-            Assert.NotEmpty(points);
-            Assert.All(points, p => { Assert.InRange(p.X, -1.1, 1.1); Assert.InRange(p.Z, 4.9, 15.1); });
-            Assert.InRange(points.Min(p => p.Y), 4.5, 5.5);
-            Assert.InRange(points.Max(p => p.Y), 9.5, 12);
-        }
-
-        // The same on one body, a hub r 20 h 5 fused with a 60 x 2 x 5 bar across it (coplanar tops): the layers lie on the bar
-        // beyond r 20.
+        // BuildBLISK (its ribbon form on a hub with a blade: LaserRibbonCommandTests) on one body, a hub r 20 h 5 fused with a
+        // 60 x 2 x 5 bar across it (coplanar tops): the layers lie on the bar beyond r 20.
         [Fact]
         public void BuildBLISKLayersTheBarOfAFusedPartBeyondTheHub()
         {

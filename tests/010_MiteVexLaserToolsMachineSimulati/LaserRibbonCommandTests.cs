@@ -4,6 +4,9 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using devDept.Eyeshot;
+using devDept.Eyeshot.Entities;
+using devDept.Eyeshot.Translators;
 using devDept.Geometry;
 using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.CAM;
@@ -148,6 +151,47 @@ namespace Tests.MachineSimulation
             });
         }
 
+        // BuildBLISK (additive ribbon) on a STEP part of two bodies, a hub (cylinder r 5 h 20 on Z) and a blade (box x -1..1,
+        // y 0..12, z 5..15), in the panel's order: in the Front view the axis button and the hub's side face clicked, "Add" of the
+        // base set and the hub's side face, Enter; in the Top view "Add" of the build set and the blade's top face, Enter;
+        // defaults, OK, Update: the layers lie on the blade from r 5 outward.
+        [Fact]
+        public void BuildBLISKLayersTheBladeOutwardFromTheHubAboutTheClickedAxis()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var blade = Brep.CreateBox(2, 12, 10);
+                blade.Translate(-1, 0, 5);
+                using var session = new LaserSession(Brep.CreateCylinder(5, 20), blade);
+                // Behind the licence check, with the five axis module the command asks for.
+                session.App.License = new AppLicense(LicenseModules.LaserFiveAxisPremium);
+                var panel = session.Start("m_BBIBuildBLISK");
+                var cmd = session.App.CmdManager.CommandStack.ActiveCommand;
+                session.Viewport.SetView(viewType.Front);
+                MeshCommandTests.Find<SimpleButton>(panel, "m_ButtonSelectAxis").PerformClick();
+                session.Viewport.Click(2, 10);
+                AddFaces(panel, "m_UCBaseBodyFacesSelection");
+                session.Viewport.Click(2, 10);
+                cmd.Accept();
+                session.Viewport.SetView(viewType.Top);
+                AddFaces(panel, "m_UCBuildBodyFaceSelection");
+                session.Viewport.Click(0, 10);
+                cmd.Accept();
+                session.OK(panel);
+                session.Update();
+
+                var points = session.Project.ActiveCAMSetup.Job.GetElements<ACAMMove>(true, false).Select(m => m.GlobalEnd).ToList();
+                Assert.NotEmpty(points);
+                Assert.All(points, p => { Assert.InRange(p.X, -1.1, 1.1); Assert.InRange(p.Z, 4.9, 15.1); });
+                Assert.InRange(points.Min(p => p.Y), 4.5, 5.5);
+                Assert.InRange(points.Max(p => p.Y), 9.5, 12);
+            });
+        }
+
+        // The "Add" button of the panel's face set list of that name.
+        private static void AddFaces(Control panel, string faceSet) =>
+            MeshCommandTests.Find<SimpleButton>(MeshCommandTests.Find<Control>(panel, faceSet), "m_ButtonAddFace").PerformClick();
+
         // How far the point lies from the top outline of the box, (0, 0, 5) to (20, 10, 5).
         private static double FromOutline(Point3D p)
         {
@@ -170,7 +214,8 @@ namespace Tests.MachineSimulation
             private readonly Form m_Form = new Form();
             private readonly string m_Step = Path.ChangeExtension(Path.GetTempFileName(), ".step");
 
-            public LaserSession()
+            // The part: the 20 x 10 x 5 box, or the bodies given.
+            public LaserSession(params Brep[] bodies)
             {
                 App = LaserToolsApp.Instance;
                 App.Settings = new MiteVex.LaserTools.Settings.Settings();
@@ -187,11 +232,14 @@ namespace Tests.MachineSimulation
                 App.Viewports.Add(Viewport);
                 App.ActivateDocument(doc);
 
-                using (var writer = new STEPControl_Writer())
-                {
-                    writer.Transfer(new BRepPrimAPI_MakeBox(20, 10, 5).Shape(), STEPControl_StepModelType.STEPControl_AsIs);
-                    writer.Write(m_Step);
-                }
+                if (bodies.Length > 0)
+                    new WriteSTEP(new WriteParamsWithUnits(bodies, null, null, linearUnitsType.Millimeters, false), m_Step).DoWork(null, null);
+                else
+                    using (var writer = new STEPControl_Writer())
+                    {
+                        writer.Transfer(new BRepPrimAPI_MakeBox(20, 10, 5).Shape(), STEPControl_StepModelType.STEPControl_AsIs);
+                        writer.Write(m_Step);
+                    }
                 Project.Parts.AddNew(m_Step, true);
                 Assert.True(UIThread.WaitFor(() => Project.Parts.Count == 1, 60), "The part did not load.");
                 m_Updates.Wait();
