@@ -95,7 +95,8 @@ namespace Tests.CAM
         }
 
         // BuildBLISK (its ribbon form on a hub with a blade: LaserRibbonCommandTests) on one body, a hub r 20 h 5 fused with a
-        // 60 x 2 x 5 bar across it (coplanar tops): the layers lie on the bar beyond r 20.
+        // 60 x 2 x 5 bar across it (coplanar tops): the layers lie on the bar beyond r 20 (on one of its ends: each layer keeps
+        // the first piece its cut gives).
         [Fact]
         public void BuildBLISKLayersTheBarOfAFusedPartBeyondTheHub()
         {
