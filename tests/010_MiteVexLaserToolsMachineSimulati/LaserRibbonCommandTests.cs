@@ -82,10 +82,42 @@ namespace Tests.MachineSimulation
             });
         }
 
+        // Laser welding 2D offset from the outline: the four top edges and the top face picked, the offset typed (0.3, its
+        // default, outside; -0.3 inside), OK, Update: the weld is one closed loop round the outline at that distance, z 5,
+        // each move along a side of the offset rectangle and its four square corners reached.
+        [Theory]
+        [InlineData(0.3)]
+        [InlineData(-0.3)]
+        public void LaserWelding2DWeldsOneLoopAtTheTypedOffset(double offset)
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                var panel = session.Start("m_BBILaserWelding2D");
+                Button(panel, "Add").PerformClick();
+                session.PickTopEdgesAndFace();
+                session.Tab(panel, "m_TabParameters");
+                Editor(panel, "m_DIContourOffset").Value = offset;
+                session.OK(panel);
+                session.Update();
+
+                var path = Assert.Single(session.Project.ActiveCAMSetup.Job.GetElements<CAMPath>(true, false));
+                var weld = path.GetElements<ACAMMove>(true, false).Where(m => m.ParentGroup == path).ToList();
+                Assert.Equal(0, weld.First().GlobalStart.DistanceTo(weld.Last().GlobalEnd), 3);
+                double lo = -offset, hx = 20 + offset, hy = 10 + offset;
+                Assert.All(weld.Select(m => Point3D.MidPoint(m.GlobalStart, m.GlobalEnd)), p =>
+                    Assert.Equal(0, Math.Abs(p.Z - 5) + Math.Min(Math.Min(Math.Abs(p.X - lo), Math.Abs(p.X - hx)), Math.Min(Math.Abs(p.Y - lo), Math.Abs(p.Y - hy))), 3));
+                foreach (var corner in new[] { new Point3D(lo, lo, 5), new Point3D(hx, lo, 5), new Point3D(hx, hy, 5), new Point3D(lo, hy, 5) })
+                    Assert.Contains(weld, m => m.GlobalStart.DistanceTo(corner) < 1e-3);
+            });
+        }
+
         // Constant offset: "Add contour", the four top edges clicked, Enter, the top face clicked (the step its contour
-        // sequence shares with the assign-faces sequence), Enter, OK, Update: the pass runs round the top face at z 5.
+        // sequence shares with the assign-faces sequence), Enter; on the Parameters tab offset mode "number of offsets",
+        // count 3, width 2 typed; OK, Update: the pass round the top outline at z 5 and the passes inside the face 2 and
+        // 4 from it (a third, 6 from it, would lie beyond the middle of the 10 wide face).
         [Fact]
-        public void ConstantOffsetTakesTheTopFaceAfterTheTopEdges()
+        public void ConstantOffsetRunsTheTypedOffsetsInsideTheTopFace()
         {
             CommandManagerTests.WithoutSettingsFile(() =>
             {
@@ -93,12 +125,23 @@ namespace Tests.MachineSimulation
                 var panel = session.Start("m_BBIMultiAxisCoating");
                 MeshCommandTests.Find<SimpleButton>(panel, "m_ButtonAddContour").PerformClick();
                 session.PickTopEdgesAndFace();
+                session.Tab(panel, "m_TabParameters");
+                MeshCommandTests.Find<ComboBoxEdit>(panel, "m_CBEOffsetMode").SelectedIndex = 1;
+                MeshCommandTests.Find<IntegerInputSpinEdit>(panel, "m_IIOffsetCount").Value = 3;
+                Editor(panel, "m_DIOffsetWidth").Value = 2;
                 session.OK(panel);
                 session.Update();
 
-                var moves = session.Project.ActiveCAMSetup.Job.GetElements<ACAMMove>(true, false);
-                Assert.Equal(4, moves.Count);
-                Assert.All(moves.Select(m => m.GlobalStart), p => Assert.Equal(0, FromOutline(p), 3));
+                // A level line on the mesh runs at its distance from the outline or, where it cuts a corner of the
+                // distance (between its triangles' corners), up to an element (2) further in.
+                var levels = session.Project.ActiveCAMSetup.Job.GetElements<CAMPath>(true, false).Select(path =>
+                {
+                    var distances = path.GetElements<ACAMMove>(true, false).Select(m => FromOutline(m.GlobalStart)).ToList();
+                    double level = Math.Round(distances.Min());
+                    Assert.All(distances, d => Assert.InRange(d, level - 0.1, level + 1));
+                    return level;
+                });
+                Assert.Equal(new[] { 0.0, 2, 4 }, levels.OrderBy(l => l));
             });
         }
 
