@@ -145,6 +145,32 @@ namespace Tests.MachineSimulation
             });
         }
 
+        // Constant offset: a contour added as above, its first edge's row clicked, "Add face" and the top face clicked (the
+        // assign-faces sequence runs the face step it shares with the contour sequence to its end), then a second contour added
+        // the same way: its face pick stays the contour sequence's, the second contour holds the top face.
+        [Fact]
+        public void ConstantOffsetAddsASecondContourAfterAFaceWasAssigned()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                var panel = session.Start("m_BBIMultiAxisCoating");
+                MeshCommandTests.Find<SimpleButton>(panel, "m_ButtonAddContour").PerformClick();
+                session.PickTopEdgesAndFace();
+                var edges = MeshCommandTests.Find<DevExpress.XtraTreeList.TreeList>(panel, "m_TreeContourEdges");
+                edges.FocusedNode = edges.Nodes.First();
+                MeshCommandTests.Find<SimpleButton>(panel, "m_BIAddContourFace").PerformClick();
+                session.Viewport.Click(10, 5);
+                MeshCommandTests.Find<SimpleButton>(panel, "m_ButtonAddContour").PerformClick();
+                session.PickTopEdgesAndFace();
+
+                var cmd = (MiteVex.LaserTools.MachineSimulation.Commands.LaserConstantOffsetOperationCommand)session.App.CmdManager.CommandStack.ActiveCommand;
+                var contours = ((MiteVex.LaserTools.CAM.Operations.ContourOperation)cmd.Operation).Contours;
+                Assert.Equal(2, contours.Count);
+                Assert.Single(contours[1].Faces);
+            });
+        }
+
         // UV iso curves: "Add face", the top face clicked, Enter, "Along U" checked, stepover 2 typed (the panel's default mode
         // fills the face at the stepover), OK, Update: ten passes across the top 2 apart, x 0 to 18, on the top.
         [Fact]
@@ -234,6 +260,23 @@ namespace Tests.MachineSimulation
         // The "Add" button of the panel's face set list of that name.
         private static void AddFaces(Control panel, string faceSet) =>
             MeshCommandTests.Find<SimpleButton>(MeshCommandTests.Find<Control>(panel, faceSet), "m_ButtonAddFace").PerformClick();
+
+        // Set origin: the manipulator shows at the active origin, the world origin; its X arrow pressed 40 pixels right of it and
+        // dragged 20 pixels further, OK: the setup's new origin step moves the origin 20 along x from where it is defined.
+        [Fact]
+        public void SetOriginMovesTheOriginByTheDraggedArrow()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                var panel = session.Start("m_BBISetOrigin");
+                session.Viewport.Drag(40, 0, 60, 0);
+                session.OK(panel);
+
+                var step = Assert.Single(session.Project.ActiveCAMSetup.Features.OfType<MiteVex.LaserTools.CAM.Operations.ChangeOriginOperation>());
+                Assert.Equal(new[] { 20.0, 0.0, 0.0 }, new[] { step.NewTransformation.Root.X, step.NewTransformation.Root.Y, step.NewTransformation.Root.Z }.Select(c => Math.Round(c, 6)));
+            });
+        }
 
         // How far the point lies from the top outline of the box, (0, 0, 5) to (20, 10, 5).
         private static double FromOutline(Point3D p)
