@@ -54,7 +54,7 @@ namespace Tests.LaserTools
         private static Entity[] Drawn(Sketch3D sketch) => sketch.Features.SelectMany(f => f.Entities.OwnedEntities).ToArray();
 
         // Lines from click to click (the sketch's line button), accepted; the sketch's lines are returned.
-        private static Line[] DrawLine(SurfaceCommandTests.ClickSession session, Sketch sketch, int x0, int y0, int x1, int y1)
+        internal static Line[] DrawLine(SurfaceCommandTests.ClickSession session, Sketch sketch, int x0, int y0, int x1, int y1)
         {
             var cmd = new SketchLine();
             Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
@@ -65,7 +65,7 @@ namespace Tests.LaserTools
         }
 
         // Each click, then the running step's OK.
-        private static void ClickSteps(SurfaceCommandTests.ClickSession session, MiteVex.LaserTools.Core.Commands.ACommand cmd, params int[] xy)
+        internal static void ClickSteps(SurfaceCommandTests.ClickSession session, MiteVex.LaserTools.Core.Commands.ACommand cmd, params int[] xy)
         {
             for (int i = 0; i < xy.Length; i += 2)
             {
@@ -132,13 +132,13 @@ namespace Tests.LaserTools
             });
         }
 
-        // Fix: a click on the end of a line (20, 0) fixes the sketch's point at that end, the one the sketch gives for it.
+        // Fix: a click on the end of a line (20, 0) fixes the sketch's point at that end, the one the sketch gives for it; a
+        // dimension of 25 then lengthens the line from its other end.
         [Fact]
         public void FixOnALinesEndFixesThatEndsPoint()
         {
-            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            Tests.CADUI.RibbonCommandTests.Run(session =>
             {
-                var session = new SurfaceCommandTests.ClickSession(true);
                 var sketch = StartSketch(session);
                 var line = DrawLine(session, sketch, 0, 0, 20, 0).Single();
 
@@ -149,10 +149,13 @@ namespace Tests.LaserTools
                 Assert.False(cmd.Active);
                 var constraint = Assert.Single(sketch.SketchEntity.Constraints.OfType<PointFixedVisualConstraint>());
                 Assert.Same(sketch.SketchEntity.EndPoint(line), Assert.Single(constraint.Constrained));
+                SketchCommandTests.Dimension(session, 10, 0, "25");
+                Assert.Equal(new[] { -5.0, 0, 20, 0 }, SketchCommandTests.Ends(line));
             });
         }
 
-        // Coincident: the end of one line (20, 0) and the start of another (30, 10) clicked are made coincident.
+        // Coincident: the end of one line (20, 0) and the start of another (30, 10) clicked are made coincident: the second
+        // line's start moves onto the first's end.
         [Fact]
         public void CoincidentJoinsTheTwoClickedLineEnds()
         {
@@ -170,10 +173,11 @@ namespace Tests.LaserTools
                 Assert.False(cmd.Active);
                 var constraint = Assert.Single(sketch.SketchEntity.Constraints.OfType<CoincidentVisualConstraint>());
                 Assert.Equal(new Entity[] { sketch.SketchEntity.EndPoint(lines[0]), sketch.SketchEntity.StartPoint(lines[1]) }, constraint.Constrained);
+                Assert.Equal(new[] { 0.0, 0, 20, 0, 20, 0, 30, 30 }, SketchCommandTests.Ends(lines[0]).Concat(SketchCommandTests.Ends(lines[1])));
             });
         }
 
-        // Equal: two lines clicked in their middles are made equal in length.
+        // Equal: two lines clicked in their middles are made equal in length: the second, 25 long, shortened to 20 at its end.
         [Fact]
         public void EqualTiesTheTwoClickedLines()
         {
@@ -182,7 +186,7 @@ namespace Tests.LaserTools
                 var session = new SurfaceCommandTests.ClickSession(true);
                 var sketch = StartSketch(session);
                 DrawLine(session, sketch, 0, 0, 20, 0);
-                var lines = DrawLine(session, sketch, 30, 10, 30, 30);
+                var lines = DrawLine(session, sketch, 30, 10, 30, 35);
 
                 var cmd = new SketchEqualConstraint();
                 Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
@@ -191,6 +195,7 @@ namespace Tests.LaserTools
                 Assert.False(cmd.Active);
                 var constraint = Assert.Single(sketch.SketchEntity.Constraints.OfType<EqualVisualConstraint>());
                 Assert.Equal(lines, constraint.Constrained);
+                Assert.Equal(new[] { 30.0, 10, 30, 30 }, SketchCommandTests.Ends(lines[1]));
             });
         }
 

@@ -83,30 +83,125 @@ namespace Tests.LaserTools
                 session.Doc.Features.Add(sketch);
                 Line line = sketch.SketchEntity.AddLine(new Point2D(0, 5), new Point2D(20, 5));
                 session.Model.Update(true);
-                sketch.StartEdit();
-                // In the program the viewport sits in frmMainApp, so StartEdit pauses the sketch's drag handler while a command
-                // runs; the test window is no form holding the viewport, so the handler is hooked here as StartEdit hooks it.
-                var pause = (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), sketch, typeof(Sketch).GetMethod("CommandStack_ActiveCommandChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic));
-                session.App.CmdManager.CommandStack.ActiveCommandChanged += pause;
-                try
+                Edit(session, sketch, () =>
                 {
                     Tests.CADUI.RibbonCommandTests.Press(session, "m_BBISketchCurveOffset");
-                    using var typing = Tests.CADUI.RibbonCommandTests.Answer(input =>
-                    {
-                        input.Controls.Find("m_TEValue", true)[0].Text = "5";
-                        typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(input, new object[] { new KeyEventArgs(Keys.Enter) });
-                    });
+                    using var typing = Typing("5");
                     session.Viewport.Click(10, 5);
-                }
-                finally
-                {
-                    session.App.CmdManager.CommandStack.ActiveCommandChanged -= pause;
-                }
+                });
 
                 var offset = Assert.Single(sketch.SketchEntity.CurveList.OfType<Line>(), l => l != line);
-                Assert.Equal(new[] { 0.0, 0, 20, 0 }, new[] { offset.StartPoint.X, offset.StartPoint.Y, offset.EndPoint.X, offset.EndPoint.Y }.Select(c => Math.Round(c, 9)));
+                Assert.Equal(new[] { 0.0, 0, 20, 0 }, Ends(offset));
             });
         }
+
+        // Dimension: the line from (0, 0) to (20, 0) clicked, then beside it, 25 typed: the line is 25 long, its start kept. A
+        // second dimension of it, 30, contradicts the first: it is refused and the line stays.
+        [Fact]
+        public void TheDimensionMakesTheLineAsLongAsTypedAndAContradictingOneIsRefused()
+        {
+            OnXY((session, sketch) =>
+            {
+                var line = PickStepCommandTests.DrawLine(session, sketch, 0, 0, 20, 0).Single();
+                Dimension(session, 10, 0, "25");
+                Assert.Equal(new[] { 0.0, 0, 25, 0 }, Ends(line));
+
+                Dimension(session, 10, 0, "30");
+                Assert.Equal(new[] { 0.0, 0, 25, 0 }, Ends(line));
+                Assert.Equal(25, Assert.Single(sketch.SketchEntity.Constraints.OfType<ValueVisualConstraint>()).Value);
+            });
+        }
+
+        // Horizontal: a click on the line from (0, 0) to (20, 3) levels it, its end brought down. Its symbol, right of the line's
+        // middle, clicked and Delete pressed: the constraint goes, the line stays.
+        [Fact]
+        public void HorizontalLevelsTheClickedLineAndItsClickedSymbolWithDeleteRemovesIt()
+        {
+            OnXY((session, sketch) =>
+            {
+                var line = PickStepCommandTests.DrawLine(session, sketch, 0, 0, 20, 3).Single();
+                Tests.CADUI.RibbonCommandTests.Press(session, "m_BBIConstraintHorizontal");
+                session.Viewport.Click(10, 1);
+                Assert.Equal(new[] { 0.0, 0, 20, 0 }, Ends(line));
+                Assert.Single(sketch.SketchEntity.Constraints.OfType<HorizontalVisualConstraint>());
+
+                session.Viewport.Click(26, 0);
+                session.Viewport.Press(Keys.Delete);
+                Assert.Empty(sketch.SketchEntity.Constraints);
+                Assert.Equal(new[] { 0.0, 0, 20, 0 }, Ends(Assert.Single(sketch.SketchEntity.CurveList.OfType<Line>())));
+            });
+        }
+
+        // Perpendicular, parallel and tangent, each between the line from (0, 0) to (40, 0) and a curve drawn after it, by their
+        // buttons and clicks on the two: the line from (50, 0) to (60, 10) turns upright, the one from (70, 0) to (80, 10) level
+        // (each by its end), and the circle of radius 5 around (20, 10) grows to touch the line.
+        [Fact]
+        public void PerpendicularParallelAndTangentMoveTheSecondCurve()
+        {
+            OnXY((session, sketch) =>
+            {
+                PickStepCommandTests.DrawLine(session, sketch, 0, 0, 40, 0);
+                PickStepCommandTests.DrawLine(session, sketch, 50, 0, 60, 10);
+                var lines = PickStepCommandTests.DrawLine(session, sketch, 70, 0, 80, 10);
+                Tests.CADUI.RibbonCommandTests.Press(session, "m_BBISketchCircle");
+                session.Viewport.Click(20, 10);
+                session.Viewport.Click(25, 10);
+                var circle = Assert.Single(sketch.SketchEntity.CurveList.OfType<Circle>());
+
+                foreach (var (button, x, y) in new[] { ("m_BBIConstraintPerpendicular", 55, 5), ("m_BBIConstraintParallel", 75, 5), ("m_BBIConstraintTangent", 20, 15) })
+                {
+                    Tests.CADUI.RibbonCommandTests.Press(session, button);
+                    session.Viewport.Click(10, 0);
+                    session.Viewport.Click(x, y);
+                }
+
+                Assert.Equal(new[] { 50.0, 0, 50, 10 }, Ends(lines[1]));
+                Assert.Equal(new[] { 70.0, 0, 80, 0 }, Ends(lines[2]));
+                Assert.Equal(new[] { 20.0, 10, 10 }, new[] { circle.Center.X, circle.Center.Y, circle.Radius }.Select(c => Math.Round(c, 6)));
+            });
+        }
+
+        // A sketch on the model's XY plane, edited in the ribbon session.
+        private static void OnXY(Action<SurfaceCommandTests.ClickSession, Sketch> test)
+        {
+            Tests.CADUI.RibbonCommandTests.Run(session =>
+            {
+                var sketch = new Sketch(session.Model, "Sketch", session.Model.XYPlane);
+                session.Doc.Features.Add(sketch);
+                Edit(session, sketch, () => test(session, sketch));
+            });
+        }
+
+        // The sketch entered for editing (as the feature tree's edit enters it) while the test runs. In the program the viewport
+        // sits in frmMainApp, so StartEdit pauses the sketch's drag handler while a command runs; the test window is no form
+        // holding the viewport, so the handler is hooked here as StartEdit hooks it.
+        private static void Edit(SurfaceCommandTests.ClickSession session, Sketch sketch, Action test)
+        {
+            sketch.StartEdit();
+            var pause = (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), sketch, typeof(Sketch).GetMethod("CommandStack_ActiveCommandChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic));
+            session.App.CmdManager.CommandStack.ActiveCommandChanged += pause;
+            try { test(); }
+            finally { session.App.CmdManager.CommandStack.ActiveCommandChanged -= pause; }
+        }
+
+        // The value form that opens next: the value typed in, then Enter.
+        internal static IDisposable Typing(string value) => Tests.CADUI.RibbonCommandTests.Answer(input =>
+        {
+            input.Controls.Find("m_TEValue", true)[0].Text = value;
+            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(input, new object[] { new KeyEventArgs(Keys.Enter) });
+        });
+
+        // The dimension button, a click on the line at (x, y), one 8 above it, the value typed.
+        internal static void Dimension(SurfaceCommandTests.ClickSession session, int x, int y, string value)
+        {
+            Tests.CADUI.RibbonCommandTests.Press(session, "m_BBIDimension");
+            using var typing = Typing(value);
+            session.Viewport.Click(x, y);
+            session.Viewport.Click(x, y + 8);
+        }
+
+        internal static double[] Ends(Line line) =>
+            new[] { line.StartPoint.X, line.StartPoint.Y, line.EndPoint.X, line.EndPoint.Y }.Select(c => Math.Round(c, 6)).ToArray();
 
         // The viewport, clicked as the user clicks it.
         private sealed class ClickableViewport : DocumentModel

@@ -352,6 +352,13 @@ namespace Tests.LaserTools
                 else OnKeyUp(new KeyEventArgs(Keys.Alt | Keys.Menu));
             }
 
+            // A key pressed and released over the viewport.
+            public void Press(Keys key)
+            {
+                OnKeyDown(new KeyEventArgs(key));
+                OnKeyUp(new KeyEventArgs(key));
+            }
+
             // The mouse moved over the point (a drag when a press went before).
             public void Move(int x, int y)
             {

@@ -1,9 +1,11 @@
-// Stand-in for devDept Eyeshot's SketchEntity, its editing side: curves added and deleted with undo/redo, the constraints among them (recorded,
-// the stand-in solves nothing: a solve reports success and leaves the geometry as it is), dragging that moves the dragged entities.
+// Stand-in for devDept Eyeshot's SketchEntity, its editing side: curves added and deleted with undo/redo, the constraints among them (solved:
+// SketchEntity.Solver.cs; a constraint that cannot hold is refused; each shown one has its symbol, a StackedLabel, in the edited viewport),
+// dragging that moves the dragged entities.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using devDept.Eyeshot.Control;
+using devDept.Eyeshot.Control.Labels;
 using devDept.Geometry;
 using devDept.Geometry.ConstraintSolver;
 
@@ -14,6 +16,9 @@ namespace devDept.Eyeshot.Entities
         private readonly List<VisualConstraint> m_Constraints = new List<VisualConstraint>();
         private readonly Stack<Action[]> m_Undo = new Stack<Action[]>();
         private readonly Stack<Action[]> m_Redo = new Stack<Action[]>();
+        // Constraints recorded since the last solve, with their undo steps: refused when it fails.
+        private readonly Dictionary<VisualConstraint, Action[]> m_Unsolved = new Dictionary<VisualConstraint, Action[]>();
+        private readonly Dictionary<VisualConstraint, StackedLabel> m_Labels = new Dictionary<VisualConstraint, StackedLabel>();
         private Entity[] m_Dragged;
         private Point2D m_DragPos;
 
@@ -65,9 +70,7 @@ namespace devDept.Eyeshot.Entities
 
         public VisualConstraint AddConstraintJoin(Point point, Entity other)
         {
-            var vc = other is Point p ? (VisualConstraint)new CoincidentVisualConstraint(point, p) : new VisualConstraint(point, other);
-            Do(() => m_Constraints.Add(vc), () => m_Constraints.Remove(vc));
-            return vc;
+            return Record(other is Point p ? (VisualConstraint)new CoincidentVisualConstraint(point, p) : new VisualConstraint(point, other));
         }
 
         /// <summary>Adds a sketch point at the given place in the sketch plane.</summary>
@@ -99,12 +102,7 @@ namespace devDept.Eyeshot.Entities
             return circle;
         }
 
-        public MidPointVisualConstraint AddConstraintMidPoint(Point point, Entity curve)
-        {
-            var vc = new MidPointVisualConstraint(point, curve);
-            Do(() => m_Constraints.Add(vc), () => m_Constraints.Remove(vc));
-            return vc;
-        }
+        public MidPointVisualConstraint AddConstraintMidPoint(Point point, Entity curve) => Record(new MidPointVisualConstraint(point, curve));
 
         public VisualConstraint AddConstraintHorizontal(Line line) => Record(new HorizontalVisualConstraint(line));
         public VisualConstraint AddConstraintHorizontal(Point first, Point second) => Record(new HorizontalVisualConstraint(first, second));
@@ -119,10 +117,11 @@ namespace devDept.Eyeshot.Entities
         public MirrorConstraint AddConstraintMirror(Entity first, Entity second, Line axis) => Record(new MirrorConstraint(first, second, axis));
         public EqualVisualConstraint AddConstraintEqual(Entity first, Entity second, bool radius) => Record(new EqualVisualConstraint(first, second, radius));
 
-        // Records a constraint with undo (the stand-in does not solve it).
+        // Records a constraint with undo; the next solve takes it or refuses it.
         private T Record<T>(T vc) where T : VisualConstraint
         {
             Do(() => m_Constraints.Add(vc), () => m_Constraints.Remove(vc));
+            m_Unsolved[vc] = m_Undo.Peek();
             return vc;
         }
 
@@ -141,10 +140,16 @@ namespace devDept.Eyeshot.Entities
         public VisualConstraint GetConstraint(Dimension dimension) =>
             m_Constraints.OfType<ValueVisualConstraint>().FirstOrDefault(c => c.ConstraintDimension == dimension);
 
-        /// <summary>Selects the entities a constraint ties.</summary>
+        /// <summary>Shows the entities a constraint ties: highlighted copies of them among the edited viewport's temporary entities.</summary>
         public void DisplayConstraintEntities(VisualConstraint constraint)
         {
-            foreach (var e in constraint.Constrained) e.Selected = true;
+            foreach (var e in constraint.Constrained.Where(e => e != null))
+            {
+                var copy = (Entity)e.Clone();
+                copy.Color = m_EditedIn?.Selection.Color ?? System.Drawing.Color.Yellow;
+                copy.ColorMethod = colorMethodType.byEntity;
+                m_EditedIn?.TempEntities.Add(copy);
+            }
         }
 
         public void Undo()
@@ -178,6 +183,7 @@ namespace devDept.Eyeshot.Entities
             viewport.CurrentSketch = this;
             m_EditedIn = viewport;
             m_EditStart = m_Undo.Count;
+            ShowLabels();
         }
 
         /// <summary>Ends the editing; without keeping the changes, those made since Edit are undone.</summary>
@@ -186,13 +192,86 @@ namespace devDept.Eyeshot.Entities
             if (!keepChanges)
                 while (m_Undo.Count > m_EditStart) Undo();
             if (m_EditedIn != null && m_EditedIn.CurrentSketch == this) m_EditedIn.CurrentSketch = null;
+            foreach (var label in m_Labels.Values) m_EditedIn?.ActiveViewport.Labels.Remove(label);
+            m_Labels.Clear();
             m_EditedIn = null;
         }
 
-        /// <summary>Solves the constraint system (the stand-in leaves the geometry as it is) and reports it.</summary>
+        /// <summary>
+        /// Solves the constraint system and reports it: on success the curves are moved so that every constraint holds (undone with
+        /// the last change); when the constraints contradict each other or the solve does not converge (NoConvergence) the curves stay
+        /// and the constraints recorded since the last solve are refused: taken out as if never recorded.
+        /// </summary>
         public void UpdateAndInvalidate()
         {
-            SystemSolved?.Invoke(this, new SolveEventArgs(solveFailureType.Success));
+            var result = solveFailureType.Success;
+            try
+            {
+                var solver = new Solver(this);
+                double[] from = solver.Values;
+                if (solver.Solve(out double[] to))
+                {
+                    if (!to.SequenceEqual(from))
+                    {
+                        Action apply = () => solver.Write(to, from), revert = () => solver.Write(from, to);
+                        apply();
+                        var last = m_Undo.Count > m_EditStart ? m_Undo.Pop() : new Action[] { () => { }, () => { } };
+                        m_Undo.Push(new Action[] { () => { last[0](); apply(); }, () => { revert(); last[1](); } });
+                    }
+                }
+                else result = solveFailureType.NoConvergence;
+            }
+            catch (Exception)
+            {
+                result = solveFailureType.GenericError;
+            }
+            if (result != solveFailureType.Success)
+            {
+                foreach (var vc in m_Unsolved.Keys) m_Constraints.Remove(vc);
+                var kept = m_Undo.Where(step => !m_Unsolved.ContainsValue(step)).Reverse().ToList();
+                m_Undo.Clear();
+                foreach (var step in kept) m_Undo.Push(step);
+            }
+            m_Unsolved.Clear();
+            // The sketch points at curve ends and centres follow their curves.
+            foreach (var kv in m_CurvePoints ?? new Dictionary<ICurve, Point[]>())
+                for (int k = 0; k < 3; k++)
+                    if (kv.Value[k] != null && CurveList.Contains(kv.Key))
+                    {
+                        var at = k == 0 ? kv.Key.StartPoint : k == 1 ? kv.Key.EndPoint : kv.Key is Circle c ? c.Center : ((Ellipse)kv.Key).Center;
+                        kv.Value[k].Position = new Point3D(at.X, at.Y, at.Z);
+                    }
+            ShowLabels();
+            SystemSolved?.Invoke(this, new SolveEventArgs(result));
+        }
+
+        /// <summary>
+        /// Gives each constraint (but a value one: its dimension shows it) its symbol in the edited viewport's labels, shown with it,
+        /// at the middle of the (second) entity it ties; symbols at one place are stacked.
+        /// </summary>
+        private void ShowLabels()
+        {
+            var labels = m_EditedIn?.ActiveViewport.Labels;
+            if (labels == null) return;
+            var shown = m_Constraints.Where(c => !(c is ValueVisualConstraint) && c.Constrained.Count > 0 && c.Constrained.All(e => e != null)).ToList();
+            foreach (var gone in m_Labels.Keys.Except(shown).ToList())
+            {
+                labels.Remove(m_Labels[gone]);
+                m_Labels.Remove(gone);
+            }
+            var placed = new List<Point3D>();
+            foreach (var vc in shown)
+            {
+                if (!(vc.Constrained[Math.Min(1, vc.Constrained.Count - 1)] is ICurve on)) continue;
+                if (!m_Labels.TryGetValue(vc, out var label))
+                {
+                    m_Labels[vc] = label = new StackedLabel(vc);
+                    labels.Add(label);
+                }
+                label.Position = on is Point p ? p.Position : on.PointAt(on.Domain.ParameterAt(0.5));
+                label.Stack = placed.Count(q => q.DistanceTo(label.Position) < 1e-9);
+                placed.Add(label.Position);
+            }
         }
 
         /// <summary>As UpdateAndInvalidate(), then redraws the given viewport (none: no redraw).</summary>

@@ -1,6 +1,6 @@
 // Stand-in for devDept Eyeshot's SketchEntity, its drawing side: the shapes the sketch commands add (arcs, ellipses, rectangles, slots,
-// splines, fillets, chamfers, trims, projections), construction curves, and the dimension constraints (recorded, as the other
-// constraints; the stand-in solves nothing).
+// splines, fillets, chamfers, trims, projections), construction curves, and the dimension constraints (solved as the other
+// constraints; a reference one is only shown).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -206,10 +206,10 @@ namespace devDept.Eyeshot.Entities
             => RecordValue(distance, reference, point, line);
 
         public ValueVisualConstraint AddConstraintHorizontalPointsDistance(Point first, Point second, double distance, bool reference, Point2D location)
-            => RecordValue(distance, reference, first, second);
+            => Record(new ValueVisualConstraint(distance, null, first, second) { Reference = reference, Axis = 1 });
 
         public ValueVisualConstraint AddConstraintVerticalPointsDistance(Point first, Point second, double distance, bool reference, Point2D location)
-            => RecordValue(distance, reference, first, second);
+            => Record(new ValueVisualConstraint(distance, null, first, second) { Reference = reference, Axis = 2 });
 
         public ValueVisualConstraint AddConstraintAlignedPointsDistance(Point first, Point second, double distance, bool reference, Point2D location)
             => RecordValue(distance, reference, first, second);

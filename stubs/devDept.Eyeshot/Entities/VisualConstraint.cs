@@ -1,4 +1,4 @@
-// Stand-in for devDept Eyeshot's visual constraint of a sketch entity: a constraint among the sketch's entities, as the sketch shows it (recorded; not solved).
+// Stand-in for devDept Eyeshot's visual constraint of a sketch entity: a constraint among the sketch's entities, as the sketch shows it (its symbol a StackedLabel) and solves it (SketchEntity.Solver.cs).
 using System;
 using System.Collections.Generic;
 
@@ -33,6 +33,9 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>A reference value is shown, not enforced.</summary>
         public bool Reference { get; set; }
+
+        /// <summary>For two points: the distance measured along the sketch's X axis (1), its Y axis (2), or straight (0).</summary>
+        internal int Axis { get; set; }
     }
 
     /// <summary>An angle constraint; its value is in radians.</summary>
@@ -102,7 +105,10 @@ namespace devDept.Eyeshot.Entities
     [Serializable]
     public class PointFixedVisualConstraint : VisualConstraint
     {
-        public PointFixedVisualConstraint(Point point) : base(point) { }
+        public PointFixedVisualConstraint(Point point) : base(point) { At = new devDept.Geometry.Point3D(point.Position.X, point.Position.Y, point.Position.Z); }
+
+        /// <summary>Where the point is kept: where it was when fixed.</summary>
+        internal devDept.Geometry.Point3D At { get; }
     }
 
     /// <summary>Two lines of equal length, or two circles/arcs of equal radius.</summary>

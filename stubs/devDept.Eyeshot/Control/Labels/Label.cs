@@ -14,7 +14,7 @@ namespace devDept.Eyeshot.Control.Labels
         public bool Selected { get; set; }
         public bool Selectable { get; set; } = true;
         public bool GetSelection(System.Collections.Generic.Stack<devDept.Eyeshot.Entities.BlockReference> parents) => Selected;
-        public bool Visible { get; set; } = true;
+        public virtual bool Visible { get; set; } = true;
         public Color Color { get; set; } = Color.Black;
         public virtual string Text { get; set; } = string.Empty;
         public ContentAlignment Alignment { get; set; } = ContentAlignment.BottomLeft;
@@ -25,6 +25,9 @@ namespace devDept.Eyeshot.Control.Labels
         public Point3D Position { get; set; } = new Point3D();
         /// <summary>Scale the label was last regenerated at.</summary>
         public double Scale { get; protected set; } = 1;
+
+        /// <summary>Where the label is on screen, in pixels from its position's place (x right, y down); empty for a label that is not hit.</summary>
+        internal virtual RectangleF Area => RectangleF.Empty;
 
         /// <summary>Rebuilds the label at the scale (plain: nothing is compiled); marks it regenerated.</summary>
         public virtual void Regen(RenderContextBase renderContext, double scale)
