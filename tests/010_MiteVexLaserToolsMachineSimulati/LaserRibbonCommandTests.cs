@@ -11,6 +11,7 @@ using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI.Controls;
+using MiteVex.LaserTools.Licensing;
 using OCC.BRepPrimAPI;
 using OCC.STEPControl;
 using Tests.CAM;
@@ -78,10 +79,42 @@ namespace Tests.MachineSimulation
             });
         }
 
+        // Laser welding 2D offset from the outline: the four top edges and the top face picked, the offset typed (0.3, its
+        // default, outside; -0.3 inside), OK, Update: the weld is one closed loop round the outline at that distance, z 5,
+        // each move along a side of the offset rectangle and its four square corners reached.
+        [Theory]
+        [InlineData(0.3)]
+        [InlineData(-0.3)]
+        public void LaserWelding2DWeldsOneLoopAtTheTypedOffset(double offset)
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                var panel = session.Start("m_BBILaserWelding2D");
+                Button(panel, "Add").PerformClick();
+                session.PickTopEdgesAndFace();
+                session.Tab(panel, "m_TabParameters");
+                Editor(panel, "m_DIContourOffset").Value = offset;
+                session.OK(panel);
+                session.Update();
+
+                var path = Assert.Single(session.Project.ActiveCAMSetup.Job.GetElements<CAMPath>(true, false));
+                var weld = path.GetElements<ACAMMove>(true, false).Where(m => m.ParentGroup == path).ToList();
+                Assert.Equal(0, weld.First().GlobalStart.DistanceTo(weld.Last().GlobalEnd), 3);
+                double lo = -offset, hx = 20 + offset, hy = 10 + offset;
+                Assert.All(weld.Select(m => Point3D.MidPoint(m.GlobalStart, m.GlobalEnd)), p =>
+                    Assert.Equal(0, Math.Abs(p.Z - 5) + Math.Min(Math.Min(Math.Abs(p.X - lo), Math.Abs(p.X - hx)), Math.Min(Math.Abs(p.Y - lo), Math.Abs(p.Y - hy))), 3));
+                foreach (var corner in new[] { new Point3D(lo, lo, 5), new Point3D(hx, lo, 5), new Point3D(hx, hy, 5), new Point3D(lo, hy, 5) })
+                    Assert.Contains(weld, m => m.GlobalStart.DistanceTo(corner) < 1e-3);
+            });
+        }
+
         // Constant offset: "Add contour", the four top edges clicked, Enter, the top face clicked (the step its contour
-        // sequence shares with the assign-faces sequence), Enter, OK, Update: the pass runs round the top face at z 5.
+        // sequence shares with the assign-faces sequence), Enter; on the Parameters tab offset mode "number of offsets",
+        // count 3, width 2 typed; OK, Update: the pass round the top outline at z 5 and the passes inside the face 2 and
+        // 4 from it (a third, 6 from it, would lie beyond the middle of the 10 wide face).
         [Fact]
-        public void ConstantOffsetTakesTheTopFaceAfterTheTopEdges()
+        public void ConstantOffsetRunsTheTypedOffsetsInsideTheTopFace()
         {
             CommandManagerTests.WithoutSettingsFile(() =>
             {
@@ -89,12 +122,98 @@ namespace Tests.MachineSimulation
                 var panel = session.Start("m_BBIMultiAxisCoating");
                 MeshCommandTests.Find<SimpleButton>(panel, "m_ButtonAddContour").PerformClick();
                 session.PickTopEdgesAndFace();
+                session.Tab(panel, "m_TabParameters");
+                MeshCommandTests.Find<ComboBoxEdit>(panel, "m_CBEOffsetMode").SelectedIndex = 1;
+                MeshCommandTests.Find<IntegerInputSpinEdit>(panel, "m_IIOffsetCount").Value = 3;
+                Editor(panel, "m_DIOffsetWidth").Value = 2;
                 session.OK(panel);
                 session.Update();
 
-                var moves = session.Project.ActiveCAMSetup.Job.GetElements<ACAMMove>(true, false);
-                Assert.Equal(4, moves.Count);
-                Assert.All(moves.Select(m => m.GlobalStart), p => Assert.Equal(0, FromOutline(p), 3));
+                // A level line on the mesh runs at its distance from the outline or, where it cuts a corner of the
+                // distance (between its triangles' corners), up to an element (2) further in.
+                var levels = session.Project.ActiveCAMSetup.Job.GetElements<CAMPath>(true, false).Select(path =>
+                {
+                    var distances = path.GetElements<ACAMMove>(true, false).Select(m => FromOutline(m.GlobalStart)).ToList();
+                    double level = Math.Round(distances.Min());
+                    Assert.All(distances, d => Assert.InRange(d, level - 0.1, level + 1));
+                    return level;
+                });
+                Assert.Equal(new[] { 0.0, 2, 4 }, levels.OrderBy(l => l));
+            });
+        }
+
+        // Constant offset: a contour added as above, its first edge's row clicked, "Add face" and the top face clicked (the
+        // assign-faces sequence runs the face step it shares with the contour sequence to its end), then a second contour added
+        // the same way: its face pick stays the contour sequence's, the second contour holds the top face.
+        [Fact]
+        public void ConstantOffsetAddsASecondContourAfterAFaceWasAssigned()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                var panel = session.Start("m_BBIMultiAxisCoating");
+                MeshCommandTests.Find<SimpleButton>(panel, "m_ButtonAddContour").PerformClick();
+                session.PickTopEdgesAndFace();
+                var edges = MeshCommandTests.Find<DevExpress.XtraTreeList.TreeList>(panel, "m_TreeContourEdges");
+                edges.FocusedNode = edges.Nodes.First();
+                MeshCommandTests.Find<SimpleButton>(panel, "m_BIAddContourFace").PerformClick();
+                session.Viewport.Click(10, 5);
+                MeshCommandTests.Find<SimpleButton>(panel, "m_ButtonAddContour").PerformClick();
+                session.PickTopEdgesAndFace();
+
+                var cmd = (MiteVex.LaserTools.MachineSimulation.Commands.LaserConstantOffsetOperationCommand)session.App.CmdManager.CommandStack.ActiveCommand;
+                var contours = ((MiteVex.LaserTools.CAM.Operations.ContourOperation)cmd.Operation).Contours;
+                Assert.Equal(2, contours.Count);
+                Assert.Single(contours[1].Faces);
+            });
+        }
+
+        // UV iso curves: "Add face", the top face clicked, Enter, "Along U" checked, stepover 2 typed (the panel's default mode
+        // fills the face at the stepover), OK, Update: ten passes across the top 2 apart, x 0 to 18, on the top.
+        [Fact]
+        public void UVIsoCurvesFillTheTopFaceAtTheTypedStepover()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                var panel = session.Start("m_BBIUVIsoCurves");
+                MeshCommandTests.Find<SimpleButton>(panel, "m_ButtonAddFace").PerformClick();
+                session.Viewport.Click(10, 5);
+                session.App.CmdManager.CommandStack.ActiveCommand.Accept();
+                session.Tab(panel, "m_TabParameters");
+                MeshCommandTests.Find<CheckEdit>(panel, "m_CEAlongU").Checked = true;
+                Editor(panel, "m_DIOffsetWidth").Value = 2;
+                session.OK(panel);
+                session.Update();
+
+                var passes = session.Project.ActiveCAMSetup.Job.GetElements<CAMPath>(true, false)
+                    .Select(p => p.GetElements<ACAMMove>(true, false).Select(m => m.GlobalStart).ToList()).ToList();
+                Assert.Equal(Enumerable.Range(0, 10).Select(i => 2.0 * i), passes.Select(p => Math.Round(p.Average(q => q.X), 3)));
+                Assert.All(passes.SelectMany(p => p), q => Assert.Equal(5, q.Z, 3));
+            });
+        }
+
+        // Centreline: "Add", the four top edges and the top face clicked, defaults, OK, Update: the centre line of the top,
+        // at y 5 from about x 2.5 to 17.5, z 5.
+        [Fact]
+        public void CenterlineRunsAlongTheMiddleOfTheTop()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                // Behind the licence check, with the cutting module the command asks for.
+                session.App.License = new AppLicense(LicenseModules.Laser_Cutting);
+                var panel = session.Start("m_BBICenterline");
+                Button(panel, "Add").PerformClick();
+                session.PickTopEdgesAndFace();
+                session.OK(panel);
+                session.Update();
+
+                var points = session.Project.ActiveCAMSetup.Job.GetElements<ACAMMove>(true, false).SelectMany(m => new[] { m.GlobalStart, m.GlobalEnd }).ToList();
+                Assert.NotEmpty(points);
+                Assert.All(points, q => { Assert.Equal(5, q.Y, 1); Assert.Equal(5, q.Z, 3); });
+                Assert.InRange(points.Min(q => q.X), 1.5, 3.5);
+                Assert.InRange(points.Max(q => q.X), 16.5, 18.5);
             });
         }
 
@@ -200,6 +319,7 @@ namespace Tests.MachineSimulation
                 App.Viewports.Remove(Viewport);
                 App.ActivateDocument(null);
                 App.MainWindow = null;
+                App.License = null;
                 m_Updates.Dispose();
                 Project.Dispose();
                 File.Delete(m_Step);
