@@ -230,6 +230,8 @@ namespace Tests.CADUI
         {
             Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
             {
+                // A command an earlier test left running (the side panel tests leave theirs) is ended first.
+                MiteVex.LaserTools.AppCore.LaserToolsApp.Instance.CmdManager.CommandStack.ActiveCommand?.Cancel(true);
                 var session = new ClickSession(true);
                 Tests.LaserTools.StartTests.Initialise(session.App);
                 session.App.ActivateDocument(null);
