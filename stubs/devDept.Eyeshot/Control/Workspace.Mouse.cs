@@ -1,5 +1,6 @@
 // Stand-in for devDept Eyeshot's Workspace, its own mouse handling: a left press on the shown object manipulator's handles drags
-// it; a drag with the active view's rotate (orbit) button turns the view about the camera's target, one with its pan button moves it.
+// it; a drag with the active view's rotate (orbit) button turns the view about the camera's target, one with its pan button moves it;
+// other left presses and releases select in the select action modes (Workspace.Selection.cs).
 using System.Windows.Forms;
 
 namespace devDept.Eyeshot.Control
@@ -18,7 +19,11 @@ namespace devDept.Eyeshot.Control
             var view = ActiveViewport;
             m_Navigation = view.Rotate.Enabled && Pressed(view.Rotate.MouseButton, e.Button) ? Navigation.Orbit
                 : view.Pan.Enabled && Pressed(view.Pan.MouseButton, e.Button) ? Navigation.Pan : Navigation.None;
-            if (m_Navigation == Navigation.None) return;
+            if (m_Navigation == Navigation.None)
+            {
+                SelectionMouseDown(e);
+                return;
+            }
             view.SaveView();
             m_NavigatedTo = e.Location;
         }
@@ -42,6 +47,7 @@ namespace devDept.Eyeshot.Control
             base.OnMouseUp(e);
             m_Navigation = Navigation.None;
             if (e.Button == MouseButtons.Left && ObjectManipulator.Owner == this) ObjectManipulator.OnMouseUp();
+            SelectionMouseUp(e);
         }
 
         /// <summary>Whether the button pressed, with the modifier keys held now, is the one the binding names.</summary>
