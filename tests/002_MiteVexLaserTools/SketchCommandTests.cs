@@ -112,6 +112,22 @@ namespace Tests.LaserTools
             });
         }
 
+        // Radius: the arc from (0, 0) to (20, 0) through (10, 10) clicked, then above it, 6 typed: the arc's radius is 6.
+        [Fact]
+        public void TheRadiusDimensionGivesTheArcTheTypedRadius()
+        {
+            OnXY((session, sketch) =>
+            {
+                Tests.CADUI.RibbonCommandTests.Press(session, "m_BBISketchArc");
+                session.Viewport.Click(0, 0);
+                session.Viewport.Click(20, 0);
+                session.Viewport.Click(10, 10);
+                var arc = Assert.Single(sketch.SketchEntity.CurveList.OfType<Arc>());
+                Dimension(session, 10, 10, "6");
+                Assert.Equal(6, arc.Radius, 6);
+            });
+        }
+
         // Horizontal: a click on the line from (0, 0) to (20, 3) levels it, its end brought down. Its symbol, right of the line's
         // middle, clicked and Delete pressed: the constraint goes, the line stays.
         [Fact]

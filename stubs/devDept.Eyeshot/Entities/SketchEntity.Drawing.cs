@@ -196,8 +196,10 @@ namespace devDept.Eyeshot.Entities
         public ValueVisualConstraint AddConstraintLinesDistance(Line first, Line second, double distance)
             => RecordValue(distance, false, first, second);
 
+        /// <summary>A diameter of the circle; an arc's value is its radius (the sketch's radius dimension passes the radius typed),
+        /// kept as the diameter it gives, as a radial dimension's value is read (halved) when shown.</summary>
         public ValueVisualConstraint AddConstraintDiameter(Circle circle, double diameter, bool reference, Point2D location)
-            => RecordValue(diameter, reference, circle);
+            => RecordValue(circle is Arc ? 2 * diameter : diameter, reference, circle);
 
         public ValueVisualConstraint AddConstraintLength(Line line, double length, bool reference, Point2D location)
             => RecordValue(length, reference, line);
