@@ -20,5 +20,8 @@ namespace devDept.Eyeshot
         public Point2D Min { get; }
         public Point2D Max { get; }
         public Control.Workspace Viewport { get; }
+
+        /// <summary>The items the viewport's own polygon test found in it (Entity.IsCrossingScreenPolygon's answer by default); null when none was made.</summary>
+        internal ISet<ISelectableItem> Found { get; set; }
     }
 }

@@ -226,6 +226,27 @@ namespace Tests.CADUI
             });
         }
 
+        // Point cloud edit: that cloud clicked, Enter; the panel's polygon selection, clicks at (5, 5), (25, 5), (25, 15), (5, 15)
+        // and again at (5, 5), closing the polygon round the two middle points, OK: those two points leave the cloud.
+        [Fact]
+        public void ThePointsInAClickedPolygonAreRemovedFromTheCloud()
+        {
+            Run(session =>
+            {
+                Body body = Body(session, new PointCloud(new[] { 0, 10, 20, 30 }.Select(x => new Point3D(x, 10, 0))));
+                Press(session, "m_BBIEditPointCloud");
+                session.Viewport.Click(0, 10);
+                session.App.CmdManager.CommandStack.ActiveCommand.Accept();
+                var polySelect = Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.CheckButton>(session.App.UIManager.GetActiveSideControl(), "m_CBPolySelect");
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(polySelect, new object[] { EventArgs.Empty });
+                foreach (var (x, y) in new[] { (5, 5), (25, 5), (25, 15), (5, 15), (5, 5) }) session.Viewport.Click(x, y);
+                OK(session);
+                session.Model.Update(true);
+
+                Assert.Equal(new[] { 0.0, 30.0 }, session.Model.GetPointCloud(body).Vertices.Select(v => v.X));
+            });
+        }
+
         // Surface offset: the top face of a 10-box clicked, 2 typed as the offset in the panel's grid, OK: the offset face
         // comes out at z = 12.
         [Fact]

@@ -9,8 +9,8 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Whether the entity crosses the selection frustum: whether the viewport's box selection found it there (without one: whether its box points may lie in it).</summary>
         protected internal virtual bool IsCrossing(FrustumParams data) => data.Found?.Contains(this) ?? data.MayContain(GetBoxPoints().ToList());
 
-        /// <summary>Whether one of the entity's box points falls inside the screen polygon.</summary>
-        protected virtual bool IsCrossingScreenPolygon(ScreenPolygonParams data) =>
+        /// <summary>Whether the entity crosses the screen polygon: whether the viewport's polygon selection found it there (without one: whether one of its box points falls inside).</summary>
+        protected internal virtual bool IsCrossingScreenPolygon(ScreenPolygonParams data) => data.Found?.Contains(this) ??
             GetBoxPoints().Any(p => Utility.PointInPolygon(data.Viewport != null ? data.Viewport.WorldToScreen(p) : p, data.ScreenPolygon));
     }
 }
