@@ -1,6 +1,6 @@
 // Stand-in for devDept Eyeshot's SketchEntity, its drawing side: the shapes the sketch commands add (arcs, ellipses, rectangles, slots,
-// splines, fillets, chamfers, trims, projections), construction curves, and the dimension constraints (recorded, as the other
-// constraints; the stand-in solves nothing).
+// splines, fillets, chamfers, trims, projections), construction curves, and the dimension constraints (solved as the other
+// constraints; a reference one is only shown).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -196,8 +196,10 @@ namespace devDept.Eyeshot.Entities
         public ValueVisualConstraint AddConstraintLinesDistance(Line first, Line second, double distance)
             => RecordValue(distance, false, first, second);
 
+        /// <summary>A diameter of the circle; an arc's value is its radius (the sketch's radius dimension passes the radius typed),
+        /// kept as the diameter it gives, as a radial dimension's value is read (halved) when shown.</summary>
         public ValueVisualConstraint AddConstraintDiameter(Circle circle, double diameter, bool reference, Point2D location)
-            => RecordValue(diameter, reference, circle);
+            => RecordValue(circle is Arc ? 2 * diameter : diameter, reference, circle);
 
         public ValueVisualConstraint AddConstraintLength(Line line, double length, bool reference, Point2D location)
             => RecordValue(length, reference, line);
@@ -206,10 +208,10 @@ namespace devDept.Eyeshot.Entities
             => RecordValue(distance, reference, point, line);
 
         public ValueVisualConstraint AddConstraintHorizontalPointsDistance(Point first, Point second, double distance, bool reference, Point2D location)
-            => RecordValue(distance, reference, first, second);
+            => Record(new ValueVisualConstraint(distance, null, first, second) { Reference = reference, Axis = 1 });
 
         public ValueVisualConstraint AddConstraintVerticalPointsDistance(Point first, Point second, double distance, bool reference, Point2D location)
-            => RecordValue(distance, reference, first, second);
+            => Record(new ValueVisualConstraint(distance, null, first, second) { Reference = reference, Axis = 2 });
 
         public ValueVisualConstraint AddConstraintAlignedPointsDistance(Point first, Point second, double distance, bool reference, Point2D location)
             => RecordValue(distance, reference, first, second);
