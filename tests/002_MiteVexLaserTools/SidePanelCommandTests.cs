@@ -36,6 +36,10 @@ namespace Tests.LaserTools
                     sketch.SketchEntity.AddLine(corners[i], corners[(i + 1) % 4]);
                 session.Model.Update(true);
 
+                // The panel shown in a window, as the program's command panel is (Mono binds only editors that have handles).
+                using var form = new Form();
+                form.Controls.Add(((DeleteBodiesCommandTests.MainWindow)session.App.MainWindow).CommandDockPanel);
+                form.Show();
                 Press(session, "m_BBIExtrude");
                 var cmd = Assert.IsType<MiteVex.LaserTools.CAD.UI.BrepExtrusionCommand>(session.App.CmdManager.CommandStack.ActiveCommand);
                 var panel = Assert.IsType<MiteVex.LaserTools.CAD.UI.BrepExtrusionSC>(session.App.UIManager.GetActiveSideControl());
