@@ -147,7 +147,8 @@ namespace Tests.MachineSimulation
 
         // Constant offset: a contour added as above, its first edge's row clicked, "Add face" and the top face clicked (the
         // assign-faces sequence runs the face step it shares with the contour sequence to its end), then a second contour added
-        // the same way: its face pick stays the contour sequence's, the second contour holds the top face.
+        // the same way: its face pick stays the contour sequence's, the second contour holds the top face; OK, Update: the first
+        // contour kept its face, the pass on the outline and the default offsets (1 apart) inside the top come back.
         [Fact]
         public void ConstantOffsetAddsASecondContourAfterAFaceWasAssigned()
         {
@@ -168,6 +169,10 @@ namespace Tests.MachineSimulation
                 var contours = ((MiteVex.LaserTools.CAM.Operations.ContourOperation)cmd.Operation).Contours;
                 Assert.Equal(2, contours.Count);
                 Assert.Single(contours[1].Faces);
+                session.OK(panel);
+                session.Update();
+                Assert.Equal(new[] { 0.0, 1, 2, 3, 4 }, session.Project.ActiveCAMSetup.Job.GetElements<CAMPath>(true, false)
+                    .Select(p => Math.Round(p.GetElements<ACAMMove>(true, false).Min(m => FromOutline(m.GlobalStart)))).OrderBy(l => l));
             });
         }
 

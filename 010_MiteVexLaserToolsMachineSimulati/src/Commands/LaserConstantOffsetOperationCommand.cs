@@ -564,8 +564,8 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             ConnectionMoveOffset = 10.0;
 
             // The contour sequence is edge selection followed by face selection, and the face step
-            // is shared with the assign-faces sequence. Handlers that check m_NewContours tell the
-            // two uses apart.
+            // is shared with the assign-faces sequence. The face step's selection handler edits the
+            // contours only while the contour sequence runs.
             SelectionSequence = new SelectionSequence(new List<ASelectionStep>() { m_ContourEdgeStep, m_ContourFaceStep });
             m_ContourSequence = SelectionSequence;
             m_ContourSequence.OnSequenceFinish += M_ContourSequence_OnSequenceFinish;
@@ -935,6 +935,10 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
 
         private void M_FaceStep_OnSelectionChanged(object sender, devDept.Eyeshot.Control.SelectionChangedEventArgs e)
         {
+            // The contours' faces are the contour sequence's picks; the assign-faces sequence's run of the shared step
+            // (its reset, its pick, its clear) leaves them.
+            if (m_ContourSequence.State != InteractionStates.InProgress)
+                return;
             List<SelectedFace> addFaces = new List<SelectedFace>();
             List<SelectedFace> removeFaces = new List<SelectedFace>();
             foreach (SelectedItem si in e.AddedItems)
