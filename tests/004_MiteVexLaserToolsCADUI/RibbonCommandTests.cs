@@ -267,6 +267,28 @@ namespace Tests.CADUI
             });
         }
 
+        // Mesh face tools: a 10-box mesh clicked (the command takes it), a drag over its top brushes the top's two triangles,
+        // "Delete faces", OK: the body's mesh keeps the 10 other triangles, none on the top.
+        [Fact]
+        public void TheBrushedTrianglesAreDeletedFromTheClickedMesh()
+        {
+            Run(session =>
+            {
+                Body body = Body(session, Mesh.CreateBox(10, 10, 10));
+                Press(session, "m_BBIMeshEdit");
+                session.Viewport.Click(5, 5);
+                session.Viewport.Drag(3, 3, 7, 7);
+                var panel = (Control)session.App.UIManager.GetActiveSideControl();
+                Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.SimpleButton>(panel, "buttonDeleteFaces").PerformClick();
+                OK(session);
+                session.Model.Update(true);
+
+                var mesh = session.Model.GetMesh(body);
+                Assert.Equal(10, mesh.Triangles.Length);
+                Assert.DoesNotContain(mesh.Triangles, t => new[] { t.V1, t.V2, t.V3 }.All(v => Math.Abs(mesh.Vertices[v].Z - 10) < 1e-9));
+            });
+        }
+
         // The application initialised as Program.Main does behind the licence check, a model document active in it.
         internal static void Run(Action<ClickSession> test)
         {

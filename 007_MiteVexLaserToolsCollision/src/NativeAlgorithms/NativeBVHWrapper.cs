@@ -264,7 +264,7 @@ namespace MiteVex.LaserTools.NativeAlgorithms
 			return GetTrianglesInSphere(center, radius, ref distances, null);
 		}
 
-		/// <summary>As above, keeping only triangles whose normal points along viewDir (facing that way).</summary>
+		/// <summary>As above, keeping only triangles that face a viewer looking along viewDir (normal against it).</summary>
 		public int[] GetTrianglesInSphere(Point3D center, double radius, ref double[] distances, Vector3D viewDir)
 		{
 			var q = new[] { center.X, center.Y, center.Z };
@@ -317,7 +317,7 @@ namespace MiteVex.LaserTools.NativeAlgorithms
 		static bool Facing(double[][] tri, Vector3D viewDir)
 		{
 			var n = TriangleGeometry.Normal(tri);
-			return n[0] * viewDir.X + n[1] * viewDir.Y + n[2] * viewDir.Z >= 0;
+			return n[0] * viewDir.X + n[1] * viewDir.Y + n[2] * viewDir.Z <= 0;
 		}
 		#endregion
 
