@@ -205,10 +205,13 @@ namespace Tests.CADUI
             return new Brep(box.Vertices.Concat(new[] { new Brep.Vertex(10, 10, 10) }).ToArray(), box.Edges.Concat(new[] { seam }).ToArray(), box.Faces);
         }
 
-        // Point cloud edit: a cloud of points at x 0, 10, 20 and 30 (y 10) clicked, Enter; the panel's box selection, a drag from
-        // (5, 5) to (25, 15) over the two middle points, OK: those two points leave the cloud.
-        [Fact]
-        public void ThePointsInADraggedWindowAreRemovedFromTheCloud()
+        // Point cloud edit: a cloud of points at x 0, 10, 20 and 30 (y 10) clicked, Enter; the panel's box selection and a drag
+        // from (5, 5) to (25, 15), or its polygon selection and clicks at (5, 5), (25, 5), (25, 15), (5, 15) and again (5, 5),
+        // closing the polygon, round the two middle points; OK: those two points leave the cloud.
+        [Theory]
+        [InlineData("m_CBBoxSelect")]
+        [InlineData("m_CBPolySelect")]
+        public void ThePointsInADraggedWindowOrClickedPolygonAreRemovedFromTheCloud(string selection)
         {
             Run(session =>
             {
@@ -216,30 +219,12 @@ namespace Tests.CADUI
                 Press(session, "m_BBIEditPointCloud");
                 session.Viewport.Click(0, 10);
                 session.App.CmdManager.CommandStack.ActiveCommand.Accept();
-                var boxSelect = Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.CheckButton>(session.App.UIManager.GetActiveSideControl(), "m_CBBoxSelect");
-                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(boxSelect, new object[] { EventArgs.Empty });
-                session.Viewport.Drag(5, 5, 25, 15);
-                OK(session);
-                session.Model.Update(true);
-
-                Assert.Equal(new[] { 0.0, 30.0 }, session.Model.GetPointCloud(body).Vertices.Select(v => v.X));
-            });
-        }
-
-        // Point cloud edit: that cloud clicked, Enter; the panel's polygon selection, clicks at (5, 5), (25, 5), (25, 15), (5, 15)
-        // and again at (5, 5), closing the polygon round the two middle points, OK: those two points leave the cloud.
-        [Fact]
-        public void ThePointsInAClickedPolygonAreRemovedFromTheCloud()
-        {
-            Run(session =>
-            {
-                Body body = Body(session, new PointCloud(new[] { 0, 10, 20, 30 }.Select(x => new Point3D(x, 10, 0))));
-                Press(session, "m_BBIEditPointCloud");
-                session.Viewport.Click(0, 10);
-                session.App.CmdManager.CommandStack.ActiveCommand.Accept();
-                var polySelect = Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.CheckButton>(session.App.UIManager.GetActiveSideControl(), "m_CBPolySelect");
-                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(polySelect, new object[] { EventArgs.Empty });
-                foreach (var (x, y) in new[] { (5, 5), (25, 5), (25, 15), (5, 15), (5, 5) }) session.Viewport.Click(x, y);
+                var button = Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.CheckButton>(session.App.UIManager.GetActiveSideControl(), selection);
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
+                if (selection == "m_CBBoxSelect")
+                    session.Viewport.Drag(5, 5, 25, 15);
+                else
+                    foreach (var (x, y) in new[] { (5, 5), (25, 5), (25, 15), (5, 15), (5, 5) }) session.Viewport.Click(x, y);
                 OK(session);
                 session.Model.Update(true);
 
