@@ -48,13 +48,6 @@ namespace devDept.Eyeshot
         public double Distance { get; set; } = 100;
         public Point3D Location { get => cameraLocation; set => cameraLocation = value; }
 
-        /// <summary>Turns the camera about its view direction by the angle, in degrees.</summary>
-        public void Tilt(double angle)
-        {
-            GetFrame(out _, out _, out Vector3D y, out Vector3D z);
-            upVector = new Rotation(angle * Math.PI / 180, z) * y;
-        }
-
         /// <summary>Turns the camera about its view direction until its up direction is the axis (made square to the view direction).</summary>
         public void Tilt(Vector3D axis)
         {
