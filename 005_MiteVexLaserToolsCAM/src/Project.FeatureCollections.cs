@@ -93,6 +93,18 @@ namespace MiteVex.LaserTools.CAM
         }
 
 
+        private void Tools_FeaturesRemoved(object sender, FeatureEventArgs e)
+        {
+            foreach (Tool tool in e.Features.OfType<Tool>())
+                CollisionMonitor.Remove(tool);
+        }
+
+        private void Tools_FeaturesAdded(object sender, FeatureEventArgs e)
+        {
+            foreach (Tool tool in e.Features.OfType<Tool>())
+                CollisionMonitor.AddOrUpdate(tool);
+        }
+
         private void Parts_FeaturesRemoved(object sender, FeatureEventArgs e)
         {
             foreach (var f in e.Features)

@@ -134,6 +134,9 @@ namespace MiteVex.LaserTools.CAM
             Clamps.FeaturesAdded += Clamps_FeaturesAdded;
             Clamps.FeaturesRemoved += Clamps_FeaturesRemoved;
 
+            Tools.FeaturesAdded += Tools_FeaturesAdded;
+            Tools.FeaturesRemoved += Tools_FeaturesRemoved;
+
             // Runs last because it needs the machine, the active setup, StateManager and
             // RenderManager to be in place.
             UpdateSimulation();

@@ -14,7 +14,9 @@ using MiteVex.LaserTools.CAM.Errors;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.CAM.MachineControl;
+using MiteVex.LaserTools.CAM.Operations;
 using MiteVex.LaserTools.Core;
+using MiteVex.LaserTools.Core.UI.Controls;
 using MiteVex.LaserTools.MachineSimulation.Commands;
 using Tests.CAM;
 using Xunit;
@@ -55,6 +57,69 @@ namespace Tests.MachineSimulation
             Assert.All(section.CollisionInfos, c => Assert.InRange(c.Config["Gantry.X"], 80, 120));
 
             Assert.Empty(high);
+        }
+
+        // Resolve collisions (machine simulation ribbon) with the tool inserted after the machine: the gantry with a B tilt at
+        // its TCP loaded, "Insert tool" clicked and the box tool's file typed in the dialog, a clamp block (x 104..120,
+        // y 40..60, z 45..80) beside a pass taught at z 15 along y, (100, 10) to (100, 90), and the setup updated. "Apply"
+        // before any check changes nothing (no collision to resolve); "Collision check": one row where the tool passes the
+        // clamp; range 10 and step 5 typed, "Apply": the pass is split and tilted there by a B step (5 degrees).
+        [Fact]
+        public void ToolInsertedAfterTheMachineIsCheckedAndResolved()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserRibbonCommandTests.LaserSession();
+                var project = session.Project;
+                project.LoadMachine(WriteMachine(m_Dir, tiltB: true));
+                string toolFile = WriteTool();
+                Assert.Empty(Tests.LaserTools.DocumentSaveOpenTests.AnsweringFileDialog(toolFile, () => LaserRibbonCommandTests.LaserSession.Click(session.App, "m_BBIInsertTool")));
+                var clamp = new Clamp("Clamp", project, WriteBox("clamp.stl", new Point3D(104, 40, 45), new Point3D(120, 60, 80)), new Frame());
+                clamp.Reload(null, false, session.Viewport, () => project.Clamps.Add(clamp));
+                project.ActiveCAMSetup.Features.Add(new ManualMovesOperation("Pass", project) { MoveTargets = new List<Frame> { new Frame(new Point3D(100, 10, 15)), new Frame(new Point3D(100, 90, 15)) } });
+                session.Update();
+                Assert.True(UIThread.WaitFor(() => project.MoveSolutions.State == MiteVex.LaserTools.CAM.Simulation.SolverState.Completed, 60), "the pass was not solved");
+
+                var panel = session.Start("m_BBIIResolveCollisions");
+                var cmd = (AutoCollisionResolutionCommand)session.App.CmdManager.CommandStack.ActiveCommand;
+                Func<string, DevExpress.XtraEditors.SimpleButton> button = name => Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.SimpleButton>(panel, name);
+                var checking = typeof(AutoCollisionResolutionCommand).GetField("m_CollisionCheckWorkUnit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                Func<List<CollisionError>> check = () =>
+                {
+                    button("m_SBCollisionCheck").PerformClick();
+                    Assert.True(UIThread.WaitFor(() => checking.GetValue(cmd) == null, 120), "the check did not finish");
+                    return project.Doc.CurrentErrors.OfType<CollisionError>().ToList();
+                };
+                Func<List<ACAMMove>> moves = () => project.ActiveCAMSetup.Job.GetElements<ACAMMove>(true, false);
+
+                button("buttonApply").PerformClick();
+                int taught = moves().Count;
+                var row = Assert.Single(check());
+                Console.WriteLine("collision row " + row.Section.StartLengthOnPath + " .. " + row.Section.EndLengthOnPath);
+                Assert.InRange(row.Section.StartLengthOnPath, 20, 40);
+                Assert.InRange(row.Section.EndLengthOnPath, 40, 60);
+                Tests.LaserTools.MeshCommandTests.Find<DoubleInputSpinEdit>(panel, "numberInputAxis1AngleRange").Value = 10;
+                Tests.LaserTools.MeshCommandTests.Find<DoubleInputSpinEdit>(panel, "numberInputAxis1AngleStep").Value = 5;
+                button("buttonApply").PerformClick();
+                var shown = new List<string>();
+                Assert.True(UIThread.WaitFor(() =>
+                {
+                    foreach (var box in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                    {
+                        shown.Add(Tests.LaserTools.DocumentSaveOpenTests.Text(box));
+                        box.BeginInvoke(new Action(box.Close));
+                    }
+                    return !session.Viewport.IsBusy && button("buttonApply").Enabled;
+                }, 120), "the resolution did not finish");
+                Assert.True(shown.Count == 0, string.Join("\n", shown));
+
+                var up = new Vector3D(0, 0, 1);
+                var tilts = moves().Select(m => Vector3D.AngleBetween(up, m.GlobalEndFrame.Z) * 180 / Math.PI).ToList();
+                Console.WriteLine("resolved: " + taught + " -> " + tilts.Count + " moves, tilt at their ends " + string.Join(", ", tilts.Select(t => t.ToString("0.##"))));
+                Assert.True(tilts.Count > taught);
+                Assert.InRange(tilts.Max(), 4, 10.5);
+                session.OK(panel);
+            });
         }
 
         private List<CollisionError> CheckPath(double height)
@@ -120,9 +185,9 @@ namespace Tests.MachineSimulation
         {
         }
 
-        // X, Y and Z slides in a row (with rotaryC a C turntable joint after them, -180..180 degrees), the tool
-        // attach point (TCP) at the end; one TRAORI controller moves them.
-        internal static string WriteMachine(string dir, bool rotaryC = false)
+        // X, Y and Z slides in a row (with rotaryC a C turntable joint after them, -180..180 degrees; with tiltB a B joint
+        // about Y, -30..30 degrees), the tool attach point (TCP) at the end; one TRAORI controller moves them.
+        internal static string WriteMachine(string dir, bool rotaryC = false, bool tiltB = false)
         {
             var chain = new KinematicChainInfo { Name = "Gantry", Root = new JointInfo { Name = "Base" } };
             chain.Joints.Add(Slide("X", new VectorInfo(1, 0, 0)));
@@ -131,6 +196,8 @@ namespace Tests.MachineSimulation
             chain.Joints.Add(Slide("Z", new VectorInfo(0, 0, 1)));
             if (rotaryC)
                 chain.Joints.Add(new JointInfo { Name = "C", Type = JointType.Hinge, Pos = new VectorInfo(0, 0, 0), Axis = new VectorInfo(0, 0, 1), Min = -180, Max = 180 });
+            if (tiltB)
+                chain.Joints.Add(new JointInfo { Name = "B", Type = JointType.Hinge, Pos = new VectorInfo(0, 0, 0), Axis = new VectorInfo(0, 1, 0), Min = -30, Max = 30 });
             chain.Joints.Add(new JointInfo { Name = "TCP", Type = JointType.Fixed, Pos = new VectorInfo(0, 0, 0), AttachTool = true });
             var controller = new SolverAxisControllerDefinition { Name = "XYZ", SolverName = "TRAORISolver", Joints = chain.Joints.Where(j => j.Type != JointType.Fixed).Select(j => "Gantry." + j.Name).ToArray() };
             var path = Path.Combine(dir, "Gantry.ltm");
@@ -143,14 +210,13 @@ namespace Tests.MachineSimulation
             return new JointInfo { Name = name, Type = JointType.Prismatic, Pos = new VectorInfo(0, 0, 0), Axis = axis, Min = -1000, Max = 1000 };
         }
 
-        // A tool file naming its model (the box) and its TCP at the model's origin. The tool keeps the model's
-        // path upper-case, relative to the tool file's folder, so the model is named so.
+        // A tool file naming its model (the box) and its TCP at the model's origin.
         private string WriteTool()
         {
             var info = new ToolInfo
             {
                 Name = "Box tool",
-                Model = new ModelInfo { FilePath = WriteBox("TOOL.STL", new Point3D(-5, -5, 0), new Point3D(5, 5, 100)), Origin = new FrameInfo() },
+                Model = new ModelInfo { FilePath = WriteBox("tool.stl", new Point3D(-5, -5, 0), new Point3D(5, 5, 100)), Origin = new FrameInfo() },
                 TCP = new FrameInfo(),
             };
             var path = Path.Combine(m_Dir, "box.lttool");

@@ -15,6 +15,7 @@ using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI.Controls;
 using MiteVex.LaserTools.Licensing;
+using MiteVex.LaserTools.MachineSimulation.Commands.Simulation;
 using OCC.BRepPrimAPI;
 using OCC.STEPControl;
 using Tests.CAM;
@@ -287,6 +288,49 @@ namespace Tests.MachineSimulation
             });
         }
 
+        // Material deposition (verification ribbon) on a pass taught along the top, (0, 5, 5) to (20, 5, 5): Rectangle, width 2
+        // and height 1 typed, "Update profile"; OK while the bead is built is refused; "Build result mesh": the bead and the
+        // result mesh are 2 across and 1 high along the pass. OK, the button again: the panel shows Rectangle 2 x 1.
+        [Fact]
+        public void MaterialDepositionBuildsTheTypedBeadAndShowsItAgain()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                var up = new Vector3D(0, 0, 1);
+                var group = new CAMGroup("Pass", session.Project);
+                group.Add(new LinearMove(session.Project, new Point3D(0, 5, 5), new Point3D(20, 5, 5), up, up) { FeedRate = 1000 });
+                session.Project.ActiveCAMSetup.Job.Add(group);
+                var panel = session.Start("m_BBIDeposition");
+                var cmd = (MaterialDepositionConfig)session.App.CmdManager.CommandStack.ActiveCommand;
+                MeshCommandTests.Find<ComboBoxEdit>(panel, "m_CBProfileType").SelectedItem = ProfileType.Rectangle;
+                MeshCommandTests.Find<SpinEdit>(panel, "m_SEWidth").Value = 2;
+                MeshCommandTests.Find<SpinEdit>(panel, "m_SEHeight").Value = 1;
+                MeshCommandTests.Find<SimpleButton>(panel, "m_SBUpdateProfile").PerformClick();
+                session.OK(panel);
+                Assert.Same(cmd, session.App.CmdManager.CommandStack.ActiveCommand);
+                Assert.True(UIThread.WaitFor(() => !cmd.Working, 120), "the bead was not built");
+                var bead = Assert.Single(cmd.Feature.Sweeps).GetCompleteMesh();
+                bead.Regen(0.01);
+                var before = session.Viewport.Entities.ToList();
+                MeshCommandTests.Find<SimpleButton>(panel, "m_SBBuildResultMesh").PerformClick();
+                var result = Assert.IsType<Mesh>(Assert.Single(session.Viewport.Entities.Except(before)));
+                result.Regen(0.01);
+                foreach (var mesh in new[] { bead, result })
+                {
+                    Console.WriteLine("deposition " + mesh.Vertices.Length + " vertices, " + mesh.BoxMin + " .. " + mesh.BoxMax);
+                    Assert.InRange(mesh.BoxSize.X, 19, 21);
+                    Assert.InRange(mesh.BoxSize.Y, 1.8, 2.2);
+                    Assert.InRange(mesh.BoxSize.Z, 0.8, 1.2);
+                }
+                session.OK(panel);
+
+                panel = session.Start("m_BBIDeposition");
+                Assert.Equal(ProfileType.Rectangle, MeshCommandTests.Find<ComboBoxEdit>(panel, "m_CBProfileType").SelectedItem);
+                Assert.Equal(new[] { 2m, 1m }, new[] { MeshCommandTests.Find<SpinEdit>(panel, "m_SEWidth").Value, MeshCommandTests.Find<SpinEdit>(panel, "m_SEHeight").Value });
+            });
+        }
+
         // The "Add" button of the panel's face set list of that name.
         private static void AddFaces(Control panel, string faceSet) =>
             MeshCommandTests.Find<SimpleButton>(MeshCommandTests.Find<Control>(panel, faceSet), "m_ButtonAddFace").PerformClick();
@@ -368,12 +412,15 @@ namespace Tests.MachineSimulation
             // Clicks the laser ribbon's button; gives the side panel the command shows.
             public Control Start(string button)
             {
-                var ribbon = ((DeleteBodiesCommandTests.MainWindow)App.MainWindow).DevExpressRibbon;
-                ribbon.MergedPages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks.Cast<BarItemLink>())
-                    .Select(l => l.Item).First(i => i.Name == button).PerformClick();
+                Click(App, button);
                 m_Form.Show();
                 return (Control)App.UIManager.GetActiveSideControl();
             }
+
+            // Clicks the button of the active document's ribbon.
+            internal static void Click(LaserToolsApp app, string button) =>
+                ((DeleteBodiesCommandTests.MainWindow)app.MainWindow).DevExpressRibbon.MergedPages.SelectMany(p => p.Groups)
+                    .SelectMany(g => g.ItemLinks.Cast<BarItemLink>()).Select(l => l.Item).First(i => i.Name == button).PerformClick();
 
             // The top outline's four edges clicked (the last three with Ctrl held), Enter, the top face clicked, Enter.
             public void PickTopEdgesAndFace()

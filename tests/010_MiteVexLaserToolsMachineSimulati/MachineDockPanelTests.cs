@@ -209,7 +209,7 @@ namespace Tests.MachineSimulation
             return parent.Controls.Find(name, true).OfType<T>().First();
         }
 
-        private static System.Collections.Generic.IEnumerable<T> All<T>(Control parent)
+        internal static System.Collections.Generic.IEnumerable<T> All<T>(Control parent)
         {
             foreach (Control c in parent.Controls)
             {

@@ -256,7 +256,7 @@ namespace MiteVex.LaserTools.CAM.Features
 
 				var sweep = new DynamicSweep("Sweep", Doc);
 				sweep.Profile = Profile;
-				sweep.SetData(pts.ToArray(), tans.ToArray(), nrmls.ToArray());
+				sweep.SetData(pts.ToArray(), nrmls.ToArray(), tans.ToArray());
 
 				lock (this)
 				{

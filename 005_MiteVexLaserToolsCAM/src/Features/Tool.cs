@@ -147,7 +147,7 @@ namespace MiteVex.LaserTools.CAM.Features
                 searchDirs = new List<string>();
             // Adds to the caller's list, so a passed list grows by one entry per reload.
             searchDirs.Add(Path.GetDirectoryName(this.DefinitionFile));
-            this.SourceFile = FileUtil.SimplifyPath(t.Model.FilePath, searchDirs, true);
+            this.SourceFile = FileUtil.SimplifyPath(t.Model.FilePath, searchDirs, false);
             this.ImportTransform = t.Model.Origin.ToFrame();
             this.Name = t.Name;
             this.TCPFrame = t.TCP.ToFrame();

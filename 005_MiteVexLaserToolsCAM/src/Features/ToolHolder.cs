@@ -127,7 +127,7 @@ namespace MiteVex.LaserTools.CAM.Features
 
             // The model path is resolved against the search directories, which include the
             // definition's own folder.
-            SourceFile = FileUtil.SimplifyPath(ToolHolderInfo.Model.FilePath, searchDirs, true);
+            SourceFile = FileUtil.SimplifyPath(ToolHolderInfo.Model.FilePath, searchDirs, false);
 
             ImportTransform = ToolHolderInfo.Model.Origin.ToFrame();
             this.Name = ToolHolderInfo.Name;

@@ -53,7 +53,7 @@ namespace MiteVex.LaserTools.Core.Util
         /// matches, the input is returned unchanged, not the normalized form. A null searchDirs
         /// throws.
         /// </summary>
-        public static string SimplifyPath(string fp, List<string> searchDirs, bool toUpper = true)
+        public static string SimplifyPath(string fp, List<string> searchDirs, bool toUpper = false)
         {
             if (string.IsNullOrEmpty(fp)) return fp;
             var path = NormalizePath(fp, toUpper);

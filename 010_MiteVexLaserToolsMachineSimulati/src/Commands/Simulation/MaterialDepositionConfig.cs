@@ -114,7 +114,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Simulation
 				Feature.Attachment.Detach();
 				Feature.Parent.Features.Remove(Feature);
 
-				Feature.Profile = GetProfileCurve(profType, width, height);
+				Feature.SetProfileData((CAM.Features.ProfileType)profType, width, height);
 				m_WorkUnit = new MaterialDepositionUpdateWorkUnit(Viewport)
 				{
 					Feature = Feature,

@@ -77,11 +77,12 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
         protected override void OnCommandSet()
         {
             base.OnCommandSet();
-            // The boxes start at the profile's present size.
+            // The boxes start at the profile's present type and size.
             if (Command.Feature?.Profile != null)
             {
-                m_SEWidth.Value = (decimal)Command.Feature.Profile.BoxSize.X;
-                m_SEHeight.Value = (decimal)Command.Feature.Profile.BoxSize.Y;
+                m_CBProfileType.SelectedItem = (ProfileType)Command.Feature.ProfileType;
+                m_SEWidth.Value = (decimal)Command.Feature.ProfileWidth;
+                m_SEHeight.Value = (decimal)Command.Feature.ProfileHeight;
             }
             Command.WorkingChanged += Command_WorkingChanged;
         }
