@@ -132,17 +132,60 @@ namespace Tests.MachineSimulation
                 session.OK(panel);
                 session.Update();
 
-                // A level line on the mesh runs at its distance from the outline or, where it cuts a corner of the
-                // distance (between its triangles' corners), up to an element (2) further in.
+                // A level line on the mesh runs at its distance from the outline; only where it cuts a kink of the distance
+                // (two sides as near within an element, 2) between its triangles' corners, up to an element further in.
                 var levels = session.Project.ActiveCAMSetup.Job.GetElements<CAMPath>(true, false).Select(path =>
                 {
-                    var distances = path.GetElements<ACAMMove>(true, false).Select(m => FromOutline(m.GlobalStart)).ToList();
-                    double level = Math.Round(distances.Min());
-                    Assert.All(distances, d => Assert.InRange(d, level - 0.1, level + 1));
+                    var starts = path.GetElements<ACAMMove>(true, false).Select(m => m.GlobalStart).ToList();
+                    double level = Math.Round(starts.Min(FromOutline));
+                    Assert.All(starts, p => Assert.InRange(FromOutline(p), level - 0.01,
+                        new[] { p.X, 20 - p.X, p.Y, 10 - p.Y }.OrderBy(d => d).Take(2).Aggregate((a, b) => b - a) < 2 ? level + 1 : level + 0.01));
                     return level;
                 });
                 Assert.Equal(new[] { 0.0, 2, 4 }, levels.OrderBy(l => l));
             });
+        }
+
+        // Normal deviation check on a 300 x 300 x 10 box part: eight moves of 10 along the middle of the top, the third and fourth
+        // with their tool normals tilted 30 degrees, the last two 40 degrees; its ribbon button, no face picked (all parts), the
+        // panel's start button: the grid lists two runs of two moves, at 30 and 40 degrees; the untilted moves are in none.
+        [Fact]
+        public void NormalDeviationCheckListsTheTiltedRunsOfABrepPart()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession(Brep.CreateBox(300, 300, 10));
+                var group = new CAMGroup("Pass", session.Project);
+                foreach (var (tilt, i) in new[] { 0, 0, 30, 30, 0, 0, 40, 40 }.Select((t, i) => (t * Math.PI / 180, i)))
+                {
+                    var normal = new Vector3D(0, Math.Sin(tilt), Math.Cos(tilt));
+                    group.Add(new LinearMove(session.Project, new Point3D(110 + 10 * i, 150, 10), new Point3D(120 + 10 * i, 150, 10), normal, normal) { FeedRate = 1000 });
+                }
+                session.Project.ActiveCAMSetup.Job.Add(group);
+                var panel = session.Start("m_BBINormalDeviationCheck");
+                MeshCommandTests.Find<SimpleButton>(panel, "m_ButtonStartWork").PerformClick();
+                // The end of the check shows a message box: it is answered.
+                bool answered = false;
+                Assert.True(UIThread.WaitFor(() =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        box.BeginInvoke(new Action(box.Close));
+                        answered = true;
+                    }
+                    return answered;
+                }, 120), "the check did not end");
+
+                // The grid's rows: their moves and angles as its columns read them.
+                var rows = ((System.Collections.IList)MeshCommandTests.Find<DevExpress.XtraGrid.GridControl>(panel, "m_GridProblemList").DataSource).Cast<object>()
+                    .Select(row => (moves: Cell(row, "MoveCount"), angle: (double)Cell(row, "AngleDeviation"))).ToList();
+                Assert.Equal(2, rows.Count);
+                Assert.All(rows, row => Assert.Equal(2, row.moves));
+                Assert.Equal(30, rows[0].angle, 1);
+                Assert.Equal(40, rows[1].angle, 1);
+            });
+
+            static object Cell(object row, string column) => System.ComponentModel.TypeDescriptor.GetProperties(row)[column].GetValue(row);
         }
 
         // Constant offset: a contour added as above, its first edge's row clicked, "Add face" and the top face clicked (the

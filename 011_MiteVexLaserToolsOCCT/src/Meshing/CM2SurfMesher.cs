@@ -66,8 +66,10 @@ namespace MiteVex.LaserTools.Meshing
                 // The first triangles' corners stay: they hold the chordal error.
                 foreach (int v in mesh.VertexIndices())
                     constraints.FixVertex(v);
-                foreach (var ends in mesh.EdgeIndices().Where(e => mesh.IsBoundaryEdge(e)
-                    || mesh.GetTriNormal(mesh.GetEdgeT(e).a).Dot(mesh.GetTriNormal(mesh.GetEdgeT(e).b)) < Math.Cos(Math.PI / 6)).Select(mesh.GetEdgeV).ToList())
+                var featureEnds = mesh.EdgeIndices().Where(e => mesh.IsBoundaryEdge(e)
+                    || mesh.GetTriNormal(mesh.GetEdgeT(e).a).Dot(mesh.GetTriNormal(mesh.GetEdgeT(e).b)) < Math.Cos(Math.PI / 6)).Select(mesh.GetEdgeV).ToList();
+                var features = featureEnds.Select(ends => new Segment3d(mesh.GetVertex(ends.a), mesh.GetVertex(ends.b))).ToList();
+                foreach (var ends in featureEnds)
                 {
                     // Splitting a neighbour renumbers a border edge: it is found by its ends.
                     int rest = mesh.FindEdge(ends.a, ends.b);
@@ -85,7 +87,27 @@ namespace MiteVex.LaserTools.Meshing
                 remesher.SetProjectionTarget(surface);
                 for (int pass = 0; pass < 10; pass++)
                     remesher.BasicRemeshPass();
-                builder.Meshes[m] = remesher.Mesh;
+                builder.Meshes[m] = mesh = remesher.Mesh;
+                // Like a surface mesher's first inner row (about 0.87 of an element off), no free vertex stays within half an
+                // element of a border or sharp edge: it is joined into its nearest fixed neighbour where no other triangle of it
+                // turns over and no edge would be doubled.
+                foreach (int v in mesh.VertexIndices().ToList())
+                {
+                    var at = mesh.GetVertex(v);
+                    if (constraints.IsFixed(v) || !features.Any(s => s.DistanceSquared(at) < elementSize * elementSize / 4))
+                        continue;
+                    foreach (int keep in mesh.VtxVerticesItr(v).Where(constraints.IsFixed).OrderBy(u => mesh.GetVertex(u).DistanceSquared(at)).ToList())
+                    {
+                        var tris = mesh.VtxTrianglesItr(v).Select(t => (t, tv: mesh.GetTriangle(t))).ToList();
+                        var moved = tris.Where(t => !t.tv.array.Contains(keep)).Select(t => (t.t, tv: new Index3i(t.tv.a == v ? keep : t.tv.a, t.tv.b == v ? keep : t.tv.b, t.tv.c == v ? keep : t.tv.c))).ToList();
+                        if (mesh.VtxVerticesItr(v).Intersect(mesh.VtxVerticesItr(keep)).Count() != tris.Count - moved.Count
+                            || moved.Any(t => (mesh.GetVertex(t.tv.b) - mesh.GetVertex(t.tv.a)).Cross(mesh.GetVertex(t.tv.c) - mesh.GetVertex(t.tv.a)).Normalized.Dot(mesh.GetTriNormal(t.t)) <= 0.1))
+                            continue;
+                        tris.Where(t => t.tv.array.Contains(keep)).ToList().ForEach(t => mesh.RemoveTriangle(t.t, false));
+                        moved.ForEach(t => mesh.SetTriangle(t.t, t.tv));
+                        break;
+                    }
+                }
             }
             return StandardMeshWriter.WriteMeshes(stlFile, builder.Meshes, WriteOptions.Defaults).code == IOCode.Ok;
         }

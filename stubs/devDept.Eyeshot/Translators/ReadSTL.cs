@@ -1,4 +1,5 @@
-// Stand-in for devDept Eyeshot's ReadSTL: a work unit that reads an STL file (ASCII or binary) into one mesh, coincident corners joined.
+// Stand-in for devDept Eyeshot's ReadSTL: a work unit that reads an STL file (ASCII or binary) into one mesh, coincident corners joined;
+// the mesh is smooth (normals at its vertices) unless another nature is asked for.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -12,6 +13,8 @@ namespace devDept.Eyeshot.Translators
 {
     public class ReadSTL : ReadFileAsync
     {
+        private readonly Mesh.natureType m_Nature = Mesh.natureType.Smooth;
+
         public ReadSTL(string fileName)
             : base(fileName)
         {
@@ -23,10 +26,11 @@ namespace devDept.Eyeshot.Translators
         {
         }
 
-        /// <summary>The reader's options (light import, splitting into disjoint parts, mesh nature) are kept; one mesh is read either way.</summary>
+        /// <summary>The mesh gets the nature; the other options (light import, splitting into disjoint parts) are kept: one mesh is read either way.</summary>
         public ReadSTL(string fileName, bool lightweight, bool splitDisjoint, Mesh.natureType nature)
             : base(fileName)
         {
+            m_Nature = nature;
         }
 
         public override void DoWork(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
@@ -72,7 +76,7 @@ namespace devDept.Eyeshot.Translators
                 }
                 triangles.Add(new IndexTriangle(tri[0], tri[1], tri[2]));
             }
-            Entities = new Entity[] { new Mesh(vertices, triangles) };
+            Entities = new Entity[] { new Mesh(m_Nature, vertices, triangles) };
         }
 
         /// <summary>Binary when the triangle count after the 80-byte header matches the file length.</summary>
