@@ -231,7 +231,18 @@ namespace DevExpress.XtraGrid
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
             base.OnCellValueChanged(e);
-            if (m_MainView is ColumnView view && e.RowIndex >= 0 && e.ColumnIndex >= 0)
+            if (!(m_MainView is ColumnView view) || e.RowIndex < 0 || e.ColumnIndex < 0)
+                return;
+            // A value typed into an unbound cell goes to the CustomUnboundColumnData handlers, as SetRowCellValue hands it on, read
+            // as the column's unbound type (a number typed in a Decimal column is a decimal, as its editor gives it).
+            GridColumn column = view.Columns[Columns[e.ColumnIndex].DataPropertyName];
+            object value = Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            Type type = column == null ? null : column.UnboundType == DevExpress.Data.UnboundColumnType.Decimal ? typeof(decimal)
+                : column.UnboundType == DevExpress.Data.UnboundColumnType.Integer ? typeof(int)
+                : column.UnboundType == DevExpress.Data.UnboundColumnType.Boolean ? typeof(bool) : null;
+            if (column != null && column.UnboundType != DevExpress.Data.UnboundColumnType.Bound)
+                view.SetRowCellValue(e.RowIndex, column, type != null && value is string text ? Convert.ChangeType(text, type, System.Globalization.CultureInfo.CurrentCulture) : value);
+            else
                 view.OnCellValueChanged(e.RowIndex, Columns[e.ColumnIndex].DataPropertyName, Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
         }
     }

@@ -69,7 +69,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Patterns
                 new EntityByTypeSelection(new List<Type>
                 {
                     typeof(Circle), typeof(Line)
-                }, SelectionModes.Single, SelectionFilterTypes.CurrentWorkspace, Resources.Resources.sCAMSelectAxis)
+                }, SelectionModes.Single, SelectionFilterTypes.CurrentWorkspace, Resources.Resources.sCAMSelectAxis, 1)
             });
             // Finishing the sequence is the only point where a picked edge turns into an axis.
             SelectionSequence.OnSequenceFinish += SelectionSequence_OnSequenceFinish;
@@ -116,7 +116,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Patterns
                 new EntityByTypeSelection(new List<Type>
                 {
                     typeof(Circle), typeof(Line)
-                }, SelectionModes.Single, SelectionFilterTypes.CurrentWorkspace, Resources.Resources.sCAMSelectAxis)
+                }, SelectionModes.Single, SelectionFilterTypes.CurrentWorkspace, Resources.Resources.sCAMSelectAxis, 1)
             });
             SelectionSequence.OnSequenceFinish += SelectionSequence_OnSequenceFinish;
         }

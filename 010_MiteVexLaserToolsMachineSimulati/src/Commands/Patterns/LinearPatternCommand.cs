@@ -85,7 +85,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Patterns
                      new EntityByTypeSelection(new List<Type>
                     {
                         typeof(Circle), typeof(Line), typeof(PlanarSurf)
-                    }, SelectionModes.Single, SelectionFilterTypes.CurrentWorkspace, Resources.Resources.sCAMSelectAxisFromEdge)
+                    }, SelectionModes.Single, SelectionFilterTypes.CurrentWorkspace, Resources.Resources.sCAMSelectAxisFromEdge, 1)
             });
             SelectionSequence.OnSequenceFinish += SelectionSequence_OnSequenceFinish;
         }
@@ -114,7 +114,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Patterns
                      new EntityByTypeSelection(new List<Type>
                     {
                         typeof(Circle), typeof(Line), typeof(PlanarSurf)
-                    }, SelectionModes.Single, SelectionFilterTypes.CurrentWorkspace, Resources.Resources.sCAMSelectAxisFromEdge)
+                    }, SelectionModes.Single, SelectionFilterTypes.CurrentWorkspace, Resources.Resources.sCAMSelectAxisFromEdge, 1)
             });
             SelectionSequence.OnSequenceFinish += SelectionSequence_OnSequenceFinish;
         }
