@@ -15,6 +15,7 @@ using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI.Controls;
 using MiteVex.LaserTools.Licensing;
+using MiteVex.LaserTools.MachineSimulation.Commands.Simulation;
 using OCC.BRepPrimAPI;
 using OCC.STEPControl;
 using Tests.CAM;
@@ -132,17 +133,60 @@ namespace Tests.MachineSimulation
                 session.OK(panel);
                 session.Update();
 
-                // A level line on the mesh runs at its distance from the outline or, where it cuts a corner of the
-                // distance (between its triangles' corners), up to an element (2) further in.
+                // A level line on the mesh runs at its distance from the outline; only where it cuts a kink of the distance
+                // (two sides as near within an element, 2) between its triangles' corners, up to an element further in.
                 var levels = session.Project.ActiveCAMSetup.Job.GetElements<CAMPath>(true, false).Select(path =>
                 {
-                    var distances = path.GetElements<ACAMMove>(true, false).Select(m => FromOutline(m.GlobalStart)).ToList();
-                    double level = Math.Round(distances.Min());
-                    Assert.All(distances, d => Assert.InRange(d, level - 0.1, level + 1));
+                    var starts = path.GetElements<ACAMMove>(true, false).Select(m => m.GlobalStart).ToList();
+                    double level = Math.Round(starts.Min(FromOutline));
+                    Assert.All(starts, p => Assert.InRange(FromOutline(p), level - 0.01,
+                        new[] { p.X, 20 - p.X, p.Y, 10 - p.Y }.OrderBy(d => d).Take(2).Aggregate((a, b) => b - a) < 2 ? level + 1 : level + 0.01));
                     return level;
                 });
                 Assert.Equal(new[] { 0.0, 2, 4 }, levels.OrderBy(l => l));
             });
+        }
+
+        // Normal deviation check on a 300 x 300 x 10 box part: eight moves of 10 along the middle of the top, the third and fourth
+        // with their tool normals tilted 30 degrees, the last two 40 degrees; its ribbon button, no face picked (all parts), the
+        // panel's start button: the grid lists two runs of two moves, at 30 and 40 degrees; the untilted moves are in none.
+        [Fact]
+        public void NormalDeviationCheckListsTheTiltedRunsOfABrepPart()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession(Brep.CreateBox(300, 300, 10));
+                var group = new CAMGroup("Pass", session.Project);
+                foreach (var (tilt, i) in new[] { 0, 0, 30, 30, 0, 0, 40, 40 }.Select((t, i) => (t * Math.PI / 180, i)))
+                {
+                    var normal = new Vector3D(0, Math.Sin(tilt), Math.Cos(tilt));
+                    group.Add(new LinearMove(session.Project, new Point3D(110 + 10 * i, 150, 10), new Point3D(120 + 10 * i, 150, 10), normal, normal) { FeedRate = 1000 });
+                }
+                session.Project.ActiveCAMSetup.Job.Add(group);
+                var panel = session.Start("m_BBINormalDeviationCheck");
+                MeshCommandTests.Find<SimpleButton>(panel, "m_ButtonStartWork").PerformClick();
+                // The end of the check shows a message box: it is answered.
+                bool answered = false;
+                Assert.True(UIThread.WaitFor(() =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        box.BeginInvoke(new Action(box.Close));
+                        answered = true;
+                    }
+                    return answered;
+                }, 120), "the check did not end");
+
+                // The grid's rows: their moves and angles as its columns read them.
+                var rows = ((System.Collections.IList)MeshCommandTests.Find<DevExpress.XtraGrid.GridControl>(panel, "m_GridProblemList").DataSource).Cast<object>()
+                    .Select(row => (moves: Cell(row, "MoveCount"), angle: (double)Cell(row, "AngleDeviation"))).ToList();
+                Assert.Equal(2, rows.Count);
+                Assert.All(rows, row => Assert.Equal(2, row.moves));
+                Assert.Equal(30, rows[0].angle, 1);
+                Assert.Equal(40, rows[1].angle, 1);
+            });
+
+            static object Cell(object row, string column) => System.ComponentModel.TypeDescriptor.GetProperties(row)[column].GetValue(row);
         }
 
         // Constant offset: a contour added as above, its first edge's row clicked, "Add face" and the top face clicked (the
@@ -287,6 +331,49 @@ namespace Tests.MachineSimulation
             });
         }
 
+        // Material deposition (verification ribbon) on a pass taught along the top, (0, 5, 5) to (20, 5, 5): Rectangle, width 2
+        // and height 1 typed, "Update profile"; OK while the bead is built is refused; "Build result mesh": the bead and the
+        // result mesh are 2 across and 1 high along the pass. OK, the button again: the panel shows Rectangle 2 x 1.
+        [Fact]
+        public void MaterialDepositionBuildsTheTypedBeadAndShowsItAgain()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                var up = new Vector3D(0, 0, 1);
+                var group = new CAMGroup("Pass", session.Project);
+                group.Add(new LinearMove(session.Project, new Point3D(0, 5, 5), new Point3D(20, 5, 5), up, up) { FeedRate = 1000 });
+                session.Project.ActiveCAMSetup.Job.Add(group);
+                var panel = session.Start("m_BBIDeposition");
+                var cmd = (MaterialDepositionConfig)session.App.CmdManager.CommandStack.ActiveCommand;
+                MeshCommandTests.Find<ComboBoxEdit>(panel, "m_CBProfileType").SelectedItem = ProfileType.Rectangle;
+                MeshCommandTests.Find<SpinEdit>(panel, "m_SEWidth").Value = 2;
+                MeshCommandTests.Find<SpinEdit>(panel, "m_SEHeight").Value = 1;
+                MeshCommandTests.Find<SimpleButton>(panel, "m_SBUpdateProfile").PerformClick();
+                session.OK(panel);
+                Assert.Same(cmd, session.App.CmdManager.CommandStack.ActiveCommand);
+                Assert.True(UIThread.WaitFor(() => !cmd.Working, 120), "the bead was not built");
+                var bead = Assert.Single(cmd.Feature.Sweeps).GetCompleteMesh();
+                bead.Regen(0.01);
+                var before = session.Viewport.Entities.ToList();
+                MeshCommandTests.Find<SimpleButton>(panel, "m_SBBuildResultMesh").PerformClick();
+                var result = Assert.IsType<Mesh>(Assert.Single(session.Viewport.Entities.Except(before)));
+                result.Regen(0.01);
+                foreach (var mesh in new[] { bead, result })
+                {
+                    Console.WriteLine("deposition " + mesh.Vertices.Length + " vertices, " + mesh.BoxMin + " .. " + mesh.BoxMax);
+                    Assert.InRange(mesh.BoxSize.X, 19, 21);
+                    Assert.InRange(mesh.BoxSize.Y, 1.8, 2.2);
+                    Assert.InRange(mesh.BoxSize.Z, 0.8, 1.2);
+                }
+                session.OK(panel);
+
+                panel = session.Start("m_BBIDeposition");
+                Assert.Equal(ProfileType.Rectangle, MeshCommandTests.Find<ComboBoxEdit>(panel, "m_CBProfileType").SelectedItem);
+                Assert.Equal(new[] { 2m, 1m }, new[] { MeshCommandTests.Find<SpinEdit>(panel, "m_SEWidth").Value, MeshCommandTests.Find<SpinEdit>(panel, "m_SEHeight").Value });
+            });
+        }
+
         // The "Add" button of the panel's face set list of that name.
         private static void AddFaces(Control panel, string faceSet) =>
             MeshCommandTests.Find<SimpleButton>(MeshCommandTests.Find<Control>(panel, faceSet), "m_ButtonAddFace").PerformClick();
@@ -368,12 +455,15 @@ namespace Tests.MachineSimulation
             // Clicks the laser ribbon's button; gives the side panel the command shows.
             public Control Start(string button)
             {
-                var ribbon = ((DeleteBodiesCommandTests.MainWindow)App.MainWindow).DevExpressRibbon;
-                ribbon.MergedPages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks.Cast<BarItemLink>())
-                    .Select(l => l.Item).First(i => i.Name == button).PerformClick();
+                Click(App, button);
                 m_Form.Show();
                 return (Control)App.UIManager.GetActiveSideControl();
             }
+
+            // Clicks the button of the active document's ribbon.
+            internal static void Click(LaserToolsApp app, string button) =>
+                ((DeleteBodiesCommandTests.MainWindow)app.MainWindow).DevExpressRibbon.MergedPages.SelectMany(p => p.Groups)
+                    .SelectMany(g => g.ItemLinks.Cast<BarItemLink>()).Select(l => l.Item).First(i => i.Name == button).PerformClick();
 
             // The top outline's four edges clicked (the last three with Ctrl held), Enter, the top face clicked, Enter.
             public void PickTopEdgesAndFace()
