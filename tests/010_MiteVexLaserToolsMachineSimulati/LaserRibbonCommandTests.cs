@@ -177,10 +177,13 @@ namespace Tests.MachineSimulation
                     return answered;
                 }, 120), "the check did not end");
 
-                // The grid's rows: their moves and angles as its columns read them.
-                var rows = ((System.Collections.IList)MeshCommandTests.Find<DevExpress.XtraGrid.GridControl>(panel, "m_GridProblemList").DataSource).Cast<object>()
+                // The grid's rows: their moves and angles as its columns read them; the grid shows them under its three columns.
+                var grid = MeshCommandTests.Find<DevExpress.XtraGrid.GridControl>(panel, "m_GridProblemList");
+                var rows = ((System.Collections.IList)grid.DataSource).Cast<object>()
                     .Select(row => (moves: Cell(row, "MoveCount"), angle: (double)Cell(row, "AngleDeviation"))).ToList();
                 Assert.Equal(2, rows.Count);
+                Assert.Equal(new[] { "Moves", "Deviation angle", "Path length" }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
+                Assert.Equal(2, grid.Rows.Count);
                 Assert.All(rows, row => Assert.Equal(2, row.moves));
                 Assert.Equal(30, rows[0].angle, 1);
                 Assert.Equal(40, rows[1].angle, 1);
