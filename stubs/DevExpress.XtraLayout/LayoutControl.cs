@@ -181,6 +181,7 @@ namespace DevExpress.XtraLayout
                 Rectangle cell = ScaledCell(item, origin);
                 if (item is LayoutControlGroup inner)
                 {
+                    inner.Frame = ScaledFrame(inner, cell.Location);
                     LayoutGroup(inner, GroupOrigin(inner, cell.Location, false), itemShown && inner.Expanded);
                 }
                 else if (item is LayoutControlItem controlItem && controlItem.Control != null)
@@ -303,12 +304,17 @@ namespace DevExpress.XtraLayout
             return null;
         }
 
-        // A click on a group (its caption or free space) is the group's Click.
+        // A click on a group (its caption or free space) is the group's Click; on the caption of a group with an expand button
+        // (drawn as the caption's "+ " when collapsed), it expands or collapses the group.
         protected override void OnMouseClick(MouseEventArgs e)
         {
             base.OnMouseClick(e);
             if (CalcHitInfo(e.Location).Item is LayoutControlGroup group)
+            {
+                if (group.ExpandButtonVisible && group.TextVisible && e.Y < group.Frame.Y + CaptionHeight)
+                    group.Expanded = !group.Expanded;
                 group.RaiseClick();
+            }
         }
 
         private void RaiseShownChanges(LayoutControlGroup group)

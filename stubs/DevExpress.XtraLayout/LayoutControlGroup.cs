@@ -52,6 +52,9 @@ namespace DevExpress.XtraLayout
 
         internal LayoutControl RootOwner { get; set; }
 
+        // Where the control last laid the group out.
+        internal Rectangle Frame { get; set; }
+
         public override LayoutControl Owner
         {
             get { return RootOwner ?? base.Owner; }

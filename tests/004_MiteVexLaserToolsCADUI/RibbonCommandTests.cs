@@ -274,6 +274,64 @@ namespace Tests.CADUI
             });
         }
 
+        // Point cloud scan: "Load scan" with the file dialog cancelled adds nothing; a scan file of 5 profiles of a plain
+        // surface (40 points each, machine coordinates from (0, 0, 0) to (0, 40, 0)) loaded: once meshed, the list shows
+        // "Scan 1" under "Scan" and its cloud of 200 points. "Delete scan" before a row is clicked keeps it; a click on the
+        // row picks it, and "Delete scan" then takes it out.
+        [Fact]
+        public void ALoadedScanIsListedAndAClickOnItsRowPicksIt()
+        {
+            Run(session =>
+            {
+                string file = Path.Combine(Path.GetTempPath(), "PlainScan.bin");
+                var profiles = Enumerable.Range(0, 5).Select(i => new MiteVex.LaserTools.ProfileScanner.ProfileData(Enumerable.Range(0, 40).Select(x => new Point3D(x, 0, 0)).ToArray())).ToArray();
+                MiteVex.LaserTools.ProfileScanner.ScanDataSerializer.Serialize(profiles, new MiteVex.LaserTools.ProfileScanner.ScanSettings(), new double[] { 0, 0, 0, 0, 0, 0, 0, 40, 0, 0, 0, 0 }, file);
+                // The main window's command panel on the screen.
+                var form = new Form();
+                form.Controls.Add(((MainWindow)session.App.MainWindow).CommandDockPanel);
+                try
+                {
+                    Press(session, "m_BBIScan");
+                    form.Show();
+                    var cmd = (PointCloudScanCommand)session.App.CmdManager.CommandStack.ActiveCommand;
+                    var panel = (Control)session.App.UIManager.GetActiveSideControl();
+                    // The collapsed "Scans" group opened by a click on its caption.
+                    var layout = Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraLayout.LayoutControl>(panel, "m_LayoutControl");
+                    var scans = layout.Root.Items.Cast<DevExpress.XtraLayout.BaseLayoutItem>().Single(i => i.Text == "Scans");
+                    int top = Enumerable.Range(0, 2000).First(y => layout.CalcHitInfo(new System.Drawing.Point(20, y)).Item == scans);
+                    Click(layout, 20, top + 5);
+                    var load = Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.SimpleButton>(panel, "m_SBLoadScan");
+                    var delete = Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.SimpleButton>(panel, "m_SBDeleteScan");
+                    var grid = Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraGrid.GridControl>(panel, "m_GridCtrlScans");
+
+                    Assert.Empty(Tests.LaserTools.DocumentSaveOpenTests.AnsweringFileDialog(null, load.PerformClick));
+                    Assert.Equal(0, grid.Rows.Count);
+                    Assert.Empty(Tests.LaserTools.DocumentSaveOpenTests.AnsweringFileDialog(file, load.PerformClick));
+                    Assert.True(UIThread.WaitFor(() => grid.Rows.Count > 0, 30), "the scan was not listed");
+                    Assert.Equal(new[] { "Scan" }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
+                    Assert.Equal("Scan 1", Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells[0].FormattedValue);
+                    Assert.Equal(200, Assert.Single(cmd.Scans).PointCloud.Vertices.Length);
+
+                    delete.PerformClick();
+                    Assert.Equal(1, grid.Rows.Count);
+                    var cell = grid.GetCellDisplayRectangle(0, 0, false);
+                    Click(grid, cell.X + cell.Width / 2, cell.Y + cell.Height / 2);
+                    delete.PerformClick();
+                    Assert.Equal(0, grid.Rows.Count);
+                    Assert.Empty(cmd.Scans);
+                }
+                finally { File.Delete(file); form.Controls.Clear(); form.Close(); }
+            });
+        }
+
+        // A left click at (x, y) on the control: mouse down, up, click.
+        private static void Click(Control control, int x, int y)
+        {
+            var at = new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
+            foreach (string step in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                typeof(Control).GetMethod(step, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, new object[] { at });
+        }
+
         // The application initialised as Program.Main does behind the licence check, a model document active in it.
         internal static void Run(Action<ClickSession> test)
         {
