@@ -95,7 +95,6 @@ namespace Tests.MachineSimulation
                 button("buttonApply").PerformClick();
                 int taught = moves().Count;
                 var row = Assert.Single(check());
-                Console.WriteLine("collision row " + row.Section.StartLengthOnPath + " .. " + row.Section.EndLengthOnPath);
                 Assert.InRange(row.Section.StartLengthOnPath, 20, 40);
                 Assert.InRange(row.Section.EndLengthOnPath, 40, 60);
                 Tests.LaserTools.MeshCommandTests.Find<DoubleInputSpinEdit>(panel, "numberInputAxis1AngleRange").Value = 10;
@@ -115,7 +114,6 @@ namespace Tests.MachineSimulation
 
                 var up = new Vector3D(0, 0, 1);
                 var tilts = moves().Select(m => Vector3D.AngleBetween(up, m.GlobalEndFrame.Z) * 180 / Math.PI).ToList();
-                Console.WriteLine("resolved: " + taught + " -> " + tilts.Count + " moves, tilt at their ends " + string.Join(", ", tilts.Select(t => t.ToString("0.##"))));
                 Assert.True(tilts.Count > taught);
                 Assert.InRange(tilts.Max(), 4, 10.5);
                 session.OK(panel);

@@ -364,7 +364,6 @@ namespace Tests.MachineSimulation
                 result.Regen(0.01);
                 foreach (var mesh in new[] { bead, result })
                 {
-                    Console.WriteLine("deposition " + mesh.Vertices.Length + " vertices, " + mesh.BoxMin + " .. " + mesh.BoxMax);
                     Assert.InRange(mesh.BoxSize.X, 19, 21);
                     Assert.InRange(mesh.BoxSize.Y, 1.8, 2.2);
                     Assert.InRange(mesh.BoxSize.Z, 0.8, 1.2);
