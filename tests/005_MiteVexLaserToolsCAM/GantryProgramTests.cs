@@ -72,7 +72,7 @@ namespace Tests.CAM
             var viewport = new DocumentModel(false) { Doc = doc, Settings = new MiteVex.LaserTools.Settings.Settings() };
             var project = new Project(viewport);
             doc.Definition = project;
-            project.LoadMachine(WriteGantry());
+            project.LoadMachine(WriteGantry(m_Dir));
             return project;
         }
 
@@ -87,14 +87,17 @@ namespace Tests.CAM
             return op.CAMGroup;
         }
 
-        // X, Y and Z slides in a row, the tool at the end; G54 under G53 under the machine zero MKS.
-        private string WriteGantry()
+        // X, Y and Z slides in a row (with a C hinge about Z when asked), the tool at the end; G54 under G53 under the machine
+        // zero MKS.
+        internal static string WriteGantry(string dir, bool rotaryC = false)
         {
             var chain = new KinematicChainInfo { Name = "Gantry", Root = new JointInfo { Name = "Base" } };
             chain.Joints.Add(Slide("X", new VectorInfo(1, 0, 0)));
             chain.Joints[0].RefDir = new VectorInfo(0, 1, 0);
             chain.Joints.Add(Slide("Y", new VectorInfo(0, 1, 0)));
             chain.Joints.Add(Slide("Z", new VectorInfo(0, 0, 1)));
+            if (rotaryC)
+                chain.Joints.Add(new JointInfo { Name = "C", Type = JointType.Hinge, Pos = new VectorInfo(0, 0, 0), Axis = new VectorInfo(0, 0, 1), Min = -180, Max = 180 });
             chain.Joints.Add(new JointInfo { Name = "TCP", Type = JointType.Fixed, Pos = new VectorInfo(0, 0, 0), AttachTool = true });
             var controller = new MachineControllerDefinition
             {
@@ -109,7 +112,7 @@ namespace Tests.CAM
                     new OriginInfo { Name = "G54", ParentOrigin = "G53", Index = 2, DefinitionFrame = new FrameInfo(new Point3D(100, 50, 0), Vector3D.AxisZ) },
                 },
             };
-            var path = Path.Combine(m_Dir, "Gantry.ltm");
+            var path = Path.Combine(dir, "Gantry.ltm");
             new MachineDefinition { Kinematics = new List<KinematicChainInfo> { chain }, ControllerDefinitions = new List<MachineControllerDefinition> { controller } }.SaveAs(path);
             return path;
         }

@@ -15,9 +15,10 @@ namespace Tests.MachineSimulation
 {
     // Edit CAM nodes (the technology ribbon's button) on the box part with the taught toolpath Teach (three moves at feed 100):
     // its panel's node editor, "Add moves": the setup's job, Teach and Teach's three moves listed; the Teach row selected and
-    // "Modify technology": a change of Teach's moves in the list; that change clicked, "Edit moves": 100 typed in the second
-    // move's feed rate cell (its feed already) records no change, 250 typed in the first move's, OK: the setup holds the technology
-    // modificator; Update: Teach computed again, its first move runs at 250, the others at 100.
+    // "Modify technology": a change of Teach's moves in the list; that change clicked, "Edit moves": the third move's row clicked
+    // plots that move's feed alone (the power series hidden); 100 typed in the second move's feed rate cell (its feed already)
+    // records no change, 250 typed in the first move's, OK: the setup holds the technology modificator; Update: Teach computed
+    // again, its first move runs at 250, the others at 100.
     [Collection("Application object")]
     public class EditCAMNodesCommandTests
     {
@@ -39,6 +40,11 @@ namespace Tests.MachineSimulation
                 ranges.FocusedNode = Assert.Single(ranges.Nodes);
                 MeshCommandTests.Find<SimpleButton>(panel, "m_SBEditMoves").PerformClick();
                 Assert.Equal(3, moves.Rows.Count);
+                moves.CurrentCell = moves.Rows[2].Cells[0];
+                var plot = MeshCommandTests.Find<DevExpress.XtraCharts.ChartControl>(panel, "m_MoveValuesPlot");
+                var plotted = ((System.Collections.IEnumerable)plot.Series["Feedrate"].DataSource).Cast<object>();
+                Assert.Equal(new object[] { 100.0 }, plotted.Select(r => System.ComponentModel.TypeDescriptor.GetProperties(r)["FeedRate"].GetValue(r)));
+                Assert.False(plot.Series["Power"].Visible);
                 var change = Assert.IsType<ACAMNodeChangeSet>(ranges.GetDataRecordByNode(ranges.FocusedNode));
                 Type(moves, 1, "100");
                 Assert.Empty(change.ChangeAggregator.Modifications);

@@ -411,6 +411,37 @@ namespace Tests.MachineSimulation
         private static Button Button(Control parent, string text) =>
             parent.Controls.OfType<Button>().FirstOrDefault(b => b.Text == text) ?? parent.Controls.Cast<Control>().Select(c => Button(c, text)).FirstOrDefault(b => b != null);
 
+        // Teach on the new project's EmptyMachine: it does not start (a message). Load machine, the gantry with a C hinge typed in its dialog:
+        // the machine loads with no message, and Teach then starts with the C ring; Teach ended, the same file loads again.
+        [Fact]
+        public void LoadMachineAfterTeachOnTheEmptyMachineLoadsAndTeachTurnsItsHinge()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "Teach" + Guid.NewGuid().ToString("N"))).FullName;
+                try
+                {
+                    string machine = GantryProgramTests.WriteGantry(dir, rotaryC: true);
+                    Assert.NotNull(ToolpathCommandTests.CloseMessageBoxes(() => session.Start("m_BBITeachLinearMoves")));
+                    Assert.Null(session.App.CmdManager.CommandStack.ActiveCommand);
+                    Assert.Empty(DocumentSaveOpenTests.AnsweringFileDialog(machine, () => LaserSession.Click(session.App, "m_BBILoadMachine")));
+                    Assert.Equal("Gantry", session.Project.Machine.Name);
+
+                    session.Start("m_BBITeachLinearMoves");
+                    var teach = Assert.IsType<MiteVex.LaserTools.MachineSimulation.Commands.ManualMovesCommand>(session.App.CmdManager.CommandStack.ActiveCommand);
+                    var ring = Assert.Single(session.Viewport.ActiveViewport.OriginSymbols.OfType<MiteVex.LaserTools.CAM.Manipulators.JointManipulator>());
+                    Assert.Equal("Gantry.C", ring.Joint.Name);
+                    teach.Cancel(true);
+                    Assert.Empty(DocumentSaveOpenTests.AnsweringFileDialog(machine, () => LaserSession.Click(session.App, "m_BBILoadMachine")));
+                }
+                finally
+                {
+                    Directory.Delete(dir, true);
+                }
+            });
+        }
+
         // The CAM project made active in the application, as the program opens a new one, with the box part loaded.
         internal sealed class LaserSession : IDisposable
         {

@@ -141,7 +141,7 @@ namespace Tests.MachineSimulation
         }
 
         // Runs the action, closing any message box it shows; returns the box's text (null if none).
-        private static string CloseMessageBoxes(Action action)
+        internal static string CloseMessageBoxes(Action action)
         {
             string shown = null;
             var timer = new Timer { Interval = 50 };
