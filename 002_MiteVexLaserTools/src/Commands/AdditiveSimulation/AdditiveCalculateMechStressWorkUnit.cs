@@ -104,6 +104,7 @@ namespace MiteVex.LaserTools.Commands.AdditiveSimulation
 
       Viewport.Entities.Add(AdditiveSimMesh) ;
       Viewport.ActiveViewport.DisplayMode = displayType.Rendered;
+      Viewport.ActiveViewport.Legends[0].Visible = true;
       AdditiveSimMesh.ComputePlot(Viewport, Viewport.ActiveViewport.Legends[0], true);
       Viewport.UpdateBoundingBox();
       AdditiveSimMesh.Compile(new CompileParams(Viewport) { Legend = Viewport.ActiveViewport.Legends[0] });
