@@ -36,7 +36,7 @@ namespace MiteVex.LaserTools.Commands.AdditiveSimulation {
 
     FemMesh m_AdditiveSimMesh;
 
-    double m_AmplifictionFactor;
+    double m_AmplifictionFactor = 1;
 
     FemMesh.plotType m_PlotType;
 
@@ -211,6 +211,8 @@ namespace MiteVex.LaserTools.Commands.AdditiveSimulation {
       if (sender == m_WorkUnit)
       {
         m_AdditiveSimMesh = m_WorkUnit.AdditiveSimMesh;
+        if (m_AdditiveSimMesh != null)
+          AmplifictionFactor = m_AmplifictionFactor;
       }
     }
     
@@ -244,6 +246,12 @@ namespace MiteVex.LaserTools.Commands.AdditiveSimulation {
     {
       // Detaches and cancels any running unit first so a stale unit cannot set the result.
       ClearWorkUnit();
+      if (m_AdditiveSimMesh != null)
+      {
+        Viewport.Entities.Remove(m_AdditiveSimMesh);
+        m_AdditiveSimMesh = null;
+        Viewport.Invalidate();
+      }
       m_WorkUnit = new AdditiveCalculateMechStressWorkUnit(this)
       {
         InputMesh = m_Mesh,
