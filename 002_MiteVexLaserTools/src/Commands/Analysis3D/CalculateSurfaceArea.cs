@@ -160,6 +160,8 @@ namespace MiteVex.LaserTools.Commands.Analysis3D
                 switch (m_Mode)
                 {
                     case SurfaceAnalysisMode.Brep:
+                        m_SelectedBreps = null;
+                        m_SelectedFaces = null;
                         SwitchSelectionMode(m_BrepSelection);
                         break;
 
