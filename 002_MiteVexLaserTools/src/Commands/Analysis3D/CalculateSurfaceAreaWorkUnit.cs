@@ -82,9 +82,9 @@ namespace MiteVex.LaserTools.Commands.Analysis3D
                 {
                     brep.Rebuild(0.0, false);
                 }                
-                // The input list itself becomes Faces, so Faces.Clear on a later run would empty
-                // the caller's list too.
-                Faces = InputFaces;
+                // A copy of the input list becomes Faces, so Faces.Clear on a later run leaves
+                // the caller's list intact.
+                Faces = new List<Brep.Face>(InputFaces);
             }
             else
             {
