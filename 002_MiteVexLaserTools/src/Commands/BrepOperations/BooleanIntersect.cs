@@ -82,8 +82,8 @@ namespace MiteVex.LaserTools.Commands.BrepOperations
             if (m_Body1 == null)
             {
 
-                // Reads only the first added item. An empty AddedItems list would throw here.
-                if (e.AddedItems[0].Item is Brep)
+                // Reads only the first added item. An empty AddedItems list is ignored.
+                if (e.AddedItems.Count > 0 && e.AddedItems[0].Item is Brep)
                 {
                     m_Body1 = e.AddedItems[0].Item as Brep;
                     Viewport.Invalidate();
@@ -92,7 +92,7 @@ namespace MiteVex.LaserTools.Commands.BrepOperations
                 }
 
             }
-            else if (m_Body1 != null && m_Body2 == null && e.AddedItems[0].Item is Brep)
+            else if (m_Body1 != null && m_Body2 == null && e.AddedItems.Count > 0 && e.AddedItems[0].Item is Brep)
             {
                 m_Body2 = e.AddedItems[0].Item as Brep;
 
