@@ -78,11 +78,14 @@ namespace MiteVex.LaserTools.Commands.BrepOperations
 
         protected override void OnSelectionChanged(SelectionChangedEventArgs e)
         {
+            if (e.AddedItems == null || e.AddedItems.Count == 0)
+                return;
+
             // The first Brep picked becomes m_Body1; a pick that is not a Brep is ignored.
             if (m_Body1 == null)
             {
 
-                // Reads only the first added item. An empty AddedItems list would throw here.
+                // Reads only the first added item.
                 if (e.AddedItems[0].Item is Brep)
                 {
                     m_Body1 = e.AddedItems[0].Item as Brep;
