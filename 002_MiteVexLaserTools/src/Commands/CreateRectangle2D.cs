@@ -141,6 +141,9 @@ namespace MiteVex.LaserTools.Commands
 
         protected override void OnStart()
         {
+            m_PointA = null;
+            m_PointB = null;
+            m_MouseMovePoint = null;
             if ((Viewport == null) || (!Viewport.Visible))
             {
                 Cancel();
