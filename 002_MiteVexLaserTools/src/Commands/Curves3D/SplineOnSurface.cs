@@ -613,6 +613,7 @@ namespace MiteVex.LaserTools.Commands.Curves3D
                 Viewport.Entities.AddRange(Curves.Select(c => c.Clone() as Entity));
                 Viewport.Entities.Regen();
                 Viewport.Invalidate();
+                Cleanup();
             }
         }
 
@@ -640,6 +641,7 @@ namespace MiteVex.LaserTools.Commands.Curves3D
                 case SplineOnSurfaceCmdState.JoinTargetSelection:
                     // Go back to edit mode
                     StartEditMode();                   
+                    veto = true;
                     break;
                 case SplineOnSurfaceCmdState.SurfaceSelection:
                     break;
