@@ -470,8 +470,8 @@ namespace MiteVex.LaserTools.Commands.Curves3D
             CommandState = CircleOnSurfaceCmdState.Idle;
             m_CurrentPreviewPoints = new List<HitPoint>();
 
-            // Definitions is not cleared here, so definitions from an earlier run stay and index
-            // pairing with Curves shifts.
+            // Definitions is cleared with Curves so index pairing starts fresh for each run.
+            Definitions.Clear();
             CurvePoints.Clear();
             Curves.Clear();
 
