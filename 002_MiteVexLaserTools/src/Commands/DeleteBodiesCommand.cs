@@ -92,8 +92,10 @@ namespace MiteVex.LaserTools.Commands
             {
                 foreach (string id in Definition.BodyIDs)
                 {
-                    // Throws or fails if a stored ID no longer matches a body in the model.
-                    m_BodySelectionStep.AddBody(Model.Bodies[id]);
+                    // A stored ID that no longer matches a body in the model is skipped.
+                    Body body = Model.Bodies.FirstOrDefault(b => b.ID == id);
+                    if (body != null)
+                        m_BodySelectionStep.AddBody(body);
                 }
             }
             else
