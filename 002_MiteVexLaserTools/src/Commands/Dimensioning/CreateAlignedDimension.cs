@@ -108,11 +108,10 @@ namespace MiteVex.LaserTools.Commands.Dimensioning
                 var dimPts =
                     new List<Point3D> {
                         Document.ActiveDraft.ToGlobalPoint(m_PointA), 
-                        Document.ActiveDraft.ToGlobalPoint(m_ExtPt1), 
+                        m_ExtPt1, 
                         Document.ActiveDraft.ToGlobalPoint(m_PointB),
-                        Document.ActiveDraft.ToGlobalPoint(m_ExtPt2),
-                        Document.ActiveDraft.ToGlobalPoint(extPt1), Document.ActiveDraft.ToGlobalPoint(extPt2) }
-                        .Select(p2d => Document.ActiveDraft.ToGlobalPoint(p2d))
+                        m_ExtPt2,
+                        extPt1, extPt2 }
                         .Select(p3d => Viewport.WorldToScreen(p3d))
                             .ToArray();
                 Viewport.RenderContext.DrawLine(dimPts[0], dimPts[1]);
