@@ -182,6 +182,9 @@ namespace MiteVex.LaserTools.Commands.Dimensioning
         /// <inheritdoc />
         protected override void OnSelectionChanged(SelectionChangedEventArgs e)
         {
+            if (e.AddedItems.Count == 0)
+                return;
+
             if (m_Line1 == null)
             {
                 // Only the first added item is checked, and it must be a Line; AddedItems must not
