@@ -63,6 +63,7 @@ namespace MiteVex.LaserTools.Commands.Dimensioning
             if (Viewport == null || !Viewport.Visible)
             {
                 Cancel();
+                return;
             }
 
             // The system cursor is hidden while the command runs; a selection mark drawn in the
@@ -161,7 +162,10 @@ namespace MiteVex.LaserTools.Commands.Dimensioning
                 m_EntityA.Selected = false;
             }
             // The cursor hidden in OnStart is restored here on cancel.
-            Viewport.CursorVisible = true;
+            if (Viewport != null)
+            {
+                Viewport.CursorVisible = true;
+            }
         }
 
         #endregion Methods
