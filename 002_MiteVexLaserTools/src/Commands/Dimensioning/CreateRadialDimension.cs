@@ -63,6 +63,7 @@ namespace MiteVex.LaserTools.Commands.Dimensioning
             if (Viewport == null || !Viewport.Visible)
             {
                 Cancel();
+                return;
             }
 
             // The cursor is hidden here; Cleanup shows it again on cancel.
@@ -162,7 +163,10 @@ namespace MiteVex.LaserTools.Commands.Dimensioning
             {
                 m_EntityA.Selected = false;
             }
-            Viewport.CursorVisible = true;
+            if (Viewport != null)
+            {
+                Viewport.CursorVisible = true;
+            }
         }
 
         #endregion Methods
