@@ -87,9 +87,9 @@ internal class CreateCircleBy3Points2D : AGeometry2DCommand
 
         DrawPositionMark(args.Params.RenderContext, Document.ActiveDraft.ToGlobalPoint(m_PointB), 5);
 
-        // Equality compares references, so this only catches the mouse point still being the very
-        // object just stored as a click.
-        if (m_MouseMovePoint == m_PointA || m_MouseMovePoint == m_PointB) { return; }   // no valid circle can be created
+        // Coincident or collinear points give a zero cross product, so no circle passes through them.
+        double cross = (m_PointB.X - m_PointA.X) * (m_MouseMovePoint.Y - m_PointA.Y) - (m_PointB.Y - m_PointA.Y) * (m_MouseMovePoint.X - m_PointA.X);
+        if (cross == 0) { return; }   // no valid circle can be created
 
         var arrMoveWM = (new List<Point2D>() { m_PointA, m_PointB, m_MouseMovePoint }).Select(p2d => Document.ActiveDraft.ToGlobalPoint(p2d)).Select(p3d => Viewport.WorldToScreen(p3d)).ToArray();
 
