@@ -259,7 +259,7 @@ namespace MiteVex.LaserTools.Commands.Draft2D
                     break;
             }
 
-            if (this.SelectionCount < 2 && this.m_MouseOverEntity != null)
+            if (this.SelectionCount < 2 && this.m_MouseOverEntity != null && !this.m_SelectedEntities.Contains(this.m_MouseOverEntity))
             {
                 (this.m_MouseOverEntity as ICurve).ClosestPointTo(this.Document.ActiveDraft.ToGlobalPoint(this.m_MouseMovePoint), out double param);
                 this.m_SelectedEntityParams.Add(param);
