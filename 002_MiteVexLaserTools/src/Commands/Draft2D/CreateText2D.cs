@@ -95,6 +95,7 @@ namespace MiteVex.LaserTools.Commands.Draft2D
         public void SetTextToPosition(string sText, double height)
         {
             this.m_Text = new Text(this.Document.ActiveDraft.DraftPlane.Geometry, sText, height);
+            this.CurrentText = this.m_Text;
             this.Document.ActiveDraft.AddText(this.m_Text);
         }
 
@@ -117,6 +118,8 @@ namespace MiteVex.LaserTools.Commands.Draft2D
             // Any exception from removal is swallowed, so a text missing from the draft still gets
             // cleared here.
             this.DeleteCurrentText();
+            this.CurrentText = new Text(this.Document.ActiveDraft.DraftPlane.Geometry, newText, size);
+            this.CurrentText.InsertionPoint = oldText.InsertionPoint;
             this.AddOrGetTextStyle();
             this.Document.ActiveDraft.AddText(this.CurrentText);
             oldText.Dispose();
@@ -133,7 +136,9 @@ namespace MiteVex.LaserTools.Commands.Draft2D
             Point3D cur = this.Document.ActiveDraft.ToGlobalPoint(this.m_MouseMovePoint);
             // Offset from the text's insertion point to the cursor; adding it to every vertex
             // makes the preview follow the mouse.
-            Vector3D diff = new Vector3D(cur.X - this.CurrentText.InsertionPoint.X, cur.Y - this.CurrentText.InsertionPoint.Y, cur.Z - this.CurrentText.InsertionPoint.Z);
+            Point3D ins = (Point3D)this.CurrentText.InsertionPoint.Clone();
+            ins.TransformBy(this.Document.ActiveDraft.GlobalTransform);
+            Vector3D diff = new Vector3D(cur.X - ins.X, cur.Y - ins.Y, cur.Z - ins.Z);
             // Vertices go to screen space because the overlay draws in screen coordinates.
             Point3D[] add = p.Vertices.Select(v => this.Viewport.WorldToScreen(new Point3D(v.X + diff.X, v.Y + diff.Y, v.Z + diff.Z))).ToArray();
             this.Viewport.RenderContext.DrawLineStrip(add);
