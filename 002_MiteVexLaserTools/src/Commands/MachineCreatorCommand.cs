@@ -607,6 +607,8 @@ namespace MiteVex.LaserTools.Commands
             else    // Process as parent origin
             {
                 var parentOrigin = m_Definition.ControllerDefinitions.First().Origins.FirstOrDefault(o => o.Name == org.ParentOrigin);
+                if (parentOrigin == null)
+                    return localFrame;
                 // Parent origins resolve recursively, each parent's global frame placing the
                 // child's local frame.
                 return GetGlobalFrame(parentOrigin).ToGlobalFrame(localFrame);
@@ -706,6 +708,14 @@ namespace MiteVex.LaserTools.Commands
             foreach (var axis in chain.Joints.ToList())
                 if (!RemoveAxis(axis, chain))
                     return false;
+
+            // Remove root highlight set and frame
+            if (m_JointsToHighlightSets.TryGetValue(chain.Root, out var rootSet))
+            {
+                rootSet.Clear(true);
+                m_JointsToHighlightSets.Remove(chain.Root);
+            }
+            DeleteJointFrame(chain.Root, true);
 
             // Remove joint
             Definition.Kinematics.Remove(chain);
@@ -1172,9 +1182,13 @@ namespace MiteVex.LaserTools.Commands
         {
             // Go through kinematics and remove from each joint
             foreach (var chain in Definition.Kinematics)
+            {
+                if (chain.Root.Bodies.Remove(name))
+                    m_JointsToHighlightSets[chain.Root].Remove(m_BodiesToItems[b], false, true);
                 foreach (var joint in chain.Joints)
                     if (joint.Bodies.Remove(name))
                         m_JointsToHighlightSets[joint].Remove(m_BodiesToItems[b], false, true);
+            }
         }
 
         /// <summary>
@@ -1271,6 +1285,7 @@ namespace MiteVex.LaserTools.Commands
             StopCenterSelection();
             StopBodySelection();
             StopAxisSelection();
+            StopRefDirSelection();
 
             // Store frame currently being edited
             m_AxisSelectJoint = ji;
