@@ -212,11 +212,15 @@ namespace MiteVex.LaserTools.Commands
 
             protected override void OnAccept(ref bool veto)
             {
-                // Generation is asynchronous. Cleanup right after it cancels and detaches that
-                // unit, so a result that was not yet produced is dropped.
+                // Generation is asynchronous. A unit that is still running is left to finish, and
+                // its completion handler clears it.
                 if (IsDirty)
                 {
                     CreateBlockSupport();
+                    if (m_WorkUnit != null)
+                    {
+                        return;
+                    }
                 }
                 Cleanup();
             }
