@@ -193,14 +193,15 @@ namespace MiteVex.LaserTools.Commands
             protected override void OnCancel(ref bool veto)
             {
                 Cleanup();
+                ClearWorkUnit();
                 if (m_WorkingMesh != null)
                 {
                     m_WorkingMesh.RemoveFrom(Viewport.Document);
                     m_WorkingMesh = null;
                 }
-                // This throws if the command is cancelled before any mesh is selected, because
-                // SelectedMesh is still null.
-                SelectedMesh.SetVisibility(true);
+                // Nothing is shown again if the command is cancelled before any mesh is selected,
+                // because SelectedMesh is still null.
+                SelectedMesh?.SetVisibility(true);
                 Viewport.Invalidate();
 
             }
