@@ -303,6 +303,7 @@ namespace MiteVex.LaserTools.Commands
             }
             protected override void OnCancel(ref bool veto)
             {
+                ClearWorkUnit();
                 Cleanup();
                 if (m_WorkingMesh != null)
                 {
