@@ -86,6 +86,12 @@ namespace MiteVex.LaserTools.Commands.Meshes
                     // preview entity.
                     m_WorkingMesh = m_ResultMesh.Clone() as Mesh;
                     m_SelectedMesh.Visible = false;
+                    // The final run works on a clone, so the original is removed here, once its
+                    // result exists.
+                    if (m_WorkUnit.IsFinal)
+                    {
+                        Viewport.Entities.Remove(m_SelectedMesh);
+                    }
                 }
 
                 // The finished unit is cleared here, so a cancel afterwards has nothing left to
