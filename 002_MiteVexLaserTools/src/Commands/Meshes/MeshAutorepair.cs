@@ -92,9 +92,8 @@ namespace MiteVex.LaserTools.Commands.Meshes
                 m_WorkUnit.Iterations = ErosionIterations;
                 m_WorkUnit.ShowMessageBoxOnFailure = true;
                 m_WorkUnit.ShowCancelButton = true;
-                // StartWorkUnit builds a fresh unit with IsFinal set to true. It replaces the
-                // preview unit configured just above, so these settings are discarded.
-                StartWorkUnit();
+                m_WorkUnit.OnWorkCompleted += M_WorkUnit_OnWorkCompleted;
+                m_WorkUnit.StartAsync();
             }
         }
 
@@ -124,10 +123,10 @@ namespace MiteVex.LaserTools.Commands.Meshes
                 {
                     // Update dirty mesh
                     m_ResultMesh = m_WorkUnit.ResultMesh;
+                    // IsDirty is cleared only with a result. A later Accept then takes the "already
+                    // ran" branch.
+                    IsDirty = false;
                 }
-                // IsDirty is cleared even without a result. A later Accept then takes the "already
-                // ran" branch.
-                IsDirty = false;
                 // Remove work unit
                 ClearWorkUnit();
                 Viewport.Invalidate();
@@ -215,6 +214,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
 
         protected override void OnCancel(ref bool veto)
         {
+            Cleanup();
             SelectionSequence.Cancel();
             // m_ResultMesh is set only by a completed job. Cancel removes the result and shows the
             // original again.
