@@ -243,6 +243,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
         /// <param name="veto"></param>
         protected override void OnCancel(ref bool veto)
         {
+            ClearWorkUnit();
             Cleanup();
             Viewport.Invalidate();
         }
