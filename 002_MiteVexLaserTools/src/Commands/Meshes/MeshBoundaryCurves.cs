@@ -382,11 +382,14 @@ namespace MiteVex.LaserTools.Commands.Meshes
             while (m_CurrentWorkUnit != null)
                 Thread.Sleep(50);
 
+            LinearPath verticesPath = m_VerticesPath;
+            if (verticesPath == null)
+                return;
 
             MeshBoundaryCurvesComputeWorkUnit wu = new MeshBoundaryCurvesComputeWorkUnit(Viewport);
 
 
-            wu.OuterLoopVertices = m_VerticesPath.Vertices;
+            wu.OuterLoopVertices = verticesPath.Vertices;
             wu.ProjectToPlane = ProjectToPlane;
             wu.PlaneFrame = m_WPFrame;
             wu.RootPointTolerance = RootPointTolerance;
@@ -511,6 +514,13 @@ namespace MiteVex.LaserTools.Commands.Meshes
             ExecuteInThread(worker, () =>
             {
                 ResultDMesh = EyeshotGeometry3.ToDMesh3(InputMesh, false);
+                foreach (int vid in ResultDMesh.VertexIndices())
+                {
+                    Vector3d v = ResultDMesh.GetVertex(vid);
+                    Point3D p = new Point3D(v.x, v.y, v.z);
+                    p.TransformBy(InputMeshTransform);
+                    ResultDMesh.SetVertex(vid, new Vector3d(p.X, p.Y, p.Z));
+                }
 
                 ResultLoops = new MeshBoundaryLoops(ResultDMesh, true);
                 // Spans that cannot be closed into loops are left out of the result rather than
