@@ -86,9 +86,10 @@ namespace MiteVex.LaserTools.Commands.Meshes
             foreach (var p in rootPoints)
             {
                 // Matches a root point to a hint point within 0.01 units (squared distance
-                // 0.0001). A root point with no match gives -1, and hintPoints[-2] and
-                // hintPoints[0] then become its tangent neighbours.
+                // 0.0001). A root point with no match uses the nearest hint point instead.
                 var closestIndex = hintPoints.FindIndex(hp => hp.DistanceToSqu(p) < 0.0001);
+                if (closestIndex < 0)
+                    closestIndex = hintPoints.IndexOfClosestTo(p);
                 Vector3D tan;
                 // The outline is a closed loop, so the first and last points get a tangent taken
                 // across the seam, from the second-to-last point to the second point.
