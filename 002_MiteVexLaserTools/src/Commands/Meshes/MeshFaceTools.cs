@@ -90,6 +90,11 @@ namespace MiteVex.LaserTools.Commands.Meshes
     protected SelectedItem m_OriginalMesh;
 
     /// <summary>
+    /// The meshes split off during the command, removed again on cancel.
+    /// </summary>
+    protected List<SelectedItem> m_SplitMeshes = new List<SelectedItem>();
+
+    /// <summary>
     /// The mesh transform.
     /// </summary>
     protected Transformation m_MeshTransform;
@@ -205,6 +210,14 @@ typeof(MeshFaceTools).Name, typeof(MeshFaceTools).FullName, typeof(MeshFaceTools
         // vertex indices belong to the previous mesh.
         this.ClearFaceSelection();
 
+        // Put the previous original back in place of its working copy before letting it go.
+        if (m_OriginalMesh != null && m_Mesh != null)
+        {
+          m_Mesh.Replace(m_OriginalMesh.Item as Entity, this.Viewport.Document);
+          m_Mesh = null;
+          this.Viewport.RootBlock.Entities.Regen();
+        }
+
         m_OriginalMesh = value;
 
         if (value != null)
@@ -217,7 +230,10 @@ typeof(MeshFaceTools).Name, typeof(MeshFaceTools).FullName, typeof(MeshFaceTools
         }
 
         // Rebuilds every highlight and points the mesh selection manager at the new working copy.
-        this.StartFaceSelection();
+        if (m_Mesh != null)
+        {
+          this.StartFaceSelection();
+        }
       }
     }
 
@@ -401,6 +417,8 @@ typeof(MeshFaceTools).Name, typeof(MeshFaceTools).FullName, typeof(MeshFaceTools
 
       // Triangle indices now refer to the old mesh, so all highlights are rebuilt and the face
       // selection starts empty.
+      base.RemovePreviewEntity(m_FaceHoverHighlight);
+      base.RemovePreviewEntity(m_FaceSelectionHighlight);
       this.StartFaceSelection();
     }
 
@@ -419,13 +437,17 @@ typeof(MeshFaceTools).Name, typeof(MeshFaceTools).FullName, typeof(MeshFaceTools
 
       //create a new mesh with just the selected faces
       var newMesh = this.GetFacesInNewMesh(mesh, selectedTriangles);
+      m_SplitMeshes.Add(m_Mesh.Copy(this.Viewport.Document).Replace(newMesh, this.Viewport.Document));
 
       //delete those faces from the original mesh
-      this.DeleteFaces(mesh, selectedTriangles);
-      // The current item becomes the mesh that holds only the selected faces.
-      m_Mesh = m_Mesh.Replace(newMesh, this.Viewport.Document);
+      var remaining = this.DeleteFaces(mesh, selectedTriangles).Optimize();
+      MeshUtil.CloneMeshDisplayProperties(mesh, remaining);
+      // The current item keeps the faces that were not selected.
+      m_Mesh = m_Mesh.Replace(remaining, this.Viewport.Document);
 
       // Highlights are rebuilt against the mesh now held in m_Mesh.
+      base.RemovePreviewEntity(m_FaceHoverHighlight);
+      base.RemovePreviewEntity(m_FaceSelectionHighlight);
       this.StartFaceSelection();
     }
     #endregion //Public Methods
@@ -560,6 +582,7 @@ typeof(MeshFaceTools).Name, typeof(MeshFaceTools).FullName, typeof(MeshFaceTools
       // edited copy stays in the document.
       m_MeshSelMgr.Mode = SelectionModes.None;
       m_MeshSelMgr.Mesh = null;
+      m_SplitMeshes.Clear();
     }
 
     /// <summary>
@@ -579,6 +602,7 @@ typeof(MeshFaceTools).Name, typeof(MeshFaceTools).FullName, typeof(MeshFaceTools
         m_Mesh.Replace(m_OriginalMesh.Item as Entity, this.Viewport.Document);
         this.Viewport.RootBlock.Entities.Regen();
       }
+      m_SplitMeshes.ForEach(split => split.RemoveFrom(this.Viewport.Document));
     }
 
     /// <inheritdoc />
@@ -778,8 +802,8 @@ typeof(MeshFaceTools).Name, typeof(MeshFaceTools).FullName, typeof(MeshFaceTools
           m_PreviewEntities.Remove(m_FaceHoverHighlight);
         }
 
-        // Shift swaps between subtracting and adding, as in Add mode.
-        if ((System.Windows.Forms.Control.ModifierKeys & Keys.Shift) != 0)
+        // Shift swaps between subtracting and adding, the reverse of Add mode.
+        if ((System.Windows.Forms.Control.ModifierKeys & Keys.Shift) == 0)
         {
           m_FaceSelectionHighlight.Remove(m_MeshSelMgr.SelectedTriIndices);
         }
