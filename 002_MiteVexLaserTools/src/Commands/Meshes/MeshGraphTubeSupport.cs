@@ -120,8 +120,12 @@ namespace MiteVex.LaserTools.Commands.Meshes
                 {
                     ResultMesh = m_WorkUnit.ResultMesh;
                 }
+                bool isCurrentMesh = m_WorkUnit.InputMesh == m_SelectedMesh;
                 ClearWorkUnit();
-                IsDirty = false;
+                if (isCurrentMesh)
+                {
+                    IsDirty = false;
+                }
             }
         }
 
