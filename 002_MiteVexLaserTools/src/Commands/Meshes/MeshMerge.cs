@@ -33,7 +33,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
             SelectionSequence = new SelectionSequence(new List<ASelectionStep>()
             {
                 new EntityByTypeSelection(typeof(Mesh), SelectionModes.PointIdle, selectionFilterType.Single,  Resources.Resources.sSelectMesh + "1"),
-                new EntityByTypeSelection(typeof(Entity), SelectionModes.PointIdle, selectionFilterType.Single,  Resources.Resources.sSelectMesh + "2"),
+                new EntityByTypeSelection(typeof(Mesh), SelectionModes.PointIdle, selectionFilterType.Single,  Resources.Resources.sSelectMesh + "2"),
             });
 
             SelectionSequence.OnStepFinish += SelectionSequence_OnStepFinish;
@@ -152,7 +152,8 @@ namespace MiteVex.LaserTools.Commands.Meshes
             m_WorkUnit = new MeshMergeWorkUnit(this)
             {
                 InputBaseMesh = SelectionSequence[0].Selection[0],
-                InputAddMesh = SelectionSequence[1].Selection[0]
+                InputAddMesh = SelectionSequence[1].Selection[0],
+                Radius = Tolerance
             };
 
 
