@@ -98,6 +98,12 @@ namespace MiteVex.LaserTools.Commands.Meshes
                 // false, so accept then removes the original.
                 if (m_WorkUnit.ResultMesh is not null)
                 {
+                    if (m_ResultMesh is not null && !ReferenceEquals(m_ResultMesh, m_WorkUnit.ResultMesh))
+                    {
+                        Viewport.Entities.Remove(m_ResultMesh);
+                        Viewport.Invalidate();
+                    }
+
                     m_ResultMesh = m_WorkUnit.ResultMesh;
                 }
 
@@ -159,6 +165,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
             // a later accept once the preview is current.
             if (RequiresUpdate)
             {
+                veto = true;
                 UpdateRepair();
             }
             else
@@ -173,6 +180,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
 
         protected override void OnCancel(ref bool veto)
         {
+            ClearWorkUnit();
             SelectionSequence.Cancel();
 
             // Only when a preview exists is there a result entity to remove and a hidden original
