@@ -165,6 +165,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
     protected override void OnCancel(ref bool veto)
     {
       Cleanup();
+      ClearWorkUnit();
 
       if (m_WorkingMesh != null)
       {
