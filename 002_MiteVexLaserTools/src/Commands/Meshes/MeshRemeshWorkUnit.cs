@@ -116,7 +116,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
         {
           // Sharp-edge mode projects onto the unmodified input mesh and runs its own passes, so no
           // per-iteration progress is reported.
-          remesher.SetProjectionTarget(new MeshProjectionTarget(dmesh));
+          remesher.SetProjectionTarget(new MeshProjectionTarget(new DMesh3(dmesh)));
           remesher.SharpEdgeReprojectionRemesh(Iterations, Iterations);
         }
         else
