@@ -82,7 +82,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
         /// </summary>
         public void SmoothLoops(BindingList<MeshSmoothLoopNode> nodes)
         {
-            if (m_SelectedMesh != null)
+            if (m_SelectedMesh != null && Viewport.Entities.Contains(m_SelectedMesh))
             {
                 MeshSmoothLoopsWorkUnit wu = new MeshSmoothLoopsWorkUnit()
                 {
