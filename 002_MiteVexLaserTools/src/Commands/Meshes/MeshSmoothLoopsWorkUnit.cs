@@ -83,6 +83,12 @@ namespace MiteVex.LaserTools.Commands.Meshes
                     // assumed to match this fresh conversion of the same input.
                     foreach (MeshSmoothLoopNode node in SelectedNodes)
                     {
+                        if (worker.CancellationPending)
+                        {
+                            doWorkEventArgs.Cancel = true;
+                            return;
+                        }
+
                         if (!node.IsNodeChecked)
                         {
                             continue;
