@@ -76,9 +76,8 @@ namespace MiteVex.LaserTools.Commands.Meshes
 
         public void UpdateSplit()
         {
-            // Only the target mesh is checked here; the cut mesh may still be null when the work
-            // unit starts.
-            if (m_SelectedMesh != null)
+            // Both the target mesh and the cut mesh must be set before the work unit starts.
+            if (m_SelectedMesh != null && m_SelectedCutMesh != null)
             {
                 StartWorkUnit();
             }
