@@ -89,6 +89,8 @@ namespace MiteVex.LaserTools.Commands.Meshes
         // A failed trim leaves ResultMesh null and keeps the previous result.
         if (m_WorkUnit.ResultMesh != null)
         {
+          if (m_ResultMesh != null && m_ResultMesh != m_WorkUnit.ResultMesh)
+            Viewport.Entities.Remove(m_ResultMesh);
           m_ResultMesh = m_WorkUnit.ResultMesh;
         }
 
@@ -130,6 +132,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
 
     protected override void OnCancel(ref bool veto)
     {
+      ClearWorkUnit();
       this.SelectionSequence.Cancel();
       // The input mesh is shown again only when a result replaced it in the viewport.
       if (m_ResultMesh != null)
