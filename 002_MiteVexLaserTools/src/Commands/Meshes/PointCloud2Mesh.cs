@@ -135,6 +135,14 @@ namespace MiteVex.LaserTools.Commands.Meshes
     protected override void OnCancel(ref bool veto)
     {
       this.SelectionSequence.Cancel();
+      if (m_WorkUnit != null)
+      {
+        Viewport.WorkCompleted -= Viewport_WorkCompleted;
+        Viewport.WorkFailed -= Viewport_WorkFailed;
+        Viewport.WorkCancelled -= Viewport_WorkCancelled;
+        m_WorkUnit = null;
+        Viewport.CancelWork();
+      }
       if (m_SelectedPointClouds != null)
       {
         foreach (var item in m_SelectedPointClouds)
