@@ -81,8 +81,7 @@ namespace MiteVex.LaserTools.Commands.Modeling
         if ( !AllCurvesClosed( m_SelectedCurves ) )
           CloseEndcaps = false;
 
-        // Profiles are used in selection order, and the selection list only grows, so curves from
-        // earlier steps are included again.
+        // Profiles are used in selection order, and only the curves of the latest selection are used.
         Brep loftBrep = Brep.Loft( m_SelectedCurves, 3, SplitAtCorners, CloseEndcaps, SpeedChange,
           LaserToolsApp.Instance.Settings.ModelingTolerance );
         if ( loftBrep != null )
@@ -91,6 +90,7 @@ namespace MiteVex.LaserTools.Commands.Modeling
           loftBrep.ColorMethod = LaserToolsApp.Instance.Settings.DisplaySettings.ColorMethodType;
           LaserToolsApp.Instance.ActiveViewport.Entities.Add( loftBrep );
         }
+        m_SelectedCurves.Clear();
       }
     }
 
@@ -110,18 +110,20 @@ namespace MiteVex.LaserTools.Commands.Modeling
     }
 
     /// <summary>
-    /// Appends without clearing, so reselecting keeps earlier curves and can add duplicates; a
+    /// Replaces earlier curves with this step's selection, skipping duplicates; a
     /// non-curve item is added as null.
     /// </summary>
     private void SelectionSequence_OnStepFinish( object sender, SelectionStepEventArgs e )
     {
       if ( m_SelectedCurves == null )
         m_SelectedCurves = new List<ICurve>();
+      m_SelectedCurves.Clear();
 
       foreach ( var entity_i in e.Step.Selection )
       {
         ICurve curve = entity_i.Item as ICurve;
-        m_SelectedCurves.Add( curve );
+        if ( !m_SelectedCurves.Contains( curve ) )
+          m_SelectedCurves.Add( curve );
       }
     }
 
