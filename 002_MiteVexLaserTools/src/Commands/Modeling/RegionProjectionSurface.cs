@@ -122,6 +122,8 @@ namespace MiteVex.LaserTools.Commands.Modeling
 
             FastMesh FaceMesh = TargetFaceMesh.ConvertToFastMesh();
 
+            Transformation localToWorld = m_TargetFace.Parents.GetTransformation();
+
             // Compute a span to use for projecting
 
             double minProj = double.PositiveInfinity;
@@ -132,7 +134,9 @@ namespace MiteVex.LaserTools.Commands.Modeling
             // consistent.
             Parallel.ForEach(TargetFaceMesh.Vertices, p =>
             {
-                double tmp = m_SelectionRegion.Plane.DistanceTo(p);
+                Point3D wp = new Point3D(p.X, p.Y, p.Z);
+                wp.TransformBy(localToWorld);
+                double tmp = m_SelectionRegion.Plane.DistanceTo(wp);
                 lock (projLock)
                 {
                     minProj = Math.Min(minProj, tmp);
@@ -213,7 +217,7 @@ namespace MiteVex.LaserTools.Commands.Modeling
 
                         // The stored value is the distance along the plane normal; NaN marks a
                         // miss, and FillGrid fills those holes.
-                        samples[i, j] = hits[0].IntersectionPoint.DistanceTo(p);
+                        samples[i, j] = Vector3D.Dot(hits[0].IntersectionPoint - p, m_SelectionRegion.Plane.AxisZ);
                     }
                     else
                     {
@@ -242,7 +246,17 @@ namespace MiteVex.LaserTools.Commands.Modeling
                 }
             }
 
-            // The interpolation needs a complete grid; a NaN left after FillGrid would reach it.
+            // The interpolation needs a complete grid; a NaN left after FillGrid ends the preview
+            // without a result.
+            foreach (double s in samples)
+            {
+                if (double.IsNaN(s))
+                {
+                    Viewport.Invalidate();
+                    return;
+                }
+            }
+
             Surface? result = Surface.LocalInterpolation(points);
             result.Color = Color.FromArgb(120, Color.Yellow);
             result.ColorMethod = colorMethodType.byEntity;
@@ -529,7 +543,7 @@ namespace MiteVex.LaserTools.Commands.Modeling
         {
             // The regions were added to Entities, not to TempEntities, so they must be removed
             // explicitly.
-            foreach (Region r in m_SketchRegions)
+            foreach (Region r in m_SketchRegions ?? Array.Empty<Region>())
             {
                 Viewport.Entities.Remove(r);
             }
@@ -601,11 +615,14 @@ namespace MiteVex.LaserTools.Commands.Modeling
 
             Viewport.TempEntities.Clear();
 
-            // When either selection is missing, GenerateRegionExtrusion returns null, and that
-            // null is passed on to TempEntities.
-            Brep? previewExtrusion = GenerateRegionExtrusion()!;
+            // When either selection is missing, GenerateRegionExtrusion returns null, and nothing
+            // is added to TempEntities.
+            Brep? previewExtrusion = GenerateRegionExtrusion();
 
-            Viewport.TempEntities.Add(previewExtrusion);
+            if (previewExtrusion != null)
+            {
+                Viewport.TempEntities.Add(previewExtrusion);
+            }
         }
 
         private void SelectionSequence_OnSequenceFinish(object? sender, EventArgs e)
