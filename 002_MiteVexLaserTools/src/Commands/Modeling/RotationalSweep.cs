@@ -353,9 +353,9 @@ namespace MiteVex.LaserTools.Commands.Modeling
                     ApplyRotationalSweep();
                 }
 
-                // Cleanup calls ClearWorkUnit, which cancels the build that ApplyRotationalSweep
-                // just started.
-                Cleanup();
+                // Only the preview is cleared here, so a build started by ApplyRotationalSweep
+                // runs to completion.
+                ClearPreview();
             }
         }
 
@@ -424,8 +424,8 @@ namespace MiteVex.LaserTools.Commands.Modeling
                     List<Brep> result = BRepUtil.Revolve(this.RevolveCurves, this.StartAngle, this.DeltaAngle, this.Axis.StartPoint, this.Axis.EndPoint);
 
                     // The boolean step runs only when both a boolean mode and a target body are
-                    // set. Its outcomes are collected in resultingBodies, but only the unmodified
-                    // revolve output is added to ResultEntities.
+                    // set. Its outcomes are collected in resultingBodies, which then replace the
+                    // revolve output added to ResultEntities.
                     if (this.BooleanMode != BooleanBodyMode.NoAdditionalBody)
                     {
                         if (this.BrepForBoolean != null)
@@ -440,15 +440,15 @@ namespace MiteVex.LaserTools.Commands.Modeling
 
                                     if (BooleanMode == BooleanBodyMode.Intercept)
                                     {
-                                        tempRes = Brep.Intersection(bodyToUse, this.BrepForBoolean);
+                                        tempRes = Brep.Intersection(bodyToUse, previousResBrep);
                                     }
                                     else if (BooleanMode == BooleanBodyMode.Union)
                                     {
-                                        tempRes = Brep.Union(bodyToUse, this.BrepForBoolean);
+                                        tempRes = Brep.Union(bodyToUse, previousResBrep);
                                     }
                                     else if (BooleanMode == BooleanBodyMode.Subtraction)
                                     {
-                                        tempRes = Brep.Difference(this.BrepForBoolean, bodyToUse);
+                                        tempRes = Brep.Difference(previousResBrep, bodyToUse);
                                     }
 
                                     if (tempRes != null)
@@ -459,6 +459,8 @@ namespace MiteVex.LaserTools.Commands.Modeling
 
                                 resultingBodies = resultingBodiesPerTool;
                             }
+
+                            result = resultingBodies;
 
                             // The boolean target is scheduled for removal from the workspace once
                             // a boolean was attempted.
