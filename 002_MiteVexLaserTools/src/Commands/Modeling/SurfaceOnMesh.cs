@@ -190,7 +190,7 @@ namespace MiteVex.LaserTools.Commands.Modeling
 			var  n  = m_TargetMesh.Normals[ht.TriangleIndex];
 			Vector3D tan = null;
 
-			if (ByRow)
+			if (ByRow || ColumnCurves[colIdx] is null)
 			{
 				RowCurves[rowIdx].ClosestPointTo(ht.IntersectionPoint, out double t);
 				tan = RowCurves[rowIdx].TangentAt(t);
@@ -953,6 +953,8 @@ namespace MiteVex.LaserTools.Commands.Modeling
 			m_CurrentRowPoints = new();
 			RowPoints.Clear();
 			RowCurves.Clear();
+			ColumnPoints.Clear();
+			ColumnCurves.Clear();
 
 			Viewport.ObjectManipulator.MouseDrag += ObjectManipulator_MouseDrag;
 
