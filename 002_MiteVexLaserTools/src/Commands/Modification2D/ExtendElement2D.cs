@@ -115,7 +115,7 @@ namespace MiteVex.LaserTools.Commands.Modification2D
         {
             if (m_MouseMovePoint == null) { return; }
 
-            if (m_MouseOverEntity != null)
+            if (m_MouseOverEntity is ICurve)
             {
                 // Highlights are drawn from transformed clones so the draft entities keep their
                 // local coordinates.
@@ -124,7 +124,7 @@ namespace MiteVex.LaserTools.Commands.Modification2D
                 OverlayUtil.DrawHighlight(Viewport, (ICurve)a, 100, Color.Yellow, 2, false);
             }
 
-            if (m_EntityA != null)
+            if (m_EntityA is ICurve)
             {
                 Entity a = (Entity)m_EntityA.Clone();
                 a.TransformBy(Document.ActiveDraft.GlobalTransform);
