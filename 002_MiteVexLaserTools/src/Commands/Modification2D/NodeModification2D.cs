@@ -127,10 +127,9 @@ public class NodeModification2D : AGeometry2DCommand
 	{
 		// A drag is active only while m_Current is set, which a mouse-up does. It also needs the
 		// entity under the cursor from mouse-down to be a handle.
-		if (m_SelectedCurve != null && m_Current != null && m_EntityIndex != -1 && base.Viewport.Entities[m_EntityIndex] is Point)
+		if (m_SelectedCurve != null && m_Current != null && m_EntityIndex != -1 && base.Viewport.Entities[m_EntityIndex] is PointWithSize && base.Viewport.Entities[m_EntityIndex].EntityData is int)
 		{
-			// This casts EntityData straight to int, so it relies on handles being the only Point
-			// entities reachable here.
+			// EntityData is known to be an int here, because only handles are dragged.
 			int num = (int)base.Viewport.Entities[m_EntityIndex].EntityData;
 			// The last argument names the opposite end point: the last index when dragging point
 			// 0, and 0 otherwise.
@@ -174,6 +173,7 @@ public class NodeModification2D : AGeometry2DCommand
 		if (base.Viewport == null || !base.Viewport.Visible)
 		{
 			Cancel();
+			return;
 		}
 		base.Viewport.CursorVisible = false;
 		base.Viewport.DrawSnapPoint = true;
