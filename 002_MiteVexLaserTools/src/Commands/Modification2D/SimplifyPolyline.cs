@@ -291,7 +291,11 @@ namespace MiteVex.LaserTools.Commands.Modification2D
         }
 
         /// <inheritdoc/>
-        protected override void OnCancel(ref bool veto) { }
+        protected override void OnCancel(ref bool veto)
+        {
+            this.ClearWorkUnit();
+            this.Cleanup();
+        }
 
         /// <inheritdoc/>
         protected override void OnStart()
