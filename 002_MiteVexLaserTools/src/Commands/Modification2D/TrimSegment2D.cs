@@ -102,7 +102,7 @@ public class TrimSegment2D : AGeometry2DCommand
 		bool flag = false;
 		// array2 stays null when no branch above splits, for example when the click is exactly at
 		// the last intersection.
-		for (int k = 0; k < array2.Length; k++)
+		for (int k = 0; array2 != null && k < array2.Length; k++)
 		{
 			ICurve curve3 = array2[k];
 			curve3.ClosestPointTo(m_Points[0], out var param2);
@@ -157,8 +157,9 @@ public class TrimSegment2D : AGeometry2DCommand
 			return;
 		}
 		m_EntityB = base.Viewport.MouseOverEntity;
-		// The click point is recorded before B is checked, so m_Points[0] is always the first trim
+		// The click point is recorded before B is checked, so m_Points[0] is always the current trim
 		// click.
+		m_Points.Clear();
 		m_Points.Add(base.Document.ActiveDraft.ToGlobalPoint(mouseMovePoint));
 		if (m_EntityB != null)
 		{
@@ -188,6 +189,7 @@ public class TrimSegment2D : AGeometry2DCommand
 		if (base.Viewport == null || !base.Viewport.Visible)
 		{
 			Cancel();
+			return;
 		}
 		base.Viewport.CursorVisible = false;
 		base.Viewport.DrawSnapPoint = true;
