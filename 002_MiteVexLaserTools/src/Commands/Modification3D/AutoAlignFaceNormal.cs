@@ -200,9 +200,9 @@ namespace MiteVex.LaserTools.Commands.Modification3D
                     {
                         foreach (var seg in loop.Segments)
                         {
-                            // Dictionary.Add throws if a face uses the same edge curve index twice
-                            // in its loops, which aborts the whole run.
-                            edgeSenses.Add(seg.CurveIndex, seg.Sense);
+                            // A face may use the same edge curve index twice in its loops (a seam);
+                            // the last sense seen is kept.
+                            edgeSenses[seg.CurveIndex] = seg.Sense;
                             var neighborSense = GetNeighborEdgeSense(brep, seg.CurveIndex, curr.faceIdx, out int neighborFace);
                             if (neighborFace == -1 || visitedFaces.Contains(neighborFace))
                                 continue;
