@@ -34,6 +34,8 @@ namespace MiteVex.LaserTools.Commands.Modification3D
         private bool m_EdgeReverseG;
         private int m_EdgeIndexG;
         private TrimCurve m_CurveG;
+        private int m_SolidEdgeIndexF;
+        private int m_SolidEdgeIndexG;
 
         /// <summary>
         /// Selection steps are single-pick. Steps 0 and 2 take curves, steps 1 and 3 take surfaces,
@@ -201,6 +203,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
                         // Holds the solid edge index only until GetEdgeIndexOnFace replaces it
                         // with a face-local index.
                         m_EdgeIndexF = selected.Index;
+                        m_SolidEdgeIndexF = selected.Index;
                         m_BodyF = b;
                         var edge = b.Edges[selected.Index];
                         // An edge with a single parent face fixes the face without a pick. That
@@ -218,16 +221,16 @@ namespace MiteVex.LaserTools.Commands.Modification3D
                 case 1:
                     {
                         Brep.Face selectedFace = b.Faces[selected.Index];
-                        // Relies on m_EdgeIndexF still holding the solid index from step 0. If the
-                        // case 0 branch already converted it, this call receives a face-local
-                        // index instead.
-                        m_EdgeIndexF = GetEdgeIndexOnFace(b, selectedFace, m_EdgeIndexF, out m_EdgeReverseF, out m_CurveF);
+                        // Uses the solid index kept from step 0, since m_EdgeIndexF may already
+                        // hold a face-local index.
+                        m_EdgeIndexF = GetEdgeIndexOnFace(b, selectedFace, m_SolidEdgeIndexF, out m_EdgeReverseF, out m_CurveF);
                         m_SurfaceF = selectedFace.Parametric[0];
                         break;
                     }
                 case 2:
                     {
                         m_EdgeIndexG = selected.Index;
+                        m_SolidEdgeIndexG = selected.Index;
                         m_BodyG = b;
                         var edge = b.Edges[selected.Index];
                         if (edge.Parents.Length == 1)
@@ -242,7 +245,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
                 case 3:
                     {
                         var selectedFace = b.Faces[selected.Index];
-                        m_EdgeIndexG = GetEdgeIndexOnFace(b, selectedFace, m_EdgeIndexG, out m_EdgeReverseG, out m_CurveG);
+                        m_EdgeIndexG = GetEdgeIndexOnFace(b, selectedFace, m_SolidEdgeIndexG, out m_EdgeReverseG, out m_CurveG);
                         // Face B is taken through ConvertToSurface, while face A (and the
                         // single-parent path) uses Parametric[0].
                         m_SurfaceG = selectedFace.ConvertToSurface(b)[0];
@@ -269,7 +272,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
                             return;
                         }
 
-                        var edge = m_BodyF.Edges[m_EdgeIndexF];
+                        var edge = m_BodyF.Edges[m_SolidEdgeIndexF];
                         foreach (var item in e.Items)
                         {
                             if (!(item.Item is Brep b) || b != m_BodyF)
@@ -299,7 +302,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
                                 // Edge B may lie on the same body but must not be the same edge as
                                 // A. The && binds tighter than ||, so this reads "not a Brep, or
                                 // the very same edge".
-                                if (!(selected.Item is Brep b) || b == m_BodyF && selected.Index == m_EdgeIndexF)
+                                if (!(selected.Item is Brep b) || b == m_BodyF && selected.Index == m_SolidEdgeIndexF)
                                 {
                                     e.VetoItems.Add(item);
                                 }
@@ -316,7 +319,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
                             return;
                         }
 
-                        var edge = m_BodyG.Edges[m_EdgeIndexG];
+                        var edge = m_BodyG.Edges[m_SolidEdgeIndexG];
                         foreach (var item in e.Items)
                         {
                             if (!(item.Item is Brep b) || b != m_BodyG)
