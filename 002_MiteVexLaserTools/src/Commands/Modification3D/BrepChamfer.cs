@@ -32,6 +32,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
         private Brep m_OriginalBrep;
         private Brep m_WorkingBrep;
         private Brep m_ResultBrep;
+        private bool m_WorkingBrepRun;
         private double m_Radius;
         private double m_Tolerance;
         private bool m_IsChainTolerance;
@@ -147,6 +148,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
             // Cancels and unhooks any running unit first, so a stale result cannot arrive after a
             // new run starts. This also clears Dirty and Working.
             this.ClearWorkUnit();
+            this.m_WorkingBrepRun = true;
             this.m_WorkUnit = new BrepChamferWorkUnit(this)
             {
                 SelectedBrep = this.m_WorkingBrep,
@@ -211,14 +213,16 @@ namespace MiteVex.LaserTools.Commands.Modification3D
 
         private void M_WorkUnit_OnWorkEnded(object sender, WorkUnitEventArgs e)
         {
+            bool dirty = this.Dirty.Value;
             this.ClearWorkUnit();
+            this.Dirty.Value = dirty;
         }
 
         private void M_WorkUnit_OnWorkFailed(object sender, WorkFailedEventArgs e)
         {
         }
         /// <summary>
-        /// Only the first picked item is read, but each call appends an index. The original is
+        /// Every picked edge is read, and each call appends its indices. The original is
         /// re-cloned every time, so it reflects the Brep as it was at the last pick.
         /// </summary>
         private void SelectionSequence_OnStepFinish(object sender, SelectionStepEventArgs e)
@@ -229,13 +233,16 @@ namespace MiteVex.LaserTools.Commands.Modification3D
                 {
                     return;
                 }
-                if (e.Step.Selection[0] is SelectedEdge edge && edge.Item is Brep)
+                for (int i = 0; i < e.Step.Selection.Count; i++)
                 {
-                    this.m_SelectedEdgeIndices.Add(edge.Index);
+                    if (e.Step.Selection[i] is SelectedEdge edge && edge.Item is Brep)
+                    {
+                        this.m_SelectedEdgeIndices.Add(edge.Index);
 
-                    var brep = (Brep)edge.Item;
-                    this.m_OriginalBrep = (Brep)brep.Clone();
-                    this.m_WorkingBrep = brep;
+                        var brep = (Brep)edge.Item;
+                        this.m_OriginalBrep = (Brep)brep.Clone();
+                        this.m_WorkingBrep = brep;
+                    }
                 }
                 this.Dirty.Value = true;
             }
@@ -277,11 +284,15 @@ namespace MiteVex.LaserTools.Commands.Modification3D
                 veto = true;
                 return;
             }
-            if (m_ResultBrep is not null)
+            if (m_OriginalBrep is not null && m_WorkingBrepRun)
             {
-                if (this.Viewport.Entities.Contains(m_ResultBrep))
+                if (m_ResultBrep is not null && this.Viewport.Entities.Contains(m_ResultBrep))
                 {
                     this.Viewport.Entities.Remove(m_ResultBrep);
+                }
+                if (m_WorkingBrep is not null && this.Viewport.Entities.Contains(m_WorkingBrep))
+                {
+                    this.Viewport.Entities.Remove(m_WorkingBrep);
                 }
                 m_WorkingBrep = (Brep)m_OriginalBrep.Clone();
                 this.Viewport.Entities.Add(m_WorkingBrep);
