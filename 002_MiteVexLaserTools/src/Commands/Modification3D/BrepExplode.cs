@@ -140,6 +140,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
 
         protected override void OnCancel(ref bool veto)
         {
+            ClearWorkUnit();
             Cleanup();
         }
 
@@ -243,6 +244,8 @@ namespace MiteVex.LaserTools.Commands.Modification3D
         {
             foreach(var brepFacePair in ResultBrepFaces)
             {
+                if (brepFacePair.Value.Count == 0)
+                    continue;
                 EntityList entities;
                 // An item with no parent chain lives directly in the viewport; otherwise it
                 // belongs to the block named by the top of its parent stack.
