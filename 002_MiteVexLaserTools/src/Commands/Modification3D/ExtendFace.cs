@@ -275,8 +275,8 @@ namespace MiteVex.LaserTools.Commands.Modification3D
             }
             catch (Exception ex)
             {
-                // On failure m_OriginalSurface keeps its previous value, so the preview may still
-                // use the surface of an earlier edge.
+                // On failure m_OriginalSurface is cleared, so no preview is built from an earlier edge.
+                m_OriginalSurface = null;
                 ExtensionSurface = null;
                 Log.Debug(ex, "Error in ExtendFace.UpdateInputGeometry");
             }
@@ -287,7 +287,8 @@ namespace MiteVex.LaserTools.Commands.Modification3D
             try
             {
                 ClearPreview();
-                // Amounts below 0.0001 create no surface and leave ExtensionSurface unchanged.
+                ExtensionSurface = null;
+                // Amounts below 0.0001 create no surface and leave ExtensionSurface empty.
                 if (ExtensionEdge == null || m_OriginalSurface == null || ExtensionAmount < 0.0001)
                     return;
 
