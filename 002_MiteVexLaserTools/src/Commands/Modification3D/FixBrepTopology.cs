@@ -58,6 +58,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D {
         }
 
         protected override void OnCancel(ref bool veto) {
+            ClearWorkUnit();
             Cleanup();
         }
 
@@ -96,10 +97,11 @@ namespace MiteVex.LaserTools.Commands.Modification3D {
         /// This method is called when the command is started.
         /// </summary>
         protected override void OnStart() {
-            // With no visible viewport the command cancels itself, but the selection sequence is
-            // still started after that.
+            // With no visible viewport the command cancels itself and the selection sequence is
+            // not started.
             if (Viewport == null || !Viewport.Visible) {
                 Cancel(false);
+                return;
             }
 
             SelectionSequence.Start();
