@@ -136,9 +136,12 @@ public class GenerateFaceEdgesWorkUnit : ACommandWorkUnit
                     continue;
 
                 // Rebuilding changes the whole brep. A face reference taken before the rebuild may
-                // therefore keep a null Parametric, and ConvertToSurface then works on that state.
+                // therefore keep a null Parametric, so the face is fetched again after the rebuild.
                 if (brepFace.Parametric == null) //Parametric gets nulled when face is modified. Rebuilding it will fix it.
+                {
                     ((Brep)face.Item).Rebuild();
+                    brepFace = BRepUtil.GetFace(face);
+                }
 
                 brepFacesWithParametric.Add(brepFace);
             }
