@@ -215,7 +215,10 @@ namespace MiteVex.LaserTools.Commands.Modification3D
         protected override void OnStart()
         {
             if (Viewport == null || !Viewport.Visible)
+            {
                 Cancel(false);
+                return;
+            }
 
             // The lists are created here, not in the constructor, so every run of the command
             // starts with empty lists.
