@@ -217,7 +217,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
                     // The offset is a fixed translation of 33 along X; no user input changes it.
                     var trans = new Translation(33, 0, 0);
 
-                    // This relies on m_EdgesToMove, which is assigned nowhere in this class.
+                    // This relies on m_EdgesToMove, which is assigned when the edges are selected.
                     MoveEdgeloop(m_EdgesToMove, trans);
                 }
             }
@@ -284,9 +284,11 @@ namespace MiteVex.LaserTools.Commands.Modification3D
         {
             m_EdgeSelectionSet.Clear(true);
             m_FaceSelectionSet.Clear(true);
+            m_NewContourBody = null;
 
-            // This adds a handler each time the step starts and nothing shown removes it, so a
-            // later start adds another one.
+            // The handler is detached before it is attached, so each start leaves exactly one;
+            // the step's stop handler detaches it again.
+            Viewport.SelectionMgr.PreSelection -= Edges_PreSelection;
             Viewport.SelectionMgr.PreSelection += Edges_PreSelection;
         }
 
@@ -311,10 +313,13 @@ namespace MiteVex.LaserTools.Commands.Modification3D
             // Remember the body the edges are selected on.
             if (m_NewContourBody == null)
                 m_NewContourBody = body;
+
+            m_EdgesToMove = BRepUtil.GetAllConnectedEdges((SelectedEdge)e.AddedItems[0], s_DistanceTol, new List<int>());
         }
 
         private void M_EnclosingEdgesStep_OnStop(object sender, EventArgs e)
         {
+            Viewport.SelectionMgr.PreSelection -= Edges_PreSelection;
         }
 
         private void Edges_PreSelection(object sender, SelectionChangedEventArgs e)
