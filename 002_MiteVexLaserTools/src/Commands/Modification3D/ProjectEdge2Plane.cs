@@ -45,6 +45,9 @@ namespace MiteVex.LaserTools.Commands.Modification3D
 
         private void Cleanup()
         {
+            if (Viewport == null)
+                return;
+
             if (m_PreviewEntities != null)
             {
                 foreach (var entity in m_PreviewEntities)
@@ -87,9 +90,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
                     projectedCurve.Color = LaserToolsApp.Instance.Settings.CADSettings.GeometryColorProjected;
                     projectedCurve.ColorMethod = LaserToolsApp.Instance.Settings.DisplaySettings.ColorMethodType;
                     projectedCurve.EntityData = Constants.ProjectedGeometryID;
-                    // The frame transform is applied after the drop, so the order of these two
-                    // steps decides where the curve ends up.
-                    projectedCurve.TransformBy(frame.GetTransform());
+                    // The drop already places the curve on the working plane in world coordinates.
 
                     Viewport.Entities.Add(projectedCurve);
 
@@ -117,10 +118,13 @@ namespace MiteVex.LaserTools.Commands.Modification3D
 
         protected override void OnStart()
         {
-            // Cancel does not return here, so the selection sequence is still started on a hidden
+            // The command is cancelled and the selection sequence is not started on a hidden
             // or missing viewport.
             if (Viewport == null || !Viewport.Visible)
+            {
                 Cancel(false);
+                return;
+            }
 
             SelectionSequence.Start();
         }
