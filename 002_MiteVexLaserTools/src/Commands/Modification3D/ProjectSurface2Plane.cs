@@ -207,10 +207,11 @@ namespace MiteVex.LaserTools.Commands.Modification3D
 
         protected override void OnStart()
         {
-            // Cancel does not return here, so the lines below still run after it.
+            // Cancel does not return here, so OnStart returns right after it.
             if (this.Viewport == null || this.Viewport.Visible == false)
             {
                 this.Cancel();
+                return;
             }
             this.SelectionSequence.Viewport = this.Viewport;
             this.Viewport.DrawSnapPoint = false;
