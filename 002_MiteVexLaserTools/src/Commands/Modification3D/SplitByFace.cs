@@ -109,7 +109,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
 			// ignored.
 			if (m_SplitFace == null)
 			{
-				if (e.AddedItems[0].Item is Brep.Face)
+				if (e.AddedItems.Count > 0 && e.AddedItems[0].Item is Brep.Face)
 				{
 					m_SplitFace = e.AddedItems[0].Item as Brep.Face;
 				}
