@@ -42,6 +42,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
     /// </summary>
     public List<Exception> Exceptions { get; private set; }
     public List<SelectedFace> FacesToSplit { get; set; }
+    private List<ICurve> usedCurves = new List<ICurve>();
 
     #endregion Public Properties
 
@@ -94,6 +95,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
       try
       {
         this.Exceptions = new List<Exception>();
+        this.usedCurves = new List<ICurve>();
 
         // Faces with no parametric surface belong to Breps that are rebuilt once each before
         // splitting. Distinct stops a Brep with several such faces from being rebuilt twice.
@@ -139,8 +141,11 @@ namespace MiteVex.LaserTools.Commands.Modification3D
             }, 100);
 
             sw.Stop();
+            if (failureType != booleanFailureType.Success)
+              throw new InvalidOperationException(string.Format("Face subdivision failed: {0}", failureType));
             // Used curves are removed from the shared list, so each curve splits at most one face.
-            // The curves left over are what WorkComplete deletes when DeleteCurves is set.
+            // The used curves are what WorkComplete deletes when DeleteCurves is set.
+            this.usedCurves.AddRange(curvesOnFace);
             this.Curves.RemoveAll(c => curvesOnFace.Contains(c));
             Log.Debug("Split took {0}ms", sw.ElapsedMilliseconds);
           }
@@ -178,7 +183,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
       {
         if (this.DeleteCurves)
         {
-          foreach (var c in this.Curves)
+          foreach (var c in this.usedCurves)
           {
             if (this.Command.Viewport.Entities.Contains((Entity)c))
               this.Command.Viewport.Entities.Remove((Entity)c);
