@@ -65,7 +65,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
 		{
 			if (m_SplitSurface == null)
 			{
-				if (e.AddedItems[0].Item is Surface)
+				if (e.AddedItems.Count > 0 && e.AddedItems[0].Item is Surface)
 				{
 					m_SplitSurface = e.AddedItems[0].Item as Surface;
 
