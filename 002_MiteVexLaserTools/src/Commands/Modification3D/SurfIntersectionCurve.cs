@@ -209,6 +209,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
             if (Viewport == null || !Viewport.Visible)
             {
                 base.Cancel(false);
+                return;
             }
             SelectionSequence.Viewport = Viewport;
 
