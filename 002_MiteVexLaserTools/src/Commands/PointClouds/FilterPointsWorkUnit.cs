@@ -73,9 +73,8 @@ namespace MiteVex.LaserTools.Commands.PointClouds
             timer.Restart();
             InitialiseVoxels();
             int counter = 1;
-            // Index 0 is skipped, so the first point is never filtered and never reaches the
-            // result.
-            Parallel.For(1, m_Points.Count, i =>
+            // Every point, index 0 included, is filtered into a bin.
+            Parallel.For(0, m_Points.Count, i =>
             {
                 HandlePoint(m_Points[i], m_Tolerance, tolSqu);
                 // counter++ is not atomic across the parallel loop, so reported progress may fall
