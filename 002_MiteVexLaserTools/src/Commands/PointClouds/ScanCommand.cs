@@ -200,6 +200,7 @@ namespace MiteVex.LaserTools.Commands.PointClouds
         public void AutoFitLastScan()
         {
             if (Scans.Count < 2) return;
+            if (Scans[Scans.Count - 1].PreviewMesh == null || Scans[Scans.Count - 2].PreviewMesh == null) return;
 
             DMesh3 newInput = EyeshotGeometry3.EyeshotMeshToDMesh3(Scans[Scans.Count - 1].PreviewMesh, false, true);
             DMeshAABBTree3 baseSpatial = new DMeshAABBTree3(
@@ -362,8 +363,7 @@ namespace MiteVex.LaserTools.Commands.PointClouds
             if (sfd.ShowDialog() != DialogResult.OK) return;
             try
             {
-                // With coordinates, the scan's own settings are written. Without them, the
-                // settings in force at the time of saving are written.
+                // The scan's own settings are written, with or without coordinates.
                 if (scan.Coordinates != null) //include the RCI coordinates if we have them
                 {
                     ScanDataSerializer.Serialize(scan.Profiles.ToArray(), scan.Settings, scan.Coordinates, sfd.FileName);
@@ -371,7 +371,7 @@ namespace MiteVex.LaserTools.Commands.PointClouds
                 }
                 else
                 {
-                    ScanDataSerializer.Serialize(scan.Profiles.ToArray(), m_RunningSettings, sfd.FileName);
+                    ScanDataSerializer.Serialize(scan.Profiles.ToArray(), scan.Settings, sfd.FileName);
                     MessageBox.Show(@"OK");
                 }
             }
