@@ -321,7 +321,7 @@ namespace MiteVex.LaserTools.Commands.PointClouds
 
                     if (p == null)
                     {
-                        pRGB = new PointRGB(m_XPitch * i, 0, m_MinZ, col);
+                        pRGB = new PointRGB(-m_XPitch * i, 0, m_MinZ, col);
                     }
                     else
                     {
@@ -396,14 +396,14 @@ namespace MiteVex.LaserTools.Commands.PointClouds
                 var p = GetProfilePoints(m_Profiles[i], fi, li, frame);
                 allPoints.AddRange(p);
 
-                int cur1 = thisProfileStart;
+                int cur1 = thisProfileStart + fi;
 
                 // Joins consecutive point pairs of this profile to the matching pair in the
                 // previous one with two triangles, only where the profile index lies within the
                 // previous profile's valid range.
                 for (int a = fi + 1; a <= li; a++, cur1++)
                 {
-                    int cur0 = a - fi0;    // current point index in the previous profile
+                    int cur0 = a;    // current point index in the previous profile
                     int prev0 = thisProfileStart0 + cur0 - 1;   // previous point index in the previous profile
 
                     if (a - fi0 > 0 && a <= li0)
