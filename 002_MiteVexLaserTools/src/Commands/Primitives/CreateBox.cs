@@ -48,6 +48,7 @@ namespace MiteVex.LaserTools.Commands.Primitives
         private double m_DragStartZ_Min = double.NaN;
         private ZoomInvariantBlockRef m_SelectedArrow;
         private bool m_ArrowDragging;
+        private List<Entity> m_UnselectableEntities = new List<Entity>();
 
         public CreateBox()
             : base(false, true, false, "Neues Rechteck", typeof(CreateBox).FullName, string.Empty, "2D Rechteck erzeugen")
@@ -548,8 +549,23 @@ namespace MiteVex.LaserTools.Commands.Primitives
         {
             foreach (Entity e in this.Viewport.Entities)
             {
+                if (e.Selectable)
+                {
+                    this.m_UnselectableEntities.Add(e);
+                }
+
                 e.Selectable = false;
             }
+        }
+
+        private void RestoreEntitiesSelectable()
+        {
+            foreach (Entity e in this.m_UnselectableEntities)
+            {
+                e.Selectable = true;
+            }
+
+            this.m_UnselectableEntities.Clear();
         }
 
         /// <summary>
@@ -626,6 +642,8 @@ namespace MiteVex.LaserTools.Commands.Primitives
         /// <inheritdoc/>
         protected override void OnAccept(ref bool veto)
         {
+            this.DeActivateManipulator();
+            this.RestoreEntitiesSelectable();
             if (this.m_Box != null)
             {
                 LaserToolsApp.Instance.ActiveViewport.Entities.Add(this.m_Box.Clone() as Brep);
@@ -638,6 +656,8 @@ namespace MiteVex.LaserTools.Commands.Primitives
             this.m_PointA = null;
             this.m_PointB = null;
             this.m_MouseMovePoint = null;
+            this.DeActivateManipulator();
+            this.RestoreEntitiesSelectable();
             this.ClearPreview();
             this.DestroyBlock();
         }
