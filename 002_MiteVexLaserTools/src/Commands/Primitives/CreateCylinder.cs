@@ -47,6 +47,8 @@ namespace MiteVex.LaserTools.Commands.Primitives
 		private double m_DragStartX = double.NaN;
 		private double m_DragStartZ = double.NaN;
 
+		private readonly List<Entity> m_MadeUnselectable = new List<Entity>();
+
 		#endregion
 
 		#region Constructor
@@ -146,6 +148,8 @@ namespace MiteVex.LaserTools.Commands.Primitives
 		public void ActivateManipulator(DynamicDragArrow bd)
 		{
 			var oldPos = bd.RootPoint;
+			App.ActiveViewport.ObjectManipulator.MouseDrag -= ObjectManipulator_MouseDrag;
+			App.ActiveViewport.ObjectManipulator.MouseUp -= ObjectManipulator_MouseUp;
 			App.ActiveViewport.ObjectManipulator.MouseDrag += ObjectManipulator_MouseDrag;
 			App.ActiveViewport.ObjectManipulator.MouseUp += ObjectManipulator_MouseUp;
 
@@ -266,6 +270,11 @@ namespace MiteVex.LaserTools.Commands.Primitives
 			// Making every viewport entity unselectable and starting the selection sequence
 			// afterwards limits picking in this command to the arrows.
 			SetAllEntitiesUnselectable();
+
+			if (m_Cylinder == null)
+			{
+				return;
+			}
 
 			// Regenerate the entity in case transformations were applied
 			m_Cylinder.Rebuild(0);
@@ -436,8 +445,22 @@ namespace MiteVex.LaserTools.Commands.Primitives
 		{
 			foreach (var entity in Viewport.Entities)
 			{
-				entity.Selectable = false;
+				if (entity.Selectable)
+				{
+					entity.Selectable = false;
+					m_MadeUnselectable.Add(entity);
+				}
 			}
+		}
+
+		private void RestoreEntitiesSelectable()
+		{
+			foreach (var entity in m_MadeUnselectable)
+			{
+				entity.Selectable = true;
+			}
+
+			m_MadeUnselectable.Clear();
 		}
 
 		private void UpdateBox()
@@ -514,11 +537,13 @@ namespace MiteVex.LaserTools.Commands.Primitives
 			else if (m_PointCenter != null && m_PointCircumference == null)
 			{
 				m_PointCircumference = p;
-				// The field is set here and not the property, so the single rebuild comes from
-				// setting Height. A centre of (0,0) and a rim point of (3,4) give a radius of 5
+				// The fields are set here and not the properties, so the single rebuild comes from
+				// the UpdateBox call. A centre of (0,0) and a rim point of (3,4) give a radius of 5
 				// and a starting height of 10.
 				m_Radius = m_PointCenter.DistanceTo(m_PointCircumference);
-				Height = 10;
+				m_Height = 10;
+				UpdateBox();
+				ExtentsChanged?.Invoke(this, EventArgs.Empty);
 			}
 		}
 
@@ -527,6 +552,9 @@ namespace MiteVex.LaserTools.Commands.Primitives
 		/// </summary>
 		protected override void OnAccept(ref bool veto)
 		{
+			DeActivateManipulator();
+			RestoreEntitiesSelectable();
+
 			if (m_Cylinder != null)
 			{
 				// A clone is added, so the drawing keeps its own copy and later preview rebuilds
@@ -540,6 +568,9 @@ namespace MiteVex.LaserTools.Commands.Primitives
 		/// </summary>
 		protected override void OnCancel(ref bool veto)
 		{
+			DeActivateManipulator();
+			RestoreEntitiesSelectable();
+
 			m_PointCenter = null;
 			m_PointCircumference = null;
 			m_MouseMovePoint = null;
