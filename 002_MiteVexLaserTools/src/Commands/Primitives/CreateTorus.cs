@@ -34,6 +34,7 @@ public class CreateTorus : AGeometry2DCommand
     private double                  m_DragStartX = double.NaN ;
     private double                  m_DragStartZ = double.NaN ;
     private bool                    m_ArrowDragging = false;
+    private readonly List < Entity > m_MadeUnselectable = new List < Entity > ( ) ;
 
     public CreateTorus ( ) : base ( false , true , false , "Neues Rechteck" , "MiteVex.LaserTools.Commands.Primitives.CreateCylinder" ,
                                     string.Empty , "2D Rechteck erzeugen" )
@@ -406,8 +407,23 @@ public class CreateTorus : AGeometry2DCommand
     {
         foreach ( var e in Viewport.Entities )
         {
+            if ( e.Selectable )
+            {
+                m_MadeUnselectable.Add ( e ) ;
+            }
+
             e.Selectable = false ;
         }
+    }
+
+    private void RestoreSelectableEntities ( )
+    {
+        foreach ( var e in m_MadeUnselectable )
+        {
+            e.Selectable = true ;
+        }
+
+        m_MadeUnselectable.Clear ( ) ;
     }
 
     private void UpdateTorus ( )
@@ -441,12 +457,12 @@ public class CreateTorus : AGeometry2DCommand
                                  {
                                      Mesh nurbs = null ;
 
-                                     // This removes every Mesh in the preview, including the drag
-                                     // arrows, because they are Mesh entities too. Arrows are
+                                     // This removes the previous torus mesh. The drag arrows are
+                                     // Mesh entities too but carry EntityData; they are removed and
                                      // drawn again only through DrawArrowOnTorus.
-                                     for ( var i = 0 ; i < m_PreviewEntities.Count ; i++ )
+                                     for ( var i = m_PreviewEntities.Count - 1 ; i >= 0 ; i-- )
                                      {
-                                         if ( m_PreviewEntities [ i ] is Mesh )
+                                         if ( m_PreviewEntities [ i ] is Mesh && m_PreviewEntities [ i ].EntityData == null )
                                          {
                                              nurbs = m_PreviewEntities [ i ] as Mesh ;
 
@@ -517,6 +533,10 @@ public class CreateTorus : AGeometry2DCommand
 
     protected override void OnAccept ( ref bool veto )
     {
+        DeActivateManipulator ( ) ;
+
+        RestoreSelectableEntities ( ) ;
+
         if ( m_Torus != null )
         {
             // The accepted solid is a Brep built from the current radii, separate from the preview
@@ -536,6 +556,10 @@ public class CreateTorus : AGeometry2DCommand
 
     protected override void OnCancel ( ref bool veto )
     {
+        DeActivateManipulator ( ) ;
+
+        RestoreSelectableEntities ( ) ;
+
         m_PointCenter        = null ;
         m_PointCircumference = null ;
         m_MouseMovePoint     = null ;
