@@ -138,6 +138,7 @@ namespace MiteVex.LaserTools.Commands.Sketching.Constraints
                Sketch.SketchEntity.UpdateAndInvalidate();
                Viewport.RootBlock.Entities.Regen();
                Cleanup();
+               Viewport.PreviewKeyDown -= (Viewport_PreviewKeyDown);
           }
 
 
@@ -468,6 +469,7 @@ namespace MiteVex.LaserTools.Commands.Sketching.Constraints
 
                if (veto) return;
 
+               Viewport.PreviewKeyDown -= (Viewport_PreviewKeyDown);
                m_MouseMovePoint = null;
           }
 
