@@ -97,9 +97,13 @@ namespace MiteVex.LaserTools.Commands.Sketching.Constraints
                 return;
             }
 
-            // If a non-point entity was picked, the cast gives null and that null goes into
-            // AddConstraintPointFixed.
+            // If a non-point entity was picked, the cast gives null and the picking restarts.
             Point point = m_FirstEntity.Selection[0].Item as Point;
+            if (point == null)
+            {
+                SelectionSequence.ResetToStep(0, true);
+                return;
+            }
             m_FixPointConstraint = Sketch.SketchEntity.AddConstraintPointFixed(point);
             HandleNewConstraint(m_FixPointConstraint, true);
         }
