@@ -97,7 +97,7 @@ namespace MiteVex.LaserTools.Commands.Sketching.Constraints
         private void M_SelectionStepB_OnSelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             // A point pair needs the first pick; without it the second point is ignored.
-            if (m_SelectionStepA.Selection.Count == 0)
+            if (m_SelectionStepA.Selection.Count == 0 || m_SelectionStepB.Selection.Count == 0)
                 return;
 
             Point point1 = m_SelectionStepA.Selection[0].Item as Point;
