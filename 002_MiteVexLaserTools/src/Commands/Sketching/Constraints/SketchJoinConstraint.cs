@@ -85,10 +85,11 @@ namespace MiteVex.LaserTools.Commands.Sketching.Constraints
                 m_SecondPointStep.StatusBarText = Resources.Resources.sConstraintSelectPoint;                    
             }
 
-            // The first pick stays highlighted while the second is chosen. This assumes the first
-            // step has a selection, because Selection[0] is read unconditionally.
+            // The first pick stays highlighted while the second is chosen, when the first step
+            // has a selection.
             m_FirstEntitySet.Clear();
-            m_FirstEntitySet.Add(m_FirstPointStep.Selection[0]);
+            if (m_FirstPointStep.Selection.Count > 0)
+                m_FirstEntitySet.Add(m_FirstPointStep.Selection[0]);
         }
 
         /// <summary>
