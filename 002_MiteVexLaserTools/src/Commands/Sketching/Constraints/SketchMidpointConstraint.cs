@@ -130,6 +130,11 @@ namespace MiteVex.LaserTools.Commands.Sketching.Constraints
                     m_MidPointConstraint = Sketch.SketchEntity.AddConstraintMidPoint(newPoint, selectedEntity);
                     HandleNewConstraint(m_MidPointConstraint, true);
                 }
+                else
+                {
+                    // Picked entity has no extent, reset sequence
+                    SelectionSequence.ResetToStep(0, true);
+                }
             }
             catch (Exception) { }
         }
