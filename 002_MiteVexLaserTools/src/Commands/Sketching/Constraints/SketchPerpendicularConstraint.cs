@@ -133,6 +133,11 @@ namespace MiteVex.LaserTools.Commands.Sketching.Constraints
 
             Line line1 = m_FirstLineStep.Selection[0].Item as Line;
             Line line2 = m_SecondLineStep.Selection[0].Item as Line;
+            if (line1 == line2)
+            {
+                SelectionSequence.ResetToStep(0, true);
+                return;
+            }
             m_PerpendicularConstraint = Sketch.SketchEntity.AddConstraintPerpendicular(line1, line2);
             HandleNewConstraint(m_PerpendicularConstraint, true);
         }
