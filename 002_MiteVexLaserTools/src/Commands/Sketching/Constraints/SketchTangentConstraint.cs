@@ -63,6 +63,8 @@ namespace MiteVex.LaserTools.Commands.Sketching.Constraints
         private void M_FirstSketchEntityStep_OnAccept(object sender, EventArgs e)
         {
             m_FirstEntitySet.Clear(true);
+            if (m_FirstSketchEntityStep.Selection.Count == 0)
+                return;
             m_FirstEntitySet.Add(m_FirstSketchEntityStep.Selection[0]);
         }
 
