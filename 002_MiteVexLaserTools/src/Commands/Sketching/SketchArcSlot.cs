@@ -250,7 +250,9 @@ namespace MiteVex.LaserTools.Commands.Sketching
                 sketch.SetConstruction(line1, true);
                 sketch.AddConstraintJoin(cp0, sketch.StartPoint(line1));
                 sketch.AddConstraintJoin(sketch.EndPoint(line1), cp2);
-                sketch.AddConstraintPointOn(snappedPoint2.SourceEntity as devDept.Eyeshot.Entities.Point, line1);
+                var sourcePoint2 = snappedPoint2.SourceEntity as devDept.Eyeshot.Entities.Point;
+                if (sourcePoint2 != null)
+                    sketch.AddConstraintPointOn(sourcePoint2, line1);
             }
             if (snappedPoint3 != null)
             {
