@@ -124,7 +124,7 @@ false,
             if (sp != null)
             {
                 // The last snapped position is kept in sketch coordinates. It becomes the radius
-                // point when no snap is active at build time.
+                // point of the preview when no snap is active.
                 this.m_MouseMovePoint = this.Sketch.WorldToSketch(sp.Coordinates);
             }
         }
@@ -207,14 +207,14 @@ false,
                 }
                 else
                 {
-                    // This reads the live snap even when temp is false, so the final radius
-                    // follows the current snap rather than the recorded one.
-                    point2 = this.Sketch.WorldToSketch(this.Viewport.SnappingMgr.CurrentClosest.Coordinates);
+                    // The radius point is the chosen snap: the live one for a preview, the
+                    // recorded one otherwise.
+                    point2 = this.Sketch.WorldToSketch(snap.Coordinates);
                 }
             }
             else
             {
-                point2 = this.m_MouseMovePoint;
+                point2 = temp ? this.m_MouseMovePoint : this.m_ClickTracker.Clicks[1].SketchPosition;
             }
             var radius = point.DistanceTo(point2);
             // Radii under 0.001 sketch units are treated as no circle. For example, two clicks
