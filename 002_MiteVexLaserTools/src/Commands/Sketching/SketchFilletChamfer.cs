@@ -476,7 +476,7 @@ namespace MiteVex.LaserTools.Commands.Sketching
             // When Trim cannot cut at this point, for example a curve with no intersections, the
             // whole curve is deleted instead.
             if (!Sketch.SketchEntity.Trim(point))
-                Sketch.SketchEntity.DeleteEntity(m_EntToTrim);
+                Sketch.SketchEntity.DeleteEntity(Viewport.GetItemUnderMouseCursor(point, true)?.Item as Entity);
 
             Viewport.Invalidate();
         }
