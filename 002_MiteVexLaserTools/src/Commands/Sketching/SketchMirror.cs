@@ -75,9 +75,11 @@ namespace MiteVex.LaserTools.Commands.Sketching
                 // mirrored within the sketch plane.
                 mirrored.TransformBy(Transformation.CreateReflection(new Plane(axis.StartPoint, axis.StartTangent, Viewport.CurrentSketch.Plane.AxisZ)));
                 // Mirroring reverses the arc direction, so the copy is reversed back; an
-                // EllipticalArc goes through the same cast to Arc.
-                if (entity is Arc || entity is EllipticalArc)
+                // EllipticalArc is reversed through its own type.
+                if (entity is Arc)
                     (mirrored as Arc).Reverse();
+                else if (entity is EllipticalArc)
+                    (mirrored as EllipticalArc).Reverse();
                 Viewport.CurrentSketch.AddEntity(mirrored);
                 // The mirror constraint ties the copy to the source, so later edits to either keep
                 // the symmetry.
