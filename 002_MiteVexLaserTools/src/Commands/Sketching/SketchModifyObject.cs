@@ -82,8 +82,9 @@ namespace MiteVex.LaserTools.Commands.Sketching
 
     public void Init()
     {
-      // The handler is added on every Init and is not removed in Stop or Cleanup, so each start
-      // adds one more subscription.
+      // The handler is removed before it is added, and removed again in Stop, so only one
+      // subscription exists while the command runs.
+      Viewport.KeyUp -= new KeyEventHandler(Viewport_KeyUp);
       Viewport.KeyUp += new KeyEventHandler(Viewport_KeyUp);
 
       m_Dragging = false;
@@ -169,6 +170,7 @@ namespace MiteVex.LaserTools.Commands.Sketching
 
     public void Stop()
     {
+      Viewport.KeyUp -= new KeyEventHandler(Viewport_KeyUp);
       Viewport.ActionMode = actionType.None;
       Viewport.Cursor = Cursors.Default;
     }
@@ -261,8 +263,10 @@ namespace MiteVex.LaserTools.Commands.Sketching
         Viewport.Cursor = Cursors.Default;
       }
 
-      // Requires m_MouseMovePoint to have been set by an earlier mouse move; the clone keeps the
-      // drag anchor from changing with later moves.
+      // Requires m_MouseMovePoint to have been set by an earlier mouse move, else no drag starts;
+      // the clone keeps the drag anchor from changing with later moves.
+      if (m_MouseMovePoint == null)
+        return;
       m_LastPos = m_MouseMovePoint.Clone() as Point2D;
       m_Dragging = true;
 
