@@ -79,6 +79,8 @@ namespace MiteVex.LaserTools.Commands.Sketching
              
             // Projected results are drawn blue with weight 2 set per entity, so they stand apart
             // from geometry the user drew.
+            if (projectedCurves == null)
+                return;
             foreach(var v in projectedCurves.OfType<Entity>())
             {
                 v.Color = System.Drawing.Color.Blue;
