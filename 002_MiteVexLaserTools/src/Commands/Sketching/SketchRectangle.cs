@@ -87,10 +87,12 @@ false,
             if (veto == true)
                 return;
 
-            // Unlike the circle command, this path has no click-count check. BuildRectangle reads
-            // Clicks[1] when temp is false, so two clicks are required here.
-            var rect = this.BuildRectangle(false);
-            this.Sketch.SketchEntity.UpdateAndInvalidate();
+            // BuildRectangle reads Clicks[1] when temp is false, so two clicks are required here.
+            if (this.m_ClickTracker.Clicks.Count >= 2)
+            {
+                var rect = this.BuildRectangle(false);
+                this.Sketch.SketchEntity.UpdateAndInvalidate();
+            }
 
             this.Cleanup();
         }
@@ -193,7 +195,7 @@ false,
                 var lines = this.Sketch.SketchEntity.AddRectangle(vertices2D[0].X, vertices2D[0].Y, dx, dy, 0.0, false);
 
                 // add constraint
-                if (snap != null)
+                if (snap != null || this.m_ClickTracker.Clicks[0].SnappedPoint != null)
                 {
                     GetIndices(point, point2, out var ixStart, out var ixEnd);
 
