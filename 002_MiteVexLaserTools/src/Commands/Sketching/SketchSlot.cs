@@ -100,7 +100,8 @@ namespace MiteVex.LaserTools.Commands.Sketching
             if (veto)
                 return;
 
-            BuildSlot();
+            if (m_ClickTracker.Clicks.Count >= 3)
+                BuildSlot();
 
             Sketch.SketchEntity.UpdateAndInvalidate();
 
