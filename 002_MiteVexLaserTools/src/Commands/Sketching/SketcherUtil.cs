@@ -42,7 +42,7 @@ namespace MiteVex.LaserTools.Commands.Sketching
                     bool Reference = asd.Reference;
 
                     if (valueCon is AngleVisualConstraint)
-                        inputNumber = Math.Sign(currentValue) * (Math.PI * inputNumber) / 180;
+                        inputNumber = (currentValue < 0 ? -1 : 1) * (Math.PI * inputNumber) / 180;
 
                     valueCon.Value = inputNumber;
                     valueCon.Reference = Reference;
