@@ -145,7 +145,7 @@ namespace MiteVex.LaserTools.Commands.Tests
             m_HitArrow.TransformBy(rot);
             m_HitArrow.TransformBy(rot2);
             m_HitArrow.Translate(new Vector3D(pos.X, pos.Y, pos.Z));
-            m_LastPos = pos;
+            m_LastPos = new Point3D(pos.X, pos.Y, pos.Z);
             m_LastNormal = normal;
 
             Viewport.RootBlock.Entities.Regen();
