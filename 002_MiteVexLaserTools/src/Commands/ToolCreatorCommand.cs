@@ -451,14 +451,14 @@ namespace MiteVex.LaserTools.Commands
         }
 
         /// <summary>
-        /// Switches to entity picking limited to circles and lines, one item at a time, and routes
+        /// Switches to sub-item picking limited to circles and lines, one item at a time, and routes
         /// changes to Point_SelectionChanged.
         /// </summary>
         private void StartPointSelection(Action<Point3D> handlePick)
         {
             m_PointPickAction = handlePick;
             Viewport.SelectionMgr.Mode = SelectionModes.Picking;
-            Viewport.SelectionMgr.SelectionFilterType = SelectionFilterTypes.Entity;
+            Viewport.SelectionMgr.SelectionFilterType = SelectionFilterTypes.SubItem;
             Viewport.SelectionMgr.EntitySelectionFilter.ValidEntityTypes.Clear();
             Viewport.SelectionMgr.EntitySelectionFilter.ValidEntityTypes.Add(typeof (Circle));
             Viewport.SelectionMgr.EntitySelectionFilter.ValidEntityTypes.Add(typeof (Line));
