@@ -219,7 +219,7 @@ namespace MiteVex.LaserTools.Commands.Transform
 
             WorkEntity.Visible = true;
 
-            if (AutoApplyResult)
+            if (AutoApplyResult && this.ResultTransform != null)
                 WorkEntity.TransformBy(this.ResultTransform.GetTransform());
 
             environment.Entities.Regen();
