@@ -67,12 +67,12 @@ namespace MiteVex.LaserTools.Commands.Transform
       switch (this.SelectionSequence.CurrentStepIndex)
       {
         case 0:
-          if (e.Step.Selection[0].Item is Mesh)
+          if (e.Step.Selection.Count > 0 && e.Step.Selection[0].Item is Mesh)
             m_SelectedSourceMesh = e.Step.Selection[0].Item as Mesh;
           break;
 
         case 1:
-          if (e.Step.Selection[0].Item is Mesh)
+          if (e.Step.Selection.Count > 0 && e.Step.Selection[0].Item is Mesh)
             m_SelectedTargetMesh = e.Step.Selection[0].Item as Mesh;
           break;
       }
