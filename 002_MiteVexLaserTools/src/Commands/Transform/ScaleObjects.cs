@@ -143,10 +143,10 @@ namespace MiteVex.LaserTools.Commands.Transform
                     workEntity = entity;                    
                 }               
                                 
-                // With an active draft, the center is the clicked draft point mapped to global
-                // coordinates, and scalePoint is ignored. In that case m_PointA must already be
-                // set by a click.
-                if (Document.ActiveDraft != null)
+                // With an active draft and a clicked point, the center is the clicked draft point
+                // mapped to global coordinates, and scalePoint is ignored. Otherwise scalePoint
+                // is used.
+                if (Document.ActiveDraft != null && m_PointA != null)
                 {
                     workEntity.Scale(Document.ActiveDraft.ToGlobalPoint(m_PointA), fx, fy, fz);
                 }
@@ -296,8 +296,8 @@ namespace MiteVex.LaserTools.Commands.Transform
         protected override void OnMouseMove(System.Windows.Forms.MouseEventArgs e)
         {
             m_MouseLocation = e.Location;            
-            // This assumes an active draft. With no draft, this dereferences null.
-            m_MouseMovePoint = Document.ActiveDraft.GetMouseMovePoint(Viewport, e.Location, true);
+            // With no active draft there is no mouse move point.
+            m_MouseMovePoint = Document.ActiveDraft?.GetMouseMovePoint(Viewport, e.Location, true);
         }
 
         protected override void OnStart()
