@@ -80,8 +80,9 @@ namespace MiteVex.LaserTools.Commands.Transform2D
 						// Only this difference is applied, because the clone has already moved by
 						// the old length.
 						var routing = newD - ed.VectorTranslate.Length;
-						ed.VectorTranslate.Length = routing;
-						entity.Translate(ed.VectorTranslate);
+						var delta = (Vector3D)ed.VectorTranslate.Clone();
+						delta.Length = routing;
+						entity.Translate(delta);
 						// Stores the full new distance, so the next change works out its
 						// difference from this position.
 						ed.VectorTranslate.Length = oldD + routing;
@@ -118,7 +119,10 @@ namespace MiteVex.LaserTools.Commands.Transform2D
 		protected override void OnStart()
 		{
 			if (Viewport == null || !Viewport.Visible)
+			{
 				Cancel(false);
+				return;
+			}
 
 			// The wrapper is built once here, and the drag handlers read angle, distance and axis
 			// through it.
@@ -148,7 +152,10 @@ namespace MiteVex.LaserTools.Commands.Transform2D
 			// The value box is a separate form, so it has to be closed here or it stays open after
 			// the command ends.
 			if (doubleInput != null)
+			{
 				doubleInput.Close();
+				doubleInput = null;
+			}
 		}
 
 		public void ResetCenterSelection()
@@ -274,11 +281,12 @@ namespace MiteVex.LaserTools.Commands.Transform2D
 					clones.Add(clone);
 				}
 			}
-			// This adds the X clones into the selection collection itself, so the Y loop below
-			// also copies them.
-			selected.AddRange(clones);
-			this.AddPreviewEntities(selected);
-			foreach (var entity in selected)
+			// The Y loop below copies the selected entities together with their X clones, without
+			// changing the selection collection itself.
+			var gridSources = selected.ToList();
+			gridSources.AddRange(clones);
+			this.AddPreviewEntities(clones);
+			foreach (var entity in gridSources)
 			{
 				for (int i = 0; i < amountY; i++)
 				{
@@ -491,13 +499,14 @@ namespace MiteVex.LaserTools.Commands.Transform2D
 						epd.IsAxisX = true;
 						epd.IsReversed = isNegative;
 						epd.VectorTranslate = (Vector3D)newVectorAxisX.Clone();
+						epd.Source = entity;
 
 						clone.EntityData = epd;
 
 						clone.Translate(newVectorAxisX);
 
 
-						// Copies with the same axis, index and direction are skipped, so repeated
+						// Copies with the same source, axis, index and direction are skipped, so repeated
 						// drag events do not add duplicates.
 						if (!IsEntityInside(epd))
 							AddPreviewEntity(clone);
@@ -508,7 +517,7 @@ namespace MiteVex.LaserTools.Commands.Transform2D
 			App.ActiveViewport.Invalidate();
 		}
 		/// <summary>
-		/// Matches on axis, index and direction only; the distance is not compared.
+		/// Matches on source entity, axis, index and direction only; the distance is not compared.
 		/// </summary>
 		bool IsEntityInside(EntityPatternData pd)
 		{
@@ -519,6 +528,7 @@ namespace MiteVex.LaserTools.Commands.Transform2D
 					var ed = (EntityPatternData)entity.EntityData;
 
 					if (pd.IsAxisX == ed.IsAxisX
+						&& pd.Source == ed.Source
 						&& pd.Index == ed.Index
 						&& pd.IsReversed == ed.IsReversed)
 					{
@@ -556,6 +566,10 @@ namespace MiteVex.LaserTools.Commands.Transform2D
 		public Vector3D VectorTranslate
 		{
 			get;set;
+		}
+		public Entity Source
+		{
+			get; set;
 		}
 	}
 }
