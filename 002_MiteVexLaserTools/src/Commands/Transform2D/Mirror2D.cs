@@ -101,10 +101,9 @@ namespace MiteVex.LaserTools.Commands.Transform2D
             }
 
 
-            // Accept is raised directly once the mirrored copies are added, so a single pair of
+            // The command is accepted once the mirrored copies are added, so a single pair of
             // clicks completes the command.
-            bool veto = false;
-            OnAccept(ref veto);
+            Accept();
         }
 
         /// <inheritdoc />
