@@ -47,8 +47,9 @@ namespace MiteVex.LaserTools.Commands.Transform2D
 			Viewport.ObjectManipulator.Apply();
 			Viewport.ObjectManipulator.Cancel();
 			Viewport.RootBlock.Entities.Regen();
-			// Assumes an entity was picked; if none was, m_EntityA is null here.
-			m_EntityA.Selected = false;
+			// If no entity was picked, m_EntityA is null here and nothing is deselected.
+			if (m_EntityA != null)
+				m_EntityA.Selected = false;
 		}
 
 		protected override void OnStart()
