@@ -209,6 +209,7 @@ namespace MiteVex.LaserTools.Commands.WorkAxis
             if ((this.Viewport == null) || !this.Viewport.Visible)
             {
                 this.Cancel(false);
+                return;
             }
 
            // Arrow is created along +Z at the origin and stays hidden until a definition gives it
