@@ -239,7 +239,7 @@ namespace MiteVex.LaserTools.Commands.WorkAxis
         }
 
         /// <summary>
-        /// Cancel(false) does not return early, so the following calls still run on the viewport.
+        /// Cancel(false) is followed by a return, so the following calls only run with a visible viewport.
         /// </summary>
         protected override void OnStart()
         {
@@ -247,6 +247,7 @@ namespace MiteVex.LaserTools.Commands.WorkAxis
             if ((this.Viewport == null) || !this.Viewport.Visible)
             {
                 this.Cancel(false);
+                return;
             }
             this.Viewport.Entities.Regen();
             this.Viewport.Invalidate();
