@@ -145,6 +145,7 @@ namespace MiteVex.LaserTools.Commands.WorkAxis
             if ((this.Viewport == null) || (!this.Viewport.Visible))
             {
                 this.Cancel(false);
+                return;
             }
 
             // Copies the existing definition instead of sharing it, so edits do not change the
