@@ -186,7 +186,7 @@ namespace MiteVex.LaserTools.Commands.WorkAxis
       if (this.m_InputFeature != null)
       {
         this.m_InputFeature.Definition = this.Definition;
-        this.CreateFeature();
+        this.m_InputFeature.Compute();
       }
       else
       {
@@ -223,12 +223,12 @@ namespace MiteVex.LaserTools.Commands.WorkAxis
 
       if (this.m_InputFeature != null)
       {
-        // Preview feature gets a clone, while Definition keeps the original, so picks edit the
-        // input feature's definition directly.
+        // Preview feature gets a clone that Definition also refers to, so picks update the preview
+        // and leave the input feature's definition untouched until accept.
         if (m_InputFeature?.Definition is WorkAxisByTwoPointRefsDefinition def)
         {
           this.Feature.Definition = def.Clone() as WorkAxisByTwoPointRefsDefinition;
-          this.Definition = def;
+          this.Definition = this.Feature.Definition as WorkAxisByTwoPointRefsDefinition;
           var root = def.RootRef;
           var onAxis = def.PointOnAxisRef;
         }
