@@ -223,6 +223,8 @@ namespace MiteVex.LaserTools.Commands.Workplane
 
         private bool IsValidAddition(Point p)
         {
+            if (m_Points.Count == 1 && m_Points[0].DistanceTo(p) == 0) return false;
+
             if (m_Points.Count == 2)
             {
                 Vector u1 = new Vector(m_Points[0], m_Points[1]);
