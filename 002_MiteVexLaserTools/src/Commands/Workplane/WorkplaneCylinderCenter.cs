@@ -108,6 +108,7 @@ public class WorkplaneCylinderCenter : AGeometry3DCommand
         App.ActiveDocument.Features.Add(wp);
 
         // The origin symbol is moved onto the accepted plane before the manipulator is hidden.
+        Viewport.OriginManager.Remove(m_HoverSymbol);
         App.ActiveViewport.ActiveViewport.OriginSymbol.Transformation = App.ActiveViewport.ObjectManipulator.Transformation;
         App.ActiveViewport.ActiveViewport.OriginSymbol.Visible = true;
         App.ActiveViewport.ObjectManipulator.Visible = false;
@@ -246,8 +247,8 @@ public class WorkplaneCylinderCenter : AGeometry3DCommand
                     {
                         m_CylindricalSurface = surface as CylindricalSurface;
                         // The frame sits at the cylinder centre with the cylinder plane's axes.
-                        m_CurrentTransformation = new Transformation(m_CylindricalSurface.Center, m_CylindricalSurface.Plane.AxisX, m_CylindricalSurface.Plane.AxisY, m_CylindricalSurface.Plane.AxisZ);
-                        HoverFrame = new Frame(m_CylindricalSurface.Center, m_CylindricalSurface.Plane.AxisX, m_CylindricalSurface.Plane.AxisY, m_CylindricalSurface.Plane.AxisZ, true);
+                        m_CurrentTransformation = entityTransformation * new Transformation(m_CylindricalSurface.Center, m_CylindricalSurface.Plane.AxisX, m_CylindricalSurface.Plane.AxisY, m_CylindricalSurface.Plane.AxisZ);
+                        HoverFrame = new Frame(m_CurrentTransformation);
                     }
                 }
             }
@@ -305,8 +306,9 @@ public class WorkplaneCylinderCenter : AGeometry3DCommand
     {
         if (Viewport == null || !Viewport.Visible)
         {
-            // Cancel does not return, so the set-up below still runs.
+            // The set-up below is skipped once the command is cancelled.
             Cancel(false);
+            return;
         }
 
         m_InitialTransformation = App.ActiveViewport.ActiveViewport.OriginSymbol.Transformation;
@@ -353,8 +355,10 @@ public class WorkplaneCylinderCenter : AGeometry3DCommand
 
     private void Cleanup()
     {
-        // The origin takes the manipulator's transformation on cancel as well as on accept.
-        App.ActiveViewport.ActiveViewport.OriginSymbol.Transformation = App.ActiveViewport.ObjectManipulator.Transformation;
+        // On cancel the origin returns to the transformation it had when the command started.
+        Viewport.OriginManager.Remove(m_HoverSymbol);
+        if (m_InitialTransformation != null)
+            App.ActiveViewport.ActiveViewport.OriginSymbol.Transformation = m_InitialTransformation;
         App.ActiveViewport.ActiveViewport.OriginSymbol.Visible = true;
         App.ActiveViewport.ObjectManipulator.Visible = false;
         UnregisterManipulatorEvents();
