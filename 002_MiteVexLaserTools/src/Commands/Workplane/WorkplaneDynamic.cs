@@ -441,6 +441,7 @@ namespace MiteVex.LaserTools.Commands.Workplane
                 else if (m_HoverItem is SelectedEdge selectedEdge)
                 {
                     hoverTypeDesc = Resources.Resources.sEdge;
+                    hover_point = null;
                     ICurve icurve = (ICurve)selectedEdge.GetEdge().Curve.Clone();
 
                     if (isAlternateSelection)
@@ -519,8 +520,8 @@ namespace MiteVex.LaserTools.Commands.Workplane
                     }
 
                     // The tangent is used only when the alternate-selection branch produced no
-                    // centre. In the current flow hover_point is the cursor point copied above, so
-                    // it is null here only if that copy was null.
+                    // centre. hover_point is cleared on entering the edge branch, so it is null
+                    // here exactly when no centre was found.
                     if (hover_point == null)
                     {
                         icurve.ClosestPointTo(prev_worldpoint, out double hover_t);
@@ -848,6 +849,8 @@ namespace MiteVex.LaserTools.Commands.Workplane
         private void UnregisterManipulatorEvents()
         {
             Viewport.ObjectManipulator.MouseDrag -= ObjectManipulator_MouseDrag;
+            Viewport.ObjectManipulator.MouseDown -= ObjectManipulator_MouseDown;
+            Viewport.ObjectManipulator.MouseUp -= ObjectManipulator_MouseUp;
         }
 
         /// <summary>
