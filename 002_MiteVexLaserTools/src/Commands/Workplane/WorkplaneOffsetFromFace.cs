@@ -109,9 +109,10 @@ public class WorkplaneOffsetFromFace : AGeometry3DCommand
         if (Viewport == null || !Viewport.Visible)
         {
             Cancel(false);
+            return;
         }
 
-        // Cancel does not return, so this still runs if the viewport is missing or hidden.
+        // Cancel does not return by itself, so the command returns here if the viewport is missing or hidden.
         m_InitialTransformation = App.ActiveViewport.ActiveViewport.OriginSymbol.Transformation;
 
         // Each manipulator entity with pending regeneration is compiled here so it can be drawn;
