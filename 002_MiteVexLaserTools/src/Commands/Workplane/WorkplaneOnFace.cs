@@ -286,12 +286,13 @@ public class WorkplaneOnFace : AGeometry3DCommand
 
     protected override void OnStart()
     {
-        // Cancel is requested but the method carries on, so the code below still runs with the
-        // same viewport.
+        // Cancel is requested and the method stops, so the code below only runs with a visible
+        // viewport.
         if (Viewport == null ||
             Viewport.Visible == false)
         {
             Cancel(false);
+            return;
         }
 
         // The origin symbol transformation is kept when the command starts.
