@@ -46,7 +46,7 @@ namespace MiteVex.LaserTools.Commands.Workplane {
 		private string[] m_SelectionStepTexts = new string[3];
 		private bool m_SelectPoints;
 		private Point3D m_CurrentCoordinateInput;
-		private List<Point3D> m_Points;
+		private List<Point3D> m_Points = new List<Point3D>();
 		private ObjectManipulatorInfo m_ObjectManipulatorHelper;
 		private Transformation m_CurrentTransformation;
 		private OriginSymbol m_OriginSymbol;
@@ -206,7 +206,7 @@ namespace MiteVex.LaserTools.Commands.Workplane {
 				// current Z (|cos| of 0.99 or more), the Y axis is used as the second reference so
 				// the frame does not degenerate.
 				if (Math.Abs(dir * WorkObject.GlobalFrame.Z) < 0.99) {
-					return Frame.FromXZAxes(WorkObject.GlobalFrame.Root, dir, WorkObject.GlobalFrame.X);
+					return Frame.FromXZAxes(WorkObject.GlobalFrame.Root, dir, WorkObject.GlobalFrame.Z);
 				} else {
 					return new Frame(WorkObject.GlobalFrame.Root, dir, WorkObject.GlobalFrame.Y);
 				}
@@ -668,9 +668,10 @@ namespace MiteVex.LaserTools.Commands.Workplane {
 		}
 
 		protected override void OnStart() {
-			// Cancel does not return here, so the code below still runs with this viewport.
+			// Cancel does not return here, so the method returns on its own after it.
 			if (Viewport == null || !Viewport.Visible) {
 				Cancel(false);
+				return;
 			}
 			Viewport.Entities.Regen();
 			Viewport.Invalidate();
