@@ -434,7 +434,15 @@ namespace MiteVex.LaserTools.Commands.Workplane
 
                 // The third point ends picking and builds the frame; further clicks are ignored
                 // because the state is no longer PointSelection.
-                if (m_CurrentPoints.Count == 3)
+                if (m_CurrentPoints.Count == 3 && IsDegenerate(m_CurrentPoints.ConvertAll(cp => cp.Position)))
+                {
+                    // A point that coincides with or lines up with the others defines no plane;
+                    // it is dropped and picking continues.
+                    Viewport.TempEntities.Remove(newPoint);
+                    m_CurrentPoints.Remove(newPoint);
+                    this.NotifyPointsChanged();
+                }
+                else if (m_CurrentPoints.Count == 3)
                 {
                     CommandState = CommandStates.Idle;
                     this.SetManipulator(this.m_CurrentPoints.ConvertAll(cp => cp.Position));
@@ -551,6 +559,18 @@ namespace MiteVex.LaserTools.Commands.Workplane
             }
         }
         
+        private static bool IsDegenerate(List<Point3D> pts)
+        {
+            var a = new Vector3D(pts[0], pts[1]);
+            var b = new Vector3D(pts[0], pts[2]);
+            double la = a.Length, lb = b.Length;
+            if (la == 0 || lb == 0)
+            {
+                return true;
+            }
+            return Math.Abs(a * b) / (la * lb) > 0.999;
+        }
+
         private void SetManipulator(List<Point3D> hitPoints)
         {
 
