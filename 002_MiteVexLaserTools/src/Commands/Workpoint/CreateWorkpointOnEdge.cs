@@ -89,9 +89,12 @@ namespace MiteVex.LaserTools.Commands.Workpoint
                 // later changes to distance or count keep the same end.
                 if (this.m_RelPos == (Point3D)null)
                 {
-                    // The cursor must be over the viewport here; Value throws when no location is
-                    // present.
-                    System.Drawing.Point point = this.Viewport.MouseLocation.Value;
+                    // The cursor must be over the viewport here; nothing is drawn when no location
+                    // is present.
+                    System.Drawing.Point? mouseLocation = this.Viewport.MouseLocation;
+                    if (!mouseLocation.HasValue)
+                        return;
+                    System.Drawing.Point point = mouseLocation.Value;
                     Point3D point3D = this.Viewport.ScreenToWorld(point);
                     if (point3D == (Point3D)null && this.m_RelPos == (Point3D)null)
                         return;
