@@ -587,6 +587,11 @@ private void m_BBISwitchToPartScan_ItemClick(object sender, ItemClickEventArgs e
 				scanDoc=app.OpenDocument(scanFile).Doc;
 			}
 		}
+		else if(m_LastScanDoc!=null && m_LastScanProject==project)
+		{
+			// A scan document created by an earlier switch is still awaiting its first save; reuse it.
+			scanDoc=m_LastScanDoc;
+		}
 		else
 		{
 			// Track the project/doc created for this switch so we can add
@@ -597,6 +602,8 @@ private void m_BBISwitchToPartScan_ItemClick(object sender, ItemClickEventArgs e
 			// project as a part.
 			scanDoc=app.CreateDocument(DocTypes.Part, true).Doc;
 			m_LastScanDoc=scanDoc;
+			app.SaveDocumentCompleted-=App_SaveDocumentCompleted;
+			app.DocumentClose        -=App_DocumentClose;
 			app.SaveDocumentCompleted+=App_SaveDocumentCompleted;
 			app.DocumentClose        +=App_DocumentClose;
 		}
