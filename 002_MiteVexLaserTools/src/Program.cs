@@ -112,6 +112,16 @@ namespace MiteVex.LaserTools
                 {
                     // DO Nothing
                 }
+
+                // DPI awareness has to be set before any window (splash, dialogs) is created
+                try
+                {
+                    WindowsFormsSettings.SetPerMonitorDpiAware(); // Global per app DPI setting
+                }
+                catch
+                {
+                    // DO Nothing
+                }
                 
                 // Disable telemetry
                 try
@@ -199,7 +209,6 @@ namespace MiteVex.LaserTools
                     Settings.Constants.Dpi = dpi[0];
                     Settings.Constants.HighDpi = HighRes;
 
-                    WindowsFormsSettings.SetPerMonitorDpiAware(); // Global per app DPI setting
                     WindowsFormsSettings.UseDXDialogs = DevExpress.Utils.DefaultBoolean.True;
                 }
                 catch (Exception ex)
