@@ -387,6 +387,8 @@ namespace MiteVex.LaserTools.UserControls.SideControls
 			// The grid is bound to m_VerticesList, so the vertex must also leave the list to
 			// disappear from the view.
 			m_VerticesList.Remove(vertex);
+			// The list already reflects the removal, so the grid must not delete another row.
+			e.Cancel = true;
 			Command.UpdatePreview();
 		}
 
