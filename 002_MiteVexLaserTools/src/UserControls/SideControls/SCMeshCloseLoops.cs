@@ -137,6 +137,7 @@ namespace MiteVex.LaserTools.UserControls.SideControls
 			try
 			{
 				m_TreeListLoops.Nodes.Clear();
+				m_Nodes.Clear();
 
 				// Passing true makes geometry3Sharp compute the loops in the constructor.
 				var edgeLoopsVertex = new MeshBoundaryLoops(Command.DMesh, true);
