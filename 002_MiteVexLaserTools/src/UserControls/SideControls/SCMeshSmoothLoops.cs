@@ -56,6 +56,7 @@ namespace MiteVex.LaserTools.UserControls.SideControls
             {
                 // clear all current nodes
                 m_TreeListLoops.Nodes.Clear();
+                m_Nodes.Clear();
                 // danh sách boundary loops
                 MeshBoundaryLoops openedgeloops = new MeshBoundaryLoops(Command.DMesh, true);
                 // comp text index
