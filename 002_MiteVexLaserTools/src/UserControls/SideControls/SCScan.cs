@@ -146,12 +146,17 @@ namespace MiteVex.LaserTools.UserControls.SideControls
             foreach (var scan in scans)
                 m_ScanGridEntries.Add(new ScanNode(scan, ++i));
 
+            // The earlier selection may be gone, so no scan is selected until a row is clicked.
+            m_SelectedScan = null;
             if(m_ScanGridEntries.Count > 0)
             {
                 // Selecting the first row does not update m_SelectedScan, which changes only
                 // through the row click handler.
                 m_GridViewScans.SelectRow(0);
             }
+
+            m_SBSaveScan.Enabled = m_SelectedScan != null;
+            m_SBDeleteScan.Enabled = m_SelectedScan != null;
 
 
             // Combining needs at least two scans.
@@ -431,10 +436,12 @@ namespace MiteVex.LaserTools.UserControls.SideControls
         }
 
         /// <summary>
-        /// async void: an exception thrown by Connect or GetMachines is not caught here.
+        /// async void: an exception thrown by Connect or GetMachines is caught and written to the OPC log.
         /// </summary>
         async void ConnectOPC()
         {
+            try
+            {
 
             await Command.OPCClient.Connect();
 
@@ -463,7 +470,11 @@ namespace MiteVex.LaserTools.UserControls.SideControls
             // did not change.
             SetOPCMachine();
 
-
+            }
+            catch (Exception Ex)
+            {
+                LogOPC(Ex.Message);
+            }
         }
 
         private void m_SBDisconnectOPC_Click(object sender, EventArgs e)
