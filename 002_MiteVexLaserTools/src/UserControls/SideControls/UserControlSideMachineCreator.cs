@@ -323,7 +323,7 @@ namespace MiteVex.LaserTools.UserControls.SideControls
             int index                    = -1;
 
             // With an axis row selected, the new axis takes that axis's index; with a chain row
-            // selected, the index is the last child's index, which is -1 for an empty chain.
+            // selected, the index is the child count, so the new axis goes at the end.
             if (an != null)
             {
                 cn                       = an.Parent;
@@ -335,7 +335,7 @@ namespace MiteVex.LaserTools.UserControls.SideControls
                 if (cn1 != null)
                 {
                     cn                   = cn1;
-                    index                = cn.Children.Count - 1;
+                    index                = cn.Children.Count;
                 }
                 else
                 { return; }
