@@ -12,6 +12,7 @@ using MiteVex.LaserTools.Commands.Modeling;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI;
 using System.ComponentModel;
+using System.Collections.Generic;
 
 namespace MiteVex.LaserTools.UserControls.SideControls
 {
@@ -208,17 +209,23 @@ namespace MiteVex.LaserTools.UserControls.SideControls
             try
             {
                 m_Deleting = true;
+                List<int> indices = new List<int>();
                 foreach (TreeListNode selectedNode in m_TreeListData.Selection)
                 {
                     SurfaceGroupNode groupNode = m_TreeListData.GetDataRecordByNode(selectedNode) as SurfaceGroupNode;
                     if (groupNode != null)
-                    {
-                        if (Command.ByRow)
-                            Command.RemoveRow(groupNode.Index - 1);
-                        else
-                            Command.RemoveColumn(groupNode.Index - 1);
-                        dataChanged = true;
-                    }
+                        indices.Add(groupNode.Index - 1);
+                }
+                // Higher indices are removed first so earlier removals do not shift later ones.
+                indices.Sort();
+                indices.Reverse();
+                foreach (int index in indices)
+                {
+                    if (Command.ByRow)
+                        Command.RemoveRow(index);
+                    else
+                        Command.RemoveColumn(index);
+                    dataChanged = true;
                 }
             }
             catch { }
