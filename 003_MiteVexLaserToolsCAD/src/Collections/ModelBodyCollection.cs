@@ -118,13 +118,14 @@ namespace MiteVex.LaserTools.CAD.Collections
 
         public void LoadFromXElement(XElement elmt, CADModelSerializationContext ctx, out Dictionary<Body, XElement> bodiesToSourceElement)
         {
-            // The map is returned empty; each body goes through Add, so ItemAdded fires and a
-            // duplicate ID throws.
+            // The map pairs each loaded body with its source element; each body goes through Add,
+            // so ItemAdded fires and a duplicate ID throws.
             bodiesToSourceElement = new Dictionary<Body, XElement>();
             foreach (var child in elmt.Elements())
             {
                 Body b = Body.FromXElement(child, ctx);
                 Add(b);
+                bodiesToSourceElement[b] = child;
             }
         }
     }
