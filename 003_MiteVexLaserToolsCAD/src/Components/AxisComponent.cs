@@ -150,6 +150,8 @@ public class AxisByTwoPointsComponent : AAxisComponent
     public AxisByTwoPointsComponent(AxisByTwoPointsComponent other)
         : base(other)
     {
+        PointA = other.PointA?.Copy();
+        PointB = other.PointB?.Copy();
     }
 
     #endregion
