@@ -131,11 +131,6 @@ public class PlaneByPointAndNormalComponent : APlaneComponent
         var root = Root.GetPosition(state);
         var normal = Normal.GetDirection(state);
 
-        if (Invert)
-        {
-            normal.Scale(-1);
-        }
-
         return new Plane(root, normal);
     }
 
