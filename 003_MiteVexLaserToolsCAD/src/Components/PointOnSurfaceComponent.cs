@@ -38,8 +38,8 @@ namespace MiteVex.LaserTools.CAD.Components
 
         public override Point3D GetPosition(ModelState state)
         {
-            // Reads the face without the model state, unlike the face center component.
-            return Face.GetFace().Parametric[0].PointAt(FaceParamU, FaceParamV);
+            // Reads the face in the given model state, like the face center component.
+            return Face.GetFace(state).Parametric[0].PointAt(FaceParamU, FaceParamV);
         }
 
         public override APointComponent Copy()
