@@ -77,10 +77,10 @@ namespace MiteVex.LaserTools.CAD.Components
         /// </summary>
         public override object GetData()
         {
-            // Select is deferred, so the IDs are read when the caller enumerates them, not when
-            // GetData runs.
+            // The IDs are copied into a list, so they are read when GetData runs, not when the
+            // caller enumerates them.
             return new Tuple<T, bool, IEnumerable<string>>(Feature, this.Reversed,
-                                                        CurveIDs.Select(id => id.ToString()));
+                                                        CurveIDs.Select(id => id.ToString()).ToList());
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace MiteVex.LaserTools.CAD.Components
             if (curvIDsString == null)
                 return;
             // The ';' split mirrors the join in WriteToXElement.
-            CurveIDs = new ObservableCollection<string>( curvIDsString.Split( ';' ) );
+            CurveIDs = new ObservableCollection<string>( curvIDsString.Split( new[] { ';' }, StringSplitOptions.RemoveEmptyEntries ) );
         }
 
         /// <summary>
