@@ -185,7 +185,7 @@ namespace MiteVex.LaserTools.CAD.Components
         #region AComponentBase implementation
 
         /// <inheritdoc/>
-        public override Type DataType => typeof(Tuple<Body, int>);
+        public override Type DataType => typeof(ValueTuple<Body, int>);
 
         /// <inheritdoc/>
         public override object GetData()
