@@ -23,10 +23,8 @@ public class BodyScaleDefinition : AModelFeatureDefinition
 		: base(other)
 	{
 		BodyIDs.SetData(other.BodyIDs.Data);
-		// These properties are read-only, so this copy assignment cannot compile. The intent is to
-		// share the other definition's component instances.
-		ScaleFactors = other.ScaleFactors;
-		ScaleRoot = other.ScaleRoot;
+		// ScaleFactors and ScaleRoot keep this definition's own component instances; the base
+		// constructor copies the other definition's values into them.
 	}
 
 	#endregion
