@@ -48,9 +48,9 @@ public class BodyScaleFeature : AModelFeature<BodyScaleDefinition>
 			foreach (var id in Definition.BodyIDs)
 			{
 				var body = Model.Bodies[id];
-				var bodyState = (Entity)previousState.GetBodyState(body).Clone();
+				var bodyState = (Entity)previousState.GetBodyState(body)?.Clone();
 
-				try { bodyState.TransformBy(transformation); Status.Progress += progressPerBody; }
+				try { bodyState?.TransformBy(transformation); Status.Progress += progressPerBody; }
 				catch { throw new Exception("Failed to scale body " + id); }
 
 				// A result state is set only for Brep, Mesh and PointCloud bodies. Other entity
