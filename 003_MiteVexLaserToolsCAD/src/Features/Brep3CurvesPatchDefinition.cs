@@ -111,21 +111,18 @@ namespace MiteVex.LaserTools.CAD.Features
         public void AddCurveOneProfile(IEnumerable<ICurveComponent> profileCurves)
         {
             var profileCollection = new ObservableCollection<ICurveComponent>(profileCurves);
-            profileCollection.CollectionChanged += this.CurveOneProfile_CollectionChanged;
             this.CurveOneProfiles.Add(profileCollection);
         }
 
         public void AddCurveTwoProfile(IEnumerable<ICurveComponent> profileCurves)
         {
             var profileCollection = new ObservableCollection<ICurveComponent>(profileCurves);
-            profileCollection.CollectionChanged += this.CurveTwoProfile_CollectionChanged;
             this.CurveTwoProfiles.Add(profileCollection);
         }
 
         public void AddCurveThreeProfile(IEnumerable<ICurveComponent> profileCurves)
         {
             var profileCollection = new ObservableCollection<ICurveComponent>(profileCurves);
-            profileCollection.CollectionChanged += this.CurveThreeProfile_CollectionChanged;
             this.CurveThreeProfiles.Add(profileCollection);
         }
 
