@@ -140,7 +140,7 @@ namespace MiteVex.LaserTools.CAD.Features
 				// the last result.
 				curve.ClosestPointTo(pt, out t);
 				guideCrv.Add(curve.PointAt(t));
-				BuildLerpedValues(t, apexAParam, apexBParam, domain, Definition.Tension, invInnerRadius, invOuterRadius, innerParamExtents, outerParamExtents,
+				BuildLerpedValues(t, apexAParam, apexBParam, domain, power, invInnerRadius, invOuterRadius, innerParamExtents, outerParamExtents,
 					out var lerpF, out var invRadius);
 
 				var arc = BuildArc(curve, plane, t, invRadius);
