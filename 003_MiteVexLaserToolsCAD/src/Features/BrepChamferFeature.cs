@@ -58,8 +58,6 @@ namespace MiteVex.LaserTools.CAD.Features
             // EdgeIDs is get-only, so the IDs are copied into it with SetData rather than
             // assigned.
             EdgeIDs.SetData(other.EdgeIDs.Data);
-            Distance = other.Distance;
-            ChainingTolerance = other.ChainingTolerance;
         }
 
         #region Xml Serialization Methods
