@@ -32,14 +32,8 @@ namespace MiteVex.LaserTools.CAD.Features
         public BrepExtendFaceDefinition(BrepExtendFaceDefinition other)
             : base(other)
         {
-            // These lines assign the other definition's component objects themselves, so both
-            // definitions share them.
-            EdgeID = other.EdgeID;
-            ExtensionAmount = other.ExtensionAmount;
-            OriginalParam = other.OriginalParam;
-            ExtensionAmountIsLength = other.ExtensionAmountIsLength;
-            ExtendPositiveSide = other.ExtendPositiveSide;
-            ExtendU = other.ExtendU;
+            // The base constructor copies the other definition's component values, so each
+            // definition keeps its own components.
         }
 
         public void SetToEdge(SelectedEdge selectedEdge)
