@@ -37,7 +37,15 @@ namespace MiteVex.LaserTools.CAD.Features
             Entities.Clear();
             // Preview uses the model's current state instead of a previous state. Any failure
             // inside the builder yields an empty list, so the preview just shows nothing.
-            var bodies = BuildExtrusionBodies(Model.CurrentState, out var _);
+            List<Brep> bodies;
+            try
+            {
+                bodies = BuildExtrusionBodies(Model.CurrentState, out var _);
+            }
+            catch (Exception ex) when (!(ex is DefinitionException))
+            {
+                bodies = new List<Brep>();
+            }
             foreach (var b in bodies)
             {
                 Entities.Add(b);
@@ -133,8 +141,8 @@ namespace MiteVex.LaserTools.CAD.Features
         }
 
         /// <summary>
-        /// Returns an empty list instead of throwing for any geometry failure after the profile
-        /// check. Callers cannot tell a failed build from an empty one.
+        /// Throws for any geometry failure after the profile check, so callers can tell a
+        /// failed build from an empty one.
         /// </summary>
         private List<Brep> BuildExtrusionBodies(ModelState state, out bool allClosed)
         {
@@ -319,8 +327,7 @@ namespace MiteVex.LaserTools.CAD.Features
                 foreach (var brep in result)
                 {
                     // The colour is semi-transparent (alpha 100) and chosen per operation. Any
-                    // other operation throws, but the surrounding catch turns that into an empty
-                    // result.
+                    // other operation throws.
                     brep.ColorMethod = colorMethodType.byLayer;
                     switch (Definition.Operation.Value)
                     {
@@ -346,7 +353,7 @@ namespace MiteVex.LaserTools.CAD.Features
             }
             catch
             {
-                return new List<Brep>();
+                throw;
             }
         }
     }
