@@ -411,9 +411,8 @@ namespace MiteVex.LaserTools.CAD.Features
             Brep.OrientedEdge[] loopEdges = new Brep.OrientedEdge[orderedEdges.Count];
             for (int i = 0; i < orderedEdges.Count; i++)
             {
-                // Loop edges are always added as forward-oriented, whatever the traversal
-                // direction in orderedEdges.
-                loopEdges[i] = new Brep.OrientedEdge(orderedEdges[i].edgeIndex, true);
+                // Loop edges follow the traversal direction in orderedEdges.
+                loopEdges[i] = new Brep.OrientedEdge(orderedEdges[i].edgeIndex, !orderedEdges[i].reversed);
             }
 
             AnalyticSurf fillSurface = coonsSurface.ConvertToBrep().Faces[0].Surface;
@@ -545,9 +544,9 @@ namespace MiteVex.LaserTools.CAD.Features
                 // ComputeFanSubSurfaces.
                 Brep.Loop ploop = new Brep.Loop(new Brep.OrientedEdge[]
                 {
-                    new Brep.OrientedEdge(orderedEdges[i].edgeIndex, true),
+                    new Brep.OrientedEdge(orderedEdges[i].edgeIndex, !orderedEdges[i].reversed),
                     new Brep.OrientedEdge(originalEdgeCount + nextI, true),
-                    new Brep.OrientedEdge(originalEdgeCount + i,     true),
+                    new Brep.OrientedEdge(originalEdgeCount + i,     false),
                 });
                 faces[brep.Faces.Length + i] = new Brep.Face(as_, ploop, true);
             }
@@ -603,7 +602,7 @@ namespace MiteVex.LaserTools.CAD.Features
 
             Brep.OrientedEdge[] loopEdges = new Brep.OrientedEdge[n];
             for (int i = 0; i < n; i++)
-                loopEdges[i] = new Brep.OrientedEdge(i, true);
+                loopEdges[i] = new Brep.OrientedEdge(i, !orderedEdges[i].reversed);
 
             Brep.Face capFace = new Brep.Face(fillSurface.ConvertToBrep().Faces[0].Surface, new Brep.Loop(loopEdges), true);
 
@@ -682,9 +681,9 @@ namespace MiteVex.LaserTools.CAD.Features
                 AnalyticSurf as_ = subSurfaces[i].ConvertToBrep().Faces[0].Surface;
                 Brep.Loop ploop = new Brep.Loop(new Brep.OrientedEdge[]
                 {
-                    new Brep.OrientedEdge(i,      true),
+                    new Brep.OrientedEdge(i,      !orderedEdges[i].reversed),
                     new Brep.OrientedEdge(n + nextI, true),
-                    new Brep.OrientedEdge(n + i,  true),
+                    new Brep.OrientedEdge(n + i,  false),
                 });
                 faces[i] = new Brep.Face(as_, ploop, true);
             }
