@@ -34,6 +34,7 @@ namespace MiteVex.LaserTools.CAD.Features
 
 		public BrepHelixSurfaceDefinition(BrepHelixSurfaceDefinition other) : base(other)
 		{
+			HelixRevolutionOffsets = new Dictionary<Sketch3DHelixOnBodyFeature, int>(other.HelixRevolutionOffsets);
 		}
 
 		#endregion Constructor
