@@ -50,9 +50,13 @@ namespace MiteVex.LaserTools.CAD.Features
                 throw new DefinitionException("Definition missing.");
             }
 
-            // The builder returns null on failure, so a bad loft surfaces here as a null
-            // dereference rather than a definition error.
+            // The builder returns null on failure, so a bad loft is reported here as a
+            // definition error.
             var loftBody = BuildLoftBody(previousState);
+            if (loftBody == null)
+            {
+                throw new DefinitionException("Loft could not be built from the given profiles.");
+            }
             // The preview colour is semi-transparent (alpha 100); the computed body keeps its hue
             // but is made fully opaque.
             loftBody.Color = Color.FromArgb(255, loftBody.Color);
