@@ -221,7 +221,7 @@ namespace MiteVex.LaserTools.CAD.Features
                     return Entities.OwnedEntities;
 
                 int idxA = BRepUtil.GetEdgeIndex(brep, edgeA);
-                int idxB2 = BRepUtil.GetEdgeIndex(brep, edgeB2);
+                int idxB2 = Definition.IsCrossBody ? 0 : BRepUtil.GetEdgeIndex(brep, edgeB2);
                 if (idxA < 0 || idxB2 < 0)
                     return Entities.OwnedEntities;
 
@@ -240,8 +240,10 @@ namespace MiteVex.LaserTools.CAD.Features
                     // Cross-body preview: align B's edge to A's
                     var brepB = new BrepWithIDs(Definition.TargetBodyB.Body.ID,
                         ms.GetBodyState(Definition.TargetBodyB) as Brep);
-                    // In the cross-body preview, edge B's index is taken on body A's state and
-                    // then used to index body B.
+                    // In the cross-body preview, edge B's index is taken on body B's state.
+                    idxB2 = BRepUtil.GetEdgeIndex(brepB, edgeB2);
+                    if (idxB2 < 0)
+                        return Entities.OwnedEntities;
                     faceB = ResolveFaceIndex(brepB, Definition.FaceBID.Value, ((Brep)brepB).Edges[idxB2]);
                     modifiedBrep = AlignEdgeCrossBody(brep, idxA, brepB, idxB2, tol);
                 }
