@@ -19,8 +19,8 @@ namespace MiteVex.LaserTools.CAD.Features
         { Operation.Value = FeatureOperation.Modify; }
         public BrepOffsetFaceDefinition(BrepOffsetFaceDefinition other) : base(other) 
         {
-            // FaceIDs is copied explicitly, while Offset and OffsetTolerance keep their default
-            // values.
+            // FaceIDs is copied explicitly; Offset and OffsetTolerance are copied by the base
+            // constructor, like every component.
             FaceIDs.SetData(other.FaceIDs);
         }
         public BrepOffsetFaceDefinition(XElement elmt, CADModelSerializationContext context)
