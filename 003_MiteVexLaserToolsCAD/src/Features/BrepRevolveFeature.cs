@@ -37,6 +37,9 @@ namespace MiteVex.LaserTools.CAD.Features
 
             Brep revolveBody = BuildRevolveBody(previousState);
 
+            if (revolveBody is null)
+                throw new DefinitionException("Revolve body could not be built.");
+
             // BuildRevolveBody sets alpha 100 for the preview colour; the computed result keeps
             // the same colour at alpha 255.
             revolveBody.Color = Color.FromArgb(255, revolveBody.Color);
