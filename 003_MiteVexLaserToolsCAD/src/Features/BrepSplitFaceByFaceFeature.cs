@@ -109,7 +109,7 @@ namespace MiteVex.LaserTools.CAD.Features
                             // lookup.
                             state.RebuildIDs();
 
-                            resultState.SetBodyState(Definition.TargetBody, state);
+                            resultState.SetBodyState(item.Body, state);
                         }
                         else
                         {
