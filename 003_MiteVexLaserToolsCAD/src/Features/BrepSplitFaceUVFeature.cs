@@ -97,7 +97,7 @@ namespace MiteVex.LaserTools.CAD.Features
             booleanFailureType failureType = brep.SubdivideBy(faceIdx, new List<ICurve>() { curv });
 
             //If it didn't throw an exception, but something is wrong, try extending the curves slightly and doing it again - it might work next time.
-            if (failureType == booleanFailureType.NoFacesSplit || failureType == booleanFailureType.NoFailure)
+            if (failureType == booleanFailureType.NoFacesSplit)
             {
                 curv = this.ExtendCurve(curv, 0.5);
                 brep.SubdivideBy(faceIdx, new List<ICurve>() { curv });
