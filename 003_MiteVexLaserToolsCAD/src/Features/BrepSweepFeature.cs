@@ -149,6 +149,7 @@ public class BrepSweepDefinition : AModelFeatureDefinition
 			profileComp.ReadFromXElement(elmt, context);
 			var sk = profileComp.Feature;
 			var pp = new ObservableCollection<ICurveComponent>(profileComp.CurveIDs.Select(id => new Sketch2DCurveComponent { CurveID = id, Feature = sk }));
+			pp.CollectionChanged += Profile_CollectionChanged;
 			Profiles.Add(pp);
 		}
 		// Subscribed only after loading, so reading from XML raises no change notification.
