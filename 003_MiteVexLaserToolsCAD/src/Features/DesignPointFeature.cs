@@ -38,7 +38,7 @@ public class WorkPointFeature : AModelFeature<WorkPointDefinition>
 	protected override void OnCompute(ModelState previousState, ModelState resultState)
 	{
 		resultState.WorkPoints.Add(this);
-		Geometry = Definition.Point.GetPosition(previousState);
+		Geometry = Definition != null ? Definition.Point.GetPosition(previousState) : Geometry;
 		Entities.OwnedEntities.Clear();
 		if (Geometry != null)
 		{
