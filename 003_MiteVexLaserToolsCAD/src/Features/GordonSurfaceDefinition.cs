@@ -222,7 +222,7 @@ public class GordonSurfaceDefinition : AModelFeatureDefinition
         }
         else
         {
-            // The fallback profile gets no per-profile handler, so later edits inside it do not
+            // The fallback profile gets the per-profile handler too, so later edits inside it
             // raise NotifyChanged.
             var sProfComp = new SketchProfileComponent();
             sProfComp.Name = "UProfiles";
@@ -231,6 +231,7 @@ public class GordonSurfaceDefinition : AModelFeatureDefinition
             // Each curve ID becomes a Sketch2DCurveComponent that points into the same sketch
             // feature.
             var tempProfile = new ObservableCollection<ICurveComponent>(sProfComp.CurveIDs.Select(id => new Sketch2DCurveComponent() { CurveID = id, Feature = sketch }));
+            tempProfile.CollectionChanged += UProfile_CollectionChanged;
             UProfiles.Add(tempProfile);
         }
 
@@ -261,6 +262,7 @@ public class GordonSurfaceDefinition : AModelFeatureDefinition
             sProfComp.ReadFromXElement(elmt, context);
             var sketch = sProfComp.Feature;
             var tempProfile = new ObservableCollection<ICurveComponent>(sProfComp.CurveIDs.Select(id => new Sketch2DCurveComponent() { CurveID = id, Feature = sketch }));
+            tempProfile.CollectionChanged += VProfile_CollectionChanged;
             VProfiles.Add(tempProfile);
         }
 
