@@ -67,6 +67,8 @@ namespace MiteVex.LaserTools.CAD.Features
                     if (!OwnedEntities.Contains(ent))//otherwise: already added
                         Add(ent);
                 }
+                mfc.OwnedEntityAdded -= ChildMFC_OwnedEntityAdded;
+                mfc.OwnedEntityRemoved -= ChildMFC_OwnedEntityRemoved;
                 mfc.OwnedEntityAdded += ChildMFC_OwnedEntityAdded;
                 mfc.OwnedEntityRemoved += ChildMFC_OwnedEntityRemoved;
             }
@@ -127,14 +129,14 @@ namespace MiteVex.LaserTools.CAD.Features
             ColorManagement.Clear();
             //clear all entities of a possible default init
             m_Entities.Clear();
-            // An empty element leaves the collection empty and keeps the default visibility of
-            // true.
+            // An empty element leaves the collection empty; the stored visibility is always read
+            // (without the attribute an empty element stays visible, as before).
+            m_Visibility = elmt.BoolAttribute("Visibility", string.IsNullOrEmpty(elmt.Value));
             if (!string.IsNullOrEmpty(elmt.Value))
             {
                 IEnumerable<Entity> ents = context.Entities.GetEntitiesForList(elmt.Value);
                 m_Entities.AddRange(ents);
                 ColorManagement.AddRange(m_Entities);
-                m_Visibility = elmt.BoolAttribute("Visibility");
             }
         }
         public override XElement ToXElement(string elmtName, EntityDictionary entities, bool serializeContent)
