@@ -301,7 +301,7 @@ namespace MiteVex.LaserTools.CAD.Features
             loadFileWU.EntityTransform = Definition.ImportTransform.Frame?.GetInverseTransform();
             loadFileWU.SearchPaths = searchDirs;
             loadFileWU.FilePath = Definition.SourceFile;
-            if (async)
+            if (async && vp != null)
             {
                 loadFileWU.StartAsync();
             }
@@ -327,8 +327,8 @@ namespace MiteVex.LaserTools.CAD.Features
         private void UpdateFromFile(string newPath, IEnumerable<Entity> entities, IEnumerable<devDept.Eyeshot.Block> blocks)
         {
             Definition.SourceFile.Value = newPath;
-            devDept.Geometry.Transformation transformation
-                = Definition.ImportTransform.Frame.GetInverseTransform();
+            devDept.Geometry.Transformation? transformation
+                = Definition.ImportTransform.Frame?.GetInverseTransform();
             devDept.Geometry.linearUnitsType targetUnits
                 = devDept.Geometry.linearUnitsType.Millimeters;
             List<Type> validEntityTypes = Definition.ImportEntityTypes.ToList();
@@ -384,7 +384,8 @@ namespace MiteVex.LaserTools.CAD.Features
                     // The layer is cleared because the file's layers do not exist in this
                     // document.
                     e.LayerName = null;
-                    e.TransformBy(transformation);
+                    if (transformation != null)
+                        e.TransformBy(transformation);
                 }
                 // Removed entities are still regenerated here, because the loop keeps using the
                 // local variable after RemoveAt.
