@@ -28,6 +28,10 @@ namespace MiteVex.LaserTools.CAD.Features
             // which looks up the bodies again on every pass.
             var bodies = this.Definition.BodyIDs.Select(id => this.Model.Bodies[id]);
             var clouds = bodies.Select(b => previousState.GetBodyState(b) as PointCloudWithIDs);
+            if (clouds.Any(pc => pc == null))
+            {
+                throw new DefinitionException("PointCloudMergeFeature can only merge point cloud bodies!");
+            }
 
             Point3D[] mergedPoints;
             // If any cloud is coloured, all clouds become coloured; a cloud without per-point
