@@ -193,13 +193,14 @@ namespace MiteVex.LaserTools.CAD.Features
             foreach (Entity ent in Entities.OwnedEntities.ToList())
             {
                 // A full circle or ellipse gets only a centre point. Arcs derive from these types,
-                // so they take this branch too and get no end points.
+                // so they take this branch too and then go on to get their end points.
                 if (ent is Circle c && c.Center is not null)
                 {
                     Point p2 = new Point(c.Center);
                     p2.EntityData = $"C_{ent.EntityData}";
                     Entities.Add(p2);
-                    continue;
+                    if (ent is not Arc)
+                        continue;
                 }
 
                 if (ent is Ellipse el && el.Center is not null)
@@ -207,7 +208,8 @@ namespace MiteVex.LaserTools.CAD.Features
                     Point p2 = new Point(el.Center);
                     p2.EntityData = $"C_{ent.EntityData}";
                     Entities.Add(p2);
-                    continue;
+                    if (ent is not EllipticalArc)
+                        continue;
                 }
 
                 if (ent is ICurve curve)
