@@ -190,7 +190,7 @@ namespace MiteVex.LaserTools.CAD.Features
             // Clockwise negates the sweep; for example 3 revolutions give endA = startA - 6π.
             Int32 rot = Definition.Clockwise.Value ? -1 : 1;
 
-            Double startA = startAngle;
+            Double startA = 0;
             Double endA = startA + rot * revs * 2 * Math.PI;
             Double startH = 0;
             // Height depends only on revolutions times pitch: 3 revolutions at pitch 10 give endH
