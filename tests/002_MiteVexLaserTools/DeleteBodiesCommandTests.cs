@@ -55,6 +55,39 @@ namespace Tests.LaserTools
             }
         }
 
+        // A delete-bodies feature whose body's import was removed since opens for editing as the model tree opens it (its
+        // command started for the feature): no error box, the command runs, with no body picked.
+        [Fact]
+        public void AFeatureWhoseBodyIsGoneOpensForEditing()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession();
+                session.Import(Mesh.CreateBox(10, 10, 10));
+                Body picked = session.Import(Mesh.CreateBox(5, 5, 5));
+                var cmd = new DeleteBodiesCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), session.Model.GetMesh(picked)));
+                cmd.Accept();
+                var feature = session.Model.Features.OfType<DeleteBodiesFeature>().Single();
+                session.Model.Features.Remove(picked.CreatedBy);
+
+                var shown = new List<string>();
+                var answer = Tests.CADUI.RibbonCommandTests.Answer(box => { shown.Add(box.Text); box.Close(); });
+                try
+                {
+                    Assert.True(session.App.CmdManager.TryStartCommand(feature.CommandTypeName, feature, true, session.Doc));
+                }
+                finally
+                {
+                    answer.Stop();
+                }
+                Assert.Empty(shown);
+                var editing = Assert.IsType<DeleteBodiesCommand>(session.App.CmdManager.CommandStack.ActiveCommand);
+                editing.Cancel(true);
+            });
+        }
+
         // By its ribbon button, three 10-boxes at x 10, 30 and 80, a drag from (5, 5) to (45, 25) over the first two, Enter:
         // the two boxes the box touches leave the model, the third stays.
         [Fact]
