@@ -132,6 +132,35 @@ namespace Tests.LaserTools
             });
         }
 
+        // A spline picked on a box's top and the command accepted (Enter after the curve, again to drop the point the next
+        // curve would start from, and once more to end): the curve is added and the box loses the target's highlight colour.
+        [Fact]
+        public void AcceptingTheSplineLeavesTheBoxInItsOwnColour()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession();
+                var box = session.Model.GetBrep(session.Import(Brep.CreateBox(100, 60, 5)));
+                var colour = (box.Color, box.ColorMethod);
+                var cmd = new SplineOnSurface();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), box));
+                cmd.SelectionSequence.CurrentStep.Accept();
+                foreach (var (x, y) in new[] { (10, 10), (50, 30), (90, 50) })
+                {
+                    Thread.Sleep(20);
+                    s_OnMouseMove.Invoke(session.Viewport, new object[] { new MouseEventArgs(MouseButtons.None, 0, x, y, 0) });
+                    s_OnMouseClick.Invoke(session.Viewport, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+                }
+                cmd.Accept();
+                cmd.Accept();
+                cmd.Accept();
+
+                Assert.Single(session.Viewport.Entities.OfType<Curve>());
+                Assert.Equal(colour, (box.Color, box.ColorMethod));
+            });
+        }
+
         // A 10 x 20 x 5 box and a cylinder of radius 4 and height 10: 700 + 80 pi + 2 x 16 pi.
         [Fact]
         public void SurfaceAreaOfABoxAndACylinderTakesTheCapsAsDisks()
