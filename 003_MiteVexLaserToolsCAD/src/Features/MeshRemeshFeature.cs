@@ -82,7 +82,7 @@ namespace MiteVex.LaserTools.CAD.Features
 
             if (Definition.PreserveSharpEdges)
             {
-                remesher.SetProjectionTarget(new MeshProjectionTarget(dMesh));
+                remesher.SetProjectionTarget(new MeshProjectionTarget(new DMesh3(dMesh)));
                 // Iterations is passed for both counts taken by SharpEdgeReprojectionRemesh.
                 remesher.SharpEdgeReprojectionRemesh(iterations, iterations);
             }
