@@ -159,8 +159,12 @@ namespace MiteVex.LaserTools.Commands
                     {
                         ResultMesh = m_WorkUnit.ResultMesh;
                     }
-                    IsDirty = false;
+                    bool isCurrentMesh = m_WorkUnit.InputMesh == m_SelectedMesh;
                     ClearWorkUnit();
+                    if (isCurrentMesh)
+                    {
+                        IsDirty = false;
+                    }
                 }
             }
             /// <summary>
