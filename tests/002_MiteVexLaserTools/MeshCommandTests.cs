@@ -94,6 +94,38 @@ namespace Tests.LaserTools
             });
         }
 
+        // Repairing a picked open mesh with the side control's Repair previews the result; Cancel then leaves the
+        // picked mesh in the viewport, shown, and no other mesh.
+        [Fact]
+        public void AutorepairPreviewThenCancelKeepsThePickedMesh()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new Session();
+                Mesh box = Mesh.CreateBox(10, 10, 10);
+                var open = new Mesh(Mesh.natureType.Plain, box.Vertices, box.Triangles.Where((t, i) => i != 2 && i != 3).ToList());
+                session.Viewport.Entities.Add(open);
+
+                var cmd = new MeshAutorepair { IsCloseMode = true };
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                var sideControl = (UserControlSideMeshAutorepair)session.App.UIManager.GetActiveSideControl();
+                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), open));
+                // The pick confirmed (Enter).
+                cmd.SelectionSequence.CurrentStep.Accept();
+                var done = new ManualResetEventSlim();
+                Exception failure = null;
+                session.Viewport.WorkCompleted += (s, e) => done.Set();
+                session.Viewport.WorkFailed += (s, e) => { failure = e.Error; done.Set(); };
+                Find<SimpleButton>(sideControl, "buttonRepair").PerformClick();
+                Assert.True(WaitPumping(done));
+                Assert.Null(failure);
+                cmd.Cancel();
+
+                Assert.Same(open, Assert.Single(session.Viewport.Entities.OfType<Mesh>()));
+                Assert.True(open.Visible);
+            });
+        }
+
         // Shelling a picked closed mesh hollows it: the viewport then holds in its place a mesh whose
         // outer wall is where the box's faces were and whose inside, past the wall thickness, is empty.
         [Fact]
