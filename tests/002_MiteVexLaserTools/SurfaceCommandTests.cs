@@ -108,6 +108,26 @@ namespace Tests.LaserTools
             });
         }
 
+        // Region projection started on a model without a sketch: it has no region to offer, so it ends at once, cancelled,
+        // and no command is left running.
+        [Fact]
+        public void RegionProjectionWithoutASketchEndsAtOnce()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+
+                var cmd = new MiteVex.LaserTools.Commands.Modeling.RegionProjectionSurface();
+                bool cancelled = false;
+                cmd.CommandCancel += (s, e) => cancelled = true;
+                session.App.CmdManager.TryStartCommand(cmd, true);
+
+                Assert.True(cancelled);
+                Assert.False(cmd.Active);
+                Assert.Null(session.App.CmdManager.CommandStack.ActiveCommand);
+            });
+        }
+
         // Defeature: a 20 x 20 x 10 box with a 5 x 5 x 2 boss on its top clicked; the side list holds the boss (its five faces),
         // its row chosen and the command accepted: the body is the box again, six faces and a volume of 4000.
         [Fact]
