@@ -86,8 +86,8 @@ public class ProjectCurveOnPlaneWorkUnit : ACommandWorkUnit
 
                     try
                     {
-                        // The drop plane is built from the frame's origin and X and Y axes. Each
-                        // dropped curve is then moved by the frame's transform.
+                        // The drop plane is built from the frame's origin and X and Y axes, so each
+                        // dropped curve already lies on the working plane in world coordinates.
                         var p = new Plane(this.CurrentFrame.Root, this.CurrentFrame.X, this.CurrentFrame.Y);
 
                         foreach (var surf in geo.Parametric)
@@ -101,7 +101,6 @@ public class ProjectCurveOnPlaneWorkUnit : ACommandWorkUnit
                                 foreach (var c in surf.ExtractEdges())
                                 {
                                     var droppedCurve = Curve.Drop(p, c);
-                                    droppedCurve.TransformBy(CurrentFrame.GetTransform());
                                     this.ResultCurves.Add(droppedCurve);
                                 }
                             }, 100);
