@@ -153,5 +153,27 @@ namespace Tests.LaserTools
                 Assert.Equal(60, session.Viewport.Entities.OfType<Curve>().Sum(c => c.Length()), 6);
             });
         }
+
+        // Project edge to plane with the work plane (the origin symbol) raised to z 4, as the work plane commands place it: the
+        // top front edge of a 10-box, (0, 0, 10)-(10, 0, 10), clicked; the projected curve lies on that plane, at z 4.
+        [Fact]
+        public void TheProjectedEdgeLiesOnTheRaisedWorkPlane()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                session.Import(Brep.CreateBox(10, 10, 10));
+                session.Viewport.ActiveViewport.OriginSymbol.Transformation = new Translation(0, 0, 4);
+
+                var cmd = new MiteVex.LaserTools.Commands.Modification3D.ProjectEdge2Plane();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(3, 0);
+                cmd.SelectionSequence.CurrentStep?.Accept();
+
+                Curve curve = Assert.Single(session.Viewport.Entities.OfType<Curve>());
+                Assert.Equal(10, curve.Length(), 6);
+                Assert.All(curve.ControlPoints, p => Assert.Equal(4, p.Z, 6));
+            });
+        }
     }
 }
