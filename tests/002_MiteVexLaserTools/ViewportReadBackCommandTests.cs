@@ -175,5 +175,27 @@ namespace Tests.LaserTools
                 Assert.All(curve.ControlPoints, p => Assert.Equal(4, p.Z, 6));
             });
         }
+
+        // Project surface to plane with the work plane raised to z 4: the top face of a 10 x 20 x 5 box clicked and the
+        // command accepted; the outline lies on that plane, at z 4.
+        [Fact]
+        public void TheProjectedOutlineLiesOnTheRaisedWorkPlane()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                session.Import(Brep.CreateBox(10, 20, 5));
+                session.Viewport.ActiveViewport.OriginSymbol.Transformation = new Translation(0, 0, 4);
+
+                var cmd = new MiteVex.LaserTools.Commands.Modification3D.ProjectSurface2Plane();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(5, 10);
+                cmd.SelectionSequence.CurrentStep.Accept();
+                session.AcceptAndWaitForItsWork(cmd);
+                UIThread.WaitFor(() => session.Viewport.Entities.OfType<Curve>().Any(), 60);
+
+                Assert.All(session.Viewport.Entities.OfType<Curve>().SelectMany(c => c.ControlPoints), p => Assert.Equal(4, p.Z, 6));
+            });
+        }
     }
 }
