@@ -154,6 +154,29 @@ namespace Tests.LaserTools
             });
         }
 
+        // Move edge loop: the top front edge of a 10-box clicked (the loop it is connected to: all the box's edges) and the step
+        // accepted, the orientation edge (the right one) clicked and accepted, the command accepted: the loop is moved by 33
+        // along x, so the box's corners lie between x 33 and 43.
+        [Fact]
+        public void MoveEdgeLoopMovesTheClickedLoop()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                Brep box = session.Import(Brep.CreateBox(10, 10, 10));
+
+                var cmd = new MiteVex.LaserTools.Commands.Modification3D.MoveEdgeLoop();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(3, 0);
+                cmd.Accept();
+                session.Viewport.Click(10, 3);
+                cmd.Accept();
+                cmd.Accept();
+
+                Assert.All(box.Vertices, v => Assert.InRange(v.X, 33 - 1e-6, 43 + 1e-6));
+            });
+        }
+
         // Project edge to plane with the work plane (the origin symbol) raised to z 4, as the work plane commands place it: the
         // top front edge of a 10-box, (0, 0, 10)-(10, 0, 10), clicked; the projected curve lies on that plane, at z 4.
         [Fact]
