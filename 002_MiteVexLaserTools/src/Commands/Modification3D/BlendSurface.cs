@@ -376,11 +376,12 @@ namespace MiteVex.LaserTools.Commands.Modification3D
 
         protected override void OnStart()
         {
-            // Cancel here does not return, so the handlers are still wired and the sequence still
-            // starts.
+            // A cancelled start returns at once: no handlers are wired and the sequence does not
+            // start.
             if (this.Viewport == null || !this.Viewport.Visible)
             {
                 this.Cancel(false);
+                return;
             }
             this.SelectionSequence.OnStepFinish += this.SelectionSequence_OnStepFinish;
             this.SelectionSequence.OnValidateSelection += this.SelectionSequence_OnValidateSelection;
