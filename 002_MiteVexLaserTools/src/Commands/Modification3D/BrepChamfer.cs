@@ -310,6 +310,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
             if (this.Viewport == null || !this.Viewport.Visible)
             {
                 this.Cancel(false);
+                return;
             }
             m_SelectedEdgeIndices = new List<int>();     
             this.SelectionSequence.Start();
