@@ -145,13 +145,16 @@ namespace MiteVex.LaserTools.Commands.Modification3D
         }
 
         /// <summary>
-        /// With no visible viewport the command is cancelled, yet the selection sequence is still
-        /// started afterwards.
+        /// With no visible viewport the command is cancelled and the selection sequence is not
+        /// started.
         /// </summary>
         protected override void OnStart()
         {
             if (Viewport == null || Viewport.Visible == false) 
+            {
                 Cancel();
+                return;
+            }
             SelectionSequence.Start();
         }
         #endregion
