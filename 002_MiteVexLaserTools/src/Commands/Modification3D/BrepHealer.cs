@@ -124,8 +124,8 @@ namespace MiteVex.LaserTools.Commands.Modification3D
         {
             if ((this.Viewport == null) || (this.Viewport.Visible == false))
             {
-                // Cancel does not return early, so the selection sequence still starts afterwards.
                 this.Cancel(false);
+                return;
             }
 
             this.SelectionSequence.Start();
