@@ -151,6 +151,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
             if (Viewport == null || !Viewport.Visible)
             {
                 base.Cancel(false);
+                return;
             }
             SelectionSequence.Start();
         }
