@@ -147,7 +147,10 @@ namespace MiteVex.LaserTools.Commands.Modification3D
         protected override void OnStart()
         {
             if (Viewport == null || Viewport.Visible == false) 
+            {
                 Cancel(); //fix for error when only 3d commands are available and command if started by shortcut
+                return;
+            }
             SelectionSequence.Start();
         }
         #endregion
