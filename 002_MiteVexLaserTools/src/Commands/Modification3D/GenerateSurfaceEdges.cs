@@ -101,10 +101,12 @@ public class GenerateSurfaceEdges : Core.Commands.AGeometry3DCommand
 
     protected override void OnStart()
     {
-        // Cancel is requested here, but the method does not return, so the selection sequence
-        // below still runs with the current Viewport.
+        // A cancelled start returns at once, so the selection sequence does not start.
         if (Viewport == null || !Viewport.Visible)
+        {
             this.Cancel();
+            return;
+        }
 
         SelectionSequence.Viewport = Viewport;
         SelectionSequence.Start();
