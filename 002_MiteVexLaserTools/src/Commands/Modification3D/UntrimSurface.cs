@@ -131,9 +131,8 @@ namespace MiteVex.LaserTools.Commands.Modification3D
         {
             if ((this.Viewport == null) || (this.Viewport.Visible == false))
             {
-                // Cancel does not return early, so the selection sequence is still set up
-                // afterwards.
                 this.Cancel(false);
+                return;
             }
 
             this.SelectionSequence.Viewport = this.Viewport;
