@@ -117,6 +117,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
 
         protected override void OnCancel(ref bool veto)
         {
+            ClearWorkUnit();
             this.Cleanup();
         }
 
