@@ -92,6 +92,7 @@ public class GenerateSurfaceEdges : Core.Commands.AGeometry3DCommand
 
     protected override void OnCancel(ref bool veto)
     {
+        ClearWorkUnit();
         Cleanup();
     }
 
