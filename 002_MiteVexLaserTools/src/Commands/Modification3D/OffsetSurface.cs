@@ -199,6 +199,7 @@ public class OffsetSurface : Core.Commands.AGeometry3DCommand
 
     protected override void OnCancel(ref bool veto)
     {
+        ClearWorkUnit();
         Cleanup();
     }
 
