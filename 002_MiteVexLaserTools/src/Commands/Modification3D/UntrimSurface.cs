@@ -124,6 +124,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
 
         protected override void OnCancel(ref bool veto)
         {
+            ClearWorkUnit();
             this.Cleanup();
         }
 
