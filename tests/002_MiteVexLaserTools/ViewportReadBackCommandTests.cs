@@ -177,6 +177,27 @@ namespace Tests.LaserTools
             });
         }
 
+        // Auto align face normals on a cylinder (r 5, h 10), whose side face runs over its seam edge twice: the top cap clicked
+        // as the reference face (the step ends with that pick) and the command accepted; the alignment runs to its end (no
+        // failure shown) and, the faces already agreeing, turns none of them over.
+        [Fact]
+        public void AutoAlignFaceNormalRunsOverACylindersSeam()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                Brep cylinder = session.Import(Brep.CreateCylinder(5, 10));
+                bool[] senses = cylinder.Faces.Select(f => f.Sense).ToArray();
+
+                var cmd = new MiteVex.LaserTools.Commands.Modification3D.AutoAlignFaceNormal();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(0, 0);
+                session.AcceptAndWaitForItsWork(cmd);
+
+                Assert.Equal(senses, cylinder.Faces.Select(f => f.Sense).ToArray());
+            });
+        }
+
         // Project edge to plane with the work plane (the origin symbol) raised to z 4, as the work plane commands place it: the
         // top front edge of a 10-box, (0, 0, 10)-(10, 0, 10), clicked; the projected curve lies on that plane, at z 4.
         [Fact]
