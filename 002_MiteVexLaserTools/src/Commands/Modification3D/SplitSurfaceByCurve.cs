@@ -288,10 +288,12 @@ namespace MiteVex.LaserTools.Commands.Modification3D
 
     protected override void OnStart()
     {
-      // Cancel is requested but the method goes on, so the highlight sets are still built against
-      // the current Viewport.
+      // A cancelled start returns at once, so no highlight sets are built and no selection starts.
       if (this.Viewport == null || !this.Viewport.Visible)
+      {
         this.Cancel(false);
+        return;
+      }
 
       var selSettings = LaserToolsApp.Instance.Settings.SelectionSettings;
       this.m_FaceHighlight = new HighlightSet(this.Viewport)
