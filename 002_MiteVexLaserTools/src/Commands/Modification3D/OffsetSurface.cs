@@ -209,9 +209,12 @@ public class OffsetSurface : Core.Commands.AGeometry3DCommand
 
     protected override void OnStart()
     {
-        // Cancel is called but execution still continues to start the selection.
+        // A cancelled start returns at once, so the selection does not start.
         if (Viewport == null || !Viewport.Visible)
+        {
             this.Cancel();
+            return;
+        }
 
         SelectionSequence.Viewport = Viewport;
         SelectionSequence.Start();
