@@ -68,8 +68,8 @@ namespace MiteVex.LaserTools.Core.Geometry
             InitialiseVoxels();
             int progress = 1;
 
-            // The loop starts at index 1, so the first point of the list never reaches a bin.
-            Parallel.For(1, m_Points.Count, i =>
+            // Every point, index 0 included, is filtered into a bin.
+            Parallel.For(0, m_Points.Count, i =>
             {
                 HandlePoint(m_Points[i], m_Tolerance, tolSqu);
                 base.UpdateProgress(progress++, m_Points.Count, "Point filter", worker);
