@@ -113,6 +113,29 @@ namespace Tests.LaserTools
             });
         }
 
+        // Primitive cylinder from the clicks (0, 0) and (3, 4), r 5: its radius arrow (from (5, 0, 5) along x) clicked and taken
+        // as Enter does, the manipulator's x handle dragged from 55 to 0, past the centre: the release ends without an error
+        // and OK adds no body.
+        [Fact]
+        public void TheCylinderRadiusDraggedPastTheCentreIsReleasedWithoutAnError()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                session.Doc.ActiveDraft = new Draft("Draft", new WorkPlane("Plane", session.Doc, Plane.XY));
+                var create = new MiteVex.LaserTools.Commands.Primitives.CreateCylinder();
+                Assert.True(session.App.CmdManager.TryStartCommand(create, true));
+                session.Viewport.Click(0, 0);
+                session.Viewport.Click(3, 4);
+                UIThread.PumpOnce();
+                session.Viewport.Click(15, 0);
+                create.SelectionSequence.CurrentStep.Accept();
+                session.Viewport.Drag(55, 0, 0, 0);
+                create.Accept();
+                Assert.Empty(session.Viewport.Entities.OfType<Brep>());
+            });
+        }
+
         // Edge-loop gaps ("select faces"): a click on the top of a 10-box selects that face, which the check's work unit takes.
         [Fact]
         public void EdgeLoopGapsGetsTheClickedFace()
