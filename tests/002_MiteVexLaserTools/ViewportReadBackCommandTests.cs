@@ -136,6 +136,40 @@ namespace Tests.LaserTools
             });
         }
 
+        // Primitive torus from the clicks (0, 0) and (20, 0), ring radius 20: its ring arrow (from (24, 0, 0) along x) clicked, the
+        // manipulator's x handle dragged from 64 to 74 and released after the preview update the drag posted (as the UI thread
+        // runs it): the viewport shows one torus, of ring radius 30, and its two arrows again.
+        [Fact]
+        public void DraggingTheTorusRingArrowLeavesOneTorusInThePreview()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                session.Doc.ActiveDraft = new Draft("Draft", new WorkPlane("Plane", session.Doc, Plane.XY));
+                var create = new MiteVex.LaserTools.Commands.Primitives.CreateTorus();
+                Assert.True(session.App.CmdManager.TryStartCommand(create, true));
+                session.Viewport.Click(0, 0);
+                session.Viewport.Click(20, 0);
+                UIThread.PumpOnce();
+                session.Viewport.Click(34, 0);
+                session.Viewport.Move(64, 0);
+                var mouse = new Action<string, System.Windows.Forms.MouseButtons, int, int>((name, button, x, y) =>
+                    typeof(System.Windows.Forms.Control).GetMethod(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(session.Viewport, new object[] { new System.Windows.Forms.MouseEventArgs(button, 1, x, y, 0) }));
+                mouse("OnMouseDown", System.Windows.Forms.MouseButtons.Left, 64, 0);
+                System.Threading.Thread.Sleep(150);
+                mouse("OnMouseMove", System.Windows.Forms.MouseButtons.Left, 74, 0);
+                UIThread.PumpOnce();
+                mouse("OnMouseUp", System.Windows.Forms.MouseButtons.Left, 74, 0);
+                UIThread.PumpOnce();
+
+                Assert.Equal(30, create.Radius, 6);
+                Assert.Single(session.Viewport.Entities.OfType<Mesh>(), m => m.EntityData == null);
+                Assert.Equal(2, session.Viewport.Entities.OfType<Mesh>().Count(m => m.EntityData != null));
+                create.Accept();
+            });
+        }
+
         // Edge-loop gaps ("select faces"): a click on the top of a 10-box selects that face, which the check's work unit takes.
         [Fact]
         public void EdgeLoopGapsGetsTheClickedFace()
