@@ -177,6 +177,25 @@ namespace Tests.LaserTools
             });
         }
 
+        // Rectangle: one corner clicked at (0, 0), then Enter: the command ends with nothing drawn, and clicks after it draw
+        // nothing.
+        [Fact]
+        public void EnterAfterTheRectanglesFirstCornerEndsTheCommand()
+        {
+            OnXY((session, sketch) =>
+            {
+                Tests.CADUI.RibbonCommandTests.Press(session, "m_BBISketchRectangle");
+                var cmd = session.App.CmdManager.CommandStack.ActiveCommand;
+                session.Viewport.Click(0, 0);
+                cmd.Accept();
+                Assert.Null(session.App.CmdManager.CommandStack.ActiveCommand);
+
+                session.Viewport.Click(10, 10);
+                session.Viewport.Click(20, 20);
+                Assert.Empty(sketch.SketchEntity.CurveList);
+            });
+        }
+
         // A sketch on the model's XY plane, edited in the ribbon session.
         private static void OnXY(Action<SurfaceCommandTests.ClickSession, Sketch> test)
         {
