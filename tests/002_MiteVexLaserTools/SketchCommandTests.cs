@@ -196,6 +196,21 @@ namespace Tests.LaserTools
             });
         }
 
+        // Coincident: Enter before anything is picked takes the empty first step without an error; the command runs on.
+        [Fact]
+        public void EnterBeforeTheFirstCoincidentPickGoesOnWithoutAnError()
+        {
+            OnXY((session, sketch) =>
+            {
+                PickStepCommandTests.DrawLine(session, sketch, 0, 0, 40, 0);
+                Tests.CADUI.RibbonCommandTests.Press(session, "m_BBIConstraintCoincident");
+                var cmd = session.App.CmdManager.CommandStack.ActiveCommand;
+                cmd.SelectionSequence.CurrentStep.Accept();
+                Assert.True(cmd.Active);
+                cmd.Cancel();
+            });
+        }
+
         // A sketch on the model's XY plane, edited in the ribbon session.
         private static void OnXY(Action<SurfaceCommandTests.ClickSession, Sketch> test)
         {
