@@ -322,10 +322,9 @@ public class WorkplaneOnFace : AGeometry3DCommand
 
     private void Cleanup()
     {
-        // On cancel the origin symbol also takes the manipulator transformation, the same as on
-        // accept.
-        App.ActiveViewport.ActiveViewport.OriginSymbol.Transformation = App.ActiveViewport.ObjectManipulator
-            .Transformation;
+        // On cancel the origin returns to the transformation it had when the command started.
+        if (m_InitialTransformation != null)
+            App.ActiveViewport.ActiveViewport.OriginSymbol.Transformation = m_InitialTransformation;
         App.ActiveViewport.ActiveViewport.OriginSymbol.Visible = true;
         App.ActiveViewport.ObjectManipulator.Visible = false;
 
