@@ -131,7 +131,13 @@ namespace MiteVex.LaserTools.Commands.WorkAxis
         /// </summary>
         protected override void OnAccept(ref bool veto)
         {
-            CreateFeature();
+            if (m_InputFeature != null)
+            {
+                m_InputFeature.Definition = Definition;
+                m_InputFeature.Compute();
+            }
+            else
+                CreateFeature();
             Cleanup();
         }
 
