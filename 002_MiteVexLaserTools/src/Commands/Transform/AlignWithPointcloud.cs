@@ -116,6 +116,8 @@ namespace MiteVex.LaserTools.Commands.Transform
     private void M_WorkUnit_OnWorkCompleted(object sender, WorkCompletedEventArgs e)
     {
       RegistrationResult = m_WorkUnit.ResultMessage;
+      if (m_WorkUnit.ResultTransform == null)
+        return;
 
       // A face owned by a feature moves through the feature frame; otherwise the source brep
       // itself is transformed.
