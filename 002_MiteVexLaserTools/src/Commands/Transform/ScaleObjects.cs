@@ -302,11 +302,11 @@ namespace MiteVex.LaserTools.Commands.Transform
 
         protected override void OnStart()
         {
-            // Without a visible viewport the command cancels, but execution continues, and the
-            // selection sequence still starts.
+            // Without a visible viewport the command cancels and nothing else is set up.
             if (Viewport == null || Viewport.Visible != true)
             {
                 Cancel(false);
+                return;
             }
 
             // The ref point step is not part of the sequence, so it needs the viewport assigned
