@@ -248,7 +248,10 @@ namespace MiteVex.LaserTools.Commands.Transform2D
         protected override void OnStart()
         {
             if (Viewport == null || !Viewport.Visible)
+            {
                 Cancel();
+                return;
+            }
 
             // The selection sequence starts before the highlight set is created, so the highlight
             // set must exist before the first step can finish.
