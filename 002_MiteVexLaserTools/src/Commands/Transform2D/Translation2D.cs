@@ -55,7 +55,10 @@ namespace MiteVex.LaserTools.Commands.Transform2D
 		protected override void OnStart()
 		{
 			if (Viewport == null || !Viewport.Visible)
+			{
 				Cancel(false);
+				return;
+			}
 
 			Viewport.CursorVisible = false;
 			base.Viewport.DrawSnapPoint = true;
