@@ -217,7 +217,10 @@ namespace MiteVex.LaserTools.Commands.WorkAxis
     protected override void OnStart()
     {
       if (this.Viewport == null || !this.Viewport.Visible)
+      {
         Cancel();
+        return;
+      }
 
       this.Feature = new Core.Features.WorkAxis(Resources.Resources.sFeatureWorkAxis, Document);
 
