@@ -189,8 +189,10 @@ namespace MiteVex.LaserTools.Commands.Workpoint
         protected override void OnStart()
         {
             if (this.Viewport == null || !this.Viewport.Visible)
+            {
                 this.Cancel();
-            // The selection sequence starts even when Cancel was called just before.
+                return;
+            }
             this.SelectionSequence.Start();
         }
 
