@@ -54,6 +54,47 @@ namespace Tests.LaserTools
             });
         }
 
+        // A vertex clicked twice is dropped as the third point (the three would span no plane); picking goes on, and a third
+        // corner then gives the work plane through the three distinct corners.
+        [Fact]
+        public void AVertexClickedTwiceIsDroppedAndPickingGoesOn()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var app = LaserToolsApp.Instance;
+                app.Settings ??= new MiteVex.LaserTools.Settings.Settings();
+                var doc = DocumentWrapper.CreateNewDocument(DocTypes.Model, false);
+                var viewport = new MouseViewport { Settings = new MiteVex.LaserTools.Settings.Settings(), Doc = doc, Visible = true };
+                var model = new Model(doc, viewport, false);
+                doc.Definition = model;
+                var window = new DeleteBodiesCommandTests.MainWindow(app, viewport);
+                app.UIManager.MainWindow = window;
+                app.MainWindow = window;
+                app.Viewports.Add(viewport);
+                app.ActivateDocument(doc);
+                var definition = new ModelImportDefinition("", new MiteVex.LaserTools.Core.Geometry.Frame());
+                definition.SuppressLink.Value = true;
+                model.Features.Add(new ModelImportFeature("Import", model, definition, new Entity[] { Mesh.CreateBox(10, 10, 10) }, new Block[0]));
+                model.Update(true);
+
+                var cmd = new WorkplaneOnMesh();
+                Assert.True(app.CmdManager.TryStartCommand(cmd, true));
+                viewport.SelectionMgr.AddToSelection(new SelectedItem(new System.Collections.Generic.Stack<BlockReference>(), model.GetMesh(model.Bodies.Last())), true, true);
+                cmd.SelectionSequence.CurrentStep.Accept();
+                viewport.Click(1, 1);
+                viewport.Click(9, 1);
+                viewport.Click(9, 1);
+                Assert.Equal(2, cmd.SelectedPointsCount);
+                viewport.Click(1, 9);
+                Assert.Equal(3, cmd.SelectedPointsCount);
+                cmd.Accept();
+
+                Assert.False(cmd.Active);
+                var frame = doc.Features.OfType<MiteVex.LaserTools.Core.Features.WorkPlane>().Last().PlaneFrame;
+                Assert.Equal(new[] { 0.0, 0.0, 10.0, 0.0, 0.0, 1.0 }, new[] { frame.Root.X, frame.Root.Y, frame.Root.Z, frame.Z.X, frame.Z.Y, frame.Z.Z }.Select(c => System.Math.Round(c, 6)));
+            });
+        }
+
         // The viewport as the mouse drives it: a move over the point (20 ms after the last: closer moves are dropped) (the command snaps there), then press, release and click.
         private sealed class MouseViewport : DocumentModel
         {
