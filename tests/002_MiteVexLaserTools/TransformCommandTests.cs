@@ -5,6 +5,7 @@ using devDept.Eyeshot.Entities;
 using MiteVex.LaserTools.Commands.Transform;
 using MiteVex.LaserTools.CAD;
 using MiteVex.LaserTools.Core.Entities;
+using MiteVex.LaserTools.Core.Features;
 using Xunit;
 using ModelSession = Tests.LaserTools.DeleteBodiesCommandTests.ModelSession;
 
@@ -58,6 +59,36 @@ namespace Tests.LaserTools
                 if (backup != null)
                     System.IO.File.WriteAllText(path, backup);
             }
+        }
+
+        // With a draft active and no point clicked in it, the centre set in the side panel is the one scaled about.
+        [Fact]
+        public void ScaleObjectsScalesAboutTheCentreWhileADraftIsActive()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession();
+                Body picked = session.Import(Mesh.CreateBox(5, 5, 5));
+                Mesh pickedMesh = session.Model.GetMesh(picked);
+                var draft = new Draft("Draft", new WorkPlane("Plane", session.Doc, devDept.Geometry.Plane.XY));
+                session.Doc.Features.Add(draft);
+                session.Doc.ActiveDraft = draft;
+
+                var cmd = new ScaleObjects();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), pickedMesh));
+                cmd.SelectionSequence.CurrentStep.Accept();
+                cmd.ScaleCenter = new devDept.Geometry.Point3D(5, 5, 0);
+                cmd.ScaleFactorX = 2;
+                cmd.ScaleFactorY = 1;
+                cmd.ScaleFactorZ = 3;
+                cmd.Accept();
+
+                Assert.False(cmd.Active);
+                Assert.Equal(-5, pickedMesh.Vertices.Min(v => v.X), 6);
+                Assert.Equal(5, pickedMesh.Vertices.Max(v => v.X), 6);
+                Assert.Equal(15, pickedMesh.Vertices.Max(v => v.Z), 6);
+            });
         }
     }
 }
