@@ -61,6 +61,31 @@ namespace Tests.LaserTools
             });
         }
 
+        // 2D mirror: the draft's line (20, 20)-(40, 20) clicked and the pick accepted, then the axis clicked from (0, 0) to
+        // (0, 10): the mirrored line (-20, 20)-(-40, 20) is added and the command ends.
+        [Fact]
+        public void Mirror2DMirrorsTheClickedLineAndEnds()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                var draft = new Draft("Draft", new WorkPlane("Plane", session.Doc, Plane.XY));
+                session.Doc.Features.Add(draft);
+                session.Doc.ActiveDraft = draft;
+                draft.AddEntityAsOperationResult(new Line(new Point3D(20, 20, 0), new Point3D(40, 20, 0)));
+
+                var cmd = new MiteVex.LaserTools.Commands.Transform2D.Mirror2D();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(30, 20);
+                cmd.SelectionSequence.CurrentStep.Accept();
+                session.Viewport.Click(0, 0);
+                session.Viewport.Click(0, 10);
+
+                Assert.False(cmd.Active);
+                Assert.Contains(draft.Entities.OwnedEntities.OfType<Line>(), l => l.StartPoint.DistanceTo(new Point3D(-20, 20, 0)) < 1e-6 && l.EndPoint.DistanceTo(new Point3D(-40, 20, 0)) < 1e-6);
+            });
+        }
+
         // Node modification: a click on the spline (0, 0), (10, 20), (20, 0), a press on its middle node's handle, a drag to
         // (15, 25) and a click there: the node is at (15, 25).
         [Fact]
