@@ -689,6 +689,9 @@ namespace MiteVex.LaserTools.Commands.Workplane {
 		}
 
 		private bool IsValidAddition(Point3D p) {
+			if (m_Points.Count == 1 && m_Points[0].DistanceTo(p) == 0) {
+				return false;
+			}
 			if (m_Points.Count == 2) {
 				Vector3D dir = new Vector3D(m_Points[0], m_Points[1]);
 				dir.Normalize();
