@@ -116,6 +116,7 @@ namespace MiteVex.LaserTools.CAD.UI
             try
             {
                 m_TreeListLoops.Nodes.Clear();
+                m_Nodes.Clear();
                 int count = 1;
                 foreach (EdgeLoop loop in Command.BoundaryLoops)
                 {
