@@ -304,6 +304,9 @@ namespace MiteVex.LaserTools.CAD.UI
                 // rebuilt from the feature's vertices when it reports the change.
                 Command.Definition.RemoveControlVertex(hvi.Point.Point);
                 Command.UpdatePreview();
+                // The row has left the list (the refill, or here), so the grid must not delete another row.
+                m_VerticesList.Remove(hvi);
+                e.Cancel = true;
             }
             catch
             {
