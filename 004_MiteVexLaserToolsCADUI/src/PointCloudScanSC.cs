@@ -243,12 +243,16 @@ namespace MiteVex.LaserTools.CAD.UI
         m_ScanGridEntries.Add(new ScanNode(scan, ++no));
       }
 
-      // Only the first row is highlighted; the selected scan is set on a cell click, so Save and
-      // Delete still act on the earlier selection.
+      // Only the first row is highlighted; the selected scan is set on a cell click, so until
+      // then no scan is selected and Save and Delete are off.
+      m_SelectedScan = null;
       if (m_ScanGridEntries.Count > 0)
       {
         m_GridViewScans.SelectRow(0);
       }
+
+      m_SBSaveScan.Enabled = m_SelectedScan != null;
+      m_SBDeleteScan.Enabled = m_SelectedScan != null;
     }
 
     private void Command_LastProfileChanged(object sender, EventArgs e)
