@@ -76,9 +76,8 @@ namespace MiteVex.LaserTools.CAD.Components
 		/// <inheritdoc/>
 		public override Vector3D GetDirection(ModelState state)
 		{
-            // Ignores the given state: the normal comes from the face's current geometry, using
-            // the first parametric surface only.
-            return Face.GetFace().Parametric[0].NormalAt(FaceParamU, FaceParamV);
+            // Reads the face in the given model state, using the first parametric surface only.
+            return Face.GetFace(state).Parametric[0].NormalAt(FaceParamU, FaceParamV);
         }
 
 		public override ADirectionComponent Copy()
