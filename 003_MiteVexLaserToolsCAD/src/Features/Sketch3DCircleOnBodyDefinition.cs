@@ -18,7 +18,12 @@ namespace MiteVex.LaserTools.CAD.Features
     public Sketch3DCircleOnBodyDefinition() { }
 
     public Sketch3DCircleOnBodyDefinition(Sketch3DCircleOnBodyDefinition other)
-      : base(other) { }
+      : base(other)
+    {
+      PointA = other.PointA?.Copy();
+      PointB = other.PointB?.Copy();
+      PointC = other.PointC?.Copy();
+    }
 
     public APointComponent PointA
     {
