@@ -267,6 +267,41 @@ namespace Tests.LaserTools
             });
         }
 
+        // Fill patch: a 10-box without its y = 0 face, turned so that the hole faces up at z = 10 (two of its rim edges run
+        // against the loop), the four rim edges clicked (the last three with Ctrl held), Enter: the new patch body's face is
+        // the 10 x 10 square, its loop running head to tail round the rim (a valid body, as the Brep analysis reads it).
+        [Fact]
+        public void TheFillPatchOverTheClickedRimIsAValidBody()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                Brep box = Brep.CreateBox(10, 10, 10);
+                box = new Brep(box.Vertices, box.Edges, box.Faces.Where((f, i) => i != 2).ToArray());
+                box.Rebuild(0, false);
+                box.Rotate(-Math.PI / 2, Vector3D.AxisX);
+                box.Translate(0, 0, 10);
+                session.Import(box);
+
+                var cmd = new MiteVex.LaserTools.CAD.UI.BrepFillPatchCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(5, 0);
+                SidePanelCommandTests.HoldControl(() =>
+                {
+                    session.Viewport.Click(10, 5);
+                    session.Viewport.Click(5, 10);
+                    session.Viewport.Click(0, 5);
+                });
+                cmd.Accept();
+                session.Model.Update(true);
+
+                Assert.False(cmd.Active);
+                Brep patch = session.Model.Bodies.Select(b => session.Model.GetBrep(b)).Last();
+                Assert.Equal(100, patch.GetArea(out _), 6);
+                Assert.True(patch.IsValid());
+            });
+        }
+
         // Blade loft: a 60 x 40 rectangle sketched on XY, one side clicked (the step takes the four lines joined to it), Enter;
         // the panel's outer and inner radii set to 60 and 40 (above the height, 20), apex A clicked on the left side and apex B
         // on the right: accepting the command adds the blade, the loft of the arcs over the profile with its base and top.
