@@ -195,6 +195,57 @@ namespace Tests.LaserTools
             });
         }
 
+        // Scale edited from the model tree: the box scaled by 2 as above, the scale's row double-clicked, 3 typed as the
+        // factor on the panel, the command cancelled: the scale keeps its factor and the box its volume of 8000.
+        [Fact]
+        public void ACancelledEditOfTheScaleLeavesItsFactor()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = Start(false);
+                session.Import(Brep.CreateBox(10, 10, 10));
+                Press(session, "m_BBIScale");
+                var cmd = session.App.CmdManager.CommandStack.ActiveCommand;
+                session.Viewport.Click(5, 5);
+                MeshCommandTests.Find<DevExpress.XtraEditors.SimpleButton>(session.App.UIManager.GetActiveSideControl(), "m_ButtonAcceptSelected").PerformClick();
+                MeshCommandTests.Find<MiteVex.LaserTools.Core.UI.Controls.DoubleInputSpinEdit>(session.App.UIManager.GetActiveSideControl(), "numberInputControlGlobalScaleFactor").Value = 2;
+                cmd.Accept();
+                session.Model.Update(true);
+
+                var modelTree = new MiteVex.LaserTools.CAD.UI.Controls.FeatureTree.UCModelTree { Viewport = session.Viewport, CommandMgr = session.App.CmdManager };
+                using var form = new Form();
+                form.Controls.Add(modelTree);
+                form.Show();
+                try
+                {
+                    var tree = MeshCommandTests.Find<DevExpress.XtraTreeList.TreeList>(modelTree, "m_FeatureTreeList");
+                    var row = tree.NodesIterator.All.First(n => tree.GetDataRecordByNode(n) is MiteVex.LaserTools.CAD.UI.Controls.FeatureTree.FeatureNode f && f.Feature is BodyScaleFeature);
+                    var at = Enumerable.Range(0, tree.Height).SelectMany(y => Enumerable.Range(0, tree.Width / 4).Select(x => new System.Drawing.Point(4 * x, y))).First(p => tree.GetNodeAt(p) == row);
+                    typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree, new object[] { new MouseEventArgs(MouseButtons.Left, 2, at.X, at.Y, 0) });
+                    var edit = Assert.IsType<MiteVex.LaserTools.CAD.UI.BodyScaleCommand>(session.App.CmdManager.CommandStack.ActiveCommand);
+                    MeshCommandTests.Find<MiteVex.LaserTools.Core.UI.Controls.DoubleInputSpinEdit>(session.App.UIManager.GetActiveSideControl(), "numberInputControlGlobalScaleFactor").Value = 3;
+                    edit.Cancel(false);
+                    session.Model.Update(true);
+
+                    Assert.False(edit.Active);
+                    var brep = Assert.Single(session.Model.Bodies.Select(b => session.Model.GetBrep(b)).Where(b => b != null));
+                    var volume = new VolumeProperties();
+                    volume.Add(brep.ConvertToMesh(0.01));
+                    Assert.Equal(8000, volume.Volume, 6);
+                }
+                finally
+                {
+                    // The tree leaves the selection steps' events (it hears every step while it lives).
+                    foreach (var name in new[] { "SelectionStepStarted", "SelectionStepEnded" })
+                    {
+                        var field = typeof(MiteVex.LaserTools.Core.Selection.ASelectionStep).GetField(name, BindingFlags.Static | BindingFlags.NonPublic);
+                        foreach (var handler in ((Delegate)field.GetValue(null)).GetInvocationList().Where(h => h.Target == modelTree))
+                            field.SetValue(null, Delegate.Remove((Delegate)field.GetValue(null), handler));
+                    }
+                }
+            });
+        }
+
         // Align from the model tree: work planes "Source" (z 0) and "Target" (z 20) and a 10-box; the main window's model tree
         // the panel's first step started, the tree rows "Source", "Target" and the box's (under "Bodies") clicked, each with
         // Enter, then Enter: the box is moved to z 20..30.
