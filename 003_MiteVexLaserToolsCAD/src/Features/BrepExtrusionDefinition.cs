@@ -100,7 +100,6 @@ public class BrepExtrusionDefinition : AModelFeatureDefinition {
       
     public void AddProfile(IEnumerable<ICurveComponent> profileCurves) {
         ObservableCollection<ICurveComponent> profile = new ObservableCollection<ICurveComponent>(profileCurves);
-        profile.CollectionChanged += Profile_CollectionChanged;
         Profiles.Add(profile);
     }
 
