@@ -78,13 +78,11 @@ public class BrepLoftDefinition : AModelFeatureDefinition
     }
 
 	/// <summary>
-	/// The profile is hooked here and again by the outer handler on Add, so it gets two
-	/// subscriptions.
+	/// The profile is hooked by the outer handler on Add.
 	/// </summary>
 	public void AddProfile(IEnumerable<ICurveComponent> profileCurves)
 	{
 		ObservableCollection<ICurveComponent> newProfile = [.. profileCurves];
-		newProfile.CollectionChanged += Profile_CollectionChanged;
 		Profiles.Add(newProfile);
 	}
     #endregion // Constructors
