@@ -77,13 +77,11 @@ namespace MiteVex.LaserTools.CAD.Features
 
 
         /// <summary>
-        /// Profiles is already observed, so the outer handler also subscribes this profile and its
-        /// edits notify twice.
+        /// Profiles is already observed, so the outer handler subscribes this profile.
         /// </summary>
         public void AddProfile(IEnumerable<ICurveComponent> profileCurves)
         {
             var profile = new ObservableCollection<ICurveComponent>(profileCurves);
-            profile.CollectionChanged += Profile_CollectionChanged;
             Profiles.Add(profile);
         }
         /// <summary>
