@@ -75,7 +75,6 @@ public class BrepSweepDefinition : AModelFeatureDefinition
 	public void AddProfile(IEnumerable<ICurveComponent> profileCurves)
 	{
 		var pp = new ObservableCollection<ICurveComponent>(profileCurves);
-		pp.CollectionChanged += Profile_CollectionChanged;
 		Profiles.Add(pp);
 	}
 	/// <summary>
