@@ -111,6 +111,26 @@ namespace Tests.LaserTools
             });
         }
 
+        // 3D arc through the clicked corners (0, 0), (10, 0), (10, 10) of the box top: the sketch marks its centre and both its ends.
+        [Fact]
+        public void Arc3DThroughThreeClickedCornersMarksItsEnds()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new SurfaceCommandTests.ClickSession(true);
+                var sketch = Start3DSketchBesideABox(session);
+                var cmd = new Sketch3DArcCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                CtrlClicksThenAccept(session, cmd, 0, 0, 10, 0, 10, 10);
+
+                var arc = Assert.IsType<Arc>(Assert.Single(Drawn(sketch)));
+                var marks = sketch.Entities.OwnedEntities.OfType<Point>().Select(p => p.EntityData as string).ToArray();
+                Assert.Contains("C_" + arc.EntityData, marks);
+                Assert.Contains("S_" + arc.EntityData, marks);
+                Assert.Contains("E_" + arc.EntityData, marks);
+            });
+        }
+
         // Spline on body through the corners (0, 0), (10, 0), (10, 10) of the box top, clicked one after the other: a curve from
         // the first corner to the last.
         [Fact]
