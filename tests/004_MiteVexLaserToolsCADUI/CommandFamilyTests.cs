@@ -922,6 +922,49 @@ namespace Tests.CADUI
             });
         }
 
+        // Helix family: in a 3D sketch, the helix about the Z axis (radius 10) with a start angle of 90 typed in the panel starts
+        // a quarter turn from the frame's X (here +Y), at (-10, 0, 0).
+        [Fact]
+        public void Sketch3DHelixCommandStartsTheHelixAtTheTypedAngle()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession(true);
+                var axis = new WorkAxisFeature("Axis", session.Model, new WorkAxisDefinition()
+                {
+                    Axis = new AxisByTwoPointsComponent() { PointA = new FixedPointComponent(0, 0, 0), PointB = new FixedPointComponent(0, 0, 1) }
+                });
+                session.Doc.Features.Add(axis);
+                var sketch3D = new Sketch3D(session.Model, "Sketch3D");
+                session.Doc.Features.Add(sketch3D);
+                session.Model.Update(true);
+                session.Doc.ActiveFeature = sketch3D;
+
+                var settings = session.App.Settings;
+                session.App.Settings = new MiteVex.LaserTools.Settings.Settings();
+                var cmd = new Sketch3DHelixCommand();
+                try
+                {
+                    session.App.CmdManager.StartCommand(cmd, false);
+                    ((MiteVex.LaserTools.CAD.UI.Selection.ModelFeatureSelectionStep)cmd.SelectionSequence.CurrentStep).AddFeature(axis);
+                    cmd.Accept();
+                    cmd.Definition.StartAngleDeg.Value = 90;
+                    cmd.Accept();
+                    cmd.Accept();
+
+                    Assert.False(cmd.Active);
+                    var helix = sketch3D.Features.OfType<Sketch3DHelixFeature>().Single().Entities.OwnedEntities.OfType<ICurve>().Single();
+                    Assert.Equal(new[] { -10.0, 0, 0 }, new[] { helix.StartPoint.X, helix.StartPoint.Y, helix.StartPoint.Z }.Select(x => Math.Round(x, 3)));
+                }
+                finally
+                {
+                    if (cmd.Active)
+                        cmd.Cancel(true);
+                    session.App.Settings = settings;
+                }
+            });
+        }
+
         // Decompose family: the flat NURBS face of degree 1 over 20 x 10 with an inner u knot at
         // its middle comes apart into its two 10 x 10 patches, each a body of its own.
         [Fact]
