@@ -183,6 +183,7 @@ public class BrepExtrusionDefinition : AModelFeatureDefinition {
             var sketch = sketchComp.Feature;
             ObservableCollection<ICurveComponent> profile = new ObservableCollection<ICurveComponent>(
                 sketchComp.CurveIDs.Select(id => new Sketch2DCurveComponent() { CurveID = id, Feature = sketch }));
+            profile.CollectionChanged += Profile_CollectionChanged;
             Profiles.Add(profile);
         }
 
