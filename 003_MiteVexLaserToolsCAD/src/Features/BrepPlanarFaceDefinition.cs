@@ -171,8 +171,9 @@ namespace MiteVex.LaserTools.CAD.Features
                 var sketch = profileComp.Feature;
                 var profileColl = new ObservableCollection<ICurveComponent>(
                     profileComp.CurveIDs.Select(id => new Sketch2DCurveComponent() { CurveID = id, Feature = sketch }));
-                // The fallback profile gets no per-profile handler, so edits inside it do not
-                // raise NotifyChanged.
+                // The fallback profile gets the per-profile handler too, so edits inside it raise
+                // NotifyChanged.
+                profileColl.CollectionChanged += Profile_CollectionChanged;
                 Profiles.Add(profileColl);
             }
             Profiles.CollectionChanged += Profiles_CollectionChanged;
