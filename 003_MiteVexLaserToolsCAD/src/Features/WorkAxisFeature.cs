@@ -112,8 +112,8 @@ namespace MiteVex.LaserTools.CAD.Features
 
         private void BuildLine(ModelState state)
         {
-            // A null Definition gives a null Geometry, and the following Clone call then fails.
-            Geometry = Definition?.Compute(state);
+            // A null Definition (older files) keeps the Geometry read from the stored entities.
+            Geometry = Definition != null ? Definition.Compute(state) : Geometry;
             Entities.Clear();
             // A clone is stored so that scaling the preview does not change Geometry.
             Entities.Add(Geometry.Clone() as Entity);
