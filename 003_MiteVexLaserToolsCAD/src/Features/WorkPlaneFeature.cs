@@ -100,7 +100,7 @@ namespace MiteVex.LaserTools.CAD.Features
 
         private Entity BuildPlane(ModelState state, out Plane geo)
         {
-            geo = Definition.Compute(state);
+            geo = Definition != null ? Definition.Compute(state) : Geometry;
             Plane pl = geo;
             // A placeholder 2-by-2 quad around the plane origin; ScaleEntities later resizes it to
             // fit the view.
