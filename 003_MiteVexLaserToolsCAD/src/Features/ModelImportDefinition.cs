@@ -64,7 +64,7 @@ namespace MiteVex.LaserTools.CAD.Features
         public ModelImportDefinition(ModelImportDefinition other) : base(other)
         {
             SourceFile.Value = other.SourceFile.Value;
-            ImportTransform.Frame = other.ImportTransform.Frame.Copy();
+            ImportTransform.Frame = other.ImportTransform.Frame?.Copy();
 
             ImportEntityTypes.SetData(other.ImportEntityTypes);
             SuppressLink.Value = other.SuppressLink.Value;
