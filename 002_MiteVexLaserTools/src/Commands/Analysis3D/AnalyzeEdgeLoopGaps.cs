@@ -111,9 +111,9 @@ namespace MiteVex.LaserTools.Commands.Analysis3D
     {
       if (Viewport == null || !Viewport.Visible)
       {
-        // A missing or hidden viewport cancels the command; the selection sequence is still
-        // started afterwards.
+        // A missing or hidden viewport cancels the command.
         Cancel(false);
+        return;
       }
 
       SelectionSequence.Start();
