@@ -134,11 +134,10 @@ namespace MiteVex.LaserTools.Commands.BrepOperations
 
         protected override void OnStart()
         {
-            // Cancel does not return early, so the next lines still run and would throw when
-            // Viewport is null.
             if ((Viewport == null) || !Viewport.Visible)
             {
                 Cancel(false);
+                return;
             }
 
             Viewport.SelectionMgr.Mode = SelectionModes.Pickbox;
