@@ -207,11 +207,10 @@ namespace MiteVex.LaserTools.Commands.BrepOperations
 
         protected override void OnStart()
         {
-            // Cancel is requested when there is no visible viewport, but the method still goes on
-            // to start the selection sequence.
             if (Viewport == null || !Viewport.Visible)
             {
                 Cancel(false);
+                return;
             }
 
             SelectionSequence.Viewport = Viewport;
