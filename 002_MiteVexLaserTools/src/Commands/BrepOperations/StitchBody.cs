@@ -345,6 +345,7 @@ namespace MiteVex.LaserTools.Commands.BrepOperations
             if (Viewport == null || !Viewport.Visible)
             {
                 Cancel(false);
+                return;
             }
 
             SelectionSequence.Viewport = Viewport;
