@@ -147,6 +147,7 @@ namespace MiteVex.LaserTools.Commands
             if ((Viewport == null) || (!Viewport.Visible))
             {
                 Cancel();
+                return;
             }
             LaserToolsApp.Instance.UIManager.MainWindow.StatusBarText = Resources.Resources.sSelectPoint1;
         }
