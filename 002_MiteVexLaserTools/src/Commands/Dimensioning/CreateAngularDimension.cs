@@ -250,7 +250,10 @@ namespace MiteVex.LaserTools.Commands.Dimensioning
         protected override void OnStart()
         {
             if (Viewport == null || !Viewport.Visible)
+            {
                 Cancel();
+                return;
+            }
 
             // Set selection mode to a multiple entity selection.
             Viewport.SelectionMgr.Mode = SelectionModes.Multiple;
