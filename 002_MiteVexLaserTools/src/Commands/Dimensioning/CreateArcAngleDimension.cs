@@ -61,6 +61,7 @@ namespace MiteVex.LaserTools.Commands.Dimensioning
             if (Viewport == null || !Viewport.Visible)
             {
                 Cancel();
+                return;
             }
 
             // The system cursor is hidden for the command's lifetime; Cleanup restores it on both
