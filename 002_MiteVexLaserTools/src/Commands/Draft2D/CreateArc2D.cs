@@ -60,11 +60,10 @@ internal class CreateArc2D : AGeometry2DCommand
 
     protected override void OnStart()
     {
-        // Cancel does not return here, so the status bar prompt is still set after a cancelled
-        // start.
         if (Viewport == null || !Viewport.Visible)
         {
             Cancel();
+            return;
         }
 
         LaserToolsApp.Instance.UIManager.MainWindow.StatusBarText = Resources.Resources.sSelectCenterPoint;
