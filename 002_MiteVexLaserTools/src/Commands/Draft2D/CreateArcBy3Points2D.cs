@@ -57,6 +57,7 @@ internal class CreateArcBy3Points2D : AGeometry2DCommand
         if (Viewport == null || !Viewport.Visible)
         {
             Cancel();
+            return;
         }
 
         LaserToolsApp.Instance.UIManager.MainWindow.StatusBarText = Resources.Resources.sSelectPoint1;
