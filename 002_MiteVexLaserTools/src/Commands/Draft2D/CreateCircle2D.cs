@@ -59,6 +59,7 @@ namespace MiteVex.LaserTools.Commands.Draft2D
             if (Viewport == null || !Viewport.Visible)
             {
                 Cancel();
+                return;
             }
 
             LaserToolsApp.Instance.UIManager.MainWindow.StatusBarText = Resources.Resources.sSelectCenterPoint;
