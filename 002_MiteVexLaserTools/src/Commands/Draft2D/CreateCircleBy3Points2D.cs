@@ -61,6 +61,7 @@ internal class CreateCircleBy3Points2D : AGeometry2DCommand
         if (Viewport == null || !Viewport.Visible)
         {
             Cancel();
+            return;
         }
 
         LaserToolsApp.Instance.UIManager.MainWindow.StatusBarText = Resources.Resources.sSelectPoint1;
