@@ -245,9 +245,11 @@ namespace MiteVex.LaserTools.Commands.Draft2D
 
 		protected override void OnStart()
 		{
-			// Start runs even after Cancel here; nothing in this method returns early.
 			if (Viewport == null || !Viewport.Visible)
+			{
 				Cancel(false);
+				return;
+			}
 
 			SelectionSequence.Start();
 		}
