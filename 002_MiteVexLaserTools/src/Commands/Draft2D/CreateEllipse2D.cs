@@ -171,6 +171,7 @@ internal class CreateEllipse2D : AGeometry2DCommand
         if (Viewport == null || !Viewport.Visible)
         {
             Cancel();
+            return;
         }
 
         LaserToolsApp.Instance.UIManager.MainWindow.StatusBarText = Resources.Resources.sSelectCenterPoint;
