@@ -112,9 +112,8 @@ namespace MiteVex.LaserTools.Commands.Draft2D
             if (this.Viewport == null || !this.Viewport.Visible)
             {
                 this.Cancel();
+                return;
             }
-
-            // Set even after Cancel was called for a missing viewport.
             LaserToolsApp.Instance.UIManager.MainWindow.StatusBarText = Resources.sSelectPoint1;
         }
 
