@@ -243,7 +243,10 @@ namespace MiteVex.LaserTools.Commands.Draft2D
 		protected override void OnStart()
 		{
 			if (Viewport == null || !Viewport.Visible)
+			{
 				Cancel(false);
+				return;
+			}
 
 			SelectionSequence.Start();
 		}
