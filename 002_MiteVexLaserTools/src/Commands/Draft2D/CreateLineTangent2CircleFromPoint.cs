@@ -221,6 +221,7 @@ namespace MiteVex.LaserTools.Commands.Draft2D
       if (Viewport == null || !Viewport.Visible)
       {
         Cancel(false);
+        return;
       }
       LaserToolsApp.Instance.UIManager.MainWindow.StatusBarText = Resources.Resources.sSelectPoint;
 
