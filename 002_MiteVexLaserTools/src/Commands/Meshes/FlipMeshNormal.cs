@@ -142,7 +142,10 @@ namespace MiteVex.LaserTools.Commands.Meshes
         protected override void OnStart()
         {
             if (Viewport == null || !Viewport.Visible)
+            {
                 Cancel(false);
+                return;
+            }
 
             SelectionSequence.Start();
 
