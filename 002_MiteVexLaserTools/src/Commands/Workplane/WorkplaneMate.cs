@@ -58,15 +58,12 @@ public class WorkplaneMate : AGeometry3DCommand
     {
     }
 
-    /// <summary>
-    /// Cancel does not return here, so the origin transformation is still read when the viewport is
-    /// missing or hidden.
-    /// </summary>
     protected override void OnStart()
     {
         if (Viewport == null || !Viewport.Visible)
         {
             Cancel(false);
+            return;
         }
 
         // Captured at start, before this command changes the origin symbol.
