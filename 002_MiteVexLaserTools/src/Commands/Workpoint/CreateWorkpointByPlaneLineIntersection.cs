@@ -173,8 +173,8 @@ using MiteVex.LaserTools.UserControls.ContextMenus;
       {
           if (Viewport == null || !Viewport.Visible)
           {
-              // After Cancel, execution still falls through and starts the selection sequence.
               Cancel(false);
+              return;
           }
           this.SelectionSequence.Start();
 
