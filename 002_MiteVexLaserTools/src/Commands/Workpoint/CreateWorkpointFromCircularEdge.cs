@@ -167,6 +167,7 @@ using MiteVex.LaserTools.UserControls.ContextMenus;
           if (Viewport == null || !Viewport.Visible)
           {
               Cancel(false);
+              return;
           }
           this.SelectionSequence.Start();
 
