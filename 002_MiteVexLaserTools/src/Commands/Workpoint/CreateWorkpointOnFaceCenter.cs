@@ -146,10 +146,10 @@ using MiteVex.LaserTools.UserControls.ContextMenus;
 
       protected override void OnStart()
       {
-          // After Cancel, execution still falls through and starts the selection sequence.
           if (Viewport == null || !Viewport.Visible)
           {
               Cancel(false);
+              return;
           }
           this.SelectionSequence.Start();
 
