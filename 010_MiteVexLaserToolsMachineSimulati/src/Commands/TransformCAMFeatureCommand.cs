@@ -963,14 +963,15 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
         }
 
         /// <summary>
-        /// Cancel does not return early here. The code after it still runs with a null viewport or
-        /// project.
+        /// Cancel does not return early for a missing project. The code after it still runs with a
+        /// null project.
         /// </summary>
         protected override void OnStart()
         {
             if (Viewport == null || !Viewport.Visible)
             {
                 Cancel(false);
+                return;
             }
 
             m_Project = Document.Definition as Project;
