@@ -55,20 +55,18 @@ namespace Tests.LaserTools
             }
         }
 
-        // A delete-bodies feature whose body's import was removed since opens for editing as the model tree opens it (its
-        // command started for the feature): no error box, the command runs, with no body picked.
+        // A 10-box deleted by its ribbon button, a click on it and Enter; the box's import then removed: the delete-bodies
+        // feature opens for editing as the model tree opens it (its command started for the feature): no error box, the
+        // command runs, with no body picked.
         [Fact]
         public void AFeatureWhoseBodyIsGoneOpensForEditing()
         {
-            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            Tests.CADUI.RibbonCommandTests.Run(session =>
             {
-                var session = new ModelSession();
-                session.Import(Mesh.CreateBox(10, 10, 10));
-                Body picked = session.Import(Mesh.CreateBox(5, 5, 5));
-                var cmd = new DeleteBodiesCommand();
-                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
-                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), session.Model.GetMesh(picked)));
-                cmd.Accept();
+                Body picked = Tests.CADUI.RibbonCommandTests.Body(session, Mesh.CreateBox(10, 10, 10));
+                Tests.CADUI.RibbonCommandTests.Press(session, "m_BBIDeleteBodies");
+                session.Viewport.Click(5, 5);
+                session.App.CmdManager.CommandStack.ActiveCommand.Accept();
                 var feature = session.Model.Features.OfType<DeleteBodiesFeature>().Single();
                 session.Model.Features.Remove(picked.CreatedBy);
 

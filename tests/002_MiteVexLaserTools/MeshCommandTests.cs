@@ -94,14 +94,16 @@ namespace Tests.LaserTools
             });
         }
 
-        // Repairing a picked open mesh with the side control's Repair previews the result; Cancel then leaves the
-        // picked mesh in the viewport, shown, and no other mesh.
+        // Repairing an open mesh clicked in the viewport (seen from above) with the side control's Repair previews the
+        // result; Cancel then leaves the picked mesh in the viewport, shown, and no other mesh. The command has no ribbon
+        // button: it is started through the command manager, its close mode set on it (the panel's property grid has no
+        // typing helper here).
         [Fact]
         public void AutorepairPreviewThenCancelKeepsThePickedMesh()
         {
             WithoutSettingsFile(() =>
             {
-                var session = new Session();
+                var session = new SurfaceCommandTests.ClickSession();
                 Mesh box = Mesh.CreateBox(10, 10, 10);
                 var open = new Mesh(Mesh.natureType.Plain, box.Vertices, box.Triangles.Where((t, i) => i != 2 && i != 3).ToList());
                 session.Viewport.Entities.Add(open);
@@ -109,7 +111,7 @@ namespace Tests.LaserTools
                 var cmd = new MeshAutorepair { IsCloseMode = true };
                 Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
                 var sideControl = (UserControlSideMeshAutorepair)session.App.UIManager.GetActiveSideControl();
-                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), open));
+                session.Viewport.Click(5, 5);
                 // The pick confirmed (Enter).
                 cmd.SelectionSequence.CurrentStep.Accept();
                 var done = new ManualResetEventSlim();

@@ -61,23 +61,26 @@ namespace Tests.LaserTools
             }
         }
 
-        // With a draft active and no point clicked in it, the centre set in the side panel is the one scaled about.
+        // With a draft active and no point clicked in it (the body picked by a box dragged over it from above: a click would
+        // fix the draft point the command scales about), the centre given to the command is the one scaled about. The command
+        // has no ribbon button: it is started through the command manager; its centre and factors are set on the command (its
+        // panel's property grid has no typing helper here).
         [Fact]
         public void ScaleObjectsScalesAboutTheCentreWhileADraftIsActive()
         {
             Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
             {
-                var session = new ModelSession();
-                Body picked = session.Import(Mesh.CreateBox(5, 5, 5));
-                Mesh pickedMesh = session.Model.GetMesh(picked);
+                var session = new SurfaceCommandTests.ClickSession();
+                Mesh pickedMesh = session.Import(Mesh.CreateBox(5, 5, 5));
                 var draft = new Draft("Draft", new WorkPlane("Plane", session.Doc, devDept.Geometry.Plane.XY));
                 session.Doc.Features.Add(draft);
                 session.Doc.ActiveDraft = draft;
 
                 var cmd = new ScaleObjects();
                 Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
-                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), pickedMesh));
+                session.Viewport.Drag(1, 1, 4, 4);
                 cmd.SelectionSequence.CurrentStep.Accept();
+                Assert.Equal(new Entity[] { pickedMesh }, cmd.SelectedEntities);
                 cmd.ScaleCenter = new devDept.Geometry.Point3D(5, 5, 0);
                 cmd.ScaleFactorX = 2;
                 cmd.ScaleFactorY = 1;

@@ -132,19 +132,20 @@ namespace Tests.LaserTools
             });
         }
 
-        // A spline picked on a box's top and the command accepted (Enter after the curve, again to drop the point the next
-        // curve would start from, and once more to end): the curve is added and the box loses the target's highlight colour.
+        // A box clicked as the target, a spline picked on its top and the command accepted (Enter after the curve, again to
+        // drop the point the next curve would start from, and once more to end): the curve is added and the box loses the
+        // target's highlight colour.
         [Fact]
         public void AcceptingTheSplineLeavesTheBoxInItsOwnColour()
         {
             CommandManagerTests.WithoutSettingsFile(() =>
             {
-                var session = new ModelSession();
-                var box = session.Model.GetBrep(session.Import(Brep.CreateBox(100, 60, 5)));
+                var session = new SurfaceCommandTests.ClickSession();
+                var box = session.Import(Brep.CreateBox(100, 60, 5));
                 var colour = (box.Color, box.ColorMethod);
                 var cmd = new SplineOnSurface();
                 Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
-                session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), box));
+                session.Viewport.Click(50, 30);
                 cmd.SelectionSequence.CurrentStep.Accept();
                 foreach (var (x, y) in new[] { (10, 10), (50, 30), (90, 50) })
                 {

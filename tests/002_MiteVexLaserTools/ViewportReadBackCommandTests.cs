@@ -280,8 +280,9 @@ namespace Tests.LaserTools
             });
         }
 
-        // Project edge to plane with the work plane (the origin symbol) raised to z 4, as the work plane commands place it: the
-        // top front edge of a 10-box, (0, 0, 10)-(10, 0, 10), clicked; the projected curve lies on that plane, at z 4.
+        // Project edge to plane with the work plane (the origin symbol) raised to z 4: the top front edge of a 10-box,
+        // (0, 0, 10)-(10, 0, 10), clicked; the projected curve lies on that plane, at z 4. The origin symbol's transformation is
+        // set here directly, as the dynamic work plane command sets it: no short run of a work plane command places it.
         [Fact]
         public void TheProjectedEdgeLiesOnTheRaisedWorkPlane()
         {
@@ -303,7 +304,8 @@ namespace Tests.LaserTools
         }
 
         // Project surface to plane with the work plane raised to z 4: the top face of a 10 x 20 x 5 box clicked and the
-        // command accepted; the outline lies on that plane, at z 4.
+        // command accepted; the outline lies on that plane, at z 4. The work plane (the origin symbol's transformation) is set
+        // here directly, as the dynamic work plane command sets it: no short run of a work plane command places it.
         [Fact]
         public void TheProjectedOutlineLiesOnTheRaisedWorkPlane()
         {

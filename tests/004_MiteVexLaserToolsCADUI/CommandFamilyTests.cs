@@ -922,14 +922,15 @@ namespace Tests.CADUI
             });
         }
 
-        // Helix family: in a 3D sketch, the helix about the Z axis (radius 10) with a start angle of 90 typed in the panel starts
-        // a quarter turn from the frame's X (here +Y), at (-10, 0, 0).
+        // Helix family: in a 3D sketch, the helix about a work axis along Z (clicked in the viewport; radius 10) with a start
+        // angle of 90 starts a quarter turn from the frame's X (here +Y), at (-10, 0, 0). The start angle is set on the
+        // command's definition: its panel has no start-angle field.
         [Fact]
         public void Sketch3DHelixCommandStartsTheHelixAtTheTypedAngle()
         {
             WithoutSettingsFile(() =>
             {
-                var session = new ModelSession(true);
+                var session = new Tests.LaserTools.SurfaceCommandTests.ClickSession(true);
                 var axis = new WorkAxisFeature("Axis", session.Model, new WorkAxisDefinition()
                 {
                     Axis = new AxisByTwoPointsComponent() { PointA = new FixedPointComponent(0, 0, 0), PointB = new FixedPointComponent(0, 0, 1) }
@@ -946,7 +947,8 @@ namespace Tests.CADUI
                 try
                 {
                     session.App.CmdManager.StartCommand(cmd, false);
-                    ((MiteVex.LaserTools.CAD.UI.Selection.ModelFeatureSelectionStep)cmd.SelectionSequence.CurrentStep).AddFeature(axis);
+                    // The axis, seen end on from above, clicked at the origin.
+                    session.Viewport.Click(0, 0);
                     cmd.Accept();
                     cmd.Definition.StartAngleDeg.Value = 90;
                     cmd.Accept();
