@@ -207,7 +207,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
 
         protected override void OnStart()
         {
-            // Cancel does not return here, so OnStart returns right after it.
+            // A cancelled start returns at once.
             if (this.Viewport == null || this.Viewport.Visible == false)
             {
                 this.Cancel();

@@ -112,7 +112,6 @@ public class WorkplaneOffsetFromFace : AGeometry3DCommand
             return;
         }
 
-        // Cancel does not return by itself, so the command returns here if the viewport is missing or hidden.
         m_InitialTransformation = App.ActiveViewport.ActiveViewport.OriginSymbol.Transformation;
 
         // Each manipulator entity with pending regeneration is compiled here so it can be drawn;

@@ -668,7 +668,7 @@ namespace MiteVex.LaserTools.Commands.Workplane {
 		}
 
 		protected override void OnStart() {
-			// Cancel does not return here, so the method returns on its own after it.
+			// A cancelled start returns at once.
 			if (Viewport == null || !Viewport.Visible) {
 				Cancel(false);
 				return;
