@@ -12,7 +12,8 @@ using ModelSession = Tests.LaserTools.DeleteBodiesCommandTests.ModelSession;
 namespace Tests.LaserTools
 {
     // The model environment's scale command as the program runs it: started through the command manager on the active model,
-    // a body picked and the pick accepted (Enter), the factors and centre set in its side panel, the command accepted.
+    // a body picked and the pick accepted (Enter), the factors and centre set on the command (the properties its side panel's
+    // property grid edits), the command accepted.
     [Collection("Application object")]
     public class TransformCommandTests
     {
@@ -39,19 +40,9 @@ namespace Tests.LaserTools
                 cmd.SelectionSequence.CurrentStep.Accept();
                 Assert.Equal(new Entity[] { pickedMesh }, cmd.SelectedEntities);
 
-                cmd.ScaleCenter = new devDept.Geometry.Point3D(5, 5, 0);
-                cmd.ScaleFactorX = 2;
-                cmd.ScaleFactorY = 1;
-                cmd.ScaleFactorZ = 3;
-                cmd.Accept();
-
-                Assert.False(cmd.Active);
-                // The 5 x 5 x 5 box from the origin: x about 5 doubled (-5..5), y kept (0..5), z from 0 tripled (0..15).
-                Assert.Equal(-5, pickedMesh.Vertices.Min(v => v.X), 6);
-                Assert.Equal(5, pickedMesh.Vertices.Max(v => v.X), 6);
+                ScaleAboutTheCentreAndAccept(cmd, pickedMesh);
                 Assert.Equal(0, pickedMesh.Vertices.Min(v => v.Y), 6);
                 Assert.Equal(5, pickedMesh.Vertices.Max(v => v.Y), 6);
-                Assert.Equal(15, pickedMesh.Vertices.Max(v => v.Z), 6);
                 Assert.Equal(keptBefore, keptMesh.Vertices.Select(v => (v.X, v.Y, v.Z)).ToList());
             }
             finally
@@ -81,17 +72,24 @@ namespace Tests.LaserTools
                 session.Viewport.Drag(1, 1, 4, 4);
                 cmd.SelectionSequence.CurrentStep.Accept();
                 Assert.Equal(new Entity[] { pickedMesh }, cmd.SelectedEntities);
-                cmd.ScaleCenter = new devDept.Geometry.Point3D(5, 5, 0);
-                cmd.ScaleFactorX = 2;
-                cmd.ScaleFactorY = 1;
-                cmd.ScaleFactorZ = 3;
-                cmd.Accept();
-
-                Assert.False(cmd.Active);
-                Assert.Equal(-5, pickedMesh.Vertices.Min(v => v.X), 6);
-                Assert.Equal(5, pickedMesh.Vertices.Max(v => v.X), 6);
-                Assert.Equal(15, pickedMesh.Vertices.Max(v => v.Z), 6);
+                ScaleAboutTheCentreAndAccept(cmd, pickedMesh);
             });
+        }
+
+        // The centre (5, 5, 0) and the factors 2, 1, 3 set on the command, which is accepted: the 5 x 5 x 5 box from the origin
+        // has x about 5 doubled (-5..5) and z from 0 tripled (0..15).
+        private static void ScaleAboutTheCentreAndAccept(ScaleObjects cmd, Mesh box)
+        {
+            cmd.ScaleCenter = new devDept.Geometry.Point3D(5, 5, 0);
+            cmd.ScaleFactorX = 2;
+            cmd.ScaleFactorY = 1;
+            cmd.ScaleFactorZ = 3;
+            cmd.Accept();
+
+            Assert.False(cmd.Active);
+            Assert.Equal(-5, box.Vertices.Min(v => v.X), 6);
+            Assert.Equal(5, box.Vertices.Max(v => v.X), 6);
+            Assert.Equal(15, box.Vertices.Max(v => v.Z), 6);
         }
     }
 }

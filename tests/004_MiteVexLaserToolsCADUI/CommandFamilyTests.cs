@@ -882,15 +882,7 @@ namespace Tests.CADUI
                 var sketch = new Sketch(session.Model, "Sketch", session.Model.XZPlane);
                 session.Doc.Features.Add(sketch);
                 var line = sketch.SketchEntity.AddLine(new Point3D(-10, 0, 10), new Point3D(10, 0, 10));
-                var axis = new WorkAxisFeature("Axis", session.Model, new WorkAxisDefinition()
-                {
-                    Axis = new AxisByTwoPointsComponent() { PointA = new FixedPointComponent(0, 0, 0), PointB = new FixedPointComponent(0, 1, 0) }
-                });
-                session.Doc.Features.Add(axis);
-                var sketch3D = new Sketch3D(session.Model, "Sketch3D");
-                session.Doc.Features.Add(sketch3D);
-                session.Model.Update(true);
-                session.Doc.ActiveFeature = sketch3D;
+                var (axis, sketch3D) = AxisAndActive3DSketch(session.Model, session.Doc, new Vector3D(0, 1, 0));
 
                 var settings = session.App.Settings;
                 session.App.Settings = new MiteVex.LaserTools.Settings.Settings();
@@ -931,15 +923,7 @@ namespace Tests.CADUI
             WithoutSettingsFile(() =>
             {
                 var session = new Tests.LaserTools.SurfaceCommandTests.ClickSession(true);
-                var axis = new WorkAxisFeature("Axis", session.Model, new WorkAxisDefinition()
-                {
-                    Axis = new AxisByTwoPointsComponent() { PointA = new FixedPointComponent(0, 0, 0), PointB = new FixedPointComponent(0, 0, 1) }
-                });
-                session.Doc.Features.Add(axis);
-                var sketch3D = new Sketch3D(session.Model, "Sketch3D");
-                session.Doc.Features.Add(sketch3D);
-                session.Model.Update(true);
-                session.Doc.ActiveFeature = sketch3D;
+                var (axis, sketch3D) = AxisAndActive3DSketch(session.Model, session.Doc, new Vector3D(0, 0, 1));
 
                 var settings = session.App.Settings;
                 session.App.Settings = new MiteVex.LaserTools.Settings.Settings();
@@ -1103,6 +1087,21 @@ namespace Tests.CADUI
                 if (backup != null)
                     System.IO.File.WriteAllText(path, backup);
             }
+        }
+
+        // A work axis from the origin along the direction, and a 3D sketch made the active feature after it.
+        private static (WorkAxisFeature, Sketch3D) AxisAndActive3DSketch(Model model, DocumentWrapper doc, Vector3D direction)
+        {
+            var axis = new WorkAxisFeature("Axis", model, new WorkAxisDefinition()
+            {
+                Axis = new AxisByTwoPointsComponent() { PointA = new FixedPointComponent(0, 0, 0), PointB = new FixedPointComponent(direction.X, direction.Y, direction.Z) }
+            });
+            doc.Features.Add(axis);
+            var sketch3D = new Sketch3D(model, "Sketch3D");
+            doc.Features.Add(sketch3D);
+            model.Update(true);
+            doc.ActiveFeature = sketch3D;
+            return (axis, sketch3D);
         }
 
         // A model document active in the application, with one viewport and a main window.
