@@ -39,6 +39,7 @@ namespace MiteVex.LaserTools.CAD.Features
             : base(name, mdl, new ModelFeatureEntityCollection())
         {
             Definition = def;
+            this.Definition.SourceFile.Changed += new EventHandler(SourceFile_Changed);
         }
 
         #region Colors / Layout
@@ -114,9 +115,10 @@ namespace MiteVex.LaserTools.CAD.Features
             TextStyles = read.TextStyles;
             HatchPatterns = read.HatchPatterns;
 
-            // Only ReadEntities is cleared here. Text and dimension entities from earlier reloads
-            // are kept and appended to.
+            // All three entity caches are cleared here before the new entities are added.
             ReadEntities.Clear();
+            ReadTextEntities.Clear();
+            ReadDimensionEntities.Clear();
             Design d = Model.Viewport;
             // The drawing's styles are registered on the viewport while converting, because
             // Text.ConvertToCurves takes the Design and resolves text styles through it. They are
@@ -235,11 +237,10 @@ namespace MiteVex.LaserTools.CAD.Features
                     LinearPath lp = e as LinearPath;
                     if (lp != null)
                     {
-                        // Polyline segments always go to ReadEntities, regardless of the text or
-                        // dimension flag. A path with n vertices gives n-1 lines, and closing is
-                        // not added.
+                        // Polyline segments follow the text or dimension flag. A path with n
+                        // vertices gives n-1 lines, and closing is not added.
                         for (Int32 i = 0; i < lp.Vertices.Length - 1; i++)
-                            ReadEntities.Add(new Line(lp.Vertices[i], lp.Vertices[i + 1]) { LayerName = lp.LayerName });
+                            AddToRead(new Line(lp.Vertices[i], lp.Vertices[i + 1]) { LayerName = lp.LayerName }, text, dimension);
                     }
                     else
                     {
@@ -286,11 +287,10 @@ namespace MiteVex.LaserTools.CAD.Features
                                                 en.LayerName = dimL.LayerName;
                                             ConvertEntities(design, ents.ToList(), text, dimension);
                                         }
-                                        else //Convert to nurbs form - this gets points, vectors, etc.
+                                        else if (e is ICurve) //Convert to nurbs form - this gets points, vectors, etc.
                                         {
-                                            // Fallback that assumes every remaining entity is an
-                                            // ICurve. A non-curve entity would throw an
-                                            // InvalidCastException here.
+                                            // Fallback for every remaining curve entity. Non-curve
+                                            // entities are skipped.
                                             Curve nurbs = ((ICurve)e).GetNurbsForm();
                                             nurbs.LayerName = e.LayerName;
                                             AddToRead(nurbs, text, dimension);
@@ -343,8 +343,8 @@ namespace MiteVex.LaserTools.CAD.Features
             : base(elmt, ctx, new ModelFeatureEntityCollection())
         {
             Definition = new SketchACADImportDefinition(elmt.Element("Definition"), ctx);
-            // A path change resets the read stamp so the next compute rereads. This is only wired
-            // up in the deserializing constructor.
+            // A path change resets the read stamp so the next compute rereads. This is wired up
+            // in both constructors.
             this.Definition.SourceFile.Changed += new EventHandler(SourceFile_Changed);
         }
 
