@@ -99,11 +99,11 @@ namespace MiteVex.LaserTools.CAD.Features
 
                     var solidifier = new Solidifier(allSurfaces, 0);
                     solidifier.DoWork();
-                    // If stitching yields nothing, only the limit patches are kept, so the result
-                    // then lacks the rest of the body.
-                    Brep result = solidifier.Result != null && solidifier.Result.Faces.Count() > 0
-                        ? solidifier.Result
-                        : limitBrep;
+                    // If stitching yields nothing, the body cannot be rebuilt and the feature
+                    // fails.
+                    if (solidifier.Result == null || solidifier.Result.Faces.Count() == 0)
+                        throw new DefinitionException("Limit surface patches could not be stitched to the body.");
+                    Brep result = solidifier.Result;
                     result.Rebuild(0.0, false);
                     resultState.SetBodyState(Definition.TargetBody.Body, new BrepWithIDs(Definition.TargetBody.Body.ID, result));
                 }
@@ -583,14 +583,19 @@ namespace MiteVex.LaserTools.CAD.Features
                 surfaces.Add(new Surface(3, knots, 3, knots, cps));
             }
 
+            if (surfaces.Count == 0)
+                throw new DefinitionException("Limit surface produced no patches.");
+
             // Try solidifying the surface patches to combine them into a single brep.
             Solidifier solidifier = new Solidifier(surfaces, 0.0);
             solidifier.DoWork();
-            // If stitching fails, only the first patch is returned, so the other patches are lost.
+            // If stitching fails, a single patch is returned on its own; several patches fail.
             if (solidifier.Result != null && solidifier.Result.Faces.Count() > 0)
                 return solidifier.Result;
-            else
+            else if (surfaces.Count == 1)
                 return surfaces[0].ConvertToBrep();
+            else
+                throw new DefinitionException("Limit surface patches could not be stitched.");
         }
     }
 }
