@@ -463,9 +463,9 @@ namespace MiteVex.LaserTools.CAD.Geometry
 				return null;
 			}
 			EdgeLoop loop = null;
-			if (LoopIndex >= 0)
+			if (LoopIndex >= 0 && LoopIndex < openLoops.Count)
 			{
-				// A nonnegative LoopIndex must be below openLoops.Count, or this indexing throws.
+				// A LoopIndex outside openLoops falls back to the longest loop below.
 				loop = openLoops[LoopIndex];
 			}
 			else
@@ -487,6 +487,11 @@ namespace MiteVex.LaserTools.CAD.Geometry
 					}
 				}
 				loop = longestLoop;
+			}
+
+			if (loop == null)
+			{
+				return new List<Point3D>();
 			}
 
 			var pc = new List<Vector3d>();
