@@ -110,6 +110,7 @@ namespace MiteVex.LaserTools.CAD.Geometry
 				}
 				m_OverrideCurve = new Curve(degree, knots, controlPoints, false);
 			}
+			base.PropertyChanged += MeshBoundaryCurveDefinition_PropertyChanged;
 		}
 
 		public override XElement ConvertToXElement(string name, FeatureSerializationContext ctx)
