@@ -153,6 +153,10 @@ namespace MiteVex.LaserTools.CAD
         public void Update(bool waitForCompletion = false)
         {
             int idx = EndOfPartIndex;
+            if (idx < 0)
+            {
+                idx = Features.Count;
+            }
             if (Doc.ActiveFeature != null)
             {
                 
@@ -316,7 +320,7 @@ namespace MiteVex.LaserTools.CAD
             {
                 // ComputeState polls this field to know when computation has ended, with or
                 // without a result.
-                m_ComputeThread = null;
+                Interlocked.CompareExchange(ref m_ComputeThread, null, Thread.CurrentThread);
             }
         }
         /// <summary>
@@ -715,7 +719,7 @@ namespace MiteVex.LaserTools.CAD
                     {
                         m_EndOfPartIndex++;
                     }
-                    minIdx = Math.Min(minIdx, flatTree.IndexOf(f));
+                    minIdx = Math.Min(minIdx, Features.IndexOf(f));
                 }
                 HandleFeaturesAdded(f.Features, false);
             }
@@ -778,9 +782,9 @@ namespace MiteVex.LaserTools.CAD
                 }
                 if (root)
                 {
-                    // Removing a feature at or before the marker moves it up by one; the event is
+                    // Removing a feature before the marker moves it up by one; the event is
                     // not raised, the same as when adding.
-                    if (idx <= EndOfPartIndex)
+                    if (idx < EndOfPartIndex)
                     {
                         m_EndOfPartIndex--;
                     }
@@ -822,7 +826,7 @@ namespace MiteVex.LaserTools.CAD
             }
             if (root)
             {
-                if (idx <= EndOfPartIndex)
+                if (idx < EndOfPartIndex)
                 {
                     m_EndOfPartIndex--;
                 }
