@@ -50,6 +50,8 @@ namespace MiteVex.LaserTools.CAD.UI
         protected SplineEditAction m_SplineEditAction;
         protected Mesh m_TargetMesh;
         protected Mesh m_TransparentMesh;
+        private readonly object m_StartWorkUnitLock = new object();
+        private volatile bool m_CleanedUp;
 
         public override CommandUIControl UIProvider { get; protected set; }
 
@@ -244,16 +246,19 @@ namespace MiteVex.LaserTools.CAD.UI
             // This busy-waits until the cancelled unit's OnWorkEnded clears m_CurrentWorkUnit,
             // polling every 50 ms. In this file it is only reached from Task.Run or the timer's
             // Elapsed handler, both off the UI thread, so the wait never blocks the viewport.
-            while (m_CurrentWorkUnit != null)
+            lock (m_StartWorkUnitLock)
             {
-                Thread.Sleep(50);
-            }
+                while (m_CurrentWorkUnit != null)
+                {
+                    Thread.Sleep(50);
+                }
 
-            var unit = new MeshBoundaryCurveComputeWorkUnit(Viewport, BoundaryCurves);
-            unit.OnWorkCompleted += ComputeWorkUnit_OnWorkCompleted;
-            unit.OnWorkEnded += ComputeWorkUnit_OnWorkEnded;
-            m_CurrentWorkUnit = unit;
-            unit.StartAsync();
+                var unit = new MeshBoundaryCurveComputeWorkUnit(Viewport, BoundaryCurves);
+                unit.OnWorkCompleted += ComputeWorkUnit_OnWorkCompleted;
+                unit.OnWorkEnded += ComputeWorkUnit_OnWorkEnded;
+                m_CurrentWorkUnit = unit;
+                unit.StartAsync();
+            }
         }
 
         private void ComputeWorkUnit_OnWorkEnded(object sender, WorkUnitEventArgs e)
@@ -275,7 +280,7 @@ namespace MiteVex.LaserTools.CAD.UI
         private void ComputeWorkUnit_OnWorkCompleted(object sender, WorkCompletedEventArgs e)
         {
             var unit = sender as MeshBoundaryCurveComputeWorkUnit;
-            if (unit == null)
+            if (unit == null || m_CleanedUp)
                 return;
 
             foreach (var ep in m_RootPointPaths)
@@ -342,6 +347,7 @@ namespace MiteVex.LaserTools.CAD.UI
         protected override void OnStart()
         {
             base.OnStart();
+            m_CleanedUp = false;
             if (Viewport == null)
             {
                 Cancel(false);
@@ -435,6 +441,9 @@ namespace MiteVex.LaserTools.CAD.UI
 
         private void Cleanup()
         {
+            m_CleanedUp = true;
+            m_CurveUpdateTimer?.Stop();
+            m_CurrentWorkUnit?.CancelAsync();
             m_SplineEditAction?.Cancel();
 
             Viewport.TempEntities.Clear();
