@@ -36,7 +36,7 @@ namespace MiteVex.LaserTools.CAD.UI
                 m_UpdatingUIFromCommand = true;
                 // Filled inside the guard so the Toggled handler sees the flag and leaves the
                 // definition untouched.
-                m_ToggleProjectToPlane.IsOn = Command.Definition.CreatePlanarCurve;
+                m_ToggleProjectToPlane.IsOn = Command.Definition.CreatePlanarCurve.Value;
 
                 // Controls the command does not support are hidden, not disabled.
                 if (!Command.AllowNonPlanarCurves)
