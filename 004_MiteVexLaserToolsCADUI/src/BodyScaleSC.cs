@@ -194,7 +194,7 @@ namespace MiteVex.LaserTools.CAD.UI
             this.userControlInputXYZScale.LabelText3 = "Z-Coordinate:";
             resources.ApplyResources(this.userControlInputXYZScale, "userControlInputXYZScale");
             this.userControlInputXYZScale.Name = "userControlInputXYZScale";
-            this.userControlInputXYZScale.UsedUnit = MiteVex.LaserTools.Core.UI.UnitTypes.Global;
+            this.userControlInputXYZScale.UsedUnit = MiteVex.LaserTools.Core.UI.UnitTypes.None;
             this.userControlInputXYZScale.ValueChanged += new System.EventHandler(this.userControlInputXYZScale_ValueChanged);
             // 
             // m_CBEScaleMode
