@@ -121,8 +121,13 @@ namespace MiteVex.LaserTools.CAD.UI
                 }
             }
 
-            // First() throws if the target selection is empty, so accepting needs a selected
-            // target.
+            // Accepting needs a selected target; with none the accept is vetoed and the command
+            // stays open.
+            if (!m_TargetBodySelectionStep.Selection.Any())
+            {
+                veto = true;
+                return;
+            }
             Definition.TargetBody.Body = Model.GetBody(m_TargetBodySelectionStep.Selection.First());
 
             Cleanup();
