@@ -107,12 +107,12 @@ namespace MiteVex.LaserTools.CAD.UI
             if (e.Button == MouseButtons.Right)
             {
                 TreeListHitInfo hitInfo = m_TLStitchResult.CalcHitInfo(e.Location);
-                if (hitInfo.Node != null && hitInfo.Node.Tag.GetType() == typeof(FaceNode))
+                if (hitInfo.Node != null && hitInfo.Node.Tag?.GetType() == typeof(FaceNode))
                 {
                     m_TLStitchResult.FocusedNode = hitInfo.Node; // Select the node
                     popupMenu.ShowPopup(Control.MousePosition); // Show the popup menu
                 }
-                else if (hitInfo.Node != null && hitInfo.Node.Tag.GetType() == typeof(EdgeNode))
+                else if (hitInfo.Node != null && hitInfo.Node.Tag?.GetType() == typeof(EdgeNode))
                 {
                     m_TLStitchResult.FocusedNode = hitInfo.Node; // Select the node
                     popupMenu.ShowPopup(Control.MousePosition); // Show the popup menu
