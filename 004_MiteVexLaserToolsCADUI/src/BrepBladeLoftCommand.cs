@@ -333,6 +333,7 @@ namespace MiteVex.LaserTools.CAD.UI
                         // no profile.
                         DevExpress.XtraEditors.XtraMessageBox.Show("Please select a planar edge loop.");
                         m_ProfileSelectionStep.Selection.Clear();
+                        this.Definition.EdgeProfile.Clear();
                         m_ProfileSelectionStep.Start();
                     }
                 }
