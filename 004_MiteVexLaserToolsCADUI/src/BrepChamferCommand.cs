@@ -80,6 +80,11 @@ namespace MiteVex.LaserTools.CAD.UI
             if (Definition.TargetBody != null && Definition.EdgeIDs.Data.Count > 0)
             {
                 BrepWithIDs brep = Model.GetBrep(Definition.TargetBody) as BrepWithIDs;
+                if (brep == null)
+                {
+                    SelectionSequence.Start();
+                    return;
+                }
 
                 List <Edge> edges = Definition.EdgeIDs.Select(id => brep.EdgeById(id)).ToList();
                 // IDs that no longer resolve after a model change are dropped, so only edges that
@@ -176,6 +181,8 @@ namespace MiteVex.LaserTools.CAD.UI
         private void M_EdgeSelectionStep_OnSelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             // The first item with a body fixes the target body, and later items never replace it.
+            if (m_EdgeSelectionStep.Selection.Count == 0)
+                Definition.TargetBody.Body = null;
             foreach (SelectedItem item in m_EdgeSelectionStep.Selection)
             {
                 if (Definition.TargetBody.Body != null) break;
