@@ -78,7 +78,7 @@ namespace MiteVex.LaserTools.CAD.UI
 
         protected override void OnAccept(ref bool veto)
         {
-            if (SelectionSequence.State == InteractionStates.Finished)
+            if (SelectionSequence.State != InteractionStates.Finished)
                 SelectionSequence.CurrentStep?.Accept();
 
             // The side control's index list is copied into the definition only here.
