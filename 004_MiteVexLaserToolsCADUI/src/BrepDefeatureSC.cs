@@ -323,9 +323,10 @@ namespace MiteVex.LaserTools.CAD.UI
 						Command.Definition.FeatureIndices.Data.RemoveAt(Command.Definition.FeatureIndices.Data.Count - 1);
 					}
 
-					// If Definition has none but command has a selection, mirror it
-					if (Command.Definition.FeatureIndices.Data.Count == 0 && Command.SelectedFeatureIndices.Count == 1)
+					// If command has a selection, mirror it so the user's choice replaces the stored one
+					if (Command.SelectedFeatureIndices.Count == 1)
 					{
+						Command.Definition.FeatureIndices.Data.Clear();
 						Command.Definition.FeatureIndices.Data.Add(Command.SelectedFeatureIndices[0]);
 					}
 				}
