@@ -324,8 +324,9 @@ namespace MiteVex.LaserTools.CAD.UI
             }
             catch //something wrong with the selection -- probably curve is closed.
             {
-                // On failure the whole profile selection is dropped so the definition and the
-                // selection don't drift apart.
+                // On failure the whole profile selection and the definition's profiles are dropped
+                // so the definition and the selection don't drift apart.
+                Definition.Profiles.Clear();
                 m_ProfileSelectionStep.Clear();
             }
         }
