@@ -303,7 +303,7 @@ namespace MiteVex.LaserTools.CAD.UI
             // 
             // m_CETangentBlend
             // 
-            this.m_CETangentBlend.Enabled = false;
+            this.m_CETangentBlend.Enabled = true;
             this.m_CETangentBlend.Location = new System.Drawing.Point(7, 757);
             this.m_CETangentBlend.Name = "m_CETangentBlend";
             this.m_CETangentBlend.Properties.Caption = "Tangent blend";
