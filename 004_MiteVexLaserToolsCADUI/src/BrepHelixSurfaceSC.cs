@@ -83,9 +83,9 @@ namespace MiteVex.LaserTools.CAD.UI
                 return;
 
             int curve_idx = Command.Definition.Curves.FindIndex(x => x.Feature == m_SelectedFeature);
-            // Deleting the last curve is ignored, so the Curves list never becomes empty from this
-            // panel.
-            if (curve_idx == Command.Definition.Curves.Count - 1)
+            // Deleting the last remaining curve is ignored, so the Curves list never becomes empty
+            // from this panel.
+            if (Command.Definition.Curves.Count <= 1)
                 return;
 
             // curve_idx indexes Selection of sequence 0, so this relies on that selection holding
