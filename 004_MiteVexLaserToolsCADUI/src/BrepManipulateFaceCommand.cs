@@ -249,7 +249,8 @@ namespace MiteVex.LaserTools.CAD.UI
                                                 // been rebuilt with a different U×V count, the saved
                                                 // points are dropped and the surface's own points
                                                 // are used.
-                                                if (persisted != null && persisted.GetLength(0) == m_UCount && persisted.GetLength(1) == m_VCount)
+                                                if (persisted != null && Definition.FaceID.Value != null && face.FaceData?.ToString() == Definition.FaceID.Value
+                                                    && persisted.GetLength(0) == m_UCount && persisted.GetLength(1) == m_VCount)
                                                         m_EditableControlPoints = persisted;
 
                                                 BuildGridPreview();
