@@ -243,8 +243,6 @@ namespace MiteVex.LaserTools.CAD.UI {
                     Feature.DebugPrint();
                 }
             }
-            catch { 
-            }
             finally {
                 m_ChangingEditDef = false;
             }
@@ -258,6 +256,7 @@ namespace MiteVex.LaserTools.CAD.UI {
 
             // Changing the mesh invalidates all loop indexes, so every curve and definition is
             // dropped.
+            EditCurve(null);
             Feature.BoundaryCurves.Clear();
             Feature.Definitions.Clear();
             ClearEdgeLoopHighlight(true);
@@ -298,7 +297,7 @@ namespace MiteVex.LaserTools.CAD.UI {
             def.CreatePlanarCurve.Value = true;
             def.MaxPlaneDistance.Value = MeshMaxOnPlane.Z;
             def.MinPlaneDistance.Value = MeshMinOnPlane.Z;
-            def.UseWorkPlaneFilter.Value = UseBestFitPlane;
+            def.UseBestFitPlane.Value = UseBestFitPlane;
             def.TargetBody.Body = Definition.TargetBody.Body;
             Feature.Definitions.Add(def);
 
@@ -443,8 +442,11 @@ namespace MiteVex.LaserTools.CAD.UI {
                 return;
             }
 
-            // An index of -1 is not checked here, unlike in StartSplineEdit.
+            // An index of -1 is checked here, as in StartSplineEdit.
             int index = Feature.Definitions.IndexOf(m_CurrentEditDef);
+            if (index == -1) {
+                return;
+            }
             
             if (Feature.BoundaryCurves[index].ResultCurve == null) {
                 Feature.BoundaryCurves[index].Compute();
