@@ -130,11 +130,8 @@ namespace MiteVex.LaserTools.CAD.UI
         /// </summary>
         private void M_FaceSelectionStep_OnPreSelection(object sender, SelectionChangedEventArgs e)
         {
-            // With no target body yet, every candidate is let through, so the first pick decides
-            // the body.
-            if (Definition.TargetBody.Body == null)
-                return;
-
+            // With no target body yet, the first pick decides the body, limited to one body per
+            // batch.
             // Body of the first accepted candidate in this batch, used to keep a multi-face pick
             // on one body.
             Body sBody = null;
@@ -149,7 +146,7 @@ namespace MiteVex.LaserTools.CAD.UI
                     // No body - ignore it
                     e.AddedItems.RemoveAt(i);
                 }
-                else if (Definition.TargetBody != null && body != Definition.TargetBody.Body)
+                else if (Definition.TargetBody.Body != null && body != Definition.TargetBody.Body)
                 {
                     // Different body than stored in Definition - ignore it
                     e.AddedItems.RemoveAt(i);
