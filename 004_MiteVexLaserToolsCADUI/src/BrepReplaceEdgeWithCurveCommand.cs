@@ -200,8 +200,11 @@ namespace MiteVex.LaserTools.CAD.UI
 					if (component is EdgeReferenceComponent edgeComponent)
 					{
 						BrepWithIDs brep = Model.GetEntity(edgeComponent.Body) as BrepWithIDs;
-						Brep.Edge edge = brep.EdgeById(edgeComponent.EdgeID);
-						SelectionSequence[2].Add(new SelectedEdge(null, brep, Array.IndexOf(brep.Edges, edge)));
+						if (brep != null)
+						{
+							Brep.Edge edge = brep.EdgeById(edgeComponent.EdgeID);
+							SelectionSequence[2].Add(new SelectedEdge(null, brep, Array.IndexOf(brep.Edges, edge)));
+						}
 					}
 					else if (component is Sketch2DCurveComponent sketchCurveComponent)
 					{
