@@ -82,7 +82,7 @@ namespace MiteVex.LaserTools.CAD.UI
 			// All selected IDs go into BodyIDs, while TargetBody holds only the first selected
 			// body.
 			Definition.TargetBody.Body = m_BodySelectionStep.SelectedBodies.FirstOrDefault();
-			Definition.SplitPlane.Feature = m_PlaneSelectionStep.SelectedFeatures.FirstOrDefault() as WorkPlaneFeature;
+			Definition.SplitPlane.Feature = (m_PlaneSelectionStep.SelectedFeatures.FirstOrDefault() as WorkPlaneFeature) ?? Definition.SplitPlane.Feature;
 
 			if (Definition.BodyIDs.Data.Count < 1)
 			{
@@ -119,7 +119,8 @@ namespace MiteVex.LaserTools.CAD.UI
 			PrepareFeature(Resources.Resources.sBrepSplitByPlane);
 
 			// When editing, stored bodies are re-added and the sequence is not started. A new
-			// feature starts the sequence instead. The plane is not restored here.
+			// feature starts the sequence instead. The plane is not put back into its step; accept
+			// keeps the stored one.
 			if (Definition.BodyIDs.Data.Count > 0)
 			{
 				foreach (string id in Definition.BodyIDs)
