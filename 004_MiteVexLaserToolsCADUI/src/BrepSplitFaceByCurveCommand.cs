@@ -108,7 +108,7 @@ namespace MiteVex.LaserTools.CAD.UI
 
       // Accept is refused when no profile curve is chosen or no body was found for the face. The
       // command then stays open.
-      if (SelectionSequence[0].Selection.Count == 0 || Definition.TargetBody == null)
+      if (SelectionSequence[0].Selection.Count == 0 || Definition.TargetBody.Body == null)
       {
         veto = true;
         return;
