@@ -128,7 +128,7 @@ namespace MiteVex.LaserTools.CAD.UI
 
         private void comboBoxBoundariesDirectionUV_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (comboBoxBoundariesDirectionUV.SelectedIndex == 0)
+            if (comboBoxBoundariesDirectionUV.SelectedIndex != 1)
             {
                 Command.Definition.SplitV.Value = false;
             }
