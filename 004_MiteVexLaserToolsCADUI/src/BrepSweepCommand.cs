@@ -159,9 +159,9 @@ namespace MiteVex.LaserTools.CAD.UI
             // only applies once a rail exists.
             if (m_RailSelectionStep.SelectedCurves.Count == 0) return;
 
-            // This is the step's own list, so removals and additions here act on it directly
-            // rather than on a copy.
-            List<Eyeshot.Entities.ICurve> workingCurves = m_RailSelectionStep.SelectedCurves;
+            // This is a copy of the step's list, so removals and additions here do not touch the
+            // step's own selection.
+            List<Eyeshot.Entities.ICurve> workingCurves = new List<Eyeshot.Entities.ICurve>(m_RailSelectionStep.SelectedCurves);
 
             foreach (var curr in e.RemovedItems)
             {
