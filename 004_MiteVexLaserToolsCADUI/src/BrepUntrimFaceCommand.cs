@@ -109,10 +109,6 @@ namespace MiteVex.LaserTools.CAD.UI {
     }
 
     private void M_FaceSelectionStep_OnPreSelection(object sender, SelectionChangedEventArgs e) {
-      // With no target body yet, every added face passes unfiltered.
-      if (Definition.TargetBody.Body == null)
-        return;
-
       Body target = null;
 
       // Backward loop so removals keep the remaining indices valid; faces whose body cannot be
@@ -129,7 +125,7 @@ namespace MiteVex.LaserTools.CAD.UI {
 
         // Faces from a body other than the current target are refused; the target local only
         // matters when no definition target exists.
-        if (Definition.TargetBody != null && body != Definition.TargetBody.Body)
+        if (Definition.TargetBody.Body != null && body != Definition.TargetBody.Body)
           e.AddedItems.RemoveAt(i);
         else if (target != null && body != target)
           e.AddedItems.RemoveAt(i);
