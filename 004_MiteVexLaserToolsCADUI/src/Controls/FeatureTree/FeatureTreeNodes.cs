@@ -147,6 +147,9 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
 
         protected override void OnSelectionStepSelectionChanged()
         {
+            if ( m_UpdatingBodyNodeSelection )
+                return;
+
             UpdateBodyNodeSelection();
         }
 
@@ -469,9 +472,9 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
                 m_Tree.BeginSelection();
                 m_Tree.ClearSelection();
 
-                // Only top-level Nodes are looked at, so selected features in nested nodes do not
-                // get selected here.
-                foreach ( FeatureNode treeNode in m_Control.Nodes.OfType<FeatureNode>() )
+                // RecursiveNodes is searched here, so selected features in nested nodes also
+                // get selected.
+                foreach ( FeatureNode treeNode in m_Control.RecursiveNodes.OfType<FeatureNode>() )
                 {
                     if ( m_SelectionStep.SelectedFeatures.Contains( treeNode.Feature ) )
                     {
