@@ -13,10 +13,12 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
         #region Fields
 
         /// <summary>
-        /// The menu item is static and shared by every import node; each node's constructor adds
-        /// its own Click handler, so one click reaches all of them.
+        /// The menu item is static and shared by every import node; only the node whose popup menu
+        /// was opened last holds its Click handler.
         /// </summary>
         static DXMenuItem s_ReplaceFileMenuItem = new DXMenuItem(Resources.Resources.sReplace);
+
+        static ModelImportFeatureNode? s_PopupNode;
 
         TreeListHitInfo? m_LastPopupMenuHitInfo;
 
@@ -30,7 +32,6 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
 
         internal ModelImportFeatureNode(ModelTreeList tl, ModelImportFeature feature) : base(tl, feature)
         {
-            s_ReplaceFileMenuItem.Click += S_ReplaceFileMenuItem_Click;
         }
         #endregion
 
@@ -39,8 +40,8 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
 
 
         /// <summary>
-        /// Because every import node gets this click, only the node whose row was right-clicked
-        /// last may act; the record check filters out the others.
+        /// Only the node whose row was right-clicked last holds this handler; the record check
+        /// confirms the row belongs to it.
         /// </summary>
         void S_ReplaceFileMenuItem_Click(object sender, System.EventArgs e)
         {
@@ -69,6 +70,10 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
         {
             base.OnPopupMenu(e);
             ((e.Menu as DXSubMenuItem)!).Items.Add(s_ReplaceFileMenuItem);
+            if (s_PopupNode != null)
+                s_ReplaceFileMenuItem.Click -= s_PopupNode.S_ReplaceFileMenuItem_Click;
+            s_PopupNode = this;
+            s_ReplaceFileMenuItem.Click += S_ReplaceFileMenuItem_Click;
             // The hit info is kept so the shared click handler can tell which row the menu was
             // opened on.
             m_LastPopupMenuHitInfo = e.HitInfo;
