@@ -77,7 +77,11 @@ namespace MiteVex.LaserTools.CAD.UI {
             }
 
             // The single-selection step is read with First(), so accepting with nothing selected
-            // throws here.
+            // is vetoed before the body is read.
+            if (!m_MeshSelectionStep.Selection.Any()) {
+                veto = true;
+                return;
+            }
             Body body = Model.GetBody(m_MeshSelectionStep.Selection.First());
             Definition.TargetBody.Body = body;
 
