@@ -61,7 +61,7 @@ namespace MiteVex.LaserTools.CAD.UI
 
       private void SetMesh()
       {
-         MeshWithIDs mesh = m_MeshSelectionStep.Selection.FirstOrDefault().Item as MeshWithIDs;
+         MeshWithIDs mesh = m_MeshSelectionStep.Selection.FirstOrDefault()?.Item as MeshWithIDs;
 
          // Compares the body of the current selection with the stored target body, so loops are
          // rebuilt and the definition reset only when the mesh actually changes. Re-accepting the
