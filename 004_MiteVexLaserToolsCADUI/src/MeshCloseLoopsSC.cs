@@ -637,9 +637,8 @@ namespace MiteVex.LaserTools.CAD.UI
 
         private void m_TreeListLoops_CellValueChanging(object sender, CellValueChangedEventArgs e)
         {
-            // Smooth-edge and constrained-to-hole choices are written into the definition while
-            // the cell is changing. Other columns, including the close mode, are not written back
-            // here.
+            // Close-mode, smooth-edge and constrained-to-hole choices are written into the
+            // definition while the cell is changing. Other columns are not written back here.
             var node = m_TreeListLoops.GetDataRecordByNode(e.Node) as MeshCloseLoopNode;
             if (node == null)
                 return;
@@ -654,6 +653,13 @@ namespace MiteVex.LaserTools.CAD.UI
                     Command.Definition.SelectedSmoothEdgesIndices.Data.Add(edgeLoopIndex);
                 else
                     Command.Definition.SelectedSmoothEdgesIndices.Data.Remove(edgeLoopIndex);
+            }
+            else if (e.Column == m_TLCCloseMode)
+            {
+                if ((bool)e.Value)
+                    Command.Definition.SelectedSmoothIndices.Data.Add(edgeLoopIndex);
+                else
+                    Command.Definition.SelectedSmoothIndices.Data.Remove(edgeLoopIndex);
             }
             else if (e.Column == m_TLCConstrainedToHole)
             {
