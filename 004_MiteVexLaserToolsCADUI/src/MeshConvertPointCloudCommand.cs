@@ -71,6 +71,9 @@ namespace MiteVex.LaserTools.CAD.UI
         {
             this.ClearPreview();
 
+            this.m_HighlightSetPointCloud?.Clear(true);
+            this.m_HighlightSetPointCloud = null;
+
             this.Viewport.SelectionMgr.ClearSelection(false, true);
             this.Viewport.SelectionMgr.Mode = Core.SelectionModes.Entity;
         }
