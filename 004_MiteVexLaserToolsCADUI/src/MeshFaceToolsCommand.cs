@@ -109,6 +109,8 @@ namespace MiteVex.LaserTools.CAD.UI
                 // the mesh changes.
                 ClearFaceSelection();
 
+                RestoreOriginalMesh();
+
                 m_OriginalMesh = value;
 
                 if (value != null)
@@ -122,9 +124,9 @@ namespace MiteVex.LaserTools.CAD.UI
                     Viewport.RootBlock.Entities.Regen();
                 }
 
-                // Runs for a null value too; StartFaceSelection reads m_Mesh, which still holds
-                // the previous copy in that case.
-                StartFaceSelection();
+                // Skipped for a null value, as there is no working copy then.
+                if (m_Mesh != null)
+                    StartFaceSelection();
             }
         }
 
@@ -336,6 +338,8 @@ namespace MiteVex.LaserTools.CAD.UI
             // input.
             MeshUtil.CloneMeshDisplayProperties(inputMesh, optimized);
 
+            RemoveMeshHighlights();
+
             m_Mesh = m_Mesh.Replace(optimized, Viewport.Document);
 
             // Recreates all highlights on the new mesh; triangle indices change after deletion, so
@@ -360,6 +364,8 @@ namespace MiteVex.LaserTools.CAD.UI
             // The mesh returned here is not used; the working copy is replaced only by the
             // harvested faces.
             DeleteFaces(inputMesh, tris);
+
+            RemoveMeshHighlights();
 
             m_Mesh = m_Mesh.Replace(harvestedFaces, Viewport.Document);
 
@@ -472,6 +478,27 @@ namespace MiteVex.LaserTools.CAD.UI
 
             Viewport.SelectionMgr.ClearSelection(false, true);
             Viewport.SelectionMgr.Mode = SelectionModes.NONE;
+        }
+
+        private void RemoveMeshHighlights()
+        {
+            RemovePreviewEntity(m_FaceSelectionHighlight);
+            RemovePreviewEntity(m_EdgeSelectionHighlight);
+            RemovePreviewEntity(m_VertexSelectionHighlight);
+            m_PreviewEntities.Remove(m_FaceHoverHighlight);
+            m_PreviewEntities.Remove(m_EdgeHoverHighlight);
+            m_PreviewEntities.Remove(m_VertexHoverHighlight);
+        }
+
+        private void RestoreOriginalMesh()
+        {
+            if (m_OriginalMesh == null || m_Mesh == null)
+                return;
+
+            m_Mesh.Replace(m_OriginalMesh.GetItem<Mesh>(), Viewport.Document);
+            m_Mesh = null;
+
+            Viewport.RootBlock.Entities.Regen();
         }
 
         protected override void OnDrawOverlay(DrawOverlayEventArgs args)
@@ -717,8 +744,8 @@ namespace MiteVex.LaserTools.CAD.UI
         {
             Serilog.Log.Debug("selection changed");
 
-            // An emptied pick clears the transform first, so the Mesh setter restarts selection
-            // without a stale transform.
+            // An emptied pick clears the transform and the mesh, so the original is put back and
+            // no stale transform is left for the next pick.
             if(SelectionSequence.CurrentStep.Selection.Count == 0)
             {
                 m_MeshTransform = null;
@@ -806,6 +833,9 @@ namespace MiteVex.LaserTools.CAD.UI
         protected override void OnCancel(ref bool veto)
         {
             Cleanup();
+            RestoreOriginalMesh();
+            m_MeshSelMgr.Mode = SelectionModes.NONE;
+            m_MeshSelMgr.Mesh = null;
         }
 
         protected override void OnStart()
