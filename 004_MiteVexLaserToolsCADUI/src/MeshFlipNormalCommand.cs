@@ -82,8 +82,10 @@ namespace MiteVex.LaserTools.CAD.UI
 
         private void Cleanup()
         {
-            m_HighlightMeshes.Clear(true);
+            m_HighlightMeshes?.Clear(true);
             ClearPreview();
+            if (Viewport is null)
+                return;
             Viewport.SelectionMgr.ClearSelection(false, true);
             Viewport.SelectionMgr.Mode = SelectionModes.None;
         }
