@@ -87,7 +87,10 @@ namespace MiteVex.LaserTools.CAD.UI
             // partial selection in the definition.
             this.Definition.BodyIDs.SetData(this.m_BodySelectionStep.SelectedBodies.Select(b => b.ID));
             this.Definition.TargetBody.Body = this.m_BodySelectionStep.SelectedBodies.FirstOrDefault();
-            this.Definition.SplitPlane.Feature = this.m_PlaneSelectionStep.SelectedFeatures.FirstOrDefault() as WorkPlaneFeature;
+            // An existing feature keeps its stored plane when the plane step has no pick.
+            var plane = this.m_PlaneSelectionStep.SelectedFeatures.FirstOrDefault() as WorkPlaneFeature;
+            if (plane != null)
+                this.Definition.SplitPlane.Feature = plane;
 
             // An accept with no bodies or no plane is vetoed and the command stays open for more
             // selection.
