@@ -88,6 +88,7 @@ namespace MiteVex.LaserTools.CAD.UI {
             // The new-item row at the bottom lets the user type points by hand.
             m_GVPoints.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
             m_GVPoints.RowUpdated += m_GVPoints_RowUpdated;
+            m_PointsTable.RowDeleted += (s, e) => SyncPointsToCommand();
 
             // Points picked in the viewport reach the grid through this event.
             Command.PointAdded += Command_PointAdded;
@@ -117,7 +118,7 @@ namespace MiteVex.LaserTools.CAD.UI {
             List<Point3D> pts = new List<Point3D>();
             foreach (DataRow row in m_PointsTable.Rows) {
                 // Deleted rows are skipped; reading their fields would throw.
-                if (row.RowState != DataRowState.Deleted) {
+                if (row.RowState != DataRowState.Deleted && !row.IsNull("X") && !row.IsNull("Y") && !row.IsNull("Z")) {
                     pts.Add(new Point3D(
                         Convert.ToDouble(row["X"]),
                         Convert.ToDouble(row["Y"]),
