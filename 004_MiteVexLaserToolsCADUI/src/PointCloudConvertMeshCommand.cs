@@ -65,8 +65,10 @@ namespace MiteVex.LaserTools.CAD.UI {
             m_HighlightBody?.Clear();
             ClearPreview();
 
-            Viewport.SelectionMgr.ClearSelection(false, true);
-            Viewport.SelectionMgr.Mode = SelectionModes.None;
+            if (Viewport != null) {
+                Viewport.SelectionMgr.ClearSelection(false, true);
+                Viewport.SelectionMgr.Mode = SelectionModes.None;
+            }
         }
 
         /// <summary>
