@@ -43,6 +43,7 @@ namespace MiteVex.LaserTools.CAD.UI
         private List<Point3D> m_WorkplanePoints;
         private devDept.Geometry.Plane m_Workplane;
         private double m_WorkplaneDistance;
+        private bool m_InvertPlaneSelection;
 
         private SelectionFilter m_PointCloudEditorFilter;
         private SelectableState m_PointCloudEditorSelectableState;
@@ -219,7 +220,7 @@ namespace MiteVex.LaserTools.CAD.UI
             }
 
             Definition.SplitPlaneDistance.Value = WorkplaneDistance;
-            Definition.InvertSplitPlaneSelection.Value = false;
+            Definition.InvertSplitPlaneSelection.Value = m_InvertPlaneSelection;
 
             // Cleanup runs before base accept so the source clouds are visible again and the
             // editor previews are gone.
@@ -289,6 +290,7 @@ namespace MiteVex.LaserTools.CAD.UI
                 m_PlaneSelectionStep.AddFeature(Definition.SplitPlane.Feature);
                 m_Workplane = Definition.SplitPlane.Feature.Geometry;
                 WorkplaneDistance = Definition.SplitPlaneDistance.Value;
+                m_InvertPlaneSelection = Definition.InvertSplitPlaneSelection.Value;
                 PlaneChanged?.Invoke(this, EventArgs.Empty);
             }
             // When the feature already has bodies, the body pick is skipped and editors are
@@ -303,6 +305,8 @@ namespace MiteVex.LaserTools.CAD.UI
                 }
 
                 BuildEditors();
+                PointCloudsChanged?.Invoke(this, EventArgs.Empty);
+                StartPointCloudEditors();
                 // An index mismatch between stored selections and editors is swallowed here, so
                 // the command still opens with whatever selections were applied before the
                 // failure.
@@ -365,6 +369,7 @@ namespace MiteVex.LaserTools.CAD.UI
             Definition.SplitPlane.Feature = plane;
             Definition.SplitPlaneDistance.Value = WorkplaneDistance;
             Definition.InvertSplitPlaneSelection.Value = false;
+            m_InvertPlaneSelection = false;
 
             m_Workplane = plane.Geometry;
             m_Step = CommandStep.Default;
@@ -531,6 +536,7 @@ namespace MiteVex.LaserTools.CAD.UI
             m_Step = CommandStep.SetWorkplane;
             m_WorkplanePoints = new List<Point3D>();
             m_Workplane = null;
+            Definition.SplitPlane.Feature = null;
 
             SelectionMode = actionType.SelectVisibleByPick;
 
@@ -564,6 +570,7 @@ namespace MiteVex.LaserTools.CAD.UI
         internal void SelectPointsByPlaneDistance(bool invert)
         {
             if (m_Workplane == null) return;
+            m_InvertPlaneSelection = invert;
 
             foreach (PointCloudEditor pce in m_ActiveEditors)
             {
