@@ -162,6 +162,12 @@ namespace MiteVex.LaserTools.CAD.UI
             {
                 SetSelected(index * 3, true);
             }
+
+            m_SelectionCount = m_Selection.Count(s => s);
+            CustomSelected = m_SelectionCount > 0;
+            RegenMode = regenType.CompileOnly;
+
+            SelectionChanged?.Invoke(this, EventArgs.Empty);
         }
 
         public void Unselect()
@@ -276,6 +282,7 @@ namespace MiteVex.LaserTools.CAD.UI
 
             int newSelectedCount = 0;
             int length = PointArray.Length / 3;
+            bool changed = false;
             // Each iteration writes only its own point's slots, and the shared counter is
             // incremented with Interlocked.
             System.Threading.Tasks.Parallel.For(0, length, (idx) =>
@@ -294,15 +301,18 @@ namespace MiteVex.LaserTools.CAD.UI
                     if (toggle)
                         selected ^= m_Selection[idx];
 
+                    if (selected != m_Selection[idx])
+                        changed = true;
+
                     SetSelected(i, selected);
 
                     if (selected)
                         System.Threading.Interlocked.Increment(ref newSelectedCount);
                 });
 
-            // Selection state, regen and the event are updated only when the selected count
-            // changes.
-            if (newSelectedCount != m_SelectionCount)
+            // Selection state, regen and the event are updated only when the selection of any
+            // point changes.
+            if (changed || newSelectedCount != m_SelectionCount)
             {
                 m_SelectionCount = newSelectedCount;
 
@@ -331,6 +341,7 @@ namespace MiteVex.LaserTools.CAD.UI
 
             int newSelectedCount = 0;
             int length = PointArray.Length / 3;
+            bool changed = false;
             System.Threading.Tasks.Parallel.For(0, length, (idx) =>
              {
                  int i = idx * 3;
@@ -346,13 +357,16 @@ namespace MiteVex.LaserTools.CAD.UI
                  if (toggle)
                      selected ^= m_Selection[idx];
 
+                 if (selected != m_Selection[idx])
+                     changed = true;
+
                  SetSelected(i, selected);
 
                  if (selected)
                      System.Threading.Interlocked.Increment(ref newSelectedCount);
              });
 
-            if (newSelectedCount != m_SelectionCount)
+            if (changed || newSelectedCount != m_SelectionCount)
             {
                 m_SelectionCount = newSelectedCount;
 
