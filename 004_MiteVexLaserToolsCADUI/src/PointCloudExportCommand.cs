@@ -97,7 +97,8 @@ namespace MiteVex.LaserTools.CAD.UI
                 }
                 catch (Exception ex)
                 {
-
+                    System.Windows.Forms.MessageBox.Show(ex.Message);
+                    veto = true;
                 }
             }
             else
@@ -114,7 +115,8 @@ namespace MiteVex.LaserTools.CAD.UI
                     }
                     catch (Exception ex)
                     {
-
+                        System.Windows.Forms.MessageBox.Show(ex.Message);
+                        veto = true;
                     }
                 }
             }
