@@ -173,7 +173,7 @@ namespace MiteVex.LaserTools.CAD.UI.Selection
             {
                 // If there are multiple model features that claim an entity only allow selection
                 // if one of them is of a permitted type
-                var mf = m_AllModelFeatures.FirstOrDefault(feat => feat.Entities.OwnedEntities.Contains(e.AddedItems[i].Item));
+                var mf = m_AllModelFeatures.FirstOrDefault(feat => feat.Entities.OwnedEntities.Contains(e.AddedItems[i].Item) && IsFeatureAllowed(feat));
                 if (!IsFeatureAllowed(mf))
                 {
                     e.AddedItems.RemoveAt(i);
@@ -200,8 +200,9 @@ namespace MiteVex.LaserTools.CAD.UI.Selection
             
             foreach (var it in Selection)
             {
-                // An entity owned by no feature is skipped and adds nothing to SelectedFeatures.
-                var mf = m_AllModelFeatures.FirstOrDefault(feat => feat.Entities.OwnedEntities.Contains(it.Item));
+                // An entity owned by no permitted feature is skipped and adds nothing to
+                // SelectedFeatures.
+                var mf = m_AllModelFeatures.FirstOrDefault(feat => feat.Entities.OwnedEntities.Contains(it.Item) && IsFeatureAllowed(feat));
                 if (mf != null && !SelectedFeatures.Contains(mf))
                 {
                     SelectedFeatures.Add(mf);
