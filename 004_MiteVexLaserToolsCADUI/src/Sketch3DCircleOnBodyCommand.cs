@@ -69,22 +69,27 @@ namespace MiteVex.LaserTools.CAD.UI
         /// </summary>
         private void Cleanup()
         {
-            if (m_ActionPointA.Active)
+            if (m_ActionPointA?.Active == true)
             {
                 m_ActionPointA.Cancel();
             }
 
-            if (m_ActionPointB.Active)
+            if (m_ActionPointB?.Active == true)
             {
                 m_ActionPointB.Cancel();
             }
 
-            if (m_ActionPointC.Active)
+            if (m_ActionPointC?.Active == true)
             {
                 m_ActionPointC.Cancel();
             }
 
             ClearPreview();
+
+            if (Viewport == null)
+            {
+                return;
+            }
             // The point markers live in TempEntities, not in the preview, so they are cleared
             // separately.
             Viewport.TempEntities.Clear();
