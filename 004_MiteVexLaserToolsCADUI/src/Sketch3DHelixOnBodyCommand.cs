@@ -363,6 +363,7 @@ namespace MiteVex.LaserTools.CAD.UI
         {
             var feat = m_AxisSelection.SelectedFeatures[0] as WorkAxisFeature;
             Definition.Axis.Feature = feat;
+            CommandState = HelixOnSurfaceCmdState.ControlPointSelection;
         }
 
         protected override void OnMouseDown(MouseEventArgs args)
