@@ -122,9 +122,9 @@ namespace MiteVex.LaserTools.CAD.UI
                     for(int j = 0; j < m_VerticesList.Count; j++)
                     {
                         // Keeps the list in sweep order: for clockwise helices a new point goes
-                        // before the first row with a larger angle, otherwise before the first row
-                        // with a smaller one. Example, counterclockwise with rows 90, 45, 0: a
-                        // point at 60 lands between 90 and 45.
+                        // before the first row with a smaller angle, otherwise before the first row
+                        // with a larger one. Example, clockwise with rows 90, 45, 0: a point at 60
+                        // lands between 90 and 45.
                         if(m_VerticesList[j].Angle < vt.Item1.AngleDeg == Command.Definition.Clockwise)
                         {
                             this.m_VerticesList.Insert(j, row);
