@@ -156,8 +156,10 @@ namespace MiteVex.LaserTools.CAD.UI
         private void Cleanup()
         {
             ClearPreview();
-            m_HighlightFaces.Clear(true);
-            m_HighlightCurves.Clear(true);
+            m_HighlightFaces?.Clear(true);
+            m_HighlightCurves?.Clear(true);
+            if (Viewport == null)
+                return;
             Viewport.SelectionMgr.ClearSelection(false, true);
             Viewport.SelectionMgr.Mode = SelectionModes.None;
         }
