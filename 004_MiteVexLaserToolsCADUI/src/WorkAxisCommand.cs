@@ -169,6 +169,7 @@ namespace MiteVex.LaserTools.CAD.UI {
                 UpdatePreview();
                 StartManipulator();
             } else if (axis is AxisByGeometrySelectionComponent dynamicAxis) {
+                m_DynamicAxisComponent = dynamicAxis.Copy() as AxisByGeometrySelectionComponent;
                 m_DynamicSelectionStep.SetData(dynamicAxis.SelectionComponents);
                 dynamicAxis.GetFilterSettings(m_DynamicSelectionStep.Selection, out bool surfaces, out bool lines, out bool points);
                 m_DynamicSelectionStep.SelectPoints = points;
