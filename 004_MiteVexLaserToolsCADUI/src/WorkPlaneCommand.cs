@@ -311,6 +311,11 @@ namespace MiteVex.LaserTools.CAD.UI
     /// </summary>
     private void Cleanup()
     {
+      if (this.Viewport == null)
+      {
+        return;
+      }
+
       this.Viewport.SelectionChanged -= this.Viewport_SelectionChanged;
 
       this.CancelManipulator();
@@ -487,9 +492,10 @@ namespace MiteVex.LaserTools.CAD.UI
         this.Offset = currentPlane.Offset.Value;
         this.Invert = currentPlane.Invert.Value;
 
-        // Only a point-and-axes plane whose root and both axes are fixed values can be edited with
-        // the manipulator. The working copy keeps the stored definition untouched until accept.
-        if (currentPlane is PlaneByPointAndAxesComponent && (currentPlane as PlaneByPointAndAxesComponent).Root is FixedPointComponent && (currentPlane as PlaneByPointAndAxesComponent).XAxis is FixedDirectionComponent && (currentPlane as PlaneByPointAndAxesComponent).YAxis is FixedDirectionComponent)
+        // A point-and-axes plane is edited with the manipulator, which starts at its current frame;
+        // a drag makes its root and axes fixed values. The working copy keeps the stored definition
+        // untouched until accept.
+        if (currentPlane is PlaneByPointAndAxesComponent)
         {
           this.m_FixedPlaneComponent = (currentPlane as PlaneByPointAndAxesComponent).Copy() as PlaneByPointAndAxesComponent;
           this.m_ByPointCloudComponent = new PlaneByPointcloudComponent();
@@ -530,7 +536,7 @@ namespace MiteVex.LaserTools.CAD.UI
               this.m_PointCloudEditor.SourceEntity.Visible = false;
             }
 
-            if (ppc.AutoMode == false)
+            if (ppc.AutoMode == false && this.m_PointCloudEditor != null)
             {
               this.m_PointCloudEditor.SetSelectionIndices(ppc.VertexIndices.Select(ic => ic.Value));
             }
@@ -642,8 +648,11 @@ namespace MiteVex.LaserTools.CAD.UI
     private void CancelManipulator()
     {
       // When the manipulator goes away, the hover symbol takes over showing the fixed frame.
-      this.m_HoverSymbol.Transformation = this.FixedPlaneWorkObject.GlobalTransform;
-      this.m_HoverSymbol.Visible = true;
+      if (this.m_HoverSymbol != null)
+      {
+        this.m_HoverSymbol.Transformation = this.FixedPlaneWorkObject.GlobalTransform;
+        this.m_HoverSymbol.Visible = true;
+      }
 
       this.UnregisterManipulatorEvents();
 
@@ -747,6 +756,8 @@ namespace MiteVex.LaserTools.CAD.UI
       this.m_FixedPlaneComponent.Root = new FixedPointComponent(frame.Root);
       this.m_FixedPlaneComponent.XAxis = new FixedDirectionComponent(frame.X);
       this.m_FixedPlaneComponent.YAxis = new FixedDirectionComponent(frame.Y);
+
+      this.FixedPlaneWorkObject.GlobalFrame = frame;
     }
 
     // by geometry selection
