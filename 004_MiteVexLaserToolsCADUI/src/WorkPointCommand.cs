@@ -105,10 +105,13 @@ namespace MiteVex.LaserTools.CAD.UI
         {
             ClearPreview();
 
-            m_PointAction.Cancel();
+            m_PointAction?.Cancel();
 
-            Viewport.SelectionMgr.ClearSelection(false, true);
-            Viewport.SelectionMgr.Mode = SelectionModes.Face;
+            if (Viewport != null)
+            {
+                Viewport.SelectionMgr.ClearSelection(false, true);
+                Viewport.SelectionMgr.Mode = SelectionModes.Face;
+            }
         }
 
         /// <summary>
