@@ -109,7 +109,7 @@ namespace MiteVex.LaserTools.CAM
             if (attachable.Attachment.RelativeFrame != null)
                 m_Frames[attachable] = attachable.Attachment.RelativeFrame.Copy();
             else
-                m_Frames[attachable] = attachable.GlobalFrame.Copy();
+                m_Frames[attachable] = attachable.LocalFrame.Copy();
             m_Parents[attachable] = attachable.Attachment.AttachedTo;
 
             attachable.Attachment.AttachedToChanged += Attachment_AttachedToChanged;
