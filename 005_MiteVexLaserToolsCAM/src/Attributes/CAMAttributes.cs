@@ -92,9 +92,11 @@ namespace MiteVex.LaserTools.CAM.Attributes
             }
 
             OwnAttributes.Add(nativeAttr);
-            // If an inherited entry of this name is already effective, it stays effective and the
-            // new own entry is not added there.
-            if (!EffectiveAttributes.Any(a => a.InternalName == name)) EffectiveAttributes.Add(nativeAttr);
+            // If an inherited entry of this name is already effective, the new own entry replaces
+            // it there.
+            CAMAttribute effectiveAttr = EffectiveAttributes.FirstOrDefault(a => a.InternalName == name);
+            if (effectiveAttr != null) EffectiveAttributes.Remove(effectiveAttr);
+            EffectiveAttributes.Add(nativeAttr);
         }
 
         /// <summary>
