@@ -43,11 +43,13 @@ namespace MiteVex.LaserTools.CAM {
         }
 
         /// <summary>
-        /// This constructor never assigns Modificators or DisplaySettings, so both stay null after
-        /// loading from XML unless the base constructor sets them.
+        /// This constructor creates an empty Modificators collection and default DisplaySettings
+        /// when loading from XML.
         /// </summary>
         public CAMDefinition(XElement elmt, CAMDefinitionSerializationContext ctx) :
             base(elmt, ctx) {
+            Modificators = new ModificatorCollection(this);
+            DisplaySettings = new ToolpathDisplaySettings();
             if (string.IsNullOrEmpty(Name)) {
                 Name = "CAM Definition";
             }
