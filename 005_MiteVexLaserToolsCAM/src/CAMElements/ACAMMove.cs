@@ -539,8 +539,8 @@ namespace MiteVex.LaserTools.CAM.CAMElements
 			normals = new Vector3D[points.Length];
 			tangents = new Vector3D[points.Length];
 
-			Vector3D startNormal = global ? GlobalStartNormal : LocalStartNormal;
-			Vector3D endNormal = global ? GlobalEndNormal : LocalEndNormal;
+			Vector3D startNormal = LocalStartNormal;
+			Vector3D endNormal = LocalEndNormal;
 
 			for (int i = 0; i < points.Length; i++)
 			{
@@ -553,8 +553,8 @@ namespace MiteVex.LaserTools.CAM.CAMElements
 				tangents[i] = MoveCurve.TangentAt(t);
 			}
 
-			// Normals come from the ParentGroup-based global normals, but points and tangents are
-			// transformed with the Parent frame.
+			// Normals come from the local normals and, like points and tangents, are transformed
+			// with the Parent frame.
 			if (global)
 			{
 				Transformation glob = Parent != null ? Parent.GlobalFrame.GetTransform() : new Transformation(1d);
