@@ -495,16 +495,14 @@ namespace MiteVex.LaserTools.CAM.CAMElements
         {
             moves = GetElements<ACAMMove>(true);
 
-            // Each move is keyed by its (distance, parameter) pair, then rekeyed by distance
-            // alone, so two moves at exactly the same distance from pos make the second
-            // ToDictionary throw an ArgumentException.
-            var ad = moves.ToDictionary(mk => {
+            // Each move is paired with its distance from pos and the parameter of its nearest
+            // point; moves at the same distance are all kept.
+            var ad = moves.Select(mk => {
                 mk.MoveCurve.ClosestPointTo(pos, out double t);
                 var dist = mk.MoveCurve.PointAt(t).DistanceTo(pos);
-                return (dist,t);
+                return new KeyValuePair<double, (double t, ACAMMove)>(dist, (t, mk));
 
-            },
-              m =>  m ).ToDictionary(mdk =>mdk.Key.dist, mdv=> (mdv.Key.t,  mdv.Value));
+            });
 
             var adlist = ad.ToList();
             // Ascending sort on distance, so the first entry is the move nearest to pos; with no
@@ -518,14 +516,12 @@ namespace MiteVex.LaserTools.CAM.CAMElements
         {
             moves = GetElements<ACAMMove>(true);
 
-            // Same keying as the overload above, so equal distances throw and an empty tree makes
-            // First() throw.
-            var ad = moves.ToDictionary(mk => {
+            // Same pairing as the overload above; an empty tree makes First() throw.
+            var ad = moves.Select(mk => {
                 mk.MoveCurve.ClosestPointTo(pos, out double t);
                 var dist = mk.MoveCurve.PointAt(t).DistanceTo(pos);
-                return (dist, t);
-            },
-              m => m).ToDictionary(mdk => mdk.Key.dist, mdv => (mdv.Key.t, mdv.Value));
+                return new KeyValuePair<double, (double t, ACAMMove)>(dist, (t, mk));
+            });
 
             var adlist = ad.ToList();
             adlist.Sort((a, b) => { return a.Key.CompareTo(b.Key); });
@@ -540,14 +536,13 @@ namespace MiteVex.LaserTools.CAM.CAMElements
         {
             var moves = GetElements<ACAMMove>(true);
 
-           // Same keying as above: equal distances throw, and no moves makes First() throw.
-           var ad = moves.ToDictionary(mk => {
+           // Same pairing as above; no moves makes First() throw.
+           var ad = moves.Select(mk => {
                 mk.MoveCurve.ClosestPointTo(pos, out double t);
                 var dist = mk.MoveCurve.PointAt(t).DistanceTo(pos);
-                return (dist,t);
+                return new KeyValuePair<double, (double t, ACAMMove)>(dist, (t, mk));
 
-            },
-              m =>  m ).ToDictionary(mdk =>mdk.Key.dist, mdv=> (mdv.Key.t,  mdv.Value));
+            });
 
             var adlist = ad.ToList();
             adlist.Sort((a,b)=> { return a.Key.CompareTo(b.Key); });
