@@ -23,7 +23,7 @@ namespace MiteVex.LaserTools.CAM.CAMElements
         public ArcMove(ArcMove other)
             : base(other)
         {
-            Arc moveArc = ((ICloneable)other.MoveCurve).Clone() as Arc;
+            Circle moveArc = ((ICloneable)other.MoveCurve).Clone() as Circle;
             // The center goes through a Point2D cast, so only its X and Y carry over and Z comes
             // out as zero.
             LocalCenter = (Point3D)((Point2D)moveArc.Center).Clone();
