@@ -26,9 +26,9 @@ namespace MiteVex.LaserTools.CAM.CAMElements
         public ChangeOriginElement(XElement elmt, CAMDefinitionSerializationContext ctx)
             :base(elmt,ctx)
         {
-            // A missing NewOrigin attribute throws a NullReferenceException, so the attribute is
-            // required.
-            NewOrigin = elmt.Attribute("NewOrigin").Value;
+            // A missing NewOrigin attribute leaves the origin null, matching how a null origin
+            // is written.
+            NewOrigin = (string)elmt.Attribute("NewOrigin");
         }
 
         public String NewOrigin
@@ -51,7 +51,7 @@ namespace MiteVex.LaserTools.CAM.CAMElements
         public override XElement ConvertToXElement(CAMDefinitionSerializationContext ctx)
         {
             XElement elmt = base.ConvertToXElement(ctx);
-            // Writes the attribute that the XML constructor requires; a null value omits the
+            // Writes the attribute that the XML constructor reads; a null value omits the
             // attribute.
             elmt.SetAttributeValue("NewOrigin", NewOrigin);
 
