@@ -341,7 +341,7 @@ namespace MiteVex.LaserTools.CAM.CAMElements
                         return (TValTyp) (object) Convert.ToDouble(
                             m_Cycle.Data.Attributes.EffectiveAttributes["CycleParam_" + paramName].Value);
 
-                    var t = m_Cycle.Data.Attributes.EffectiveAttributes["CycleParam_" + paramName]?.Value.GetType();
+                    var t = m_Cycle.Data.Attributes.EffectiveAttributes["CycleParam_" + paramName]?.Value?.GetType();
                     // A string stored for a non-string type is converted through that type's
                     // static one-argument Parse method. First throws if the type has no such
                     // method.
