@@ -20,7 +20,9 @@ namespace MiteVex.LaserTools.CAM.CAMElements
 
         protected LeadIn(LeadIn other)
             : base(other)
-        {}
+        {
+            ActivateToolOnStart = other.ActivateToolOnStart;
+        }
 
         protected LeadIn(XElement elmt, CAMDefinitionSerializationContext ctx)
             : base(elmt, ctx)
