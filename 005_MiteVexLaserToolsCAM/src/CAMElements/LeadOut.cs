@@ -18,7 +18,9 @@ namespace MiteVex.LaserTools.CAM.CAMElements
 
         protected LeadOut(LeadOut other)
             : base(other)
-        { }
+        {
+            DeActivateToolOnStart = other.DeActivateToolOnStart;
+        }
 
         protected LeadOut(XElement elmt, CAMDefinitionSerializationContext ctx)
             : base(elmt, ctx)
