@@ -26,11 +26,11 @@ namespace MiteVex.LaserTools.CAM.CAMElements
 		/// When set, LocalStartFrame and LocalEndFrame return the stored frames as they are,
 		/// ignoring the tangent and normal properties.
 		/// </summary>
-		private Frame m_LocalEndFrameOverride;
+		protected Frame m_LocalEndFrameOverride;
 
 		private Point3D m_LocalStart;
 
-		private Frame m_LocalStartFrameOverride;
+		protected Frame m_LocalStartFrameOverride;
 
 		private bool m_Rapid;
 

@@ -142,8 +142,8 @@ namespace MiteVex.LaserTools.CAM.CAMElements
         }
 
         /// <summary>
-        /// The curve, ends, tangents and normals are all swapped together, so the start-side data
-        /// keeps matching LocalStart.
+        /// The curve, ends, tangents, normals and frames are all swapped together, so the start-side
+        /// data keeps matching LocalStart.
         /// </summary>
         public override void Reverse()
         {
@@ -160,6 +160,10 @@ namespace MiteVex.LaserTools.CAM.CAMElements
             LocalEnd = tmpPoint;
             LocalEndTangent = tmpTangent;
             LocalEndNormal = tmpNormal;
+
+            var tmpFrame = m_LocalStartFrameOverride;
+            m_LocalStartFrameOverride = m_LocalEndFrameOverride;
+            m_LocalEndFrameOverride = tmpFrame;
         }
 
         public override string ToString()
