@@ -373,9 +373,10 @@ namespace MiteVex.LaserTools.CAM.CAMElements
             Frame startFrame = Frame.FromXZAxes(frameRootStart, startTangent, startNormal);
             Frame endFrame = Frame.FromXZAxes(frameRootEnd, endTangent, endNormal);
 
-            // The arc keeps its untransformed geometry, while the normals passed in are already
-            // transformed.
-            var startMove = new ArcMove(proj, relevantCurve, startFrame.Z, endFrame.Z)
+            // The arc is moved into the parent frame, like the normals passed in.
+            var rampArc = (Arc)relevantCurve.Clone();
+            rampArc.TransformBy(relevantTransform);
+            var startMove = new ArcMove(proj, rampArc, startFrame.Z, endFrame.Z)
             {
                 FeedRate = 100,
                 Rapid = false,
@@ -455,6 +456,7 @@ namespace MiteVex.LaserTools.CAM.CAMElements
                     if (subArcsFDuble - subArcs > (0.001)) subArcs++;
                     if (subArcs > 1)
                     {
+                        arc = (Arc)edge.Clone();
                         //It's easier to split the arc into more equal sized arcs, than to pass the exact points through..
                         List<double> segmentParams = new List<double>();
                         // Split parameters are spaced evenly over the edge's parameter domain. For
@@ -492,11 +494,11 @@ namespace MiteVex.LaserTools.CAM.CAMElements
                             var f1 = GetInterpolatedFrame(frames, startLerpF);
                             var f2 = GetInterpolatedFrame(frames, endLerpF);
 
+                            a.TransformBy(t);
+
                             //Arcs may not have identical start/end frames..  Possibly unneccesary..
                             f1.MoveTo(a.StartPoint);
                             f2.MoveTo(a.EndPoint);
-
-                            a.TransformBy(t);
 
                             var move = new ArcMove(proj, a, f1.Z, f2.Z)
                             {
@@ -578,6 +580,16 @@ namespace MiteVex.LaserTools.CAM.CAMElements
                     if (move1 != null && move2 != null && move3 != null && move4 != null)
                     {
                         moves.AddRange(new List<ACAMMove>() { move1, move2, move3, move4 });
+                    }
+                    else
+                    {
+                        var refFrame = frames[0];
+                        for (int i = 1; i < frames.Length; i++)
+                        {
+                            if (refFrame.Root.DistanceTo(frames[i].Root) < 0.001) continue;
+                            moves.Add(new LinearMove(proj, refFrame, frames[i]));
+                            refFrame = frames[i];
+                        }
                     }
 
                 }
@@ -664,6 +676,7 @@ namespace MiteVex.LaserTools.CAM.CAMElements
                     if (subArcs > 1)
                     {
                         //It's easier to split the arc into more equal sized arcs, than to pass the exact points through..
+                        arc = (Arc)edge.Clone();
                         List<double> segmentParams = new List<double>();
                         double t0 = ((Circle)edge).Domain.t0;
                         double dt = ((Circle)edge).Domain.t1 - ((Circle)edge).Domain.t0;
@@ -692,11 +705,11 @@ namespace MiteVex.LaserTools.CAM.CAMElements
                             var f1 = GetInterpolatedFrame(frames, startLerpF);
                             var f2 = GetInterpolatedFrame(frames, endLerpF);
 
+                            a.TransformBy(t);
+
                             //Arcs may not have identical start/end frames..  Possibly unneccesary..
                             f1.MoveTo(a.StartPoint);
                             f2.MoveTo(a.EndPoint);
-
-                            a.TransformBy(t);
 
                             var move = new ArcMove(proj, a, f1.Z, f2.Z)
                             {
@@ -767,6 +780,16 @@ namespace MiteVex.LaserTools.CAM.CAMElements
                     if (move1 != null && move2 != null && move3 != null && move4 != null)
                     {
                         moves.AddRange(new List<ACAMMove>() { move1, move2, move3, move4 });
+                    }
+                    else
+                    {
+                        var refFrame = frames[0];
+                        for (int i = 1; i < frames.Length; i++)
+                        {
+                            if (refFrame.Root.DistanceTo(frames[i].Root) < 0.001) continue;
+                            moves.Add(new LinearMove(proj, refFrame, frames[i]));
+                            refFrame = frames[i];
+                        }
                     }
 
                 }
