@@ -57,11 +57,11 @@ namespace MiteVex.LaserTools.CAM
 			{
 				// Leaving suspension starts the timer and entering it stops the timer; setting the
 				// same state again changes nothing.
-				if (m_Suspended && value == true)
+				if (m_Suspended && value == false)
 				{
 					m_Timer.Start();
 				}
-				if (m_Suspended == false && value == false)
+				if (m_Suspended == false && value == true)
 				{
 					m_Timer.Stop();
 				}
