@@ -737,6 +737,7 @@ namespace MiteVex.LaserTools.CAM
             Features.FeaturesAdded += Features_FeaturesAdded;
             Features.FeaturesRemoved += Features_FeaturesRemoved;
             Features.FeaturesReplaced += Features_FeaturesReplaced;
+            this.NameChanged += CAMSetup_NameChanged;
 
             // Only the name is loaded here. RebuildConnectionJoint turns it into a joint once a
             // machine is known.
