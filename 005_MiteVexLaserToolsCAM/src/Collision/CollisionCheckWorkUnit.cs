@@ -136,8 +136,10 @@ namespace MiteVex.LaserTools.CAM.Collision
 				// Cancelling leaves the loop early, so progress is forced to full here.
 				UpdateProgressTo100("Checking for collisions", worker); //some errors will not complete the loop
 			}
-			catch
+			catch (Exception ex)
 			{
+				Log.Error(ex, "Collision check failed");
+				throw;
 			}
 
 			sw.Stop();
