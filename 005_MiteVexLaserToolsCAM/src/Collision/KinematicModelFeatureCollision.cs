@@ -389,6 +389,11 @@ namespace MiteVex.LaserTools.CAM.Collision
 			// Passing false avoids a rebuild; the trees are copied below instead.
 			KinematicModelFeatureCollision rv = new KinematicModelFeatureCollision( Feature, false , BodyTolerance);
 
+			if ( CollTrees == null )
+			{
+				return rv;
+			}
+
 			// The copy shares the same tree objects; only the per-link lists are new, so disposing
 			// trees through one copy affects the other.
 			rv.CollTrees = new List<CollisionTree>[CollTrees.Length];
