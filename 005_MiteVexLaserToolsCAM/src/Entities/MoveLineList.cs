@@ -89,13 +89,14 @@ namespace MiteVex.LaserTools.CAM.Entities
                 }
             }
 
-            // No batch had room, so a new one is appended; its result is not checked, so a strip
-            // larger than a whole batch would still be mapped with whatever range it returns.
+            // No batch had room, so a new one is appended; a strip larger than a whole batch is
+            // not mapped and reports false.
             if (idx == -1)
             {
                 this.AddLineCloud();
                 idx = m_CurrentCloudIdx;
-                Entities[idx].AddLineStrip(points, color, out indices);
+                if (!Entities[idx].AddLineStrip(points, color, out indices))
+                    return false;
             }
 
             m_MovesToIndexRange.Add(move, new PointCloudRange(idx, indices));
@@ -123,7 +124,8 @@ namespace MiteVex.LaserTools.CAM.Entities
             {
                 AddLineCloud();
                 idx = m_CurrentCloudIdx;
-                Entities[idx].AddLineStrip(points, colors, out indices);
+                if (!Entities[idx].AddLineStrip(points, colors, out indices))
+                    return false;
             }
 
             m_MovesToIndexRange.Add(move, new PointCloudRange(idx, indices));
@@ -189,7 +191,8 @@ namespace MiteVex.LaserTools.CAM.Entities
             {
                 AddLineCloud();
                 idx = m_CurrentCloudIdx;
-                Entities[idx].AddLineStrip(points, colors, out indices);
+                if (!Entities[idx].AddLineStrip(points, colors, out indices))
+                    return false;
             }
 
             m_MovesToIndexRange.Add(move, new PointCloudRange(idx, indices));
