@@ -262,7 +262,7 @@ namespace MiteVex.LaserTools.CAM.Entities
                m_InterpolatedNormalLines.UnhideAll();
                m_MoveStateLines.UnhideAll();
 
-               m_SimulationViewMoves.Clear();
+               m_SimulationViewMoves = Moves.ToList();
                if (compile)
                {
                    CompileEntities(viewport);
@@ -336,9 +336,9 @@ namespace MiteVex.LaserTools.CAM.Entities
 
             m_NormalMeshes.Add(move, points, normals, DisplaySettings.NormalDisplayLength, meshColor);
 
-            // The angle between the first and last normal, in degrees. Acos gives NaN when the dot
-            // product falls outside [-1,1], which can happen with unit normals and rounding.
-            var angle = Math.Abs(Math.Acos(Vector3D.Dot(normals.First(), normals.Last()))) / Math.PI * 180;
+            // The angle between the first and last normal, in degrees. The dot product is clamped
+            // to [-1,1], because rounding can push it outside with unit normals and Acos would give NaN.
+            var angle = Math.Abs(Math.Acos(Math.Max(-1.0, Math.Min(1.0, Vector3D.Dot(normals.First(), normals.Last()))))) / Math.PI * 180;
 
             double delta = 0;
 
