@@ -37,6 +37,7 @@ namespace MiteVex.LaserTools.CAM.Errors
 		{
 			Move = CollisionInfos.Count > 0 ? CollisionInfos[CollisionInfos.Count / 2].Move : null;
 			JointConfig = CollisionInfos.Count > 0 ? CollisionInfos[CollisionInfos.Count / 2].Config : null;
+			ProgressOnMove = CollisionInfos.Count > 0 ? CollisionInfos[CollisionInfos.Count / 2].ProgressOnMove : 0;
 			Message = string.Format(Resources.Resources.sCAMCollision, Section);
 		}
 		/// <summary>
