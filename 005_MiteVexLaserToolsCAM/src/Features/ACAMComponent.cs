@@ -404,6 +404,11 @@ namespace MiteVex.LaserTools.CAM.Features {
                 }
 
                 loadFileWU.ApplyMaterialsToTargetDocument();
+                // The migration error is meant for the user, so it is thrown before the
+                // try below and afterReload does not run.
+                if(ctx.FeatureEntityIndexOffsetOnLoad && !File.Exists(SourceFile)) {
+                    throw new InvalidOperationException($"Part needs migration! Please open your STEP file in LaserTools 2023 and save the CAD Document as \"{Path.GetFileName(SourceFile)}\"\r\nin \"{Path.GetDirectoryName(SourceFile)}\".");
+                }
                 // Update this component with loaded data. Log failures but
                 // continue to afterReload — a partial reload is better than none.
                 try {
@@ -413,9 +418,6 @@ namespace MiteVex.LaserTools.CAM.Features {
                     // Earlier versions have wrongfully loaded files be applied their pre-flatten transformation AND the modified cam component transformation upon re-loading
                     // This causes double selection rectangles etc, so we hack it
                     if(ctx.FeatureEntityIndexOffsetOnLoad) {
-                        if(!File.Exists(SourceFile)) {
-                            throw new InvalidOperationException($"Part needs migration! Please open your STEP file in LaserTools 2023 and save the CAD Document as \"{Path.GetFileName(SourceFile)}\"\r\nin \"{Path.GetDirectoryName(SourceFile)}\".");
-                        }
                         ctx.FeatureEntityIndexOffset = ents.FindIndex(e => e is Brep);
                     }
 
