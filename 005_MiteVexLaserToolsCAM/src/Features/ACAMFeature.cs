@@ -189,7 +189,9 @@ namespace MiteVex.LaserTools.CAM.Features
             if (m_ParentElement != null)
                 m_ParentElement.Remove(CAMGroup);
             m_ParentElement = parent;
-            InsertCAMGroup();
+            // An inactive feature only records the node; its group is inserted on reactivation.
+            if ((bool)Active)
+                InsertCAMGroup();
         }
 
         #endregion
