@@ -82,9 +82,9 @@ namespace MiteVex.LaserTools.CAM.Features
         public AxisAlignedBox3d Bounds() { return MeshTree.Mesh.CachedBounds; }
         public double Value(ref Vector3d pt)
         {
-            // A winding number near 1 inside and 0 outside, shifted so the surface sits at -0.5 of
-            // the negated value, e.g. inside gives -1.5, outside -0.5.
-            return -MeshTree.FastWindingNumber(pt) - 0.5;
+            // A winding number near 1 inside and 0 outside, shifted and negated so the surface sits
+            // at zero, e.g. inside gives -0.5, outside 0.5.
+            return -(MeshTree.FastWindingNumber(pt) - 0.5);
         }
     }
 
