@@ -59,7 +59,8 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures
             if (faceIndicesElmt != null)
             {
                 // The base constructor has already filled ReferencedFaceIndices from this same
-                // element, so each face index is added twice on load.
+                // element, so the list is cleared first and each face index is added once on load.
+                ReferencedFaceIndices.Clear();
                 foreach (var s in faceIndicesElmt.Value.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
                 {
                     if (int.TryParse(s, out int fi))
@@ -153,9 +154,10 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures
                 elmt.Add(edgeElmt);
             }
 
-            // The base class has already written this element, so it appears twice in the output.
+            // The base class has already written this element; it is replaced so it appears once in the output.
             if (ReferencedFaceIndices.Count > 0)
             {
+                elmt.Elements("ReferencedFaceIndices").Remove();
                 var faceElmt = new XElement("ReferencedFaceIndices",
                     string.Join(";", ReferencedFaceIndices));
                 elmt.Add(faceElmt);
