@@ -18,15 +18,18 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures
             : base(elmt, ctx)
         {
             var outerAttr = elmt.Attribute("IsOuter");
-            // The comparison is exact and case-sensitive against "True", which is the form
-            // SetAttributeValue writes for a bool.
-            IsOuter = outerAttr != null && outerAttr.Value == "True";
+            // The comparison ignores case, so both "true" (the form SetAttributeValue writes
+            // for a bool) and "True" are accepted.
+            IsOuter = outerAttr != null && string.Equals(outerAttr.Value, "True", System.StringComparison.OrdinalIgnoreCase);
+            var radiusAttr = elmt.Attribute("Radius");
+            if (radiusAttr != null)
+                Radius = (double)radiusAttr;
         }
 
         public bool IsOuter { get; }
 
         /// <summary>
-        /// Radius is saved but is not read back by the XML constructor, so it loads as 0.
+        /// Radius is saved and read back by the XML constructor.
         /// </summary>
         public double Radius { get; set; }
 
