@@ -400,10 +400,10 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures.Detectors
             var d = Vector3D.Dot(_d1, w0);
             var e = Vector3D.Dot(_d2, w0);
             double denom = a * c - b * b;
-            // Only near-exact parallelism takes this branch. For unit axes 1.61° apart,
-            // sin²(1.61°) ≈ 0.0281² ≈ 7.9e-4, far above 1e-12. Such axes therefore go through the
-            // closest-points formula below.
-            if (Math.Abs(denom) < 1e-12)
+            // Lines within AngleTolDeg of each other take this branch, so nearly parallel axes
+            // are compared by their offset rather than by a far-away intersection point.
+            double sinTol = Math.Sin(AngleTolDeg * Math.PI / 180.0);
+            if (Math.Abs(denom) < 1e-12 || denom <= a * c * sinTol * sinTol)
             {
                 // lines are parallel: distance from p2 to line1
                 var v = Vector3D.Cross(w0, _d1);
