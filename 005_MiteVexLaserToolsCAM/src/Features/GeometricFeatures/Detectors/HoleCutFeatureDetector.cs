@@ -174,7 +174,7 @@ public class HoleCutFeatureDetector : IGeometricFeatureDetector
 
                     List<Line> lines = segments.ConvertAll(ls => new Line(ls));
                     // classify based on polyPoints geometry (variance test for circular) and curve counts
-                    if (curveCount == 0 && arcCount > 0)
+                    if (curveCount == 0 && arcCount > 0 && arcCount == loopEdgesDedup.Count)
                     {
                         // circular-ish: compute centroid and variance
                         if (polyPoints.Count >= 6)
