@@ -298,13 +298,12 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures.Detectors
             foreach (var c in candidates)
             {
                 bool keep = false;
-                // Only the first two bend sets are checked. A face next only to a third or later
-                // bend is dropped.
+                // Every bend set is checked.
                 if (radiusSideFaceSets.Count >= 2)
                 {
-                    // The break leaves only the inner loop, so the second set is still scanned
+                    // The break leaves only the inner loop, so later sets are still scanned
                     // after a match.
-                    for (int si = 0; si < 2; si++)
+                    for (int si = 0; si < radiusSideFaceSets.Count; si++)
                     {
                         var fset = radiusSideFaceSets[si];
                         foreach (var rf in fset)
@@ -364,7 +363,7 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures.Detectors
                     }
                 }
 
-                // All filtered candidates touch one of the first two bends, so this fallback is
+                // All filtered candidates touch one of the inner bends, so this fallback is
                 // not reached as the code stands.
                 if (!sideFound)
                 {
