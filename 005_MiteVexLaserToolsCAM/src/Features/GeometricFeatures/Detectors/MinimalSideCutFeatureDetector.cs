@@ -25,9 +25,8 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures.Detectors
         public string Name => "Side cut detector";
 
         /// <summary>
-        /// Returns one feature per side surface that yields edges, in side order. Stops at the
-        /// first side with no remaining edges and returns what was built so far, so later sides are
-        /// skipped.
+        /// Returns one feature per side surface that yields edges, in side order. A side with no
+        /// remaining edges is skipped and later sides are still examined.
         /// </summary>
         public IReadOnlyList<AGeometricCAMFeature> Detect(Project project, Part sourceFeature, Brep solid,
             Vector3D longitudinalAxis, GeometricFeatureDetectionResult existingResult)
@@ -249,9 +248,9 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures.Detectors
 
                 if (potientialSidecutEdges.Count == 0)
                 {
-                    // Returning here also drops every remaining side, not just this one.
+                    // Skips only this side; remaining sides are still examined.
                     existingResult.AddMessage(this, $"{nameof(MinimalSideCutFeatureDetector)}: No side cut edges found.");
-                    return features;
+                    continue;
                 }
 
                 var featureLabel = ToSideCutSide(side.Side);
