@@ -25,7 +25,7 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures.Detectors
 
         /// <summary>
         /// Same flow as the minimal detector without the bottom-plane filter: one feature per side,
-        /// stopping at the first side left with no edges.
+        /// skipping any side left with no edges.
         /// </summary>
         public IReadOnlyList<AGeometricCAMFeature> Detect(Project project, Part sourceFeature, Brep solid,
             Vector3D longitudinalAxis, GeometricFeatureDetectionResult existingResult)
@@ -119,8 +119,8 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures.Detectors
                 if (sideEdges.Count == 0)
                 {
                     existingResult.AddMessage(this, $"{nameof(SideCutFeatureDetector)}: No side cut edges found.");
-                    // Returns at once, so sides after the first empty one produce no feature.
-                    return features;
+                    // Skips this side; later sides are still processed.
+                    continue;
                 }
 
                 var featureLabel = ToSideCutSide(side.Side);
