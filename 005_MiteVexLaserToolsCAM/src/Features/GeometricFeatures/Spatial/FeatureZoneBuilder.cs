@@ -148,11 +148,9 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures.Spatial
 			// product would be near zero, so global Y is used as the reference instead.
 			if (Math.Abs(Vector3D.Dot(longitudinal, vertical)) > 0.999)
 				vertical = Vector3D.AxisY;
-			var depth = Vector3D.Cross(longitudinal, vertical);
-			depth.Normalize();
 			// The fallback plane passes through the origin, so only its normal is meaningful for
 			// the frame; its position carries no information about the part.
-			return new Plane(Point3D.Origin, depth);
+			return new Plane(Point3D.Origin, vertical);
 		}
 
 		/// <summary>
@@ -207,12 +205,11 @@ namespace MiteVex.LaserTools.CAM.Features.GeometricFeatures.Spatial
 				LongitudinalCenter = longInterval.Center
 			};
 
-			// The center is in frame coordinates (along, across, down), not world coordinates, and
-			// is passed to the box as such together with the frame axes.
-			var center = new Vector3d(
-				longInterval.Center,
-				latInterval.Center,
-				depInterval.Center);
+			// The center is computed in frame coordinates (along, across, down) and mapped back to
+			// world coordinates through the frame axes before being passed to the box.
+			var center = longitudinal.ToVector3d(false) * longInterval.Center
+				+ lateral.ToVector3d(false) * latInterval.Center
+				+ depth.ToVector3d(false) * depInterval.Center;
 
 			var halfSize = new Vector3d(
 				longInterval.Length * 0.5,
