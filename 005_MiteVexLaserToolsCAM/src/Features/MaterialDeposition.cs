@@ -142,10 +142,10 @@ namespace MiteVex.LaserTools.CAM.Features
 					Profile = new CompositeCurve(new Ellipse(new Point3D(), hw, hh));
 					break;
 				case ProfileType.HalfEllipse:
-					// The flat side lies on the local X axis from +hw to -hw and the arc rises to
+					// The flat side lies on the local X axis from -hw to +hw and the arc rises to
 					// the full height, so the bead sits on the path rather than being centred on
 					// it.
-					Profile = new CompositeCurve(new EllipticalArc(new Point3D(), hw, height, 0, Math.PI), new Line(new Point3D(hw, 0, 0), new Point3D(-hw, 0, 0)));
+					Profile = new CompositeCurve(new EllipticalArc(new Point3D(), hw, height, 0, Math.PI), new Line(new Point3D(-hw, 0, 0), new Point3D(hw, 0, 0)));
 					break;
 				case ProfileType.Rectangle:
 					Profile = CompositeCurve.CreateRectangle(width, height, true);
@@ -265,6 +265,10 @@ namespace MiteVex.LaserTools.CAM.Features
 
 					foreach (var move in currSet)
 					{
+						if (move.MoveCurve is null)
+						{
+							continue;
+						}
 						m_NewMovesToSweeps.Add(move, sweep);
 						m_NewTotalPathLength += move.MoveCurve.Length();
 						newAllUsedMoves[s].Add(move);
