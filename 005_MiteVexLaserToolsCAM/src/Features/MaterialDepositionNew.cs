@@ -246,6 +246,7 @@ namespace MiteVex.LaserTools.CAM.Features
             if(currentFeature == CurrentPathFeature && Math.Abs(ProgressAlongFeature - progressAlongFeature) < 0.01) return;
             if(!(currentFeature is ACAMMove move)) return;
             if(!m_MovesToSweeps.TryGetValue(move, out DynamicSweep sweep)) return;
+            if(!m_MovesToParamBounds.TryGetValue(move, out var paramBounds)) return;
             //Find out if any previous entity should be visible.
             var currentSweepIndex = m_Sweeps.IndexOf(sweep);
             // Every sweep before the current one is forced complete and shown, and every sweep
@@ -271,7 +272,7 @@ namespace MiteVex.LaserTools.CAM.Features
             var inverseProgress = 1 - progressAlongFeature;
             // Interpolates between this move's point-index bounds. For example, bounds [40, 100]
             // at progress 0.25 give CurrentParam 55.
-            sweep.CurrentParam = m_MovesToParamBounds[move][0] * inverseProgress + m_MovesToParamBounds[move][1] * progressAlongFeature;
+            sweep.CurrentParam = paramBounds[0] * inverseProgress + paramBounds[1] * progressAlongFeature;
             sweep.UpdateGeometry();
             sweep.Visible = true;
             CurrentPathFeature = currentFeature;
@@ -309,7 +310,8 @@ namespace MiteVex.LaserTools.CAM.Features
                     else
                     {
                         RemoveEntity(currentMesh);
-                        currentMesh.Dispose();
+                        if(currentMesh != mKP.Key)
+                            currentMesh.Dispose();
 
                         currentMesh = MeshOperations.CombineMeshes(mKP.Value.Select(s => s.GetCurrentStateMesh()));
                         SetMeshColor(currentMesh);
@@ -524,7 +526,8 @@ namespace MiteVex.LaserTools.CAM.Features
                 m_SweepsToMoves.Add(s, set);
                 foreach(var move in set) {
                     m_MovesToSweeps.Add(move, s);
-                    TotalPathLength += move.MoveCurve.Length();
+                    if(move.MoveCurve != null)
+                        TotalPathLength += move.MoveCurve.Length();
                     AllUsedMoves.Add(move);
                 }
             }
