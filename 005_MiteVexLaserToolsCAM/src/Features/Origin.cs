@@ -140,8 +140,6 @@ namespace MiteVex.LaserTools.CAM.Features
             base(elmt, ctx, new FixedFeatureEntityCollection())
         {
             Index = elmt.Attribute("Index").AsInt();
-            AllowRedefine = elmt.Attribute("AllowRedefine").AsBool();
-            AllowTransform = elmt.Attribute("AllowTransform").AsBool();
             MachineDefined = elmt.Attribute("MachineDefined").AsBool();
             // Parent names are optional attributes and stay null when absent. ParentFound is set
             // to null so the link is resolved on first use, once the other origins exist.
@@ -151,6 +149,8 @@ namespace MiteVex.LaserTools.CAM.Features
 
             DefinitionFrame = Frame.FromXElement(elmt.Element("DefinitionFrame"));
             AdditionalTransform = Frame.FromXElement(elmt.Element("AdditionalTransform"));
+            AllowRedefine = elmt.Attribute("AllowRedefine").AsBool();
+            AllowTransform = elmt.Attribute("AllowTransform").AsBool();
 
             OriginSymbols.Add(Core.Symbols.Util.CreateNewCoordinateSystem(Name, GlobalTransform, 1));
 
@@ -495,7 +495,10 @@ namespace MiteVex.LaserTools.CAM.Features
 
         private void M_Project_MachineChanged(object sender, EventArgs e)
         {
-            BuildJointLink();
+            if (string.IsNullOrEmpty(m_ParentOriginName))
+            {
+                BuildJointLink();
+            }
         }
 
         private void Origin_FrameChanged(object sender, EventArgs e)
@@ -605,6 +608,15 @@ namespace MiteVex.LaserTools.CAM.Features
             if (disposing)
             {
                 m_ParentLink?.Deactivate();
+
+                if (m_Project != null)
+                {
+                    m_Project.MachineChanged -= M_Project_MachineChanged;
+                    m_Project.Origins.FeaturesAdded -= Origins_FeaturesAdded;
+                    m_Project.Origins.FeaturesRemoved -= Origins_FeaturesRemoved;
+                }
+
+                FrameChanged -= Origin_FrameChanged;
 
                 m_OriginSymbol?.Dispose();
 
