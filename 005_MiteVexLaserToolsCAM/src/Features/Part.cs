@@ -388,10 +388,13 @@ namespace MiteVex.LaserTools.CAM.Features
             }
             else
             {
-                // Entities were loaded with the element, so only the saved display state needs
-                // applying.
+                // Entities were loaded with the element, so the saved display state and the
+                // collision meshes need applying.
                 ApplyEdgeDisplayMode();
                 ApplyCurveVisibility();
+                ColliderMeshes = Entities.OwnedEntities.OfType<Brep>().Select<Brep, Mesh>(
+                                   pb => pb.ConvertToMesh(0, 0, Mesh.natureType.Smooth, true)).ToList();
+                ColliderMeshes.AddRange(Entities.OwnedEntities.OfType<Surface>().Select<Surface, Mesh>(ent => ent.ConvertToMesh(0, 0, Mesh.natureType.Plain, false)));
             }
         }
 
