@@ -34,8 +34,8 @@ namespace MiteVex.LaserTools.CAM.Features
 
         public ReferenceFrame(XElement elmt, FeatureSerializationContext serData) : base(elmt, serData, new TransformableFeatureEntityCollection(serData.Doc))
         {
-            // Loading expects the ParentFrame attribute; an element without it throws.
-            ParentFrame = elmt.Attribute("ParentFrame").Value;
+            // A missing ParentFrame attribute means the frame has no parent.
+            ParentFrame = (string)elmt.Attribute("ParentFrame");
         }
 
         public ReferenceFrame(string name, DocumentWrapper doc, Frame frame) : base(name, doc, new TransformableFeatureEntityCollection(doc, name))
@@ -59,7 +59,7 @@ namespace MiteVex.LaserTools.CAM.Features
         public override XElement ConvertToXElement(FeatureSerializationContext ctx)
         {
             XElement xFeature = base.ConvertToXElement(ctx);
-            // A null parent removes the attribute, which the loading constructor then cannot read.
+            // A null parent removes the attribute; the loading constructor reads that as no parent.
             xFeature.SetAttributeValue("ParentFrame", ParentFrame);
             
             return xFeature;
