@@ -14,6 +14,8 @@ namespace DevExpress.XtraGrid
     public class GridControl : DataGridView
     {
         public const int InvalidRowHandle = int.MinValue;
+        // The stand-in grid draws no auto filter row, so no row has this handle.
+        public const int AutoFilterRowHandle = int.MinValue + 1;
 
         private BaseView m_MainView;
 

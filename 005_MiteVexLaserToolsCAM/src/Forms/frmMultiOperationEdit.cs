@@ -478,6 +478,11 @@ namespace MiteVex.LaserTools.CAM.Forms
             {
                 return;
             }
+            // The auto filter row is left to the grid so its filter cells can be typed into.
+            if (this.m_View.FocusedRowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             if (!IsValueColumn(column))
             {
                 e.Cancel = true;
