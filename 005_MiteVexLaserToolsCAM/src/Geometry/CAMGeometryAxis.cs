@@ -315,6 +315,8 @@ namespace MiteVex.LaserTools.CAM.Geometry
             if (isLinear)
             {
                 Axis = new Line(seg);
+                if (Reversed)
+                    Axis.Reverse();
             }
             else
                 if (isCircular)
@@ -378,11 +380,11 @@ namespace MiteVex.LaserTools.CAM.Geometry
                     size = revS.SeamV.Length();
 
                 }
-                // Reversed picks the positive direction here, then the line is reversed again
-                // below.
+                // Reversed builds the line ending at the origin here, so reversing it below makes
+                // it run from the origin in the positive direction.
                 if (Reversed)
                 {
-                    Axis = new Line(planeOrigin, planeOrigin + revS.Plane.AxisZ * size * 1.5);
+                    Axis = new Line(planeOrigin + revS.Plane.AxisZ * size * 1.5, planeOrigin);
                 }
                 else
                 { 
