@@ -43,9 +43,9 @@ namespace MiteVex.LaserTools.CAM.Geometry
 		}
 
 		/// <summary>
-		/// The base type is set to Body here, whereas the other constructors use Face.
+		/// The base type is set to Face here, as in the other constructors.
 		/// </summary>
-		public CAMGeometryFace(XElement elmt, CAMOperationSerializationContext ctx) : base(CAMGeometryType.Body)
+		public CAMGeometryFace(XElement elmt, CAMOperationSerializationContext ctx) : base(CAMGeometryType.Face)
 		{
 			ulong id = elmt.Attribute("SourceFeatureID").AsULong();
 			if (id > 0)
