@@ -135,7 +135,7 @@ namespace MiteVex.LaserTools.CAM.Geometry
                 clone.TransformBy(matTransf);
                 Polygon2d p = clone.ConvertToPolygon();
                 // The dictionary is keyed by polygon instance, which is what lets used polygons be
-                // removed below.
+                // removed below through the regions' sources.
                 polygon2Ds.Add(p, lp);
             }
 
@@ -167,9 +167,11 @@ namespace MiteVex.LaserTools.CAM.Geometry
                 camPoly.Height = zHeight;
                 o.Add(camPoly);
 
-                // remove used contours from collection so that only the unused ones remain
-                polygon2Ds.Remove(poly.Outer);
-                poly.Holes.ToList().ForEach(h => polygon2Ds.Remove(h));
+                // remove used contours from collection so that only the unused ones remain; the
+                // region's sources are the polygons added above
+                PlanarComplex.GeneralSolid sources = solidRegions.PolygonsSources[i];
+                polygon2Ds.Remove(((Polygon2DCurve)sources.Outer.source).Polygon);
+                sources.Holes.ToList().ForEach(h => polygon2Ds.Remove(((Polygon2DCurve)h.source).Polygon));
             }
 
             remaining = polygon2Ds.Values.ToList();
