@@ -117,7 +117,7 @@ namespace MiteVex.LaserTools.CAM.Geometry {
                 int bodyIdx = -1;
                 if (bodyIdxAttr != null) {
                     bodyIdx = bodyIdxAttr.AsInt( );
-                    bodyIndices = new int[] { bodyIdx };
+                    bodyIndices = new int[] { bodyIdx == -1 ? -1 : bodyIdx + ctx.FeatureEntityIndexOffset };
                 }
                 if (bodyIdx != -1) {
                     // Stored indices are relative to the feature, and the context offset shifts
@@ -301,7 +301,7 @@ namespace MiteVex.LaserTools.CAM.Geometry {
                 m_StartPointLength = Math.Max( MinPointLength, Math.Min( value, MaxPointLength ) );
 
                 //STAMP 2: Construct the start point...
-                Start = new CAMFixedPoint( GetPointAtLength( value ) );
+                Start = new CAMFixedPoint( GetPointAtLength( m_StartPointLength ) );
 
                 // UpdateState reads both stored lengths, so the state is recomputed after every
                 // start or end change; the setters that follow an UpdateOverlap call therefore
@@ -328,7 +328,7 @@ namespace MiteVex.LaserTools.CAM.Geometry {
                 m_EndPointLength = Math.Max( MinPointLength, Math.Min( value, MaxPointLength ) );
 
                 //STAMP 2: Construct the end point...
-                End = new CAMFixedPoint( GetPointAtLength( value ) );
+                End = new CAMFixedPoint( GetPointAtLength( m_EndPointLength ) );
 
                 UpdateState( );
 
@@ -1114,7 +1114,7 @@ namespace MiteVex.LaserTools.CAM.Geometry {
             // This estimates how many full laps the start-to-end range covers; each extra lap
             // beyond one pushes endEdgeIdx on by one edge count, so the loop below walks edges
             // modulo the count.
-            var totalRoomForCurve = Math.Abs(EndPointLength) + Math.Abs(StartPointLength);
+            var totalRoomForCurve = Math.Abs(EndPointLength - StartPointLength);
 
             if (endEdgeIdx < startEdgeIdx) {
                 //curves spans the end of our list, and possibly the beginning as well
@@ -1435,7 +1435,7 @@ namespace MiteVex.LaserTools.CAM.Geometry {
                         sourceContoursCopy.RemoveAt( i );
                         // After a join the scan restarts from the end, because the new start or
                         // end may now meet a contour that was passed over earlier.
-                        i = sourceContoursCopy.Count - 1;
+                        i = sourceContoursCopy.Count;
                     }
                     else if (firstContour.End.Position.DistanceTo( lastContour.Start.Position ) < distTol) {
                         //Option 2: the last contour starts where the first contour ends...
@@ -1448,7 +1448,7 @@ namespace MiteVex.LaserTools.CAM.Geometry {
 
                         //STAMP 2: Remove the old last temp contour and restart assembling this logic block...
                         sourceContoursCopy.RemoveAt( i );
-                        i = sourceContoursCopy.Count - 1;
+                        i = sourceContoursCopy.Count;
                     }
                 }
                 //Add the result to the return
@@ -1880,13 +1880,18 @@ namespace MiteVex.LaserTools.CAM.Geometry {
                         Edges.Add(newEdge);
                     }
 
+                    // Fixed points are remapped from the old positions first, and applied once the
+                    // length tables for the new edges exist.
+                    double remappedStart = StartPointFixed ? RemapLength(StartPointLength, Start.Position, replacement, oldBody0) : StartPointLength;
+                    double remappedEnd = EndPointFixed ? RemapLength(EndPointLength, End.Position, replacement, oldBody0) : EndPointLength;
+                    UpdateParametrics();
                     if (StartPointFixed)
                     {
-                        StartPointLength = RemapLength(StartPointLength, Start.Position, replacement, oldBody0);
+                        StartPointLength = remappedStart;
                     }
                     if (EndPointFixed)
                     {
-                        EndPointLength = RemapLength(EndPointLength, End.Position, replacement, oldBody0);
+                        EndPointLength = remappedEnd;
                     }
                     UpdateParametrics();
                     // A contour that ended at the full length keeps ending at the full length.
