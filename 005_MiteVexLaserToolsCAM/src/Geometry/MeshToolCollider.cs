@@ -57,10 +57,10 @@ namespace MiteVex.LaserTools.CAM.Geometry
                 return ToolProximity.Clear;
             }
             double[] distances = null;
-            // The sphere radius includes the sample spacing, so triangles touching the tool within
-            // that margin are still gathered.
+            // The sphere radius includes the sample spacing and the clearance, so triangles touching
+            // the tool within that margin are still gathered.
             int[] candidates = m_Tree.GetTrianglesInSphere(BoundingSphereCenter(placement),
-                BoundingSphereRadius(), ref distances);
+                BoundingSphereRadius() + (m_AppliesClearance ? Math.Max(0.0, clearance) : 0.0), ref distances);
             if (candidates == null || candidates.Length == 0)
             {
                 return ToolProximity.Clear;
@@ -96,7 +96,7 @@ namespace MiteVex.LaserTools.CAM.Geometry
             }
             double[] distances = null;
             int[] candidates = m_Tree.GetTrianglesInSphere(BoundingSphereCenter(placement),
-                BoundingSphereRadius(), ref distances);
+                BoundingSphereRadius() + (m_AppliesClearance ? Math.Max(0.0, clearance) : 0.0), ref distances);
             if (candidates == null || candidates.Length == 0)
             {
                 return OffenderStatistics.Empty;
