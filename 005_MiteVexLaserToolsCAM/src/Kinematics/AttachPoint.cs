@@ -85,10 +85,11 @@ namespace MiteVex.LaserTools.CAM.Kinematics
                 if (ReferenceEquals(m_Parent, value))
                     return;
 
-                // The handler is moved from the old parent to the new one. Note that the cached
-                // global frame is not cleared here.
+                // The handler is moved from the old parent to the new one, and the cached
+                // global frame is dropped.
                 UnregisterParentEvents();
                 m_Parent = value;
+                m_GlobalFrame = null;
                 RegisterParentEvents();
             }
         }
