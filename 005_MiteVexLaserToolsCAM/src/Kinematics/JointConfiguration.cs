@@ -532,9 +532,8 @@ namespace MiteVex.LaserTools.CAM.Kinematics
     }
 
     /// <summary>
-    /// Equality uses CompareTo within the tolerance. The hash rounds each value to a multiple of
-    /// the tolerance, e.g. 0.0049 and 0.0051 at tol 0.01 round to 0 and 1, so two equal
-    /// configurations can still hash differently.
+    /// Equality uses CompareTo within the tolerance. The hash uses only the joints and which of
+    /// their values are cleared, so configurations equal within the tolerance hash alike.
     /// </summary>
     public class JointConfigurationComparer : IEqualityComparer<JointConfiguration>
     {
@@ -550,16 +549,15 @@ namespace MiteVex.LaserTools.CAM.Kinematics
         }
 
         /// <summary>
-        /// A zero tolerance divides to infinity or NaN. The hash follows the dictionary's
-        /// enumeration order, so the same values added in a different order can hash differently.
+        /// The hash does not depend on the dictionary's enumeration order, so the same values
+        /// added in a different order hash alike.
         /// </summary>
         public int GetHashCode(JointConfiguration obj)
         {
             int hash = 17;
             foreach (var kvp in obj)
             {
-                hash = hash * 23 + kvp.Key.GetHashCode();
-                hash = hash * 23 + Math.Round(kvp.Value / m_Tolerance).GetHashCode();
+                hash += unchecked(kvp.Key.GetHashCode() * 23 + (double.IsNaN(kvp.Value) ? 1 : 0));
             }
             return hash;
         }
