@@ -109,15 +109,19 @@ namespace MiteVex.LaserTools.CAM.Kinematics {
                 attachPointMap[ap] = newAP;
                 newAP.Model = this;
             }
+            m_Links = new List<Link>();
+            m_Joints = new List<Joint>();
+            m_AttachPoints = new List<AttachPoint>();
+
+            RootLink = linkMap[other.RootLink];
+            RootLink.Parent = this;
+
             // The lists are rebuilt in the source model's order, replacing whatever the RootLink
             // setter added. This keeps the copy's breadth-first indices the same as the
             // original's.
             m_Links = other.m_Links.Select(l => linkMap[l]).ToList();
             m_Joints = other.m_Joints.Select(j => jointMap[j]).ToList();
             m_AttachPoints = other.m_AttachPoints.Select(ap => attachPointMap[ap]).ToList();
-
-            RootLink = linkMap[other.RootLink];
-            RootLink.Parent = this;
         }
 
         #endregion
