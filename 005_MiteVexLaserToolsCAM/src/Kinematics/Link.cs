@@ -35,8 +35,10 @@ namespace MiteVex.LaserTools.CAM.Kinematics
 
 
     private ObservableCollection<Joint> m_Joints = new ObservableCollection<Joint>();
+    private List<Joint> m_JointItems = new List<Joint>();
 
     private ObservableCollection<AttachPoint> m_AttachPoints = new ObservableCollection<AttachPoint>();
+    private List<AttachPoint> m_AttachPointItems = new List<AttachPoint>();
     public bool Visible { get; set; } = true;
     public Link()
     {
@@ -171,6 +173,7 @@ namespace MiteVex.LaserTools.CAM.Kinematics
         UnregisterJointCollectionEvents();
         m_Joints = value;
         RegisterJointCollectionEvents();
+        m_JointItems = m_Joints?.ToList() ?? new List<Joint>();
         if (m_Joints?.Count > 0)
         {
           // Every item in an assigned collection is adopted, and a single JointAdded event lists
@@ -204,6 +207,7 @@ namespace MiteVex.LaserTools.CAM.Kinematics
         UnregisterAttachPointCollectionEvents();
         m_AttachPoints = value;
         RegisterAttachPointCollectionEvents();
+        m_AttachPointItems = m_AttachPoints?.ToList() ?? new List<AttachPoint>();
         if (m_AttachPoints?.Count > 0)
         {
           foreach (var j in m_AttachPoints)
@@ -408,13 +412,15 @@ namespace MiteVex.LaserTools.CAM.Kinematics
         case NotifyCollectionChangedAction.Move:
           break;
         case NotifyCollectionChangedAction.Reset:
-          // A Reset from Clear gives null OldItems, so cleared joints keep their Parent and the
-          // event carries null items.
-          foreach (var j in e.OldItems ?? new object[0])
-            (j as Joint).Parent = null;
-          HierarchyChanged?.Invoke(this, new HierarchyChangedEventArgs(HierarchyChangedEventArgs.ChangeType.JointRemoved, e.OldItems));
+          // A Reset from Clear gives null OldItems, so the cleared joints are taken from the last
+          // known items.
+          var oldJoints = m_JointItems.Where(x => !m_Joints.Contains(x)).ToList();
+          foreach (var j in oldJoints)
+            j.Parent = null;
+          HierarchyChanged?.Invoke(this, new HierarchyChangedEventArgs(HierarchyChangedEventArgs.ChangeType.JointRemoved, oldJoints));
           break;
       }
+      m_JointItems = m_Joints.ToList();
     }
 
     /// <summary>
@@ -467,13 +473,15 @@ namespace MiteVex.LaserTools.CAM.Kinematics
         case NotifyCollectionChangedAction.Move:
           break;
         case NotifyCollectionChangedAction.Reset:
-          // As for joints, a Clear gives null OldItems, so the cleared attach points are not
-          // detached.
-          foreach (var j in e.OldItems ?? new object[0])
-            (j as AttachPoint).Parent = null;
-          HierarchyChanged?.Invoke(this, new HierarchyChangedEventArgs(HierarchyChangedEventArgs.ChangeType.AttachPointRemoved, e.OldItems));
+          // As for joints, a Clear gives null OldItems, so the cleared attach points are taken
+          // from the last known items.
+          var oldAttachPoints = m_AttachPointItems.Where(x => !m_AttachPoints.Contains(x)).ToList();
+          foreach (var j in oldAttachPoints)
+            j.Parent = null;
+          HierarchyChanged?.Invoke(this, new HierarchyChangedEventArgs(HierarchyChangedEventArgs.ChangeType.AttachPointRemoved, oldAttachPoints));
           break;
       }
+      m_AttachPointItems = m_AttachPoints.ToList();
     }
     #endregion
 
@@ -524,14 +532,13 @@ namespace MiteVex.LaserTools.CAM.Kinematics
       foreach (Joint joint in Joints)
       {
         Joint copiedJoint = joint.DeepCopy(lightweight);
-        // The copies are not added to the Joints or AttachPoints collections here. Only their
-        // Parent points at the copied link.
-        copiedJoint.Parent = copiedLink;
+        // Adding the copies to the collections also sets their Parent to the copied link.
+        copiedLink.Joints.Add(copiedJoint);
       }
       foreach (AttachPoint attachPoint in AttachPoints)
       {
         AttachPoint copiedAP = attachPoint.DeepCopy(lightweight);
-        copiedAP.Parent = copiedLink;
+        copiedLink.AttachPoints.Add(copiedAP);
       }
       return copiedLink;
     }
