@@ -297,6 +297,12 @@ namespace MiteVex.LaserTools.CAM.Kinematics
         internal LinkBlockRef(BlockReference fromSurrogate, LinkBlockRefSurrogate surrogate) : base(fromSurrogate,
             false)
         {
+            // The restored reference keeps the pose it was saved at; it has no block to colour.
+            m_LocalTransform = new Transformation(1);
+            GlobalTransform = (Transformation)Transformation.Clone();
+            m_DiffTransform = new Transformation(1);
+            m_ColorMgmt = new ColorManagement();
+
             SetData(surrogate);
         }
 
