@@ -335,12 +335,13 @@ namespace MiteVex.LaserTools.CAM.Kinematics
                 {
                     // Changes to the viewport are posted to the UI context, since the queues may
                     // be filled from other threads.
+                    var toRemove = m_ToRemove.ToList();
+                    var toAdd = m_ToAdd.ToList();
                     m_App.UIContext.Post(new SendOrPostCallback((d) =>
                     {
-                        // The posted callback runs later without the lock and reads the queue
-                        // lists directly, which are neither cleared here nor copied, so a later
-                        // Refresh posts the same entries again.
-                        foreach (var e in m_ToRemove)
+                        // The posted callback runs later without the lock and works on copies of
+                        // the queues taken when it was posted.
+                        foreach (var e in toRemove)
                         {
                             try
                             {
@@ -349,15 +350,13 @@ namespace MiteVex.LaserTools.CAM.Kinematics
                                 m_Viewport.Entities.Remove(e);
                             }
                             catch { }
-                            m_CurrentPreviewEntities.Remove(e);
                         }
 
-                        foreach (var e in m_ToAdd)
+                        foreach (var e in toAdd)
                         {
                             try
                             {
                                 m_Viewport.Entities.Add(e);
-                                m_CurrentPreviewEntities.Add(e);
                             }
                             catch { }
                         }
@@ -370,6 +369,14 @@ namespace MiteVex.LaserTools.CAM.Kinematics
                         catch { }
 
                     }), null);
+
+                    foreach (var e in toRemove)
+                    {
+                        m_CurrentPreviewEntities.Remove(e);
+                    }
+                    m_CurrentPreviewEntities.AddRange(toAdd);
+                    m_ToRemove.Clear();
+                    m_ToAdd.Clear();
                 }
                 catch { }
             }
