@@ -36,9 +36,9 @@ namespace MiteVex.LaserTools.CAM.Kinematics
 
         public static IEnumerable<Brep> GetMatchingBodies(IEnumerable<Brep> bodies, String bodyName)
         {
-            // The name is inserted unescaped into the pattern, so regex characters in a body name
-            // act as regex syntax.
-            var rgx = new Regex(String.Format(s_BodyNameRegex, bodyName));
+            // The name is escaped before it is inserted into the pattern, so regex characters in a
+            // body name match literally.
+            var rgx = new Regex(String.Format(s_BodyNameRegex, Regex.Escape(bodyName)));
             // Matches the whole EntityData text as the name optionally followed by _digits groups,
             // e.g. "Arm" matches "Arm", "Arm_2" and "Arm_2_10" but not "Arm2".
             return bodies.Where((b) => b.EntityData != null && rgx.IsMatch(b.EntityData.ToString()));
@@ -65,12 +65,12 @@ namespace MiteVex.LaserTools.CAM.Kinematics
                 {
                     // Only the last _digits group is stripped, e.g. "Arm_2_10" becomes "Arm_2",
                     // which still matches "Arm_2_7" but not "Arm_3".
-                    rgx = new Regex(String.Format(s_BodyNameRegex, list[i].Substring(0, suffixMatch.Index)));
+                    rgx = new Regex(String.Format(s_BodyNameRegex, Regex.Escape(list[i].Substring(0, suffixMatch.Index))));
                     sourceLst.Add(list[i].Substring(0, suffixMatch.Index));
                 }
                 else
                 {
-                    rgx = new Regex(String.Format(s_BodyNameRegex, list[i]));
+                    rgx = new Regex(String.Format(s_BodyNameRegex, Regex.Escape(list[i])));
                     sourceLst.Add(list[i]);
                 }
 
