@@ -115,7 +115,7 @@ namespace MiteVex.LaserTools.CAM.MachineControl
 
 			List<Dictionary<Joint, double>> solutions;
 			List<double> errorAngles;
-			ComputeAngles(jointParameters, globalNormal, maxStep, this.Joints[0], true, this.Joints[1], out solutions, out errorAngles);
+			ComputeAngles(jointParameters, globalNormal, maxStep, this.Joints[0], this.Allow180Flip, this.Joints[1], out solutions, out errorAngles);
 
          //In order to make the application smooth would be best to select the solution closer to the current axes config
          //and in case some are + others are -, to select it with the lowest total moved step
