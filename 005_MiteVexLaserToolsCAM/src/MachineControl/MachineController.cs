@@ -63,7 +63,7 @@ public class MachineController : IDisposable
         BuildSolverData();
         SolverToolAttachment = new ToolAttachment()
         {
-            Parent = mch.ToolAttachment.Parent,
+            Parent = mch.ToolAttachment.Parent != null ? GetSolverElement(mch.ToolAttachment.Parent) : null,
         };
         PartParent = mch.PartAttachPoint;
         AxisControllers = controllerDefinitions.ConvertAll(cd => cd.BuildController(this));
@@ -89,7 +89,8 @@ public class MachineController : IDisposable
             try
             {
                 // The lookup ignores case. A name that matches nothing leaves Parent null.
-                SolverToolAttachment.Parent = Machine.KinematicModel.AttachPoints.FirstOrDefault(ap => string.Compare(ap.Name, def.ToolAttachJoint, true) == 0);
+                var toolAttachPoint = Machine.KinematicModel.AttachPoints.FirstOrDefault(ap => string.Compare(ap.Name, def.ToolAttachJoint, true) == 0);
+                SolverToolAttachment.Parent = toolAttachPoint != null ? GetSolverElement(toolAttachPoint) : null;
             }
             catch
             {
