@@ -155,6 +155,10 @@ namespace MiteVex.LaserTools.CAM.MachineControl
             results = new List<(double param, double delta, Joint joint)>();
 
             var angle = ComputeAngle(jointToPoint, i1.AsVector, Vector3D.AxisZ);
+            while (angle > Math.PI)
+                angle -= 2 * Math.PI;
+            while (angle < -Math.PI)
+                angle += 2 * Math.PI;
             var newParam = Math.Max(Joints[0].MinParam, Math.Min(Joints[0].MaxParam, currentParam + angle)) - currentParam;
             var jframe = Joints[0].GlobalFrame.Copy();
             jframe.RotateAroundZ(newParam);
@@ -167,6 +171,10 @@ namespace MiteVex.LaserTools.CAM.MachineControl
             if (i2 != null)
             {
                 angle = ComputeAngle(jointToPoint, i2.AsVector, Vector3D.AxisZ);
+                while (angle > Math.PI)
+                    angle -= 2 * Math.PI;
+                while (angle < -Math.PI)
+                    angle += 2 * Math.PI;
                 newParam = Math.Max(Joints[0].MinParam, Math.Min(Joints[0].MaxParam, currentParam + angle)) - currentParam;
                 var jframe2 = Joints[0].GlobalFrame.Copy();
                 jframe2.RotateAroundZ(newParam);
