@@ -319,6 +319,8 @@ namespace MiteVex.LaserTools.CAM.MachineControl
         {
             // Removal runs before addition so that a Replace or Move event does not leave a
             // duplicate entry.
+            if (e.Action == NotifyCollectionChangedAction.Reset)
+                m_PriorityList.RemoveAll(kvp => !this.Project.ControlledComponents.Contains(kvp.Component));
             if (e.OldItems != null)
                 foreach (AControlledComponent cc in e.OldItems)
                 {
