@@ -85,12 +85,15 @@ namespace MiteVex.LaserTools.CAM.Manipulators
 		private int m_ObjectManipulatorSizeFactor = 2;
 
 		ObjectManipulator m_InitialManipulator;
+		bool[] m_InitialRotateVisible;
 		OriginSymbol[] m_OriginalOriginSymbols;
 
 		private void InitialiseManipulators()
 		{
 			//Save original ObjectManipulator
 			m_InitialManipulator = (ObjectManipulator)m_Viewport.ObjectManipulator.Clone();
+			// The clone shares its handles, so their visibility is saved apart.
+			m_InitialRotateVisible = new[] { m_InitialManipulator.RotateX.Visible, m_InitialManipulator.RotateY.Visible, m_InitialManipulator.RotateZ.Visible };
 
 			// Only hinge (rotary) joints get a ring handle; linear axes are moved through the
 			// translation manipulator.
@@ -176,6 +179,13 @@ namespace MiteVex.LaserTools.CAM.Manipulators
 			}
 
 			m_Viewport.ObjectManipulator.Cancel();
+
+			if (m_InitialRotateVisible != null)
+			{
+				m_Viewport.ObjectManipulator.RotateX.Visible = m_InitialRotateVisible[0];
+				m_Viewport.ObjectManipulator.RotateY.Visible = m_InitialRotateVisible[1];
+				m_Viewport.ObjectManipulator.RotateZ.Visible = m_InitialRotateVisible[2];
+			}
 
 			m_Viewport.CompileUserInterfaceElements();
 		}
@@ -379,7 +389,8 @@ namespace MiteVex.LaserTools.CAM.Manipulators
 				foreach (var manipulator in m_JointManipulators)
 				{
 					var manipFrame = new Frame(manipulator.Transformation);
-					manipFrame.MoveTo(globalTCP.Root);
+					if (!Project.Machine.IsPartAttachChainJoint(manipulator.Joint))
+						manipFrame.MoveTo(globalTCP.Root);
 					manipulator.Frame = manipFrame;
 				}
 
