@@ -135,9 +135,9 @@ namespace MiteVex.CAM.Geometry
             elmt.SetAttributeValue("FinalChainingPositionTolerance", FinalChainingPositionTolerance);
             elmt.SetAttributeValue("FinalChainingThresholdAngle", FinalChainingThresholdAngle);
 
-            // Throws if MedianSmoothingSettings is null, as it is after the default constructor or
-            // after cloning settings that are not ICloneable.
-            elmt.Add(MedianSmoothingSettings.ToXElement("MedianSmoothingSettings", ctx));
+            // No child element is written if MedianSmoothingSettings is null, as it is after the default
+            // constructor or after cloning settings that are not ICloneable.
+            elmt.Add(MedianSmoothingSettings?.ToXElement("MedianSmoothingSettings", ctx));
             return elmt;
         }
 
