@@ -16,6 +16,8 @@ namespace MiteVex.LaserTools.CAM.Modificators.AtomicModifications
     /// <typeparam name="TPropertyType"></typeparam>
     internal abstract class AMoveAttributeModification<TPropertyType> : AMoveModification<TPropertyType>
     {
+        private bool attributeExisted = true;
+
         #region Constructors
 
         public AMoveAttributeModification(ACAMNodeReference moveReference, string propName, TPropertyType newValue)
@@ -59,6 +61,8 @@ namespace MiteVex.LaserTools.CAM.Modificators.AtomicModifications
             if (this.TargetRef.ReferencePath.Target == null)
                 return;
 
+            this.attributeExisted = this.TargetRef.ReferencePath.Target.Data.Attributes.Contains(this.PropertyName ?? string.Empty);
+
             // Mark the attribute as modified by an atomic change.
             this.TargetRef.ReferencePath.Target.Data.Attributes.AddOrSet(this.PropertyName + "_" + "ModifiedInAtomicChange", true);
 
@@ -82,7 +86,10 @@ namespace MiteVex.LaserTools.CAM.Modificators.AtomicModifications
             // removed in the meantime is not created again.
             if (this.TargetRef.ReferencePath.Target.Data.Attributes.Contains(this.PropertyName ?? string.Empty))
             {
-                this.TargetRef.ReferencePath.Target.Data.Attributes.AddOrSet(this.PropertyName ?? string.Empty, this.OldValue);
+                if (this.attributeExisted)
+                    this.TargetRef.ReferencePath.Target.Data.Attributes.AddOrSet(this.PropertyName ?? string.Empty, this.OldValue);
+                else
+                    this.TargetRef.ReferencePath.Target.Data.Attributes.Remove(this.PropertyName ?? string.Empty);
             } 
         }
 
