@@ -15,8 +15,8 @@ namespace MiteVex.LaserTools.CAM.Modificators
 
         protected ModificatorBase(XElement elmt, CAMOperationSerializationContext ctx, CAMDefinitionSerializationContext camDefData) : base(elmt, ctx, camDefData, new FixedFeatureEntityCollection())
         {
-            // Only the XML constructor subscribes to EnabledChanged, so enabling or disabling a
-            // newly created modificator does not run this handler.
+            // Both constructors subscribe to EnabledChanged, so enabling or disabling a
+            // modificator runs this handler.
             EnabledChanged += ModificatorBase_EnabledChanged;
         }
 
@@ -25,6 +25,7 @@ namespace MiteVex.LaserTools.CAM.Modificators
             // Result is set only here; after loading from XML it stays null until a subclass sets
             // it.
             Result = new Dictionary<ACAMNode[], ACAMNode[]>();
+            EnabledChanged += ModificatorBase_EnabledChanged;
         }
 
         #endregion
