@@ -167,7 +167,8 @@ namespace MiteVex.LaserTools.CAM.Modificators
             }
             else
             {
-                ControlPoints.Add(mb, new RotationModifierControlPoint(mb, ComputeAngles(mb), false));
+                ControlPoints.Add(mb, new RotationModifierControlPoint(mb, new double[HingeJoints.Length], false));
+                ControlPoints[mb].JointValues = ComputeAngles(mb);
             }
 
             ControlPointsChanged?.Invoke(this, new ControlPointEventArgs(ControlPoints[mb]));
@@ -240,6 +241,7 @@ namespace MiteVex.LaserTools.CAM.Modificators
                         };
                     }                    
                     previousConfig = solution;
+                    isFirstMove = false;
                 }
                 else
                 {
