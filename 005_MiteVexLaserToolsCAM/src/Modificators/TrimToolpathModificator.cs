@@ -32,6 +32,7 @@ namespace MiteVex.LaserTools.CAM.Modificators
             this.ConnectionMovesRetractToMaxRadius = other.ConnectionMovesRetractToMaxRadius;
             this.ConnectionMovesFeed = other.ConnectionMovesFeed;
             this.ConnectionMovesRapid = other.ConnectionMovesRapid;
+            this.OnlyPreviousOperation = other.OnlyPreviousOperation;
             // Each trim tool is copied, so changes to the copy's tools do not affect the source.
             TrimTools = other.TrimTools.ConvertAll<IToolpathTrim>((IToolpathTrim tt) => { return tt.Copy(); });
         }
@@ -112,11 +113,11 @@ namespace MiteVex.LaserTools.CAM.Modificators
                     // An unknown name makes the dictionary indexer throw, which is caught here and
                     // leaves no joint. A missing machine or controller gives null through the
                     // null-conditional chain.
-                    ConnectionMoveJoint = this.Project?.Machine?.ActiveController?.JointDictionary[m_ConnectionMoveJointName];
+                    m_ConnectionMoveJoint = this.Project?.Machine?.ActiveController?.JointDictionary[m_ConnectionMoveJointName];
                 }
                 catch
                 {
-                    ConnectionMoveJoint = null;
+                    m_ConnectionMoveJoint = null;
                 }
             }
             else
@@ -161,8 +162,9 @@ namespace MiteVex.LaserTools.CAM.Modificators
                 // Punkte aller Moves, sowie Start des ersten Moves
                 List<Point3D> points =
                     moves.ConvertAll(m => m.GlobalEnd);
-                // First() throws when a group has no moves.
-                points.Insert(0, moves.First().GlobalStart);
+                // A group without moves has no start point.
+                if (moves.Count > 0)
+                    points.Insert(0, moves.First().GlobalStart);
 
                 ACAMMove con = null;
                 TrimMoves(group, ref con);
@@ -301,8 +303,8 @@ namespace MiteVex.LaserTools.CAM.Modificators
             var closestTri = meshes.SelectMany(br =>
                 br.FindClosestTriangle(toMcs, line));
             // Only the lower end climbs, by one full step per pass; when both ends are level, the
-            // end of a climbs. Each pass inserts both current lifted frames at positions 2 and 3,
-            // so the array grows by two per iteration. The loop ends only once no triangle lies
+            // end of a climbs. The first pass inserts both lifted frames at positions 2 and 3;
+            // later passes only move them further. The loop ends only once no triangle lies
             // near the segment.
             while (closestTri != null && closestTri.Count() > 0)
             {
@@ -319,12 +321,15 @@ namespace MiteVex.LaserTools.CAM.Modificators
 
                 line = new Segment3D(frame_11.Root, frame_22.Root);
 
-                var list = frames.ToList();
-                // The inserted frames are the same instances that keep moving in later passes, so
-                // repeated entries in the array refer to shared objects.
-                list.Insert(2, frame_11);
-                list.Insert(3, frame_22);
-                frames = list.ToArray();
+                if (frames.Length == 4)
+                {
+                    var list = frames.ToList();
+                    // The inserted frames are the same instances that keep moving in later passes, so
+                    // they end at the final climbed height.
+                    list.Insert(2, frame_11);
+                    list.Insert(3, frame_22);
+                    frames = list.ToArray();
+                }
 
                 closestTri = meshes.SelectMany(br =>
                     br.FindClosestTriangle(toMcs, line));
