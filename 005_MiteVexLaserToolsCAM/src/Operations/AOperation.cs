@@ -138,13 +138,19 @@ namespace MiteVex.LaserTools.CAM.Operations
             // The joint configuration is applied on the UI thread while this thread waits for it.
             Project.UIContext.Post(delegate
             {
-                setupJc.Apply();
-                solutionApplied = true;
+                try
+                {
+                    setupJc.Apply();
+                }
+                finally
+                {
+                    Volatile.Write(ref solutionApplied, true);
+                }
             }, null);
 
             // Polls every 20 ms until the posted delegate has run. If this is called on the UI
             // thread itself, the delegate cannot run and the loop never ends.
-            while (!solutionApplied)
+            while (!Volatile.Read(ref solutionApplied))
             {
                 Thread.Sleep(20);
             }
