@@ -367,6 +367,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                     // Failures are recorded for each layer, so the other layers still get built;
                     // the layer keeps whatever state it reached.
                     basePlaneExceptions[li] = ex;
+                    Log.Error(ex, "BLISK layer {LayerIndex}: base geometry generation failed.", li);
                 }
             }
 
@@ -578,11 +579,10 @@ namespace MiteVex.LaserTools.CAM.Operations
 
                             for(int idx = 0; idx < ordering.Count; ++idx)
                             {
-                                // The first path becomes the start path of the layer, and the rest
-                                // are added to Result.Left. If the first one throws, Result stays
-                                // unset, and adding the others fails into the layer's exception
-                                // entry.
-                                if(idx == 0)
+                                // The first path of the layer, over all polygons, becomes its start
+                                // path, and the rest are added to Result.Left. If the start path
+                                // throws, Result stays unset and the next path is tried instead.
+                                if(layer.Result.Left == null)
                                 {
                                     try
                                     {
@@ -611,7 +611,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                             }
                             // A layer with no usable moves still gets an empty start path and a
                             // result, so that the boundaries can be attached.
-                            if (finishedMovesFixedAx.Count == 0)
+                            if (finishedMovesFixedAx.Count == 0 && layer.Result.Left == null)
                             {
                                 layer.OffsetStartPath = new OffsetPath(
                                     (IHasNormalToolpathProvider)layer,
@@ -640,6 +640,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                     // Errors in generating tool paths for a layer are collected in the same way,
                     // and the layer keeps whatever it had before the failure.
                     toolpathGenerationExceptions[li] = ex;
+                    Log.Error(ex, "BLISK layer {LayerIndex}: toolpath generation failed.", li);
                 }
             }
 
