@@ -94,7 +94,7 @@ namespace MiteVex.LaserTools.CAM.Operations
 
             if (cylindricalSurfaces.Count > 0)
             {
-                filteredFaces = cylindricalSurfaces.Where(currCS => System.Math.Abs((currCS.Surface as CylindricalSurf).Radius - currentRadius) < distToleranceExtractContours).ToList();
+                filteredFaces = cylindricalSurfaces.Where(currCS => System.Math.Abs((currCS.Surface as ConicalSurf).Radius - currentRadius) < distToleranceExtractContours).ToList();
             }
             else
             {
