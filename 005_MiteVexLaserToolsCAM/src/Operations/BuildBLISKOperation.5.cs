@@ -360,8 +360,11 @@ namespace MiteVex.LaserTools.CAM.Operations
                 }
             });
 
-            // Failed layers stay in the array with partial data; the collected errors are not
-            // returned or rethrown.
+            // Failed layers stay in the array with partial data (a layer beyond the build body
+            // has no intersection); the collected errors are logged, not rethrown.
+            foreach (var layerError in exceptions.Concat(innerExceptions).Concat(normalProviderPreparationErrors).Concat(meshGenExceptions).Concat(exceptsComp))
+                Serilog.Log.Error(layerError.Value, "BLISK layer {LayerIndex} could not be built.", layerError.Key);
+
             return bliskLayers1;
         }
 
