@@ -110,8 +110,8 @@ namespace MiteVex.LaserTools.CAM.Operations
                 List<TopoDS_Edge> curEdges = null;
                 foreach (var v in vertices)
                 {
-                    // Each vertex enters liChain and the dictionary only once, so a repeated
-                    // vertex, such as the appended closing one, adds no second chain entry.
+                    // Each vertex enters liChain and the dictionary only once here; the closing
+                    // vertex of a loop is appended to liChain after this pass.
                     if (!dictVertEdgs.ContainsKey(v))
                     {
                         liChain.Add(v);
@@ -123,6 +123,9 @@ namespace MiteVex.LaserTools.CAM.Operations
 
                 }
 
+                if (splitCurve.IsClosed && liChain.Count > 1)
+                    liChain.Add(liChain[0]);
+
 
                 TopoDS_Vertex? startVertex = null;
                 TopoDS_Vertex? endVertex = null;
@@ -130,10 +133,10 @@ namespace MiteVex.LaserTools.CAM.Operations
                 {
                     if (i < liChain.Count - 1)
                     {
-                        // Keys are only ever added, never removed, so the key at index i is the
-                        // same vertex as liChain[i].
-                        startVertex = dictVertEdgs.Keys.ElementAt(i);
-                        endVertex = dictVertEdgs.Keys.ElementAt(i + 1);
+                        // Consecutive chain vertices form the pair; every one of them is a key
+                        // of the dictionary.
+                        startVertex = liChain[i];
+                        endVertex = liChain[i + 1];
 
                         // Each candidate edge is tested against the consecutive vertex pair. The
                         // tuple holds whether the edge matches, whether it must be swapped, and
@@ -262,7 +265,7 @@ namespace MiteVex.LaserTools.CAM.Operations
             AdvancingAngle = elmt.DoubleAttribute("AdvancingAngle");
 
             LayerAngleIncrement = elmt.DoubleAttribute("LayerAngleIncrement", 45.0);
-            LayerAngleIncrement = elmt.DoubleAttribute("LayerAngle", 90.0);
+            LayerAngle = elmt.DoubleAttribute("LayerAngle", 90.0);
 
             LayerHeight = elmt.DoubleAttribute("LayerHeight", 5.0);
             NumLayers = elmt.IntAttribute("NumLayers", 20);
@@ -302,6 +305,7 @@ namespace MiteVex.LaserTools.CAM.Operations
             if (TechnologySettings != null)
                 elmt.Add(TechnologySettings.ToXElement("TechnologySettings", ctx));
 
+            elmt.SetAttributeValue("ConnectionRetractHeight", ConnectionRetractHeight);
             elmt.SetAttributeValue("SafeRetractDistance", SafeRetractDistance);
             elmt.SetAttributeValue("SafeRetractFeed", SafeRetractFeed);
             elmt.SetAttributeValue("ConnectionFeed", ConnectionFeed);
@@ -364,7 +368,11 @@ namespace MiteVex.LaserTools.CAM.Operations
 
             // The distance from a vertex to its projection on the rotation axis is its radius. A
             // largest radius of 120 gives a BuildSurfaceDiameter of 240.
-            var possHeights = sc.Vertices.ToList().ConvertAll(vt => vt.Projected(RotationAxisVector).DistanceTo(vt));
+            var possHeights = sc.Vertices.ToList().ConvertAll(vt =>
+            {
+                var rel = new Point3D(vt.X - center.X, vt.Y - center.Y, vt.Z - center.Z);
+                return rel.Projected(RotationAxisVector).DistanceTo(rel);
+            });
 
             BuildSurfaceDiameter = possHeights.Max() * 2.0;
 
