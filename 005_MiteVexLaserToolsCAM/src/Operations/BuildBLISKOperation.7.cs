@@ -406,8 +406,8 @@ namespace MiteVex.LaserTools.CAM.Operations
 						defLayerPaths[kvp.Key].AddRange(right);
 					}
 				}
-				// This branch is tested on RightSortingMode even when the right side is discarded.
-				if (OverallSortingMode.HasFlag(ToolPathSortingMode.RightThenLeft) || (OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardRight) && RightSortingMode.HasFlag(CurveSortingMode.ToStartCurve)))
+				// With the right side discarded, this branch is tested on LeftSortingMode.
+				if (OverallSortingMode.HasFlag(ToolPathSortingMode.RightThenLeft) || (OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardRight) && LeftSortingMode.HasFlag(CurveSortingMode.ToStartCurve)))
 				{
 					if (!OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardRight) && right.Count > 0)
 					{
