@@ -30,9 +30,8 @@ namespace MiteVex.LaserTools.CAM.Operations
                 int intersectionCount = 0;
                 List<double> parameters = null;
 
-                // The last path point is never tested, and each step only tests the segment ending
-                // at point i.
-                for (int i = 1; i < path.Points.Length - 1; i++)
+                // Each step only tests the segment ending at point i.
+                for (int i = 1; i < path.Points.Length; i++)
                 {
                     for (int j = 0; j < contourStrip.Curves.Count; j++)
                     {
