@@ -377,7 +377,7 @@ namespace MiteVex.LaserTools.CAM.Operations
 			NumLayers = other.NumLayers;
 			LayerAngleIncrement = other.LayerAngleIncrement;
 			Offset = other.Offset;
-			OffsetOptions = other.OffsetOptions;
+			OffsetOptions = other.OffsetOptions != null ? new MiteVex.LaserTools.CAM.Settings.ConstantOffsetSettings(other.OffsetOptions) : null;
 			// The sorting modes and start-curve inclusion are always set to these fixed values,
 			// whatever the source operation holds.
 			OverallSortingMode = MiteVex.LaserTools.CAM.Toolpath.ToolPathSortingMode.LeftThenRight | MiteVex.LaserTools.CAM.Toolpath.ToolPathSortingMode.BiDirectional;
