@@ -85,7 +85,7 @@ namespace MiteVex.LaserTools.CAM.Operations
             ContourTolerance = other.ContourTolerance;
             // The cycle is cloned rather than shared, so edits to the copy do not reach the source
             // operation.
-            Cycle = (Cycle)other.Cycle.Clone();
+            Cycle = (Cycle)other.Cycle?.Clone();
             CycleType = other.CycleType;
             ReverseOrder = other.ReverseOrder;
 
@@ -192,7 +192,7 @@ namespace MiteVex.LaserTools.CAM.Operations
             catch (Exception ex)
             {
                 // Any failure is only logged, leaving Cycle null or partly set. ConvertToXElement
-                // and Clone later dereference Cycle.
+                // later dereferences Cycle; the copy constructor leaves it null.
                 Serilog.Log.Error(ex, "Could not deserialize CallCycleOperation.");
             }
         }
