@@ -599,10 +599,10 @@ public class ConstantOffsetOperation
             // any replacement of that normal. A jump of more than 60 degrees asks the fallback
             // provider. A zero-length fallback result keeps the original normal.
             var angle = Math.Abs(normals[j - 1].AngleD(normals[j]));
-            if (angle > 60)
+            if (angle > 60 && FallbackToolpathNormalProvider != null)
             {
                 // FallbackToolpathNormalProvider is only assigned in the mesh branch of
-                // BuildMeshNormalProvider. It must be set before any jump above 60 degrees occurs.
+                // BuildMeshNormalProvider. Without it, the original normal is kept.
                 var fallbackNormal = FallbackToolpathNormalProvider.GetNormalForPoint(
                     points[j],
                     maxFaceDist
@@ -673,6 +673,7 @@ public class ConstantOffsetOperation
         // below work on these copies and on new lists, not on the list objects in OffsetLayers.
         foreach (var item in OffsetLayers.ToDictionary(kvp => kvp.Key, kvp => kvp.Value.Copy(this))) // This own "Copy" Method is here becuase a ContourOperation Path would be created when passing "this" to kvp.Value.Copy()
         {
+            var layerInclusion = StartCurveInclusion;
             tempCurvesLeft = item.Value.Left?.ToList();
             if (tempCurvesLeft != null && tempCurvesLeft.Count > 0)
             {
@@ -703,31 +704,30 @@ public class ConstantOffsetOperation
             // Every layer key gets an entry, even when it ends up with no curves.
             moveCurves.Add(item.Key, new List<OffsetPath>());
 
-            if (StartCurveInclusion != StartCurveInclusionMode.None)
+            if (layerInclusion != StartCurveInclusionMode.None)
             {
-                // A side that is empty in this layer overrides the inclusion mode again. The
-                // override also carries into later layers, because the property is rewritten. A
-                // null side is not treated as empty here.
+                // A side that is empty in this layer overrides the inclusion mode again, for this
+                // layer only. A null side is not treated as empty here.
                 if (tempCurvesLeft?.Count == 0)
                 {
                     if (RightSortingMode.HasFlag(CurveSortingMode.FromStartCurve))
                     {
-                        StartCurveInclusion = StartCurveInclusionMode.First;
+                        layerInclusion = StartCurveInclusionMode.First;
                     }
                     else if (RightSortingMode.HasFlag(CurveSortingMode.ToStartCurve))
                     {
-                        StartCurveInclusion = StartCurveInclusionMode.Last;
+                        layerInclusion = StartCurveInclusionMode.Last;
                     }
                 }
                 else if (tempCurvesRight?.Count == 0)
                 {
                     if (LeftSortingMode.HasFlag(CurveSortingMode.FromStartCurve))
                     {
-                        StartCurveInclusion = StartCurveInclusionMode.First;
+                        layerInclusion = StartCurveInclusionMode.First;
                     }
                     else if (LeftSortingMode.HasFlag(CurveSortingMode.ToStartCurve))
                     {
-                        StartCurveInclusion = StartCurveInclusionMode.Last;
+                        layerInclusion = StartCurveInclusionMode.Last;
                     }
                 }
             }
@@ -744,7 +744,7 @@ public class ConstantOffsetOperation
             }
             // With First, the start curve is added as stored, without orienting it to the
             // following curve.
-            if (StartCurveInclusion == StartCurveInclusionMode.First)
+            if (layerInclusion == StartCurveInclusionMode.First)
             {
                 moveCurves[item.Key].Add(item.Value.StartCurve);
             }
@@ -764,7 +764,7 @@ public class ConstantOffsetOperation
 
                 // The start curve is flipped so that its nearer end follows the end of the last
                 // curve already added. If nothing precedes it, it is added as stored.
-                if (StartCurveInclusion == StartCurveInclusionMode.InBetween)
+                if (layerInclusion == StartCurveInclusionMode.InBetween)
                 {
                     var lastCurveLeft = moveCurves[item.Key].LastOrDefault().Path;
                     if (lastCurveLeft != null)
@@ -801,7 +801,7 @@ public class ConstantOffsetOperation
                     moveCurves[item.Key].AddRange(tempCurvesRight);
                 }
 
-                if (StartCurveInclusion == StartCurveInclusionMode.InBetween)
+                if (layerInclusion == StartCurveInclusionMode.InBetween)
                 {
                     var lastCurveRight = moveCurves[item.Key].LastOrDefault().Path;
                     if (lastCurveRight != null)
@@ -825,7 +825,7 @@ public class ConstantOffsetOperation
                 }
             }
 
-            if (StartCurveInclusion == StartCurveInclusionMode.Last)
+            if (layerInclusion == StartCurveInclusionMode.Last)
             {
                 moveCurves[item.Key].Add(item.Value.StartCurve);
             }
@@ -1220,6 +1220,8 @@ public class ConstantOffsetOperation
 
     protected bool m_UpdatingNormalsMesh;
 
+    private readonly object m_NormalsMeshLock = new();
+
     protected virtual void BuildNormalMesh(CancellationToken? token = null)
     {
         // Every mesh and fallback provider here derives from the Brep, so a null Brep stops the
@@ -1228,11 +1230,12 @@ public class ConstantOffsetOperation
             throw new Exception(
                 "Input Brep was not in a usable state. Please check your input and/or use the Brep heal command to repair the input geometry!"
             );
+        lock (m_NormalsMeshLock)
         try
         {
             token?.ThrowIfCancellationRequested();
             // This flag guards against re-entry. A second call made while a build is in progress
-            // returns without building anything. The finally block always clears the flag, even
+            // waits until that build has finished. The finally block always clears the flag, even
             // after a cancellation or an error.
             if (!m_UpdatingNormalsMesh)
             {
