@@ -198,6 +198,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
 			}
 			catch (Exception e)
 			{
+				Result = default(LayerData);
 				Log.Debug("Offset Layer offset curve calculation failed! " + e.Message + " \r\n StackTrace: " + e.StackTrace);
 			}
 		}
