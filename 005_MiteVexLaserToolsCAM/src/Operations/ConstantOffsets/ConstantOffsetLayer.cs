@@ -157,7 +157,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
                 sw.Start();
 
                 // Build can leave Mesh null or empty; the exception lands in the catch below,
-                // which logs it and leaves Result unset.
+                // which logs it and passes it on to the caller.
                 if (Mesh == null || Mesh.IsNull())
                     throw new ArgumentNullException("Mesh");
 
@@ -279,9 +279,9 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
             }
             catch (Exception ex)
             {
-                // Every failure is only logged at debug level and swallowed, so callers must check
-                // Result themselves.
-                Log.Debug("Offset Layer offset curve calculation failed! " + ex.Message);
+                // Every failure is logged and passed on to the caller.
+                Log.Error(ex, "Offset Layer offset curve calculation failed! " + ex.Message);
+                throw;
 
             }
         }
