@@ -161,13 +161,13 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets {
                 TopoDS_Vertex startVertex = null;
                 TopoDS_Vertex endVertex = null;
 
-                // This walks consecutive vertex pairs in insertion order, relying on the
-                // dictionary keeping the order in which keys were added. For each pair, it looks
+                // This walks consecutive vertex pairs of the ordered selection, including the
+                // repeated start vertex of a closed curve. For each pair, it looks
                 // for a mesh edge joining them among the edges of the start vertex, and falls back
                 // to the edges of the end vertex.
-                for (int i = 0, j = 1; j < edgesByVertex.Keys.Count; i++, j++) {
-                    startVertex = edgesByVertex.Keys.ElementAt(i);
-                    endVertex = edgesByVertex.Keys.ElementAt(j);
+                for (int i = 0, j = 1; j < startCurveSelectionVertices.Count; i++, j++) {
+                    startVertex = startCurveSelectionVertices[i];
+                    endVertex = startCurveSelectionVertices[j];
                     var comparisonResults = edgesByVertex[startVertex].ConvertAll(edg => (edg, edg.EvaluateEdgeByVertices(startVertex, endVertex)));
                     if (comparisonResults.Count() == 0 || comparisonResults.Any(tup => tup.Item2.right) == false) {
                         comparisonResults = edgesByVertex[endVertex].ConvertAll(edg => (edg, edg.EvaluateEdgeByVertices(startVertex, endVertex)));
@@ -684,10 +684,10 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets {
                 }
 
                 var orderedCavities = cavityLoops.OrderByDescending(crv => crv.Length()).ToList();
-                if (orderedCavities.Count > 1) {
+                if (orderedCavities.Count > (noLoopOnStartCurve ? 1 : 0)) {
                     // When no loop touches the start curve, the longest remaining loop is taken to
                     // be the outer boundary and is dropped. Cavity extrusion happens only when
-                    // more than one loop was found.
+                    // at least one cavity loop remains.
                     if (noLoopOnStartCurve) {
                         orderedCavities.RemoveAt(0);
                     }
