@@ -825,7 +825,8 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
                     return;
                 var path = new OffsetPath(Operation, curve, startPath, chordTol, 50)
                 {
-                    RingIndex = source.RingIndex
+                    RingIndex = source.RingIndex,
+                    IsBoundaryPath = source.IsBoundaryPath
                 };
                 target.Add(path);
             }
