@@ -153,6 +153,9 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
 						throw;
 					}
 
+					if (Cancelled(worker, doWorkEventArgs))
+						return;
+
 					// Dirty flags are cleared only after a successful build, so a failed or
 					// cancelled rebuild is retried next time.
 					Operation.GeometryIsDirty = false;
