@@ -79,6 +79,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
                 newData.Unsorted = this.Unsorted?.ConvertAll(p => new OffsetPath(p, newOp));
                 newData.BoundaryPaths = this.BoundaryPaths?.ConvertAll(p => new OffsetPath(p, newOp));
                 newData.BoundaryDistance = this.BoundaryDistance;
+                newData.BoundaryOnly = this.BoundaryOnly;
                 newData.Boundaries = this.Boundaries?.ConvertAll(dc => new DCurve3(dc));
             }
             catch (Exception ex)
@@ -360,8 +361,8 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
                     // segment stops the walk through the break.
                     do
                     {
-                        totalDistance += segment.Length;
                         segment = dCurve.GetSegment(j);
+                        totalDistance += segment.Length;
                         j++;
                         if (j >= dCurve.SegmentCount)
                             break;
@@ -373,9 +374,9 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
                     // i starts at the current sample count, so i * segmentDistance is the arc
                     // position of the next sample. For example, with 3 samples and a spacing of
                     // 10, the next sample sits at distance 30.
-                    for (double i = 1 * points.Count; i * segmentDistance + overshoot <= totalDistance + segment.Length; i++)
+                    for (double i = 1 * points.Count; i * segmentDistance <= totalDistance; i++)
                     {
-                        overshoot = i * segmentDistance - totalDistance;
+                        overshoot = i * segmentDistance - (totalDistance - segment.Length);
                         // t is the fraction along the current segment. An overshoot of 4 on a
                         // segment of length 8 gives t = 0.5.
                         t = overshoot / segment.Length;
@@ -397,7 +398,6 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
                             biTangents.Add(tangents.Last().UnitCross(normals.Last()));
                         }
                     }
-                    totalDistance += overshoot;
 
                 }
 
@@ -462,11 +462,11 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
 
         public OffsetPath Reverse()
         {
-            (List<Vector3d> points, List<Vector3d> tangents, List<Vector3d> biTangents, List<Vector3d> normals) = GetSamplePointsAndTangents(Operation.ToolpathNormalProvider, this.Path, NumSamplePoints, this.SampleSegmentLength);
             var reveresePath = (Eyeshot.Entities.ICurve)((ICloneable)this.SourcePath).Clone();
             reveresePath.Reverse();
             var newPath = new DCurve3(this.Path);
             newPath.Reverse();
+            (List<Vector3d> points, List<Vector3d> tangents, List<Vector3d> biTangents, List<Vector3d> normals) = GetSamplePointsAndTangents(Operation.ToolpathNormalProvider, newPath, NumSamplePoints, this.SampleSegmentLength);
             // Bounds is built from the original Path. It covers the same points as the reversed
             // path. NumSamplePoints and SampleSegmentLength are not carried over and stay 0.
             var newOffsetPath = new OffsetPath
