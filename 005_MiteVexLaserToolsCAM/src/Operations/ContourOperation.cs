@@ -529,6 +529,7 @@ namespace MiteVex.LaserTools.CAM.Operations {
         public void RemoveContour(Contour contour) {
             try {
                 this.Contours.Remove(contour);
+                this.Dirty.Value = true;
             } catch (Exception e) {
                 throw new Exception(
                     $"Error while removing contour in {GetType().Name}: {Environment.NewLine}{e.Message}{Environment.NewLine}{e.StackTrace}", e);
