@@ -59,6 +59,10 @@ namespace MiteVex.LaserTools.CAM.Operations
             CAMGroup = new CAMGroup(other.CAMGroup.Name, other.Project) { CreateRenderEntity = true };
             CommandTypeName = other.CommandTypeName;
             m_CurrentFaceSetName = other.CurrentFaceSetName;
+            if (m_CurrentFaceSetName is not null && FaceSetsByName.TryGetValue(m_CurrentFaceSetName, out var activeFaceSet))
+            {
+                FaceSet = activeFaceSet;
+            }
             ArcFitSettings = new ArcFitSettings(other.ArcFitSettings);
             ConnectionSettings = new ConnectionSettings(other.ConnectionSettings);
             AngleLimits = new NormalAngleLimit(other.AngleLimits);
@@ -332,9 +336,12 @@ namespace MiteVex.LaserTools.CAM.Operations
 
             try
             {
-                // The active set is updated here as well. If this fails, it is dropped and counted
-                // like the others.
-                FaceSet?.HandlePartReplacement(replacement);
+                // An active set not held in the dictionary is updated here. If this fails, it is
+                // dropped and counted like the others.
+                if (FaceSet is not null && !FaceSetsByName.ContainsValue(FaceSet))
+                {
+                    FaceSet.HandlePartReplacement(replacement);
+                }
             }
             catch (Exception e)
             {
