@@ -187,7 +187,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Grinding
          // Unsolved joints keep their seed values so the configuration stays complete for TCP
          // evaluation.
          solved = MergeOverSeed(solution, solveSeed);
-         if (solved == null || HasUndefinedAxis(solved, m_SolvedAxes))
+         if (solution == null || solved == null || HasUndefinedAxis(solved, m_SolvedAxes))
          {
             failure = PoseFailure.NoSolution;
             return false;
