@@ -326,7 +326,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                 var offsetPolys = contours.SelectMany(o => GeometryUtil.Offset(o, offsetValue)).ToList();
                 offsetPolys = ToolPathUtil.Simplify(offsetPolys, op.ContourTolerance, true, true);
 
-                bool breakOut = false;
+                bool breakOut = true;
                 if (offsetPolys != null && offsetPolys.Count > 0)
                 {
                     contours = offsetPolys;
@@ -344,11 +344,11 @@ namespace MiteVex.LaserTools.CAM.Operations
                         else
                             paths1 = GeometryUtil.PathDifference(trimContours, g);
 
-                        // breakOut reflects only the last polygon of this pass, since a later
-                        // polygon with pieces resets it to false. The loop stops only when that
-                        // last polygon left nothing after clipping.
+                        // breakOut stays true only when every polygon of this pass left nothing
+                        // after clipping. Any polygon with pieces sets it to false, so the loop
+                        // stops only when the whole pass is empty.
                         if (paths1.Count == 0)
-                            breakOut = true;
+                            continue;
                         else
                         {
                             foreach (var p in paths1)
