@@ -707,7 +707,7 @@ namespace MiteVex.LaserTools.CAM.Operations
 
             // Compute intersections at sharp turns
             var intersections = new List<(Segment2d turnSegment, List<Segment2d> closeSegment, int closeSegIdx, Segment2d correspondingSegment2d, Vector2d trueIntersectionPoint)>();
-            foreach (var sharpTurnSeg in sharpTurnSegments)
+            foreach (var sharpTurnSeg in sharpTurnSegments.Distinct())
             {
                 // Second segments of the pairs have no entry in the dictionary, so this check
                 // skips them.
@@ -858,7 +858,7 @@ namespace MiteVex.LaserTools.CAM.Operations
         public static List<Segment3d> TrimAndDiscardSegments3D(List<Segment3d> segments, List<Vector3d> intersections)
         {
             var discardedSegments = new List<Segment3d>();
-            for (int i = 0; i < intersections.Count; i += 2)
+            for (int i = 0; i + 1 < intersections.Count; i += 2)
             {
                 var insct0 = intersections[i];
                 var insct1 = intersections[i + 1];
@@ -1211,8 +1211,8 @@ namespace MiteVex.LaserTools.CAM.Operations
                 // Wire runtime context (not serialized to XML).
                 TechnologySettings.Project = Project;
                 // Missing attributes fall back to 0 here, not to the constructor defaults. The
-                // exceptions are AngleResolution, ContourTolerance and ContourMatchingTolerance,
-                // which fall back to their usual defaults.
+                // exceptions are AngleResolution, ContourTolerance, ContourMatchingTolerance and
+                // ToolRadius, which fall back to their usual defaults.
                 SafeRetractDistance = elmt.DoubleAttribute(nameof(SafeRetractDistance), 0);
                 SafeRetractFeed = elmt.DoubleAttribute(nameof(SafeRetractFeed), 0);
                 ConnectionFeed = elmt.DoubleAttribute(nameof(ConnectionFeed), 0);
@@ -1232,6 +1232,9 @@ namespace MiteVex.LaserTools.CAM.Operations
                 // The current value serves as the default, so a file without this attribute keeps
                 // the value 0.3 from the initializer.
                 ContourMatchingTolerance = elmt.DoubleAttribute(nameof(ContourMatchingTolerance), ContourMatchingTolerance);
+                ToolRadius = elmt.DoubleAttribute(nameof(ToolRadius), ToolRadius);
+                FlipWeldingSide = elmt.BoolAttribute(nameof(FlipWeldingSide), false);
+                RemoveSelfIntersections = elmt.BoolAttribute(nameof(RemoveSelfIntersections), false);
             }
             catch (Exception ex)
             {
@@ -1266,6 +1269,10 @@ namespace MiteVex.LaserTools.CAM.Operations
             elmt.SetAttributeValue(nameof(GlobalContourOverlap), GlobalContourOverlap);
             elmt.SetAttributeValue(nameof(GenerateArcs), GenerateArcs);
             elmt.SetAttributeValue(nameof(ContourTolerance), ContourTolerance);
+            elmt.SetAttributeValue(nameof(AngleResolution), AngleResolution);
+            elmt.SetAttributeValue(nameof(ToolRadius), ToolRadius);
+            elmt.SetAttributeValue(nameof(FlipWeldingSide), FlipWeldingSide);
+            elmt.SetAttributeValue(nameof(RemoveSelfIntersections), RemoveSelfIntersections);
             elmt.Add(ApproachRetractSettings.ToXElement("ApproachRetract", ctx));
             elmt.Add(LeadInOutSettings.ToXElement(nameof(LeadInOutSettings), ctx));
             elmt.SetAttributeValue(nameof(AdvancingAngle), this.AdvancingAngle);
