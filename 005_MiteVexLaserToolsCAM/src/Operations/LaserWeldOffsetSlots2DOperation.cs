@@ -1071,10 +1071,11 @@ namespace MiteVex.LaserTools.CAM.Operations
 				slotCurves.Clear();
 
 				C.Reverse();
-				// This passes half the length straight to SplitAt as the split value.
-				// CreateSlotByCenterContour first turns the length into a parameter with
-				// GetParamFromLength.
-				C.SplitAt(C.Length() * 0.5, out ICurve curveA, out ICurve curveB);
+				// Half the length is first turned into a parameter with GetParamFromLength, as in
+				// CreateSlotByCenterContour, and that parameter is the split value.
+				double par;
+				C.GetParamFromLength(C.Length() * 0.5, out par);
+				C.SplitAt(par, out ICurve curveA, out ICurve curveB);
 
 				slotCurves.AddRange(((CompositeCurve) curveB).CurveList);
 
