@@ -28,6 +28,10 @@ namespace MiteVex.LaserTools.CAM.Operations
 		public double ConnectionExtension;
 		public ConnectionType ConnectionType;
 
+		public MeshSlicerSettings()
+		{
+		}
+
 		public MeshSlicerSettings(MeshSlicerOperation mso)
 		{
 			StepZ = mso.SliceSettings.StepZ;
