@@ -59,9 +59,10 @@ namespace MiteVex.LaserTools.CAM.Operations.Patterns
             : base(elmt, ctx, camDefData, coll)
         {
             m_SourceOps = new List<AOperation>();
-            // The source IDs are stored as ';'-separated integers. An empty or non-numeric entry
-            // makes ulong.Parse throw, and an ID that is not an operation is added as null.
-            var opNames = elmt.Element("SourceOperations").Value.Split(';').Select(s => ulong.Parse(s));
+            // The source IDs are stored as ';'-separated integers. A missing element or empty entry
+            // yields no IDs, a non-numeric entry makes ulong.Parse throw, and an ID that is not an
+            // operation is added as null.
+            var opNames = ((string)elmt.Element("SourceOperations") ?? string.Empty).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(s => ulong.Parse(s));
 
             m_SourceOps.AddRange(opNames.Select(id => ctx.Features[id] as AOperation));
 
