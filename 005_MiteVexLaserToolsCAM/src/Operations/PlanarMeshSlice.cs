@@ -35,6 +35,10 @@ namespace MiteVex.LaserTools.CAM.Operations
         {
             this.CAMGroup = new CAMGroup(other.CAMGroup.Name, other.Project);
             this.CAMGroup.GlobalFrame = other.CAMGroup.GlobalFrame.Copy();
+            this.StartPoint = other.StartPoint?.Clone() as Point3D;
+            this.StartTangent = other.StartTangent?.Clone() as Vector3D;
+            this.EndPoint = other.EndPoint?.Clone() as Point3D;
+            this.EndTangent = other.EndTangent?.Clone() as Vector3D;
 
             // Settings made in the chained constructor already hooked
             // PlanarMeshSlice_SettingsChanged through their setters. This adds the handler a
@@ -212,10 +216,9 @@ namespace MiteVex.LaserTools.CAM.Operations
             set
             {
                 // Changes smaller than 1e-11 are treated as equal to avoid spurious dirty marks
-                // from float noise. Because any comparison with NaN is false, a NaN offset from
-                // loading stays NaN until it is explicitly set: Abs(NaN - 5) > 1e-11 evaluates
-                // false.
-                if (Math.Abs(m_ZOffset - value) > 1e-11)
+                // from float noise. Moving between NaN and a number always counts as a change,
+                // because any comparison with NaN is false.
+                if (double.IsNaN(m_ZOffset) != double.IsNaN(value) || Math.Abs(m_ZOffset - value) > 1e-11)
                 {
                     m_ZOffset = value;
                     Dirty.Value = true;
