@@ -216,9 +216,10 @@ namespace MiteVex.LaserTools.CAM.Operations
             m_RandomContourStartPoint = other.RandomContourStartPoint;
             m_StepZ = other.m_StepZ;
             m_BeamCompensation = other.m_BeamCompensation;
-			// Unlike the default constructor, this does not subscribe to the nested settings'
-			// Dirty changes, so edits to the copy's mesh settings do not mark the copy dirty.
+			// As in the default constructor, Dirty changes from the nested mesh settings are
+			// passed up to this object's Dirty flag.
 			MeshConversionSettings = new BrepMeshConversionSettings(other.MeshConversionSettings);
+			MeshConversionSettings.Dirty.Changed += MeshConversionSettings_DirtyFlag_Changed;
             Dirty = new Flag(this);
         }
 
@@ -304,8 +305,9 @@ namespace MiteVex.LaserTools.CAM.Operations
 				MeshConversionSettings = new BrepMeshConversionSettings();
 			}
 
-			// As in the copy constructor, there is no subscription to the nested Dirty flag, so
-			// only direct property edits mark a loaded object dirty.
+			// As in the copy constructor, Dirty changes from the nested mesh settings are passed
+			// up to this object's Dirty flag.
+			MeshConversionSettings.Dirty.Changed += MeshConversionSettings_DirtyFlag_Changed;
 			Dirty = new Flag(this);
 		}
 
@@ -321,6 +323,7 @@ namespace MiteVex.LaserTools.CAM.Operations
 			elmt.SetAttributeValue("PathSpacing", PathSpacing);
 			elmt.SetAttributeValue("ContourCount", ContourCount);
 			elmt.SetAttributeValue("BeamCompensation", BeamCompensation);
+			elmt.SetAttributeValue("FillContourOffset", FillContourOffset);
 			elmt.SetAttributeValue("ContourOffset", ContourOffset);
 			elmt.SetAttributeValue("FillAngle", FillRotationAngleDeg);
 			elmt.SetAttributeValue("FillType", FillType);
