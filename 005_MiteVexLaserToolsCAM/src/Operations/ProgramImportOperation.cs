@@ -157,9 +157,9 @@ namespace MiteVex.LaserTools.CAM.Operations
             FileDirty = new Flag(this);
 
             // Writes the field directly so the stored SourceType is not overwritten by the
-            // extension guess in UpdateSourceType. Both attributes are required; a missing one
-            // throws.
-            m_FilePath = elmt.Attribute("SourceFilePath").Value;
+            // extension guess in UpdateSourceType. A program saved without a file path has no
+            // SourceFilePath attribute and loads with none; a missing SourceType throws.
+            m_FilePath = elmt.Attribute("SourceFilePath")?.Value;
             SourceType = (SourceType)Enum.Parse(typeof(SourceType), elmt.Attribute("SourceType").Value);
             LastRead = elmt.Attribute("LastRead").AsDateTime();
 
