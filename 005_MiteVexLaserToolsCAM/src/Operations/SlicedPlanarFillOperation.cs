@@ -689,6 +689,8 @@ namespace MiteVex.LaserTools.CAM.Operations
             HatchOffset = elmt.DoubleAttribute(nameof(HatchOffset), HatchOffset);
             HatchAreaBoundaryDistance = elmt.DoubleAttribute(nameof(HatchAreaBoundaryDistance), HatchAreaBoundaryDistance);
             NumLayers = elmt.IntAttribute(nameof(NumLayers), NumLayers);
+            FillMethod = elmt.EnumAttribute(nameof(FillMethod), FillMethod);
+            InfillMethod = elmt.EnumAttribute(nameof(InfillMethod), InfillMethod);
             LayerHeight = elmt.DoubleAttribute(nameof(LayerHeight), LayerHeight);
         }
 
@@ -752,6 +754,8 @@ namespace MiteVex.LaserTools.CAM.Operations
             elmt.SetAttributeValue(nameof(HoleContourOffset), HoleContourOffset);
             elmt.SetAttributeValue(nameof(HatchOffset), HatchOffset);
             elmt.SetAttributeValue(nameof(NumLayers), NumLayers);
+            elmt.SetAttributeValue(nameof(FillMethod), FillMethod);
+            elmt.SetAttributeValue(nameof(InfillMethod), InfillMethod);
             elmt.SetAttributeValue(nameof(LayerHeight), LayerHeight);
 
             // The child element names here must match the ones ReadPropertiesFromXElement looks
