@@ -111,6 +111,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
 
         public void ApplyPerLayerSettings(int layerIdx, ThreadSafeRandom rnd)
         {
+            int prevLayerIdx = (Strategy as ASlicerFillStrategy)?.LayerIndex ?? 0;
             switch (Strategy)
             {
                 case HatchFillStrategy hatchStrategy:
@@ -127,10 +128,10 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                     double startPnt = 0;
                     if (cntStrategy.Settings.AlternateDirectionPerLayer)
                     {
-                        // XOR with the even-layer test flips the stored direction on every even
-                        // layer, and the result is written back into the settings, so the outcome
-                        // depends on the direction left by earlier calls.
-                        cntStrategy.Settings.InvertDirection = cntStrategy.Settings.InvertDirection ^ (layerIdx % 2 == 0);
+                        // XOR with the parity change since the previous layer flips the stored
+                        // direction when the parity differs, and the result is written back into
+                        // the settings, so each layer alternates from the one before.
+                        cntStrategy.Settings.InvertDirection = cntStrategy.Settings.InvertDirection ^ ((layerIdx - prevLayerIdx) % 2 != 0);
                     }
 
                     if (cntStrategy.Settings.RandomStartPoint)
@@ -139,10 +140,10 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                     }
                     else
                     {
-                        // The stride is added on top of the current percentage, which line 129
-                        // writes back, so repeated calls add up rather than starting again from a
-                        // fixed base. No wrapping or clamping is done here.
-                        startPnt = cntStrategy.Settings.StartPointPercentage + cntStrategy.Settings.StartPointStride * layerIdx;
+                        // The stride for the previous layer is removed before this layer's stride
+                        // is added, so the value starts again from the layer-0 base. The result is
+                        // wrapped to less than one whole length (SetStartPoint wraps a negative one).
+                        startPnt = (cntStrategy.Settings.StartPointPercentage - cntStrategy.Settings.StartPointStride * prevLayerIdx + cntStrategy.Settings.StartPointStride * layerIdx) % 1.0;
                     }
 
                     cntStrategy.Settings.StartPointPercentage = startPnt;
@@ -150,13 +151,13 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                 case HelixFillStrategy helixFillStrategy:
                     if (helixFillStrategy.Settings.AlternateDirectionPerLayer)
                     {
-                        helixFillStrategy.Settings.InvertDirection = helixFillStrategy.Settings.InvertDirection ^ (layerIdx % 2 == 0);
+                        helixFillStrategy.Settings.InvertDirection = helixFillStrategy.Settings.InvertDirection ^ ((layerIdx - prevLayerIdx) % 2 != 0);
                     }
                     break;
                 case SpiralFillStrategy spiralStrat:
                     if (spiralStrat.Settings.InvertSpiralPerLayer)
                     {
-                        spiralStrat.Settings.InvertSpiralDirection = spiralStrat.Settings.InvertSpiralDirection ^ (layerIdx % 2 == 0);
+                        spiralStrat.Settings.InvertSpiralDirection = spiralStrat.Settings.InvertSpiralDirection ^ ((layerIdx - prevLayerIdx) % 2 != 0);
                     }
 
                     if (spiralStrat.Settings.RandomAngle)
@@ -167,11 +168,10 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                     }
                     else
                     {
-                        // The increment is added to the stored angle and written back, so unlike
-                        // the hatch angle there is no undo of the previous layer's rotation. With
-                        // start 0, increment 10 and calls for layers 1 then 2, the result is 10
-                        // then 30.
-                        spiralStrat.Settings.SpiralAngleDeg = (spiralStrat.Settings.SpiralAngleDeg + spiralStrat.Settings.SpiralAngleIncrement * layerIdx) % 360;
+                        // As with the hatch angle, the previous layer's rotation is undone before
+                        // this layer's is added. With start 0, increment 10 and calls for layers 1
+                        // then 2, the result is 10 then 20.
+                        spiralStrat.Settings.SpiralAngleDeg = (spiralStrat.Settings.SpiralAngleDeg - spiralStrat.Settings.SpiralAngleIncrement * prevLayerIdx + spiralStrat.Settings.SpiralAngleIncrement * layerIdx) % 360;
                     }
                     break;
             }
