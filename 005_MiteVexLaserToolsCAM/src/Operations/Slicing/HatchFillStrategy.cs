@@ -143,7 +143,6 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                         {
                             foreach (var c in fillPath.CurveSets)
                             {
-                                c.FillCurvesInOrder.Reverse();
                                 foreach (var co in c.FillCurvesInOrder)
                                     co.Reverse();
 
