@@ -326,6 +326,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
         private void Compute(Slicer.Slicer slicer, List<PlanarMeshSlice> toUpdate)
         {
             var slices = new List<SlicePlane>();
+            var defaultBuildProcessor = slicer.BuildProcessor;
             foreach (var pms in toUpdate)
             {
                 // The parameters are rebuilt for each layer and copied to every part, so each part
@@ -383,8 +384,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
 
                 slicer.ForcedSliceCoords = new List<double>() { pms.ZOffset };
 
-                // Without wall build, the processor set by an earlier layer in this loop stays on
-                // the slicer.
+                // Without wall build, the slicer's original processor is put back for this layer.
                 if (pms.Settings.FillType == FillType.WallBuild)
                 {
                     slicer.BuildProcessor = new WallBuildProcessor()
@@ -393,6 +393,10 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                         MiddleReferenceContour = pms.Settings.MiddleContourReference,
                         MiddleOffset = pms.Settings.MiddleContourOffset,
                     };
+                }
+                else
+                {
+                    slicer.BuildProcessor = defaultBuildProcessor;
                 }
 
                 ExecuteInThread(m_Worker, () =>
