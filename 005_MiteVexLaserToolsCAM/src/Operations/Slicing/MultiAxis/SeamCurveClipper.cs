@@ -134,6 +134,8 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing.MultiAxis
                     // A product of zero means an endpoint lies on the seam; that is a touch, not a
                     // crossing, and IsInside and SideOf handle it.
                     if ((prevTheta - edge) * (thetaB - edge) >= 0) continue; // strict: no boundary glance
+                    // An endpoint within c_EdgeEps of the seam also lies on it, so this is a touch too.
+                    if (System.Math.Abs(prevTheta - edge) <= c_EdgeEps || System.Math.Abs(thetaB - edge) <= c_EdgeEps) continue;
                     crossings.Add(new KeyValuePair<double, int>(CrossingParameter(a, b, edge), side));
                 }
                 // An edge longer than a full turn crosses both seams; sorting by parameter handles
