@@ -399,19 +399,22 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
          // Replace our references to the old part with the new one.
          Part = replacement.NewPart;
 
-         // Remember the body we extracted our mesh from in the old object
-         var oldBody = replacement.OldPart.Entities.OwnedEntities[BodyIndex] as E.Brep;
+         if (BodyIndex >= 0)
+         {
+            // Remember the body we extracted our mesh from in the old object
+            var oldBody = replacement.OldPart.Entities.OwnedEntities[BodyIndex] as E.Brep;
 
-         // Find the body that corresponds to the old one.
-         var newBody = replacement.BodyMapping[oldBody];
+            // Find the body that corresponds to the old one.
+            var newBody = replacement.BodyMapping[oldBody];
 
-         // Put the body back into the system at the new position
-         BodyIndex = Part.Entities.OwnedEntities.IndexOf(newBody);
+            // Put the body back into the system at the new position
+            BodyIndex = Part.Entities.OwnedEntities.IndexOf(newBody);
+         }
          if (m_SlicePlaneGeometry != null)
          {
             // The slice plane face keeps its face index and is rebuilt on the mapped body, which
             // assumes face order is kept across the replacement.
-            newBody = replacement.BodyMapping[m_SlicePlaneGeometry.Body];
+            var newBody = replacement.BodyMapping[m_SlicePlaneGeometry.Body];
             m_SlicePlaneGeometry = new CAMGeometryFace(newBody.Faces[m_SlicePlaneGeometry.FaceIndex], newBody, Part);
          }
          // Redirect any settings. 
