@@ -95,8 +95,11 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
         {
             ConnectionSettings.HandlePartReplacement(replacement);
 
+            if (RootStrategy == null)
+                return;
+
             // The strategies are taken into a list first, so the tree is not walked while each
-            // strategy handles the replacement. RootStrategy must be non-null here.
+            // strategy handles the replacement.
             foreach (var strategy in RootStrategy.EnumerateStrategies().ToList())
             {
                 strategy.HandlePartReplacement(replacement);
@@ -606,7 +609,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                 {
                     flatNodes[i].InnerStrategyChild = flatNodes[i + 1];
                 }
-                RootStrategy = flatNodes[0];
+                RootStrategy = flatNodes.Count > 0 ? flatNodes[0] : null;
             }
             else
             {
