@@ -73,6 +73,7 @@ namespace MiteVex.LaserTools.CAM.Operations
         {
             TechnologySettings = TechnologySettings.CreateForNewOperation(p, n + " technology");
             ApproachRetractSettings = new ApproachRetractSettings();
+            AngleLimits = new NormalAngleLimit();
             MeshConversionSettings = new BrepMeshConversionSettings(); ;
         }
 
@@ -479,9 +480,9 @@ namespace MiteVex.LaserTools.CAM.Operations
                             {
                                 double cis = (double)ci / (double)curContour.Length;
 
-                                if (Convert.ToInt32(nextContour.Length * cis) >
+                                if (Math.Min(Convert.ToInt32(nextContour.Length * cis), nextContour.Length - 1) >
                                     lastj) // round half up - actually not needed because we never map to the same point in point list 1
-                                    lastj = Convert.ToInt32(nextContour.Length * cis); // same instead of floor above
+                                    lastj = Math.Min(Convert.ToInt32(nextContour.Length * cis), nextContour.Length - 1); // same instead of floor above
                                 mapping.Add((ci, lastj));
                             }
                         }
@@ -870,7 +871,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                             contours[i] = contours[j].ConvertAll(ct => ct.Clone() as LinearPath);
                             contours[i].ForEach(elt =>
                             {
-                                elt.Vertices.ForEach(v => { v.Z += (j - i) * SpiralPitch; });
+                                elt.Vertices.ForEach(v => { v.Z -= (j - i) * SpiralPitch; });
                             });
                             contoursFilled = true;
                             break;
@@ -1437,7 +1438,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                     return true;
                 }
 
-                sCurves = n.First();
+                sCurves = n.FirstOrDefault() ?? sCurves;
                 return anyClosed;
             }
 
