@@ -400,7 +400,7 @@ namespace MiteVex.LaserTools.CAM.Operations
 
             // Legacy profiles may not have these attributes — fall back to defaults.
             var sideAngleAttr = elmt.Attribute("SideAngle");
-            SideAngle = sideAngleAttr != null ? sideAngleAttr.AsDouble() : 0;
+            SideAngle = sideAngleAttr != null ? sideAngleAttr.AsDouble() : 90;
             AdvancingAngle = (elmt.Attribute("AdvancingAngle") != null) ? elmt.Attribute("AdvancingAngle").AsDouble() : 0;
 
             var pathOffsetAttr = elmt.Attribute("PathOffset");
