@@ -59,5 +59,32 @@ namespace Tests.CAD
                 File.Delete(path);
             }
         }
+
+        [Fact]
+        public void OnlyTheLineIsImportedBesideADimensionAndAFace()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "h4_import_" + System.Guid.NewGuid().ToString("N") + ".dxf");
+            File.WriteAllText(path, string.Join("\n", new[]
+            {
+                "0", "SECTION", "2", "ENTITIES",
+                "0", "LINE", "8", "0", "10", "0", "20", "0", "30", "0", "11", "10", "21", "0", "31", "0",
+                "0", "DIMENSION", "8", "0", "10", "5", "20", "5", "30", "0", "13", "0", "23", "2", "33", "0", "14", "10", "24", "2", "34", "0",
+                "0", "3DFACE", "8", "0", "10", "0", "20", "0", "30", "0", "11", "1", "21", "0", "31", "0", "12", "1", "22", "1", "32", "0", "13", "0", "23", "1", "33", "0",
+                "0", "ENDSEC", "0", "EOF"
+            }));
+            try
+            {
+                var model = new Model(new DocumentWrapper(), new DocumentModel(false) { Settings = new MiteVex.LaserTools.Settings.Settings() }, false);
+                var definition = new SketchACADImportDefinition();
+                definition.SourceFile.Value = path;
+
+                // Dimensions are not imported by default, and a face is not a curve.
+                Assert.IsType<Line>(Assert.Single(new SketchACADImportFeature("Import", model, definition).GetPreviewEntities(Plane.XY)));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
     }
 }
