@@ -205,6 +205,8 @@ namespace MiteVex.LaserTools.CAD.UI
                             {
                                 // It's a edge reference
                                 var b = Model.GetEntity(er.Body) as BrepWithIDs;
+                                if (b == null)
+                                    continue;
                                 // The edge is found again by its ID, and then by its position in
                                 // the body's edge array, because SelectedEdge takes an index.
                                 var edge = b.EdgeById(er.EdgeID);
@@ -257,6 +259,8 @@ namespace MiteVex.LaserTools.CAD.UI
                             {
                                 // It's a edge reference
                                 var b = Model.GetEntity(er.Body) as BrepWithIDs;
+                                if (b == null)
+                                    continue;
                                 var edge = b.EdgeById(er.EdgeID);
 
                                 m_VProfilesSelectionStep.Add(new SelectedEdge(null, b, Array.IndexOf(b.Edges, edge)));
