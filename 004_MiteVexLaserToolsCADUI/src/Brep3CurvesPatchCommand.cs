@@ -374,6 +374,8 @@ namespace MiteVex.LaserTools.CAD.UI
 					if( component is EdgeReferenceComponent edgRef )
 					{
 						var body = Model.GetEntity( edgRef.Body ) as BrepWithIDs;
+						if( body == null )
+							continue;
 
 						// Edges are stored by ID; the current index in the body's edge array is
 						// what a selection needs, since indices can shift after a rebuild.
