@@ -156,6 +156,8 @@ namespace MiteVex.LaserTools.CAD.UI
                             if (comp is EdgeReferenceComponent finder)
                             {
                                 var body = Model.GetEntity(finder.Body) as BrepWithIDs;
+                                if (body == null)
+                                    continue;
                                 var edge = body.EdgeById(finder.EdgeID);
                                 // The edge index is looked up by identity in the body's edge
                                 // array. The null first argument means no block reference path.
