@@ -234,6 +234,8 @@ namespace MiteVex.LaserTools.CAD.UI
                             if (cc is EdgeReferenceComponent ec)
                             {
                                 BrepWithIDs bri = Model.GetEntity(ec.Body) as BrepWithIDs;
+                                if (bri == null)
+                                    continue;
                                 Edge edge = bri.EdgeById(ec.EdgeID);
                                 // Edge and 2D sketch curve references are turned back into indices
                                 // in their owning entity's lists, because the selection items
