@@ -197,9 +197,11 @@ namespace MiteVex.LaserTools.CAD.UI
                         {
                             if (c is EdgeReferenceComponent erComponent)
                             {
-                                // Assumes the referenced body still exists in the model and is a
-                                // BrepWithIDs; otherwise this throws.
+                                // An edge whose body no longer exists in the model, or is not a
+                                // BrepWithIDs, is left out.
                                 var b = Model.GetEntity(erComponent.Body) as BrepWithIDs;   //get the brep in the model
+                                if (b == null)
+                                    continue;
                                 var e = b.EdgeById(erComponent.EdgeID);                 //get the edge in the brep
                                 // The edge is stored by ID but selected by index, so its position
                                 // in the brep's edge array is looked up.
