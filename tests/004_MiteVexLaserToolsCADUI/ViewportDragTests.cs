@@ -57,6 +57,30 @@ namespace Tests.CADUI
             });
         }
 
+        // Work plane: the X arrow dragged 20 pixels as above, the panel's "3 points" page chosen and the "fixed" page again: the
+        // manipulator comes back at the dragged origin, so its Y arrow, pressed 40 pixels below it and dragged 10, gives (20, 10, 0).
+        [Fact]
+        public void AWorkPlaneDraggedKeepsItsHandleThereAfterAnotherPageIsChosen()
+        {
+            RibbonCommandTests.Run(session =>
+            {
+                RibbonCommandTests.Press(session, "m_BBIWorkplane");
+                var panel = (System.Windows.Forms.Control)session.App.UIManager.GetActiveSideControl();
+                var pages = RibbonCommandTests.All(panel).OfType<LayoutControl>().SelectMany(l => Items(l.Root)).OfType<TabbedControlGroup>().Single(g => g.Name == "m_TCGWorkplaneOptions");
+                LayoutControlGroup Page(string name) => pages.TabPages.OfType<LayoutControlGroup>().Single(p => p.Name == name);
+                pages.SelectedTabPage = Page("m_LCIWorkplaneFixed");
+                session.Viewport.Drag(40, 0, 60, 0);
+                pages.SelectedTabPage = Page("m_LCIWorkplane3Points");
+                pages.SelectedTabPage = Page("m_LCIWorkplaneFixed");
+                session.Viewport.Drag(20, 40, 20, 50);
+                RibbonCommandTests.OK(session);
+                session.Model.Update(true);
+
+                var plane = session.Model.Features.OfType<WorkPlaneFeature>().Last().Geometry;
+                Assert.Equal(new[] { 20.0, 10.0, 0.0 }, new[] { plane.Origin.X, plane.Origin.Y, plane.Origin.Z }.Select(c => System.Math.Round(c, 6)));
+            });
+        }
+
         // Orbit: a drag with the settings' orbit button (the middle one, Shift held) 180 pixels across the default top view turns
         // the camera a quarter turn about its target, the origin: it looks from -x, still 100 away, and the XY plane is seen edge-on.
         [Fact]
