@@ -99,8 +99,8 @@ namespace MiteVex.LaserTools.CAD.UI
 
         private void Cleanup()
         {
-            m_HighlightWorkingBody.Clear();
-            m_HighlightMatchingBody.Clear();
+            m_HighlightWorkingBody?.Clear();
+            m_HighlightMatchingBody?.Clear();
             ClearPreview();
             Viewport.SelectionMgr.ClearSelection();
             Viewport.SelectionMgr.Mode = SelectionModes.None;
