@@ -99,8 +99,8 @@ namespace MiteVex.LaserTools.CAD.UI {
     }
 
     private void Cleanup() {
-      m_HighlightFaces.Clear(true);
-      m_HighlightSplitFaces.Clear(true);
+      m_HighlightFaces?.Clear(true);
+      m_HighlightSplitFaces?.Clear(true);
 
       ClearPreview();
 
