@@ -124,8 +124,8 @@ namespace MiteVex.LaserTools.CAD.UI {
     /// Highlights are only created in OnStart, so this assumes OnStart got past its viewport check.
     /// </summary>
     private void Cleanup() {
-      m_HighlightF.Clear(true);
-      m_HighlightG.Clear(true);
+      m_HighlightF?.Clear(true);
+      m_HighlightG?.Clear(true);
 
       ClearPreview();
 
