@@ -163,8 +163,8 @@ namespace MiteVex.LaserTools.CAD.UI
         private void Cleanup()
         {
             ClearPreview();
-            m_HighlightF.Clear(true);
-            m_HighlightG.Clear(true);
+            m_HighlightF?.Clear(true);
+            m_HighlightG?.Clear(true);
 
             Viewport.SelectionMgr.ClearSelection(false, true);
             Viewport.SelectionMgr.Mode = SelectionModes.None;
