@@ -101,10 +101,6 @@ namespace MiteVex.LaserTools.CAD.UI
         /// </summary>
         private void M_FaceSelectionStep_OnPreSelection(object sender, SelectionChangedEventArgs e)
         {
-            if (Definition.TargetBody.Body == null)
-            {
-                return;
-            }
             Body pickedBody = null;
             // Iterates in reverse so removals do not disturb the indices that are still to be
             // visited.
@@ -121,7 +117,7 @@ namespace MiteVex.LaserTools.CAD.UI
                 {
                     if (Definition.TargetBody != null)
                     {
-                        if (clickedBody != Definition.TargetBody.Body)
+                        if (Definition.TargetBody.Body != null && clickedBody != Definition.TargetBody.Body)
                         {
                             e.AddedItems.RemoveAt(i);
                         }
