@@ -129,12 +129,6 @@ namespace MiteVex.LaserTools.CAD.UI
         /// </summary>
         private void M_FaceSelectionStep_OnPreSelection(object sender, SelectionChangedEventArgs e)
         {
-            // With no target body yet, the first pick goes through unfiltered, and the
-            // selection-changed handler then sets the target from it.
-            if (Definition.TargetBody.Body == null )
-            {
-                return;
-            }
             Body pickedBody = null;
             // Walks backwards so RemoveAt does not shift the indices of items that are still to be
             // checked.
@@ -151,7 +145,7 @@ namespace MiteVex.LaserTools.CAD.UI
                 {
                     if (Definition.TargetBody != null)
                     {
-                        if (clickedBody != Definition.TargetBody.Body)
+                        if (Definition.TargetBody.Body != null && clickedBody != Definition.TargetBody.Body)
                         {
                             e.AddedItems.RemoveAt(i);
                         }
