@@ -53,6 +53,30 @@ namespace Tests.CAM
             Assert.Equal(new[] { 0.0, 50.0 }, placed.Select(c => c.CyclePoint.X).OrderBy(x => x).Select(x => System.Math.Round(x, 6)));
         }
 
+        // With GenerateArcs a contour moved with its part (here 100 along X) is cut in arcs of at most 90 degrees on the
+        // part's own half circle r 10.
+        [Fact]
+        public void TheArcsOfAMovedPartLieOnItsHalfCircle()
+        {
+            var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
+            using var project = new Project(viewport);
+            using var updates = new ProjectUpdates(project);
+            var part = new Part("Sheet", project, null, new Frame(), new List<Entity> { new Arc(Point3D.Origin, 10, 0, System.Math.PI) }, null);
+            part.GlobalFrame = new Frame(new Point3D(100, 0, 0));
+            var arc = part.Entities.OwnedEntities.OfType<Arc>().Single();
+
+            var cycle = new SpotWeldCycle("Spot", project);
+            var op = new CallCycleOperation("Weld cycle", project) { Part = part, Cycle = cycle, CycleType = cycle.GetType(), GenerateArcs = true };
+            op.Contours.Add(new Contour("Half circle", project, new List<CAMGeometryEdge> { new CAMGeometryEdge(arc, part) }));
+            op.Compute();
+
+            var moves = op.CAMGroup.GetElements<ArcMove>(true, false);
+            Assert.Equal(2, moves.Count);
+            var centre = new Point3D(100, 0, 0);
+            Assert.All(moves, m => Assert.Equal(10, m.GlobalStartFrame.Root.DistanceTo(centre), 6));
+            Assert.All(moves, m => Assert.Equal(10, m.GlobalEndFrame.Root.DistanceTo(centre), 6));
+        }
+
         // A 10 x 10 square from (x, 0).
         private static IEnumerable<Entity> Square(double x)
         {
