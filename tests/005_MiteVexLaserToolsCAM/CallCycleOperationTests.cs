@@ -53,6 +53,27 @@ namespace Tests.CAM
             Assert.Equal(new[] { 0.0, 50.0 }, placed.Select(c => c.CyclePoint.X).OrderBy(x => x).Select(x => System.Math.Round(x, 6)));
         }
 
+        // The square's contour moves reversed, as "Reverse path" reverses them: each move's frames stand at its own ends.
+        [Fact]
+        public void ReversedContourMovesKeepTheirFramesAtTheirEnds()
+        {
+            var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
+            using var project = new Project(viewport);
+            using var updates = new ProjectUpdates(project);
+            var part = new Part("Sheet", project, null, new Frame(), Square(0).ToList(), null);
+            var cycle = new SpotWeldCycle("Spot", project);
+            var op = new CallCycleOperation("Weld cycle", project) { Part = part, Cycle = cycle, CycleType = cycle.GetType() };
+            op.Contours.Add(new Contour("Square", project, part.Entities.OwnedEntities.OfType<Line>().Select(l => new CAMGeometryEdge(l, part)).ToList()));
+            op.Compute();
+
+            op.CAMGroup.ReverseAll();
+
+            var moves = op.CAMGroup.GetElements<ACAMMove>(true, false);
+            Assert.NotEmpty(moves);
+            Assert.All(moves, m => Assert.Equal(0, m.GlobalStartFrame.Root.DistanceTo(m.GlobalStart), 6));
+            Assert.All(moves, m => Assert.Equal(0, m.GlobalEndFrame.Root.DistanceTo(m.GlobalEnd), 6));
+        }
+
         // With GenerateArcs a contour moved with its part (here 100 along X) is cut in arcs of at most 90 degrees on the
         // part's own half circle r 10.
         [Fact]
