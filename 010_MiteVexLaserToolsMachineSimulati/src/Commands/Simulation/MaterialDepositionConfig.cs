@@ -71,8 +71,8 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Simulation
 					break;
 				case ProfileType.HalfEllipse:
 					// The arc uses the full height as its radius, not b, and it is closed by a
-					// chord along X from a to -a.
-					c = new CompositeCurve(new EllipticalArc(new Point3D(),a, height, 0, Math.PI), new Line(new Point3D(a, 0, 0), new Point3D(-a, 0, 0)));
+					// chord along X from -a to a.
+					c = new CompositeCurve(new EllipticalArc(new Point3D(),a, height, 0, Math.PI), new Line(new Point3D(-a, 0, 0), new Point3D(a, 0, 0)));
 					break;
 				case ProfileType.Rectangle:
 					c = CompositeCurve.CreateRectangle(width, height, true);
