@@ -261,11 +261,10 @@ public class OuterSideSurfaceFeatureDetector : IGeometricFeatureDetector
         foreach (var c in candidates)
         {
             bool touches = false;
-            // With two or more bends, only the first two are tested for adjacency; faces touching
-            // only a third or later bend are dropped.
+            // With two or more bends, every bend is tested for adjacency.
             if (bendFaceSets.Count >= 2)
             {
-                foreach (var set in bendFaceSets.Take(2))
+                foreach (var set in bendFaceSets)
                 {
                     foreach (var bfIndex in set)
                     {
