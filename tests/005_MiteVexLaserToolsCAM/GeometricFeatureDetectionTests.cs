@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
@@ -41,6 +43,27 @@ namespace Tests.CAM
             return new Brep(v, edges, faces);
         }
 
+        // Tube walls of radius 5 and length 20, each standing on the XY plane of its base.
+        private static Brep Walls(params Plane[] bases)
+        {
+            var v = new List<Point3D>();
+            var edges = new List<Brep.Edge>();
+            var faces = new List<Brep.Face>();
+            foreach (var b in bases)
+            {
+                int i = v.Count, e = edges.Count;
+                var top = new Plane(b.Origin + b.AxisZ * Length, b.AxisX, b.AxisY);
+                v.Add(b.Origin + b.AxisX * 5);
+                v.Add(top.Origin + top.AxisX * 5);
+                edges.Add(new Brep.Edge(new Circle(b, b.Origin, 5), i, i));
+                edges.Add(new Brep.Edge(new Circle(top, top.Origin, 5), i + 1, i + 1));
+                edges.Add(new Brep.Edge(new Line(v[i], v[i + 1]), i, i + 1));
+                var loop = new Brep.Loop(new[] { new Brep.OrientedEdge(e, true), new Brep.OrientedEdge(e + 2, true), new Brep.OrientedEdge(e + 1, false), new Brep.OrientedEdge(e + 2, false) });
+                faces.Add(new Brep.Face(new CylindricalSurf(b, 5), loop, true));
+            }
+            return new Brep(v.ToArray(), edges.ToArray(), faces.ToArray());
+        }
+
         private static Project NewProject()
         {
             var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
@@ -64,6 +87,24 @@ namespace Tests.CAM
             Assert.Equal(new[] { 0 }, outer.ReferencedFaceIndices);
             Assert.Equal(3.0, inner.Radius, 6);
             Assert.Equal(new[] { 1 }, inner.ReferencedFaceIndices);
+        }
+
+        // Two walls 30 apart in one plane, the second leaning 1 degree away from the first (within the detector's axis
+        // tolerance): their axis lines meet far below, yet they are two bends, one for each wall.
+        [Fact]
+        public void TwoWallsADegreeApartAreTwoBends()
+        {
+            var pipeline = new GeometricFeatureDetectionPipeline(new IGeometricFeatureDetector[] { new BendRadiusFeatureDetector() });
+            double tilt = Math.PI / 180;
+            var upright = new Plane(new Point3D(0, 10, 0), Vector3D.AxisX, Vector3D.AxisY);
+            var tilted = new Plane(new Point3D(30, 10, 0), new Vector3D(Math.Cos(tilt), 0, -Math.Sin(tilt)), Vector3D.AxisY);
+
+            using var project = NewProject();
+            using var updates = new ProjectUpdates(project);
+            var result = pipeline.RunDetection(project, null, Walls(upright, tilted), Vector3D.AxisZ);
+
+            var bends = result.SurfaceFeatures.OfType<BendRadiusFeature>().ToList();
+            Assert.Equal(new[] { new[] { 0 }, new[] { 1 } }, bends.Select(b => b.ReferencedFaceIndices.ToArray()));
         }
 
         [Fact]
