@@ -449,9 +449,8 @@ namespace MiteVex.LaserTools.CAM
                         (j.Model?.Name + "." + j.Name) == m_ConnectionMoveJointName);
                 if (joint == null)
                     Serilog.Log.Warning("Setup {Setup}: rotary connection axis {Joint} not found on the machine; connections fall back to linear.", Name, m_ConnectionMoveJointName);
-                // When the joint is not found, assigning null through the property also clears the
-                // stored name.
-                ConnectionMoveJoint = joint;
+                // When the joint is not found, the stored name is kept for the next save.
+                m_ConnectionMoveJoint = joint;
             }
             else
             {
