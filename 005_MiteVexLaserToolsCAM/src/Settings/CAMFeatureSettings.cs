@@ -317,10 +317,9 @@ public class ConnectionSettings : ACAMSettings, IHandlePartReplacement
             }
             catch
             {
-                // A missing key in the dictionary lands here. Going through the setter also sets
-                // m_HingeJointName to null, so the unresolved name is lost and is not written on
-                // the next save.
-                HingeJoint = null;
+                // A missing key in the dictionary lands here. The unresolved name is kept and
+                // written on the next save.
+                this.m_HingeJoint = null;
             }
         }
     }
