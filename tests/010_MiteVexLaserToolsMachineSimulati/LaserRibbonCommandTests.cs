@@ -442,6 +442,24 @@ namespace Tests.MachineSimulation
             });
         }
 
+        // Scan (the laser ribbon's button) started and cancelled: the move handle's rotation rings, hidden while the scan's tool
+        // tip handle is up, are shown again.
+        [Fact]
+        public void ScanCancelledShowsTheMoveHandlesRotationRingsAgain()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                // Behind the licence check, with the modules the command asks for.
+                session.App.License = new AppLicense(LicenseModules.CapLasPerc | LicenseModules.CapLas51Ax);
+                var manipulator = session.Viewport.ObjectManipulator;
+                var panel = session.Start("m_BBIScanOperation");
+                Assert.False(manipulator.RotateZ.Visible);
+                MeshCommandTests.Find<SimpleButton>(panel, "m_SBCancel").PerformClick();
+                Assert.True(manipulator.RotateX.Visible && manipulator.RotateY.Visible && manipulator.RotateZ.Visible);
+            });
+        }
+
         // The CAM project made active in the application, as the program opens a new one, with the box part loaded.
         internal sealed class LaserSession : IDisposable
         {
