@@ -145,6 +145,22 @@ namespace Tests.CAM
             }
         }
 
+        // Edited as its command edits it (a copy of the operation in its place), the fill keeps its active faces: six layers.
+        [Fact]
+        public void SlicedPlanarFillOfTheBoxEditedAsACopyStillCutsEveryLayer()
+        {
+            using var s = new Session(Brep.CreateBox(20, 10, 5));
+            var op = s.New(new SlicedPlanarFillOperation("Fill", s.Project), typeof(Laser2DSlicedPlanarFillCommand));
+            var faces = op.AddOrGetFaceSet("FillBaseBody", s.Part, true);
+            foreach (var face in s.Body.Faces)
+                faces.AddFace(new CAMGeometryFace(face, s.Body, s.Part));
+
+            var edited = new SlicedPlanarFillOperation(op);
+            s.Update(edited);
+
+            Assert.Equal(6, edited.CAMGroup.GetElements<Layer>(true, false).Count);
+        }
+
         // With the default side angle (90) the radial tool direction is tilted onto the top disc's normal, +Z, and the
         // lifts between rings run along it, whichever way the rings run.
         [Fact]
