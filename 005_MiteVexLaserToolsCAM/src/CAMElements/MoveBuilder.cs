@@ -523,18 +523,7 @@ namespace MiteVex.LaserTools.CAM.CAMElements
                         // frames.
                         var arcMove = BuildArcMove(proj, frames, 0, frames.Length - 1, arc, t);
                         if (arcMove != null) moves.Add(arcMove);
-                        else
-                        {
-                            var refFrame = frames[0];
-                            for (int i = 1; i < frames.Length; i++)
-                            {
-                                // This fallback merges steps below the fixed 0.001 distance, not
-                                // below tolerance.
-                                if (refFrame.Root.DistanceTo(frames[i].Root) < 0.001) continue;
-                                moves.Add(new LinearMove(proj, refFrame, frames[i]));
-                                refFrame = frames[i];
-                            }
-                        }
+                        else AddLinearMoves(proj, frames, moves);
                     }
                 }
                 else if (edge is Circle)
@@ -581,16 +570,7 @@ namespace MiteVex.LaserTools.CAM.CAMElements
                     {
                         moves.AddRange(new List<ACAMMove>() { move1, move2, move3, move4 });
                     }
-                    else
-                    {
-                        var refFrame = frames[0];
-                        for (int i = 1; i < frames.Length; i++)
-                        {
-                            if (refFrame.Root.DistanceTo(frames[i].Root) < 0.001) continue;
-                            moves.Add(new LinearMove(proj, refFrame, frames[i]));
-                            refFrame = frames[i];
-                        }
-                    }
+                    else AddLinearMoves(proj, frames, moves);
 
                 }
                 else if (edge is Line)
@@ -731,16 +711,7 @@ namespace MiteVex.LaserTools.CAM.CAMElements
                     {
                         var arcMove = BuildArcMove(proj, frames, 0, frames.Length - 1, arc, t);
                         if (arcMove != null) moves.Add(arcMove);
-                        else
-                        {
-                            var refFrame = frames[0];
-                            for (int i = 1; i < frames.Length; i++)
-                            {
-                                if (refFrame.Root.DistanceTo(frames[i].Root) < 0.001) continue;
-                                moves.Add(new LinearMove(proj, refFrame, frames[i]));
-                                refFrame = frames[i];
-                            }
-                        }
+                        else AddLinearMoves(proj, frames, moves);
                     }
                 }
                 else if (edge is Circle)
@@ -781,16 +752,7 @@ namespace MiteVex.LaserTools.CAM.CAMElements
                     {
                         moves.AddRange(new List<ACAMMove>() { move1, move2, move3, move4 });
                     }
-                    else
-                    {
-                        var refFrame = frames[0];
-                        for (int i = 1; i < frames.Length; i++)
-                        {
-                            if (refFrame.Root.DistanceTo(frames[i].Root) < 0.001) continue;
-                            moves.Add(new LinearMove(proj, refFrame, frames[i]));
-                            refFrame = frames[i];
-                        }
-                    }
+                    else AddLinearMoves(proj, frames, moves);
 
                 }
                 else if (edge is Line)
@@ -925,6 +887,21 @@ namespace MiteVex.LaserTools.CAM.CAMElements
             else
             {
                 normal = normalProvider.GetNormalForPoint(p.ToVector3d(), 0.2).ToEyeshotVector();
+            }
+        }
+
+        /// <summary>
+        /// The fallback for an arc or circle that cannot be one arc move: line moves through the
+        /// tessellation frames. Steps below the fixed 0.001 distance, not below tolerance, are merged.
+        /// </summary>
+        private static void AddLinearMoves(Project proj, Frame[] frames, List<ACAMMove> moves)
+        {
+            var refFrame = frames[0];
+            for (int i = 1; i < frames.Length; i++)
+            {
+                if (refFrame.Root.DistanceTo(frames[i].Root) < 0.001) continue;
+                moves.Add(new LinearMove(proj, refFrame, frames[i]));
+                refFrame = frames[i];
             }
         }
 
