@@ -35,6 +35,7 @@ namespace MiteVex.LaserTools.CAM.Operations
 
         protected WeldOperation(String n, Project p, CAMGroup camGroup, AFeatureEntityCollection entities) : base(n, p, camGroup, entities)
         {
+            AngleLimits = new NormalAngleLimit();
             TechnologySettings = TechnologySettings.CreateForNewOperation(p, n + " technology");
             LeadInOutSettings = CreateDisabledLeadInOutSettings();
         }
