@@ -257,7 +257,7 @@ namespace MiteVex.LaserTools.CAM.Parameters
 				else
 				{
 					// The agent emits JSON numbers, which arrive already typed; a string such as "2.5" still converts.
-					converted = Convert.ChangeType(value, target, CultureInfo.CurrentCulture);
+					converted = Convert.ChangeType(value, target, CultureInfo.InvariantCulture);
 				}
 
 				return true;
