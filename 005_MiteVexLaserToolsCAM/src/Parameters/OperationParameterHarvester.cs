@@ -211,7 +211,7 @@ namespace MiteVex.LaserTools.CAM.Parameters
 
 		private static T GetAttribute<T>(PropertyInfo pi) where T : Attribute
 		{
-			object[] attrs = pi.GetCustomAttributes(typeof(T), true);
+			Attribute[] attrs = Attribute.GetCustomAttributes(pi, typeof(T), true);
 
 			if (attrs.Length == 0)
 				return null;
