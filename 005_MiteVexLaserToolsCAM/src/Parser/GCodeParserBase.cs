@@ -584,9 +584,7 @@ public class GCodeParserBase : ParserBase
             if (line.Contains(@"CIP"))
                 return CmdType.CIP;
 
-            Match match = Regex.Match(line, @"(?:\W|\A)G(\d+)(?:\W|\Z)");
-
-            if (match.Success)
+            foreach (Match match in Regex.Matches(line, @"(?<!\w)G(\d+)(?!\w)"))
                 switch (int.Parse(match.Groups[1].Value))
                 {
                     case 0:
