@@ -93,6 +93,12 @@ namespace MiteVex.LaserTools.CAM.Parser
                 // GetCoordinates clears parsedCoords first, so it holds only the addresses written
                 // on this line, while m_CoordVals keeps every address seen so far.
                 GetCoordinates(line, ref parsedCoords, ref absMap);
+                foreach (var key in absMap.Keys)
+                {
+                    double prev;
+                    if (!absMap[key] && m_CoordVals.TryGetValue(key, out prev))
+                        parsedCoords[key] += prev;
+                }
                 // Modal merge: an axis missing from this line keeps its last value, so "G1 X10"
                 // after "G1 X0 Y5 Z2" still ends at Y5 Z2.
                 ApplyCoordinates(parsedCoords, m_CoordVals);
@@ -147,12 +153,10 @@ namespace MiteVex.LaserTools.CAM.Parser
                 // Without TRAORI the written values are joint values, so the end point is taken
                 // from the machine's forward kinematics and then overlaid with any X/Y/Z on this
                 // line.
-                if (!traori) // NOT THE STANDARD WAY => GET CFG FROM ANGLES
+                if (machine != null && !traori) // NOT THE STANDARD WAY => GET CFG FROM ANGLES
                 {
                     // Get parent relative endPos
                     Frame toLocalFrame = m_ParentRelativeFrame;
-                    // This branch dereferences machine, so a null machine only works when the
-                    // parser never reaches it.
                     if(machine.ActiveController.PartParent != null)
                     {
                         toLocalFrame = machine.ActiveController.GetGlobalFrame(m_InitialConfig, machine.ActiveController.PartParent);
@@ -180,7 +184,7 @@ namespace MiteVex.LaserTools.CAM.Parser
                     endPos = curRelFrame.ToLocalPoint(toLocalFrame.ToGlobalPoint(relEndPoint));
                     m_CurrentConfig = newCfg;
                 }
-                else
+                else if (machine != null)
                 {
                     // Traori means the our quat is global:
                     endPos = new Point3D(x, y, z);
@@ -279,9 +283,10 @@ namespace MiteVex.LaserTools.CAM.Parser
 
                 try
                 {
-                    // Accepts G0 to G100 with leading zeros; only the first match counts, so "G17
-                    // G1" yields 17 and therefore None.
-                    var match = Regex.Match(line, @"G(?:0*(?:100|[1-9]?[0-9]))");
+                    // Accepts G0 to G100 with leading zeros; the first motion code (G0 to G3) on
+                    // the line counts, so "G17 G1" yields 1.
+                    var match = Regex.Matches(line, @"G(?:0*(?:100|[1-9]?[0-9]))").Cast<Match>()
+                        .FirstOrDefault(m => int.Parse(m.Value.Substring(1), CultureInfo.InvariantCulture) <= 3) ?? Match.Empty;
                     if (match.Value.Equals(string.Empty) || match.Value.Length == 0)
                     {
                         return CmdType.None;
@@ -383,15 +388,15 @@ namespace MiteVex.LaserTools.CAM.Parser
                     //since it's mandatory to have digits in coordinates like Area_X1
                     if (char.IsDigit(dictItm.Value[i][dictItm.Value[i].Length - 1]))
                     {
-                        // Group 1 is the AC( or IC( prefix, group 2 the number with at most five
-                        // decimals, group 3 the closing parenthesis; the value must be followed by
+                        // Group 1 is the AC( or IC( prefix, group 2 the number, group 3 the
+                        // closing parenthesis; the value must be followed by
                         // a space or the end of the line.
-                        regexMap[i] = new Regex(@"(?: *|\A)" + dictItm.Value[i] + @" *= *(AC\(|IC\()?([+-]?\d+(?:\.\d{0,5})?)( *\))?(?: |\Z)");
+                        regexMap[i] = new Regex(@"(?: *|\A)" + dictItm.Value[i] + @" *= *(AC\(|IC\()?([+-]?(?:\d+(?:\.\d*)?|\.\d+))( *\))?(?: |\Z)");
                     }
                     else
                     {
                         //">>>NOTE<<<: Regex Matching is case Sensitive
-                        regexMap[i] = new Regex(@"(?: *|\A)" + dictItm.Value[i] + @" *=? *(AC\(|IC\()?([+-]?\d+(?:\.\d{0,5})?)( *\))?(?: |\Z)");
+                        regexMap[i] = new Regex(@"(?: *|\A)" + dictItm.Value[i] + @" *=? *(AC\(|IC\()?([+-]?(?:\d+(?:\.\d*)?|\.\d+))( *\))?(?: |\Z)");
                     }
                 }
                 s_AxisRegexMap.Add(dictItm.Key, regexMap);
@@ -406,7 +411,7 @@ namespace MiteVex.LaserTools.CAM.Parser
         /// <returns><c>true</c> if the specified axis line is match; otherwise, <c>false</c>.</returns>
         private static bool IsMatch(string line, Regex axisRegex, out double val, out bool absoluteFlag)
         {
-            absoluteFlag = false;
+            absoluteFlag = true;
             val = double.NaN;
             MatchCollection matchCol = axisRegex.Matches(line);
 
