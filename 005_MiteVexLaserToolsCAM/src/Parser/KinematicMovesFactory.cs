@@ -183,7 +183,8 @@ namespace MiteVex.LaserTools.CAM.Parser
                 out startCenter, out _,
                 ref interpStartConf);
 
-                // The arc runs from the old TCP through the centre result to the new TCP.
+                // The arc runs from the old TCP through the point read from I, J, K (the parser passes a
+                // point on the arc there) to the new TCP.
                 Arc arc = new Arc(currentTCP, startCenter, resultTCP, false);
 
 
@@ -394,7 +395,7 @@ namespace MiteVex.LaserTools.CAM.Parser
                     if (ncCoordinatesFromLine.TryGetValue(xCoordName, out newX) == false) newX = 0;
                     if (ncCoordinatesFromLine.TryGetValue(yCoordName, out newY) == false) newY = 0;
                     if (ncCoordinatesFromLine.TryGetValue(zCoordName, out newZ) == false) newZ = 0;
-                    resultTCP = localOriginFrame.ToGlobalPoint(currentTCP + new Vector3D(newX, newY, newZ));
+                    resultTCP = localOriginFrame.ToGlobalPoint(originLocalCurrentTCP + new Vector3D(newX, newY, newZ));
                 }
                 else
                 {
