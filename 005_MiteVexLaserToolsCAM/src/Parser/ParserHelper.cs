@@ -185,7 +185,9 @@ namespace MiteVex.LaserTools.CAM.Parser
 					else {
 						// Only G0 to G100, with leading zeros allowed, are recognised; a line with
 						// no such word returns None rather than the default.
-						Match mResult = Regex.Match(line, @"G(?:0*(?:100|[1-9]?[0-9]))");
+						Match mResult = Regex.Match(line, @"G0*[0-3](?![0-9])");
+						if (!mResult.Success)
+							mResult = Regex.Match(line, @"G(?:0*(?:100|[1-9]?[0-9]))");
 						if (mResult.Value.Equals(string.Empty) || mResult.Value.Length == 0)
 							return CmdType.None;
 						string val = mResult.Value.Remove(0, 1);
