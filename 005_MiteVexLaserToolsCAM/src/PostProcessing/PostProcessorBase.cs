@@ -183,6 +183,7 @@ namespace MiteVex.LaserTools.CAM.PostProcessing
 
 				if (HeaderTemplate != null && HeaderTemplate != string.Empty)
 				{
+					string header = HeaderTemplate;
 
 					try
 					{ 
@@ -193,10 +194,9 @@ namespace MiteVex.LaserTools.CAM.PostProcessing
 							.ToDictionary(kvp => kvp.Key, kvp => kvp.Value) // convert back to dictionary
 						)
 						{ 
-							// Replacing writes back into HeaderTemplate itself, so the
-							// placeholders are gone after the first run and later runs reuse the
-							// already-filled text.
-							this.HeaderTemplate = HeaderTemplate.Replace(kvp.Key, kvp.Value.ToString());
+							// Replacing works on a copy, so HeaderTemplate keeps its placeholders
+							// for later runs.
+							header = header.Replace(kvp.Key, kvp.Value.ToString());
 						}
 					}
 					catch (Exception ex)
@@ -207,7 +207,7 @@ namespace MiteVex.LaserTools.CAM.PostProcessing
 
 					try
 					{
-						this.m_Output[FullStandardFilePath].Add(HeaderTemplate);
+						this.m_Output[FullStandardFilePath].Add(header);
 					}
 					catch (Exception ex)
 					{
@@ -317,6 +317,7 @@ namespace MiteVex.LaserTools.CAM.PostProcessing
 
 				if (FooterTemplate != null && FooterTemplate != string.Empty)
 				{
+					string footer = FooterTemplate;
 					try
 					{
 						foreach (var kvp in Variables
@@ -324,7 +325,7 @@ namespace MiteVex.LaserTools.CAM.PostProcessing
 							.ToDictionary(kvp => kvp.Key, kvp => kvp.Value) 
 						)
 						{
-							this.FooterTemplate = FooterTemplate.Replace(kvp.Key, kvp.Value.ToString());
+							footer = footer.Replace(kvp.Key, kvp.Value.ToString());
 						}
 					}
 					catch (Exception ex)
@@ -335,7 +336,7 @@ namespace MiteVex.LaserTools.CAM.PostProcessing
 
 					try
 					{
-						this.m_Output[FullStandardFilePath].Add(this.FooterTemplate);
+						this.m_Output[FullStandardFilePath].Add(footer);
 					}
 					catch (Exception ex)
 					{
