@@ -105,9 +105,11 @@ namespace MiteVex.LaserTools.CAM
             }
             ControlledComponents.CollectionChanged += ControlledComponents_CollectionChanged;
 
-            // Always installs an empty machine at start, so Machine is non-null even before a real
-            // machine is loaded.
-            LoadEmptyMachine();
+            // Installs an empty machine when the document holds none, so Machine is non-null even
+            // before a real machine is loaded; a machine already in the document is set up as an
+            // added one is.
+            if (Machine == null) LoadEmptyMachine();
+            else ControlledComponents_CollectionChanged(ControlledComponents, new System.Collections.Specialized.NotifyCollectionChangedEventArgs(System.Collections.Specialized.NotifyCollectionChangedAction.Add, Machine));
 
             // Attached after the empty machine is added, so that addition is not handled a second
             // time through the feature events.
