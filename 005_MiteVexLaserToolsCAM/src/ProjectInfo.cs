@@ -100,7 +100,7 @@ namespace MiteVex.LaserTools.CAM {
             // otherwise it stays null and the loader treats them as sharing one parent.
             var ctrl = prj.Machine?.ActiveController;
             if (ctrl?.ClampParent != ctrl?.PartParent) {
-                ClampAttachJoint = ctrl.ClampParent.Name;
+                ClampAttachJoint = ctrl.ClampParent?.Name;
             }
 
             ReferenceFrames = new List<RefFrameInfo>();
