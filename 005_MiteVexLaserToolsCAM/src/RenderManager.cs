@@ -193,6 +193,10 @@ namespace MiteVex.LaserTools.CAM
                 {
                     item.Value.Entity.Visible = value;
                 }
+                if (value && !SimMode && m_SelectedNode != null)
+                {
+                    Show(m_SelectedNode, false);
+                }
 
                 // Hiding the toolpath also hides the start and end arrows; showing it again shows
                 // them even if no move is selected.
@@ -707,9 +711,9 @@ namespace MiteVex.LaserTools.CAM
                     // Each move gets the ramp colour at its start and end fraction of the total
                     // ramp length, so the gradient is continuous across moves. Example: for moves
                     // of 2 and 6 mm, the first spans 0 to 0.25 and the second 0.25 to 1. A ramp
-                    // with a total length of 0 gives NaN fractions.
-                    var frac1 = currentLength / totalLength;
-                    var frac2 = nextLength / totalLength;
+                    // with a total length of 0 uses the start colour throughout.
+                    var frac1 = totalLength > 0 ? currentLength / totalLength : 0;
+                    var frac2 = totalLength > 0 ? nextLength / totalLength : 0;
                     var color1 = Color.FromArgb(
                         (int) (c1.R * (1 - frac1) + c2.R * frac1),
                         (int) (c1.G * (1 - frac1) + c2.G * frac1),
