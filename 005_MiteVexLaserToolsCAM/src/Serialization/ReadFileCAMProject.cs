@@ -388,7 +388,7 @@ namespace MiteVex.LaserTools.CAM.Serialization
         }
 
         /// <summary>
-        /// Reopens the file by name, so Stream must be a FileStream. Only the first 250 bytes are
+        /// Reopens the file by name when Stream is a FileStream; other streams are not searched. Only the first 250 bytes are
         /// searched for the marker sequence; a shorter file is searched over what it has.
         /// </summary>
         private bool Is2023Project()
@@ -397,7 +397,13 @@ namespace MiteVex.LaserTools.CAM.Serialization
             byte[] OLDPROJECTVERSION = new byte[] { 0x32, 0x30, 0x32, 0x33 };
             bool is2023 = false;
 
-            using (var fs = new FileStream((Stream as FileStream).Name, FileMode.Open))
+            var fileStream = Stream as FileStream;
+            if (fileStream == null)
+            {
+                return false;
+            }
+
+            using (var fs = new FileStream(fileStream.Name, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 using (var reader = new BinaryReader(fs))
                 {
@@ -832,11 +838,11 @@ namespace MiteVex.LaserTools.CAM.Serialization
 
             //###################################################################################################################
 
-            var initConfigDict = m_ProjectCtx.ProjectInfo.InitialConfig.ToDictionary(allFeatures.OfType<AControlledComponent>());
+            var initConfigDict = m_ProjectCtx.ProjectInfo.InitialConfig?.ToDictionary(allFeatures.OfType<AControlledComponent>());
 
             foreach (CAMSetup cs in RootFeatures.OfType<CAMSetup>())
             {
-                if (cs.InitialJointConfig == null || cs.InitialJointConfig.Count() == 0)
+                if (initConfigDict != null && (cs.InitialJointConfig == null || cs.InitialJointConfig.Count() == 0))
                 {
                     cs.InitialJointConfig = new JointConfiguration(initConfigDict);
                 }
