@@ -28,9 +28,10 @@ namespace MiteVex.LaserTools.CAM.Settings
             {
                 m_Mode = other.m_Mode;
                 // The direction vector is deep-copied, while the joint is shared by reference. The
-                // joint name is not copied.
+                // joint name is copied as well.
                 m_FixedStepDir = other.m_FixedStepDir.Copy();
                 m_RadialJoint = other.m_RadialJoint;
+                m_RadialJointName = other.m_RadialJointName;
                 this.Dirty.Value = other.Dirty.Value;
             }
         }
@@ -57,8 +58,11 @@ namespace MiteVex.LaserTools.CAM.Settings
             get { return m_FixedStepDir; }
             set
             {
-                // Unlike the other setters, this one never raises Dirty.
-                m_FixedStepDir = value;
+                if (!Equals(m_FixedStepDir, value))
+                {
+                    m_FixedStepDir = value;
+                    this.Dirty.Value = true;
+                }
             }
         }
         public Joint RadialJoint
@@ -91,9 +95,9 @@ namespace MiteVex.LaserTools.CAM.Settings
             var elmt = new XElement(name);
 
             elmt.SetAttributeValue("Mode", this.Mode);
-            // With no joint, an empty name is written, so the attribute is always present for
+            // With no joint, the stored name (or an empty one) is written, so the attribute is always present for
             // ReadXElement.
-            elmt.SetAttributeValue("RadialJoint", this.RadialJoint != null ? this.RadialJoint.Name : string.Empty);
+            elmt.SetAttributeValue("RadialJoint", this.RadialJoint != null ? this.RadialJoint.Name : (m_RadialJointName ?? string.Empty));
             elmt.Add(this.FixedStepDir.ToXElement("FixedStepDir"));
 
             return elmt;
