@@ -33,6 +33,8 @@ namespace MiteVex.LaserTools.CAM.Settings
             // The default retract distance is 20, so this keeps the step at 0.1. Since the value
             // equals the field, Dirty is not raised.
             AdaptiveStepSize = Math.Min(0.1, this.RetractDistance);
+            m_AdaptiveApproachSettings.Dirty.Changed += new EventHandler(Settings_Dirty_Changed);
+            m_AdaptiveRetractSettings.Dirty.Changed += new EventHandler(Settings_Dirty_Changed);
         }
 
         public ApproachRetractSettings(ApproachRetractSettings other)
@@ -311,9 +313,8 @@ namespace MiteVex.LaserTools.CAM.Settings
             }
 
             // This second switch runs after the first and decides the final NormalProvider. Cone
-            // and Sphere fall to the default branch here and end up with a
-            // StaticAxisNormalProvider. For Cylinder with no axis, the provider from the first
-            // switch is kept.
+            // and Sphere keep the provider from the first switch. For Cylinder with no axis, the
+            // provider from the first switch is kept.
             switch (this.NormalProviderType)
             {
                 case NormalProviderType.MoveNormals:
@@ -322,6 +323,9 @@ namespace MiteVex.LaserTools.CAM.Settings
                 case NormalProviderType.Cylinder:
                     if(this.ReferenceGeometryAxis != null)
                         NormalProvider = new CylinderNormalProvider(new Frame(devDept.Geometry.Point3D.Origin, this.ReferenceGeometryAxis.AxisVector), 1e-1);
+                    break;
+                case NormalProviderType.Cone:
+                case NormalProviderType.Sphere:
                     break;
                 default:
                     NormalProvider = new StaticAxisNormalProvider(globalPartFrame, this.NormalProviderType);
