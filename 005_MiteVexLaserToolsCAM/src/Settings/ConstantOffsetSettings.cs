@@ -379,17 +379,20 @@ namespace MiteVex.LaserTools.CAM.Settings
             }
             // Runs even when elmt is null, so BoundaryOptions are always replaced. Any failure
             // while reading them falls back to default options instead of failing the whole read.
+            if (m_BoundaryOptions != null)
+                m_BoundaryOptions.Dirty.Changed -= Settings_Dirty_Changed;
             try
             {
-                // The field is set directly, bypassing the property, so the dirty handler is not
-                // moved to the new instance; the constructor that reads XML clears the new
-                // options' flag afterwards.
+                // The field is set directly, bypassing the property, so reading does not mark this
+                // instance dirty; the dirty handler is moved to the new instance below.
                 m_BoundaryOptions = new BoundaryOptions(elmt?.Element(nameof(BoundaryOptions)), (CAMOperationSerializationContext)null);
             }
             catch
             {
                 m_BoundaryOptions = new BoundaryOptions();
             }
+            m_BoundaryOptions.Dirty.Value = false;
+            m_BoundaryOptions.Dirty.Changed += Settings_Dirty_Changed;
         }
 
         /// <summary>
