@@ -74,12 +74,19 @@ namespace MiteVex.LaserTools.CAM.Settings
         {
             if (elmt != null)
             {
-                // Writes the fields directly and bypasses the setters, so no Dirty handler is
-                // attached to leaders read from XML. If a child element is missing, a
+                // Writes the fields directly and bypasses the setters, so reading does not mark
+                // this object dirty; the Dirty handlers are moved to the leaders read from XML.
+                // If a child element is missing, a
                 // LeaderSettings is still built from a null element and keeps its field
                 // initialisers.
+                if (m_LeadInSettings != null)
+                    m_LeadInSettings.Dirty.Changed -= Settings_Dirty_Changed;
+                if (m_LeadOutSettings != null)
+                    m_LeadOutSettings.Dirty.Changed -= Settings_Dirty_Changed;
                 m_LeadInSettings = new LeaderSettings(elmt.Element("LeadInSettings"), ctx);
                 m_LeadOutSettings = new LeaderSettings(elmt.Element("LeadOutSettings"), ctx);
+                m_LeadInSettings.Dirty.Changed += Settings_Dirty_Changed;
+                m_LeadOutSettings.Dirty.Changed += Settings_Dirty_Changed;
             }
         }
 
