@@ -139,12 +139,15 @@ namespace MiteVex.LaserTools.CAM.Settings
         /// </summary>
         public int Instances
         {
-            // This setter does not compare the value and never raises Dirty, so changing the
-            // instance count alone does not mark the settings as changed.
+            // This setter raises Dirty only when the instance count actually changes.
             get { return m_Instances; }
             set
             {
-                m_Instances = value;
+                if (m_Instances != value)
+                {
+                    m_Instances = value;
+                    Dirty.Value = true;
+                }
             }
         }
 
