@@ -703,7 +703,12 @@ namespace MiteVex.LaserTools.CAM.Simulation
                     // Detaches the handler before dropping the timer so a pending Elapsed call
                     // finds no subscriber.
                     this.m_DrawDirTimer.Elapsed -= this.M_DrawDirTimer_Elapsed;
+                    this.m_DrawDirTimer.Dispose();
                     this.m_DrawDirTimer = null;
+                    this.Project.Viewport.MouseMoved -= this.Viewport_MouseMoved;
+                    this.Project.Viewport.MouseDoubleClick -= this.Viewport_MouseDoubleClick;
+                    this.Project.Viewport.DrawingOverlay -= this.Viewport_DrawingOverlay;
+                    this.Project.MachineChanged -= this.Project_MachineChanged;
                     this.Keyframes?.Dispose();
                     this.m_ActiveMove = null;
                     this.m_HoverHighlight = null;
@@ -750,8 +755,9 @@ namespace MiteVex.LaserTools.CAM.Simulation
                 this.Reset();
             }
             this.Project.RenderManager.SimMode = true;
-            // Keeps the previous total before it is recomputed, for the rescale in Start.
-            this.LastTotalAnimationFrameNumber = Math.Max(1, this.TotalAnimationFrameNumber);
+            // Keeps the previous total before it is recomputed, for the rescale in Start; on the
+            // first start the new total is used, so no rescale happens.
+            this.LastTotalAnimationFrameNumber = Math.Max(1, this.TotalAnimationFrameNumber > 0 ? this.TotalAnimationFrameNumber : (int)(100.0 * this.TotalAnimationLength / this.m_Step));
             // Same unit as the frame formula: length 10 with m_Step 0.0625 gives 16000 frames.
             this.TotalAnimationFrameNumber = (int)(100.0 * this.TotalAnimationLength / this.m_Step);
             if (this.ActiveMoveHighlight)
