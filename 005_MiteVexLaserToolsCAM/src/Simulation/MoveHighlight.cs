@@ -69,13 +69,15 @@ namespace MiteVex.LaserTools.CAM.Simulation {
                     }
                 }
 
-                // Reads Parent.GlobalTransform without a null check, though the branch above
+                // Applies Parent.GlobalTransform only when Parent is set, since the branch above
                 // allows Parent to be null.
                 m_RenderVerts = new Point3D[m_MoveCurveVerts.Length];
-                var glbXform = m_ActiveMove.Parent.GlobalTransform;
+                var parent = m_ActiveMove.Parent;
                 for (int i = 0; i < m_MoveCurveVerts.Length; i++) {
                     m_RenderVerts[i] = m_MoveCurveVerts[i].Copy();
-                    m_RenderVerts[i].TransformBy(glbXform);
+                    if (parent != null) {
+                        m_RenderVerts[i].TransformBy(parent.GlobalTransform);
+                    }
                 }
             }
             // Register after the field is set so the handler is attached to the new move, matching
