@@ -214,6 +214,7 @@ namespace MiteVex.LaserTools.CAM.Simulation
                             // Throws if no CAMSetup owns this job; the exception is caught per
                             // node and recorded as an error.
                             lastTmpConfig = new JointConfiguration(cs.InitialJointConfig);
+                            lastConfig = null;
                         }
 
                         if (node is ACAMMove move)
@@ -225,8 +226,8 @@ namespace MiteVex.LaserTools.CAM.Simulation
                             var startParam = bounds.IsIncreasing ? bounds.t0 : bounds.t1;
                             var endParam = bounds.IsIncreasing ? bounds.t1 : bounds.t0;
 
-                            // Only the first move is solved at its start; each later move starts
-                            // from the previous move's end solution, so the joint path stays
+                            // Only the first move of each job is solved at its start; each later move
+                            // starts from the previous move's end solution, so the joint path stays
                             // continuous.
                             if (lastConfig == null)
                             {
