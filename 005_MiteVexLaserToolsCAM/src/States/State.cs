@@ -296,7 +296,7 @@ namespace MiteVex.LaserTools.CAM.States
             {
                 if (varExisting.Value == val.Value) return this;
                 State newState = new State(this);
-                newState[name] = val;
+                newState[name] = val.Value;
                 return newState;
             }
             else
