@@ -289,20 +289,16 @@ namespace MiteVex.LaserTools.CAM.Toolpath.FillPolygons
                                 holePoly.Reverse();
                             }
 
-                            // holePoly is a copy of infillArea.Outer, so this compares the hole
-                            // with its own outline rather than with the infill area.
-                            bool isHoleInside = infillArea.Outer.Contains(holePoly);
-
-                            if (isHoleInside)
+                            // The hole is punched into each area piece whose outer loop holds it
+                            // fully; it is subtracted from the other pieces. Subtraction may split
+                            // an area into several pieces, so later holes are applied to each piece.
+                            infillAreas = infillAreas.SelectMany(ha =>
                             {
-                                infillAreas.ForEach(ha => ha.AddHole(holePoly, true, true));
-                            }
-                            else
-                            {
-                                // Subtraction may split an area into several pieces, so later
-                                // holes are applied to each piece.
-                                infillAreas = infillAreas.SelectMany(ha => GeometryUtil.Difference(ha, infillArea)).ToList();
-                            }
+                                if (!ha.Outer.Contains(holePoly))
+                                    return GeometryUtil.Difference(ha, infillArea);
+                                ha.AddHole(holePoly, true, true);
+                                return new List<GeneralPolygon2d>() { ha };
+                            }).ToList();
                         }
                     }
 
