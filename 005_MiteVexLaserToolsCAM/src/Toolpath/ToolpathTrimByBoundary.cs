@@ -66,6 +66,7 @@ namespace MiteVex.LaserTools.CAM.Toolpath
 
             m_Curve = other.m_Curve;
             m_CurveImplicit = other.m_CurveImplicit;
+            Radius = other.Radius;
             m_Tolerance = other.m_Tolerance;
             m_MinCellSize = other.m_MinCellSize;
             m_BoundaryThreshold = other.m_BoundaryThreshold;
@@ -87,7 +88,11 @@ namespace MiteVex.LaserTools.CAM.Toolpath
         public DCurve3 Curve
         {
             get => m_Curve;
-            set => m_Curve = value;
+            set
+            {
+                m_Curve = value;
+                m_CurveImplicit = null;
+            }
         }
 
         public PointCloud DebugPointCloud { get; private set; }
@@ -264,8 +269,8 @@ namespace MiteVex.LaserTools.CAM.Toolpath
             try
             {
                 // All derived data is built once and reused while m_CurveImplicit is set; copies
-                // share it, so later changes to Radius, Curve or BoundaryThreshold's captured use
-                // by the distance function do not rebuild it.
+                // share it, so later changes to Radius or BoundaryThreshold's captured use by the
+                // distance function do not rebuild it; assigning Curve clears it.
                 if (m_CurveImplicit == null)
                 {
                     stopwatch.Restart();
@@ -370,7 +375,7 @@ namespace MiteVex.LaserTools.CAM.Toolpath
 
             // Calculate number of segments/samples based on move length and desired sampling distance
             // Use a reasonable subdivision strategy instead of sampling every sampleDistance
-            int idealSampledParts = (int)(length / m_CurveImplicit.Radius * 0.25);
+            int idealSampledParts = (int)(length / (m_CurveImplicit.Radius * 0.25));
             int sampledParts = (int)(length / sampleDistance);
 
             // Ensure at least 3 samples (start, middle, end) for small moves
