@@ -297,8 +297,9 @@ namespace MiteVex.LaserTools.CAM.Toolpath
                     if (intersectDict != null && intersectDict.Count > 0 &&
                         intersectDict.TryGetValue(nextMove, out var moveIntersections))
                     {
+                        var localStart = MeshParent.GlobalFrame.ToLocalPoint(nextMove.GlobalStart);
                         var stdWN = m_WindingNumberFunc(
-                            new Vector3d(nextMove.GlobalStart.X, nextMove.GlobalStart.Y, nextMove.GlobalStart.Z));
+                            new Vector3d(localStart.X, localStart.Y, localStart.Z));
                         var within = m_ComparisonFunc(stdWN);
 
                         var tempSplitMoves =
@@ -316,8 +317,9 @@ namespace MiteVex.LaserTools.CAM.Toolpath
                     }
                     else
                     {
-                        double stdWN = m_WindingNumberFunc(new Vector3d(nextMove.GlobalStart.X,
-                           nextMove.GlobalStart.Y, nextMove.GlobalStart.Z));
+                        var localStart = MeshParent.GlobalFrame.ToLocalPoint(nextMove.GlobalStart);
+                        double stdWN = m_WindingNumberFunc(new Vector3d(localStart.X,
+                           localStart.Y, localStart.Z));
                         var within = m_ComparisonFunc(stdWN);
 
                         // A move with no crossings lies wholly on one side, so its start point
@@ -517,10 +519,9 @@ namespace MiteVex.LaserTools.CAM.Toolpath
             var end = frame.ToLocalPoint(lMove.GlobalEnd);
 
             var dir = (end - start).AsVector;
-            // The step count comes from the largest coordinate of the direction divided by the
-            // cell size. A coordinate that is only large in the negative direction can therefore
-            // give few steps.
-            var steps = (int)(dir.MaximumCoordinate / m_Indexer.Value.CellSize) + 1;
+            // The step count comes from the largest absolute coordinate of the direction divided
+            // by the cell size.
+            var steps = (int)(Math.Max(Math.Abs(dir.X), Math.Max(Math.Abs(dir.Y), Math.Abs(dir.Z))) / m_Indexer.Value.CellSize) + 1;
 
             // Only rasterize curve if we actually have more than a single voxel to move
             // through.
