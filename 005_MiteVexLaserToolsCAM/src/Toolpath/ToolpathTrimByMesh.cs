@@ -250,7 +250,7 @@ namespace MiteVex.LaserTools.CAM.Toolpath
                     if (Body is Brep b && replacement.BodyMapping.TryGetValue(b, out var newBody)) {
                         Body = newBody;
                     } else {
-                        var newEntity = MeshParent.Entities.OwnedEntities[bodyIndex];
+                        var newEntity = bodyIndex >= 0 ? MeshParent.Entities.OwnedEntities[bodyIndex] : null;
                         if (newEntity is Mesh || newEntity is Brep) {
                             Body = newEntity;
                         } else {
@@ -553,13 +553,13 @@ namespace MiteVex.LaserTools.CAM.Toolpath
             }
 
             Frame meshFrame = MeshParent != null ? MeshParent.GlobalFrame : new Frame();
-            Point3D start = ApplyParentFrame ? meshFrame.ToLocalPoint(lm.GlobalStart) : lm.GlobalStart;
-            Point3D end = ApplyParentFrame ? meshFrame.ToLocalPoint(lm.GlobalEnd) : lm.GlobalEnd;
+            Point3D start = ApplyParentFrame ? meshFrame.ToLocalPoint(lm.GlobalStart) : lm.GlobalFrame.ToLocalPoint(lm.GlobalStart);
+            Point3D end = ApplyParentFrame ? meshFrame.ToLocalPoint(lm.GlobalEnd) : lm.GlobalFrame.ToLocalPoint(lm.GlobalEnd);
 
             Vector3D dirVec = (end - start).AsVector;
             // The number of steps comes from the largest coordinate of the direction vector, not
             // its length. This gives about one sample per cell along the main axis.
-            int curveVoxelCount = (int)(dirVec.MaximumCoordinate / m_Indexer.Value.CellSize) + 1;
+            int curveVoxelCount = (int)(Math.Max(Math.Abs(dirVec.X), Math.Max(Math.Abs(dirVec.Y), Math.Abs(dirVec.Z))) / m_Indexer.Value.CellSize) + 1;
 
             if (curveVoxelCount > 2) {
                 dirVec *= 1.0 / (curveVoxelCount - 1);
