@@ -205,8 +205,8 @@ namespace MiteVex.LaserTools.CAM
             // separate unit after this one.
             if (UpdateTarget is CAMSetup cs)
                 m_Project.UpdateService.RequestRenderDataUpdate(cs);
-            else if (UpdateTarget is ACAMFeature cf)
-                m_Project.UpdateService.RequestRenderDataUpdate(cf.GetAncestor<CAMSetup>());
+            else if (UpdateTarget is ACAMFeature cf && cf.GetAncestor<CAMSetup>() is CAMSetup fs)
+                m_Project.UpdateService.RequestRenderDataUpdate(fs);
 
 
 
@@ -289,8 +289,8 @@ namespace MiteVex.LaserTools.CAM
         {
             var sw1 = new Stopwatch(); var sw2 = new Stopwatch(); var sw3 = new Stopwatch();
 
-            // This is null only when a feature has no setup; the loop over the job below would
-            // then throw.
+            // This is null only when a feature has no setup; the job and modificator steps below
+            // are then skipped.
             var cs = UpdateTarget as CAMSetup ?? (UpdateTarget as ACAMFeature)?.GetAncestor<CAMSetup>();
 
             sw1.Start();
@@ -307,6 +307,7 @@ namespace MiteVex.LaserTools.CAM
             Vector3D lastTangent = null;
             // Each job starts from the end tangent of the previous one, so tangents continue
             // across job borders.
+            if (cs != null)
             foreach (var job in cs.Job)
             {
                 job.ComputeMoveTangents(lastTangent);
@@ -318,7 +319,7 @@ namespace MiteVex.LaserTools.CAM
             sw3.Start();
 
             // 11. Run modificators.
-            var mods = cs.Features.OfType<ModificatorBase>().ToList();
+            var mods = cs?.Features.OfType<ModificatorBase>().ToList() ?? new List<ModificatorBase>();
 
             // 11a: Mark technology and micro joint modificators dirty
             foreach (var tm in mods.OfType<TechnologyModificator>())
