@@ -115,8 +115,9 @@ namespace MiteVex.LaserTools.CAM.UserControls
             // Resets the offset so the part sits exactly at the attach point frame.
             part.Attachment.SetRelativeFrame(new Frame(), true);
             UpdateDescription();
-            // Subscribed after attaching so the handler does not see this attach as a change; a
-            // repeat attach adds the handler again.
+            // Subscribed after attaching so the handler does not see this attach as a change; an
+            // earlier subscription is removed first so a repeat attach keeps one handler.
+            part.Attachment.AttachedToChanged -= Attachment_AttachedToChanged;
             part.Attachment.AttachedToChanged += Attachment_AttachedToChanged;
         }
 
@@ -126,6 +127,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
             clamp.Attachment.AttachTo(AttachPoint);
             clamp.Attachment.SetRelativeFrame(new Frame(), true);
             UpdateDescription();
+            clamp.Attachment.AttachedToChanged -= Attachment_AttachedToChanged;
             clamp.Attachment.AttachedToChanged += Attachment_AttachedToChanged;
         }
         
@@ -192,6 +194,14 @@ namespace MiteVex.LaserTools.CAM.UserControls
             this.m_Parent = null;
             // Must run before the fields are cleared, since it reads m_Machine.
             this.m_Machine.ToolAttachment.JointChanged -= ToolAttachment_JointChanged;
+            // A disposed project has already dropped its clamps and parts.
+            if (m_Machine.Project?.IsDisposed == false)
+            {
+                foreach (var clamp in m_Machine.Project.Clamps)
+                    clamp.Attachment.AttachedToChanged -= Attachment_AttachedToChanged;
+                foreach (var part in m_Machine.Project.Parts)
+                    part.Attachment.AttachedToChanged -= Attachment_AttachedToChanged;
+            }
             this.AttachPoint = null;
             m_SetAsToolAttmt.Click -= M_SetAsToolAttmt_Click;
             m_SetAsToolAttmt.Dispose();
