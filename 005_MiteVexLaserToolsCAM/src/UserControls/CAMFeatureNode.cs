@@ -158,6 +158,10 @@ namespace MiteVex.LaserTools.CAM.UserControls
             b.Add(CAMMenuGroup.Organize, 10, m_DuplicateOpMenuItem, @"svgimages/icon builder/actions_copy.svg");
             b.Add(CAMMenuGroup.Organize, 20, m_MoveUpItem, @"svgimages/arrows/moveup.svg");
             b.Add(CAMMenuGroup.Organize, 30, m_MoveDownItem, @"svgimages/arrows/movedown.svg");
+            if (Feature is MiteVex.LaserTools.CAM.Operations.ContourOperation)
+            {
+                b.Add(CAMMenuGroup.Organize, 40, m_CopyContoursToFollowingOpsItem, @"svgimages/icon builder/actions_copy.svg");
+            }
 
             if (Feature is MiteVex.LaserTools.CAM.Operations.AOperation op)
             {
