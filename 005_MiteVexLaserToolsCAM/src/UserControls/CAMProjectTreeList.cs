@@ -80,7 +80,8 @@ namespace MiteVex.LaserTools.CAM.UserControls
                         // A missing resource leaves its slot null, so that status draws no badge
                         // rather than throwing.
                         if (stream != null)                        
-                            images[k] = Image.FromStream(stream);
+                            using (var image = Image.FromStream(stream))
+                                images[k] = new Bitmap(image);
                     }
                 }
 
@@ -516,6 +517,11 @@ namespace MiteVex.LaserTools.CAM.UserControls
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                CAMProjectBaseNode.EditFeatureClicked -= CAMProjectBaseNode_EditFeatureClicked;
+                CAMProjectBaseNode.RenameClicked -= CAMProjectBaseNode_RenameClicked;
+            }
             if (disposing && (components != null))
                 components.Dispose();
             base.Dispose(disposing);
