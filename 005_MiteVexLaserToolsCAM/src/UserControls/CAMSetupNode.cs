@@ -195,10 +195,10 @@ namespace MiteVex.LaserTools.CAM.UserControls
             }
 
             CAMProjectBaseNode n = null;
-            // Features are inserted in descending position order, so placing a later one never
-            // shifts the index of one still to be placed. After the loop, n is the node with the
-            // lowest position, and that node gets the focus.
-            foreach (var fe in list.Reverse())
+            // Features are inserted in ascending position order, so every lower new node is
+            // already in place when a higher one is inserted. After the loop, n is the node with
+            // the lowest position, and that node gets the focus.
+            foreach (var fe in list)
             {
                 var f = new CAMFeatureNode(m_TreeList, fe.Value);
 
@@ -212,7 +212,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
 
                 f.Visible = fe.Value is ACAMFeature;
 
-                n = f;
+                n ??= f;
             }
 
             m_TreeList.UnlockReloadNodes();
@@ -273,7 +273,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
             }
 
             CAMProjectBaseNode n = null;
-            foreach (var fe in list.Reverse())
+            foreach (var fe in list)
             {
                 var f = new CAMFeatureNode(m_TreeList, fe.Value);
 
@@ -284,7 +284,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
 
                 f.Visible = fe.Value is ACAMFeature;
 
-                n = f;
+                n ??= f;
             }
 
             m_TreeList.UnlockReloadNodes();
