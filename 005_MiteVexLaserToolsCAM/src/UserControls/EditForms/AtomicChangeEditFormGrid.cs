@@ -154,9 +154,9 @@ namespace MiteVex.LaserTools.CAM.UserControls.EditForms
             m_TreeList.Columns.Add(new TreeListColumn { FieldName = ColModificationType, Caption = "Type", Visible = true, UnboundType = UnboundColumnType.String, Width = 140 });
             m_TreeList.Columns.Add(new TreeListColumn { FieldName = ColPropertyName, Caption = "Property", Visible = true, UnboundType = UnboundColumnType.String, Width = 120 });
             m_TreeList.Columns.Add(new TreeListColumn { FieldName = ColOldValue, Caption = "Old Value", Visible = true, UnboundType = UnboundColumnType.String, Width = 100 });
-            // Bound, unlike the others, so that edits in this column raise CellValueChanged with
-            // the typed editor value.
-            m_TreeList.Columns.Add(new TreeListColumn { FieldName = ColNewValue, Caption = "New Value", Visible = true, UnboundType = UnboundColumnType.Bound, Width = 120 });
+            // Unbound with an object type, so that enum values pass through unformatted and edits
+            // in this column raise CellValueChanged with the typed editor value.
+            m_TreeList.Columns.Add(new TreeListColumn { FieldName = ColNewValue, Caption = "New Value", Visible = true, UnboundType = UnboundColumnType.Object, Width = 120 });
             m_TreeList.Columns.Add(new TreeListColumn { FieldName = ColTargetRef, Caption = "Target", Visible = true, UnboundType = UnboundColumnType.String, Width = 160 });
 
             foreach (TreeListColumn column in m_TreeList.Columns)
@@ -391,7 +391,7 @@ namespace MiteVex.LaserTools.CAM.UserControls.EditForms
                 RepositoryItemLookUpEdit lookUpEdit = new RepositoryItemLookUpEdit();
                 // The map is a Dictionary<TEnum, string>, so its entries bind as KeyValuePair: Key
                 // is the stored enum value and Value is the shown caption.
-                lookUpEdit.DataSource = map;
+                lookUpEdit.DataSource = new System.Collections.ArrayList((System.Collections.ICollection)map);
                 lookUpEdit.DisplayMember = "Value";
                 lookUpEdit.ValueMember = "Key";
                 lookUpEdit.Columns.Add(new LookUpColumnInfo("Value", "Value"));
@@ -560,7 +560,7 @@ namespace MiteVex.LaserTools.CAM.UserControls.EditForms
                     return UnitConversion.Convert((double)value, DisplayLengthUnits, InternalLengthUnits);
                 case "Start":
                 case "End":
-                    return UnitConversion.Convert((double)value, DisplayLengthUnits, InternalLengthUnits).ToString();
+                    return UnitConversion.Convert((double)value, DisplayLengthUnits, InternalLengthUnits);
                 default:
                     return value;
             }
