@@ -186,11 +186,11 @@ namespace MiteVex.LaserTools.CAM.UserControls.GridConfig
                     case "End":
                         return FmtPoint(UnitConversion.Convert(move.LocalEnd, InternalLengthUnits, DisplayLengthUnits));
                     case "Radius":
-                        return move.MoveCurve is ArcMove
+                        return move is ArcMove
                             ? Fmt(UnitConversion.Convert((move as ArcMove).Radius, InternalLengthUnits, DisplayLengthUnits))
                             : "";
                     case "Center":
-                        return move.MoveCurve is ArcMove
+                        return move is ArcMove
                             ? FmtPoint(UnitConversion.Convert((move as ArcMove).LocalCenter, InternalLengthUnits, DisplayLengthUnits))
                             : "";
                     case "AccelerationMode": return wrapper.AccelerationMode;
