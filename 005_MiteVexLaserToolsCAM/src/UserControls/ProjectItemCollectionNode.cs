@@ -135,10 +135,18 @@ namespace MiteVex.LaserTools.CAM.UserControls
             }
 
             // add new features
+            var newItems = new List<(T Item, int Index)>();
             foreach (var rf in e.NewFeatures)
             {
-                // add node
-                Children.Add(CreateNode(rf as T));
+                var item = rf as T;
+                newItems.Add((item, Collection.IndexOf(item)));
+            }
+            newItems.Sort((a, b) => a.Index.CompareTo(b.Index));
+
+            foreach (var (item, i) in newItems)
+            {
+                // add node at its position in the collection
+                Children.Insert(i, CreateNode(item));
             }
 
             Children.ResetBindings();
