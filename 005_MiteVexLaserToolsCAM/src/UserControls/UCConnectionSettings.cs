@@ -425,6 +425,8 @@ namespace MiteVex.LaserTools.CAM.UserControls
             // Index 0 means no rotation axis, where retracting to the maximum radius has no
             // meaning. An index of -1 (no selection) still enables the checkbox.
             m_CBMaxRadiusMoves.Enabled = m_CMBConnectionMoveType.SelectedIndex != 0;
+
+            NotifySettingsChanged();
         }
 
         #endregion // Event Handlers
