@@ -25,8 +25,8 @@ namespace MiteVex.LaserTools.CAM.UserControls
 		private bool m_Updating = false;
 		/// <summary>
 		/// Multiplies a UI value into the joint's internal unit (mm or rad); m_InvConvFactor goes
-		/// the other way. For a joint that is neither prismatic nor revolute it stays 0, so the
-		/// inverse becomes infinity.
+		/// the other way. For a joint that is neither prismatic nor revolute it is 1, so the
+		/// value is shown unconverted.
 		/// </summary>
 		private double m_ConvFactor = 0;
 		private double m_InvConvFactor = 0;
@@ -119,6 +119,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
 			else
 			{
                 format = "0.00";
+                m_ConvFactor = 1;
             }
 
 			m_InvConvFactor = 1 / m_ConvFactor;
@@ -166,6 +167,9 @@ namespace MiteVex.LaserTools.CAM.UserControls
 
 		private void UpdateUI()
 		{
+			if (m_Joint == null)
+				return;
+
 			m_Updating = true;
 
 			try
