@@ -372,6 +372,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
 			int maxWidth = 99999;
 			int maxHeight = ypos;
 			m_MaxSize = new Size(maxWidth, maxHeight);
+			(Events[layoutInfoChanged] as EventHandler)?.Invoke(this, EventArgs.Empty);
 		}
 
 		#endregion
