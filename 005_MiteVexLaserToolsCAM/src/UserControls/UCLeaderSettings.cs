@@ -128,6 +128,10 @@ namespace MiteVex.LaserTools.CAM.UserControls
 
             Enabled = true;
 
+            // Amount is used by every mode except None; angle only by the arbitrary angle modes.
+            m_DSIAmount.Enabled = Settings.Mode != LeadInOutMode.None;
+            m_DSIAngle.Enabled = Settings.Mode == LeadInOutMode.LinearArbitraryAngle || Settings.Mode == LeadInOutMode.ArbitraryArc;
+
             //Lead in out mode
             m_LEMode.EditValueChanged -= M_LEMode_EditValueChanged;
             m_LEMode.EditValue = Settings.Mode;
@@ -212,8 +216,8 @@ namespace MiteVex.LaserTools.CAM.UserControls
                 case LeadInOutMode mode when mode == LeadInOutMode.None:
                     Settings = new LeaderSettings(oldAmount, 0);
 
-                    // Only this handler enables or disables the amount and angle inputs; UpdateUI
-                    // never does, so their state follows the last mode picked here.
+                    // UpdateUI also enables or disables the amount and angle inputs from
+                    // Settings.Mode, so their state follows the current settings.
                     m_DSIAmount.Enabled = false;
                     m_DSIAngle.Enabled = false;
                     break;
