@@ -158,7 +158,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
             this.m_DIMaxChangeRate.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.m_DIMaxChangeRate.Properties.EditFormat.FormatString = "0.### °/mm";
             this.m_DIMaxChangeRate.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Custom;
-            this.m_DIMaxChangeRate.Properties.MaskSettings.Set("mask", "0");
+            this.m_DIMaxChangeRate.Properties.MaskSettings.Set("mask", "0.###");
             this.m_DIMaxChangeRate.SpeedInput = false;
             this.m_DIMaxChangeRate.StyleController = this.NormalsSmoothingLayout;
             this.m_DIMaxChangeRate.UsedUnit = MiteVex.LaserTools.Core.UI.UnitTypes.Angle;
