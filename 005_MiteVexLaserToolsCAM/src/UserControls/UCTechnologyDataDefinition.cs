@@ -280,6 +280,22 @@ namespace MiteVex.LaserTools.CAM.UserControls
             // The user is asked to save the old table before the grid is replaced by the newly
             // focused one.
             this.PersistPendingChanges();
+            if (m_Dirty)
+            {
+                // The edits could not be saved, so the previous table stays focused with its edits.
+                m_Loading = true;
+                try
+                {
+                    m_TLTables.FocusedNode = e.OldNode;
+                }
+                finally
+                {
+                    m_Loading = false;
+                }
+
+                return;
+            }
+
             this.ShowTable(e.Node == null ? null : e.Node.Tag as TechnologyTableFile);
         }
 
@@ -345,6 +361,10 @@ namespace MiteVex.LaserTools.CAM.UserControls
             // Pending edits are handled before the dialog, because selecting the created table
             // replaces the grid.
             this.PersistPendingChanges();
+            if (m_Dirty)
+            {
+                return;
+            }
 
             using (frmNewTechnologyTable dialog = new frmNewTechnologyTable(baseFolder))
             {
@@ -405,6 +425,10 @@ namespace MiteVex.LaserTools.CAM.UserControls
             // The save prompt comes before the file dialog, because every outcome below may
             // replace the shown table.
             this.PersistPendingChanges();
+            if (m_Dirty)
+            {
+                return;
+            }
 
             string baseFolder = this.TechnologyDataBaseFolder;
             using (OpenFileDialog dialog = new OpenFileDialog())
@@ -584,13 +608,16 @@ namespace MiteVex.LaserTools.CAM.UserControls
             if (XtraMessageBox.Show(this, string.Format("Save the changes to the technology table '{0}'?", m_Current.Name), "Technology data",
                                     MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // A failed save or failed validation shows its own message here.
+                // A failed save or failed validation shows its own message here and keeps the
+                // table marked as changed.
                 this.SaveCurrent();
             }
-
-            // The flag is cleared whatever the answer, so the following focus change or dialog
-            // does not ask again.
-            m_Dirty = false;
+            else
+            {
+                // Declined edits are dropped by showing the saved table again, which also clears
+                // the flag, so the following focus change or dialog does not ask again.
+                this.ShowTable(m_Current);
+            }
         }
 
         /// <summary>Checks that all parameters of the grid can be saved <see cref="ValidateParameters" />.</summary>
