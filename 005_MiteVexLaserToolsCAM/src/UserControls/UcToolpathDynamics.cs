@@ -830,11 +830,18 @@ namespace MiteVex.LaserTools.CAM.UserControls
 
         private void FillAxisRows()
         {
+            // Overrides entered by the user are carried over to the rebuilt rows by axis name.
+            Dictionary<string, AxisLimitRow> previous = m_AxisRows
+                .Where(r => r.Name != null)
+                .GroupBy(r => r.Name)
+                .ToDictionary(g => g.Key, g => g.First());
             m_AxisRows.Clear();
             if (m_Result == null) return;
 
             foreach (AxisDynamicLimits axis in m_Result.Axes)
             {
+                AxisLimitRow old = null;
+                if (axis.Name != null) previous.TryGetValue(axis.Name, out old);
                 m_AxisRows.Add(new AxisLimitRow
                 {
                     Name = axis.Name,
@@ -842,6 +849,9 @@ namespace MiteVex.LaserTools.CAM.UserControls
                     MaxVelocity = Math.Round(axis.ToDisplay(axis.MaxVelocity), 2),
                     MaxAccel = Math.Round(axis.ToDisplay(axis.MaxAcceleration), 2),
                     MaxJerk = Math.Round(axis.ToDisplay(axis.MaxJerk), 2),
+                    OverrideMaxVelocity = old?.OverrideMaxVelocity ?? 0,
+                    OverrideMaxAccel = old?.OverrideMaxAccel ?? 0,
+                    OverrideMaxJerk = old?.OverrideMaxJerk ?? 0,
                 });
             }
         }
