@@ -758,6 +758,9 @@ namespace MiteVex.LaserTools.CAM.UserControls
         {
             if (disposing)
             {
+                UnregisterProjectEvents();
+                CAMProjectBaseNode.FocusRequested -= CAMProjectBaseNode_FocusRequested;
+
                 if (components != null)
                 {
                     components.Dispose();
