@@ -166,7 +166,9 @@ namespace MiteVex.LaserTools.CAM.UserControls
             // Setting SelectedIndex here raises m_ComboRefFrame_SelectedIndexChanged. While no
             // settings are set, that handler returns at once.
             m_ComboRefFrame.Properties.Items.Add(new RefFrameProviderComboItem());
+            m_Updating = true;
             m_ComboRefFrame.SelectedIndex = 0;
+            m_Updating = false;
             if (m_Project == null) return;
 
             List<IGlobalFrameProvider> provider = new List<IGlobalFrameProvider>();
@@ -413,7 +415,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
 
             var providerItem = m_ComboRefFrame.SelectedItem as RefFrameProviderComboItem;
 
-            if (providerItem == null)
+            if (providerItem == null || (providerItem.Provider == null && !m_Updating))
             {
                 m_Settings.ReferenceFrameProvider = null;
                 m_Settings.ReferenceJointName = null;
