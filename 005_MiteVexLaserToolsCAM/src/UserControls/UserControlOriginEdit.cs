@@ -299,6 +299,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
                 {
                     //transform frame in parent coord sys
                     m_OriginInfo.DefinitionFrame = new FrameInfo(parentGlobalFrame.ToLocalFrame(globalFrame));
+                    m_ParentFrame = parentGlobalFrame;
                     m_FrameEditDefinitionFrame.GlobalParentFrame = parentGlobalFrame;
                 }
                 else
