@@ -118,9 +118,14 @@ namespace MiteVex.LaserTools.CAM.UserControls
             if (this.m_UserInput)
             {
                 // Typed values reach the slider only as whole hundredths, for example 0.3749 * 100
-                // = 37.49, which rounds to 37. Setting the slider raises its EditValueChanged
-                // while m_UserInput is still true.
+                // = 37.49, which rounds to 37. Setting the slider raises its EditValueChanged,
+                // when its value changes, while m_UserInput is still true.
                 this.m_TrackThreshold.Value = (int)Math.Round(this.m_DIThreshold.Value * 100);
+                if (this.m_UserInput)
+                {
+                    this.m_TrimByMesh.BoundaryThreshold = this.m_DIThreshold.Value;
+                    this.m_UserInput = false;
+                }
             }
         }
         private void m_DIPipe_ValueChanged(object sender, EventArgs e)
@@ -272,8 +277,10 @@ namespace MiteVex.LaserTools.CAM.UserControls
             if (m_TrimByMesh == null) m_TrimByMesh = new ToolpathTrimByMesh(0.01, 0.1);
 
             // Controls are filled from the trim object. A threshold of 0.01 puts the slider at 1.
-            m_TrackThreshold.Value = (int)Math.Round(m_TrimByMesh.BoundaryThreshold * 100);
-            m_DIThreshold.Value = m_TrimByMesh.BoundaryThreshold;
+            double threshold = m_TrimByMesh.BoundaryThreshold;
+            m_TrackThreshold.Value = (int)Math.Round(threshold * 100);
+            m_TrimByMesh.BoundaryThreshold = threshold;
+            m_DIThreshold.Value = threshold;
             m_DIPipe.Value = m_TrimByMesh.PipeDiameter;
             m_ToggleSide.IsOn = m_TrimByMesh.PositiveSide;
 
