@@ -236,7 +236,7 @@ namespace MiteVex.LaserTools.CAM.Util
                             if (cancellationToken.IsCancellationRequested)
                                 return;
 
-                            ResultReplacements.Add(segment, replacementMoves);
+                            ResultReplacements.Add(replacementMoves, segment);
                         }
                         else
                         {
