@@ -292,11 +292,13 @@ namespace MiteVex.LaserTools.CAM.Util
       double a2 = Math.Atan2(v2.Y, v2.X);
 
       // The plane is the frame's XY plane, so the 2D points are frame coordinates.
-      Arc arc = new Arc(new Plane(f.Root, f.X, f.Y), center, a, a1, a2);
+      Arc arc = new Arc(new Plane(f.Root, f.X, f.Y), center, a, a1, a1 + settings.Angle / 180 * Math.PI);
 
-      // The arc eyeshot might have chosen the wrong direction to sweep from -> fix this
-      if( Math.Abs(arc.AngleInDegrees - settings.Angle) > 0.1) {
-        arc = new Arc(new Plane(f.Root, f.X, f.Y), center, a, a1, a2 + 2 * Math.PI);
+      // The arc sweeps Angle counter-clockwise from a1; on the -Y side it runs clockwise, so it is
+      // built counter-clockwise from the end and reversed.
+      if( center.Y < 0 ) {
+        arc = new Arc(new Plane(f.Root, f.X, f.Y), center, a, a2, a2 + settings.Angle / 180 * Math.PI);
+        arc.Reverse();
       }
 
 
@@ -350,11 +352,13 @@ namespace MiteVex.LaserTools.CAM.Util
       Vector2D v2 = new Vector2D(center, end);
       double a2 = Math.Atan2(v2.Y, v2.X);
 
-      Arc arc = new Arc(new Plane(f.Root, f.X, f.Y), center, a, a1, a2);
+      Arc arc = new Arc(new Plane(f.Root, f.X, f.Y), center, a, a1, a1 + settings.Angle / 180 * Math.PI);
 
-      // The arc eyeshot might have chosen the wrong direction to sweep from -> fix this
-      if( Math.Abs(arc.AngleInDegrees - settings.Angle) > 0.1) {
-        arc = new Arc(new Plane(f.Root, f.X, f.Y), center, a, a1, a2 + 2 * Math.PI);
+      // As in the lead-in: counter-clockwise from a1, or on the -Y side clockwise, built from the
+      // end and reversed.
+      if( center.Y < 0 ) {
+        arc = new Arc(new Plane(f.Root, f.X, f.Y), center, a, a2, a2 + settings.Angle / 180 * Math.PI);
+        arc.Reverse();
       }
 
    
