@@ -106,10 +106,9 @@ namespace MiteVex.LaserTools.CAM.Util {
             // call.
             for(int pathCounter = 0; pathCounter < paths.Count(); pathCounter++) {
                 List<ACAMMove> moves = paths.ElementAt(pathCounter).GetElements<ACAMMove>(true, false);
-                // An empty path returns from the whole method, so the paths after it are left
-                // unchanged.
+                // An empty path is skipped, and the paths after it are still rotated.
                 if(moves.FirstOrDefault() == null) {
-                    return;
+                    continue;
                 }
 
                 Dictionary<ACAMMove, double> movesLength = moves.ToDictionary(m => m, m => m.MoveCurve.Length());
@@ -117,10 +116,11 @@ namespace MiteVex.LaserTools.CAM.Util {
 
                 ACAMMove prevMove = moves.First();
                 // Every path starts again from the start angles, applied to its own first move's
-                // frame.
+                // frame, and negated on every other path when the angles are globally uniform.
                 var prevFrame = prevMove.LocalStartFrame.Copy();
-                prevFrame.RotateAroundX(startAngleAroundTangentRad);
-                prevFrame.RotateAroundY(startAngleAroundBinormalRad);
+                double startSign = globallyUniformAngles && pathCounter % 2 == 1 ? -1.0 : 1.0;
+                prevFrame.RotateAroundX(startSign * startAngleAroundTangentRad);
+                prevFrame.RotateAroundY(startSign * startAngleAroundBinormalRad);
 
                 double factor, angleAroundTangent, angleAroundBinormal;
                 foreach(ACAMMove move in moves) {
@@ -132,8 +132,11 @@ namespace MiteVex.LaserTools.CAM.Util {
                     move.LocalStartNormal = prevFrame.Z.Copy();
                     move.LocalStartTangent = prevFrame.X.Copy();
 
-                    // This sum is declared outside the path loop and is never reset between paths,
-                    // while trajectoryLength covers only the current path.
+                    // This sum is reset at the first move of every path, like trajectoryLength,
+                    // which covers only the current path.
+                    if(move == moves.First()) {
+                        overallTraversedLength = 0.0;
+                    }
                     overallTraversedLength += movesLength[move];
 
                     factor = overallTraversedLength / trajectoryLength;
