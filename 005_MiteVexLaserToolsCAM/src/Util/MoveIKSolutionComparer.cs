@@ -39,10 +39,10 @@ namespace MiteVex.LaserTools.CAM.Util
         /// Get the hash code for obj
         /// </summary>
         /// <param name="obj">Object to get the hashcode for</param>
-        /// <returns>The hashcode object.GetHashCode()</returns>
+        /// <returns>A constant hashcode, so that solutions equal within tolerance share a hash</returns>
         public int GetHashCode(MoveIKSolution obj)
         {
-            return obj.GetHashCode();
+            return 0;
         }
     }
 }
