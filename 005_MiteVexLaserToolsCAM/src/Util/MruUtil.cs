@@ -26,12 +26,12 @@ namespace MiteVex.LaserTools.CAM.Util
           // Empty values and paths ending in ".ltp" are skipped.
           if ( s != string.Empty && !s.EndsWith(".ltp") )
           {
-            result.Add(new FileInfo(s));
-
-            if ( i >= 10 )
+            if ( i >= numFiles )
             {
               return result;
             }
+
+            result.Add(new FileInfo(s));
 
             i++;
           }
