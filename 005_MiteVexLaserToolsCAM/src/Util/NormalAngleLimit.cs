@@ -437,8 +437,8 @@ namespace MiteVex.LaserTools.CAM.Util
                 return globalFrame;
 
             // ReferenceFrame can return null (no source set, joint not found, or an exception),
-            // and ToLocalFrame is called on it without a check.
-            Frame refFrame = ReferenceFrame;
+            // in which case an identity frame is used.
+            Frame refFrame = ReferenceFrame ?? new Frame();
             Frame localFrame = refFrame.ToLocalFrame(globalFrame);
 
             Vector3D normal = localFrame.Z;
@@ -482,7 +482,7 @@ namespace MiteVex.LaserTools.CAM.Util
             if (Axis1 == Axes.Unknown && Axis2 == Axes.Unknown)
                 return globalVec;
 
-            Frame refFrame = ReferenceFrame;
+            Frame refFrame = ReferenceFrame ?? new Frame();
             Vector3D localVec = refFrame.ToLocalVector(globalVec);
 
             Vector3D newLocalNormal = localVec;
