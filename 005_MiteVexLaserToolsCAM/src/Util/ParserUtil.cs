@@ -50,7 +50,7 @@ namespace MiteVex.LaserTools.CAM.Util
                 throw new ArgumentException();
             }
 
-            return new Vector3D(TokensToDoubles(tokens, 3, -1));
+            return new Vector3D(TokensToDoubles(tokens, 0, 3));
         }
 
         /// <summary>
