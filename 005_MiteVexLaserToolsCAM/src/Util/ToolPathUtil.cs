@@ -128,8 +128,8 @@ namespace MiteVex.LaserTools.CAM.Util
                             LeadingInfo = lastMove.Info.LeadingInfo,
                             EndConfig = new(nextMove.Info.StartConfig),
                             StartConfig = new(nextMove.Info.StartConfig),
-                            StartNormal = lastMove.Info.StartNormal?.Copy(),
-                            EndNormal = lastMove.Info.StartNormal?.Copy()
+                            StartNormal = nextMove.Info.StartNormal?.Copy(),
+                            EndNormal = nextMove.Info.StartNormal?.Copy()
                         };
                         // The arc must end at the outer plunge start rather than at nextMove's
                         // start.
@@ -282,7 +282,7 @@ namespace MiteVex.LaserTools.CAM.Util
             }
 
             List<List<PolyLine3d>> toDo = [];
-            strips.ForEach(s => toDo.Add([.. s]));
+            strips.ForEach(s => toDo.Add(s?.ToList()));
             toDo.RemoveAll(s => s == null || s.Count == 0);
 
             output.Add(toDo[0][0]);
@@ -383,7 +383,7 @@ namespace MiteVex.LaserTools.CAM.Util
             }
 
             List<List<PolyLine2d>> toDo = [];
-            strips.ForEach(s => toDo.Add([.. s]));
+            strips.ForEach(s => toDo.Add(s?.ToList()));
             toDo.RemoveAll(s => s == null || s.Count == 0);
 
             output.Add(toDo[0][0]);
