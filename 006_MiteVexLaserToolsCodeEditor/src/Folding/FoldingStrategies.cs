@@ -257,7 +257,7 @@ namespace MiteVex.LaserTools.CodeEditor.Folding {
             if (stopFooterLine != null && startFooterLine != null) {
                 NCCodeSegment newSegment = new NCCodeSegment() {
                     StartOffset = Math.Max(0, startFooterLine.Offset - 1),
-                    EndOffset = Math.Min(m_Doc.TextLength - 1, stopFooterLine.Offset + stopFooterLine.Length + 1),
+                    EndOffset = Math.Min(m_Doc.TextLength, stopFooterLine.Offset + stopFooterLine.Length + 1),
                     Type = SegmentType.Footer
                 };
                 m_ReadOnlySegments.Add(newSegment);
