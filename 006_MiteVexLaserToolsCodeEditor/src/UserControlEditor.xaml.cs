@@ -217,9 +217,8 @@ namespace MiteVex.LaserTools.CodeEditor
                     editorControl.CaretOffset = Math.Min(editorControl.Document.TextLength, caretOffset);
                     editorControl.ScrollToVerticalOffset(vOffset);
 
-                    // caretOffset is not clamped here, so a shorter reload can make this call
-                    // throw inside the posted callback.
-                    editorControl.ScrollToLine(editorControl.Document.GetLineByOffset(caretOffset).LineNumber);
+                    // Uses the clamped caret offset set above.
+                    editorControl.ScrollToLine(editorControl.Document.GetLineByOffset(editorControl.CaretOffset).LineNumber);
                 }, null);
 
                 // Only LST files get folding and read-only sections; every other type falls back
@@ -234,6 +233,8 @@ namespace MiteVex.LaserTools.CodeEditor
                         break;
                     case SourceType.LST:
                         m_FoldingStrategy = new FoldingStrategyLST(editorControl.Document);
+                        m_FoldingStrategy.HeaderSectionEditable = m_HeaderFooterEditable;
+                        m_FoldingStrategy.UpdateReadOnlySegments();
                         break;
                     case SourceType.ARC:
                         break;
@@ -264,12 +265,11 @@ namespace MiteVex.LaserTools.CodeEditor
                 return;
 
             DocumentLine lineToRemove   = editorControl.Document.Lines[lineIdx];
-            // Starts one character before the line so the line break ending the previous line is
-            // removed too; on the first line this clamps to 0.
-            int          nStartIndex    = Math.Max(0, lineToRemove.Offset - 1);
-            // Example: a line at offset 10 ending at 15 gives start 9 and length 7, covering the
-            // preceding break and one character past the end.
-            int          nlength        = lineToRemove.EndOffset - nStartIndex + 1;
+            // Removes the line with its own line break; the last line has none, so the break
+            // ending the previous line is removed instead.
+            int          nStartIndex    = lineToRemove.DelimiterLength > 0 ? lineToRemove.Offset : (lineToRemove.PreviousLine?.EndOffset ?? 0);
+            // The span ends after the line's own break, or at the line end for the last line.
+            int          nlength        = lineToRemove.EndOffset + lineToRemove.DelimiterLength - nStartIndex;
 
             editorControl.Document.Remove(nStartIndex, nlength);
         }
@@ -279,10 +279,10 @@ namespace MiteVex.LaserTools.CodeEditor
                 return string.Empty;
 
             DocumentLine lineToGet  = editorControl.Document.Lines[lineIdx];
-            // Uses the same span as DeleteLine, so the returned text includes the preceding break
-            // and one character after the line.
+            // The returned text includes the preceding break and one character after the line,
+            // limited to the document end.
             int          nStartIndex = Math.Max(0, lineToGet.Offset - 1);
-            int          nlength     = lineToGet.EndOffset - nStartIndex + 1;
+            int          nlength     = Math.Min(lineToGet.EndOffset + 1, editorControl.Document.TextLength) - nStartIndex;
             string       text        = editorControl.Document.GetText(nStartIndex, nlength);
             return text;
         }
