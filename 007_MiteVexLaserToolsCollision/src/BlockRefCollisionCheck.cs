@@ -79,9 +79,10 @@ namespace MiteVex.LaserTools.Collision
 		/// <param name="feature"></param>
 		public void RebuildCollisionTree(BlockReference feature)
 		{		
-			// This overwrites the shared cache entry, but m_CollTrees of any checker that already
+			// This overwrites the shared cache entry, but m_CollTrees of any other checker that already
 			// gathered the old list keeps pointing at it.
 			List<CollisionTree> collTree = BuildCollisionTrees(feature);
+			m_CollTrees.Clear();
 			if (s_CollTreeDict.ContainsKey(feature))
 			{
 				s_CollTreeDict[feature] = collTree;
