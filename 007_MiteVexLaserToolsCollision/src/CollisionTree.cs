@@ -219,12 +219,12 @@ namespace MiteVex.LaserTools.Collision
 			{
 				if (triIdx != -1)
 				{
-					// The first corner is the fallback and is returned even when it is beyond
-					// maxDeviation, because its distance is never checked.
-					closestIdx = Mesh.Triangles[triIdx][0];
+					// Only corners within maxDeviation are considered, and -1 remains when none
+					// is.
+					closestIdx = -1;
 					double dist = double.PositiveInfinity;
 
-					for (int i = 1; i < 3; ++i)
+					for (int i = 0; i < 3; ++i)
 					{
 						double newDist = localPos.DistanceTo(Mesh.Vertices[Mesh.Triangles[triIdx][i]]);
 						if (newDist < dist && newDist <= maxDeviation)
@@ -292,14 +292,15 @@ namespace MiteVex.LaserTools.Collision
 		}
 
 		/// <summary>
-		/// This is a linear scan that matches direction exactly, so an edge stored as B to A is not
-		/// found and -1 is returned.
+		/// This is a linear scan that matches either direction, so an edge stored as B to A is also
+		/// found; -1 is returned when no edge matches.
 		/// </summary>
 		private int FindEdgeIndex(IndexLine[] edges, int vertexA, int vertexB)
 		{
 			for (int i = 0; i < edges.Length; ++i)
 			{
-				if (edges[i].V1 == vertexA && edges[i].V2 == vertexB)
+				if ((edges[i].V1 == vertexA && edges[i].V2 == vertexB) ||
+					(edges[i].V1 == vertexB && edges[i].V2 == vertexA))
 				{
 					return i;
 				}
