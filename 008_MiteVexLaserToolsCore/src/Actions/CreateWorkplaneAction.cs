@@ -28,6 +28,7 @@ namespace MiteVex.LaserTools.Core.Actions
 
         protected override void OnAccept()
         {
+            OnCancel();
         }
 
         /// <summary>
@@ -156,11 +157,15 @@ namespace MiteVex.LaserTools.Core.Actions
 
             if (TryBuildThreePointFrame(out newFrame))
             {
+                PlaneFrame = newFrame;
                 m_PreviewBlockRef.Transformation = newFrame.GetTransform();
                 m_PreviewBlockRef.Visible = true;                 
             }
             else
+            {
+                PlaneFrame = null;
                 m_PreviewBlockRef.Visible = false;
+            }
         }
     }
 
