@@ -93,6 +93,9 @@ namespace MiteVex.LaserTools.Core.Actions
 
         protected override void OnAccept()
         {
+            Viewport.ObjectManipulator.Visible = false;
+            Viewport.CompileUserInterfaceElements();
+            UnregisterManipulatorEvents();
         }
 
         protected override void OnCancel()
