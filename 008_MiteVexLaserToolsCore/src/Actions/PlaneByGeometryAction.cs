@@ -122,10 +122,11 @@ namespace MiteVex.LaserTools.Core.Actions
                 var v = item as devDept.Eyeshot.SelectedVertex;
                 if (v != null)
                 {
-                    // Vertex points are added from the untransformed Brep vertex list; the
-                    // transformed result of GetPoint is not kept.
-                    v.GetPoint().TransformBy(tranf);
-                    points.Add(((Brep)v.Item).Vertices[v.Index].Copy());
+                    // Vertex points are taken from the Brep vertex list and transformed like
+                    // the other picks.
+                    Point3D vp = ((Brep)v.Item).Vertices[v.Index].Copy();
+                    vp.TransformBy(tranf);
+                    points.Add(vp);
                 }
                 else
                 {
@@ -181,9 +182,9 @@ namespace MiteVex.LaserTools.Core.Actions
 
                 
 
-                // With exactly three points the origin is about their centroid (0.333 weights, not
-                // exactly 1/3); above three a best-fit plane is used.
-                return new Frame((points[0]*0.333)+(points[1] * 0.333)+(points[2] * 0.333), x, y);
+                // With exactly three points the origin is their centroid; above three a best-fit
+                // plane is used.
+                return new Frame((points[0] * (1.0 / 3.0)) + (points[1] * (1.0 / 3.0)) + (points[2] * (1.0 / 3.0)), x, y);
             }
             else
                 return new Frame(PlaneUtil.BuildBestFitPlane(points));
