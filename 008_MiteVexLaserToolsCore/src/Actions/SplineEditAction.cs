@@ -391,6 +391,7 @@ namespace MiteVex.LaserTools.Core.Actions
                     cp.RemoveRange(idx - Spline.Degree + 1, Spline.Degree);
 
                     kv.RemoveRange(kv.Count - 1 - Spline.Degree, Spline.Degree + 1);
+                    kv.Add(kv[kv.Count - 1]);
                 }
             }
             else
@@ -564,8 +565,10 @@ namespace MiteVex.LaserTools.Core.Actions
                     var change = new geo.Vector3D(m_ControlPoints[m_SelectedPointIndex].Position, pos);
                     SetPos(m_SelectedPointIndex, pos);
 
-                    SetPos(plus1Idx, m_ControlPoints[plus1Idx].Position + change);
-                    SetPos(minus1Idx, m_ControlPoints[minus1Idx].Position + change);
+                    if (plus1Idx < m_ControlPoints.Count)
+                        SetPos(plus1Idx, m_ControlPoints[plus1Idx].Position + change);
+                    if (minus1Idx >= 0)
+                        SetPos(minus1Idx, m_ControlPoints[minus1Idx].Position + change);
 
                     // The duplicated closing corner is moved too, so the curve stays closed.
                     if (m_SelectedPointIndex == 0 && m_IsClosed)
@@ -579,22 +582,23 @@ namespace MiteVex.LaserTools.Core.Actions
                     // only one other point must be updated
 
                     var prevCornerIdx = m_SelectedPointIndex - 2;
-                    // For index 1 the opposite handle wraps to Count-2, which matches the
-                    // closed-curve layout.
+                    // For index 1 on a closed curve the opposite handle wraps to Count-2. An open
+                    // curve has no opposite handle there.
                     if (m_SelectedPointIndex == 1)
                     {
-                        prevCornerIdx = m_ControlPoints.Count - 2;  // 2nd to last
+                        prevCornerIdx = m_IsClosed ? m_ControlPoints.Count - 2 : -1;  // 2nd to last
                     }
 
                     var cornerIdx = m_SelectedPointIndex - 1;
 
-                    var prevd = m_ControlPoints[cornerIdx].Position.DistanceTo(m_ControlPoints[prevCornerIdx].Position);
+                    var prevd = prevCornerIdx >= 0 ? m_ControlPoints[cornerIdx].Position.DistanceTo(m_ControlPoints[prevCornerIdx].Position) : 0.0;
 
                     SetPos(m_SelectedPointIndex, pos);
                     var v = new geo.Vector3D(pos, m_ControlPoints[cornerIdx].Position);
                     v.Normalize();
 
-                    SetPos(prevCornerIdx, m_ControlPoints[cornerIdx].Position + v * prevd);
+                    if (prevCornerIdx >= 0)
+                        SetPos(prevCornerIdx, m_ControlPoints[cornerIdx].Position + v * prevd);
 
                 }
                 else if (modDegree == Spline.Degree - 1)
@@ -602,17 +606,18 @@ namespace MiteVex.LaserTools.Core.Actions
                     // as previous but in other direction
                     var nextCornerIdx = m_SelectedPointIndex + 2;
                     if (m_SelectedPointIndex == m_ControlPoints.Count - 2)
-                        nextCornerIdx = 1;
+                        nextCornerIdx = m_IsClosed ? 1 : -1;
 
                     var cornerIdx = m_SelectedPointIndex + 1;
 
-                    var prevd = m_ControlPoints[cornerIdx].Position.DistanceTo(m_ControlPoints[nextCornerIdx].Position);
+                    var prevd = nextCornerIdx >= 0 ? m_ControlPoints[cornerIdx].Position.DistanceTo(m_ControlPoints[nextCornerIdx].Position) : 0.0;
 
                     SetPos(m_SelectedPointIndex, pos);
                     var v = new geo.Vector3D(pos, m_ControlPoints[cornerIdx].Position);
                     v.Normalize();
 
-                    SetPos(nextCornerIdx, m_ControlPoints[cornerIdx].Position + v * prevd);
+                    if (nextCornerIdx >= 0)
+                        SetPos(nextCornerIdx, m_ControlPoints[cornerIdx].Position + v * prevd);
                 }
                 else
                 {
