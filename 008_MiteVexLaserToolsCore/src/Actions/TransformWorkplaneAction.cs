@@ -91,11 +91,16 @@ namespace MiteVex.LaserTools.Core.Actions
         
 
         /// <summary>
-        /// Accept keeps the plane as dragged; the gizmo, origin symbol and event handlers are only
-        /// restored or detached on cancel.
+        /// Accept keeps the plane as dragged; the gizmo is hidden, the origin symbol shown and the
+        /// event handlers detached without restoring the initial transform.
         /// </summary>
         protected override void OnAccept()
         {
+            Viewport.ActiveViewport.OriginSymbol.Visible = true;
+            Viewport.ObjectManipulator.Visible = false;
+            Viewport.ObjectManipulator.Cancel();
+            Viewport.CompileUserInterfaceElements();
+            UnregisterManipulatorEvents();
         }
 
         protected override void OnCancel()
