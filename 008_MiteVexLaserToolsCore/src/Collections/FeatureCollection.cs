@@ -225,6 +225,7 @@ namespace MiteVex.LaserTools.Core.Collections
             m_FeaturesInOrder.Insert(idx, replacement);
             FeaturesReplaced?.Invoke(this, new FeatureReplacedEventArgs(Parent, elmt, replacement));
             RemoveBlocks(elmt);
+            AddBlocks(replacement);
         }
 
         public void Replace(T elmt, List<T> replacement, bool appendIdx)
@@ -239,6 +240,8 @@ namespace MiteVex.LaserTools.Core.Collections
             m_FeaturesInOrder.InsertRange(idx, replacement);
             FeaturesReplaced?.Invoke(this, new FeatureReplacedEventArgs(Parent, new List<T> { elmt }, replacement));
             RemoveBlocks(elmt);
+            foreach (var f in replacement)
+                AddBlocks(f);
         }
 
         /// <summary>
@@ -266,6 +269,7 @@ namespace MiteVex.LaserTools.Core.Collections
             FeaturesReplaced?.Invoke(this, new FeatureReplacedEventArgs(Parent, elements, new List<T> { replacement }));
             foreach (var elmt in elements)
                 RemoveBlocks(elmt);
+            AddBlocks(replacement);
         }
 
         /// <summary>
@@ -292,6 +296,8 @@ namespace MiteVex.LaserTools.Core.Collections
             FeaturesReplaced?.Invoke(this, new FeatureReplacedEventArgs(Parent, elements, replacement));
             foreach (var elmt in elements)
                 RemoveBlocks(elmt);
+            foreach (var f in replacement)
+                AddBlocks(f);
         }
 
         /// <summary>
