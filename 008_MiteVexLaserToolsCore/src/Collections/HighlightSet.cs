@@ -436,17 +436,37 @@ namespace MiteVex.LaserTools.Core.Collections
         /// </summary>
         private void ApplyColor()
         {
+            var affectedBreps = new HashSet<Brep>();
             foreach(var it in m_Items)
             {
                 Entity item;
                 if(m_RenderEntities.TryGetValue(it, out item))
                 {
-                    ApplyColor(new SelectedItem(item));
+                    ApplyColor(it);
+                }
+                else if (it is SelectedFace face)
+                {
+                    var sets = s_SetsByItem[it];
+                    int idx = sets.IndexOf(this);
+                    if (idx < sets.Count - 1)
+                    {
+                        sets[idx + 1].m_FaceColors[face] = m_Color;
+                    }
+                    else if (face.Item is Brep faceBrep)
+                    {
+                        face.GetFace().SetColor(m_Color);
+                        faceBrep.RegenMode = regenType.Partial;
+                        affectedBreps.Add(faceBrep);
+                    }
                 }
                 else
                 {
                     ApplyColor(it);
                 }
+            }
+            foreach (var brep in affectedBreps)
+            {
+                brep.Compile(new CompileParams(m_Viewport));
             }
         }
 
