@@ -34,6 +34,7 @@ namespace MiteVex.LaserTools.Core.Collections
                 num++;
             }
 
+            Add(result);
             return result;
         }
     }
