@@ -127,6 +127,10 @@ namespace MiteVex.LaserTools.Core.Collections
                 id = NextID();
                 m_IDSetFunc(o, id);
             }
+            else
+            {
+                m_NextID = Math.Max(idNum + 1, m_NextID);
+            }
 
             m_IDsToObjects[id] = o;
             m_ObjectsToIDs[o] = id;
