@@ -118,9 +118,8 @@ namespace MiteVex.LaserTools.Core.Collections
         public bool Remove(KeyValuePair<TKey, TValue> item)
         {
             TValue removedVal;
-            // Only the key is matched. The value in item is ignored, and the event reports the
-            // value actually removed.
-            if (m_Dictionary.TryGetValue(item.Key, out removedVal))
+            // Both the key and the value must match. The event reports the value actually removed.
+            if (m_Dictionary.TryGetValue(item.Key, out removedVal) && EqualityComparer<TValue>.Default.Equals(removedVal, item.Value))
             {
                 m_Dictionary.Remove(item.Key);
                 NotifyRemove(new KeyValuePair<TKey, TValue>(item.Key, removedVal));
