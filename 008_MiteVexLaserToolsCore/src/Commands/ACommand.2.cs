@@ -210,11 +210,11 @@ namespace MiteVex.LaserTools.Core.Commands
         /// </summary>
         public void Accept()
         {
+            bool shouldReturn = false;
             try
             {
-                bool shouldReturn = false;
                 // A subclass may veto the accept by setting the flag; the command then stays
-                // active with its preview, except that Active is still cleared in finally.
+                // active with its preview.
                 this.OnAccept(ref shouldReturn);
                 if (shouldReturn)
                 {
@@ -227,6 +227,7 @@ namespace MiteVex.LaserTools.Core.Commands
                 var wu = ACommandWorkUnit.ActiveWorkUnits.FirstOrDefault(awu => awu.Command == this);
                 if (wu != null)
                 {
+                    wu.OnWorkEnded -= this.WorkUnit_OnWorkEnded;
                     wu.OnWorkEnded += this.WorkUnit_OnWorkEnded;
                 }
                 else
@@ -242,9 +243,10 @@ namespace MiteVex.LaserTools.Core.Commands
             }
             finally
             {
-                // Runs on every path, vetoed or failed ones too, so a later Start is never blocked
-                // by a stale Active.
-                this.Active = false;
+                // Runs on every path except a veto, failed ones too, so a later Start is never
+                // blocked by a stale Active.
+                if (!shouldReturn)
+                    this.Active = false;
             }
         }
 
@@ -350,9 +352,9 @@ namespace MiteVex.LaserTools.Core.Commands
             }
             catch (Exception ex)
             {
-                // A forced state is not needed here because a veto still leaves Active false in
-                // finally; the error is shown and then rethrown to the caller.
-                this.Cancel();
+                // The cancel is forced so a veto cannot skip the teardown; the error is shown and
+                // then rethrown to the caller.
+                this.Cancel(true);
                 XtraMessageBox.Show(ex.Message);
                 throw;
             }
@@ -396,7 +398,7 @@ namespace MiteVex.LaserTools.Core.Commands
             }
             catch
             {
-                this.Cancel();
+                this.Cancel(true);
                 throw;
             }
         }
@@ -621,6 +623,7 @@ namespace MiteVex.LaserTools.Core.Commands
             {
                 if (sender is ACommandWorkUnit awu && awu.Command == this)
                 {
+                    awu.OnWorkEnded -= this.WorkUnit_OnWorkEnded;
                     this.NotifyFinish();
                 }
             }
