@@ -235,9 +235,9 @@ namespace MiteVex.LaserTools.Core.Commands
 
             // Collect the workspace blocks that belong to no feature
             var workspaceBlocks = m_Model.Blocks.ToList();
-            // The root block and blocks owned by features are kept; only free blocks are swapped.
+            // The root block, the coordinate frame block and blocks owned by features are kept; only free blocks are swapped.
             workspaceBlocks.RemoveAll(
-                b => b == m_Model.RootBlock || allFeatures.Any(af => af.Entities.Block == b)
+                b => b == m_Model.RootBlock || b == m_Model.Doc.CoordinateFrameBlock || allFeatures.Any(af => af.Entities.Block == b)
             );
 
             // Collect the root entities that belong to no feature
@@ -257,14 +257,14 @@ namespace MiteVex.LaserTools.Core.Commands
                 m_Model.Blocks.Remove(blk);
             }
 
-            // The saved lists are added as they are, so repeated undo and redo put the same
-            // objects back into the model.
+            // Copies of the saved lists are added, so later edits to the model do not change the
+            // saved state.
             foreach (var blk in blocks){
-                m_Model.Blocks.Add(blk);
+                m_Model.Blocks.Add((Block)blk.Clone());
             }
 
             foreach (var ent in rootEntities){
-                m_Model.RootBlock.Entities.Add(ent);
+                m_Model.RootBlock.Entities.Add((Entity)ent.Clone());
             }
         }
 
@@ -280,8 +280,8 @@ namespace MiteVex.LaserTools.Core.Commands
             entities = new List<Entity>();
 
             foreach (var b in m_Model.Blocks){
-                // The coordinate frame block is left out of the copy, yet ApplyState does not keep
-                // it back in the same way.
+                // The coordinate frame block is left out of the copy, and ApplyState keeps it in
+                // place in the same way.
                 if (b != m_Model.RootBlock && b != m_Model.Doc.CoordinateFrameBlock){
                     if (!allFeatures.Any(f => f.Entities.Block == b)){
                         blocks.Add((Block)b.Clone());
