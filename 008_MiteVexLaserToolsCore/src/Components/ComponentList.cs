@@ -148,11 +148,23 @@ namespace MiteVex.LaserTools.Core.Components
         /// <inheritdoc />
         public override void SetData(object data)
         {
-            // Unlike Clear, this does not unsubscribe the old items' Changed handlers, and the new
-            // items are not subscribed.
+            // Like Clear, this unsubscribes the old items' Changed handlers, and the new items are
+            // subscribed.
+            foreach (var item in m_Components)
+            {
+                if (item != null)
+                    item.Changed -= Comp_Changed;
+            }
             m_Components.Clear();
             if (data != null)
+            {
                 m_Components.AddRange((IEnumerable<T>)data);
+                foreach (var item in m_Components)
+                {
+                    if (item != null)
+                        item.Changed += Comp_Changed;
+                }
+            }
             NotifyChanged();
         }
 
