@@ -27,6 +27,15 @@ namespace MiteVex.LaserTools.Core.Components
         public ObservableFeatureCollectionComponent(IEnumerable<AFeature> data)
             : base(data)
         {
+            SerializerFunc = new Func<AFeature, FeatureSerializationContext, string>
+            (
+                (f, ctx) => ctx.Features[f].ToString()
+            );
+
+            DeserializerFunc = new Func<string, FeatureSerializationContext, AFeature>
+            (
+                (s, ctx) => ctx.Features[ulong.Parse(s)]
+            );
         }
     }
 }
