@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml.Linq;
 using MiteVex.LaserTools.Core.Serialization;
 
@@ -118,7 +119,7 @@ namespace MiteVex.LaserTools.Core.Components
             (parent,
              ctx,
              m_Value,
-             v => double.Parse(v.ToString())
+             v => double.Parse(v.ToString(), CultureInfo.InvariantCulture)
             );
         }
 
@@ -185,7 +186,7 @@ namespace MiteVex.LaserTools.Core.Components
             (parent,
              ctx,
              m_Value,
-             v => float.Parse(v.ToString())
+             v => float.Parse(v.ToString(), CultureInfo.InvariantCulture)
             );
         }
 
