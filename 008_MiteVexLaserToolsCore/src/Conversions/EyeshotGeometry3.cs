@@ -132,13 +132,13 @@ public static class EyeshotGeometry3
         var tri = new int[3];
         for (int i = 0; i < meshTriangles.Length; i++)
         {
-            // isMeshSmooth and useNormals are equal at this point, so the inner else branch never
-            // runs.
+            // isMeshSmooth and useNormals are equal at this point; the inner branch depends on the
+            // triangle type.
             if (useNormals)
             {
-                if (isMeshSmooth)
+                if (meshTriangles[i] is SmoothTriangle)
                 {
-                    // This cast assumes the triangles in a normal-bearing mesh are SmoothTriangle.
+                    // This branch is taken only for SmoothTriangle, so the cast holds.
                     var tr = (SmoothTriangle)meshTriangles[i];
                     int vertStart;
                     if (!uniqueVertexHash.TryGetValue(tr.V1, out Dictionary<int, int> vertHash))
