@@ -29,9 +29,9 @@ namespace MiteVex.LaserTools.Core
             if (round)
                 return Convert.ToInt32(Math.Round(me));
 
-            // Convert.ToInt32 also rounds halves to even, so both branches round; a value outside
+            // The cast truncates toward zero without rounding; a value outside
             // the int range throws OverflowException.
-            return Convert.ToInt32(me);
+            return (int)me;
         } 
 
         #endregion
