@@ -866,7 +866,7 @@ namespace MiteVex.LaserTools.Core
             if (hit.Item is Mesh mesh)
             {
                 var seg = new Segment3D(pickingRay.StartPoint, pickingRay.EndPoint);
-                var triangles = mesh.FindClosestTriangle(trans, seg);
+                var triangles = mesh.FindClosestTriangle(null, seg);
                 p = null;
                 foreach (var triangle in triangles)
                 {
@@ -882,7 +882,7 @@ namespace MiteVex.LaserTools.Core
             if (hit.Item is Surface surface)
             {
                 var seg = new Segment3D(pickingRay.StartPoint, pickingRay.EndPoint);
-                var triangles = surface.FindClosestTriangle(trans, seg);
+                var triangles = surface.FindClosestTriangle(null, seg);
                 p = null;
                 foreach (var triangle in triangles)
                 {
@@ -1066,9 +1066,10 @@ namespace MiteVex.LaserTools.Core
 
                     for (var i = 0; i < e.OldItems.Count; i++)
                     {
-                        if (Entities.IndexOf((Entity)e.OldItems[i]) != -1)
+                        var idx = Entities.IndexOf((Entity)e.OldItems[i]);
+                        if (idx != -1)
                         {
-                            RootBlock.Entities[i] = (Entity)e.NewItems[i];
+                            RootBlock.Entities[idx] = (Entity)e.NewItems[i];
                         }
                     }
 
@@ -1700,9 +1701,12 @@ namespace MiteVex.LaserTools.Core
 
         protected override void OnMouseLeave(EventArgs e)
         {
-            // The cursor is always shown when leaving, so a cursor hidden in the viewport does not
-            // stay hidden elsewhere. OnMouseEnter restores the hidden state.
-            Cursor.Show();
+            // A cursor hidden in the viewport is shown when leaving, so it does not stay hidden
+            // elsewhere. OnMouseEnter restores the hidden state.
+            if (!m_CursorVisible)
+            {
+                Cursor.Show();
+            }
             CursorOutside = true;
             base.OnMouseLeave(e);
             m_ToolTipTimer.Stop();
@@ -1716,10 +1720,6 @@ namespace MiteVex.LaserTools.Core
             if (!m_CursorVisible)
             {
                 Cursor.Hide();
-            }
-            else
-            {
-                Cursor.Show();
             }
             base.OnMouseEnter(e);
         }
