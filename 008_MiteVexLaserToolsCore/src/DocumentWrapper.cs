@@ -1011,7 +1011,7 @@ namespace MiteVex.LaserTools.Core
 			foreach (AFeature feature in e.Features)
 			{
 				if (feature.Doc != this)
-					return;
+					continue;
 
 				HandleFeatureRemoved(feature, true);
 			}
