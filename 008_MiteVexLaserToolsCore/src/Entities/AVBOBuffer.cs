@@ -210,8 +210,12 @@ public abstract class AVBOBuffer
     }
     private void DrawLines(RenderContextBase ctx, object myParams)
     {
-        // Lines and points are drawn from the vertex array, not from the indices.
-        if (m_VBOParams != null) ctx.DrawLines(m_VBOParams.vertices);
+        // Lines are expanded through the indices into segment pairs; points are drawn from the vertex array.
+        if (m_VBOParams == null) return;
+        var idx = m_VBOParams.indices;
+        var lineVerts = new float[idx.Length * 3];
+        for (var i = 0; i < idx.Length; i++) Array.Copy(m_VBOParams.vertices, idx[i] * 3, lineVerts, i * 3, 3);
+        ctx.DrawLines(lineVerts);
     }
     private void DrawPoints(RenderContextBase ctx, object myParams)
     {
