@@ -140,14 +140,14 @@ public class DynamicPointCloud : Entity
     /// <returns></returns>
     public PointRGB[] GetUsedPoints()
     {
-        // The array is m_UsedCount long. Once more points than the capacity have been added, the
-        // copy reads past the vertex array.
-        var usedPoints = new PointRGB[m_UsedCount];
+        // The array holds the filled slots. After the buffer wraps, it holds all of them.
+        var usedCount = Math.Min(m_UsedCount, m_Vertices.Length);
+        var usedPoints = new PointRGB[usedCount];
 
-        if (m_UsedCount == 0) return usedPoints;
+        if (usedCount == 0) return usedPoints;
 
         // Copy points from this to the output
-        Array.Copy(m_Vertices, 0, usedPoints, 0, m_UsedCount);
+        Array.Copy(m_Vertices, 0, usedPoints, 0, usedCount);
 
         return usedPoints;
     }
