@@ -189,8 +189,8 @@ namespace MiteVex.LaserTools.Core.Entities
 
         public override void MoveTo(DrawParams data)
         {
-            // Positions with the full local transform; Draw then adds only the diff.
-            data.RenderContext.MultMatrixModelView(m_LocalTransform);
+            // Positions with the regenerated transform; Draw then adds only the diff.
+            data.RenderContext.MultMatrixModelView(Transformation);
         }
 
         protected override void Draw(DrawParams data)
@@ -286,6 +286,7 @@ namespace MiteVex.LaserTools.Core.Entities
             }
 
             // 3) TRANSFORM THE 8 picked Corners and recompute min, max
+            if (p0 != null)
             BoundingBoxUtil.ExtendAABB(
                 new Point3D[]
                 {
