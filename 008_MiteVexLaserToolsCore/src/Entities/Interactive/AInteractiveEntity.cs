@@ -130,7 +130,11 @@ public abstract class AInteractiveEntity : IInteractiveEntity<Entity>, ITransfor
     public Frame GlobalFrame
     {
         get => m_GlobalFrame;
-        set => m_GlobalFrame = value;
+        set
+        {
+            m_GlobalFrame = value;
+            FrameChanged?.Invoke(this, EventArgs.Empty);
+        }
     }
     #endregion
 
