@@ -67,9 +67,9 @@ namespace MiteVex.LaserTools.Core.Entities
                 try
                 {
                     var c = Image.GetPixel(imageX, imageY);
-                    // Color.A is a byte (0 to 255), so any value of at least 1 passes the default
-                    // threshold of 0.4.
-                    if (c.A >= AlphaThreshold)
+                    // Color.A is a byte (0 to 255), so it is scaled to 0..1 before comparing with
+                    // the fractional threshold.
+                    if (c.A / 255.0 >= AlphaThreshold)
                     {
                         return true;
                     }
