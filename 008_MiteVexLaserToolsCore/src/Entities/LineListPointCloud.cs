@@ -234,8 +234,8 @@ namespace MiteVex.LaserTools.Core.Entities
             }
 
             llpc.m_FreeIndices = m_FreeIndices.Clone() as IntegerSet;
-            llpc.m_BoxMin = m_BoxMin.Clone() as Point3D;
-            llpc.m_BoxMax = m_BoxMax.Clone() as Point3D;
+            llpc.m_BoxMin = m_BoxMin?.Clone() as Point3D;
+            llpc.m_BoxMax = m_BoxMax?.Clone() as Point3D;
 
             for (int i = 0; i < m_Vertices.Length; i++)
             {
