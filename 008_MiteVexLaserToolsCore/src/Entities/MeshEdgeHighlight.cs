@@ -96,7 +96,7 @@ namespace MiteVex.LaserTools.Core.Entities
         {
             // The clone shares the same mesh but gets its own index set, so selecting on one does
             // not change the other.
-            return new MeshEdgeHighlight(m_Mesh) { m_EdgeIndices = new HashSet<int>(m_EdgeIndices) };
+            return new MeshEdgeHighlight(m_Mesh) { m_EdgeIndices = new HashSet<int>(m_EdgeIndices), m_NeedsCompile = true };
         }
 
         public override object CloneWithTessellation() { return Clone(); }
@@ -291,7 +291,7 @@ namespace MiteVex.LaserTools.Core.Entities
                 if (data.RenderContext.CurrentMaterial.Diffuse.A == 255)
                 {
                     data.RenderContext.PushDepthStencilState();
-                    data.RenderContext.SetState(default(depthStencilStateType));
+                    data.RenderContext.SetState(depthStencilStateType.NoZTest | depthStencilStateType.NoZWrite);
                     disableDepth = true;
                 }
                 else
@@ -304,7 +304,7 @@ namespace MiteVex.LaserTools.Core.Entities
                 if (data.RenderContext.CurrentWireColor.A == 255)
                 {
                     data.RenderContext.PushDepthStencilState();
-                    data.RenderContext.SetState(default(depthStencilStateType));
+                    data.RenderContext.SetState(depthStencilStateType.NoZTest | depthStencilStateType.NoZWrite);
                     disableDepth = true;
                 }
                 else
