@@ -83,7 +83,8 @@ namespace MiteVex.LaserTools.Core.Entities
 			// The clone shares the same mesh but gets its own copy of the index set.
 			var mfh = new MeshFaceHighlight(this.m_Mesh)
 			{
-				m_TriIndices = new HashSet<int>(this.m_TriIndices)
+				m_TriIndices = new HashSet<int>(this.m_TriIndices),
+				m_NeedsCompile = true
 			};
 			return mfh;
 		}
