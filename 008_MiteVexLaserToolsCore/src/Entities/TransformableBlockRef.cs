@@ -95,6 +95,7 @@ namespace MiteVex.LaserTools.Core.Entities
             }
 
             // 3) TRANSFORM THE 8 picked Corners and recompute min, max
+            if (p0 != null)
             BoundingBoxUtil.ExtendAABB(
                 new Point3D[]
                 {
