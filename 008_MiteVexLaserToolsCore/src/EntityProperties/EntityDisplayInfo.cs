@@ -146,14 +146,15 @@ namespace MiteVex.LaserTools.Core.EntityProperties
             }
             else if (ent is Brep legacyBrep)
             {
-                // The material array is allocated but left all null here, and no dictionaries are
-                // created. Only colors are captured for this kind of B-rep.
+                // No dictionaries are created here. Colors and materials are captured by index
+                // only for this kind of B-rep.
                 m_FaceMaterials = new string[legacyBrep.Faces.Length];
                 m_FaceColors = new Color?[legacyBrep.Faces.Length];
 
                 for (int i = 0; i < legacyBrep.Faces.Length; i++)
                 {
                     m_FaceColors[i] = legacyBrep.Faces[i].GetColor();
+                    m_FaceMaterials[i] = legacyBrep.Faces[i].MaterialName;
                 }
             }
         }
@@ -323,7 +324,7 @@ namespace MiteVex.LaserTools.Core.EntityProperties
                     changed |= compositeBrep.Faces[i].Color != m_FaceColors[i];
                     changed |= compositeBrep.Faces[i].MaterialName != m_FaceMaterials[i];
 
-                    // m_FaceMaterials may hold nulls, for example when only colors were captured.
+                    // m_FaceMaterials may hold nulls, for example for faces without a material.
                     // A null name makes the face fall back to the stored color.
                     string matName = m_FaceMaterials[i];
                     compositeBrep.Faces[i].MaterialName = matName;
@@ -396,13 +397,13 @@ namespace MiteVex.LaserTools.Core.EntityProperties
             if (index < 0 || index >= m_FaceColors.Length)
                 throw new IndexOutOfRangeException();
 
-            // The dictionary is preferred when the face has face-data. The dictionary indexer
-            // expects that key to have been stored.
+            // The dictionary is preferred when the face has face-data stored in it. Otherwise the
+            // per-index value is used.
             if (m_FaceColorDict != null && ent is BrepWithIDs brep)
             {
                 string faceData = brep.Faces[index].FaceData?.ToString();
-                if (faceData != null)
-                    return m_FaceColorDict[faceData];
+                if (faceData != null && m_FaceColorDict.TryGetValue(faceData, out Color? dictColor))
+                    return dictColor;
             }
 
             // This is reached for entities without face-data, or for faces whose face-data is
@@ -463,8 +464,8 @@ namespace MiteVex.LaserTools.Core.EntityProperties
             if (m_FaceMaterialDict != null && ent is BrepWithIDs brep)
             {
                 string faceData = brep.Faces[index].FaceData?.ToString();
-                if (faceData != null)
-                    return m_FaceMaterialDict[faceData];
+                if (faceData != null && m_FaceMaterialDict.TryGetValue(faceData, out string dictMat))
+                    return dictMat;
             }
 
             return m_FaceMaterials[index];
