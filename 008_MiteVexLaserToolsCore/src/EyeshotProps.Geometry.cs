@@ -142,8 +142,9 @@ namespace MiteVex.LaserTools.Core
     {
         public EyeshotPointObjectsProps(Point3D point1, Geometry.Frame f)
         {
-            // The point passed in is transformed itself rather than a clone, so the caller's
-            // instance holds local coordinates after this constructor runs.
+            // The point passed in is cloned before the transform, so the caller's instance keeps
+            // its world coordinates after this constructor runs.
+            point1 = (Point3D)point1.Clone();
             point1.TransformBy(f.GetInverseTransform());
 
             X = point1.X;
