@@ -202,7 +202,15 @@ namespace MiteVex.LaserTools.Core.Features
 		/// <inheritdoc cref="AWorkAxisDefinition.Clone"/>
 		public override object Clone()
 		{
-			return new WorkAxisByPointRefAndDirDefinition(RootRef.Feature as WorkPoint, Direction);
+			var clone = new WorkAxisByPointRefAndDirDefinition
+			{
+				RootRef = RootRef.Clone() as APointReference,
+				Direction = Direction
+			};
+			// A reference loaded from file has no position yet, so the clone's is computed anew.
+			clone.RootRef.Dirty.Value = true;
+			clone.Compute(out _, out _);
+			return clone;
 		}
 	}
 
@@ -422,9 +430,11 @@ namespace MiteVex.LaserTools.Core.Features
 				root = Frame.Frame.Root;
 			}
 
-			// Unlike the other definitions, this one does not update Root or Direction, so
-			// ToXElement writes their earlier values.
+			// Like the other definitions, this one updates Root and Direction, so ToXElement
+			// writes the computed values.
 			direction = Frame.Frame.Z;
+			Root = root;
+			Direction = direction;
 		}
 
 		/// <inheritdoc cref="AWorkAxisDefinition.Clone"/>
