@@ -203,6 +203,13 @@ namespace MiteVex.LaserTools.Core.Features
                     
                     // Notify Frame Changed
                     NotifyFrameChanged();
+                    if (!Transformable)
+                    {
+                        foreach (AFeature f in this.Features)
+                        {
+                            f.RefreshTransformableParent();
+                        }
+                    }
                 }
                 
                 // Notify Parent Changed
@@ -585,11 +592,16 @@ namespace MiteVex.LaserTools.Core.Features
             {
                 stack = new Stack<BlockReference>();
             }
+            IFeatureParent root = Parent;
+            while (root is AFeature)
+            {
+                root = ((AFeature)root).Parent;
+            }
             if (m_TransformableParent != null)
             {
                 m_TransformableParent.GetReferenceStack(stack);
             }
-            else if(Parent == Doc)
+            else if(root == Doc)
             {
                 // close loop, roots always call for Doc.RootBlock reference
                 stack.Push(new BlockReference(Doc.RootBlockName));
@@ -753,6 +765,31 @@ namespace MiteVex.LaserTools.Core.Features
                 }
                 newParent = feature.Parent;
             }                   
+        }
+        private void RefreshTransformableParent()
+        {
+            m_GlobalFrame = null;
+            AFeature previousTransformableParent = m_TransformableParent;
+            UpdateTransformableParent();
+            if (previousTransformableParent != m_TransformableParent)
+            {
+                if (previousTransformableParent != null)
+                {
+                    previousTransformableParent.FrameChanged -= this.Parent_FrameChanged;
+                }
+                if (m_TransformableParent != null)
+                {
+                    m_TransformableParent.FrameChanged += this.Parent_FrameChanged;
+                }
+                NotifyFrameChanged();
+                if (!Transformable)
+                {
+                    foreach (AFeature f in this.Features)
+                    {
+                        f.RefreshTransformableParent();
+                    }
+                }
+            }
         }
         protected virtual XElement CreateXElement(FeatureSerializationContext ctx, bool serializeEntityContent)
         {
