@@ -25,6 +25,7 @@ namespace MiteVex.LaserTools.Core.Features
 			if (defn != null)
 			{
 				m_Definition = ACircleDefinition.FromXElement(defn, serData);
+				RegisterDefinitionEvents();
 			}
 			else
 				m_Definition = null;
