@@ -226,8 +226,8 @@ namespace MiteVex.LaserTools.Core.Features {
             var line = new Line(GlobalFrame.ToLocalPoint(start), GlobalFrame.ToLocalPoint(end));
             line.ColorMethod = clrMethod;
             line.Color = entColor;
-            // Line weight handling is driven by lwMethod through LineTypeMethod.
-            line.LineTypeMethod = lwMethod;
+            // Line weight handling is driven by lwMethod through LineWeightMethod.
+            line.LineWeightMethod = lwMethod;
             line.LineWeight = lineWidth;
             AddEntity(line);
             return line;
