@@ -360,10 +360,11 @@ namespace MiteVex.LaserTools.Core.Features  {
                 return;
 
             int vertsPerSegment     = m_ProfilePoints.Length * 2;
-            // Each mesh holds at most s_MaxVertsPerMesh vertices; e.g. 1000 / 40 profile points
+            // Each mesh holds at most s_MaxVertsPerMesh vertices, but always at least one segment;
+            // e.g. 1000 / 40 profile points
             // gives 25 slices, so 24 segments per mesh, because neighbouring meshes share their
             // boundary slice.
-            int segmentsPerMesh     = s_MaxVertsPerMesh / m_ProfilePoints.Length;
+            int segmentsPerMesh     = Math.Max( 2, s_MaxVertsPerMesh / m_ProfilePoints.Length );
             m_SegmentsPerMesh       = segmentsPerMesh - 1;
             int totSegments         = m_PathPointSlices.Count - 1;
             int meshCount           = totSegments / m_SegmentsPerMesh;
