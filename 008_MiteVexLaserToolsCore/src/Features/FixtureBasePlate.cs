@@ -87,6 +87,10 @@ namespace MiteVex.LaserTools.Core.Features
 						// The strip is as long as the outer diagonal, so after rotation about the
 						// plate origin it spans the whole inside area before clipping.
 						var supportRegion = BuildSupportRegion(plate, fullRegion, outerDiag, SupportWidth);
+						if (supportRegion == null)
+						{
+							continue;
+						}
 						seatRegions.Add(supportRegion);
 						region = Region.Union(region, supportRegion).First();
 					}
@@ -125,8 +129,7 @@ namespace MiteVex.LaserTools.Core.Features
 			var intersection = Region.Intersection(supportRegion, clipRegion);
 			if (intersection == null || intersection.Length == 0)
 			{
-				// A strip that misses the inside area yields null. The caller adds it to
-				// seatRegions and passes it to Union without a check.
+				// A strip that misses the inside area yields null. The caller skips it.
 				return null;
 			}
 
