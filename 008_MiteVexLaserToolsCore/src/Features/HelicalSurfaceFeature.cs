@@ -326,8 +326,8 @@ namespace MiteVex.LaserTools.Core.Features
       {
         var hf = input as HelixFeature;
         int revOffset;
-        if ( hf != null && HelixRevolutionOffsets.TryGetValue( hf, out revOffset ) )
-          revs.Add( revOffset );
+        if ( hf != null )
+          revs.Add( HelixRevolutionOffsets.TryGetValue( hf, out revOffset ) ? revOffset : 0 );
         else
           revs.Add( -1 );
       }
