@@ -371,8 +371,10 @@ namespace MiteVex.LaserTools.Core.Features
 		public HelixFeature(HelixFeature other) : base(other.Name, other.Doc, new FixedFeatureEntityCollection())
 		{
 			// The definition is cloned rather than shared, so editing the copy never marks the
-			// original dirty. No Dirty.Changed handler is attached to it here.
+			// original dirty.
 			m_Definition = other.Definition.Clone() as AHelixDefinition;
+			if (m_Definition != null)
+				m_Definition.Dirty.Changed += Definition_Dirty_Changed;
 			Dirty.Value = true;
 		}
 
@@ -460,7 +462,9 @@ namespace MiteVex.LaserTools.Core.Features
 				// to support older feature documents
 				m_Definition = new HelixOnSurfaceDefinition(elmt, serData);
 			}
-            // Loaded as clean. The Dirty.Changed handler is not attached on this path.
+            if (m_Definition != null)
+                m_Definition.Dirty.Changed += Definition_Dirty_Changed;
+            // Loaded as clean.
             Dirty.Value = false;
         }
 
