@@ -423,6 +423,9 @@ namespace MiteVex.LaserTools.Core.Features
             // abort if a vertex is outside of the height range
             if ((newHelixVtx.Height < -0.001) || (newHelixVtx.Height > hvEnd.Height+0.001))
             {
+               this.m_HelixVertexToSourceVertex.Clear();
+               this.m_HelixVertices.Clear();
+               VerticesChanged?.Invoke(this, EventArgs.Empty);
                return false;
             }
             // Only control vertices get an offset and a map entry; index i - 1 skips the start
