@@ -365,7 +365,7 @@ namespace MiteVex.LaserTools.Core.Features
 
 		public override object Clone()
 		{
-			return new VertexReference(this.Feature, GetEntity(), m_VertexIdx);
+			return new VertexReference(this);
 		}
 	}
 
