@@ -35,7 +35,7 @@ namespace MiteVex.LaserTools.Core.Features
 		/// </summary>
 		public ShrinkWrapFeature(XElement elmt, FeatureSerializationContext ctx) : base(elmt, ctx, new FixedFeatureEntityCollection())
 		{
-			m_Definition = new ShrinkWrapDefinition(elmt.Element(nameof(Definition)), ctx);
+			m_Definition = elmt.Element(nameof(Definition)) is XElement defElmt ? new ShrinkWrapDefinition(defElmt, ctx) : null;
 		}
 
 		/// <summary>
@@ -197,7 +197,7 @@ namespace MiteVex.LaserTools.Core.Features
 		{
 			var elmt = base.ConvertToXElement(ctx);
 
-			elmt.Add(Definition.ConvertToXElement(nameof(Definition), ctx));
+			elmt.Add(Definition?.ConvertToXElement(nameof(Definition), ctx));
 			return elmt;
 		}
 
