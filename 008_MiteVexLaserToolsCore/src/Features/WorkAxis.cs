@@ -47,6 +47,8 @@ namespace MiteVex.LaserTools.Core.Features
                 Dirty.Value = true;
             }
 
+            RegisterDefinitionEvents();
+
             // Saved entities are reused as the geometry; a recompute happens only when none were
             // stored.
             if (Entities.OwnedEntities.Count == 0)
@@ -91,6 +93,7 @@ namespace MiteVex.LaserTools.Core.Features
         public WorkAxis(string n, DocumentWrapper doc, WorkPoint wp, Vector3D dir) : base(n, doc, new FixedFeatureEntityCollection())
         {
             m_Definition = new WorkAxisByPointRefAndDirDefinition(wp, dir);
+            RegisterDefinitionEvents();
             Dirty.Value = true;
             Compute();
         }
