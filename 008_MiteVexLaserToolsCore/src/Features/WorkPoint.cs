@@ -33,6 +33,7 @@ namespace MiteVex.LaserTools.Core.Features
             {                
                 m_Definition = AWorkPointDefinition.FromXElement(elmt.Element("Definition"), serData);
             }
+            RegisterDefinitionEvents();
                         
             // Only when no entities were saved is the point entity made; saved entities are reused
             // as they are.
