@@ -100,11 +100,12 @@ namespace MiteVex.LaserTools.Core.Geometry
 
             // Mesh/point cloud path (VTK ICP)
             vtkPolyData targetMesh = null, sourceMesh = null;
-            if (TargetEntity is Mesh targetMeshEntity)
+            Entity matchEntity = ReferenceEntity ?? TargetEntity;
+            if (matchEntity is Mesh targetMeshEntity)
                 targetMesh = targetMeshEntity.ToVTKMesh();
-            else if (TargetEntity is PointCloud targetCloud)
+            else if (matchEntity is PointCloud targetCloud)
                 targetMesh = TriangulatePointCloud(targetCloud);
-            else if (TargetEntity is Brep targetBrep)
+            else if (matchEntity is Brep targetBrep)
                 targetMesh = targetBrep.ConvertToMesh(0.05, 0.0, Mesh.natureType.Smooth).ToVTKMesh();
             
             if (SourceEntity is Mesh sourceMeshEntity)
@@ -526,9 +527,10 @@ namespace MiteVex.LaserTools.Core.Geometry
             // the nearest proper rotation.
             if (Det3x3(R) < 0)
             {
-                // Assumes the third column pairs with the smallest singular value; the Jacobi SVD
+                // The column paired with the smallest singular value is flipped; the Jacobi SVD
                 // does not sort them.
-                V[0, 2] = -V[0, 2]; V[1, 2] = -V[1, 2]; V[2, 2] = -V[2, 2];
+                int m = S[0] <= S[1] ? (S[0] <= S[2] ? 0 : 2) : (S[1] <= S[2] ? 1 : 2);
+                V[0, m] = -V[0, m]; V[1, m] = -V[1, m]; V[2, m] = -V[2, m];
                 R = Mul3x3(V, Ut);
             }
 
@@ -573,8 +575,8 @@ namespace MiteVex.LaserTools.Core.Geometry
 
                         // gamma is nonzero here, since a zero gamma is caught by the check above.
                         double zeta = (beta - alpha) / (2 * gamma);
-                        // Math.Sign(0) is 0, so equal-norm columns get t = 0 and no rotation.
-                        double t = Math.Sign(zeta) / (Math.Abs(zeta) + Math.Sqrt(1 + zeta * zeta));
+                        // A zero zeta takes sign +1, so equal-norm columns still get a rotation.
+                        double t = (zeta >= 0 ? 1.0 : -1.0) / (Math.Abs(zeta) + Math.Sqrt(1 + zeta * zeta));
                         double c = 1.0 / Math.Sqrt(1 + t * t);
                         double s = t * c;
 
