@@ -49,6 +49,7 @@ namespace MiteVex.LaserTools.Core.Geometry
 
             Design tempModel = MiteVex.LaserTools.Core.Util.ModelUtil.CreateTempModel();
             try {
+                tempModel.Dispose();
                 tempModel = new Design();
                 tempModel.InitializeViewports();
                 tempModel.CreateControl();
@@ -123,6 +124,7 @@ namespace MiteVex.LaserTools.Core.Geometry
                 // Both temp files are deleted whether meshing succeeded or threw.
                 if (File.Exists(tempFileName)) File.Delete(tempFileName);
                 if (File.Exists(outFileName)) File.Delete(outFileName);
+                tempModel?.Dispose();
             }
         }
 
