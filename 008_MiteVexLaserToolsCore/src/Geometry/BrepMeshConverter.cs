@@ -426,7 +426,7 @@ namespace MiteVex.LaserTools.Core.Geometry
         {
             bool allAdded = true;
 
-            // The span is re-read for each call, but it is replaced after every successful split.
+            // The span is re-read for each call and again after every successful split.
             // Each vertex is therefore matched against the updated span edges, including halves
             // created by earlier splits.
             var span = BrepEdgesToEdgeSpans[targetEdgeIdx];
@@ -477,6 +477,7 @@ namespace MiteVex.LaserTools.Core.Geometry
                         try
                         {
                             BrepEdgesToEdgeSpans[targetEdgeIdx] = EdgeSpan.FromVertices(DMesh, vertices2);
+                            span = BrepEdgesToEdgeSpans[targetEdgeIdx];
                             found = true;
                             break;
                         }
