@@ -140,7 +140,7 @@ namespace MiteVex.LaserTools.Core.Geometry
 
                         if (start_vtx == -1)
                         {
-                            start_vtx = m_Edges[eIdx].StartPointIndex;
+                            start_vtx = oe.Sense ? m_Edges[eIdx].StartPointIndex : m_Edges[eIdx].EndPointIndex;
                         }
 
                         if (oe.Sense)
