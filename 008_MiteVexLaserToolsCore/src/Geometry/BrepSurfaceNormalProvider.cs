@@ -258,9 +258,9 @@ namespace MiteVex.LaserTools.Core.Geometry {
 
                 // Compute our overall bounds, add the 8 corners from our faces
                 AxisAlignedBox3d localBounds = BoundsUtil.Bounds(corners);
-                // The root box is shrunk by 1% of its diagonal, so points on the outer skin of the
-                // model fall outside the root and get no normal.
-                localBounds = localBounds.Contracted(localBounds.DiagonalLength * 0.01); // Contract by 1 percent of diagonal length.
+                // The root box is padded by 1% of its diagonal, so points on the outer skin of the
+                // model still fall inside the root.
+                localBounds = localBounds.Expanded(localBounds.DiagonalLength * 0.01); // Expand by 1 percent of diagonal length.
 
                 brepQueryable.Root = new BrepSpatialNode(brepQueryable, localBounds, faces, SplitAxisSelectionMethod.LongestAxis, SplitAxisPositionMethod.SubNodeCenterAverage, 0);
             }
