@@ -59,9 +59,8 @@ namespace MiteVex.LaserTools.Core.Geometry
             // If half angle is zero, return the radial normal from axis to point (a degenerate cone)
             if (Math.Abs(HalfAngle) < 1e-9)
             {
-                // Projected is called with only the axis vector, so the foot is taken relative to
-                // the world origin, not the apex.
-                var foot = point.Projected(axis); // point projected onto axis
+                // The foot is taken on the axis line through the apex.
+                var foot = apex + axis * proj; // point projected onto axis
                 var radial = point - foot;
                 if (radial.LengthSquared > 1e-12)
                     return radial.Normalized;
