@@ -84,7 +84,7 @@ namespace MiteVex.LaserTools.Core.Geometry
             var cornerRadius = linearSegLength / chNormalen;
 
             // The arc runs from the end of the external line to the start of the internal line.
-            arcInternal = new Arc((lineExternal.EndPoint.AsVector + (centerOffsetVec * cornerRadius)).AsPoint, lineExternal.EndPoint, lineInternal.StartPoint);
+            arcInternal = new Arc((startCurve.EndPoint.AsVector + (centerOffsetVec * cornerRadius)).AsPoint, lineExternal.EndPoint, lineInternal.StartPoint);
 
             return new CornerLoopCurve(lineExternal, lineInternal, arcInternal);
         }
@@ -150,7 +150,7 @@ namespace MiteVex.LaserTools.Core.Geometry
             var d = new Vector3D(orthogonalDirection.X, orthogonalDirection.Y, 0);
             d.Normalize();
 
-            var centerOffset = (normalDirection * radius * 1.0) + (d * radius);
+            var centerOffset = (d * radius);
 
             var centers = new[] { startCurve.EndPoint + normalDirection * radius * 0.5 + centerOffset,
                              startCurve.EndPoint + normalDirection * radius * 0.5 - centerOffset, };
@@ -216,7 +216,7 @@ namespace MiteVex.LaserTools.Core.Geometry
                 centers2[0]);
 
             var arc2 = new Arc(centers[1],
-                arc1.EndPoint,
+                centers2[1],
                 targetCurve.StartPoint);
 
             // The closing arc is centred on the midpoint offset and joins the end of arc1 to the
