@@ -19,7 +19,7 @@ namespace MiteVex.LaserTools.Core.Geometry
             // Degree, so every interior span becomes a Bezier segment.
             for (int i = 0; i < c.KnotVector.Length; i++)
             {
-                int multipleTimes = 0;
+                int multipleTimes = c.KnotVector.Length - i;
                 for (int j = i + 1; j < c.KnotVector.Length; j++)
                 {
                     // Knots closer than 0.0001 count as the same value when measuring
@@ -30,8 +30,8 @@ namespace MiteVex.LaserTools.Core.Geometry
                         break;
                     }
                 }
-                // A run that reaches the end of the vector leaves multipleTimes at zero, so the
-                // last knot also gets Degree insertions.
+                // A run that reaches the end of the vector counts every remaining knot, so the
+                // last knot gets no insertions.
                 if (multipleTimes < c.Degree)
                 {
                     // InsertKnot lengthens KnotVector, and the loop bound reads Length again on
@@ -58,8 +58,8 @@ namespace MiteVex.LaserTools.Core.Geometry
             List<Point3D> verts2 = ((IEnumerable<Point3D>)curve.GetPointsByLength(maxLength)).ToList();
             List<Point3D> vertList = new List<Point3D>();
 
-            // Stops when either list runs out, so leftover points of the longer list are not
-            // appended.
+            // Stops when either list runs out; leftover points of the longer list are appended
+            // after the loop.
             while (verts.Count > 0 && verts2.Count > 0)
             {
                 double u1;
@@ -87,6 +87,8 @@ namespace MiteVex.LaserTools.Core.Geometry
                 }
             }
 
+            vertList.AddRange(verts);
+            vertList.AddRange(verts2);
 
             return vertList;
         }
@@ -236,7 +238,7 @@ namespace MiteVex.LaserTools.Core.Geometry
             {
                 for (int j = 1; j < c.Degree; j++)
                 {
-                    if (c.KnotVector[j] - c.KnotVector[i] > 0.00001)
+                    if (c.KnotVector[i + j] - c.KnotVector[i] > 0.00001)
                     {
                         return false;
                     }
