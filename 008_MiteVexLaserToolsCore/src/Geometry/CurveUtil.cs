@@ -186,10 +186,10 @@ namespace MiteVex.LaserTools.Core.Geometry
         {
             Point3D closestPt = compCurve.ClosestPointTo(newStart);
 
-            // The list is rotated only when newStart lies farther than tolerance from the curve.
+            // The list is rotated only when newStart lies within tolerance of the curve.
             // When it does, the segment whose start point is nearest to newStart becomes the first
             // segment; no split is made.
-            if (closestPt.DistanceTo(newStart) > tolerance)
+            if (closestPt.DistanceTo(newStart) <= tolerance)
             {
                 List<ICurve> newCrvList = new List<ICurve>(compCurve.CurveList);
 
@@ -621,8 +621,8 @@ namespace MiteVex.LaserTools.Core.Geometry
             }
 
             var degree = cc.Degree;
-            Point3D[] cv = cpts.ToArray();
-            cc = new Curve(degree, cv);
+            Point4D[] cv = cpts.ToArray();
+            cc = new Curve(degree, cc.KnotVector, cv);
             cc.Regen(0.01);
 
             return new CompositeCurve(cc);
@@ -1111,16 +1111,16 @@ namespace MiteVex.LaserTools.Core.Geometry
 
             //add start and end arcs...
 
-            Vector3D start1 = ((Vector2D)centerPath.EndTangent).Clone() as Vector3D;
+            Vector3D start1 = ((Vector2D)centerPath.StartTangent).Clone() as Vector3D;
             start1.Normalize();
 
             Vector3D end1 = ((Vector2D)centerPath.EndTangent).Clone() as Vector3D;
             end1.Normalize();
 
-            // The arc runs from the first offset's start, through a point one offset ahead of the
+            // The arc runs from the first offset's start, through a point one offset behind the
             // path start along the tangent, to the second offset's end, so it caps the start of
             // the outline.
-            var startArc = new Arc(offsetP1.StartPoint, centerPath.StartPoint + (start1 * offset), offsetP2.EndPoint, false);
+            var startArc = new Arc(offsetP1.StartPoint, centerPath.StartPoint - (start1 * offset), offsetP2.EndPoint, false);
 
             if (startArc.StartPoint.DistanceTo(offsetP1.StartPoint) > 0)
             {
