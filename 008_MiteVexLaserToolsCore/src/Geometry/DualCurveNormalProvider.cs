@@ -106,10 +106,12 @@ namespace MiteVex.LaserTools.Core.Geometry
         {
 
             var angleInDegrees = Utility.RadToDeg(Vector3D.AngleBetween(Curve1.StartTangent, Curve2.StartTangent));
-            // Curve2 is reversed in place when the start tangents differ by more than one degree,
-            // which changes the stored Curve2 for every later step. The flipDetectionAngleGrad
-            // argument does not affect this test.
-            if (Vector3D.AngleBetween(Curve1.StartTangent, Curve2.StartTangent) > Utility.DegToRad(1))
+            // Curve2 is reversed in place when its tangent at the point nearest ContourStartPoint
+            // runs against Curve1's tangent there, which changes the stored Curve2 for every later
+            // step. The flipDetectionAngleGrad argument does not affect this test.
+            Curve1.ClosestPointTo(ContourStartPoint, out double t1);
+            Curve2.ClosestPointTo(ContourStartPoint, out double t2);
+            if (Vector3D.AngleBetween(Curve1.TangentAt(t1), Curve2.TangentAt(t2)) > Math.PI / 2)
             {
                 Curve2.Reverse();
             }
@@ -355,14 +357,13 @@ namespace MiteVex.LaserTools.Core.Geometry
             var curvesB = Curve2.SplitAtDiscontinuities(false).ToList().ConvertAll(cv => cv.GetNurbsForm());
             curvesA.DebugView(System.Drawing.Color.Black);
             curvesB.DebugView(System.Drawing.Color.DarkBlue);
-            // Segments are paired by index. Extra A segments are paired with themselves, which
-            // gives a zero difference vector for their pairs. Extra B segments are paired with the
-            // first A segment.
+            // Segments are paired by index. Extra A segments are paired with the last paired B
+            // segment. Extra B segments are paired with the first A segment.
             while (curvesA.Count > 0)
             {
                 if (curvesB.Count == 0)
                 {
-                    segmentPairs.Add((curvesA[0], curvesA[0]));
+                    segmentPairs.Add((curvesA[0], segmentPairs.Count > 0 ? segmentPairs.Last().Item2 : curvesA[0]));
                     curvesA.Remove(curvesA[0]);
                     continue;
                 }
