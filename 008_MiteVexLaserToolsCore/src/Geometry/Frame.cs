@@ -454,8 +454,7 @@ namespace MiteVex.LaserTools.Core.Geometry
         public Vector3D GetEulerAnglesZYZ()
         {
             double a = 0, b = 0, g = 0;
-            // Math.Acos returns NaN if Z.Z drifts outside [-1, 1]; unlike the two lines below,
-            // this value is not clamped.
+            // Math.Acos returns NaN if Z.Z drifts outside [-1, 1]; this value is not clamped.
             b = Math.Acos(Z.Z);
             double sinB = Math.Sqrt(1 - Z.Z * Z.Z);
             // When Z is nearly parallel to world Z, sinB is close to zero, so gamma is fixed at 0
@@ -470,10 +469,9 @@ namespace MiteVex.LaserTools.Core.Geometry
             }
             else
             {
-                // The ratio is clamped to [-1, 1] so that rounding cannot make Acos return NaN.
-                // The result always lies in [0, pi].
-                a = Math.Acos(Math.Max(-1, Math.Min(1, Z.X / sinB)));
-                g = Math.Acos(Math.Max(-1, Math.Min(1, -X.Z / sinB)));
+                // Atan2 keeps the sign of both components, so the result lies in [-pi, pi].
+                a = Math.Atan2(Z.Y, Z.X);
+                g = Math.Atan2(Y.Z, -X.Z);
             }
             return new Vector3D(a, b, g);
         }
