@@ -48,7 +48,7 @@ namespace MiteVex.LaserTools.Core.Geometry
             {
                 // Keeps the RGB of the entity colour and replaces only the alpha.
                 msh.Color = Color.FromArgb(alpha, msh.Color);
-                msh.ColorMethod = colorMethodType.byLayer;
+                msh.ColorMethod = colorMethodType.byEntity;
             }
         }
     }
