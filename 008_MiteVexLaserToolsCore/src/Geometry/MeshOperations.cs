@@ -22,7 +22,7 @@ public static class MeshOperations
         DMesh3 harald = inputMesh.ToDMesh3();
 
         // Only loops that are real boundary loops get filled; with smoothing on, a loop whose
-        // smoothing fails leaves usedloop null and is handed to the filler as such.
+        // smoothing fails leaves usedloop null and is skipped.
         foreach (EdgeLoop loop in new MeshBoundaryLoops(harald, true))
         {
             if (!loop.IsBoundaryLoop()) continue;
@@ -41,6 +41,8 @@ public static class MeshOperations
             {
                 usedloop = loop;
             }
+
+            if (usedloop == null) continue;
 
             var simpleHoleFiller = new SimpleHoleFiller(harald, usedloop);
             simpleHoleFiller.Fill();
@@ -198,6 +200,7 @@ public static class MeshOperations
 
         try
         {
+            var pieces = new Dictionary<int, List<int>>();
             foreach (var pair in match)
             {
                 var vtx = pair.Key;
@@ -205,14 +208,33 @@ public static class MeshOperations
                 if (edge == -1)
                     continue;
 
+                if (!pieces.TryGetValue(edge, out var edgeIds))
+                {
+                    edgeIds = new List<int> { edge };
+                    pieces.Add(edge, edgeIds);
+                }
+
                 var seg = edgeLoop[edge];
+                var splitEdge = edge;
+                var bestPart = double.PositiveInfinity;
+                foreach (var id in edgeIds)
+                {
+                    var ev = mesh.GetEdgeV(id);
+                    var part = new Segment3d(mesh.GetVertex(ev.a), mesh.GetVertex(ev.b));
+                    var pd = part.DistanceSquared(mesh.GetVertex(vtx));
+                    if (!(pd < bestPart)) continue;
+                    bestPart = pd;
+                    seg = part;
+                    splitEdge = id;
+                }
                 // Project gives a signed distance from the segment centre in [-Extent, Extent];
                 // clamping to [-1, 1] and mapping to [0, 1] gives the split parameter, e.g.
                 // Project = 0.5 with Extent 2 gives 0.625.
                 var segmentParam = (Math.Max(-1.0, Math.Min(1.0, seg.Project(mesh.GetVertex(vtx)) / seg.Extent)) + 1) * 0.5;
                 // Splitting inserts a vertex opposite each matched vertex so the second merge pass
                 // can pair them edge for edge.
-                mesh.SplitEdge(edge, out var info, segmentParam);
+                if (mesh.SplitEdge(splitEdge, out var info, segmentParam) == MeshResult.Ok)
+                    edgeIds.Add(info.eNewBN);
             }
 
             // The second merge closes the gap now that both sides have matching vertices; the copy
