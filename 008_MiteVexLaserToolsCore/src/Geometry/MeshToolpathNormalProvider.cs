@@ -42,6 +42,10 @@ namespace MiteVex.LaserTools.Core.Geometry
 
         public bool ContainsPoint(Vector3d point)
         {
+            if (FlipYZ)
+            {
+                point = new Vector3d(point.x, point.z, point.y);
+            }
             return this.MeshBVH.IsInside(point);
         }
 
