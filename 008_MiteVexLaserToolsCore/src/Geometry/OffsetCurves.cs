@@ -117,6 +117,12 @@ namespace MiteVex.LaserTools.Core.Geometry
 				outputCurves[1].Add(connectionCurve);
 				// The trimmed curves are written back into the list. When the chain wraps, set 0
 				// was already trimmed at its start and is now trimmed again at its end.
+				// With a single closed set, from and to are the same curve, so the end trim is
+				// carried over onto the start-trimmed copy.
+				if ((i + 1) % outputCurves[0].Count == i && fromCurveTrimmed.EndPoint.DistanceTo(outputCurves[0][i].EndPoint) > connectionTolerance)
+				{
+					toCurveTrimmed.TrimBy(fromCurveTrimmed.EndPoint, false);
+				}
 				outputCurves[0][i] = fromCurveTrimmed;
 				outputCurves[0][(i + 1) % outputCurves[0].Count] = toCurveTrimmed;
 			}
@@ -260,8 +266,11 @@ namespace MiteVex.LaserTools.Core.Geometry
 				{
 					// This is only reached when an extension intersection was found. Because l1 is
 					// trimmed only in the second and third fallbacks, and l2 only in the first and
-					// third, the untrimmed line can keep its full tenfold length.
-					connection = new CompositeCurve(l1, l2);
+					// third, only the lines that reach the intersection are used.
+					var lines = new List<ICurve>();
+					if (l1.EndPoint.DistanceTo(intersection) <= connectionTolerance) { lines.Add(l1); }
+					if (l2.StartPoint.DistanceTo(intersection) <= connectionTolerance) { lines.Add(l2); }
+					connection = new CompositeCurve(lines);
 				}
 			}
 		}
