@@ -110,12 +110,14 @@ namespace MiteVex.LaserTools.Core.Geometry  {
                 // mapped first. Example: domain [2,6], param 3 gives 0.25.
                 var normalizedParams = desiredDistances.ConvertAll(param => NormalizeParameter(surface, param, !fixVParameter));
 
-                // Inversion applies only to the normalized values used to build the curves;
-                // desiredDistances is left as is and is still used for trimming and as dictionary
-                // keys below.
+                // Inversion applies to the normalized values used to build the curves and to the
+                // parameters the curves are trimmed at; desiredDistances is left as is and is
+                // still used as dictionary keys below.
+                var trimParams = new List<double>(desiredDistances);
                 if (invertOffsetUVRange) {
                     for (int i = 0; i < normalizedParams.Count; i++) {
                         normalizedParams[i] = 1 - normalizedParams[i];
+                        trimParams[i] = (!fixVParameter ? surface.DomainU.t0 + surface.DomainU.t1 : surface.DomainV.t0 + surface.DomainV.t1) - desiredDistances[i];
                     }
                 }
 
@@ -128,12 +130,10 @@ namespace MiteVex.LaserTools.Core.Geometry  {
                         isoCurve = CurveUtil.GetIsoCurveV(surface, normParam);
                     }
 
-                    // A null iso-curve is dropped, which shifts later indexes: isoCurves[i] then
-                    // no longer lines up with desiredDistances[i] and paramRangeIso[i] in the
-                    // trimmed branch.
-                    if (isoCurve != null) {
-                        isoCurves.Add(isoCurve);
-                    }
+                    // A null iso-curve is kept as a placeholder so isoCurves[i] lines up with
+                    // desiredDistances[i] and paramRangeIso[i]; it is skipped when results are
+                    // written.
+                    isoCurves.Add(isoCurve);
                 }
 
                 if (surface.IsTrimmed) {
@@ -149,9 +149,10 @@ namespace MiteVex.LaserTools.Core.Geometry  {
                     // domain in UV space, so it can be clipped against the trimming polygon. A
                     // single iso-line may come back as several pieces when the trimming loop is
                     // concave or has holes.
-                    List<List<Vector2d>> paramRangeIso = fixVParameter ? desiredDistances.ConvertAll(param => new List<Vector2d>() { new Vector2d(surface.DomainU.Min, param), new Vector2d(surface.DomainU.Max, param) }) : desiredDistances.ConvertAll(param => new List<Vector2d>() { new Vector2d(param, surface.DomainV.Min), new Vector2d(param, surface.DomainV.Max) });
+                    List<List<Vector2d>> paramRangeIso = fixVParameter ? trimParams.ConvertAll(param => new List<Vector2d>() { new Vector2d(surface.DomainU.Min, param), new Vector2d(surface.DomainU.Max, param) }) : trimParams.ConvertAll(param => new List<Vector2d>() { new Vector2d(param, surface.DomainV.Min), new Vector2d(param, surface.DomainV.Max) });
 
                     for (int i = 0; i < paramRangeIso.Count; i++) {
+                        if (isoCurves[i] == null) continue;
                         var pathInParametric = paramRangeIso[i];
                         GeometryUtil.ConvertToLinearPath(new PolyLine2d(pathInParametric), 0).DebugView(default(Color), "Parametric path to trim");
                         var trimmedIso = GeometryUtil.PathOverlap(new List<GeneralPolygon2d>() { trimmingTemplate2d }, pathInParametric);
@@ -202,7 +203,7 @@ namespace MiteVex.LaserTools.Core.Geometry  {
                     // parameter value as in the trimmed branch, so keys mean different things
                     // depending on IsTrimmed.
                     int offIdx = 0;
-                    isoCurves.ForEach(il => resultCurves[surface].Add(offIdx++, il));
+                    isoCurves.Where(il => il != null).ToList().ForEach(il => resultCurves[surface].Add(offIdx++, il));
                 }
             });
 
@@ -537,13 +538,14 @@ namespace MiteVex.LaserTools.Core.Geometry  {
 
             // Convert the 3D point to parametric coordinates
             double u, v;
-            // The point is projected onto the untrimmed surface. Trimming loops are not consulted,
-            // so this checks the domain only, and points away from the surface still return true
-            // if their projection falls inside.
+            // The point is projected onto the untrimmed surface and then tested against the
+            // trimming loops; points away from the surface still return true if their projection
+            // falls inside.
             surface.ClosestPointTo(point, out u, out v);
 
-            // Check if the parametric coordinates are within the domain
-            return (u >= uMin && u <= uMax && v >= vMin && v <= vMax);
+            // Check if the parametric coordinates are within the domain and the trimming loops
+            return (u >= uMin && u <= uMax && v >= vMin && v <= vMax)
+                && (!surface.IsTrimmed || GeometryUtil.ConvertToGeneralPolygon(surface.Trimming, 0.01, true).Contains(new Vector2d(u, v)));
         }
     }
 }
