@@ -136,9 +136,10 @@ namespace MiteVex.LaserTools.Core.Geometry
             if (relativeVec.Length < 0.000001)
             {
                 //start and end are co-linear
-                Vector3d cross = Vector3d.Cross(start, end);
-                // A cross product of zero leaves no rotation axis, so start is returned as it is.
-                if (cross.Length < 0.000001)
+                Vector3d cross = Vector3d.Cross(start, Math.Abs(start.x) > 0.99 ? Vector3d.AxisY : Vector3d.AxisX);
+                // Parallel inputs need no rotation, and a cross product of zero leaves no rotation
+                // axis, so start is returned as it is.
+                if (dotProduct > 0 || cross.Length < 0.000001)
                     return start;
                 else
                 {
