@@ -95,7 +95,7 @@ namespace MiteVex.LaserTools.Core.Geometry.WorkUnits
                 }
                 else
                 {
-                    var breps = BRepUtil.Extrude(ExtrudeCurves, ExtrusionVector, DraftAngle, OffsetVector);
+                    IEnumerable<Brep> breps = BRepUtil.Extrude(ExtrudeCurves, ExtrusionVector, DraftAngle, OffsetVector);
 
                     if (this.BooleanMode != BooleanBodyMode.None && this.BrepForBoolean != null)
                     {
@@ -107,11 +107,11 @@ namespace MiteVex.LaserTools.Core.Geometry.WorkUnits
                             {
                                 Brep[] results = null;
                                 if (BooleanMode == BooleanBodyMode.Intersect)
-                                    results = Brep.Intersection(br, BrepForBoolean);
+                                    results = Brep.Intersection(br, x);
                                 else if (BooleanMode == BooleanBodyMode.Union)
-                                    results = Brep.Union(br, BrepForBoolean);
+                                    results = Brep.Union(br, x);
                                 else if (BooleanMode == BooleanBodyMode.Subtract)
-                                    results = Brep.Difference(BrepForBoolean, br);
+                                    results = Brep.Difference(x, br);
 
                                 if (results != null)
                                     result.AddRange(results);
@@ -123,6 +123,7 @@ namespace MiteVex.LaserTools.Core.Geometry.WorkUnits
                         // The original body is queued for removal whenever a boolean mode is set
                         // and a body is given.
                         this.ResultEntitiesToRemove.Add(this.BrepForBoolean);
+                        breps = initial;
                     }
 
                     foreach (var br in breps)
