@@ -243,9 +243,9 @@ namespace MiteVex.LaserTools.Core.Geometry.Wrapped
 
         public static double ComputeAngleByContourTolerance(double radius, double contourTolerance)
         {
-            // The acos argument is 1 - contourTolerance, not divided by the radius, so tolerances
-            // outside [0, 2] give NaN.
-            return 2*Math.Acos(1 - contourTolerance) / radius;
+            // The acos argument is 1 - contourTolerance / radius, so tolerances outside
+            // [0, 2 * radius] give NaN.
+            return 2*Math.Acos(1 - contourTolerance / radius);
         }
 
 
@@ -319,8 +319,8 @@ namespace MiteVex.LaserTools.Core.Geometry.Wrapped
                 maxAng += 2 * Math.PI;
             }
 
-            // After the modulo a range that crosses 2*pi can end up below minAng, and the swap
-            // below then returns the complementary range.
+            // After the modulo a range that crosses 2*pi can end up below minAng; the swap below
+            // restores the order, and a span over pi is then read as crossing the 0/2*pi seam.
             minAng = minAng % (2 * Math.PI);
             maxAng = maxAng % (2 * Math.PI);
 
@@ -329,6 +329,13 @@ namespace MiteVex.LaserTools.Core.Geometry.Wrapped
                 var min = minAng;
                 minAng = maxAng;
                 maxAng = min;
+            }
+
+            if (maxAng - minAng > Math.PI)
+            {
+                var seamMin = minAng;
+                minAng = maxAng;
+                maxAng = seamMin + 2 * Math.PI;
             }
         }
 
