@@ -31,12 +31,19 @@ namespace MiteVex.LaserTools.Core {
 
 			// Returns null when no intersection is found; otherwise the extension runs from the
 			// chosen end only to the nearest boundary hit.
-			Point3D[] pnts3d = Utility.Intersection( boundary, extendedCurve, 0, extend: true );
+			// The search extends both curves, so hits behind the chosen end are dropped.
+			Point3D end = nearStart ? lineCurve.StartPoint : lineCurve.EndPoint;
+			Vector3D outward = nearStart ? -lineCurve.StartTangent : lineCurve.EndTangent;
+			Point3D[] pnts3d = Array.FindAll( Utility.Intersection( boundary, extendedCurve, 0, extend: true ), p => Vector3D.Dot( p - end, outward ) > 0 );
 			if ( pnts3d.Length > 0 ) {
+				Point3D closest = GetClosestPoint( end, pnts3d );
+				if ( closest == null ) {
+					return null;
+				}
 				if ( nearStart ) {
-					extendedCurve.StartPoint = GetClosestPoint( lineCurve.StartPoint, pnts3d );
+					extendedCurve.StartPoint = closest;
 				} else {
-					extendedCurve.EndPoint = GetClosestPoint( lineCurve.EndPoint, pnts3d );
+					extendedCurve.EndPoint = closest;
 				}
 				return extendedCurve;
 			}
