@@ -43,22 +43,22 @@ namespace MiteVex.LaserTools.Core.MAT
             // Check beginning element for intersection point.
             if (intersectionElements[0].Key.Type == BoundaryElement.ElementType.Vertex)
             {
-                if (intersectionElements[1].Key.Vertex2.Equals(intersectionElements[0].Key)
-                    || intersectionElements[1].Key.Vertex1.Equals(intersectionElements[0].Key))
+                if (intersectionElements[1].Key.Vertex2.Equals(intersectionElements[0].Key.Vertex1)
+                    || intersectionElements[1].Key.Vertex1.Equals(intersectionElements[0].Key.Vertex1))
                     intersectionElements[1] = new KeyValuePair<BoundaryElement, bool>(intersectionElements[1].Key, false);
 
-                if (intersectionElements[2].Key.Vertex1.Equals(intersectionElements[0].Key))
+                if (intersectionCount > 2 && intersectionElements[2].Key.Vertex1.Equals(intersectionElements[0].Key.Vertex1))
                     intersectionElements[2] = new KeyValuePair<BoundaryElement, bool>(intersectionElements[2].Key, false);
             }
             
             // Check end element for intersection point.
             if (intersectionElements[intersectionCount - 1].Key.Type == BoundaryElement.ElementType.Vertex)
             {
-                if (intersectionElements[intersectionCount - 2].Key.Vertex2.Equals(intersectionElements[intersectionCount - 1].Key)
-                    || intersectionElements[intersectionCount - 2].Key.Vertex1.Equals(intersectionElements[intersectionCount - 1].Key))
+                if (intersectionElements[intersectionCount - 2].Key.Vertex2.Equals(intersectionElements[intersectionCount - 1].Key.Vertex1)
+                    || intersectionElements[intersectionCount - 2].Key.Vertex1.Equals(intersectionElements[intersectionCount - 1].Key.Vertex1))
                     intersectionElements[intersectionCount - 2] = new KeyValuePair<BoundaryElement, bool>(intersectionElements[intersectionCount - 2].Key, false);
 
-                if (intersectionElements[intersectionCount - 3].Key.Vertex2.Equals(intersectionElements[intersectionCount - 1].Key))
+                if (intersectionCount > 2 && intersectionElements[intersectionCount - 3].Key.Vertex2.Equals(intersectionElements[intersectionCount - 1].Key.Vertex1))
                     intersectionElements[intersectionCount - 3] = new KeyValuePair<BoundaryElement, bool>(intersectionElements[intersectionCount - 3].Key, false);
             }
            
@@ -69,10 +69,10 @@ namespace MiteVex.LaserTools.Core.MAT
                 // entries are handled above.
                 if (intersectionElements[i].Key.Type == BoundaryElement.ElementType.Vertex)
                 {
-                    if (intersectionElements[i-1].Key.Vertex2.Equals(intersectionElements[i].Key))
+                    if (intersectionElements[i-1].Key.Vertex2.Equals(intersectionElements[i].Key.Vertex1))
                         intersectionElements[i - 1] = new KeyValuePair<BoundaryElement, bool>(intersectionElements[i - 1].Key, false);
 
-                    if (intersectionElements[i + 1].Key.Vertex1.Equals(intersectionElements[i].Key))
+                    if (intersectionElements[i + 1].Key.Vertex1.Equals(intersectionElements[i].Key.Vertex1))
                         intersectionElements[i + 1] = new KeyValuePair<BoundaryElement, bool>(intersectionElements[i + 1].Key, false);
                 }
             }
@@ -318,7 +318,7 @@ namespace MiteVex.LaserTools.Core.MAT
 
             // Get intesections formed by the lines. In this case calculate the
             // line which forms the parabola.
-            if (order == 0)
+            if (order == 1)
             {
                 focus = path.Gov1.Vertex1;
                 path.Parabola = new Parabola(focus, path.Gov2);
@@ -394,8 +394,8 @@ namespace MiteVex.LaserTools.Core.MAT
             if (site1Angle > 0 || site2Angle > 0)
             {
                 // Get closest intersection point for both.
-                Point2D closestPoint = (((Point2D)path.KeyPoint1 - intersection1).AsVector.LengthSquared <
-                    ((Point2D)path.KeyPoint1 - intersection2).AsVector.LengthSquared) ? intersection1 : intersection2;
+                Point2D closestPoint = (site2Angle <= 0 || (site1Angle > 0 && ((Point2D)path.KeyPoint1 - intersection1).AsVector.LengthSquared <
+                    ((Point2D)path.KeyPoint1 - intersection2).AsVector.LengthSquared)) ? intersection1 : intersection2;
 
                 // Store the closest result.
                 double keyPointRadius = (closestPoint - path.Gov1.Vertex1).AsVector.Length;
@@ -410,8 +410,8 @@ namespace MiteVex.LaserTools.Core.MAT
 
         /// <summary>
         /// Steps the path one governor forward at a time until the key point radius drops below
-        /// EPSILON. Each step adds the same Path object to medialPaths, so every entry refers to
-        /// one mutable instance.
+        /// EPSILON. Each step stores a copy of the traced segment in medialPaths, ahead of the live
+        /// Path object, which stays last.
         /// </summary>
         public void TracePath(Path path, List<Path> medialPaths, double EPSILON = 1e-6)
         {
@@ -443,11 +443,11 @@ namespace MiteVex.LaserTools.Core.MAT
                 if (path.KeyPoint2.Radius < EPSILON)
                     break;
 
-                medialPaths.Add(path);
+                medialPaths.Insert(medialPaths.Count - 1, new Path { KeyPoint1 = path.KeyPoint1, KeyPoint2 = path.KeyPoint2, Gov1 = path.Gov1, Gov2 = path.Gov2, Parabola = path.Parabola });
                 path.KeyPoint1 = path.KeyPoint2;
                 path.Gov1 = path.Gov2;
-                // Index + 1 does not wrap, so reaching the last element throws an exception.
-                path.Gov2 = boundaryElements[path.Gov2.Index + 1];
+                // Index + 1 wraps, so the last element is followed by the first.
+                path.Gov2 = boundaryElements[(path.Gov2.Index + 1) % boundaryElements.Count];
             } while (true);
         }
 
@@ -558,8 +558,8 @@ namespace MiteVex.LaserTools.Core.MAT
                     if (next == boundaryElements.Count)
                         next = 0;
 
-                    intersections[i] = boundaryElements[next];
                     boundaryElements[intersections[i].Index].ShouldTransitionForward = false;
+                    intersections[i] = boundaryElements[next];
                 }
             }
 
@@ -571,8 +571,8 @@ namespace MiteVex.LaserTools.Core.MAT
                     if (prev < 0)
                         prev = boundaryElements.Count - 1;
 
-                    intersections[i] = boundaryElements[prev];
                     boundaryElements[intersections[i].Index].ShouldTransitionBack = false;
+                    intersections[i] = boundaryElements[prev];
                 }
             }
         }
