@@ -141,22 +141,31 @@ namespace MiteVex.LaserTools.Core.MAT
             Vector2D bisector = (-1.0 * e1.Tangent() + e2.Tangent()) * 0.5;
             bisector.Normalize();
 
-            // The random seeds only ensure the loop runs at least once. The loop ends only when
-            // all three distances agree within 0.001, and otherwise never ends.
+            // The loop runs at least once. It ends when all three distances agree within 0.001,
+            // or when the mismatch stops shrinking.
             double d0 = new Random().NextDouble();
             double d1 = new Random().NextDouble();
             double d2 = new Random().NextDouble();
             double t = 0;
+            double err = double.MaxValue;
             c = null;
 
-            while(!(System.Math.Abs(d0 - d1) < 0.001 && System.Math.Abs(d1 - d2) < 0.001))
+            do
             {
-                c = vertex + t * bisector;
-                d0 = DistToEdge(c, e1);
-                d1 = DistToEdge(c, e2);
-                d2 = (c - p).AsVector.Length;
+                Point2D next = vertex + t * bisector;
+                double n0 = DistToEdge(next, e1);
+                double n1 = DistToEdge(next, e2);
+                double n2 = (next - p).AsVector.Length;
+                double nextErr = System.Math.Abs(n0 - n1) + System.Math.Abs(n1 - n2);
+                if (nextErr >= err)
+                    break;
+                c = next;
+                d0 = n0;
+                d1 = n1;
+                d2 = n2;
+                err = nextErr;
                 t += 0.001;
-            }
+            } while(!(System.Math.Abs(d0 - d1) < 0.001 && System.Math.Abs(d1 - d2) < 0.001));
             return d0;
         }
 
@@ -175,12 +184,21 @@ namespace MiteVex.LaserTools.Core.MAT
             double t = 0;
             c = null;
 
+            double err = double.MaxValue;
             while (!(System.Math.Abs(d0 - d1) < 0.001 && System.Math.Abs(d1 - d2) < 0.001))
             {
-                c = middle + t * bisector;
-                d0 = DistToEdge(c, e);
-                d1 = (c - p1).AsVector.Length;
-                d2 = (c - p2).AsVector.Length;
+                Point2D next = middle + t * bisector;
+                double n0 = DistToEdge(next, e);
+                double n1 = (next - p1).AsVector.Length;
+                double n2 = (next - p2).AsVector.Length;
+                double nextErr = System.Math.Abs(n0 - n1) + System.Math.Abs(n1 - n2);
+                if (nextErr >= err)
+                    break;
+                c = next;
+                d0 = n0;
+                d1 = n1;
+                d2 = n2;
+                err = nextErr;
                 t += 0.001;
             }
             return d0;
