@@ -741,10 +741,10 @@ namespace MiteVex.LaserTools.Core.Manipulators
 
             if (SnapActive && Math.Abs(m_SnappedDelta) >= SnapValue || !SnapActive && Math.Abs(m_SnappedDelta) > 0)
             {
-                // The frame moves by the raw projected distance, not by SnapValue. Snapping here
+                // The frame moves by the accumulated projected distance, not by SnapValue. Snapping here
                 // only decides when a move is applied. SnapValue defaults to an angle in radians,
                 // about 0.349, which this branch treats as a distance threshold.
-                m_SnappedDelta = Math.Sign(m_SnappedDelta) * SnapValue;
+                projectedDistance = m_SnappedDelta;
                 DragDistance += projectedDistance;
 
                 m_Frame.MoveTo(m_Frame.Root + offsetVector * projectedDistance);
@@ -775,10 +775,10 @@ namespace MiteVex.LaserTools.Core.Manipulators
             // With snapping off, any non-zero accumulation counts as a step.
             if (SnapActive && Math.Abs(m_SnappedDelta) >= SnapValue || !SnapActive && Math.Abs(m_SnappedDelta) > 0)
             {
-                // The applied amount is exactly one snap step with the sign of the accumulation.
+                // With snapping on, the applied amount is exactly one snap step with the sign of the accumulation.
                 // For example, 0.4 rad accumulated with a 20 degree (about 0.349 rad) snap applies
                 // +0.349 rad, and the rest is discarded.
-                m_SnappedDelta = Math.Sign(m_SnappedDelta) * SnapValue;
+                if (SnapActive) m_SnappedDelta = Math.Sign(m_SnappedDelta) * SnapValue;
                 m_OverallDragAngle += m_SnappedDelta;
                 if (axis == ActionAxis.X)
                 {
