@@ -114,11 +114,11 @@ namespace MiteVex.LaserTools.Core
                     Vector3D zAxis = new Vector3D(m_ObjectManipulator.Transformation.MatrixAsVectorByColumn[8], m_ObjectManipulator.Transformation.MatrixAsVectorByColumn[9], m_ObjectManipulator.Transformation.MatrixAsVectorByColumn[10]);
 
                     // active axis of ObjectManipulator
-                    if (Vector3D.AngleBetween(drag, zAxis) < 0.01)  //  Z
+                    if (Vector3D.AngleBetween(drag, zAxis) < 0.01 || Vector3D.AngleBetween(drag, zAxis) > Math.PI - 0.01)  //  Z
                     {
                         CurrentDragAxis = CurrentAxis.Axis_Z;
                     }
-                    else if (Vector3D.AngleBetween(drag, yAxis) < 0.01) //Y
+                    else if (Vector3D.AngleBetween(drag, yAxis) < 0.01 || Vector3D.AngleBetween(drag, yAxis) > Math.PI - 0.01) //Y
                     {
                         CurrentDragAxis = CurrentAxis.Axis_Y;
                     }
