@@ -398,7 +398,7 @@ namespace MiteVex.LaserTools.Core
 
             try
             {
-                float sz = lineWeight.Value;
+                float sz = lineWeight.GetValueOrDefault();
                 if (dpiAware)
                 {
                     sz *= (float)Constants.DpiScale;
@@ -788,15 +788,15 @@ namespace MiteVex.LaserTools.Core
         public static void DrawSketchPoint(RenderContextBase renderContext, int size, Point2D onScreen, int lineThickness = 2, bool xor = false)
         {
 
-            // The arms are half the given size on each side and are centred on the origin of the
-            // render context.
+            // The arms are half the given size on each side and are centred on the onScreen
+            // position.
             size /= 2;
             OverlayUtil.SetLineThickness(renderContext, lineThickness);
             OverlayUtil.SetColor(renderContext, Color.Green);
             renderContext.EnableXOR(xor);
 
-            renderContext.DrawLine(new Point3D(0, size), new Point3D(0, -size));
-            renderContext.DrawLine(new Point3D(size, 0), new Point3D(-size, 0));
+            renderContext.DrawLine(new Point3D(onScreen.X, onScreen.Y + size), new Point3D(onScreen.X, onScreen.Y - size));
+            renderContext.DrawLine(new Point3D(onScreen.X + size, onScreen.Y), new Point3D(onScreen.X - size, onScreen.Y));
         }
 
         public static void DrawSnapPoint(RenderContextBase renderContext, int size, Point2D onScreen, int lineThickness = 2, bool xor = false)
