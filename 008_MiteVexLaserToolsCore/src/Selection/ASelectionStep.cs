@@ -478,10 +478,10 @@ namespace MiteVex.LaserTools.Core.Selection
 					m_SelMgr.ClearSelection(false, true);
 				else
 				{
-					// The args hold the live Selection list as the removed items. SelectionChanged
-					// empties that same list as it goes, so handlers of NotifySelectionChanged
-					// receive the list already cleared.
-					SelectionChangedEventArgs args = new SelectionChangedEventArgs(null, Selection);
+					// The args hold a copy of the Selection list as the removed items, so
+					// SelectionChanged can empty the live list while handlers of
+					// NotifySelectionChanged still receive the removed items.
+					SelectionChangedEventArgs args = new SelectionChangedEventArgs(null, Selection.ToList());
 					SelectionChanged(args);
 					NotifySelectionChanged(args);
 				}
@@ -493,10 +493,16 @@ namespace MiteVex.LaserTools.Core.Selection
 		/// </summary>
 		public void Reset()
 		{
-			// Stop only acts while InProgress. Clear therefore goes through the manager only while
-			// running; otherwise it empties the list directly.
-			Stop();
-			Clear();
+			// Stop only acts while InProgress and detaches the manager's handlers, so a running
+			// step's list is emptied here directly. OnSelectionChanged is not raised for it, as a
+			// handler may reset the sequence again from inside that event.
+			if(State == InteractionStates.InProgress)
+			{
+				Stop();
+				SelectionChanged(new SelectionChangedEventArgs(null, Selection.ToList()));
+			}
+			else
+				Clear();
 			State = InteractionStates.Initial;
 		}
 
