@@ -144,13 +144,15 @@ namespace MiteVex.LaserTools.Core.Selection
                 {
                     if (e.AddedItems.Count > 0)
                     {
-                        // Only the first added item is recorded here; further added items, for
-                        // example from the tangential strip, are not put into SelectedSegments.
-                        var addedSel = e.AddedItems.First() as SelectedEdge;
-                        var brep = addedSel.Item as Brep;
-                        var edg = brep.Edges[addedSel.Index];
+                        // Every added item is recorded here, including further added items, for
+                        // example from the tangential strip.
+                        foreach (var addedSel in e.AddedItems.Select(itm => itm as SelectedEdge))
+                        {
+                            var brep = addedSel.Item as Brep;
+                            var edg = brep.Edges[addedSel.Index];
 
-                        this.SelectedSegments.Add(addedSel);
+                            this.SelectedSegments.Add(addedSel);
+                        }
                     }
 
                     if (e.RemovedItems.Count > 0)
