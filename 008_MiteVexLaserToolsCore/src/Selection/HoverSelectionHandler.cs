@@ -188,7 +188,7 @@ namespace MiteVex.LaserTools.Core.Selection
                 try
                 {
                     m_HandlingTimerEvent = true;
-                    if (m_Parent.Viewport != null)
+                    if (m_Parent.Viewport != null && m_Parent.Viewport.MouseLocation != null)
                     {
                         SelectionFilterTypes previousFilter = this.m_Parent.Viewport.SelectionMgr.SelectionFilterType;
                         this.m_Parent.Viewport.SelectionMgr.SelectionFilterType = this.SelectionFilterType;
@@ -198,8 +198,8 @@ namespace MiteVex.LaserTools.Core.Selection
                         m_SelectableState = new SelectableState(m_Parent.Viewport);
                         m_SelectableState.ApplySelectable(m_SelectionFilter, this.SelectionFilterType);
 
-                        // MouseLocation.Value throws if the pointer is outside the viewport; the
-                        // catch below only logs it.
+                        // MouseLocation was checked above, so the pointer is inside the viewport
+                        // here; any other exception is only logged by the catch below.
                         SelectedItem se = m_Parent.Viewport.SelectionMgr.GetItemUnderMouseCursor(m_Parent.Viewport.MouseLocation.Value);
                         if (se != null && !m_SelectionFilter.IsFiltered(m_Parent.Viewport.Doc, se))
                         {
