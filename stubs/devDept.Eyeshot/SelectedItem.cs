@@ -13,7 +13,8 @@ namespace devDept.Eyeshot
 
         public SelectedItem(Stack<BlockReference> parents, ISelectableItem item)
         {
-            Parents = parents ?? new Stack<BlockReference>();
+            // A copy: callers push and pop one stack while they walk the blocks.
+            Parents = parents == null ? new Stack<BlockReference>() : new Stack<BlockReference>(parents.Reverse());
             Item = item;
         }
 

@@ -14,11 +14,11 @@ namespace MiteVex.LaserTools.Core.Selection
 
         public SelectableState(DocumentModel vp)
         {
-            m_OriginalSelectableState = new Dictionary<SelectedItem, bool>();
+            m_OriginalSelectableState = new Dictionary<SelectedItem, bool>(new SelectedItemComparer());
             Viewport = vp;
 
-            // Recurses through block references; the references themselves are not recorded, only
-            // leaf entities.
+            // Recurses through block references, recording the references as well as the leaf
+            // entities.
             ReadState(vp.Entities, new System.Collections.Generic.Stack<devDept.Eyeshot.Entities.BlockReference>());
         }
 
@@ -30,6 +30,9 @@ namespace MiteVex.LaserTools.Core.Selection
             {
                 if (entity is devDept.Eyeshot.Entities.BlockReference br)
                 {
+                    // A reference inside a block used twice is narrowed on its first visit, so its
+                    // original flag is recorded here, before ApplySelectable meets it again.
+                    m_OriginalSelectableState[new SelectedItem(parents, br)] = br.Selectable;
                     parents.Push(br);
                     var block = Viewport.Blocks[br.BlockName];
                     ReadState(block.Entities, parents);
@@ -38,8 +41,8 @@ namespace MiteVex.LaserTools.Core.Selection
                 else
                 {
                     SelectedItem selItem = new SelectedItem(parents, entity);
-                    // Dictionary.Add throws if the same path and entity pair is seen twice.
-                    m_OriginalSelectableState.Add(selItem, entity.Selectable);
+                    // An entity listed twice under the same path is recorded once.
+                    m_OriginalSelectableState[selItem] = entity.Selectable;
                 }
             }
         }
@@ -78,9 +81,10 @@ namespace MiteVex.LaserTools.Core.Selection
             {
                 var selectedItem = new SelectedItem(parents, entity);
 
-                // This adds keys again on top of those recorded by the constructor, so Add relies
-                // on SelectedItem key equality to accept these entries.
-                m_OriginalSelectableState.Add(selectedItem, entity.Selectable);
+                // Only keys not yet recorded are added, so the first recorded (original) value is
+                // kept for restore.
+                if (!m_OriginalSelectableState.ContainsKey(selectedItem))
+                    m_OriginalSelectableState.Add(selectedItem, entity.Selectable);
 
                 var selectable = false;
 
