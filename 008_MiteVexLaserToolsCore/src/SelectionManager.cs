@@ -36,6 +36,7 @@ namespace MiteVex.LaserTools.Core {
 
         private DateTime m_LastHoverItemChange = DateTime.MinValue;
         private int m_MinHoverItemChangeInterval = 100; // min time in ms that is allowed between change of hover item
+        private readonly System.Windows.Forms.Timer m_HoverRecheckTimer; // evaluates the last mouse position once the mouse rests within the interval
 
         private Point m_MouseDownPoint;
         private Point m_MouseLocation;
@@ -79,6 +80,9 @@ namespace MiteVex.LaserTools.Core {
             Doc = m_Viewport.Doc;
 
             m_MouseDownPoint = Point.Empty;
+
+            m_HoverRecheckTimer = new System.Windows.Forms.Timer() { Interval = m_MinHoverItemChangeInterval };
+            m_HoverRecheckTimer.Tick += HoverRecheckTimer_Tick;
 
             EntitySelectionFilter = new SelectionFilter();
             FeatureSelectionFilter = new TypeFilter();
@@ -1031,6 +1035,8 @@ namespace MiteVex.LaserTools.Core {
                         } else {
                             // if not too much time has passed since the last mouse move -> skip (save some performance on mouse-move events, esp. moving in circles without doing anything, moving outside of control..)
                             if((DateTime.Now - m_LastHoverItemChange).TotalMilliseconds < m_MinHoverItemChangeInterval) {
+                                m_HoverRecheckTimer.Stop();
+                                m_HoverRecheckTimer.Start();
                                 return;
                             }
 
@@ -1120,6 +1126,12 @@ namespace MiteVex.LaserTools.Core {
 
             return false;
         }
+        private void HoverRecheckTimer_Tick(object sender, EventArgs e) {
+            m_HoverRecheckTimer.Stop();
+            m_LastHoverItemChange = DateTime.MinValue;
+            M_Viewport_MouseMoved(m_Viewport, new MouseEventArgs(MouseButtons.None, 0, m_MouseLocation.X, m_MouseLocation.Y, 0));
+        }
+
         /// <summary>
         /// A plain click replaces the whole selection with what the hover highlights show; with
         /// Ctrl held, the add highlight is added and the remove highlight is taken out. Both reuse
@@ -1127,6 +1139,10 @@ namespace MiteVex.LaserTools.Core {
         /// highlight entities.
         /// </summary>
         private void HandleClick() { // single selection
+            if(m_HoverRecheckTimer.Enabled) {
+                HoverRecheckTimer_Tick(this, EventArgs.Empty);
+            }
+
             // if ctrl is pressed: ADD or REMOVE depending on CTRL mode
 
             if((Control.ModifierKeys & Keys.Control) != 0) {
