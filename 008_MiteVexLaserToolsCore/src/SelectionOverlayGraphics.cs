@@ -44,6 +44,8 @@ namespace MiteVex.LaserTools.Core
             // Every state change below sits between this push and the pop at the end. Returning
             // early before the pop would leave the changed state on later overlay draws.
             context.PushRasterizerState();
+            context.PushDepthStencilState();
+            context.PushBlendState();
             // Turns off depth testing, so the marker is never hidden behind model faces.
             context.SetState(blendStateType.d_ZbOffW);
             context.SetColorWireframe(vertexColor);
@@ -53,6 +55,8 @@ namespace MiteVex.LaserTools.Core
             var points = new float[] { (float)verext_2D.X, (float)verext_2D.Y, 0};
             context.DrawPoints(points);
             context.PopRasterizerState();
+            context.PopDepthStencilState();
+            context.PopBlendState();
         }
 
         /// <summary>
@@ -78,16 +82,20 @@ namespace MiteVex.LaserTools.Core
             // Only the screen X and Y of the projected point are kept, as the circle centre.
             Point2D p = m_Model.WorldToScreen(pos);
             context.PushRasterizerState();
+            context.PushDepthStencilState();
+            context.PushBlendState();
             context.SetState(blendStateType.d_ZbOffW);
             // The white circle goes down first and the black one is drawn over it at the same
             // radius. Swapping the order would leave the white one on top.
             context.SetColorWireframe(highlightColor);
-             context.SetPointSize((edge_linesize * 2), true);
+             context.SetLineSize((edge_linesize * 2), true);
             OverlayUtil.DrawScreenSpaceCircle(context,  new devDept.Eyeshot.Entities.Circle(new Plane(), p, offset));
             context.SetColorWireframe(vertexColor);
             context.SetLineSize(edge_linesize, true);
             OverlayUtil.DrawScreenSpaceCircle(context, new devDept.Eyeshot.Entities.Circle(new Plane(), p, offset));
             context.PopRasterizerState();
+            context.PopDepthStencilState();
+            context.PopBlendState();
         }
 
         /// <summary>
@@ -116,6 +124,8 @@ namespace MiteVex.LaserTools.Core
 
 
             context.PushRasterizerState();
+            context.PushDepthStencilState();
+            context.PushBlendState();
             context.SetState(blendStateType.d_ZbOffW | blendStateType.da_SrcAlphaInvSrcAlpha);
 
             // All sizes below are derived from the model's edge thickness, so the highlight scales
@@ -143,6 +153,8 @@ namespace MiteVex.LaserTools.Core
             OverlayUtil.DrawScreenSpaceCircle(context, new devDept.Eyeshot.Entities.Circle( point, pointSize * 2));
             
             context.PopRasterizerState();
+            context.PopDepthStencilState();
+            context.PopBlendState();
         }
 
         /// <summary>
