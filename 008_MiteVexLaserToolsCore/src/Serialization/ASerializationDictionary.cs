@@ -84,8 +84,8 @@ namespace MiteVex.LaserTools.Core.Serialization
         }
 
         /// <summary>
-        /// Used when loading; the ID from the file is kept as is and m_NextID is not moved past it,
-        /// so a later Add(T) can produce a duplicate key and throw.
+        /// Used when loading; the ID from the file is kept as is and m_NextID is moved past it,
+        /// so a later Add(T) gets an unused ID.
         /// </summary>
         public void Add(T f, ulong idFromFile)
         {
@@ -93,6 +93,8 @@ namespace MiteVex.LaserTools.Core.Serialization
             {
                 // Throws ArgumentException when idFromFile is already taken.
                 m_Objects.Add(idFromFile, f);
+                // ulong.MaxValue (used to pre-register a loaded machine) would wrap the counter to 0.
+                if (idFromFile >= m_NextID && idFromFile < ulong.MaxValue) m_NextID = idFromFile + 1;
             }
             catch { throw; }
         }
