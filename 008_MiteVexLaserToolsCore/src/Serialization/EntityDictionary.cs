@@ -111,9 +111,10 @@ namespace MiteVex.LaserTools.Core.Serialization
         // given a list of entity ids, convert them to the actual entity
         public Stack<BlockReference> GetBlockRefStackForList(string list)
         {
-            // IDs are pushed in list order, so the last ID in the list is at the top of the stack.
+            // GetListString writes the IDs top first, so they are pushed in reverse list order and
+            // the first ID in the list ends up at the top of the stack.
             var st = new Stack<BlockReference>();
-            foreach (ulong id in list.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(s => ulong.Parse(s)))
+            foreach (ulong id in list.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(s => ulong.Parse(s)).Reverse())
                 st.Push((BlockReference)this[id]);
             return st;
         }
@@ -144,7 +145,7 @@ namespace MiteVex.LaserTools.Core.Serialization
         public string GetListString(Stack<BlockReference> parentStack)
         {
             // A Stack enumerates from the top, so this writes IDs top first, the reverse of push
-            // order; reading the string back with GetBlockRefStackForList flips the order.
+            // order; GetBlockRefStackForList pushes them back in reverse, which restores the order.
             return string.Join(";", parentStack.Select(e => (this[e]).ToString()).ToArray());
         }
 
