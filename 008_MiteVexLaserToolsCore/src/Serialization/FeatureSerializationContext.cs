@@ -115,7 +115,7 @@ namespace MiteVex.LaserTools.Core.Serialization
                 {
                     // IDs compare case-insensitively and only the first element with a given ID is
                     // kept; an element without an ID attribute throws here, and the outer catch
-                    // then returns an empty list.
+                    // then records the error and returns an empty list.
                     if (!childrenNoDupes.Any(cld => string.Compare(cld.Attribute("ID").Value, child.Attribute("ID").Value, true) == 0))
                     {
                         childrenNoDupes.Add(child);
@@ -203,9 +203,10 @@ namespace MiteVex.LaserTools.Core.Serialization
                 // the discarded original.
                 ActiveFeature = this.Features[data.Attribute("ActiveFeature")];
             }
-            catch
+            catch (Exception e)
             {
-                // Ignore all errors
+                // Record the error and return whatever features were read so far
+                Exceptions.Add(e);
             }
 
             return output;
