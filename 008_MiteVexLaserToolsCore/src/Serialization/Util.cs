@@ -268,9 +268,8 @@ namespace MiteVex.LaserTools.Core.Serialization
             }
             else if (type == typeof(int))
             {
-                // int is written with the current culture but read back with the invariant
-                // culture.
-                output = new XElement(name, obj.ToString());
+                // int is written and read back with the invariant culture.
+                output = new XElement(name, ((int)obj).ToString(CultureInfo.InvariantCulture));
                 output.SetAttributeValue(typeAttrName, "int");
             }
             else if (type == typeof(double))
