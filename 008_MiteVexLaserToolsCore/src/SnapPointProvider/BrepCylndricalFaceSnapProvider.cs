@@ -27,9 +27,9 @@ namespace MiteVex.LaserTools.Core.SnapPointProvider
                 return result;
             }
 
-            // These center points are produced only when End mode is set, even though they are
+            // These center points are produced only when Center mode is set, and they are
             // tagged Center.
-            if ((mode & SnapModes.End) == 0)
+            if ((mode & SnapModes.Center) == 0)
             {
                 return result;
             }
