@@ -24,12 +24,15 @@ namespace MiteVex.LaserTools.Core.SnapPointProvider
                 foreach (ICurve subCurve in composite.CurveList)
                 {
                     // Every subcurve adds both of its ends, so a joint shared by neighbouring
-                    // subcurves appears twice. The points are tied to the composite, but the
-                    // parameter comes from the subcurve's own domain.
+                    // subcurves appears twice. The points are tied to the composite, and the
+                    // parameter is taken on the composite's domain.
+                    double tStart, tEnd;
+                    composite.ClosestPointTo(subCurve.StartPoint, out tStart);
+                    composite.ClosestPointTo(subCurve.EndPoint, out tEnd);
                     snapPoints.Add(new SnapPoint(subCurve.StartPoint, composite,
-                        subCurve.Domain.IsIncreasing ? subCurve.Domain.t0 : subCurve.Domain.t1, SnapModes.End));
+                        tStart, SnapModes.End));
                     snapPoints.Add(new SnapPoint(subCurve.EndPoint, composite,
-                        subCurve.Domain.IsIncreasing ? subCurve.Domain.t1 : subCurve.Domain.t0, SnapModes.End));
+                        tEnd, SnapModes.End));
                 }
             }
 
