@@ -72,14 +72,13 @@ namespace MiteVex.LaserTools.Core
         #endregion
 
         /// <summary>
-        /// The existence check looks at Folder plus "Default.xml", but the read uses
-        /// ConFigFileName, so the two agree only when that name is "Default.xml".
+        /// The existence check and the read both use Folder combined with ConFigFileName.
         /// </summary>
         public static TextTemplateManager Load(string Folder, string ConFigFileName)
         {
             try
             {
-                if (!File.Exists(GetPath(Folder)))
+                if (!File.Exists(Path.Combine(Folder, ConFigFileName)))
                     return new TextTemplateManager();
 
                 SharpSerializer deserializer = new SharpSerializer(new SharpSerializerXmlSettings());
