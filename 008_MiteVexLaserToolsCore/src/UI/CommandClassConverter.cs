@@ -113,7 +113,7 @@ namespace MiteVex.LaserTools.Core.UI
                 {
                     // ExportedTypes yields public types only, so non-public command classes do not
                     // appear here.
-                    var commands = asm.ExportedTypes.Where(t => !t.IsAbstract && cmdType.IsAssignableFrom(t));
+                    var commands = asm.ExportedTypes.Where(t => !t.IsAbstract && DerivesFrom(t, cmdType));
                     foreach (var item in commands)
                     {
                         commandTypeNames.Add(item.FullName);
@@ -133,6 +133,28 @@ namespace MiteVex.LaserTools.Core.UI
         /// False lets the user type a name that is not in the list.
         /// </summary>
         public override bool GetStandardValuesExclusive(ITypeDescriptorContext context) => false;
+
+        /// <summary>
+        /// Walks the base types of a reflection-only type and matches them by full name.
+        /// </summary>
+        private static bool DerivesFrom(Type type, Type baseType)
+        {
+            try
+            {
+                for (var bt = type.BaseType; bt != null; bt = bt.BaseType)
+                {
+                    if (bt.FullName == baseType.FullName)
+                    {
+                        return true;
+                    }
+                }
+            }
+            catch
+            {
+                // a base type that cannot be resolved is treated as not matching
+            }
+            return false;
+        }
         #endregion Type Converter
     }
 }
