@@ -45,7 +45,7 @@ namespace MiteVex.LaserTools.Core.UI
                 {
                     // GetTypes includes non-public types, unlike the public-only list in
                     // CommandClassConverter.
-                    var commands = asm.GetTypes().Where(t => !t.IsAbstract && cmdType.IsAssignableFrom(t));
+                    var commands = asm.GetTypes().Where(t => !t.IsAbstract && DerivesFrom(t, cmdType));
                     foreach (var item in commands)
                     {
                         // A full name that was already added makes Add throw, and the catch below
@@ -105,6 +105,18 @@ namespace MiteVex.LaserTools.Core.UI
             context.OnComponentChanging();
             context.OnComponentChanged();
             svc.CloseDropDown(); // close the window when a selection is made.
+        }
+
+        private static bool DerivesFrom(Type type, Type baseType)
+        {
+            for (var b = type.BaseType; b != null; b = b.BaseType)
+            {
+                if (b.FullName == baseType.FullName)
+                {
+                    return true;
+                }
+            }
+            return false;
         }
 
         /// <summary>
