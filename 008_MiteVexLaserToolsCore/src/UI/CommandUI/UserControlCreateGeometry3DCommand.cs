@@ -118,8 +118,10 @@ namespace MiteVex.LaserTools.Core.UI.CommandUI
         /// </summary>
         bool SetSnapModeFlag(SnapModes flag)
         {
-            // The caller must ensure Command and its Viewport are non-null; only Command is
-            // checked by the click handlers.
+            // With no command or no viewport the snap mode is left untouched and the button keeps
+            // its current pressed state.
+            if (Command == null || Command.Viewport == null)
+                return m_ModeToButtonDict.TryGetValue(flag, out var button) && button.Down;
             if ((Command.Viewport.SnappingMgr.Mode & flag) == 0)
             {
                 Command.Viewport.SnappingMgr.Mode |= flag;
