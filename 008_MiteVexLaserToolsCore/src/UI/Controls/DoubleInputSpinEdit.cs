@@ -164,6 +164,8 @@ namespace MiteVex.LaserTools.Core.UI.Controls
                     textEditProps.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.None;
                 else
                     textEditProps.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+
+                this.UpdateFormatStrings();
             }
         }
 
@@ -328,9 +330,11 @@ namespace MiteVex.LaserTools.Core.UI.Controls
 
         private void DoubleInputSpinEdit_EditValueChanged(object sender, EventArgs e)
         {
-            // EditValue is cast straight to decimal; a null or non-decimal edit value would throw
-            // here.
-            double value = decimal.ToDouble((decimal)this.EditValue);
+            // EditValue is used only when it holds a decimal; a null or non-decimal edit value is
+            // ignored here.
+            if (!(this.EditValue is decimal editValue))
+                return;
+            double value = decimal.ToDouble(editValue);
             this.UpdateValue(value);
         }
 
@@ -357,7 +361,7 @@ namespace MiteVex.LaserTools.Core.UI.Controls
             if (newValue.HasValue)
             {
                 spinEdit.ForeColor = SystemColors.ControlText;
-                this.UpdateValue(newValue.Value);
+                this.Value = newValue.Value;
             }
         }
 
@@ -618,11 +622,12 @@ namespace MiteVex.LaserTools.Core.UI.Controls
                 formatString = "0";
 
             //always append the unit
+            string numberFormat = formatString;
             formatString += unit;
 
-            // The edit and display formats are the same, so the unit suffix remains visible while
-            // the user types.
-            textEditProps.EditFormat.FormatString = formatString;
+            // In formula mode the edit format leaves out the unit suffix so typed text can be
+            // evaluated; otherwise the unit suffix remains visible while the user types.
+            textEditProps.EditFormat.FormatString = this.AllowFormulaEdit ? numberFormat : formatString;
             textEditProps.EditFormat.FormatType = DevExpress.Utils.FormatType.Custom;
 
             textEditProps.DisplayFormat.FormatString = formatString;
