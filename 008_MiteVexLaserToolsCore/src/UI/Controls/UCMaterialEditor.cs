@@ -160,9 +160,20 @@ namespace MiteVex.LaserTools.Core.UI.Controls
                 };
                 if (imageOpenDialog.ShowDialog() == DialogResult.OK)
                 {
-                    // Image.FromFile throws on a file that is not a readable image; nothing here
-                    // catches it.
-                    image = System.Drawing.Image.FromFile(imageOpenDialog.FileName);
+                    // Image.FromFile throws on a file that is not a readable image; the image is
+                    // copied so the file on disk is not kept open.
+                    try
+                    {
+                        using (var loaded = System.Drawing.Image.FromFile(imageOpenDialog.FileName))
+                        {
+                            image = new System.Drawing.Bitmap(loaded);
+                        }
+                    }
+                    catch (Exception ex) when (ex is OutOfMemoryException || ex is System.IO.IOException || ex is ArgumentException)
+                    {
+                        XtraMessageBox.Show("The selected file could not be loaded as an image.", "Load image", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
                     componentEditor.EditValue = image;
                     // The popup is opened after loading so the user sees the picked image at once.
                     componentEditor.ShowPopup();
