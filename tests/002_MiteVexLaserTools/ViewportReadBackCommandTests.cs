@@ -215,6 +215,38 @@ namespace Tests.LaserTools
             });
         }
 
+        // Edge-loop gaps ("select faces") with a quick hand: the mouse rests on the left of two 10-boxes, then goes on to the
+        // right one and clicks there at once (sooner than the selection manager's 100 ms between two hover items): the face
+        // under the click, the right box's top, is the one selected.
+        [Fact]
+        public void AQuickClickAfterAHoverSelectsTheFaceUnderTheClick()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                session.Import(Brep.CreateBox(10, 10, 10));
+                var right = Brep.CreateBox(10, 10, 10);
+                right.Translate(20, 0, 0);
+                session.Import(right);
+
+                var cmd = new MiteVex.LaserTools.Commands.Analysis3D.AnalyzeEdgeLoopGaps();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Move(5, 5);
+                var mouse = new Action<string, System.Windows.Forms.MouseButtons>((name, button) =>
+                    typeof(System.Windows.Forms.Control).GetMethod(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(session.Viewport, new object[] { new System.Windows.Forms.MouseEventArgs(button, 1, 25, 5, 0) }));
+                mouse("OnMouseMove", System.Windows.Forms.MouseButtons.None);
+                mouse("OnMouseDown", System.Windows.Forms.MouseButtons.Left);
+                mouse("OnMouseUp", System.Windows.Forms.MouseButtons.Left);
+
+                var face = Assert.IsType<SelectedFace>(Assert.Single(cmd.SelectionSequence.CurrentStep.Selection));
+                var picked = ((Brep)face.Item).Faces[face.Index].Tessellation.Vertices;
+                Assert.Equal(20, picked.Min(v => v.X), 9);
+                Assert.Equal(10, picked.Max(v => v.Z), 9);
+                cmd.Cancel(false);
+            });
+        }
+
         // Project surface to plane: the top face of a 10 x 20 x 5 box clicked and the command accepted; the outline dropped
         // onto the XY plane (straight pieces) is 60 long.
         [Fact]
