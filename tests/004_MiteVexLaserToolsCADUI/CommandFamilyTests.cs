@@ -202,6 +202,29 @@ namespace Tests.CADUI
             });
         }
 
+        // Point cloud family: cloud by points, two top corners of a 10-box clicked one after the other in the viewport (seen
+        // from above, a pixel a unit; the command starts its pick afresh after each point): each corner is taken once, and no
+        // pick stays selected in the viewport.
+        [Fact]
+        public void PointCloudByPointsCommandTakesEachClickedCornerOnce()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new Tests.LaserTools.SurfaceCommandTests.ClickSession(true);
+                session.Import(Brep.CreateBox(10, 10, 10));
+
+                var cmd = new PointCloudByPointsCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(10, 10);
+                Assert.Empty(session.Viewport.SelectionMgr.CurrentSelection);
+                session.Viewport.Click(0, 10);
+                Assert.Empty(session.Viewport.SelectionMgr.CurrentSelection);
+
+                Assert.Equal(new[] { "10, 10, 10", "0, 10, 10" }, cmd.Definition.Points.Select(p => p.ToString()));
+                cmd.Cancel();
+            });
+        }
+
         // Point cloud family: the points a luminance selection in the edit command's side control marks are
         // taken out of the cloud; the others stay, in their order.
         [Fact]
