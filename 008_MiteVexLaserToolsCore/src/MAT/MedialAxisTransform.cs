@@ -313,8 +313,8 @@ namespace MiteVex.LaserTools.Core.MAT
         {
             // Get two lines focus is the vertex and directrix is the edge.
             Point2D focus;
-            Point2D intersection1 = new Point2D();
-            Point2D intersection2 = new Point2D();
+            Point2D intersection1 = null;
+            Point2D intersection2 = null;
 
             // Get intesections formed by the lines. In this case calculate the
             // line which forms the parabola.
@@ -343,9 +343,9 @@ namespace MiteVex.LaserTools.Core.MAT
                     boundaryElements[path.Gov2.Index].TransForward = -1;
             }
 
-            // Get the closest intersection.
-            Point2D closestPoint = (((Point2D)path.KeyPoint1 - intersection1).AsVector.LengthSquared <
-                ((Point2D)path.KeyPoint1 - intersection2).AsVector.LengthSquared) ? intersection1 : intersection2;
+            // Get the closest intersection; one left unset by a failed half-line test is skipped.
+            Point2D closestPoint = (intersection2 is null || (intersection1 is not null && ((Point2D)path.KeyPoint1 - intersection1).AsVector.LengthSquared <
+                ((Point2D)path.KeyPoint1 - intersection2).AsVector.LengthSquared)) ? intersection1 : intersection2;
 
             // Store result.
             double keyPointRadius = (closestPoint - focus).AsVector.Length;
