@@ -76,6 +76,40 @@ namespace Tests.MachineSimulation
             });
         }
 
+        // Toolpath manipulation with the angle grid snap switched off (after angle step 25 typed): the B ring's handle dragged
+        // once, as above, from 10 px right of its centre to 5 right and 10 up: B follows the drag, atan(10 / 5) = 63.4 on that
+        // row, not one 25-degree step.
+        [Fact]
+        public void ToolpathManipulationWithoutSnapTiltsByTheDraggedAngle()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserRibbonCommandTests.LaserSession(Brep.CreateBox(200, 100, 10));
+                string machine = WriteMachine();
+                try { session.Project.LoadMachine(machine); }
+                finally { System.IO.File.Delete(machine); }
+                var moves = Rectangle(session);
+
+                var panel = session.Start("m_BBIToolpathManipulation");
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(MeshCommandTests.Find<CheckButton>(panel, "m_CheckButtonSelectStart"), new object[] { EventArgs.Empty });
+                Click(session, Mid(moves[1]));
+                Click(session, Mid(moves[4]));
+                var grid = MeshCommandTests.Find<DevExpress.XtraGrid.GridControl>(panel, "m_GCControlPoints");
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                var ring = session.Viewport.Viewports[0].OriginSymbols.OfType<MiteVex.LaserTools.CAM.Manipulators.JointManipulator>().Single(r => r.Joint.Name == "Head.B");
+
+                session.Viewport.SetView(devDept.Eyeshot.viewType.Front);
+                MeshCommandTests.Find<DoubleInputSpinEdit>(panel, "m_DIRotationStep").Value = 25;
+                MeshCommandTests.Find<CheckEdit>(panel, "m_CBIAngleGridSnap").Checked = false;
+                var o = session.Viewport.WorldToScreen(ring.Frame.Root);
+                int x = (int)Math.Round(o.X) + 10, y = session.Viewport.Height - (int)Math.Round(o.Y);
+                session.Viewport.Drag(x, y, x - 5, y - 10);
+                Assert.Equal(Math.Atan2(10, 5) * 180 / Math.PI, Cell(grid, 0, 2), 0);
+                MeshCommandTests.Find<SimpleButton>(panel, "m_SBCancel").PerformClick();
+            });
+        }
+
         // Toolpath replacement: the three modes named apart; "Replace with linear steps", the second and fifth moves clicked
         // (start and end), two points Alt-clicked on the preview line from the start's start to the end's end: 2 rows X/Y/Z, the
         // first row clicked makes its point current (the manipulator there); OK: the second to fifth moves give way to steps
