@@ -240,9 +240,8 @@ namespace MiteVex.LaserTools.CAM.Parser
         {
             if (tokens.Length < 3)
                 throw new ArgumentException();
-            // startAt 3 skips the first three tokens, so the vector is built from the tokens after
-            // them.
-            return new Vector3D(TokensToDoubles(tokens, startAt: 3));
+            // The vector is built from the first three tokens.
+            return new Vector3D(TokensToDoubles(tokens, 0, 3));
         }
 
         /// <summary>
