@@ -181,8 +181,9 @@ namespace MiteVex.LaserTools.CAM.Operations
         public override XElement ConvertToXElement(FeatureSerializationContext ctx)
         {
             var xelmt = base.ConvertToXElement(ctx);
-            // A missing joint is written as an empty name rather than omitting the attribute.
-            xelmt.SetAttributeValue("ConnectionMoveJoint", ConnectionMoveJoint != null ? ConnectionMoveJoint.Name : string.Empty);
+            // A missing joint is written as the name read from the file, or an empty one, rather
+            // than omitting the attribute.
+            xelmt.SetAttributeValue("ConnectionMoveJoint", ConnectionMoveJoint != null ? ConnectionMoveJoint.Name : (m_ConnectionMoveJointName ?? string.Empty));
             xelmt.SetAttributeValue("ConnectionMovesRetractToMaxRadius", ConnectionMovesRetractToMaxRadius);
             xelmt.SetAttributeValue("ConnectionMovesRapid", ConnectionMovesRapid);
             xelmt.SetAttributeValue("ConnectionMovesFeed", ConnectionMovesFeed);
