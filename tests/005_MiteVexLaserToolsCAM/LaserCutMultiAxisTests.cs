@@ -56,5 +56,33 @@ namespace Tests.CAM
             Assert.True(leadIn.GetElements<ACAMMove>().Last().LocalEnd.DistanceTo(cut.First().LocalStart) < 1e-6);
             Assert.All(leadIn.GetElements<ACAMMove>(), m => Assert.Equal(op.LeadInFeed, m.FeedRate));
         }
+
+        // The default lead-in is a quarter circle of radius 1 on the offset side: it sweeps 90 degrees and runs into
+        // the cut along the cut's direction.
+        [Fact]
+        public void TheQuarterCircleLeadInSweepsAQuarterAndMeetsTheCutTangentially()
+        {
+            var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
+            using var project = new Project(viewport);
+            using var updates = new ProjectUpdates(project);
+            var corners = new[] { new Point3D(0, 0, 0), new Point3D(20, 0, 0), new Point3D(20, 10, 0), new Point3D(0, 10, 0) };
+            var sides = Enumerable.Range(0, 4).Select(i => (Entity)new Line(corners[i], corners[(i + 1) % 4])).ToList();
+            var part = new Part("Sheet", project, null, new Frame(), sides, null);
+            var edges = part.Entities.OwnedEntities.OfType<Line>().Select(l => new CAMGeometryEdge(l, part)).ToList();
+
+            var op = new LaserCutMultiAxisOperation("Cut", project) { Part = part, ContourOffset = 0.5 };
+            op.Contours.Add(new Contour("Outline", project, edges));
+            op.Compute();
+
+            var path = Assert.Single(op.CAMGroup.GetElements<Path>());
+            var first = path.GetElements<ACAMMove>(false).First();
+            var arc = Assert.IsType<ArcMove>(Assert.Single(Assert.Single(path.GetElements<LeadIn>(false)).GetElements<ACAMMove>()));
+            Assert.Equal(Math.PI / 2, arc.MoveCurve.Length(), 6);
+            var arrival = arc.MoveCurve.EndTangent;
+            var cut = (first.LocalEnd - first.LocalStart).AsVector;
+            arrival.Normalize();
+            cut.Normalize();
+            Assert.Equal(1, Vector3D.Dot(arrival, cut), 6);
+        }
     }
 }
