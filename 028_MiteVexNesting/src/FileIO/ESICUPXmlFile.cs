@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -68,8 +69,8 @@ namespace MiteVex.Nesting.FileIO
                         // Segments are taken as a chain: the start of the first gives the first
                         // vertex and each segment adds its end point.
                         if (points.Count == 0)
-                            points.Add(new Point2D(double.Parse(segment.Attribute("x0").Value), double.Parse(segment.Attribute("y0").Value)));
-                        points.Add(new Point2D(double.Parse(segment.Attribute("x1").Value), double.Parse(segment.Attribute("y1").Value)));
+                            points.Add(new Point2D(double.Parse(segment.Attribute("x0").Value, CultureInfo.InvariantCulture), double.Parse(segment.Attribute("y0").Value, CultureInfo.InvariantCulture)));
+                        points.Add(new Point2D(double.Parse(segment.Attribute("x1").Value, CultureInfo.InvariantCulture), double.Parse(segment.Attribute("y1").Value, CultureInfo.InvariantCulture)));
                     }
                     catch
                     {
