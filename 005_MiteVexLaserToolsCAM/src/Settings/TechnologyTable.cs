@@ -148,9 +148,8 @@ namespace MiteVex.LaserTools.CAM.Settings
 
 		public bool Remove(KeyValuePair<string, Variant> item)
 		{
-			// Only the key decides; the entry is removed even if its value differs from
-			// item.Value.
-			return m_Data.Remove(item.Key);
+			// Only a pair that Contains finds is removed, so a differing value leaves the entry.
+			return Contains(item) && m_Data.Remove(item.Key);
 		}
 
 		public bool TryGetValue(string key, out Variant value)
