@@ -86,6 +86,32 @@ namespace Tests.LaserTools
             });
         }
 
+        // 2D extend: the draft's line (0, 0)-(10, 0) clicked, then the circle about (12, 0) of radius 5, which crosses the line
+        // at (7, 0) and its way on at (17, 0): the line's near end (10, 0) is extended on to (17, 0), not back to (7, 0).
+        [Fact]
+        public void Extend2DExtendsTheClickedLineOnToTheClickedCircle()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                var draft = new Draft("Draft", new WorkPlane("Plane", session.Doc, Plane.XY));
+                session.Doc.Features.Add(draft);
+                session.Doc.ActiveDraft = draft;
+                draft.AddEntityAsOperationResult(new Line(new Point3D(0, 0, 0), new Point3D(10, 0, 0)));
+                draft.AddEntityAsOperationResult(new Circle(new Point3D(12, 0, 0), 5));
+
+                var cmd = new MiteVex.LaserTools.Commands.Modification2D.ExtendElement2D();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(3, 0);
+                session.Viewport.Click(12, 5);
+
+                Assert.False(cmd.Active);
+                Line extension = Assert.Single(draft.Entities.OwnedEntities.OfType<Line>().Skip(1));
+                Assert.Equal(0, extension.StartPoint.DistanceTo(new Point3D(10, 0, 0)), 6);
+                Assert.Equal(0, extension.EndPoint.DistanceTo(new Point3D(17, 0, 0)), 6);
+            });
+        }
+
         // Node modification: a click on the spline (0, 0), (10, 20), (20, 0), a press on its middle node's handle, a drag to
         // (15, 25) and a click there: the node is at (15, 25).
         [Fact]
