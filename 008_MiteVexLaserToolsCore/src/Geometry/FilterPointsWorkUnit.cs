@@ -309,6 +309,14 @@ namespace MiteVex.LaserTools.Core.Geometry
                 centroid += pt;
             centroid += p;
             centroid *= sizeInv;
+            if (m_Color)
+            {
+                Point3D colored = (Point3D)Center.Clone();
+                colored.X = centroid.X;
+                colored.Y = centroid.Y;
+                colored.Z = centroid.Z;
+                centroid = colored;
+            }
 
             double maxDistSqu = 0.0;
             double distSqu;
