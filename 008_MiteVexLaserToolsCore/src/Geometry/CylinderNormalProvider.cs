@@ -38,9 +38,9 @@ namespace MiteVex.LaserTools.Core.Geometry
 
         public Vector3d GetNormalForPoint(Vector3d point, double maxFaceDist)
         {
-            // The point is projected onto the axis direction through the origin, so the result
-            // ignores the frame root.
-            var center = point.Projected(EyeshotGeometry3.ToVector3d(CylinderFrame.Z));
+            // The point is projected onto the axis line through the frame root.
+            var root = EyeshotGeometry3.ToVector3d(CylinderFrame.Root);
+            var center = root + (point - root).Projected(EyeshotGeometry3.ToVector3d(CylinderFrame.Z));
 
             // A point on the axis yields a zero vector.
             return (point - center).Normalized;
