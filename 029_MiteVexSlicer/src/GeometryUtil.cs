@@ -419,15 +419,15 @@ namespace MiteVex.Slicer
                 return clp;
             });
 
-            var tl = linearPath.EndTangent.Clone() as Vector3D;
+            var tl = linearPath.StartTangent.Clone() as Vector3D;
             tl.Normalize();
 
             var tr = linearPath.EndTangent.Clone() as Vector3D;
             tr.Normalize();
 
-            // The arc runs through three points: the start of the outer side, a point offset along
-            // the tangent, and the end of the reversed inner side.
-            var cornerT = new Arc(outLPs.First().StartPoint, linearPath.StartPoint + tl * offset, inLPs.Last().EndPoint);
+            // The arc runs through three points: the start of the outer side, a point offset back
+            // against the start tangent, and the end of the reversed inner side.
+            var cornerT = new Arc(outLPs.First().StartPoint, linearPath.StartPoint - tl * offset, inLPs.Last().EndPoint);
             // The arc is reversed if it does not start where the outer side begins, so the
             // composite stays head-to-tail.
             if (0 < cornerT.StartPoint.DistanceTo(outLPs.First().StartPoint))
