@@ -215,22 +215,11 @@ namespace MiteVex.LaserTools.CAD.Features
       return mid;
     }
     /// <summary>
-    /// Only tests the closest point's parameters against the untrimmed U and V domains, so trim
-    /// loops are not considered.
+    /// Tests the closest point's parameters against the U and V domains and the trimming loops.
     /// </summary>
     public bool IsPointOnTrimmedSurface(Surface surface, Point3D point)
     {
-
-      double u, v;
-      surface.ClosestPointTo(point, out u, out v);
-
-      double uMin = surface.DomainU.Min;
-      double uMax = surface.DomainU.Max;
-      double vMin = surface.DomainV.Min;
-      double vMax = surface.DomainV.Max;
-
-      return (u >= uMin && u <= uMax && v >= vMin && v <= vMax);
-      
+      return SurfaceUVCalculation.IsPointOnTrimmedSurface(surface, point);
     }
     /// <summary>
     /// Takes the first parametric surface of each face, rebuilding the owning Brep when the face
