@@ -8,6 +8,7 @@ using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Geometry;
 using MiteVex.LaserTools.CAM.Operations;
+using MiteVex.LaserTools.CAM.Toolpath;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Features;
 using Xunit;
@@ -53,6 +54,31 @@ namespace Tests.CAM
             }
 
             Assert.Equal(new[] { 0, 1, 2, 3 }, levels.OrderBy(l => l));
+        }
+
+        // With the analytic normals (the B-rep's faces) the passes on the top face, on the box's outer skin, carry
+        // the face normal +Z.
+        [Fact]
+        public void AnalyticNormalsOnTheTopFaceAreTheFaceNormal()
+        {
+            using var project = new Project(new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() });
+            using var updates = new ProjectUpdates(project);
+            var box = Brep.CreateBox(20, 10, 8);
+            var part = new Part("Box", project, "box.step", new Frame(), new List<Entity> { box }, new List<AFeature>());
+            project.Parts.Add(part);
+            updates.Wait();
+            var op = new ConstantOffsetOperation("Offsets", project) { Part = part, ToolpathNormalSource = ToolpathNormalsSource.Analytic };
+            op.OffsetOptions.Offset = 1;
+            op.OffsetOptions.OffsetCount = 3;
+            op.AddContour(new Contour("Edge", project, new List<CAMGeometryEdge> { new CAMGeometryEdge(box.Edges[4], box, part) },
+                new List<SelectedFace> { new SelectedFace(new Stack<BlockReference>(), box, 1) }));
+            project.CAMSetups.First().Features.Add(op);
+
+            op.Compute();
+
+            var moves = op.CAMGroup.GetElements<Path>(true, false).Where(p => !(p is ConnectionPath)).SelectMany(p => p.GetElements<ACAMMove>(true, false)).ToList();
+            Assert.NotEmpty(moves);
+            Assert.All(moves, m => Assert.Equal(1, m.GlobalStartFrame.Z.Z, 3));
         }
     }
 }
