@@ -266,6 +266,8 @@ namespace MiteVex.LaserTools.CAM.UserControls
             {
                 m_LayoutControl.EndUpdate();
                 ResumeLayout(false);
+                // MinSize and MaxSize follow the rebuilt groups, so the hosting layout is told.
+                Changed?.Invoke(this, EventArgs.Empty);
             }
         }
 
