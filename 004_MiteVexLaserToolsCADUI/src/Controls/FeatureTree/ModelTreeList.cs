@@ -278,6 +278,14 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
         }
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                FeatureNode.EditFeatureClicked -= this.FeatureNode_EditFeatureClicked;
+                FeatureNode.RenameClicked -= this.FeatureNode_RenameClicked;
+                FeatureNode.ComputeClicked -= this.FeatureNode_ComputeClicked;
+                FeatureNode.DeleteClicked -= this.FeatureNode_DeleteClicked;
+                FeatureNode.ActivateClicked -= this.FeatureNode_ActivateClicked;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
