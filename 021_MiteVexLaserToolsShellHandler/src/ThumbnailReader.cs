@@ -19,7 +19,9 @@ namespace MiteVex.LaserTools.ShellHandler
                     {
                         // A decoded image that is not a Bitmap becomes null here and falls through
                         // to the blank square.
-                        image = Image.FromStream(thumb) as Bitmap;
+                        // The image is copied, since GDI+ needs the stream open while drawing.
+                        using (var decoded = Image.FromStream(thumb))
+                            image = decoded is Bitmap ? new Bitmap(decoded) : null;
                     }
                 }
                 if (image != null)
