@@ -38,5 +38,26 @@ namespace Tests.CAM
                 Assert.All(setupNodes, n => Assert.IsType<CAMSetupCollectionNode>(parentOf[n]));
             }
         }
+
+        // Three operations added to a shown setup at once (as one event) show under it in the setup's order.
+        [Fact]
+        public void OperationsAddedTogetherShowInTheSetupsOrder()
+        {
+            var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
+            using var project = new Project(viewport);
+            using var updates = new ProjectUpdates(project);
+            var setup = project.CAMSetups.First();
+            setup.Features.Add(new ChangeOriginOperation("First", project, "G54"));
+
+            using (var control = new UserControlCAMProjectTree())
+            {
+                control.Project = project;
+                var tree = control.Controls.OfType<CAMProjectTreeList>().Single();
+                setup.Features.AddRange(new[] { "Second", "Third", "Fourth" }.Select(n => new ChangeOriginOperation(n, project, "G55")).ToList());
+
+                var setupNode = tree.NodesIterator.All.Select(n => tree.GetDataRecordByNode(n)).OfType<CAMSetupNode>().Single(n => n.Setup == setup);
+                Assert.Equal(setup.Features.FeaturesInOrder.Select(f => f.Name), setupNode.Children.Select(n => n.Description));
+            }
+        }
     }
 }
