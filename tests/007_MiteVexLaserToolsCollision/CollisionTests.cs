@@ -68,5 +68,15 @@ namespace Tests.Collision
 
             Assert.Throws<ArgumentException>(() => new CollisionTree(new Mesh(new[] { new Point3D() }, new IndexTriangle[0])));
         }
+
+        // A ray onto the box's top face near its corner (10, 10, 10) picks that corner; one hitting the face far from
+        // every corner picks none when the allowed deviation is 1.
+        [Fact]
+        public void OnlyACornerWithinTheDeviationIsPicked()
+        {
+            var tree = new CollisionTree(Box(10));
+            Assert.Equal(7, tree.GetClosestVertexIndex(new Line(new Point3D(9.8, 9.7, 50), new Point3D(9.8, 9.7, 40)), 1, out _, out _));
+            Assert.Equal(-1, tree.GetClosestVertexIndex(new Line(new Point3D(4, 4, 50), new Point3D(4, 4, 40)), 1, out _, out _));
+        }
     }
 }
