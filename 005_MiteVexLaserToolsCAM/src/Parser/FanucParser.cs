@@ -28,9 +28,8 @@ namespace MiteVex.LaserTools.CAM.Parser
                     return CmdType.None;
 
                 // The G number must stand on its own, so "G01" yields 1 while "XG1" is not
-                // matched; only the first G word on a line counts.
-                Match match = Regex.Match(line, @"(?:\W|\A)G(\d+)(?:\W|\Z)");
-                if (match.Success)
+                // matched; the first motion G word on a line counts, so "G90 G1" yields 1.
+                foreach (Match match in Regex.Matches(line, @"(?<!\w)G(\d+)(?!\w)"))
                     switch (int.Parse(match.Groups[1].Value))
                     {
                         case 0:
