@@ -704,9 +704,9 @@ public class GCodeParserBase : ParserBase
                 // and group 3 the closing bracket.
                 // Addresses ending in a digit require an explicit '='.
                 if (char.IsDigit(ncName.Value[i][ncName.Value[i].Length - 1]))
-                    regexArr[i] = new Regex(@"(?: *|\A)" + ncName.Value[i] + @" *= *(AC\(|IC\()?([+-]?\d+(?:\.\d{0,5})?)( *\))?(?: |\Z)");
+                    regexArr[i] = new Regex(@"(?: *|\A)" + ncName.Value[i] + @" *= *(AC\(|IC\()?([+-]?(?:\d+(?:\.\d*)?|\.\d+))( *\))?(?: |\Z)");
                 else
-                    regexArr[i] = new Regex(@"(?: *|\A)" + ncName.Value[i] + @" *=? *(AC\(|IC\()?([+-]?\d+(?:\.\d{0,5})?)( *\))?(?: |\Z)");
+                    regexArr[i] = new Regex(@"(?: *|\A)" + ncName.Value[i] + @" *=? *(AC\(|IC\()?([+-]?(?:\d+(?:\.\d*)?|\.\d+))( *\))?(?: |\Z)");
             }
 
             s_AxisRegexMap.Add(ncName.Key, regexArr);
