@@ -263,7 +263,9 @@ public class GCodeParserBase : ParserBase
         {
             Dictionary<string, bool> absFlags = new();
             Dictionary<string, double> coord = new();
+            State before = m_CurrentState;
             GetCoordinates(line, ref coord, ref absFlags);
+            ResolveIncremental(coord, absFlags, before);
 
             bool relative = m_CurrentState.RelativeMotion;
             var start = new Point3D(m_CurrentState.NCCoordinates["X"], m_CurrentState.NCCoordinates["Y"], m_CurrentState.NCCoordinates["Z"]);
@@ -311,6 +313,7 @@ public class GCodeParserBase : ParserBase
 
             // The arc's I, J, K are no positions: the state keeps the values of the line.
             GetCoordinates(line, ref coord, ref absFlags);
+            ResolveIncremental(coord, absFlags, before);
             coord.Remove("I"); coord.Remove("J"); coord.Remove("K");
             ApplyCoordinates(coord);
             ApplyFeed(coord);
@@ -488,7 +491,9 @@ public class GCodeParserBase : ParserBase
         {
             Dictionary<string, bool> absFlags = new();
             Dictionary<string, double> coord = new();
+            State before = m_CurrentState;
             GetCoordinates(line, ref coord, ref absFlags);
+            ResolveIncremental(coord, absFlags, before);
 
             // The move is built from the state before this line; the state is only advanced
             // afterwards.
@@ -519,6 +524,7 @@ public class GCodeParserBase : ParserBase
             // Coordinates are parsed again because BuildMove may have changed the dictionary; this
             // gives the raw line values to apply to the new state.
             GetCoordinates(line, ref coord, ref absFlags);
+            ResolveIncremental(coord, absFlags, before);
             ApplyCoordinates(coord);
             ApplyFeed(coord);
 
@@ -530,6 +536,18 @@ public class GCodeParserBase : ParserBase
         }
     }
 
+
+    /// <summary>
+    /// In absolute mode an IC( value counts from the address's value before the line; the arc words I, J, K keep
+    /// their own rule.
+    /// </summary>
+    private static void ResolveIncremental(Dictionary<string, double> coord, Dictionary<string, bool> absFlags, State before)
+    {
+        if (before.RelativeMotion)
+            return;
+        foreach (var key in coord.Keys.Where(k => k != "I" && k != "J" && k != "K" && absFlags.TryGetValue(k, out bool abs) && !abs && before.NCCoordinates.Contains(k)).ToList())
+            coord[key] += before.NCCoordinates[key];
+    }
 
     /// <summary>
     /// Extracts axis addresses and their values from a line.
