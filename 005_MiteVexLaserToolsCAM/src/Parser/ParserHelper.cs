@@ -13,10 +13,10 @@ namespace MiteVex.LaserTools.CAM.Parser
 	{
 		/// <summary>
 		/// Addresses are either a letter plus one digit followed by "=", such as "A1=5", or a
-		/// single letter with optional "="; values allow at most five decimals, so longer fractions
-		/// match only their leading part.
+		/// single letter with optional "="; a value may have any number of decimals and may start
+		/// with the decimal point.
 		/// </summary>
-		public static readonly Regex CoordinateParseRegex = new Regex(@"(?:([a-zA-Z]\d) ?= ?|([a-zA-Z]) ?=? ?)([+-]?[0-9]+(?:\.[0-9]{1,5})?)");
+		public static readonly Regex CoordinateParseRegex = new Regex(@"(?:([a-zA-Z]\d) ?= ?|([a-zA-Z]) ?=? ?)([+-]?(?:[0-9]+(?:\.[0-9]*)?|\.[0-9]+))");
 		public static string CommentToken = ";";
 
 		/// <summary>
