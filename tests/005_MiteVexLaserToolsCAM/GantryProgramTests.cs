@@ -66,6 +66,32 @@ namespace Tests.CAM
             Assert.Equal(110, project.Machine.ActiveController.JointDictionary["Gantry.X"].Param, 3);
         }
 
+        // A modal code before the motion code on the same line ("G90 G1", "G17 G1") still gives a feed move.
+        [Theory]
+        [InlineData("modal.lst")]
+        [InlineData("modal.nc")]
+        public void ModalCodeBeforeTheMotionCodeGivesAFeedMove(string name)
+        {
+            using var project = NewProject();
+            using var updates = new ProjectUpdates(project);
+            var moves = Import(project, updates, name, "G54", "G0 X0 Y0 Z10", "G90 G1 Z0 F1000", "G17 G1 X20").GetElements<ACAMMove>(true);
+
+            Assert.Equal(new[] { true, false, false }, moves.Select(m => m.Rapid));
+            Assert.Equal(120, moves.Last().GlobalEnd.X, 6);
+        }
+
+        // Under TRAORI in G91 each move goes on from the tool's point in G54, which lies at (100, 50, 0).
+        [Fact]
+        public void IncrementalTraoriMovesGoOnFromTheTool()
+        {
+            using var project = NewProject();
+            using var updates = new ProjectUpdates(project);
+            var moves = Import(project, updates, "incremental.lst", "G54", "TRAORI", "G0 X0 Y0 Z10", "G91", "G1 X5 F1000", "Y2").GetElements<ACAMMove>(true);
+
+            Assert.Equal(new[] { new[] { 100.0, 50, 10 }, new[] { 105.0, 50, 10 }, new[] { 105.0, 52, 10 } },
+                moves.Select(m => new[] { Math.Round(m.GlobalEnd.X, 6), Math.Round(m.GlobalEnd.Y, 6), Math.Round(m.GlobalEnd.Z, 6) }));
+        }
+
         private Project NewProject()
         {
             var doc = new DocumentWrapper();
@@ -82,6 +108,15 @@ namespace Tests.CAM
         {
             string path = Path.Combine(m_Dir, name);
             File.WriteAllLines(path, new[] { "G54", "G0 X0 Y0 Z10", "G1 Z0 F1000", "G1 X20", "G1 Y10" });
+            var op = project.LoadProgram(path, false);
+            updates.Wait();
+            return op.CAMGroup;
+        }
+
+        private CAMGroup Import(Project project, ProjectUpdates updates, string name, params string[] lines)
+        {
+            string path = Path.Combine(m_Dir, name);
+            File.WriteAllLines(path, lines);
             var op = project.LoadProgram(path, false);
             updates.Wait();
             return op.CAMGroup;
