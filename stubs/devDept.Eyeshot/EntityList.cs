@@ -35,7 +35,8 @@ namespace devDept.Eyeshot
         public void Regen(RegenOptions options)
         {
             double chordalErr = options?.ChordalErr ?? RegenOptions.DefaultChordalErr;
-            foreach (var entity in this) entity.Regen(chordalErr);
+            // Over a copy: a work unit may add render entities to the list meanwhile.
+            foreach (var entity in ToArray()) entity.Regen(chordalErr);
         }
     
         public void Regen() => Regen(null);
