@@ -180,37 +180,7 @@ namespace MiteVex.LaserTools.Core.Features
                 
                 // Because the parent changed the global frame changed
                 // notify events need to be hooked up and unhooked correctly
-                m_GlobalFrame = null;
-                // The ancestor is recorded before it is recomputed. Without this copy the old
-                // handler could not be removed.
-                AFeature previousTransformableParent = m_TransformableParent;
-                UpdateTransformableParent();
-                
-                // If the transformation parent changed
-                if(previousTransformableParent != m_TransformableParent)
-                {
-                    // Unregister events from the past transformable parent
-                    if (previousTransformableParent != null)
-                    {
-                        previousTransformableParent.FrameChanged -= this.Parent_FrameChanged;
-                    }
-                    
-                    // Register events on the new transformable parent
-                    if(m_TransformableParent != null)                        
-                    {
-                        m_TransformableParent.FrameChanged += this.Parent_FrameChanged;
-                    }                       
-                    
-                    // Notify Frame Changed
-                    NotifyFrameChanged();
-                    if (!Transformable)
-                    {
-                        foreach (AFeature f in this.Features)
-                        {
-                            f.RefreshTransformableParent();
-                        }
-                    }
-                }
+                RefreshTransformableParent();
                 
                 // Notify Parent Changed
                 NotifyParentChanged();
@@ -769,18 +739,27 @@ namespace MiteVex.LaserTools.Core.Features
         private void RefreshTransformableParent()
         {
             m_GlobalFrame = null;
+            // The ancestor is recorded before it is recomputed. Without this copy the old
+            // handler could not be removed.
             AFeature previousTransformableParent = m_TransformableParent;
             UpdateTransformableParent();
-            if (previousTransformableParent != m_TransformableParent)
+            
+            // If the transformation parent changed
+            if(previousTransformableParent != m_TransformableParent)
             {
+                // Unregister events from the past transformable parent
                 if (previousTransformableParent != null)
                 {
                     previousTransformableParent.FrameChanged -= this.Parent_FrameChanged;
                 }
-                if (m_TransformableParent != null)
+                
+                // Register events on the new transformable parent
+                if(m_TransformableParent != null)                        
                 {
                     m_TransformableParent.FrameChanged += this.Parent_FrameChanged;
-                }
+                }                       
+                
+                // Notify Frame Changed
                 NotifyFrameChanged();
                 if (!Transformable)
                 {
