@@ -46,6 +46,11 @@ EXPORT void SWIGRegisterStringCallback_OCCwrapCSharp(SWIG_CSharpStringHelperCall
   stringCallback = callback;
 }
 
+std::mutex& DataExchangeMutex() {
+  static std::mutex m;
+  return m;
+}
+
 // Drops the reference the C# wrapper held; the last one frees the object.
 EXPORT void CSharp_delete_Standard_Transient(void* p) {
   Standard_Transient* t = tr<Standard_Transient>(p);

@@ -14,6 +14,7 @@
 #include <Standard_Transient.hxx>
 #include <Standard_Handle.hxx>
 #include <exception>
+#include <mutex>
 #include <new>
 #include <string>
 
@@ -61,6 +62,13 @@ inline void* own(const opencascade::handle<Standard_Transient>& h) {
   h->IncrementRefCounter();
   return h.get();
 }
+
+// OpenCascade's data exchange (the STEP and IGES translators) keeps process-wide state (static parameters, the
+// protocols and libraries of its work sessions) that two translations at once corrupt; the program translates from
+// work units and update threads, so each data exchange call holds this lock, deletes included.
+std::mutex& DataExchangeMutex();
+#define DE_LOCK std::lock_guard<std::mutex> dataExchangeLock(DataExchangeMutex());
+#define DE_DELETE_(T) EXPORT void CSharp_delete_##T(T* p) { DE_LOCK delete p; }
 
 // Plain classes: delete, upcast, and copies handed over as owned.
 #define DELETE_(T) EXPORT void CSharp_delete_##T(T* p) { delete p; }

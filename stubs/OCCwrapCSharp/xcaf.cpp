@@ -19,11 +19,11 @@ EXPORT TDF_Label* CSharp_TDocStd_Document_Main(void* d) { GUARD(nullptr, return 
 DELETE_(TDF_Label)
 
 // IGESCAFControl_Reader -> IGESControl_Reader
-EXPORT IGESCAFControl_Reader* CSharp_new_IGESCAFControl_Reader__SWIG_0() { GUARD(nullptr, return new IGESCAFControl_Reader();) }
-DELETE_(IGESCAFControl_Reader)
+EXPORT IGESCAFControl_Reader* CSharp_new_IGESCAFControl_Reader__SWIG_0() { DE_LOCK GUARD(nullptr, return new IGESCAFControl_Reader();) }
+DE_DELETE_(IGESCAFControl_Reader)
 UPCAST(IGESCAFControl_Reader, IGESControl_Reader)
 EXPORT unsigned CSharp_IGESCAFControl_Reader_Transfer__SWIG_1(IGESCAFControl_Reader* r, void* doc) {
-  NONNULL(doc, 0) GUARD(0, opencascade::handle<TDocStd_Document> d = hnd<TDocStd_Document>(doc); return r->Transfer(d);)
+  DE_LOCK NONNULL(doc, 0) GUARD(0, opencascade::handle<TDocStd_Document> d = hnd<TDocStd_Document>(doc); return r->Transfer(d);)
 }
 
 // XCAFDoc_DocumentTool / XCAFDoc_ShapeTool
