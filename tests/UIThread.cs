@@ -8,6 +8,9 @@ using Xunit;
 using Xunit.Sdk;
 
 [assembly: Tests.UIThread.Drained]
+// One test at a time: Mono's Windows Forms (its X11 driver and libgdiplus) is not safe for forms that paint on several test
+// threads at once (a file dialog's button crashed while another test drew), and a run in parallel took no less time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Tests
 {
