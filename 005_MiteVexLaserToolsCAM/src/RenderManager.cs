@@ -443,11 +443,12 @@ namespace MiteVex.LaserTools.CAM
         }
 
         /// <summary>
-        /// Updates all necessary state highlights (but not the geometry).
+        /// Updates all necessary state highlights (but not the geometry). The solver thread calls
+        /// this while UpdateSimulation may be rebuilding the render entities, so it walks a copy.
         /// </summary>
         public void UpdateStateHighlights()
         {
-            foreach (var kvp in m_DataDict)
+            foreach (var kvp in m_DataDict.ToArray())
             {
                 kvp.Value.Entity.UpdateStateHighlights();
             }
