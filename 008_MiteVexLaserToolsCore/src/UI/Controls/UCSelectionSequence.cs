@@ -142,9 +142,9 @@ namespace MiteVex.LaserTools.Core.UI.Controls
 
         void StepControl_StartClicked(object sender, EventArgs e)
         {
-            // Only UCSelectionStep senders are handled, so a custom step view raising StartClicked
-            // does not rewind the sequence.
-            if (sender is not UCSelectionStep stepUC)
+            // Any ISelectionStepControl sender is handled, so a custom step view raising StartClicked
+            // also rewinds the sequence.
+            if (sender is not ISelectionStepControl stepUC)
                 return;
 
             // A step still in progress is accepted before rewinding, so its work is kept rather
