@@ -102,6 +102,7 @@ namespace MiteVex.LaserTools.Core.UI.Controls
         // Handlers are detached while m_Step still points at the old step and attached after the
         // swap, so only one step ever drives this panel.
         m_Step = value;
+        m_NodeList.Clear();
         RegisterEvents();
 
         UpdateUI();
@@ -223,7 +224,7 @@ namespace MiteVex.LaserTools.Core.UI.Controls
 
       // The selection is outlined in the viewport only while this control has focus; otherwise the
       // outline is cleared.
-      if (Focused)
+      if (ContainsFocus)
       {
         HighlightNodes(m_SelectionTree.Selection.ToList(), m_SelectionHighlight);
       }
@@ -440,6 +441,8 @@ namespace MiteVex.LaserTools.Core.UI.Controls
       else
       {
         // Normal
+        Enabled = true;
+        m_ButtonStartSelection.Enabled = true;
         // Display title
         if (!string.IsNullOrEmpty(m_Step.StepTitle))
         {
