@@ -21,8 +21,8 @@ namespace MiteVex.LaserTools.Core.UI
                 object configurationProperties = configuration.GetType().InvokeMember("Properties", BindingFlags.GetProperty, null, configuration, null);
                 object outputPathProperty = configurationProperties.GetType().InvokeMember("Item", BindingFlags.InvokeMethod, null, configurationProperties, new object[] { "OutputPath" });
                 string outputPath = outputPathProperty.GetType().InvokeMember("Value", BindingFlags.GetProperty, null, outputPathProperty, null).ToString();
-                object assemblyNameProperty = project.GetType().InvokeMember("Properties", BindingFlags.GetProperty, null, configuration, null)
-                          .GetType().InvokeMember("Item", BindingFlags.InvokeMethod, null, project, new object[] { "AssemblyName" });
+                object projectProperties = project.GetType().InvokeMember("Properties", BindingFlags.GetProperty, null, project, null);
+                object assemblyNameProperty = projectProperties.GetType().InvokeMember("Item", BindingFlags.InvokeMethod, null, projectProperties, new object[] { "AssemblyName" });
                 string assemblyName = assemblyNameProperty.GetType().InvokeMember("Value", BindingFlags.GetProperty, null, assemblyNameProperty, null).ToString();
                 // The path combines the active configuration's OutputPath with the AssemblyName
                 // and a .dll extension. Nothing checks that the file exists.
