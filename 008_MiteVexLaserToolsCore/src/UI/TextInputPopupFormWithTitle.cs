@@ -106,6 +106,7 @@ namespace MiteVex.LaserTools.Core.UI
 
             // Invalid input is marked with an orange background and the handler's message as
             // tooltip; valid input restores the default look.
+            m_InputValid = args.Valid;
             if (args.Valid == false)
             {
                 m_TextBox.BackColor = Color.DarkOrange;
