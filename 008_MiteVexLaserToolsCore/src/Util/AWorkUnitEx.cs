@@ -318,7 +318,7 @@ namespace MiteVex.LaserTools.Core.Util
 
             try
             {
-                if (ShowCancelButton)
+                if (ShowCancelButton && Viewport.ProgressBar != null)
                     Viewport.ProgressBar.CancelButton.Click -= CancelButton_Click;
 
                 WorkCancel(environment);
@@ -365,7 +365,7 @@ namespace MiteVex.LaserTools.Core.Util
 
             try
             {
-                if (ShowCancelButton)
+                if (ShowCancelButton && Viewport.ProgressBar != null)
                     Viewport.ProgressBar.CancelButton.Click -= CancelButton_Click;
 
                 WorkComplete(environment);
@@ -409,7 +409,7 @@ namespace MiteVex.LaserTools.Core.Util
                 return;
             try
             {
-                if (ShowCancelButton)
+                if (ShowCancelButton && Viewport.ProgressBar != null)
                     Viewport.ProgressBar.CancelButton.Click -= CancelButton_Click;
 
                 WorkFail(environment);
