@@ -272,12 +272,12 @@ namespace MiteVex.LaserTools.Core.Util
                             if (backwardsEdge.Curve.StartPoint.DistanceTo(firstPoint) < tol)
                             {
                                 // The edge's start touches the chain start, so it is reversed and
-                                // prepended; the chain's new first point is its former start, now
-                                // its end.
+                                // prepended; the chain's new first point is its former end, now
+                                // its start.
                                 backwardsEdge.Curve.Reverse();
                                 connectedEdges.Insert(0, backwardsEdge);
                                 edgesToRemove.Add(edge);
-                                firstPoint = backwardsEdge.Curve.EndPoint;
+                                firstPoint = backwardsEdge.Curve.StartPoint;
                                 madeAnyChange = true;
                             }
                             else if (backwardsEdge.Curve.EndPoint.DistanceTo(firstPoint) < tol)
@@ -301,7 +301,7 @@ namespace MiteVex.LaserTools.Core.Util
                                 backwardsEdge.Curve.Reverse();
                                 connectedEdges.Add(backwardsEdge);
                                 edgesToRemove.Add(edge);
-                                lastEndPoint = backwardsEdge.Curve.StartPoint;
+                                lastEndPoint = backwardsEdge.Curve.EndPoint;
                                 madeAnyChange = true;
                             }
                         }
@@ -1225,9 +1225,9 @@ namespace MiteVex.LaserTools.Core.Util
             }
             var tangent = edgeBFromFaceA.EndTangent.NormalizedCopy();
             // reverse means the curve started at the vertex. After Reverse the curve ends there,
-            // and inverting the tangent restores the direction leading away from the vertex. Outer
-            // flips it once more.
-            if (reverse) tangent.Invert();
+            // as it already does otherwise, and inverting the end tangent gives the direction
+            // leading away from the vertex. Outer flips it once more.
+            tangent.Invert();
             if (!inner) tangent.Invert();
             var normalFaceB = brep.Faces[faceBIdx].Normal(edgeBFromFaceA.EndPoint);
             bool isSharp = false;
@@ -1870,10 +1870,11 @@ namespace MiteVex.LaserTools.Core.Util
                 if (counter < facesToDelete.Count && i == facesToDelete[counter])
                 {
                     counter++;
+                    faceIdxTranslation[i] = -1;
+                    continue;
                 }
-                // Example: with four faces and face 1 deleted, the mapping is 0→0, 1→0, 2→1, 3→2.
-                // Parents that pointed at a deleted face land on a neighbour's index instead of
-                // -1.
+                // Example: with four faces and face 1 deleted, the mapping is 0→0, 1→-1, 2→1, 3→2.
+                // Parents that pointed at a deleted face become -1 and are removed below.
                 faceIdxTranslation[i] = i - counter;
             }
 
