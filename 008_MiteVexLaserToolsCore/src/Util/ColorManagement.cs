@@ -24,6 +24,7 @@ namespace MiteVex.LaserTools.Core.Util
         private Dictionary<Entity, Entity> m_OverrideEntities;
         private Dictionary<Entity, Color> m_OriginalColors;
         private Dictionary<Entity, bool> m_OriginalVisibility;
+        private Dictionary<Entity, colorMethodType> m_OriginalColorMethods;
         private Color? m_StatusOverrideColor;
         private Color? m_EntityOverrideColor;
         private int m_TransparencyAlpha;
@@ -34,6 +35,7 @@ namespace MiteVex.LaserTools.Core.Util
             m_OverrideEntities = new Dictionary<Entity, Entity>();
             m_OriginalColors = new Dictionary<Entity, Color>();
             m_OriginalVisibility = new Dictionary<Entity, bool>();
+            m_OriginalColorMethods = new Dictionary<Entity, colorMethodType>();
             // Default alpha used when Transparent is on. Values set later are clamped to 0-255.
             m_TransparencyAlpha = 50;
         }
@@ -57,6 +59,9 @@ namespace MiteVex.LaserTools.Core.Util
                 }
                 else {
                     ClearOverrideEntities();
+                    foreach (KeyValuePair<Entity, bool> kvp in m_OriginalVisibility)
+                        kvp.Key.Visible = kvp.Value;
+                    UpdateColor();
                 }
             } get {
                 return m_CreateCopies;
@@ -147,6 +152,7 @@ namespace MiteVex.LaserTools.Core.Util
             // them.
             m_OriginalVisibility.Add(ent, ent.Visible);
             m_OriginalColors.Add(ent, ent.Color);
+            m_OriginalColorMethods.Add(ent, ent.ColorMethod);
             ApplyColor(ent);
         }
 
@@ -172,6 +178,7 @@ namespace MiteVex.LaserTools.Core.Util
             ResetColor(ent);
             m_OriginalColors.Remove(ent);
             m_OriginalVisibility.Remove(ent);
+            m_OriginalColorMethods.Remove(ent);
 
             if (CreateCopies && CopyTargetList != null && m_OverrideEntities.TryGetValue(ent, out Entity overrideEnt))
             {
@@ -238,9 +245,9 @@ namespace MiteVex.LaserTools.Core.Util
 
             ent.ColorMethod = colorMethodType.byEntity;  // this must be set prior to changing color to force update all vertices colors
             ent.Color = m_OriginalColors[ent];
-            // Setting ColorMethod again after the colour matches the ordering requirement in the
+            // Restoring the original ColorMethod after the colour keeps the ordering requirement in the
             // comment above.
-            ent.ColorMethod = colorMethodType.byEntity;
+            ent.ColorMethod = m_OriginalColorMethods[ent];
 
             if (CreateCopies) {
                 m_OverrideEntities[ent].Visible = false;
