@@ -475,7 +475,7 @@ public static class EntityUtil
                     var cscale = UnitConversion.ConversionFactor (parentBlock.Units, units);
 
                     mul.Scaling (new Point3D (), cscale);
-                    blkTrans = mul * blkTrans;
+                    blkTrans = blkTrans * mul;
 
                 }
 
