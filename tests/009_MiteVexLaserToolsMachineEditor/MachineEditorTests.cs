@@ -64,6 +64,26 @@ namespace Tests.MachineEditor
             Assert.Contains("Chain.Joint", project.Machine.KinematicModel.Joints.Select(j => j.Name));
         }
 
+        // A machine saved in folder "Cell" whose model lies in the folder beside it, "Cell2" (a name that starts with the
+        // machine's folder name): opened again, the machine still names that model and loads it.
+        [Fact]
+        public void ModelInTheFolderBesideTheMachinesIsStillFoundWhenTheSavedMachineIsOpened()
+        {
+            string model = Path.Combine(m_Dir, "Cell2", "Frame.step");
+            Directory.CreateDirectory(Path.GetDirectoryName(model));
+            using (var writer = new OCC.STEPControl.STEPControl_Writer())
+            {
+                writer.Transfer(new OCC.BRepPrimAPI.BRepPrimAPI_MakeBox(1, 2, 3).Shape(), OCC.STEPControl.STEPControl_StepModelType.STEPControl_AsIs);
+                Assert.Equal(OCC.IFSelect.IFSelect_ReturnStatus.IFSelect_RetDone, writer.Write(model));
+            }
+            string path = Path.Combine(m_Dir, "Cell", "Frame.ltm");
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            new MachineDefinition { ModelFile = model, Kinematics = new List<KinematicChainInfo>(), Controllers = new List<AxisControllerDefinition>() }.SaveAs(path);
+
+            var definition = Open(path, new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() });
+            Assert.Equal(model, definition.ModelFile);
+        }
+
         // Read as DocumentProvider reads a machine file into a viewport: the definition of its editor.
         private static MachineDefinition Open(string path, DocumentModel viewport)
         {

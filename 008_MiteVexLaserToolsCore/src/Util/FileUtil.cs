@@ -25,7 +25,7 @@ namespace MiteVex.LaserTools.Core.Util
                 {
                     // If the path has a directory part, a search folder is only searched when that
                     // subfolder exists under it.
-                    if (string.IsNullOrEmpty(dp) || Directory.Exists(Path.Combine(searchDir, dp)))
+                    if (Directory.Exists(searchDir) && (string.IsNullOrEmpty(dp) || Directory.Exists(Path.Combine(searchDir, dp))))
                     {
                         // The whole path is used as the search pattern over all subfolders, and
                         // the first match wins. For example, "parts\a.stl" searched under "C:\lib"
@@ -59,7 +59,9 @@ namespace MiteVex.LaserTools.Core.Util
             var path = NormalizePath(fp, toUpper);
             foreach (var search in searchDirs.Select(s => NormalizePath(s)).ToList())
             {
-                if (path.StartsWith(search, StringComparison.InvariantCultureIgnoreCase))
+                if (path.StartsWith(search, StringComparison.InvariantCultureIgnoreCase)
+                    && path.Length > search.Length + 1
+                    && (path[search.Length] == Path.DirectorySeparatorChar || path[search.Length] == Path.AltDirectorySeparatorChar))
                 {
                     // The +1 skips the separator after the directory. For example, "C:\LIB\A.STL"
                     // with "C:\LIB" gives "A.STL".
