@@ -22,7 +22,8 @@ namespace MiteVex.LaserTools.Core.Util
 		public object Clone()
 		{
 			var clone = new IntegerSet(this.m_Count);
-			foreach (var kvp in this.m_Contents) clone.m_Contents.Add(kvp.Key, kvp.Value);
+			clone.m_Contents.Clear();
+			foreach (var kvp in this.m_Contents) clone.m_Contents.Add(kvp.Key, new IndexRange(kvp.Value.StartIndex, kvp.Value.Count));
 			return clone;
 		}
 
