@@ -371,7 +371,7 @@ namespace MiteVex.LaserTools.Core.Util
                 double dotP0D = Vector3D.Dot(rayDir, p0r);
                 double temp = 1.0 / (-denominator); // 1.0 / denominator is kind of slow, 1.0 / -denominator and later on compute the negated dot product results so we only need multiplications:
                 lineParam = Math.Max(0, Math.Min((dotPD * dotP0D - dotDD * dotPP0) * temp, lineLength));
-                rayParam = (dotPP * dotP0D - dotPD * dotPP0) * temp;
+                rayParam = (lineParam * dotPD - dotP0D) / dotDD;
             }
             if (lineParam >= 0 && lineParam <= lineLength)
             {
