@@ -199,7 +199,7 @@ namespace MiteVex.LaserTools.Core.Util
                         parentTransform.Invert();
 
                         // Applies the manipulator move first, then the inverted parent transform.
-                        var finalTransform = transform * parentTransform;
+                        var finalTransform = parentTransform * transform;
 
                         entity.TransformBy(finalTransform);
                         var feature = m_Viewport.Doc.GetFeatureForEntityAndParentStack<AFeature>(selItem.Item as Entity, selItem.Parents);
@@ -282,11 +282,10 @@ namespace MiteVex.LaserTools.Core.Util
             m_Selection = items != null ? items.ToList() : new List<SelectedItem>();
             m_ItemsVisibility = new Dictionary<SelectedItem, bool>();
 
-            // Both corners start at the origin, so the box always contains the origin; a selection
-            // far from it gets a centre pulled toward it. With an empty selection the centre is
-            // the origin.
-            var minBB = new Point3D();
-            var maxBB = new Point3D();
+            // Both corners start at opposite extremes, so the first entity sets the box. With an
+            // empty selection the centre is the origin.
+            var minBB = new Point3D(double.MaxValue, double.MaxValue, double.MaxValue);
+            var maxBB = new Point3D(double.MinValue, double.MinValue, double.MinValue);
             foreach(var selItem in m_Selection)
             {
                 var origEntity = selItem.Item as Entity;
