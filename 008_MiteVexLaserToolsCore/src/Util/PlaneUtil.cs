@@ -498,12 +498,9 @@ namespace MiteVex.LaserTools.Core.Util
             if (p == null)
                 return 0;
 
-            // The hash uses the exact coordinate values combined with XOR.
-            int hX = p.X.GetHashCode();
-            int hY = p.Y.GetHashCode();
-            int hZ = p.Z.GetHashCode();
-
-            return hX ^ hY ^ hZ;
+            // Equality is tolerance based and not transitive, so no coordinate-derived hash can
+            // stay consistent with it. All non-null points share one hash value.
+            return 1;
         }
 
         /// <summary>
