@@ -35,7 +35,7 @@ namespace MiteVex.LaserTools.Core.Util
                 }
                 //plane
                 var p = PlaneUtil.BuildPlaneBrep(x, y);
-                p.ColorMethod = colorMethodType.byLayer;
+                p.ColorMethod = colorMethodType.byEntity;
                 p.Color = Color.FromArgb(70, 153, 204, 255);
                 p.Selectable = false;
 
