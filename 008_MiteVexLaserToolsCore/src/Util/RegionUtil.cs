@@ -73,14 +73,14 @@ namespace MiteVex.LaserTools.Core.Util
             }
 
             // With Combine2CompositeCurve only the open pieces are used, even when closed loops
-            // exist; otherwise all closed loops are flattened into one composite contour.
+            // exist; otherwise each closed loop becomes its own contour, or the open outline is used when none exists.
             if (Combine2CompositeCurve)
             {
                 region = new Region(opencurves);
             }
             else
             {
-                region = new Region(new CompositeCurve(Geometry.CurveUtil.ToFlatCurveList(closedCurveList, false)));
+                region = closedCurveList.Count > 0 ? new Region(closedCurveList) : new Region(opencurves);
             }
 
             region.SortAndOrient();
