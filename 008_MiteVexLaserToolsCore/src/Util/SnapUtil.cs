@@ -121,6 +121,7 @@ namespace MiteVex.LaserTools.Core.Util {
 								if (brepFace.Parametric == null) brep.Rebuild();
 								currentFace = brepFace;
 							} else if (face.Item is devDept.Eyeshot.Entities.Mesh) {
+								if (cursorWorldPosition == null) cursorWorldPosition = viewport.ScreenToWorld(mouseLocation);
 								face.GetNormal(cursorWorldPosition);
                                 double vertexRealDepth;
                                 devDept.Geometry.Point3D closestVertex = face.GetClosestMeshVertex(cursorWorldPosition, out vertexRealDepth);
