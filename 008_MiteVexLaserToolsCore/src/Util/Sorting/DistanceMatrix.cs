@@ -24,6 +24,8 @@ namespace MiteVex.LaserTools.Core.Util.Sorting
 
         private DistanceDict[] m_ThreadDictionaries = null;
 
+        private readonly object m_MinMaxLock = new object();
+
         public DistanceMatrix(System.Collections.Generic.IEnumerable<object> objects, double min, double max, Func<object, Point3D> comparisonPointSelector)
         {
             m_Min = min;
@@ -95,6 +97,8 @@ namespace MiteVex.LaserTools.Core.Util.Sorting
             int startIndex = ia[0];
             int endIndex = ia[1];
             int threadIndex = ia[2];
+            double min = double.PositiveInfinity;
+            double max = double.NegativeInfinity;
 
             for (int i = startIndex; i <= endIndex; i++)
             {
@@ -104,10 +108,16 @@ namespace MiteVex.LaserTools.Core.Util.Sorting
                     var d = m_CenterPoints[i].DistanceTo(m_CenterPoints[j]);
                     if (d >= m_Min && d <= m_Max)
                         m_ThreadDictionaries[threadIndex].Add(i, j, d);
-                    // Min and Max are updated without a lock from several threads.
-                    Min = Math.Min(Min, d);
-                    Max = Math.Max(Max, d);
+                    min = Math.Min(min, d);
+                    max = Math.Max(max, d);
                 }
+            }
+
+            // Min and Max are merged under a lock, since several threads run at once.
+            lock (m_MinMaxLock)
+            {
+                Min = Math.Min(Min, min);
+                Max = Math.Max(Max, max);
             }
         }
     }
