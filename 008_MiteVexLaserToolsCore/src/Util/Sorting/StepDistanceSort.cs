@@ -66,6 +66,12 @@ namespace MiteVex.LaserTools.Core.Util.Sorting
         {
             var progressMax = 20 + InputObjects.Count;
             UpdateProgress(0, progressMax, "Vorbereitung", worker);
+            if (InputObjects.Count == 0)
+            {
+                SortedObjects = new List<object>();
+                UpdateProgressTo100("Sortierung beendet.", worker);
+                return;
+            }
             // The matrix keeps only pairs in [1, MaxDist]. If MinDist is below 1, pairs closer
             // than 1 still come back as infinity and can't be chosen.
             var distanceMatrix = new DistanceMatrix(InputObjects, 1, MaxDist, ComparisonPointSelector);
@@ -76,7 +82,7 @@ namespace MiteVex.LaserTools.Core.Util.Sorting
             if (StartObject != null)
                 currentIndex = InputObjects.IndexOf(StartObject);
             // An unknown start object, or an empty start, falls back to index 0. An empty
-            // InputObjects fails at neighborDict[0].
+            // InputObjects returns early above.
             if (currentIndex == -1)
                 currentIndex = 0;
             var sortedIndices = new List<int> { currentIndex };
@@ -87,17 +93,16 @@ namespace MiteVex.LaserTools.Core.Util.Sorting
             var neighborDict = BuildNeighborDictionary(distanceMatrix);
             UpdateProgress(20, progressMax, "Sortiere...", worker);
             var neighbors = new Queue<List<int>>();
-            neighbors.Enqueue(neighborDict[currentIndex]);
             var burnt = new List<int>();
-            burnt.AddRange(neighborDict[currentIndex]);
             while (remainingIndices.Count > 0)
             {
-                currentIndex = GetNextObject(currentIndex, remainingIndices, burnt, distanceMatrix);
+                int previousIndex = currentIndex;
+                currentIndex = GetNextObject(previousIndex, remainingIndices, burnt, distanceMatrix);
                 remainingIndices.Remove(currentIndex);
                 sortedIndices.Add(currentIndex);
-                neighbors.Enqueue(neighborDict[currentIndex]);
-                burnt.AddRange(neighborDict[currentIndex]);
-                // Only the neighbourhoods of the most recent NeighborStep picks stay blocked. With
+                neighbors.Enqueue(neighborDict[previousIndex]);
+                burnt.AddRange(neighborDict[previousIndex]);
+                // Only the neighbourhoods of the NeighborStep objects visited before the current one stay blocked. With
                 // 0 nothing is blocked after each step. The burnt list may hold an index more than
                 // once, and each Remove takes out one copy.
                 while (neighbors.Count > NeighborStep)
