@@ -33,7 +33,7 @@ namespace MiteVex.LaserTools.MachineEditor.UI
             }
             else
             {
-                Text = Entity.GetType().Name;
+                Text = Object.Item.GetType().Name;
             }
             m_RenameMultipleItem = new DevExpress.Utils.Menu.DXMenuItem("Rename selected...");
             m_RenameMultipleItem.Click += M_RenameMultipleItem_Click;
