@@ -245,6 +245,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             m_ContourSequence.Viewport = Viewport;
 
             // Each new pick begins with an empty contour list and restarts at the first step.
+            m_NewContourBody = null;
             m_ContourSequence.ResetToStep(0, true);
         }
 
@@ -1157,6 +1158,8 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
 
                 ContoursAdded?.Invoke(this, EventArgs.Empty);
             }
+
+            m_NewContourBody = null;
         }
 
         protected void M_ContourSequence_OnCancel(object sender, SelectionStepEventArgs e)
@@ -1369,9 +1372,10 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                 }
                 else
                 {
-                    if (cge.Edge.Curve.IsLinear(0.01, out var _) && (SelectionElements & SelectionElementTypes.Linear) == SelectionElementTypes.Linear)
+                    if (cge.Edge.Curve.IsLinear(0.01, out var _))
                     {
-                        m_NewContourEdges.Add(cge);
+                        if ((SelectionElements & SelectionElementTypes.Linear) == SelectionElementTypes.Linear)
+                            m_NewContourEdges.Add(cge);
                     }
                     else
                     {
