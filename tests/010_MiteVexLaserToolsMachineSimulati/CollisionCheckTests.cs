@@ -120,6 +120,36 @@ namespace Tests.MachineSimulation
             });
         }
 
+        // Resolve collisions on the gantry with a pass taught at z 15 along y: while the "Collision check" clicked runs,
+        // "Collision check", "Apply" and "Undo" are disabled; when it ends they are enabled again.
+        [Fact]
+        public void ButtonsAreDisabledWhileTheCollisionCheckRuns()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserRibbonCommandTests.LaserSession();
+                var project = session.Project;
+                project.LoadMachine(WriteMachine(m_Dir));
+                project.ActiveCAMSetup.Features.Add(new ManualMovesOperation("Pass", project) { MoveTargets = new List<Frame> { new Frame(new Point3D(100, 10, 15)), new Frame(new Point3D(100, 90, 15)) } });
+                session.Update();
+                Assert.True(UIThread.WaitFor(() => project.MoveSolutions.State == MiteVex.LaserTools.CAM.Simulation.SolverState.Completed, 60), "the pass was not solved");
+
+                var panel = session.Start("m_BBIIResolveCollisions");
+                var cmd = (AutoCollisionResolutionCommand)session.App.CmdManager.CommandStack.ActiveCommand;
+                Func<string, DevExpress.XtraEditors.SimpleButton> button = name => Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.SimpleButton>(panel, name);
+                var checking = typeof(AutoCollisionResolutionCommand).GetField("m_CollisionCheckWorkUnit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+                button("m_SBCollisionCheck").PerformClick();
+                Assert.False(button("m_SBCollisionCheck").Enabled);
+                Assert.False(button("buttonApply").Enabled);
+                Assert.False(button("buttonUndo").Enabled);
+                Assert.True(UIThread.WaitFor(() => checking.GetValue(cmd) == null, 120), "the check did not finish");
+                Assert.True(button("m_SBCollisionCheck").Enabled);
+                Assert.True(button("buttonApply").Enabled);
+                session.OK(panel);
+            });
+        }
+
         private List<CollisionError> CheckPath(double height)
         {
             string machineFile = WriteMachine(m_Dir);

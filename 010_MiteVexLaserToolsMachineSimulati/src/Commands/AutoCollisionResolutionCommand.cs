@@ -176,6 +176,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             }
             m_CollisionCheckWorkUnit.PathStepDistance = 2;
             m_CollisionCheckWorkUnit.OnWorkEnded += M_CollisionCheckWorkUnit_OnWorkEnded;
+            State = AutoCollisionResolutionCommandState.CheckingCollisions;
             m_CollisionCheckWorkUnit.StartAsync();
         }
 
