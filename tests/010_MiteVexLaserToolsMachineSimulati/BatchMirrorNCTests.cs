@@ -48,5 +48,25 @@ namespace Tests.MachineSimulation
                 "N30 M30",
             }, File.ReadAllLines(Path.Combine(m_Target, "G_part1.lst")));
         }
+
+        [Fact]
+        public void MirrorAllLSTInFolder_MirrorsCoordinateOnlyLinesAfterAMove()
+        {
+            File.WriteAllLines(Path.Combine(m_Source, "part2.lst"), new[]
+            {
+                "N10 G1 X=10 Y=5",
+                "N20 X=20",
+                "N30 M30",
+            });
+
+            BatchMirrorNCCommand.MirrorAllLSTInFolder(new[] { "--BatchMirror", m_Source, m_Target });
+
+            Assert.Equal(new[]
+            {
+                "N10 G1 X=-10.000 Y=5",
+                "N20 X=-20.000",
+                "N30 M30",
+            }, File.ReadAllLines(Path.Combine(m_Target, "G_part2.lst")));
+        }
     }
 }

@@ -165,6 +165,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             Array.Copy(coordValues, 0, prevCoordValues, 0, prevCoordValues.Length);
 
             Regex da = new Regex(@"\ADA,'(\d)");
+            bool moveActive = false;
 
             //Second pass: Apply mirroring
             for (int i = 0; i < codeLines.Length; i++)
@@ -173,10 +174,17 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                 {
                     string currLine = codeLines[i];
 
+                    // A line holding only coordinates continues the last G0 to G3 or CIP move.
+                    bool isMove = IsMove(currLine);
+                    if (isMove)
+                        moveActive = true;
+                    else if (moveActive && IsCoordinateOnly(currLine))
+                        isMove = true;
+
                     // Non-move lines are copied as they are, except DA repeater definitions, whose
                     // name gets a G_ prefix after the digit so it lines up with the renamed output
                     // files.
-                    if (!IsMove(currLine))
+                    if (!isMove)
                     {
                         Match m = da.Match(currLine);
 
@@ -269,6 +277,14 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             }
 
             return mirrored.ToArray();
+        }
+
+        private static bool IsCoordinateOnly(string sLine)
+        {
+            if (string.IsNullOrWhiteSpace(sLine))
+                return false;
+
+            return Regex.IsMatch(sLine.Trim(), @"\A(?:N\d+\s+)?(?:[XYZBC]=?\s*[-+]?(?:\d+\.?\d*|\.\d+)\s*)+\z", RegexOptions.IgnoreCase);
         }
 
         private static void UpdateCoordinates(string line, string[] axes, ref double[] coordValues, bool forceUpdate)
