@@ -400,7 +400,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                 // An alpha of 60 out of 255 keeps the envelope see-through so the machine stays
                 // visible.
                 envelopeMesh.Color = Color.FromArgb(60, 0, 180, 255);
-                envelopeMesh.ColorMethod = colorMethodType.byLayer;
+                envelopeMesh.ColorMethod = colorMethodType.byEntity;
                 envelopeMesh.EntityData = "ReachabilityEnvelope";
 
                 Log.Information("Hull mesh: {Verts} vertices, {Tris} triangles.", meshVertices.Length, meshTriangles.Length);
