@@ -128,7 +128,8 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
         {
             // The active move is cleared before the highlight is dropped, so the red highlight is
             // removed from the viewport.
-            m_Highlight.ActiveMove = null;
+            if (m_Highlight != null)
+                m_Highlight.ActiveMove = null;
             m_Highlight = null;
         }
 
