@@ -136,6 +136,10 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
 
         protected override void OnCancel(ref bool veto)
         {
+            // Nothing was collected when the start was cancelled early.
+            if (TechnologyModificators is null)
+                return;
+
             // Every collected modifier is rolled back, including those with no change sets.
             foreach (var mod in TechnologyModificators.Values)
             {
@@ -148,7 +152,10 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
         {
             
             if (Viewport is null || !Viewport.Visible)
+            {
                 Cancel(false);
+                return;
+            }
 
 
            
@@ -157,6 +164,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             if (Project is null)
             {
                 Cancel(false);
+                return;
             }
 
             // A project-level default TechnologySettingsFeature is created once if none exists; it
