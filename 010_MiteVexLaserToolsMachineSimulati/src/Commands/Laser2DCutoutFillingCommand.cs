@@ -146,9 +146,15 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
 
         protected override void OnAccept(ref bool veto)
         {
-            // Only the first region's outer contour is passed on; with no regions First throws, so
-            // a face must be accepted before this point.
-            Contours.Add(Operation.Regions.First().OuterContour);
+            // Only the first region's outer contour is passed on; with no regions the accept is
+            // vetoed, so a face must be accepted before this point.
+            var firstRegion = Operation.Regions.FirstOrDefault();
+            if (firstRegion == null)
+            {
+                veto = true;
+                return;
+            }
+            Contours.Add(firstRegion.OuterContour);
             base.OnAccept(ref veto);
         }
 
