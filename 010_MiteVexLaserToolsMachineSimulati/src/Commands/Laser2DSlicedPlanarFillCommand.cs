@@ -92,13 +92,12 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             Viewport.TempEntities.Clear();
             ClearPreview();
 
-            if (Operation.SlicePlane != null)
+            if (Operation.SlicePlane != null && Operation.Part != null)
             {
                 Frame transformedPlaneFrame = new MiteVex.LaserTools.Core.Geometry.Frame(Operation.SlicePlane);
                 // The stored slice plane is in part-local coordinates, so it is moved into global
-                // space before drawing; the preview uses the first part of the project, not
-                // Operation.Part.
-                transformedPlaneFrame = m_Project.Parts.First().GlobalFrame.ToGlobalFrame(transformedPlaneFrame);
+                // space before drawing, using the frame of Operation.Part.
+                transformedPlaneFrame = Operation.Part.GlobalFrame.ToGlobalFrame(transformedPlaneFrame);
 
                 // A square of side equal to the diagonal; for a 30 x 40 x 0 box the diagonal is
                 // 50, so the square is 50 x 50.
