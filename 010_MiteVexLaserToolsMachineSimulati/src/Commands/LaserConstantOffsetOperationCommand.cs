@@ -893,7 +893,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             CAMGeometryEdge cge = m_AssignFaceEdges[m_AssignFaceEdgeIdx];
             // The face is checked against the edge's adjacent faces again, because the selection
             // can arrive without going through the preselection filter.
-            if (!cge.Faces.Contains(cge.Body.Faces[sf.Index]))
+            if (cge.Faces != null && !cge.Faces.Contains(cge.Body.Faces[sf.Index]))
             {
                 return;
             }
@@ -908,7 +908,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
         {
             // Contours are added in build order. The operation's Part is taken from the first edge
             // of the first new contour, and only if it is not already set.
-            if (m_NewContours.Count > 0)
+            if (m_NewContours != null && m_NewContours.Count > 0)
             {
                 for (int i = 0; i < m_NewContours.Count; i++)
                 {
@@ -922,6 +922,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                 }
                 ContoursAdded?.Invoke(this, EventArgs.Empty);
             }
+            m_NewContours = null;
 
 
             m_ContourSelectionSet.Clear(true);
