@@ -694,11 +694,17 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
 
             }
 
-            // Cancel first aborts a running contour sequence and keeps the command open; a second
-            // Cancel closes it. The assign-faces sequence is not checked here.
+            // Cancel first aborts a running contour or assign-faces sequence and keeps the command
+            // open; a second Cancel closes it.
             if (m_ContourSequence != null && m_ContourSequence.State == InteractionStates.Started)
             {
                 m_ContourSequence.Cancel();
+                veto = true;
+                return;
+            }
+            else if (m_AssignFacesSequence != null && m_AssignFacesSequence.State == InteractionStates.Started)
+            {
+                m_AssignFacesSequence.Cancel();
                 veto = true;
                 return;
             }

@@ -178,15 +178,14 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                 // Refresh start and end point arrows
                 m_ArrowSymbols.Clear();
 
-                // Returning here skips writing OriginSymbols back, so with no contour the removed
-                // symbols are not taken off the viewport; only the finally block runs.
+                base.Viewport.ActiveViewport.OriginSymbols = vpSymbols.ToArray();
+                base.Viewport.CompileUserInterfaceElements();
+
+                // With no contour there is nothing more to do; only the finally block runs.
                 if (Contour == null)
                 {
                     return;
                 }
-
-                base.Viewport.ActiveViewport.OriginSymbols = vpSymbols.ToArray();
-                base.Viewport.CompileUserInterfaceElements();
             }
             catch
             {
@@ -623,11 +622,17 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
 
         protected override void OnCancel(ref bool veto)
         {
-            // Cancel during contour picking only cancels that sequence and keeps the command open;
-            // an active face-assignment sequence is not checked here.
+            // Cancel during contour picking or face assignment only cancels that sequence and
+            // keeps the command open.
             if (m_ContourSequence != null && m_ContourSequence.State == InteractionStates.ACTIVE)
             {
                 m_ContourSequence.Cancel();
+                veto = true;
+                return;
+            }
+            else if (m_AssignFacesSequence != null && m_AssignFacesSequence.State == InteractionStates.ACTIVE)
+            {
+                m_AssignFacesSequence.Cancel();
                 veto = true;
                 return;
             }
@@ -794,7 +799,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             // This face is not a valid face to use
             var cge = m_AssignFaceEdges[m_AssignFaceEdgeIdx];
             // A face not adjacent to the current edge is ignored and the step stays on that edge.
-            if (!cge.Faces.Contains(cge.Body.Faces[face.Index]))
+            if (cge.Faces != null && !cge.Faces.Contains(cge.Body.Faces[face.Index]))
             {
                 return;
             }
@@ -811,9 +816,9 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
 
         private void M_ContourSequence_OnSequenceFinish(object sender, EventArgs e)
         {
-            // Throws if the edge step never ran, because m_NewContours is set only in
-            // StartAddContour and M_EdgeStep_OnStop.
-            if (m_NewContours.Count > 0)
+            // m_NewContours is set only in StartAddContour and M_EdgeStep_OnStop, so it may be
+            // null here.
+            if (m_NewContours != null && m_NewContours.Count > 0)
             {
                 // It is necessary to add the new contour after so that the highlighting of the contour is completed
                 for (var i = 0; i < m_NewContours.Count; i++)
