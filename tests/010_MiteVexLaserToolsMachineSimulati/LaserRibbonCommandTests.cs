@@ -411,7 +411,8 @@ namespace Tests.MachineSimulation
         private static Button Button(Control parent, string text) =>
             parent.Controls.OfType<Button>().FirstOrDefault(b => b.Text == text) ?? parent.Controls.Cast<Control>().Select(c => Button(c, text)).FirstOrDefault(b => b != null);
 
-        // Teach on the new project's EmptyMachine: it does not start (a message). Load machine, the gantry with a C hinge typed in its dialog:
+        // Teach on the new project's EmptyMachine: it starts with no message and no ring (the machine has no hinge), and is ended.
+        // Load machine, the gantry with a C hinge typed in its dialog:
         // the machine loads with no message, and Teach then starts with the C ring; Teach ended, the same file loads again.
         [Fact]
         public void LoadMachineAfterTeachOnTheEmptyMachineLoadsAndTeachTurnsItsHinge()
@@ -423,8 +424,10 @@ namespace Tests.MachineSimulation
                 try
                 {
                     string machine = GantryProgramTests.WriteGantry(dir, rotaryC: true);
-                    Assert.NotNull(ToolpathCommandTests.CloseMessageBoxes(() => session.Start("m_BBITeachLinearMoves")));
-                    Assert.Null(session.App.CmdManager.CommandStack.ActiveCommand);
+                    Assert.Null(ToolpathCommandTests.CloseMessageBoxes(() => session.Start("m_BBITeachLinearMoves")));
+                    var empty = Assert.IsType<MiteVex.LaserTools.MachineSimulation.Commands.ManualMovesCommand>(session.App.CmdManager.CommandStack.ActiveCommand);
+                    Assert.Empty(session.Viewport.ActiveViewport.OriginSymbols.OfType<MiteVex.LaserTools.CAM.Manipulators.JointManipulator>());
+                    empty.Cancel(true);
                     Assert.Empty(DocumentSaveOpenTests.AnsweringFileDialog(machine, () => LaserSession.Click(session.App, "m_BBILoadMachine")));
                     Assert.Equal("Gantry", session.Project.Machine.Name);
 

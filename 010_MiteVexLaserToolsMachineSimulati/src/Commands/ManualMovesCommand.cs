@@ -197,7 +197,8 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             if (veto) return;
 
             Viewport.ObjectManipulator.Cancel();
-            Project.Machine.KinematicModel.PoseChanged -= MachinePoseChanged;
+            if (Project?.Machine != null)
+                Project.Machine.KinematicModel.PoseChanged -= MachinePoseChanged;
 
             //cleanup manipulators
             CleanupManipulators();
@@ -289,8 +290,8 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
 
                 m_JointManipulators.Add(manipulator);
             }
-            // This throws if the machine has no hinge joints.
-            m_ActiveManipulator = m_JointManipulators.First();
+            // This is null if the machine has no hinge joints.
+            m_ActiveManipulator = m_JointManipulators.FirstOrDefault();
             oss.AddRange(m_JointManipulators);
 
             Viewport.ActiveViewport.OriginSymbols = oss.ToArray();
