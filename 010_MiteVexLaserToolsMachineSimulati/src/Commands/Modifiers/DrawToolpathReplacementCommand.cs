@@ -457,9 +457,9 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Modifiers
                 if (m_Mode == ToolpathModifierMode.ModifyPosition)
                 {
 
-                    // In single-position mode the only control point begins at StartMove's end
-                    // frame.
-                    this.ControlFrames.Add(this.StartMove.LocalEndFrame.Copy());
+                    // In single-position mode the only control point begins at the picked end of
+                    // StartMove.
+                    this.ControlFrames.Add((m_HoverMoveProgress < 0.5 ? this.StartMove.LocalStartFrame : this.StartMove.LocalEndFrame).Copy());
                     this.ControlPointAdded?.Invoke(this, new ReplacementControlPointEventArgs(this.ControlFrames[0]));
 
                 } else if (m_Mode == ToolpathModifierMode.ReplaceWithArcs)
@@ -539,17 +539,18 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Modifiers
                 {
 
                     Cleanup();
-                }
 
-                // This runs even when the base vetoed the accept. Any failure in it is only logged
-                // at debug level.
-                this.ReplaceMoves();
+                    // This runs only when the base did not veto the accept. Any failure in it is
+                    // logged and passed on.
+                    this.ReplaceMoves();
+                }
             }
 
             catch (Exception ex)
             {
-                Log.Debug("Error in DrawToolpathReplacementCommand OnAccept.{0}{1}{0}{2}", Environment.NewLine, ex.Message, ex.StackTrace);
-
+                Log.Error("Error in DrawToolpathReplacementCommand OnAccept.{0}{1}{0}{2}", Environment.NewLine, ex.Message, ex.StackTrace);
+                Viewport.ObjectManipulator = m_InitialManipulator;
+                throw;
             }
 
             // The manipulator cloned in OnStart is put back on both accept and cancel, so the
@@ -1117,7 +1118,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Modifiers
             // This removes from start.Z its component along zAxis, which leaves an X axis
             // perpendicular to the chord. Because it is not normalized afterwards, the Frame
             // constructor is relied on to handle a non-unit axis.
-            Vector3D xAxis = start.Z - start.Z * (zAxis * start.Z);
+            Vector3D xAxis = start.Z - zAxis * (zAxis * start.Z);
             Vector3D yAxis = Vector3D.Cross(xAxis, zAxis);
 
             return new Frame(pos, zAxis, yAxis, xAxis, true);
@@ -1390,8 +1391,13 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Modifiers
 
             if (StartMove != EndMove)
             {
-                // This takes every move from start to end in job order. If the end was picked
-                // before the start, the range is empty and nothing is removed.
+                // This takes every move from start to end in job order. An end picked before
+                // the start is refused before anything is changed.
+                if (endIdx < startIdx)
+                {
+                    throw new InvalidOperationException("The end move comes before the start move.");
+                }
+
                 for (int i = startIdx; i <= endIdx; i++)
                 {
                     movesToRemove.Add(allMoves[i]);
