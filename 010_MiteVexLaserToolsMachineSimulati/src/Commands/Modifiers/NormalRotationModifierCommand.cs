@@ -404,15 +404,15 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Modifiers
                 m_LastHingeAngles = null;
                 // The previous edit frame is saved before it is recomputed so the camera can be
                 // shifted by the distance between the old and new move origins. If no edit frame
-                // existed yet, m_InitialEditFrame stays as it was and may be null when the camera
-                // is adjusted.
+                // existed yet, m_InitialEditFrame stays as it was, and the camera is adjusted only
+                // when it is set.
                 if (EditFrame != null) { m_InitialEditFrame = EditFrame.Copy(); }
                 UpdateEditFrame(false);
                 UpdateMachine(false);
                 // Shifting camera location and target by the same vector pans the view without
                 // changing its direction, keeping the newly active move at the same place on
                 // screen.
-                AdjustCamera((EditFrame.Root - m_InitialEditFrame.Root).AsVector);
+                if (m_InitialEditFrame != null) { AdjustCamera((EditFrame.Root - m_InitialEditFrame.Root).AsVector); }
             }
             Viewport.Invalidate();
         }
@@ -469,9 +469,9 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Modifiers
         {
             try
             {
-                // Only drags reported as Translate change the angles here; other drag types return
-                // early.
-                if (e.DragType != ManipulatorBase.DragAction.Translate)
+                // Drags reported as Translate return early; other drag types change the angles
+                // here.
+                if (e.DragType == ManipulatorBase.DragAction.Translate)
                 {
                     return;   // Bail out, already updated from last origin change
                 }
@@ -696,6 +696,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Modifiers
                         m_InitialEditFrame = EditFrame.Copy();
                     }
                 }
+                UnregisterManipulatorEvents();
                 RegisterManipulatorEvents();
                 Viewport.CompileUserInterfaceElements();
 
