@@ -565,6 +565,8 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
 
         var minId = m_SelectedMoves.Min(mb => mb.LineIndex);
         var maxId = m_SelectedMoves.Max(mb => mb.LineIndex);
+        LineIndexSelectedToolpathStart = minId + 1;
+        LineIndexSelectedToolpathEnd = maxId + 1;
 
         // now we have to find out, if the selected items are connected in the tool path or not.
         int connectCount = m_LineIndexToMoves.Where(kvp => kvp.Key >= minId && kvp.Key <= maxId).Count();
@@ -599,6 +601,8 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
         end = Math.Max(end, m_SelectedMoves.Max(mb => mb.LineIndex));
       }
 
+      LineIndexSelectedToolpathStart = start + 1;
+      LineIndexSelectedToolpathEnd = end + 1;
       BuildMoveDictionary();
       // The result is always a contiguous range, so it is connected by construction.
       m_SelectedMoves = GetMoves(start, end);
