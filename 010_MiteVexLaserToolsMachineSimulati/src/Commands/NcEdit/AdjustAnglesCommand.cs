@@ -133,9 +133,9 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
 			}
 
 			// Example: delta 90 on a move of length 25 out of a total of 100 adds 22.5. A total
-			// length of zero gives an infinite or NaN factor.
+			// length of zero gives a factor of zero.
 			double moveLength = move.MoveCurve.Length();
-			double segmentFactor = moveLength / totalSegmentLength;
+			double segmentFactor = totalSegmentLength > 0 ? moveLength / totalSegmentLength : 0.0;
 			currentVal += delta * segmentFactor;
 
 			SetAngleToCodeline(lineIndex, axis, currentVal);
@@ -148,7 +148,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
 			int iEndLine = LineIndexSelectedToolpathEnd;
 
 			//Make sure we have a move for every line
-			BuildMoveDictionary(iLine, iEndLine);
+			BuildMoveDictionary(iLine - 1, iEndLine - 1);
 
 			//Split the toolpath in segments 
 			var segmentsFeedRate = GroupingUtil.SplitToolpathInFeedrateSegments(m_LineIndexToMoves.Values.ToList());
