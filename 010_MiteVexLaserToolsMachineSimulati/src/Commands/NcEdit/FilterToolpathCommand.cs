@@ -151,8 +151,10 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
                 project.UpdateSimulation();
                     
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Log.Error(ex, "Filtering the toolpath failed");
+                XtraMessageBox.Show(ex.Message, "Filter toolpath");
                 
             }
         }
