@@ -168,7 +168,15 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
 
                     // The reference angle is read from iLine - 1, the line before the selection
                     // start. For a selection starting at line 5, the angle on line 4 is copied.
-                    double initialAngle = GetAngleFromCodeline(iLine - 1, j.NCAxisName);
+                    // If that line has no word for the axis, earlier lines are searched.
+                    double initialAngle = double.NaN;
+                    for (int k = iLine - 1; k > 0 && double.IsNaN(initialAngle); k--)
+                        initialAngle = GetAngleFromCodeline(k, j.NCAxisName);
+                    if (double.IsNaN(initialAngle))
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show(Resources.Resources.sCAMErrorNoCoordinate);
+                        continue;
+                    }
 
 
                     // The end bound is exclusive here, so the line at LineIndexSelectedToolpathEnd
@@ -199,7 +207,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
         }
 
         /// <summary>
-        /// Returns NaN for line 0 or a line out of range. It returns 0 and shows a message when no
+        /// Returns NaN for line 0 or a line out of range. It also returns NaN when no
         /// axis name starts with axisAdress. Because of the prefix match, an address such as "A"
         /// also matches "A1".
         /// </summary>
@@ -231,8 +239,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
 
                 if (iAxis == -1)
                 {
-                    DevExpress.XtraEditors.XtraMessageBox.Show(Resources.Resources.sCAMErrorNoCoordinate);
-                    return 0;
+                    return double.NaN;
                 }
 
                 rc = values[iAxis];
