@@ -81,12 +81,13 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
             for( int i = 0; i < trafoMoves.Count; i++)
             {
                 var sol = m_CamDef.Project.Animation.Keyframes.GetConfigAtTime(m_CamDef.Project.Animation.Keyframes.GetEndTime(trafoMoves[i]));
+                var origJointFrame = m_CamDef.Project.Machine.ActiveController.GetGlobalJointFrame(sol.JointConfiguration, m_RotJoint);
                 // The rotary joint value is negated. Each end point is then carried from the
-                // joint's current frame into the frame at the negated angle.
+                // joint's frame at that time into the frame at the negated angle.
                 sol.JointConfiguration[m_RotJoint] = -sol.JointConfiguration[m_RotJoint];
                 var rotJointFrame = m_CamDef.Project.Machine.ActiveController.GetGlobalJointFrame(sol.JointConfiguration, m_RotJoint);
                 var endFrame = trafoMoves[i].GlobalEndFrame;
-                var fixedPoint = rotJointFrame.ToGlobalPoint(m_RotJoint.GlobalFrame.ToLocalPoint(endFrame.Root));
+                var fixedPoint = rotJointFrame.ToGlobalPoint(origJointFrame.ToLocalPoint(endFrame.Root));
                 endFrame.MoveTo(fixedPoint);
                 if (trafoMoves[i] is LinearMove linMove)
                 {
@@ -130,13 +131,17 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
             base.OnStart();
 
             if (m_CamDef.Project.Machine.PartAttachPoint == null)
+            {
+                Cancel(false);
                 return;
+            }
 
             m_RotJoint = m_CamDef.Project.Machine.PartAttachPoint.RecursiveParents<Joint>()
                 .Where(j => j.Type == JointType.Rotary)
                 .LastOrDefault();
             if (m_RotJoint == null)
             {
+                Cancel(false);
                 return;
             }
 
