@@ -86,7 +86,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
                 try // get angle from codeline
                 {
                     double actualValue = ParserHelper.GetCoordinate(codeLine, j.NCAxisName, true);
-                    if (actualValue != double.NaN)
+                    if (!double.IsNaN(actualValue))
                     {
                         string newCodeLine;
                         // The value is only negated, with no wrap into a range. For example, 30
@@ -127,7 +127,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
                 try // get angle from codeline
                 {
                     double actualValue = ParserHelper.GetCoordinate(codeLine, j.NCAxisName, true);
-                    if (actualValue != double.NaN)
+                    if (!double.IsNaN(actualValue))
                     {
                         actualValue += newDeltaValue;
 
