@@ -242,6 +242,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
                 else
                 {
                     m_CurrentStep = "Pick exit move ";
+                    UpdatePreview();
                 }
 
                 StatusBarText = m_CurrentStep;
