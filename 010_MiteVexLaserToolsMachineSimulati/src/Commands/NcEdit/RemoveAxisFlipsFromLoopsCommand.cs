@@ -113,13 +113,13 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
                 if (i > 0)
                 {
                     prevSeg = moveGroups[i - 1];
-                    if (!prevSeg.First().Rapid)
+                    if (!prevSeg.First().Rapid || prevSeg.Count < 2)
                         continue;
                 }
                 if (i < moveGroups.Count - 1)
                 {
                     nextSeg = moveGroups[i + 1];
-                    if (!nextSeg.First().Rapid)
+                    if (!nextSeg.First().Rapid || nextSeg.Count < 2)
                         continue;
                 }
 
