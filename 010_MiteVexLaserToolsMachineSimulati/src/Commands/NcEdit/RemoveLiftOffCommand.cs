@@ -166,6 +166,10 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
                     // Sub groups are handled on their own; a rapid chain never crosses a group
                     // boundary.
                     RemoveLiftOffs(subGro, maxRayDeviation, maxDistance);
+                    removeMoves.Clear();
+                    v_LastMove = null;
+                    n_LastMoveEnd = null;
+                    p_LastMoveEnd = null;
                 }
             }
         }
