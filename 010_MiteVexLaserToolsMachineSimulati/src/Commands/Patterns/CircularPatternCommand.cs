@@ -176,9 +176,8 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Patterns
                 {
                     m_CurrentAxisDirSelection = value;
                     // The field keeps the value as given while the operation gets a normalized
-                    // copy, so the two can differ in length; a null value that passes the check
-                    // throws here.
-                    Operation.AxesDirs[0] = value.NormalizedCopy();
+                    // copy, so the two can differ in length; a null value is stored as null.
+                    Operation.AxesDirs[0] = value?.NormalizedCopy();
                     UpdatePreview();
                     AxisSelectionChanged?.Invoke(this, EventArgs.Empty);
                 }
