@@ -145,7 +145,10 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.Patterns
                     m_CurrentAxisSelection = value;
                     // The operation always receives a normalized direction, so step size alone
                     // sets the spacing.
-                    Operation.Axes[0] = value.NormalizedCopy();
+                    if (value != null)
+                    {
+                        Operation.Axes[0] = value.NormalizedCopy();
+                    }
                     UpdatePreview();
                     AxisSelectionChanged?.Invoke(this, EventArgs.Empty);
                 }
