@@ -11,6 +11,7 @@ using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.CAM.MachineControl;
+using MiteVex.LaserTools.CAM.Operations;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.MachineSimulation.Commands;
@@ -128,6 +129,23 @@ namespace Tests.MachineSimulation
             Assert.Equal(new[] { moves[2], moves[3] }, groups[2].GetElements<ACAMMove>(true).Skip(1));
             Assert.All(moves, m => Assert.Same(job, m.ParentJob));
             Assert.True(groups[1].GetElements<ACAMMove>(true).Last().Rapid);
+        }
+
+        // A positioning operation opened for editing and accepted: the setup still holds one
+        // positioning operation, the edited copy in the original's place.
+        [Fact]
+        public void EditingAPositioningOperationReplacesIt()
+        {
+            var original = new PositioningOperation("Positioning1", m_Project);
+            m_Project.ActiveCAMSetup.Features.Add(original);
+
+            var cmd = new PositioningOpCommand(original);
+            LaserToolsApp.Instance.CmdManager.StartCommand(cmd, false);
+            cmd.Accept();
+
+            var edited = Assert.Single(m_Project.ActiveCAMSetup.Features.GetFeatures<PositioningOperation>(true));
+            Assert.Same(cmd.Operation, edited);
+            Assert.Equal("Positioning1", edited.Name);
         }
 
         // A group of linear moves through the points, normals up, in the active setup's job.

@@ -42,6 +42,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             var op = camObj as PositioningOperation;
             if (op == null)
                 throw new ArgumentException(Resources.Resources.sCAMErrorWrongObjectType);
+            m_OldOp = op;
             // Editing works on a copy of the passed operation so the original stays unchanged
             // until accept.
             Operation = new PositioningOperation(op)
@@ -68,6 +69,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
         private Origin m_ActiveOrigin;
         private Vector3D m_CurrentAxisSelection;
         private OriginSymbol m_AxisSymbol;
+        private PositioningOperation m_OldOp;
         #endregion
 
         #region Properties
@@ -83,12 +85,12 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             // Names the new operation after the existing count, e.g. two positioning operations
             // give "Positioning3"; the count includes nested features.
             var opCount = Project.ActiveCAMSetup.Features.GetFeatures<PositioningOperation>(true).Count;
-            // Replaces any operation set by the editing constructor, so accept always adds a new
-            // operation.
-            Operation = new PositioningOperation("Positioning" + (opCount + 1).ToString(), Project)
-            {
-                CommandTypeName = typeof(PositioningOpCommand).FullName,
-            };     
+            // Creates a new operation only when the editing constructor did not set one.
+            if (Operation == null)
+                Operation = new PositioningOperation("Positioning" + (opCount + 1).ToString(), Project)
+                {
+                    CommandTypeName = typeof(PositioningOpCommand).FullName,
+                };     
         }
 
         protected override void OnAccept(ref bool veto)
@@ -102,7 +104,10 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             // Cleanup runs before adding so the selection and temporary viewport entities are gone
             // when the operation joins the setup.
             Cleanup();
-            Project.ActiveCAMSetup.Features.Add(Operation);
+            if (m_OldOp != null)
+                m_OldOp.Parent.Features.Replace(m_OldOp, Operation);
+            else
+                Project.ActiveCAMSetup.Features.Add(Operation);
         }
 
         protected override void OnCancel(ref bool veto)
