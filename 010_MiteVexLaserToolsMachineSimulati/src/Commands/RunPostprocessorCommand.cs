@@ -133,9 +133,11 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             #pragma warning disable CA1031
             catch (Exception e)
             {
-                // Failures are only logged at debug level, leaving ResultNcFile unchanged so
-                // OnAccept loads no new program.
-                Log.Debug("error while running postprocessor. {0}{1}{0}{2}", Environment.NewLine, e.Message, e.StackTrace);
+                // Failures are logged and shown to the user, and ResultNcFile is cleared so
+                // OnAccept loads no program.
+                ResultNcFile = null;
+                Log.Error("error while running postprocessor. {0}{1}{0}{2}", Environment.NewLine, e.Message, e.StackTrace);
+                XtraMessageBox.Show(e.Message, Resources.Resources.sErrorGeneric, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             #pragma warning restore CA1031
         }
