@@ -111,8 +111,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
         public ScanOperation Operation { get; private set; }
 
         /// <summary>
-        /// Valid only when there is at least one line and every line has a start or an end; a line
-        /// with only one of the two still passes.
+        /// Valid only when there is at least one line and every line has both a start and an end.
         /// </summary>
         public bool OpIsvalid
         {
@@ -120,7 +119,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             {
                 if (Operation.ScanLines.Count > 0)
                 {
-                    return Operation.ScanLines.All(arr => arr[0] != null || arr[1] != null);
+                    return Operation.ScanLines.All(arr => arr[0] != null && arr[1] != null);
                 }
                 return false;
             }
@@ -165,8 +164,8 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
 
         public void AddLine()
         {
-            // A new line starts with both frames null, so OpIsvalid is false until at least one
-            // point is set.
+            // A new line starts with both frames null, so OpIsvalid is false until both points
+            // are set.
             Operation.ScanLines.Add(new Frame[2]);
             this.RebuildPreviewMoves();
             if (LinesChanged != null)
@@ -235,6 +234,10 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                 state = Project.StateManager.LastState;
             }
             var f = Operation.ScanLines[line][frameIdx];
+            if (f == null)
+            {
+                return;
+            }
             // The stored frame is local and the controller solves in global coordinates, so it is
             // converted first.
             f = m_Parent.Job.GlobalFrame.ToGlobalFrame(f);
@@ -254,8 +257,8 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             Project.Machine.ModelFeature.Update();
 
             Viewport.Entities.Regen();
-            // This uses the same frame index as SetTCPTo; a null frame for that slot reaches the
-            // conversion and the solver unchecked.
+            // This uses the same frame index as SetTCPTo; a slot whose frame is not set yet
+            // returns before the conversion and the solver.
             Viewport.ObjectManipulator.Enable(f.GetTransform(), false);
             Viewport.Invalidate();
         }
