@@ -664,7 +664,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands {
             }
             if (dir != null && useGeoDir) {
                 if(Math.Abs(dir * WorkObject.GlobalFrame.Z) < 0.99) {
-                    return Frame.FromXZAxes(WorkObject.GlobalFrame.Root, dir, WorkObject.GlobalFrame.X);
+                    return Frame.FromXZAxes(WorkObject.GlobalFrame.Root, dir, WorkObject.GlobalFrame.Z);
                 } else {
                     return new Frame(WorkObject.GlobalFrame.Root, dir, WorkObject.GlobalFrame.Y);
                 }
@@ -759,6 +759,10 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands {
             } catch { }
             try {
                 m_SelectionStep.Cancel();
+            } catch { }
+            try {
+                Viewport.KeyDown -= Viewport_KeyDown;
+                Viewport.KeyUp -= Viewport_KeyUp;
             } catch { }
 
             m_HoverSymbol = null;
