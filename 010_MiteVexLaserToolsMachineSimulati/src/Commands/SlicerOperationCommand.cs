@@ -274,14 +274,20 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             // is empty.
             Operation.Features.Clear();
 
-            m_WorkUnit = new UpdateSlicesWorkUnit(Viewport, Operation, m_CancelSource.Token);
-            // OnWorkEnded clears the job and token source; the null-conditional handles the source
-            // having been disposed already by a newer UpdateSlices or by StartPlaneSelection.
+            var workUnit = new UpdateSlicesWorkUnit(Viewport, Operation, m_CancelSource.Token);
+            var cancelSource = m_CancelSource;
+            m_WorkUnit = workUnit;
+            // OnWorkEnded clears the job and token source only while they still belong to this job;
+            // a newer UpdateSlices or StartPlaneSelection may already have replaced or disposed them.
             m_WorkUnit.OnWorkEnded += (s, e) =>
              {
-                 m_WorkUnit = null;
-                 m_CancelSource?.Dispose();
-                 m_CancelSource = null;
+                 if (m_WorkUnit == workUnit)
+                     m_WorkUnit = null;
+                 if (m_CancelSource == cancelSource)
+                 {
+                     m_CancelSource?.Dispose();
+                     m_CancelSource = null;
+                 }
              };
             m_WorkUnit.StartAsync();
         }
