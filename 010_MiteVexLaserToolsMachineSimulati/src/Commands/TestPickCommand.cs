@@ -243,10 +243,13 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
         private void Cleanup(bool reset)
         {
             ClearPreview();
-            if (m_CAMGroup!=null && reset)
+            if (m_OldCAMGroups != null && reset)
             {
-                m_OldJob.Remove(m_CAMGroup);
-                m_CAMGroup = null;
+                if (m_CAMGroup != null)
+                {
+                    m_OldJob.Remove(m_CAMGroup);
+                    m_CAMGroup = null;
+                }
                 m_OldJob.AddRange(m_OldCAMGroups);
             }
         }
