@@ -113,9 +113,10 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
 			m_App = App as LaserToolsApp;
 			if (m_App.ActiveProject == null)
 			{
-				// Cancel does not return, so Accept is still reached afterwards. OnAccept then
-				// dereferences ActiveProject.
+				// Cancel does not return, so return here to keep Accept from being reached, since
+				// OnAccept dereferences ActiveProject.
 				Cancel();
+				return;
 			}
 			Accept();
 		}
