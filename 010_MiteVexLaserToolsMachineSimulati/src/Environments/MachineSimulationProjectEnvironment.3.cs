@@ -433,10 +433,9 @@ namespace MiteVex.LaserTools.MachineSimulation.Environments
                 }
                 else
                 {
-                    // EndOffset excludes the line delimiter, so adding one is correct only for a
-                    // single-character delimiter; with a two-character CRLF delimiter this offset
-                    // lands between the CR and the LF.
-                    caretOffset = activeline.EndOffset + 1;
+                    // EndOffset excludes the line delimiter, so the delimiter length is added to
+                    // reach the start of the next line whatever delimiter the document uses.
+                    caretOffset = activeline.EndOffset + activeline.DelimiterLength;
 
                     // Every line is inserted at the same fixed offset, which pushes earlier
                     // insertions down, so the lines are inserted in reverse to make them come out
