@@ -217,11 +217,18 @@ namespace MiteVex.LaserTools.MachineSimulation.Forms
             if (!checkBoxMatchCase.Checked)
                 options |= RegexOptions.IgnoreCase;
 
-            // In regex mode the text is used as it stands, so a malformed pattern throws when the
-            // Regex is built.
+            // In regex mode the text is used as it stands. A malformed pattern gives a Regex that
+            // matches nothing, so the search just finds no match.
             if (checkBoxRegex.Checked)
             {
-                return new Regex(textToFind, options);
+                try
+                {
+                    return new Regex(textToFind, options);
+                }
+                catch (ArgumentException)
+                {
+                    return new Regex("(?!)", options);
+                }
             }
             else
             {
@@ -377,6 +384,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Forms
             resources.ApplyResources(this.buttonCancelFind, "buttonCancelFind");
             this.buttonCancelFind.Name = "buttonCancelFind";
             this.buttonCancelFind.StyleController = this.layoutControl1;
+            this.buttonCancelFind.Click += new EventHandler(this.buttonCancel_Click);
             // 
             // layoutControl1
             // 
