@@ -124,6 +124,24 @@ namespace Tests.MachineSimulation
             });
         }
 
+        // With no CAM project active, the options menu's "collision check" and the display menu's "highlight active move"
+        // clicked: each item is ticked, nothing throws.
+        [Fact]
+        public void SimulationControlOptionsAreTickedWithNoProject()
+        {
+            using var panel = new DockContainerSimulationControl();
+            Assert.Null(panel.Project);
+            var bar = (DevExpress.XtraBars.BarManager)typeof(DockContainerSimulationControl)
+                .GetField("m_BarManager", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(panel);
+            foreach (string name in new[] { "m_BCICollisionCheck", "m_BCIHighlightActiveMove" })
+            {
+                var item = (DevExpress.XtraBars.BarCheckItem)bar.Items.Cast<DevExpress.XtraBars.BarItem>().First(i => i.Name == name);
+                bool was = item.Checked;
+                item.PerformClick();
+                Assert.NotEqual(was, item.Checked);
+            }
+        }
+
         // A project with the gantry and a solved toolpath, active in the application with a main window.
         private void WithProject(Action<Project, ACAMMove[]> test)
         {

@@ -171,13 +171,15 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.DockContainers
 
         private void m_BCICollisionCheck_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // This handler assumes a project is set. There is no null guard here.
-            m_Project.PerformCollisionDetection = m_BCICollisionCheck.Checked;
+            // The check state is only written when a project is set.
+            if (m_Project != null)
+                m_Project.PerformCollisionDetection = m_BCICollisionCheck.Checked;
         }
 
         private void m_BCIHighlightActiveMove_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            m_Project.Animation.ActiveMoveHighlight = m_BCIHighlightActiveMove.Checked;
+            if (m_Project != null && m_Project.Animation != null)
+                m_Project.Animation.ActiveMoveHighlight = m_BCIHighlightActiveMove.Checked;
         }
 
         private void m_BCIShowToolTip_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
