@@ -58,8 +58,8 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 
 		/// <summary>
 		/// Rebuilds the joint maps from the panel and hands them to the command. Axis 1 must have a
-		/// selection, or the Items lookup gets index -1. Picking the same joint in both boxes makes
-		/// Dictionary.Add throw.
+		/// selection, or the Items lookup gets index -1. A joint picked in both boxes is taken once,
+		/// with the axis 1 values.
 		/// </summary>
 		private void UpdateValues()
 		{
@@ -77,9 +77,12 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 			if (comboBoxAxis2Adress.SelectedIndex > 0)
 			{
 				AxisComboItem axis2 = (AxisComboItem)comboBoxAxis2Adress.Properties.Items[comboBoxAxis2Adress.SelectedIndex];
-				resolutionJointSteps.Add(axis2.Axis, numberInputAxis2AngleStep.Value);
-				resolutionJointCosts.Add(axis2.Axis, numberInputAxis2Cost.Value);
-				resolutionJointMaxDeltas.Add(axis2.Axis, numberInputAxis2AngleRange.Value);
+				if (!resolutionJointSteps.ContainsKey(axis2.Axis))
+				{
+					resolutionJointSteps.Add(axis2.Axis, numberInputAxis2AngleStep.Value);
+					resolutionJointCosts.Add(axis2.Axis, numberInputAxis2Cost.Value);
+					resolutionJointMaxDeltas.Add(axis2.Axis, numberInputAxis2AngleRange.Value);
+				}
 			}
 
 			Command.ResolutionJointCosts = resolutionJointCosts;
