@@ -334,6 +334,36 @@ namespace Tests.MachineSimulation
             });
         }
 
+        // BuildBLISK as above, with connection feed 1234 typed on the parameters tab before OK: the operation keeps 1234.
+        [Fact]
+        public void BuildBLISKKeepsTheTypedConnectionFeed()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var blade = Brep.CreateBox(2, 12, 10);
+                blade.Translate(-1, 0, 5);
+                using var session = new LaserSession(Brep.CreateCylinder(5, 20), blade);
+                session.App.License = new AppLicense(LicenseModules.LaserFiveAxisPremium);
+                var panel = session.Start("m_BBIBuildBLISK");
+                var cmd = (MiteVex.LaserTools.MachineSimulation.Commands.BuildBLISKCommand)session.App.CmdManager.CommandStack.ActiveCommand;
+                session.Viewport.SetView(viewType.Front);
+                MeshCommandTests.Find<SimpleButton>(panel, "m_ButtonSelectAxis").PerformClick();
+                session.Viewport.Click(2, 10);
+                AddFaces(panel, "m_UCBaseBodyFacesSelection");
+                session.Viewport.Click(2, 10);
+                cmd.Accept();
+                session.Viewport.SetView(viewType.Top);
+                AddFaces(panel, "m_UCBuildBodyFaceSelection");
+                session.Viewport.Click(0, 10);
+                cmd.Accept();
+                session.Tab(panel, "m_TabParameters");
+                Editor(panel, "m_DIConnectionFeed").Value = 1234;
+                session.OK(panel);
+
+                Assert.Equal(1234, cmd.Operation.ConnectionFeed);
+            });
+        }
+
         // Material deposition (verification ribbon) on a pass taught along the top, (0, 5, 5) to (20, 5, 5): Rectangle, width 2
         // and height 1 typed, "Update profile"; OK while the bead is built is refused; "Build result mesh": the bead and the
         // result mesh are 2 across and 1 high along the pass. OK, the button again: the panel shows Rectangle 2 x 1.

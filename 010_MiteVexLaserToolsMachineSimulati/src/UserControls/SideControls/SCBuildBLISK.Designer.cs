@@ -1697,6 +1697,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             }
 
             this.Command.Operation.ContourTolerance = m_DIContourTolerance.Value;
+            this.Command.Operation.ConnectionFeed = m_DIConnectionFeed.Value;
             this.Command.Operation.AdvancingAngle = m_DIAdvancingAngle.Value;
             this.Command.Operation.SideAngle = m_DISideAngle.Value;
             this.Command.Operation.ContourFeed = m_DIContourFeed.Value;
