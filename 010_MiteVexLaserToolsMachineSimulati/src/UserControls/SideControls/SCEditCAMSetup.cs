@@ -76,6 +76,9 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
                 Command.Viewport.Entities.Regen();
                 Command.Viewport.Invalidate();
 
+                while (m_ComboConnectionMoveType.Properties.Items.Count > 1)
+                    m_ComboConnectionMoveType.Properties.Items.RemoveAt(1);
+
                 foreach (Joint j in Command.TableRotationJoints)
                 {
                     m_ComboConnectionMoveType.Properties.Items.Add(Resources.Resources.sCAMPreposAroundRotationAxis + " " + j.Name);
@@ -298,15 +301,15 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 
         private void m_ComboToolSelect_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Combo index 0 becomes -1 here, so SelectTool receives one less than the combo
-            // position. Items follow Project.Tools order with the null entry appended last.
-            Command.SelectTool(m_ComboToolSelect.SelectedIndex - 1);
+            // Items follow Project.Tools order with the null entry appended last, so the combo
+            // position is the tool index and the null entry becomes -1.
+            Command.SelectTool(m_ComboToolSelect.SelectedIndex < Command.Project.Tools.Count ? m_ComboToolSelect.SelectedIndex : -1);
         }
 
         private void m_ComboToolHolderSelect_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // As with the tool combo, the command receives the combo index minus one.
-            Command.SelectToolHolder(m_ComboToolHolderSelect.SelectedIndex - 1);
+            // As with the tool combo, the combo position is the holder index and the null entry becomes -1.
+            Command.SelectToolHolder(m_ComboToolHolderSelect.SelectedIndex < Command.Project.ToolHolders.Count ? m_ComboToolHolderSelect.SelectedIndex : -1);
         }
 
         #region Event handling for m_UCFrameEditorPart
