@@ -188,6 +188,8 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             this.m_ColStepName.Caption = "Step";
             this.m_ColStepName.FieldName = "Name";
             this.m_ColStepName.Name = "m_ColStepName";
+            this.m_ColStepName.Visible = true;
+            this.m_ColStepName.VisibleIndex = 0;
             this.m_ColStepName.Width = 200;
             // 
             // m_ColDisplacement
@@ -197,6 +199,8 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             this.m_ColDisplacement.Format.FormatString = "F1";
             this.m_ColDisplacement.Format.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.m_ColDisplacement.Name = "m_ColDisplacement";
+            this.m_ColDisplacement.Visible = true;
+            this.m_ColDisplacement.VisibleIndex = 1;
             this.m_ColDisplacement.Width = 100;
             // 
             // m_ColStatus
@@ -205,7 +209,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             this.m_ColStatus.FieldName = "Status";
             this.m_ColStatus.Name = "m_ColStatus";
             this.m_ColStatus.Visible = true;
-            this.m_ColStatus.VisibleIndex = 0;
+            this.m_ColStatus.VisibleIndex = 2;
             this.m_ColStatus.Width = 100;
             // 
             // m_TrackLengthA
