@@ -413,11 +413,11 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
                 if (e.Node == null || e.Node.Tag as string != StepTag) return;
 
                 double newVal;
-                // The text is parsed with the invariant culture, so the decimal point is a dot
-                // whatever the OS locale. If parsing fails, the edit is ignored and the plan is
+                // The text is parsed with the current culture, the same culture the value is
+                // formatted with. If parsing fails, the edit is ignored and the plan is
                 // left unchanged.
                 if (!double.TryParse(Convert.ToString(e.Value), System.Globalization.NumberStyles.Any,
-                    System.Globalization.CultureInfo.InvariantCulture, out newVal))
+                    System.Globalization.CultureInfo.CurrentCulture, out newVal))
                     return;
 
                 var plan = Command?.DisplacementPlan;
