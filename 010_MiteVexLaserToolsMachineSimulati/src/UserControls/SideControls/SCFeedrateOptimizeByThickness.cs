@@ -106,10 +106,9 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls {
 				if (ofd.ShowDialog() != DialogResult.OK)
 					return;
 
-				// The chosen path becomes the save target, so a later Save overwrites this file
-				// without asking.
-				m_CurrentFilePath = ofd.FileName;
-				LoadDatabase(m_CurrentFilePath);
+				// Once it loads, the chosen path becomes the save target, so a later Save
+				// overwrites this file without asking.
+				LoadDatabase(ofd.FileName);
 			}
 		}
 
@@ -225,6 +224,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls {
 		#region Load/Save
 
 		private void LoadDatabase(string filePath) {
+			DataTable previousTable = m_DataTable;
 			try {
 				var doc = XDocument.Load(filePath);
 				var root = doc.Root;
@@ -264,8 +264,10 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls {
 				}
 
 				BindGrid();
+				m_CurrentFilePath = filePath;
 			}
 			catch (Exception ex) {
+				m_DataTable = previousTable;
 				DevExpress.XtraEditors.XtraMessageBox.Show(
 					$"Error loading database:\n{ex.Message}",
 					"Load Error",
@@ -338,6 +340,9 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls {
 		}
 
 		private void m_ButtonApply_Click(object sender, EventArgs e) {
+			gridView1.CloseEditor();
+			gridView1.UpdateCurrentRow();
+			UpdateSelectedMaterialFeedrates();
 			Command.OptimizeProgram();
 		}
 
