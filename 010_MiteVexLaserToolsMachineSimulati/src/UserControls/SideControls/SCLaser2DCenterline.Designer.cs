@@ -626,13 +626,13 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls {
             m_DIFinalChainingThresholdAngle.Properties.Appearance.Options.UseTextOptions = true;
             m_DIFinalChainingThresholdAngle.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             m_DIFinalChainingThresholdAngle.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines)resources.GetObject("m_DIFinalChainingThresholdAngle.Properties.Buttons")) });
-            m_DIFinalChainingThresholdAngle.Properties.DisplayFormat.FormatString = "0.#### mm";
+            m_DIFinalChainingThresholdAngle.Properties.DisplayFormat.FormatString = "0.####";
             m_DIFinalChainingThresholdAngle.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
-            m_DIFinalChainingThresholdAngle.Properties.EditFormat.FormatString = "0.#### mm";
+            m_DIFinalChainingThresholdAngle.Properties.EditFormat.FormatString = "0.####";
             m_DIFinalChainingThresholdAngle.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             m_DIFinalChainingThresholdAngle.SpeedInput = false;
             m_DIFinalChainingThresholdAngle.StyleController = layoutControl1;
-            m_DIFinalChainingThresholdAngle.UsedUnit = Core.UI.UnitTypes.LengthUnitType;
+            m_DIFinalChainingThresholdAngle.UsedUnit = Core.UI.UnitTypes.NoUnitType;
             m_DIFinalChainingThresholdAngle.Value = 0;
             // 
             // m_DIExtractionChainingThresholdAngle
@@ -648,13 +648,13 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls {
             m_DIExtractionChainingThresholdAngle.Properties.Appearance.Options.UseTextOptions = true;
             m_DIExtractionChainingThresholdAngle.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             m_DIExtractionChainingThresholdAngle.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines)resources.GetObject("m_DIExtractionChainingThresholdAngle.Properties.Buttons")) });
-            m_DIExtractionChainingThresholdAngle.Properties.DisplayFormat.FormatString = "0.#### mm";
+            m_DIExtractionChainingThresholdAngle.Properties.DisplayFormat.FormatString = "0.####";
             m_DIExtractionChainingThresholdAngle.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
-            m_DIExtractionChainingThresholdAngle.Properties.EditFormat.FormatString = "0.#### mm";
+            m_DIExtractionChainingThresholdAngle.Properties.EditFormat.FormatString = "0.####";
             m_DIExtractionChainingThresholdAngle.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             m_DIExtractionChainingThresholdAngle.SpeedInput = false;
             m_DIExtractionChainingThresholdAngle.StyleController = layoutControl1;
-            m_DIExtractionChainingThresholdAngle.UsedUnit = Core.UI.UnitTypes.LengthUnitType;
+            m_DIExtractionChainingThresholdAngle.UsedUnit = Core.UI.UnitTypes.NoUnitType;
             m_DIExtractionChainingThresholdAngle.Value = 0;
             // 
             // m_DIExtractionPositionTol
