@@ -11,6 +11,7 @@ using devDept.Geometry;
 using MiteVex.LaserTools.AppCore;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.CAMElements;
+using MiteVex.LaserTools.CAM.Toolpath;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Commands;
 using MiteVex.LaserTools.Core.UI.Controls;
@@ -144,6 +145,28 @@ namespace Tests.MachineSimulation
                     return level;
                 });
                 Assert.Equal(new[] { 0.0, 2, 4 }, levels.OrderBy(l => l));
+            });
+        }
+
+        // Constant offset with its sides flipped (the flip box ticked): the first side's order set to "shortest" (choice 2),
+        // then back to the first choice: the operation runs right then left again, as before "shortest", and its right side
+        // is no longer discarded.
+        [Fact]
+        public void ConstantOffsetFlippedFirstSideBackFromShortestRunsRightThenLeftAgain()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                var panel = session.Start("m_BBIMultiAxisCoating");
+                var op = ((MiteVex.LaserTools.MachineSimulation.Commands.LaserConstantOffsetOperationCommand)session.App.CmdManager.CommandStack.ActiveCommand).Operation;
+                MeshCommandTests.Find<CheckEdit>(panel, "m_CEFlipMachiningSides").Checked = true;
+                Assert.True(op.OverallSortingMode.HasFlag(ToolPathSortingMode.RightThenLeft));
+                var order = MeshCommandTests.Find<ComboBoxEdit>(panel, "m_CBEFirstSideMachiningOrder");
+                order.SelectedIndex = 2;
+                order.SelectedIndex = 0;
+
+                Assert.True(op.OverallSortingMode.HasFlag(ToolPathSortingMode.RightThenLeft), op.OverallSortingMode.ToString());
+                Assert.False(op.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardRight), op.OverallSortingMode.ToString());
             });
         }
 

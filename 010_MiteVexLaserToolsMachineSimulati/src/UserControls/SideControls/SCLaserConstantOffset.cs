@@ -498,7 +498,10 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             // In the flipped case the right side is edited. -17 is ~16, so flag 16 is cleared
             // before the new choice is applied.
             if (this.Command.Operation.OverallSortingMode.HasFlag((Enum)(ToolPathSortingMode)16))
+            {
                 this.Command.Operation.OverallSortingMode &= (ToolPathSortingMode)(-17);
+                this.Command.Operation.OverallSortingMode |= (ToolPathSortingMode)4;
+            }
             if (this.m_CBEFirstSideMachiningOrder.SelectedIndex == 2)
             {
                 // -5 is ~4. Choice 2 replaces flag 4 with flag 16 for the right side.

@@ -377,10 +377,13 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls {
                     Command.Operation.LeftSortingMode = CurveSortingMode.ToStartCurve;
             }
             else {
-                // Unlike the left-side branch, clearing Mirrored does not restore Descent. After
-                // leaving index 2, Descent stays cleared until something else sets it.
+                // As in the left-side branch, clearing Mirrored restores Descent, so one of the
+                // two flags stays set when the user moves back to index 0 or 1.
                 if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardRight))
+                {
                     Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.DiscardRight;
+                    Command.Operation.OverallSortingMode |= ToolPathSortingMode.RightThenLeft;
+                }
                 if (m_CBEFirstSideMachiningOrder.SelectedIndex == 2)
                 {
                     Command.Operation.OverallSortingMode &= ~ToolPathSortingMode.RightThenLeft;
