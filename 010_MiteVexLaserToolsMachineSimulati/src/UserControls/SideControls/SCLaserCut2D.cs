@@ -139,6 +139,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 		private void UpdateUI()
 		{
 			m_SpinEditRadius.Value = Command.Operation.ToolRadius;
+			m_CBFlipSide.Checked = Command.Operation.ClosedContourSide == ClosedContourSide.Inside;
 			m_DIContourFeed.Value = Command.Operation.ContourFeed;
 			// Settings are assigned before the control's UpdateUI so that it refreshes from the
 			// operation's lead settings.
