@@ -96,6 +96,9 @@ public partial class SCLaserSpiral : CommandSideControlBase
 		}
 
 		// get technology settings
+		Command.Operation.SafeRetractDistance = m_DISafeRetractDistance.Value;
+		Command.Operation.SafeRetractFeed = m_DISafeRetractFeed.Value;
+		Command.Operation.ConnectionFeed = m_DIConnectionFeed.Value;
 		Command.Operation.ContourFeed = m_DIContourFeed.Value;
 		Command.Operation.LeadInFeed = m_DILeadInFeed.Value;
 		Command.Operation.LeadOutFeed = m_DILeadOutFeed.Value;

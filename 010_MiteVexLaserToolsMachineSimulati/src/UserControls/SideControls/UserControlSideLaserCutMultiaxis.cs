@@ -118,6 +118,8 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             Command.Operation.ContourTolerance = m_DIContourTolerance.Value;
             Command.Operation.FlipNormals = m_CBFlipNormals.Checked;
             Command.Operation.SafeRetractDistance = m_DISafeRetractDistance.Value;
+            Command.Operation.SafeRetractFeed = m_DISafeRetractFeed.Value;
+            Command.Operation.ConnectionFeed = m_DIConnectionFeed.Value;
             // Here the order is reversed: the control updates first and its Settings are read
             // afterwards.
             m_UCLeadInLeadOut.UpdateSettings();
