@@ -209,7 +209,10 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             }
 
             // Safe retract distance, safe retract feed and connection feed are loaded in UpdateUI
-            // but are not written back here.
+            // and written back here.
+            Command.Operation.SafeRetractDistance = m_DISafeRetractDistance.Value;
+            Command.Operation.SafeRetractFeed = m_DISafeRetractFeed.Value;
+            Command.Operation.ConnectionFeed = m_DIConnectionFeed.Value;
             Command.Operation.Name = m_TBOpName.Text;
             Command.Operation.GenerateArcs = m_CBEnableArcs.Checked;
             Command.Operation.MaxFaceDistance = m_DIMaxFaceDistance.Value;
