@@ -110,7 +110,8 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 		{
 			try
 			{
-				// Items are appended without clearing, so each call adds every valid post again.
+				// The list is cleared first, so each call shows every valid post once.
+				m_CBPostProcessor.Properties.Items.Clear();
 				foreach (PostProcessorScriptInfo validPostProcessor in Command.Manager.ValidPostProcessors)
 				{
 					m_CBPostProcessor.Properties.Items.Add(new PostProcessorComboItem(validPostProcessor));
@@ -193,8 +194,8 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 				if (string.IsNullOrEmpty(text))
 				{
 					// With no stored output path the file name falls back to the document name;
-					// Doc is dereferenced here without a null check.
-					text = Path.GetFileNameWithoutExtension(Command.ActiveProject.Doc.DocumentFilename);
+					// with no document the name is left empty.
+					text = Path.GetFileNameWithoutExtension(Command.ActiveProject.Doc?.DocumentFilename) ?? string.Empty;
 				}
 				SaveFileDialog saveFileDialog = new SaveFileDialog
 				{
