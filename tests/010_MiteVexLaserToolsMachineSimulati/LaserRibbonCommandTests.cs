@@ -84,6 +84,35 @@ namespace Tests.MachineSimulation
             });
         }
 
+        // Rotation parallel / spiral build: OK pressed before an axis was picked: the "Definition incomplete" message, the
+        // command stays; "Select axis" then clicked and the front top edge picked: the operation gets that axis.
+        [Theory]
+        [InlineData("m_BBIRotationParallelBuild")]
+        [InlineData("m_BBIRotationSpiralBuild")]
+        public void RotationBuildOKWithoutAxisLeavesTheAxisPickable(string button)
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                // Behind the licence check, with the five-axis module the commands ask for.
+                session.App.License = new AppLicense(LicenseModules.LaserFiveAxisPremium);
+                var panel = session.Start(button);
+                var cmd = session.App.CmdManager.CommandStack.ActiveCommand;
+                Assert.Contains("Definition incomplete", ToolpathCommandTests.CloseMessageBoxes(() => session.OK(panel)));
+                Assert.Same(cmd, session.App.CmdManager.CommandStack.ActiveCommand);
+                MeshCommandTests.Find<SimpleButton>(panel, "m_ButtonSelectAxis").PerformClick();
+                session.Viewport.Click(10, 0);
+
+                var axis = cmd switch
+                {
+                    MiteVex.LaserTools.MachineSimulation.Commands.RotationSymmetricOffsetsOnSurfaceCommand c => c.Operation.ReferenceGeometryAxis,
+                    MiteVex.LaserTools.MachineSimulation.Commands.SymmetricSpiralCommand c => c.Operation.ReferenceGeometryAxis,
+                    _ => null,
+                };
+                Assert.NotNull(axis);
+            });
+        }
+
         // Laser welding 2D offset from the outline: the four top edges and the top face picked, the offset typed (0.3, its
         // default, outside; -0.3 inside), OK, Update: the weld is one closed loop round the outline at that distance, z 5,
         // each move along a side of the offset rectangle and its four square corners reached.

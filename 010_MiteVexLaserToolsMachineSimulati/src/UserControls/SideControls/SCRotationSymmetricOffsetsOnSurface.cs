@@ -231,8 +231,8 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
         }
 
         /// <summary>
-        /// The missing-axis message is only informational. The operation is still accepted after it
-        /// is shown.
+        /// The missing-axis message stops OK. The operation is not accepted until an axis is
+        /// selected.
         /// </summary>
         protected override void OnButtonOKClick()
         {
@@ -244,6 +244,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             {
                 System.Windows.Forms.MessageBox.Show(this, "Please select a rotation axis.", "Definition incomplete",
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
             }
 
             // The axis picker is cleaned up before Accept. Accept can end the command and raise

@@ -431,10 +431,12 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             // final state.
             this.UpdateOperation();
 
-            // The message only informs the user. Accept still runs afterwards with no rotation
-            // axis set.
+            // The message stops OK. The operation is not accepted until an axis is selected.
             if (Command.Operation.ReferenceGeometryAxis == null)
+            {
                 MessageBox.Show(this, "Please select a rotation axis.", "Definition incomplete", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
 
             // Cleanup runs before Accept, and again in the finish handler.
             m_UCSelectCentralAxis.Cleanup();
