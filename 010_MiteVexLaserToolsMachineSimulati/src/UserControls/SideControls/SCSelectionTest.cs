@@ -57,6 +57,14 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 			// m_Command is assigned before Command is read here.
 			this.m_UCContourSelection.Command = this.Command;
 			this.m_UCContourDetails.Command = this.Command;
+			if (this.Command != null)
+			{
+				this.Command.ContoursAdded -= Command_ContoursAdded;
+				this.Command.ContoursRemoved -= Command_ContoursRemoved;
+				this.Command.ContoursAdded += Command_ContoursAdded;
+				this.Command.ContoursRemoved += Command_ContoursRemoved;
+				UpdateOKEnabled();
+			}
 		}
 
 
