@@ -199,12 +199,13 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
                 var insertInfo = new HashSet<(int, SlicerOperationSlice)>();
                 foreach (var feature in e.Features)
                 {
-                    // The list is kept in the same order as the operation's feature collection, so
-                    // a feature's index there is where its row goes.
-                    var order = Command.Operation.Features.IndexOf(feature);
-                    if (order >= 0)
+                    // The list is kept in the same order as the slices in the operation's feature
+                    // collection, so a slice's index among them is where its row goes.
+                    var slice = feature as SlicerOperationSlice;
+                    var order = Command.Operation.Features.OfType<SlicerOperationSlice>().ToList().IndexOf(slice);
+                    if (slice != null && order >= 0)
                     {
-                        insertInfo.Add((order, feature as SlicerOperationSlice));
+                        insertInfo.Add((order, slice));
                     }
                 }
 
