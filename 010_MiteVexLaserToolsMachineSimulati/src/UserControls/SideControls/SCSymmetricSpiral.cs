@@ -315,6 +315,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 
 
             Command.Operation.ContourFeed = this.m_DIContourFeed.Value;
+            Command.Operation.ContourTolerance = this.m_DIContourTolerance.Value;
             Command.Operation.LeadInFeed = this.m_DILeadInFeed.Value;
             Command.Operation.LeadOutFeed = this.m_DILeadOutFeed.Value;
 
