@@ -185,24 +185,28 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
         m_DIPositionTolerance.Value = Command.Operation.OffsetOptions.PositionTolerance;
         m_CBEMachiningDirection.SelectedIndex = Command.Operation.OverallSortingMode != CAM.Toolpath.ToolPathSortingMode.BiDirectional ? 1 : 0;
         // Setting Checked here raises the CIP handler, which copies the flag into ApproximateCIPs
-        // of whatever Settings the control holds at that moment. That is the previous object,
-        // because the new one is assigned on the next line.
-        m_LCGCIPOptions.Checked = Command.Operation.ArcFitSettings.GenerateArcs;
+        // of whatever Settings the control holds at that moment. That is the operation's object,
+        // because it is assigned on the line before.
         m_UCArcFitSettings.Settings = Command.Operation.ArcFitSettings;
+        m_LCGCIPOptions.Checked = Command.Operation.ArcFitSettings.GenerateArcs;
         m_UCArcFitSettings.UpdateUI();
         // Missing Project and Part on both approach/retract settings are filled in from the
         // operation before the connection control sees them.
-        if (Command.Operation.ConnectionSettings.PathConnectionApproachRetractSettings.Project == null)
-          Command.Operation.ConnectionSettings.PathConnectionApproachRetractSettings.Project = ((ACAMFeature)Command.Operation).Project;
-        if (Command.Operation.ConnectionSettings.PathConnectionApproachRetractSettings.Part == null)
-          Command.Operation.ConnectionSettings.PathConnectionApproachRetractSettings.Part = Command.Operation.Part;
-        if (Command.Operation.ConnectionSettings.RegionConnectionApproachRetractSettings.Project == null)
-          Command.Operation.ConnectionSettings.RegionConnectionApproachRetractSettings.Project = ((ACAMFeature)Command.Operation).Project;
-        if (Command.Operation.ConnectionSettings.RegionConnectionApproachRetractSettings.Part == null)
-          Command.Operation.ConnectionSettings.RegionConnectionApproachRetractSettings.Part = Command.Operation.Part;
-        m_UCConnectionSettings.Settings = Command.Operation.ConnectionSettings;
+        if (Command.Operation.ConnectionSettings != null)
+        {
+          if (Command.Operation.ConnectionSettings.PathConnectionApproachRetractSettings.Project == null)
+            Command.Operation.ConnectionSettings.PathConnectionApproachRetractSettings.Project = ((ACAMFeature)Command.Operation).Project;
+          if (Command.Operation.ConnectionSettings.PathConnectionApproachRetractSettings.Part == null)
+            Command.Operation.ConnectionSettings.PathConnectionApproachRetractSettings.Part = Command.Operation.Part;
+          if (Command.Operation.ConnectionSettings.RegionConnectionApproachRetractSettings.Project == null)
+            Command.Operation.ConnectionSettings.RegionConnectionApproachRetractSettings.Project = ((ACAMFeature)Command.Operation).Project;
+          if (Command.Operation.ConnectionSettings.RegionConnectionApproachRetractSettings.Part == null)
+            Command.Operation.ConnectionSettings.RegionConnectionApproachRetractSettings.Part = Command.Operation.Part;
+          m_UCConnectionSettings.Settings = Command.Operation.ConnectionSettings;
+        }
         m_UCConnectionSettings.Command = Command;
-        m_UCConnectionSettings.UpdateUI();
+        if (Command.Operation.ConnectionSettings != null)
+          m_UCConnectionSettings.UpdateUI();
 
         m_CEReverseMachiningOrder.Checked = Command.Operation.ReverseToolpathOrder;
         m_DIContourFeed.Value = Command.Operation.ContourFeed;
