@@ -16,6 +16,10 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
         private readonly Dictionary<string, (DoubleInputSpinEdit Min, DoubleInputSpinEdit Max)> m_AxisEditors
             = new Dictionary<string, (DoubleInputSpinEdit Min, DoubleInputSpinEdit Max)>();
 
+        // Layout items and controls added at runtime by BuildLayout
+        private readonly List<BaseLayoutItem> m_RuntimeItems = new List<BaseLayoutItem>();
+        private readonly List<Control> m_RuntimeControls = new List<Control>();
+
         public SCWorkEnvelope()
         {
             InitializeComponent();
@@ -44,6 +48,12 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             m_LayoutControl.BeginUpdate();
             try
             {
+                // Items and controls from an earlier build are taken out before new ones are added.
+                foreach (var item in m_RuntimeItems) m_lCGRoot.Remove(item);
+                m_RuntimeItems.Clear();
+                foreach (var control in m_RuntimeControls) control.Dispose();
+                m_RuntimeControls.Clear();
+
                 // The designer-made axis group and spacer are hidden, not removed; the axis groups
                 // built at runtime take their place.
                 m_LCGAxis.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
@@ -56,11 +66,13 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 
                 // Create Rotary and Linear groups
                 var rotaryGroup = m_lCGRoot.AddGroup();
+                m_RuntimeItems.Add(rotaryGroup);
                 rotaryGroup.Text = "Rotary Axes";
                 rotaryGroup.ExpandButtonVisible = true;
                 rotaryGroup.ExpandOnDoubleClick = true;
 
                 var linearGroup = m_lCGRoot.AddGroup();
+                m_RuntimeItems.Add(linearGroup);
                 linearGroup.Text = "Linear Axes";
                 linearGroup.ExpandButtonVisible = true;
                 linearGroup.ExpandOnDoubleClick = true;
@@ -94,6 +106,8 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
                     var targetGroup = isRotary ? rotaryGroup : linearGroup;
                     targetGroup.AddItem(joint.NCAxisName + " Min (" + units + ")", minEditor);
                     targetGroup.AddItem(joint.NCAxisName + " Max (" + units + ")", maxEditor);
+                    m_RuntimeControls.Add(minEditor);
+                    m_RuntimeControls.Add(maxEditor);
                     // Editors are keyed by joint.Name, while labels and control names use
                     // NCAxisName; the update handler looks them up by joint.Name, so the two keys
                     // must stay consistent. A later joint with the same Name replaces the earlier
@@ -115,7 +129,10 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
                 };
                 btnUpdate.Click += OnUpdateButtonClick;
                 // The button takes no caption column so it spans the full width of the root group.
-                m_lCGRoot.AddItem(string.Empty, btnUpdate).TextVisible = false;
+                var btnItem = m_lCGRoot.AddItem(string.Empty, btnUpdate);
+                btnItem.TextVisible = false;
+                m_RuntimeItems.Add(btnItem);
+                m_RuntimeControls.Add(btnUpdate);
             }
             finally
             {
