@@ -106,8 +106,8 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 				return;
 			}
 
-			// Only prismatic joints are offered as axes.
-			var avaibleAxis = machine.KinematicModel.Joints.Where(j => j.Type == JointType.Prismatic).ToList();
+			// Only revolute joints are offered as axes.
+			var avaibleAxis = machine.KinematicModel.Joints.Where(j => j.Type == JointType.Revolute).ToList();
 
 			// Item 0 is the entry added in InitializeComponent and is kept. It is not a
 			// ComboBoxItemExt, so selecting it leaves Axis1/Axis2 null and disables that axis's
