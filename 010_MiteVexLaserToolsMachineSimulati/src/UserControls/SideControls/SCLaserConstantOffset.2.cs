@@ -529,7 +529,13 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
                 m_LCGAxisLimits.Checked = true;
 
             m_CBEMachiningDirection.SelectedIndex = GetMachiningDirectionIndex(Command.Operation.OverallSortingMode);
+            // The flip handler is kept off while loading, so the stored modes are not swapped again;
+            // the images are set here to match the stored flag instead.
+            m_CEFlipMachiningSides.CheckedChanged -= m_CEFlipMachiningSides_CheckedChanged;
             m_CEFlipMachiningSides.Checked = Command.Operation.MachiningSidesFlipped;
+            m_CEFlipMachiningSides.CheckedChanged += m_CEFlipMachiningSides_CheckedChanged;
+            m_LCIFirstSideMachiningOrder.ImageOptions.ImageIndex = Command.Operation.MachiningSidesFlipped ? 1 : 0;
+            m_LCISecondSideMachiningOrder.ImageOptions.ImageIndex = Command.Operation.MachiningSidesFlipped ? 0 : 1;
             m_CEGeometryAutoRepair.Checked = Command.Operation.OffsetOptions.MeshAutoRepair;
             // ByDistance and None both mean "shortest" in a combo. Which combo shows index 2
             // depends on MachiningSidesFlipped, the reverse of the mapping written by the order

@@ -429,7 +429,9 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 
 
             m_CBEMachiningDirection.SelectedIndex = GetMachiningDirectionIndex(Command.Operation.OverallSortingMode);
+            m_CEFlipMachiningSides.CheckedChanged -= m_CEFlipMachiningSides_CheckedChanged;
             m_CEFlipMachiningSides.Checked = Command.Operation.MachiningSidesFlipped;
+            m_CEFlipMachiningSides.CheckedChanged += m_CEFlipMachiningSides_CheckedChanged;
             // This mirrors the combo handlers. When sides are flipped, the both_out and both_in
             // flags and the left and right modes are shown on the opposite combos. A "both" flag
             // wins over the per-side curve modes.
