@@ -137,19 +137,19 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 
         // Before the connection control gets the settings, both approach/retract settings receive
         // any Project or Part they lack from the operation. Values that are already set are kept.
-        if (Command.Operation.ConnectionSettings.PathConnectionApproachRetractSettings.Project == null)
+        if (Command.Operation.ConnectionSettings != null && Command.Operation.ConnectionSettings.PathConnectionApproachRetractSettings.Project == null)
         {
           Command.Operation.ConnectionSettings.PathConnectionApproachRetractSettings.Project = Command.Operation.Project;
         }
-        if (Command.Operation.ConnectionSettings.PathConnectionApproachRetractSettings.Part == null)
+        if (Command.Operation.ConnectionSettings != null && Command.Operation.ConnectionSettings.PathConnectionApproachRetractSettings.Part == null)
         {
           Command.Operation.ConnectionSettings.PathConnectionApproachRetractSettings.Part = Command.Operation.Part;
         }
-        if (Command.Operation.ConnectionSettings.RegionConnectionApproachRetractSettings.Project == null)
+        if (Command.Operation.ConnectionSettings != null && Command.Operation.ConnectionSettings.RegionConnectionApproachRetractSettings.Project == null)
         {
           Command.Operation.ConnectionSettings.RegionConnectionApproachRetractSettings.Project = Command.Operation.Project;
         }
-        if (Command.Operation.ConnectionSettings.RegionConnectionApproachRetractSettings.Part == null)
+        if (Command.Operation.ConnectionSettings != null && Command.Operation.ConnectionSettings.RegionConnectionApproachRetractSettings.Part == null)
         {
           Command.Operation.ConnectionSettings.RegionConnectionApproachRetractSettings.Part = Command.Operation.Part;
         }
