@@ -24,7 +24,11 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
       try
       {
         foreach (Type t in MiteVex.LaserTools.CAM.CAMElements.Cycle.GetAllLoadedCycles())
-          m_CMBCycleType.Properties.Items.Add(new CycleComboItem(t, this));
+        {
+          CycleComboItem cycleItem = new CycleComboItem(t, this);
+          if (cycleItem.CycleTemplateInstance != null)
+            m_CMBCycleType.Properties.Items.Add(cycleItem);
+        }
 
         // With no stored cycle type the combo starts empty, so no cycle is written to the
         // operation until the user picks one.
