@@ -84,6 +84,27 @@ namespace Tests.MachineSimulation
             });
         }
 
+        // Offset slots: "Add", the four top edges and the top face picked, contour feed 1234, lead-in feed 250 and safe retract
+        // distance 7 typed, OK: the operation the setup gets carries the typed values.
+        [Fact]
+        public void OffsetSlotsKeepsTheTypedFeedsAndRetractDistance()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                var panel = session.Start("m_BBIOffsetSlot");
+                Button(panel, "Add").PerformClick();
+                session.PickTopEdgesAndFace();
+                Editor(panel, "m_DIContourFeed").Value = 1234;
+                Editor(panel, "m_DILeadInFeed").Value = 250;
+                Editor(panel, "m_DISafeRetractDistance").Value = 7;
+                session.OK(panel);
+
+                var op = Assert.Single(session.Project.ActiveCAMSetup.Features.OfType<MiteVex.LaserTools.CAM.Operations.LaserWeldOffsetSlots2DOperation>());
+                Assert.Equal(new[] { 1234.0, 250.0, 7.0 }, new[] { op.ContourFeed, op.LeadInFeed, op.SafeRetractDistance });
+            });
+        }
+
         // Rotation parallel / spiral build: OK pressed before an axis was picked: the "Definition incomplete" message, the
         // command stays; "Select axis" then clicked and the front top edge picked: the operation gets that axis.
         [Theory]

@@ -31,7 +31,8 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
         #region ButtonClick
 
         /// <summary>
-        /// Only the name, arc and CIP settings and the contour tolerance are written here. Slot
+        /// The name, arc and CIP settings, feeds, safe retract distance and the contour tolerance are
+        /// written here; approach/retract edits go straight into the operation's settings. Slot
         /// diameter, maximum slot length and contour distance are written to the operation directly
         /// by their Leave and MouseClick handlers.
         /// </summary>
@@ -46,6 +47,12 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             Command.Operation.CIPTolerance    = m_DICIPTolerance.Value;
             Command.Operation.CIPMinArcLength = m_DICIPMinArcLength.Value;
             Command.Operation.ContourTolerance = m_DIContourTolerance.Value;
+            Command.Operation.SafeRetractDistance = m_DISafeRetractDistance.Value;
+            Command.Operation.SafeRetractFeed = m_DISafeRetractFeed.Value;
+            Command.Operation.ConnectionFeed  = m_DIConnectionFeed.Value;
+            Command.Operation.ContourFeed     = m_DIContourFeed.Value;
+            Command.Operation.LeadInFeed      = m_DILeadInFeed.Value;
+            Command.Operation.LeadOutFeed     = m_DILeadOutFeed.Value;
             Command.Accept();
         }
 
