@@ -595,8 +595,14 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             Command.Operation.ArcFitSettings.CIPMinPoints = m_IICIPMinPoints.Value;
             Command.Operation.ArcFitSettings.CIPTolerance = m_DICIPTolerance.Value;
             Command.Operation.ArcFitSettings.CIPMinArcLength = m_DICIPMinArcLength.Value;
-            // Feeds, safe retract values and start/end positions are not written here. Start/end
-            // positions are applied to the contour directly when they are edited.
+            Command.Operation.SafeRetractDistance = m_DISafeRetractDistance.Value;
+            Command.Operation.SafeRetractFeed = m_DISafeRetractFeed.Value;
+            Command.Operation.ConnectionFeed = m_DIConnectionFeed.Value;
+            Command.Operation.ContourFeed = m_DIContourFeed.Value;
+            Command.Operation.LeadInFeed = m_DILeadInFeed.Value;
+            Command.Operation.LeadOutFeed = m_DILeadOutFeed.Value;
+            // Start/end positions are not written here. They are applied to the contour directly
+            // when they are edited.
             Command.Operation.ContourTolerance = m_DIContourTolerance.Value;
 
             // Accept runs after every value has been copied into the operation.
