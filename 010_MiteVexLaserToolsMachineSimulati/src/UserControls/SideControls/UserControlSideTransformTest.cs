@@ -148,10 +148,11 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
                 m_InputTargetValues.SetValues(point);
 
 
-                // Places the result marker at the converted point, which is expressed in target
-                // coordinates. The source frame's orientation is kept.
-                source.MoveTo(point);
-                osPoint.Transformation = source.GetTransform();
+                // Places the result marker at the converted point, taken from target coordinates
+                // back to world. The source frame's orientation is kept.
+                var marker = source.Copy();
+                marker.MoveTo(target.ToGlobalPoint(point));
+                osPoint.Transformation = marker.GetTransform();
                 osPoint.LabelAxisZ = null;
                 osPoint.LabelOrigin = "Point";
                 osPoint.Visible = true;
@@ -230,9 +231,9 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
                 m_InputTargetValues.CoordinateY = source_dir.Y;
                 m_InputTargetValues.CoordinateZ = source_dir.Z;
 
-                // The direction symbol is anchored at the target origin, but it is built from the
-                // direction in target-local terms.
-                var os_dir = new Frame(target.Root, source_dir);
+                // The direction symbol is anchored at the target origin and built from the
+                // direction expressed in world terms.
+                var os_dir = new Frame(target.Root, target.ToGlobalVector(source_dir));
                 osPoint.Transformation = os_dir.GetTransform();
                 osPoint.LabelAxisZ = "Dir";
                 osPoint.LabelOrigin = null;
