@@ -112,16 +112,19 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.Slicing
         /// </summary>
         private void OnDoubleChanged(DoubleInputSpinEdit editor, Action<ContourFillSettings, double> setVal, Func<ContourFillSettings, double> getVal)
         {
+            if (this.m_SwappingStrategy) return;
             this.UpdateValue(editor.Value, val => setVal(this.m_Strategy.Settings, val), () => getVal(this.m_Strategy.Settings));
         }
 
         private void OnBoolChanged(CheckEdit editor, Action<ContourFillSettings, bool> setVal, Func<ContourFillSettings, bool> getVal)
         {
+            if (this.m_SwappingStrategy) return;
             this.UpdateValue(editor.Checked, val => setVal(this.m_Strategy.Settings, val), () => getVal(this.m_Strategy.Settings));
         }
 
         private void m_InputCount_EditValueChanged(object sender, EventArgs e)
         {
+            if (this.m_SwappingStrategy) return;
             this.UpdateValue(this.m_InputCount.Value, val => this.m_Strategy.Settings.Count = val, () => this.m_Strategy.Settings.Count);
         }
 

@@ -99,6 +99,10 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.Slicing
         /// </summary>
         private void m_DIBoundaryDistance_EditValueChanged(object sender, System.EventArgs e)
         {
+            if (this.m_SwappingStrategy)
+            {
+                return;
+            }
             this.UpdateValue(this.m_DIBoundaryDistance.Value, val =>
             {
                 this.m_Strategy.Settings.BoundaryDistance = val;
@@ -112,6 +116,10 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.Slicing
 
         private void m_DIToolRadius_EditValueChanged(object sender, System.EventArgs e)
         {
+            if (this.m_SwappingStrategy)
+            {
+                return;
+            }
             this.UpdateValue(this.m_DIToolRadius.Value, val =>
             {
                 this.m_Strategy.Settings.ToolRadius = val;
@@ -125,6 +133,10 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.Slicing
 
         private void m_DIStepover_EditValueChanged(object sender, System.EventArgs e)
         {
+            if (this.m_SwappingStrategy)
+            {
+                return;
+            }
             this.UpdateValue(this.m_DIStepover.Value, val =>
             {
                 this.m_Strategy.Settings.Stepover = val;
@@ -138,6 +150,10 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.Slicing
 
         private void m_InputCount_EditValueChanged(object sender, System.EventArgs e)
         {
+            if (this.m_SwappingStrategy)
+            {
+                return;
+            }
             this.UpdateValue(this.m_InputCount.Value, val =>
             {
                 this.m_Strategy.Settings.Count = val;
@@ -155,6 +171,10 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.Slicing
         /// </summary>
         private void m_CheckRemoveAllFans_CheckedChanged(object sender, System.EventArgs e)
         {
+            if (this.m_SwappingStrategy)
+            {
+                return;
+            }
             this.UpdateValue(this.m_CheckRemoveAllFans.Checked, val =>
             {
                 this.m_Strategy.Settings.RemoveAllFans = val;
@@ -168,6 +188,10 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.Slicing
 
         private void m_DITolerance_EditValueChanged(object sender, System.EventArgs e)
         {
+            if (this.m_SwappingStrategy)
+            {
+                return;
+            }
             this.UpdateValue(this.m_DITolerance.Value, val =>
             {
                 this.m_Strategy.Settings.Tolerance = val;
