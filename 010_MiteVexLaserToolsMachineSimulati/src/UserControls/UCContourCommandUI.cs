@@ -81,11 +81,14 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls
         }
 
         /// <summary>
-        /// This handler does not check m_UpdatingUI. Setting Checked in InitState therefore runs it
-        /// and writes UseRadiusFilter, and possibly FilterRadius, back to the command.
+        /// This handler checks m_UpdatingUI, so setting Checked in InitState does not write
+        /// UseRadiusFilter or FilterRadius back to the command.
         /// </summary>
         private void barCheckItemRadiusFilter_CheckedChanged(object sender, ItemClickEventArgs e)
         {
+            if (m_UpdatingUI)
+                return;
+
             try
             {
                 m_BEIFilterRadius.Enabled = barCheckItemRadiusFilter.Checked && barCheckItemRadiusFilter.Enabled;
@@ -237,6 +240,10 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls
                         // then OR in Arcs and Curves. For example, items 0 and 2 checked gives
                         // Linear | Curves.
                         m_Command.SelectionElements = SelectionElementTypes.Linear;
+                    }
+                    else
+                    {
+                        m_Command.SelectionElements = 0;
                     }
                     if (m_BBICbSelectionElementTypes.Items[1].CheckState == System.Windows.Forms.CheckState.Checked)
                     {
