@@ -157,7 +157,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls
                 {
                     foreach (TreeListNode node in m_TreeFaces.Nodes)
                     {
-                        if (node is TreeListNode n && n.IsSelected)
+                        if (node is TreeListNode n)
                         {
                             if (n.Tag is CAMGeometryFace face && selection.Contains(face))
                             {
@@ -170,7 +170,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls
                 {
                     foreach (var node in m_TreeFaces.Nodes)
                     {
-                        if (node is TreeListNode n && n.IsSelected)
+                        if (node is TreeListNode n)
                         {
                             if (n.Tag is CAMGeometryFace face && selection.Contains(face))
                             {
