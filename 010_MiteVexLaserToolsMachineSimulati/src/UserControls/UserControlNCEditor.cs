@@ -955,8 +955,8 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls
                     if (!m_LineToElement.ContainsKey(element.LineIndex))
                         m_LineToElement.Add(element.LineIndex, element);
 
-                // An empty or null SourceLines array loads nothing, so the editor keeps whatever
-                // text it showed before.
+                // An empty or null SourceLines array loads an empty text, so no text from an
+                // earlier program stays in the editor.
                 if (m_ProgramOp.SourceLines != null && m_ProgramOp.SourceLines.Length > 0)
                 {
                     // LoadText is posted to the UI context, so it runs after this call returns and
@@ -973,6 +973,10 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls
 
                         m_UCEditor.LoadText(m_ProgramOp.SourceLines, m_ProgramOp.SourceFilePath, m_ProgramOp.SourceType);
                     }, null);
+                }
+                else
+                {
+                    LaserToolsApp.Instance.UIContext.Post(d => m_UCEditor.LoadText(new string[0], m_ProgramOp?.SourceFilePath ?? string.Empty, m_ProgramOp?.SourceType ?? SourceType.NC), null);
                 }
             }
             catch (Exception exc)
@@ -1331,7 +1335,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls
                     else
                     {
                         // Insert the text immediately after the cursor
-                        caretOffset = currentLine.EndOffset + 1;
+                        caretOffset = currentLine.NextLine.Offset;
 
                         // Insert all lines in reverse. 
                         // We have to insert it in reverse otherwise the lines would appear in reverse!                        
