@@ -246,6 +246,26 @@ namespace Tests.OCCT
             finally { File.Delete(path); }
         }
 
+        // A .brep file whose faces are already B-splines is read into one face per file face.
+        [Fact]
+        public void BrepFileOfBSplineFacesGivesEachFaceOnce()
+        {
+            string path = Path.ChangeExtension(Path.GetTempFileName(), ".brep");
+            try
+            {
+                var nurbs = new BRepBuilderAPI_NurbsConvert();
+                nurbs.Perform(new BRepPrimAPI_MakeBox(1, 2, 3).Shape());
+                Assert.True(BRepTools.Write(nurbs.Shape(), path));
+                var reader = new BrepReaderWorkUnit(path);
+                reader.DoWork(null, null);
+
+                var brep = (devDept.Eyeshot.Entities.Brep)Assert.Single(reader.ImportEntities);
+                Assert.Equal(6, brep.Faces.Length);
+                Assert.Equal(24, brep.Edges.Length);
+            }
+            finally { File.Delete(path); }
+        }
+
         // A rational quadratic (a quarter circle) taken to an OpenCascade B-spline and back keeps its
         // degree, knots, poles and weights.
         [Fact]

@@ -97,14 +97,18 @@ namespace MiteVex.LaserTools.OCCT.EntityAdapters {
                 Vertices = VertexPositions.ConvertAll(pnt => new Brep.Vertex(pnt.x, pnt.y, pnt.z));
 
                 // The NURBS copy is converted first so its B-spline faces fill Edges and Faces.
-                // Those lists are shared by later conversions, and ConvertShape on aShape adds to
-                // them again for any B-spline face it meets.
+                // Those lists are shared by later conversions, so whatever ConvertShape on aShape
+                // adds to them is removed again.
                 BRepBuilderAPI_NurbsConvert nurbsConvert = new BRepBuilderAPI_NurbsConvert();
                 nurbsConvert.Perform(aShape);
                 TopoDS_Shape nurbs = nurbsConvert.Shape();
                 Object newNurbsBrep = ConvertShape(nurbs);
 
+                int nurbsEdgeCount = Edges.Count;
+                int nurbsFaceCount = Faces.Count;
                 Object newBrep = ConvertShape(aShape);
+                Edges.RemoveRange(nurbsEdgeCount, Edges.Count - nurbsEdgeCount);
+                Faces.RemoveRange(nurbsFaceCount, Faces.Count - nurbsFaceCount);
 
                 var eyesBrepVertTable = Vertices.ToArray();
 
@@ -241,8 +245,8 @@ namespace MiteVex.LaserTools.OCCT.EntityAdapters {
         }
 
         /// <summary>
-        /// The loop runs once per child of the face, yet each pass converts the whole face. A face
-        /// with several wires can therefore add its edges and face more than once.
+        /// Each pass of the loop converts the whole face, so the loop stops after its first pass
+        /// and a face with several wires adds its edges and face once.
         /// </summary>
         protected (TopoDS_Face, List<Object>) ConvertFace(TopoDS_Face occFace) {
             (TopoDS_Face, List<Object>) result = (occFace, new List<Object>());
@@ -311,16 +315,10 @@ namespace MiteVex.LaserTools.OCCT.EntityAdapters {
                             break;
                         case GeomAbs_SurfaceType.GeomAbs_BSplineSurface:
                             var other = adaptor.BSpline();
-                            var uKnots = other.UKnots().ToList();
-                            var vKnots = other.VKnots().ToList();
-
-                            // OCC knot vectors omit end multiplicity beyond what UKnots returns;
-                            // one extra copy of the first and last knot is added at each end. For
-                            // knots {0, 0.5, 1} this gives {0, 0, 0.5, 1, 1}, five values.
-                            uKnots.Insert(0, uKnots[0]);
-                            uKnots.Add(uKnots[uKnots.Count - 1]);
-                            vKnots.Insert(0, vKnots[0]);
-                            vKnots.Add(vKnots[vKnots.Count - 1]);
+                            // The knot sequences repeat each knot by its multiplicity, giving
+                            // poles plus degree plus one values in each direction.
+                            var uKnots = other.UKnotSequence().ToList();
+                            var vKnots = other.VKnotSequence().ToList();
 
                             Point4D[,] surfacePoints = new Point4D[other.NbUPoles(), other.NbVPoles()];
                             // OCC pole and weight indices are 1-based, so array slot [i, j] reads
@@ -352,6 +350,7 @@ namespace MiteVex.LaserTools.OCCT.EntityAdapters {
                                 // ShapeExtend_WireData edges are 1-based, hence j + 1.
                                 for (int j = 0; j < wireData.NbEdges(); j++) {
                                     var edge = wireData.Edge(j + 1);
+                                    if (BRep_Tool.Degenerated(edge)) continue;
                                     var first = 0.0;
                                     var last = 0.0;
                                     // first and last receive the parameter range of the edge's 3D
@@ -405,6 +404,7 @@ namespace MiteVex.LaserTools.OCCT.EntityAdapters {
                     // One type name is recorded per pass of the loop, including for surface kinds
                     // that are not converted.
                     SurfaceTypeNames.Add(geomSurface.DynamicType().Name());
+                    break;
                 }
 
                 return result;
