@@ -67,6 +67,7 @@ namespace MiteVex.LaserTools.OCCT.EntityAdapters
                     // The final true closes the polygon back to its first vertex, giving a
                     // three-edge wire.
                     BRepBuilderAPI_MakePolygon wire = new BRepBuilderAPI_MakePolygon(vArr[t.V1], vArr[t.V2], vArr[t.V3], true);
+                    if (!wire.IsDone()) continue;
                     var shp = wire.Wire();
                     // A triangle whose wire could not be built is skipped without any error.
                     if (!shp.IsNull())
@@ -74,7 +75,8 @@ namespace MiteVex.LaserTools.OCCT.EntityAdapters
                         f = new BRepBuilderAPI_MakeFace(shp);
 
                         TopoDS_Shape s = shell;
-                        builder.Add(ref s, f.Shape());
+                        if (f.IsDone())
+                            builder.Add(ref s, f.Shape());
 
 
                     }
