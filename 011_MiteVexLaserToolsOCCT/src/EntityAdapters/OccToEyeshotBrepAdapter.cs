@@ -14,7 +14,7 @@ using Point3D = devDept.Geometry.Point3D;
 namespace MiteVex.LaserTools.OCCT.EntityAdapters
 {
     /// <summary>
-    /// Same STEP round trip as the entity adapter, but keeps only surfaces converted to Breps;
+    /// Same STEP round trip as the entity adapter, but keeps only Breps and surfaces converted to Breps;
     /// curves and other entities are dropped.
     /// </summary>
     public class OccToEyeshotBrepAdapter : EntityAdapter<TopoDS_Shape, devDept.Eyeshot.Entities.Brep>
@@ -97,6 +97,13 @@ namespace MiteVex.LaserTools.OCCT.EntityAdapters
                 var list = new List<Brep>();
                 for (int i = 0; i < reader.Entities.Length; i++)
                 {
+                    var brep = reader.Entities[i] as Brep;
+                    if (brep != null)
+                    {
+                        list.Add(brep);
+                        continue;
+                    }
+
                     var surface = reader.Entities[i] as Surface;
  
                     if (surface != null)

@@ -95,11 +95,11 @@ namespace MiteVex.LaserTools.OCCT.EntityAdapters
                 {
                     var surface = reader.Entities[i] as Surface;
                     var curve = reader.Entities[i] as Curve;
-                    // Curves are passed through unchanged; an entity that is neither a curve nor a
-                    // surface is dropped.
-                    if (curve != null)
+                    // Curves and Breps are passed through unchanged; an entity that is none of a
+                    // curve, a Brep or a surface is dropped.
+                    if (curve != null || reader.Entities[i] is Brep)
                     {
-                        list.Add(curve);
+                        list.Add(reader.Entities[i]);
                     }
                     if (surface != null)
                     {
