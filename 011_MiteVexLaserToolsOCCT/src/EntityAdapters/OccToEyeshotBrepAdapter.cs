@@ -77,11 +77,15 @@ namespace MiteVex.LaserTools.OCCT.EntityAdapters
                 {
                     foreach (var shape in HostEntities)
                     {
-                        // Per-shape status is recorded only; failed shapes are left out of the
-                        // file and the file is still written.
+                        // Per-shape status is recorded; the file is not written if any shape
+                        // failed.
                         var error = writer.Transfer(shape, stepParam);
                         // A shape listed twice makes Dictionary.Add throw.
                         errors.Add(shape, error);
+                    }
+                    if (errors.Values.Any(e => e != IFSelect_ReturnStatus.IFSelect_RetDone))
+                    {
+                        throw new Exception("One or more shapes could not be transferred to the STEP writer.");
                     }
                     writer.Write(path);
                 }

@@ -72,12 +72,16 @@ namespace MiteVex.LaserTools.OCCT.EntityAdapters
                 {
                     foreach (var shape in HostEntities)
                     {
-                        // A failed transfer of one shape is only recorded in errors; the loop goes
-                        // on and the file is still written with whatever transferred.
+                        // A failed transfer of one shape is recorded in errors; the loop goes
+                        // on and the file is not written if any shape failed.
                         var error = writer.Transfer(shape, stepParam);
                         // Dictionary.Add throws if the same shape instance appears twice in
                         // HostEntities.
                         errors.Add(shape, error);
+                    }
+                    if (errors.Values.Any(e => e != IFSelect_ReturnStatus.IFSelect_RetDone))
+                    {
+                        throw new Exception("One or more shapes could not be transferred to the STEP writer.");
                     }
                     writer.Write(path);
                 }
