@@ -1,11 +1,13 @@
 // Stand-in for the native side of the OpenCascade SWIG wrapper (OCCwrapCSharp): B-spline curves
-// built from arrays, edges and wires from curves, and pipe shells swept along a spine.
+// built from arrays, planar curves converted to B-splines, edges and wires from curves, and pipe shells swept along a spine.
 // Conventions in swig_glue.h.
 #include "swig_glue.h"
 #include <BRepBuilderAPI_MakeEdge.hxx>
 #include <BRepBuilderAPI_MakeWire.hxx>
 #include <BRepOffsetAPI_MakePipeShell.hxx>
 #include <BRepPrimAPI_MakeSweep.hxx>
+#include <Geom2dConvert.hxx>
+#include <Geom2d_BSplineCurve.hxx>
 #include <Geom_BSplineCurve.hxx>
 #include <Geom_Curve.hxx>
 #include <TColStd_Array1OfInteger.hxx>
@@ -83,3 +85,9 @@ EXPORT unsigned CSharp_BRepOffsetAPI_MakePipeShell_IsReady(BRepOffsetAPI_MakePip
 EXPORT int CSharp_BRepOffsetAPI_MakePipeShell_GetStatus(BRepOffsetAPI_MakePipeShell* p) { return p->GetStatus(); }
 EXPORT void CSharp_BRepOffsetAPI_MakePipeShell_Build__SWIG_1(BRepOffsetAPI_MakePipeShell* p) { GUARD(, p->Build();) }
 EXPORT unsigned CSharp_BRepOffsetAPI_MakePipeShell_MakeSolid(BRepOffsetAPI_MakePipeShell* p) { GUARD(0, return p->MakeSolid();) }
+
+// Geom2dConvert: a planar curve (a conic or a trimmed one) as an exact B-spline curve
+EXPORT void* CSharp_Geom2dConvert_CurveToBSplineCurve__SWIG_1(void* c) {
+  NONNULL(c, nullptr)
+  GUARD(nullptr, return own(Geom2dConvert::CurveToBSplineCurve(hnd<Geom2d_Curve>(c)));)
+}

@@ -24,6 +24,7 @@ using OCC.GC;
 using OCC.Geom;
 using OCC.Geom2d;
 using OCC.Geom2dAdaptor;
+using OCC.Geom2dConvert;
 using OCC.GeomAbs;
 using OCC.GeomAdaptor;
 using OCC.GeomConvert;
@@ -185,9 +186,11 @@ public static class OCCGeometryExtensions
         int degree = bsplineCurve.Degree();
         bool periodicity = bsplineCurve.IsPeriodic();
 
-        // The new curve is built from the input's poles, knots and multiplicities, so Segment
-        // changes this copy and leaves the caller's curve as it was.
-        var newCurve = new Geom2d_BSplineCurve(
+        // The new curve is built from the input's poles, weights, knots and multiplicities, so
+        // Segment changes this copy and leaves the caller's curve as it was.
+        var newCurve = bsplineCurve.IsRational()
+            ? new Geom2d_BSplineCurve(poles, bsplineCurve.Weights(), knots, multiplicities, degree, periodicity)
+            : new Geom2d_BSplineCurve(
             bsplineCurve.Poles(),
             bsplineCurve.Knots(),
             bsplineCurve.Multiplicities(),
@@ -200,15 +203,17 @@ public static class OCCGeometryExtensions
 
     public static Geom_BSplineCurve Trimmed(this Geom_BSplineCurve bsplineCurve, double u1, double u2)
     {
-        Geom_BSplineCurve result = new(
+        Geom_BSplineCurve result = bsplineCurve.IsRational()
+            ? new Geom_BSplineCurve(bsplineCurve.Poles(), bsplineCurve.Weights(), bsplineCurve.Knots(), bsplineCurve.Multiplicities(), bsplineCurve.Degree(), bsplineCurve.IsPeriodic())
+            : new Geom_BSplineCurve(
             bsplineCurve.Poles(),
             bsplineCurve.Knots(),
             bsplineCurve.Multiplicities(),
             bsplineCurve.Degree(),
             bsplineCurve.IsPeriodic());
 
-        bsplineCurve.Segment(u1, u2);
-        return bsplineCurve;
+        result.Segment(u1, u2);
+        return result;
     }
 
     /// <summary>
@@ -284,29 +289,28 @@ public static class OCCGeometryExtensions
                 }
             case GeomAbs_CurveType.GeomAbs_Circle:
                 {
-                    // The adaptor has already reported the curve type, so the same native handle
-                    // is rewrapped as that subtype. This cast is only valid inside the matching
-                    // case.
-                    Geom2d_Circle circle = new Geom2d_Circle(Standard_Transient.getCPtr(curve).Handle, false);
+                    // The adaptor reports the type of a trimmed curve's basis, so the basis is
+                    // cast to that subtype.
+                    Geom2d_Circle circle = Geom2d_Circle.DownCast(BasisOf(curve));
                     result = ConvertCircleToBSpline(circle);
                     break;
                 }
             case GeomAbs_CurveType.GeomAbs_Ellipse:
                 {
-                    Geom2d_Ellipse ellipse = new Geom2d_Ellipse(Standard_Transient.getCPtr(curve).Handle, false);
+                    Geom2d_Ellipse ellipse = Geom2d_Ellipse.DownCast(BasisOf(curve));
                     result = ConvertEllipseToBSpline(ellipse);
                     break;
                 }
             case GeomAbs_CurveType.GeomAbs_Hyperbola:
                 {
-                    Geom2d_Hyperbola hyperbola = new Geom2d_Hyperbola(Standard_Transient.getCPtr(curve).Handle, false);
-                    result = ConvertHyperbolaToBSpline(hyperbola);
+                    Geom2d_Hyperbola hyperbola = Geom2d_Hyperbola.DownCast(BasisOf(curve));
+                    result = ConvertHyperbolaToBSpline(hyperbola, curve.FirstParameter(), curve.LastParameter());
                     break;
                 }
             case GeomAbs_CurveType.GeomAbs_Parabola:
                 {
-                    Geom2d_Parabola parabola = new Geom2d_Parabola(Standard_Transient.getCPtr(curve).Handle, false);
-                    result = ConvertParabolaToBSpline(parabola);
+                    Geom2d_Parabola parabola = Geom2d_Parabola.DownCast(BasisOf(curve));
+                    result = ConvertParabolaToBSpline(parabola, curve.FirstParameter(), curve.LastParameter());
                     break;
                 }
             default:
@@ -335,32 +339,32 @@ public static class OCCGeometryExtensions
         {
             case GeomAbs_CurveType.GeomAbs_Line:
                 {
-                    Geom2d_Line line = new Geom2d_Line(Standard_Transient.getCPtr(curve).Handle, false);
+                    Geom2d_Line line = Geom2d_Line.DownCast(BasisOf(curve));
                     result = ConvertLineToBSpline(line, domainMin, domainMax);
                     break;
                 }
             case GeomAbs_CurveType.GeomAbs_Circle:
                 {
-                    Geom2d_Circle circle = new Geom2d_Circle(Standard_Transient.getCPtr(curve).Handle, false);
+                    Geom2d_Circle circle = Geom2d_Circle.DownCast(BasisOf(curve));
                     result = ConvertCircleToBSpline(circle);
                     break;
                 }
             case GeomAbs_CurveType.GeomAbs_Ellipse:
                 {
-                    Geom2d_Ellipse ellipse = new Geom2d_Ellipse(Standard_Transient.getCPtr(curve).Handle, false);
+                    Geom2d_Ellipse ellipse = Geom2d_Ellipse.DownCast(BasisOf(curve));
                     result = ConvertEllipseToBSpline(ellipse);
                     break;
                 }
             case GeomAbs_CurveType.GeomAbs_Hyperbola:
                 {
-                    Geom2d_Hyperbola hyperbola = new Geom2d_Hyperbola(Standard_Transient.getCPtr(curve).Handle, false);
-                    result = ConvertHyperbolaToBSpline(hyperbola);
+                    Geom2d_Hyperbola hyperbola = Geom2d_Hyperbola.DownCast(BasisOf(curve));
+                    result = ConvertHyperbolaToBSpline(hyperbola, domainMin, domainMax);
                     break;
                 }
             case GeomAbs_CurveType.GeomAbs_Parabola:
                 {
-                    Geom2d_Parabola parabola = new Geom2d_Parabola(Standard_Transient.getCPtr(curve).Handle, false);
-                    result = ConvertParabolaToBSpline(parabola);
+                    Geom2d_Parabola parabola = Geom2d_Parabola.DownCast(BasisOf(curve));
+                    result = ConvertParabolaToBSpline(parabola, domainMin, domainMax);
                     break;
                 }
             default:
@@ -400,146 +404,51 @@ public static class OCCGeometryExtensions
     }
 
     /// <summary>
-    /// Places 9 poles at 45° steps around the circle. Poles 1 and 9 both sit at angle 0, because
-    /// 2π/8 × 8 = 2π. The poles carry no weights, so the resulting curve is non-rational. Knots are
-    /// 0, 0.5 and 1, each with multiplicity 3, and the degree is 2.
+    /// The returned curve is converted from the circle itself, so it is an exact rational
+    /// B-spline with the circle's own axes.
     /// </summary>
     private static Geom2d_BSplineCurve ConvertCircleToBSpline(Geom2d_Circle circle)
     {
-        double radius = circle.Radius();
-        gp_Pnt2d center = circle.Location();
-
-        double start = 0;
-        double end = Math.PI * 2;
-
-        TColgp_Array1OfPnt2d poles = new(1, 9);
-        for (int i = 0; i <= 8; ++i)
-        {
-            var angle = start + i * (end - start) / 8;
-            var x = center.X() + radius * Math.Cos(angle);
-            var y = center.Y() + radius * Math.Sin(angle);
-            poles.SetValue(i + 1, new gp_Pnt2d(x, y));
-        }
-
-        var knots = new TColStd_Array1OfReal(1, 3);
-        knots.SetValue(1, 0.0);
-        knots.SetValue(2, 0.5);
-        knots.SetValue(3, 1.0);
-
-        var mults = new TColStd_Array1OfInteger(1, 3);
-        mults.SetValue(1, 3);
-        mults.SetValue(2, 3);
-        mults.SetValue(3, 3);
-
-        return new Geom2d_BSplineCurve(poles, knots, mults, 2, true);
+        return Geom2dConvert.CurveToBSplineCurve(circle);
     }
 
     /// <summary>
-    /// Uses the same 45° pole layout as the circle, with the major radius scaled on x and the minor
-    /// radius on y. The ellipse's own axis directions are not applied, only its centre.
+    /// The returned curve is converted from the ellipse itself, with its own axes.
     /// </summary>
     private static Geom2d_BSplineCurve ConvertEllipseToBSpline(Geom2d_Ellipse ellipse)
     {
-        double majorRadius = ellipse.MajorRadius();
-        double minorRadius = ellipse.MinorRadius();
-        gp_Pnt2d center = ellipse.Location();
-
-        double start = 0;
-        double end = Math.PI * 2;
-
-        TColgp_Array1OfPnt2d poles = new(1, 9);
-        for (int i = 0; i <= 8; ++i)
-        {
-            var angle = start + i * (end - start) / 8;
-            var x = center.X() + majorRadius * Math.Cos(angle);
-            var y = center.Y() + minorRadius * Math.Sin(angle);
-            poles.SetValue(i + 1, new gp_Pnt2d(x, y));
-        }
-
-        var knots = new TColStd_Array1OfReal(1, 3);
-        knots.SetValue(1, 0.0);
-        knots.SetValue(2, 0.5);
-        knots.SetValue(3, 1.0);
-
-        var mults = new TColStd_Array1OfInteger(1, 3);
-        mults.SetValue(1, 3);
-        mults.SetValue(2, 3);
-        mults.SetValue(3, 3);
-
-        return new Geom2d_BSplineCurve(poles, knots, mults, 2, true);
+        return Geom2dConvert.CurveToBSplineCurve(ellipse);
     }
 
-    private static Geom2d_BSplineCurve ConvertParabolaToBSpline(Geom2d_Parabola parabola)
+    private static Geom2d_BSplineCurve ConvertParabolaToBSpline(Geom2d_Parabola parabola, double start, double end)
     {
-        double focal = parabola.Focal();
-        gp_Pnt2d vertex = parabola.Location();
-
-        // B-spline representation of a parabola with 9 control points
-        double start = -Math.PI / 2;
-        double end = Math.PI / 2;
-
-        TColgp_Array1OfPnt2d poles = new(1, 9);
-        for (int i = 0; i <= 8; ++i)
-        {
-            var angle = start + i * (end - start) / 8;
-            var x = vertex.X() + focal * Math.Tan(angle);
-            var y = vertex.Y() + focal * Math.Tan(angle) * Math.Tan(angle) / 2;
-            poles.SetValue(i + 1, new gp_Pnt2d(x, y));
-        }
-
-        var knots = new TColStd_Array1OfReal(1, 3);
-        knots.SetValue(1, 0.0);
-        knots.SetValue(2, 0.5);
-        knots.SetValue(3, 1.0);
-
-        var mults = new TColStd_Array1OfInteger(1, 3);
-        mults.SetValue(1, 3);
-        mults.SetValue(2, 3);
-        mults.SetValue(3, 3);
-
-        return new Geom2d_BSplineCurve(poles, knots, mults, 2, false);
+        return Geom2dConvert.CurveToBSplineCurve(new Geom2d_TrimmedCurve(parabola, start, end));
     }
 
     /// <summary>
-    /// Samples 9 poles for angles from −π/2 to π/2. For example, cosh(π/2) ≈ 2.51, so the outermost
-    /// poles sit about 2.51 × majorRadius from the centre along x.
+    /// The hyperbola is unbounded, so only its part from start to end is converted.
     /// </summary>
-    private static Geom2d_BSplineCurve ConvertHyperbolaToBSpline(Geom2d_Hyperbola hyperbola)
+    private static Geom2d_BSplineCurve ConvertHyperbolaToBSpline(Geom2d_Hyperbola hyperbola, double start, double end)
     {
-        double majorRadius = hyperbola.MajorRadius();
-        double minorRadius = hyperbola.MinorRadius();
-        gp_Pnt2d center = hyperbola.Location();
+        return Geom2dConvert.CurveToBSplineCurve(new Geom2d_TrimmedCurve(hyperbola, start, end));
+    }
 
-        // B-spline representation of a hyperbola with 9 control points
-        double start = -Math.PI / 2;
-        double end = Math.PI / 2;
-
-        TColgp_Array1OfPnt2d poles = new(1, 9);
-        for (int i = 0; i <= 8; ++i)
+    /// <summary>
+    /// The adaptor reports the type of a trimmed curve's basis, so the basis is what gets cast.
+    /// </summary>
+    private static Geom2d_Curve BasisOf(Geom2d_Curve curve)
+    {
+        while (curve.DynamicType().Name() == "Geom2d_TrimmedCurve")
         {
-            var angle = start + i * (end - start) / 8;
-            var x = center.X() + majorRadius * Math.Cosh(angle);
-            var y = center.Y() + minorRadius * Math.Sinh(angle);
-            poles.SetValue(i + 1, new gp_Pnt2d(x, y));
+            curve = Geom2d_TrimmedCurve.DownCast(curve).BasisCurve();
         }
-
-        var knots = new TColStd_Array1OfReal(1, 3);
-        knots.SetValue(1, 0.0);
-        knots.SetValue(2, 0.5);
-        knots.SetValue(3, 1.0);
-
-        var mults = new TColStd_Array1OfInteger(1, 3);
-        mults.SetValue(1, 3);
-        mults.SetValue(2, 3);
-        mults.SetValue(3, 3);
-
-        return new Geom2d_BSplineCurve(poles, knots, mults, 2, false);
+        return curve;
     }
 
 
     /// <summary>
-    /// The 3D counterpart of the 2D dispatch. Lines use domainMin and domainMax, and all other
-    /// conic cases ignore the domain.
+    /// The 3D counterpart of the 2D dispatch. Lines, parabolas and hyperbolas use domainMin and
+    /// domainMax, and circles and ellipses are converted whole.
     /// </summary>
     public static Geom_BSplineCurve ConvertToBSplineCurve(Geom_Curve curve, double domainMin, double domainMax)
     {
@@ -557,32 +466,32 @@ public static class OCCGeometryExtensions
         {
             case GeomAbs_CurveType.GeomAbs_Line:
                 {
-                    Geom_Line line = new(Standard_Transient.getCPtr(curve).Handle, false);
+                    Geom_Line line = new(adaptorCurve.Line());
                     result = ConvertLineToBSpline(line, domainMin, domainMax);
                     break;
                 }
             case GeomAbs_CurveType.GeomAbs_Circle:
                 {
-                    Geom_Circle circle = new(Standard_Transient.getCPtr(curve).Handle, false);
+                    Geom_Circle circle = new(adaptorCurve.Circle());
                     result = ConvertCircleToBSpline(circle);
                     break;
                 }
             case GeomAbs_CurveType.GeomAbs_Ellipse:
                 {
-                    Geom_Ellipse ellipse = new(Standard_Transient.getCPtr(curve).Handle, false);
+                    Geom_Ellipse ellipse = new(adaptorCurve.Ellipse());
                     result = ConvertEllipseToBSpline(ellipse);
                     break;
                 }
             case GeomAbs_CurveType.GeomAbs_Hyperbola:
                 {
-                    Geom_Hyperbola hyperbola = new(Standard_Transient.getCPtr(curve).Handle, false);
-                    result = ConvertHyperbolaToBSpline(hyperbola);
+                    Geom_Hyperbola hyperbola = new(adaptorCurve.Hyperbola());
+                    result = ConvertHyperbolaToBSpline(hyperbola, domainMin, domainMax);
                     break;
                 }
             case GeomAbs_CurveType.GeomAbs_Parabola:
                 {
-                    Geom_Parabola parabola = new(Standard_Transient.getCPtr(curve).Handle, false);
-                    result = ConvertParabolaToBSpline(parabola);
+                    Geom_Parabola parabola = new(adaptorCurve.Parabola());
+                    result = ConvertParabolaToBSpline(parabola, domainMin, domainMax);
                     break;
                 }
             default:
@@ -617,128 +526,23 @@ public static class OCCGeometryExtensions
 
     private static Geom_BSplineCurve ConvertCircleToBSpline(Geom_Circle circle)
     {
-        double radius = circle.Radius();
-        gp_Pnt center = circle.Location();
-
-        double start = 0;
-        double end = Math.PI * 2;
-
-        TColgp_Array1OfPnt poles = new(1, 9);
-        for (int i = 0; i <= 8; ++i)
-        {
-            var angle = start + i * (end - start) / 8;
-            var x = center.X() + radius * Math.Cos(angle);
-            var y = center.Y() + radius * Math.Sin(angle);
-            // Every pole takes the centre's Z, so the generated curve lies in a plane parallel to
-            // XY through the centre. The circle's own axis orientation is not used.
-            poles.SetValue(i + 1, new gp_Pnt(x, y, center.Z()));
-        }
-
-        var knots = new TColStd_Array1OfReal(1, 3);
-        knots.SetValue(1, 0.0);
-        knots.SetValue(2, 0.5);
-        knots.SetValue(3, 1.0);
-
-        var mults = new TColStd_Array1OfInteger(1, 3);
-        mults.SetValue(1, 3);
-        mults.SetValue(2, 3);
-        mults.SetValue(3, 3);
-
-        return new Geom_BSplineCurve(poles, knots, mults, 2, true);
+        // Converted from the circle itself, so the curve is exact and keeps the circle's axis.
+        return GeomConvert.CurveToBSplineCurve(circle);
     }
 
     private static Geom_BSplineCurve ConvertEllipseToBSpline(Geom_Ellipse ellipse)
     {
-        double majorRadius = ellipse.MajorRadius();
-        double minorRadius = ellipse.MinorRadius();
-        gp_Pnt center = ellipse.Location();
-
-        double start = 0;
-        double end = Math.PI * 2;
-
-        TColgp_Array1OfPnt poles = new(1, 9);
-        for (int i = 0; i <= 8; ++i)
-        {
-            var angle = start + i * (end - start) / 8;
-            var x = center.X() + majorRadius * Math.Cos(angle);
-            var y = center.Y() + minorRadius * Math.Sin(angle);
-            poles.SetValue(i + 1, new gp_Pnt(x, y, center.Z()));
-        }
-
-        var knots = new TColStd_Array1OfReal(1, 3);
-        knots.SetValue(1, 0.0);
-        knots.SetValue(2, 0.5);
-        knots.SetValue(3, 1.0);
-
-        var mults = new TColStd_Array1OfInteger(1, 3);
-        mults.SetValue(1, 3);
-        mults.SetValue(2, 3);
-        mults.SetValue(3, 3);
-
-        return new Geom_BSplineCurve(poles, knots, mults, 2, true);
+        return GeomConvert.CurveToBSplineCurve(ellipse);
     }
 
-    private static Geom_BSplineCurve ConvertParabolaToBSpline(Geom_Parabola parabola)
+    private static Geom_BSplineCurve ConvertParabolaToBSpline(Geom_Parabola parabola, double start, double end)
     {
-        double focal = parabola.Focal();
-        gp_Pnt vertex = parabola.Location();
-
-        // B-spline representation of a parabola with 9 control points
-        double start = -Math.PI / 2;
-        double end = Math.PI / 2;
-
-        TColgp_Array1OfPnt poles = new(1, 9);
-        for (int i = 0; i <= 8; ++i)
-        {
-            var angle = start + i * (end - start) / 8;
-            var x = vertex.X() + focal * Math.Tan(angle);
-            var y = vertex.Y() + focal * Math.Tan(angle) * Math.Tan(angle) / 2;
-            poles.SetValue(i + 1, new gp_Pnt(x, y, vertex.Z()));
-        }
-
-        var knots = new TColStd_Array1OfReal(1, 3);
-        knots.SetValue(1, 0.0);
-        knots.SetValue(2, 0.5);
-        knots.SetValue(3, 1.0);
-
-        var mults = new TColStd_Array1OfInteger(1, 3);
-        mults.SetValue(1, 3);
-        mults.SetValue(2, 3);
-        mults.SetValue(3, 3);
-
-        return new Geom_BSplineCurve(poles, knots, mults, 2, false);
+        return GeomConvert.CurveToBSplineCurve(new Geom_TrimmedCurve(parabola, start, end));
     }
 
-    private static Geom_BSplineCurve ConvertHyperbolaToBSpline(Geom_Hyperbola hyperbola)
+    private static Geom_BSplineCurve ConvertHyperbolaToBSpline(Geom_Hyperbola hyperbola, double start, double end)
     {
-        double majorRadius = hyperbola.MajorRadius();
-        double minorRadius = hyperbola.MinorRadius();
-        gp_Pnt center = hyperbola.Location();
-
-        // B-spline representation of a hyperbola with 9 control points
-        double start = -Math.PI / 2;
-        double end = Math.PI / 2;
-
-        TColgp_Array1OfPnt poles = new(1, 9);
-        for (int i = 0; i <= 8; ++i)
-        {
-            var angle = start + i * (end - start) / 8;
-            var x = center.X() + majorRadius * Math.Cosh(angle);
-            var y = center.Y() + minorRadius * Math.Sinh(angle);
-            poles.SetValue(i + 1, new gp_Pnt(x, y, center.Z()));
-        }
-
-        var knots = new TColStd_Array1OfReal(1, 3);
-        knots.SetValue(1, 0.0);
-        knots.SetValue(2, 0.5);
-        knots.SetValue(3, 1.0);
-
-        var mults = new TColStd_Array1OfInteger(1, 3);
-        mults.SetValue(1, 3);
-        mults.SetValue(2, 3);
-        mults.SetValue(3, 3);
-
-        return new Geom_BSplineCurve(poles, knots, mults, 2, false);
+        return GeomConvert.CurveToBSplineCurve(new Geom_TrimmedCurve(hyperbola, start, end));
     }
 
     public static (Geom_BSplineCurve occCurve, double domainMin, double domainMax) ToBSplineCurveData(this Geom_Curve curve, double domainMin, double domainMax)
@@ -1652,10 +1456,11 @@ public static class OCCGeometryExtensions
                 TopoDS_Vertex endVertex = null;
                 int lower = 0;
                 int upper = 1;
-                while (upper < vertoEdgeSets.Keys.Count)
+                // A closed curve also pairs its last vertex with its first.
+                while (upper < vertoEdgeSets.Keys.Count + (mCurve.IsClosed && vertoEdgeSets.Keys.Count > 2 ? 1 : 0))
                 {
                     startVertex = vertoEdgeSets.Keys.ElementAt(lower);
-                    endVertex = vertoEdgeSets.Keys.ElementAt(upper);
+                    endVertex = vertoEdgeSets.Keys.ElementAt(upper % vertoEdgeSets.Keys.Count);
                     // Edges around the start vertex are tried first, with tolerance 0.001. The end
                     // vertex's edges are used only if none of them fit.
                     var fittingEdges = vertoEdgeSets[startVertex].ConvertAll((edg) => (edg, edg.EvaluateEdgeByVertices(startVertex, endVertex, 0.001)));
@@ -1910,10 +1715,12 @@ public static class OCCGeometryExtensions
 
     public static Curve ToCurve(this Geom2d_Curve curve)
     {
-        // The adaptor's B-spline is used directly, without the hand-built conversions for lines
-        // and conics.
+        // A B-spline from the adaptor is used directly, and other curves go through the general
+        // converter, without the hand-built conversions for lines and conics.
         var adaptorCurve = new Geom2dAdaptor_Curve(curve);
-        var spline = adaptorCurve.BSpline();
+        var spline = adaptorCurve.GetCurveType() == GeomAbs_CurveType.GeomAbs_BSplineCurve
+            ? adaptorCurve.BSpline()
+            : Geom2dConvert.CurveToBSplineCurve(curve);
 
         var knots = spline.GetEyeshotKnots();
         var controlPoints = spline.GetEyeshotControlPoints();
@@ -2024,7 +1831,7 @@ public static class OCCGeometryExtensions
     {
         try
         {
-            var shape = MakeFilling(startCurve, endCurve, null);
+            var shape = MakeFilling(startCurve, endCurve, startCurve);
 
             IEnumerable<Entity> tranlatedSurfaces = null;
             try

@@ -2171,6 +2171,9 @@ partial class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp", EntryPoint="CSharp_GeomConvert_CurveToBSplineCurve__SWIG_0")]
   public static extern global::System.IntPtr GeomConvert_CurveToBSplineCurve__SWIG_0(HandleRef jarg1, int jarg2);
 
+  [DllImport("OCCwrapCSharp", EntryPoint="CSharp_Geom2dConvert_CurveToBSplineCurve__SWIG_1")]
+  public static extern global::System.IntPtr Geom2dConvert_CurveToBSplineCurve__SWIG_1(HandleRef jarg1);
+
   [DllImport("OCCwrapCSharp", EntryPoint="CSharp_GeomConvert_CurveToBSplineCurve__SWIG_1")]
   public static extern global::System.IntPtr GeomConvert_CurveToBSplineCurve__SWIG_1(HandleRef jarg1);
 
