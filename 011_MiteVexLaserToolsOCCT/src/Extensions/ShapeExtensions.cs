@@ -809,9 +809,9 @@ namespace MiteVex.LaserTools.OCCT.Extensions
             {
                 var cyl = adaptor.Cylinder();
                 Geom_CylindricalSurface cylinder = surface as Geom_CylindricalSurface;
-                var r1 = cylinder.Radius();
-                gp_Ax1 ax = cylinder.Axis();
-                gp_Ax3 pos = cylinder.Position();
+                var r1 = cyl.Radius();
+                gp_Ax1 ax = cyl.Axis();
+                gp_Ax3 pos = cyl.Position();
                 // Each parametric loop becomes one composite curve, so the outer boundary and
                 // holes stay separate trim curves.
                 parametricTrimCurves = face.GetParametricTrimLoops().ConvertAll<devDept.Eyeshot.Entities.ICurve>(tl => new devDept.Eyeshot.Entities.CompositeCurve(tl));
@@ -845,10 +845,10 @@ namespace MiteVex.LaserTools.OCCT.Extensions
             BRepAdaptor_Surface adaptor = new BRepAdaptor_Surface(face);
             if (adaptor.GetSurfaceType() == GeomAbs_SurfaceType.GeomAbs_Cylinder)
             {
-                // The stored surface is wrapped by its native handle as a cylinder; this relies on
-                // the adaptor check above.
-                Geom_CylindricalSurface cylinder = new Geom_CylindricalSurface(OCC.Standard.Standard_Transient.getCPtr(surface).Handle, false);
+                // The cylinder is built from the adaptor's, since the stored surface may be a
+                // trimmed or otherwise wrapped cylinder.
                 var cyl = adaptor.Cylinder();
+                Geom_CylindricalSurface cylinder = new Geom_CylindricalSurface(cyl);
                 var tp = surface.DynamicType();
                 var name = tp.Name();
                 var parametricTrimLoops = face.GetParametricTrimLoops();
@@ -1121,6 +1121,10 @@ namespace MiteVex.LaserTools.OCCT.Extensions
                                         }
                                     }
                                 }
+                                if (foundMatch)
+                                {
+                                    break;
+                                }
                             }
                         }
                         if (!foundMatch)
@@ -1164,14 +1168,14 @@ namespace MiteVex.LaserTools.OCCT.Extensions
                         double[] params1 = new double[2];
 
                         Geom2d_Curve crv1 = BRep_Tool.CurveOnSurface(toMatchEdge, face, ref params1[0], ref params1[1]);
-                        // Every edge to match must have a pcurve on every face of the brep;
-                        // otherwise the argument exception ends the whole search.
-                        if (crv1.IsNull()) throw new ArgumentException("Not all edges to match have a pcurve representation");
+                        // Faces on which the edge to match has no pcurve are skipped.
+                        if (crv1 == null || crv1.IsNull()) continue;
 
                         foreach (TopoDS_Edge edge in sourceFaceEdges)
                         {
                             double[] params2 = new double[2];
                             Geom2d_Curve crv2 = BRep_Tool.CurveOnSurface(edge, face, ref params2[0], ref params2[1]);
+                            if (crv2 == null || crv2.IsNull()) continue;
                             // Every brep edge whose pcurve on this face equals the target is
                             // added, so an edge can appear once per matching face and target.
                             if (crv2.Is2dCurveEqual(crv1, tolerance))
