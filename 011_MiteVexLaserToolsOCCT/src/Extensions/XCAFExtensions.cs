@@ -37,11 +37,11 @@ namespace MiteVex.LaserTools.OCCT.Extensions
 
             if (!labels.IsEmpty())
             {               
-                foreach (TDF_Label subLab in labels)
+                foreach (TDF_Label subLab in labels.ToList())
                 {
                     var subLabs = subLab.GetAllSubLabels();
-                    // Descendants are appended to the sequence being iterated, so whether they are
-                    // visited again depends on how the sequence enumerator treats appended items.
+                    // Descendants are appended to the sequence while a snapshot of the direct
+                    // sub-shapes is iterated, so appended items are not visited again.
                     subLabs.ToList().ForEach(lab => labels.Append(lab));
                 }
             }
