@@ -114,6 +114,9 @@ namespace MiteVex.LaserTools.OCCT.ShapeTools
             bool hasModified = Tool.HasModified();
             bool hasWarnings = Tool.HasWarnings();
             bool hasErrors = Tool.HasErrors();
+            if (hasErrors)
+                return;
+            this.Result = this.Tool.Shape();
             var pds = Tool.PDS();
             var faceInfos = pds.FaceInfoPool().elementsAsList;
 
