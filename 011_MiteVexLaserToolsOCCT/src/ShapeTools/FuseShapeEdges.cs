@@ -195,6 +195,9 @@ namespace MiteVex.LaserTools.OCCT.ShapeTools
             m_Tool.SetGlue(BOPAlgo_GlueEnum.BOPAlgo_GlueIntersection);
 
             m_Tool.SetRunParallel(true);
+            m_Tool.AddArgument(shape);
+            m_Tool.AddArgument(toFuse);
+            m_Tool.Perform();
             // Here the shape is the object and the edges are the tools, so the edge history can be
             // read back one edge at a time.
             m_Tool.BuildBOP(projectObjects, edgeList, operation);
