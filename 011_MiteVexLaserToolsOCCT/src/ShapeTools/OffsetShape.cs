@@ -18,6 +18,7 @@ namespace MiteVex.LaserTools.OCCT.ShapeTools
     public class OffsetShape
     {
         private TopoDS_Shape m_Shape;
+        private TopoDS_Shape m_InputShape;
         private BRepOffsetAPI_MakeOffsetShape m_Tool;
         #region Constructors
         //==============================================================
@@ -28,6 +29,7 @@ namespace MiteVex.LaserTools.OCCT.ShapeTools
             bool remove_internal_edges = false, bool perform_simple = false, double? tol = null)
         {
             m_Tool = new BRepOffsetAPI_MakeOffsetShape();
+            m_InputShape = shape;
             // A tolerance taken from the shape is not passed to either offset call, so it has no
             // effect on the result.
             if(!tol.HasValue)
@@ -68,8 +70,8 @@ namespace MiteVex.LaserTools.OCCT.ShapeTools
             var faces = offsetInputShape.GetAllFaces();
             for (int i = 0; i < faces.Count; ++i)
             {
-                // Each face of the offset result is looked up in the builder history, so faces
-                // that the builder did not generate map to an empty list.
+                // Each face of the input shape is looked up in the builder history, so faces
+                // that generated nothing map to an empty list.
                 TopoDS_Shape Sh = faces[i];
                 var generatedFaces = m_Tool.Generated(Sh);
                 shapeMap[Sh] = generatedFaces.ToList();
@@ -93,13 +95,13 @@ namespace MiteVex.LaserTools.OCCT.ShapeTools
             }
         }
         /// <summary>
-        /// This is rebuilt on every read from the result shape, not from the input shape.
+        /// This is rebuilt on every read from the input shape.
         /// </summary>
         public Dictionary<TopoDS_Shape, List<TopoDS_Shape>> ShapeMap
         {
             get
             {
-                return GetShapeMap(m_Shape);
+                return GetShapeMap(m_InputShape);
             }
         }
         #endregion Properties
