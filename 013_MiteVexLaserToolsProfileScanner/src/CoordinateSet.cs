@@ -237,13 +237,14 @@ namespace MiteVex.LaserTools.ProfileScanner
             if (!this.Complete && now > this.FirstMessageDate)
             {
                 // Discards partial data older than five seconds so stale coordinates never mix
-                // into a new set; FirstMessageDate is kept, so later messages keep clearing it.
+                // into a new set; FirstMessageDate is cleared, so this message starts a new window.
                 if ((now - this.FirstMessageDate).TotalSeconds > 5.0)
                 { 
                     for(int i = 0; i < this.Values.Length; ++i)
                     {
                         this.Values[i] = double.NaN;
                     }
+                    this.FirstMessageDate = DateTime.MaxValue;
                 }
             }
 
@@ -319,7 +320,7 @@ namespace MiteVex.LaserTools.ProfileScanner
 
             foreach (CultureInfo ci in s_NumCulturesToTry)
             {
-                if(double.TryParse(text, NumberStyles.Any, ci, out val))
+                if(double.TryParse(text, NumberStyles.Any & ~NumberStyles.AllowThousands, ci, out val))
                 {
                     return true;
                 }

@@ -47,5 +47,15 @@ namespace Tests.ProfileScannerTrumpfRCI
             Assert.Equal(1.25, set.Values[0]);
             Assert.True(double.IsNaN(set.Values[1]));
         }
+
+        // A coordinate written with a decimal comma is the same value as with a decimal point.
+        [Fact]
+        public void CommaDecimalCoordinateIsReadAsDecimal()
+        {
+            var set = new RCICoordinateSet();
+            Assert.True(set.AddMessage(Line("I:7 P2X:1,25"), out string error), error);
+
+            Assert.Equal(1.25, set.Values[0]);
+        }
     }
 }
