@@ -103,6 +103,8 @@ namespace MiteVex.LaserTools.ProfileScanner.TrumpfRCI
           // For user messages the last parameter is a time stamp in dd.MM.yyyy-HH:mm:ss format,
           // taken from the machine. It is removed from Parameters, and a bad stamp makes the whole
           // line throw.
+          if (msg.Parameters.Count > 1 && msg.Parameters[ msg.Parameters.Count - 1 ] == string.Empty)
+            msg.Parameters.RemoveAt( msg.Parameters.Count - 1 );
           msg.TimeStamp = DateTime.ParseExact( msg.Parameters[ msg.Parameters.Count - 1 ], "dd.MM.yyyy-HH:mm:ss", CultureInfo.InvariantCulture );
           msg.Parameters.RemoveAt( msg.Parameters.Count - 1 );
         }
