@@ -265,6 +265,19 @@ namespace MiteVex.LaserTools.Rhino3DM
             return bf;
         }
 
+        /// <summary>
+        /// Maps the control points of a parameter-space trim curve onto the face surface.
+        /// </summary>
+        private static Rhino.Geometry.NurbsCurve ToModelSpace(Rhino.Geometry.NurbsCurve c2d, Rhino.Geometry.BrepFace face)
+        {
+            for (int i = 0; i < c2d.Points.Count; i++)
+            {
+                var cp = c2d.Points[i];
+                c2d.Points.SetPoint(i, face.PointAt(cp.Location.X, cp.Location.Y), cp.Weight);
+            }
+            return c2d;
+        }
+
         public static Brep.Loop ToEyeshotLoop(BrepLoop l, ref Brep.Vertex[] verts, ref Brep.Edge[] edges)
         {
             List<Brep.OrientedEdge> loopEdges = new List<Brep.OrientedEdge>();
@@ -279,7 +292,7 @@ namespace MiteVex.LaserTools.Rhino3DM
                     // caller keeps the new arrays through ref.
                     if (trim.Edge == null)
                     {
-                        edge = ToEyeshotEdge(trim.TrimCurve.ToNurbsCurve(), ref verts, edges);
+                        edge = ToEyeshotEdge(ToModelSpace(trim.TrimCurve.ToNurbsCurve(), trim.Face), ref verts, edges);
                         Log.Debug("The singular edge length is: {0}", edge.Curve.Length());
                         valIndex = edges.Length;
                         List<Brep.Edge> edgesList = edges.ToList();

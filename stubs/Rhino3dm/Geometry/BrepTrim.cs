@@ -12,6 +12,8 @@ namespace Rhino.Geometry
         public BrepEdge Edge { get; }
         /// <summary>The curve in the face's (u, v) plane, z = 0.</summary>
         public NurbsCurve TrimCurve { get; }
+        /// <summary>The face whose loop holds the trim.</summary>
+        public BrepFace Face { get; internal set; }
 
         public BrepTrim(BrepEdge edge, NurbsCurve trimCurve, bool reversed)
         {

@@ -13,5 +13,7 @@ namespace Rhino.Geometry
 
         public ControlPoint(double x, double y, double z, double weight) { X = x; Y = y; Z = z; Weight = weight; }
         public ControlPoint(Point3d p) : this(p.X, p.Y, p.Z, 1) { }
+
+        public Point3d Location => new Point3d(X, Y, Z);
     }
 }

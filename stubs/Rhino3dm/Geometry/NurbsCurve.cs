@@ -8,13 +8,13 @@ namespace Rhino.Geometry
     public class NurbsCurve : GeometryBase
     {
         public int Degree { get; }
-        public List<ControlPoint> Points { get; }
+        public NurbsCurvePointList Points { get; }
         public List<double> Knots { get; }
 
         public NurbsCurve(int degree, IEnumerable<ControlPoint> points, IEnumerable<double> knots)
         {
             Degree = degree;
-            Points = new List<ControlPoint>(points);
+            Points = new NurbsCurvePointList(points);
             Knots = new List<double>(knots);
         }
 
@@ -30,6 +30,7 @@ namespace Rhino.Geometry
         /// <summary>The curve's last point (a clamped curve ends at its last control point).</summary>
         public Point3d PointAtEnd => new Point3d(Points[Points.Count - 1].X, Points[Points.Count - 1].Y, Points[Points.Count - 1].Z);
 
-        public NurbsCurve ToNurbsCurve() => this;
+        /// <summary>A copy of the curve, which the caller may change.</summary>
+        public NurbsCurve ToNurbsCurve() => new NurbsCurve(Degree, Points, Knots);
     }
 }
