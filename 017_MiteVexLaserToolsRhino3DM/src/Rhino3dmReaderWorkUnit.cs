@@ -84,7 +84,7 @@ namespace MiteVex.LaserTools.Rhino3DM
                     switch (rhObj.Attributes.ColorSource)
                     {
                         case ObjectColorSource.ColorFromLayer:
-                            // First throws when no layer or material has the given index, which
+                            // First throws when no layer has the given index, which
                             // ends the whole read.
                             c = r.AllLayers.First(l => l.Index == rhObj.Attributes.LayerIndex).Color;
                             setColor = true;
@@ -94,15 +94,21 @@ namespace MiteVex.LaserTools.Rhino3DM
                             setColor = true;
                             break;
                         case ObjectColorSource.ColorFromMaterial:
-                            Rhino.DocObjects.Material rhmat = r.AllMaterials.First(m => m.MaterialIndex == rhObj.Attributes.MaterialIndex);
+                            Rhino.DocObjects.Material rhmat = r.AllMaterials.FirstOrDefault(m => m.MaterialIndex == rhObj.Attributes.MaterialIndex);
+                            if (rhmat == null)
+                            {
+                                c = defaultColor;
+                                setColor = true;
+                                break;
+                            }
                             c = rhmat.DiffuseColor;
                             // Material names are the file name plus a counter that starts at 1,
                             // for example "part.3dm_1", and go up once for each material-coloured
                             // object.
                             mat = new Material(String.Format("{0}_{1}", Path.GetFileName(path), surface++));
-                            // Rhino transparency (0 to 1) becomes the alpha byte, so 0.5 gives 127
-                            // through truncation.
-                            mat.Diffuse = Color.FromArgb((int)(rhmat.Transparency * 255), c.R, c.G, c.B);
+                            // Rhino opacity (one minus transparency, 0 to 1) becomes the alpha byte,
+                            // so 0.5 gives 127 through truncation.
+                            mat.Diffuse = Color.FromArgb((int)((1 - rhmat.Transparency) * 255), c.R, c.G, c.B);
                             mat.Specular = rhmat.SpecularColor;
                             mat.Shininess = (float)rhmat.Shine;
                             mat.Ambient = rhmat.AmbientColor;

@@ -69,5 +69,24 @@ namespace Tests.Rhino3DM
             Assert.Equal(127, mat.Diffuse.A);
             Assert.Equal(mat.Name, breps[1].MaterialName);
         }
+
+        // An opaque Rhino material (transparency 0) gives an opaque material.
+        [Fact]
+        public void OpaqueMaterialImportsOpaque()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "opaque-test.3dm");
+            var file = new File3dm();
+            file.AllMaterials.Add(new Rhino.DocObjects.Material { DiffuseColor = Color.Red, Transparency = 0, MaterialIndex = 0 });
+            var rect = Rhino.Geometry.Brep.CreateFromCornerPoints(new Point3d(0, 0, 0), new Point3d(4, 0, 0), new Point3d(4, 3, 0), new Point3d(0, 3, 0), 1e-3);
+            file.Objects.AddBrep(rect, new ObjectAttributes { ColorSource = ObjectColorSource.ColorFromMaterial, MaterialIndex = 0 });
+            file.Write(path, 7);
+
+            var unit = new Rhino3dmReaderWorkUnit(path) { DefaultColor = Color.Gray };
+            unit.DoWork(null, null);
+            var design = new Design();
+            unit.WorkCompleted(design);
+
+            Assert.Equal(255, Assert.Single(design.Materials).Diffuse.A);
+        }
     }
 }
