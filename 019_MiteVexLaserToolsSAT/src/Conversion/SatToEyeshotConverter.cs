@@ -251,13 +251,13 @@ namespace MiteVex.LaserTools.SAT.Conversion
             if (seamCurve == null)
             {
                 // Fallback: simple line between the two split points
-                seamCurve = new Line(firstReplacement.SplitPoint, secondReplacement.SplitPoint);
+                seamCurve = new Line(firstSplit.SplitPoint, secondSplit.SplitPoint);
             }
 
             var seamEdgeIndex = AddCustomEdge(
                 seamCurve,
-                firstReplacement.SplitPoint,
-                secondReplacement.SplitPoint);
+                firstSplit.SplitPoint,
+                secondSplit.SplitPoint);
 
             // Build the two sub-faces from the 4-coedge SAT loop. Each sub-face gets
             // one half of the (split) splines plus the shared seam.
@@ -304,8 +304,8 @@ namespace MiteVex.LaserTools.SAT.Conversion
                 originalEndVertexIndices.Add(endVertexIndex);
             }
 
-            var splitVertexIndexA = firstReplacement.SplitVertexIndex;
-            var splitVertexIndexB = secondReplacement.SplitVertexIndex;
+            var splitVertexIndexA = firstSplit.SplitVertexIndex;
+            var splitVertexIndexB = secondSplit.SplitVertexIndex;
 
             var splitEndpointIndices = new List<int>();
             var sharedEndpoints = new List<int>();
