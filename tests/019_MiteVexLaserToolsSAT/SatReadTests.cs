@@ -85,5 +85,24 @@ namespace Tests.SAT
             // Every edge bounds the one face.
             Assert.All(brep.Edges, e => Assert.Equal(new[] { 0 }, e.Parents));
         }
+
+        // A lump with two shells: the shell record points to the next shell first, then to its
+        // subshell, and the face of the second shell is read too.
+        [Fact]
+        public void FaceOfTheLumpsSecondShellIsRead()
+        {
+            string twoShells = Rectangle
+                .Replace("shell $-1 -1 $-1 $-1 $-1 $3 $-1 $1 #", "shell $-1 -1 $-1 $26 $-1 $3 $-1 $1 #")
+                .Replace("End-of-ACIS-data #", "shell $-1 -1 $-1 $-1 $-1 $27 $-1 $1 #\n" +
+                    "face $-1 -1 $-1 $-1 $4 $26 $-1 $5 forward single #\n" +
+                    "End-of-ACIS-data #");
+            var parser = new SatParser();
+            var records = parser.Parse(new StringReader(twoShells));
+            var doc = SatDocument.Build(records, parser.Header);
+
+            var brep = Assert.IsType<Brep>(Assert.Single(new SatToEyeshotConverter(doc).ConvertAll()));
+
+            Assert.Equal(2, brep.Faces.Length);
+        }
     }
 }

@@ -25,8 +25,8 @@ namespace MiteVex.LaserTools.SAT.Entities.Topology
             if (refs.Count < 5)
                 throw new System.FormatException(
                     $"SAT shell record {RecordIndex}: expected at least 5 entity references, got {refs.Count}.");
-            SubshellRef = refs[0];
-            NextShellRef = refs[1];
+            NextShellRef = refs[0];
+            SubshellRef = refs[1];
             FirstFaceRef = refs[2];
             WireRef = refs[3];
             LumpRef = refs[4];
