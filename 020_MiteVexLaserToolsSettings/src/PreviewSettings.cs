@@ -24,9 +24,6 @@ namespace MiteVex.LaserTools.Settings
             MeshColor = other.MeshColor;
             PreviewAlpha = other.PreviewAlpha;
             SurfaceColor = other.SurfaceColor;
-            // This re-parses MeshColor from its HTML form, after it was already copied two lines
-            // above.
-            MeshColorHTML = other.MeshColorHTML;
         }
 
 
@@ -56,8 +53,8 @@ namespace MiteVex.LaserTools.Settings
         {
             // store in HTML format for ease of I/O
             get => ColorTranslator.ToHtml(MeshColor);
-            // Unlike BRepColor, no alpha is reapplied here, so the mesh colour loads opaque.
-            set => MeshColor = ColorTranslator.FromHtml(value);
+            // As with BRepColor, PreviewAlpha is reapplied here, since the HTML form has no alpha.
+            set => MeshColor = Color.FromArgb(PreviewAlpha, ColorTranslator.FromHtml(value));
         }
 
         [XmlIgnore]
@@ -69,8 +66,8 @@ namespace MiteVex.LaserTools.Settings
         public string SurfaceColorHTML
         {
             get => ColorTranslator.ToHtml(SurfaceColor);
-            // Loads opaque, because ColorTranslator's HTML form has no alpha.
-            set => SurfaceColor = ColorTranslator.FromHtml(value);
+            // PreviewAlpha is reapplied, because ColorTranslator's HTML form has no alpha.
+            set => SurfaceColor = Color.FromArgb(PreviewAlpha, ColorTranslator.FromHtml(value));
         }
     }
 }

@@ -95,5 +95,20 @@ namespace Tests.Settings
                 Assert.Equal(3, loaded.LinearDecimals);
             });
         }
+
+        // The preview's mesh and surface colours stay see-through after saving and loading.
+        [Fact]
+        public void SavedPreviewColoursLoadSeeThrough()
+        {
+            WithSettingsFile(() =>
+            {
+                new MiteVex.LaserTools.Settings.Settings().Save();
+
+                var loaded = MiteVex.LaserTools.Settings.Settings.Load();
+
+                Assert.Equal(100, loaded.PreviewSettings.MeshColor.A);
+                Assert.Equal(100, loaded.PreviewSettings.SurfaceColor.A);
+            });
+        }
     }
 }
