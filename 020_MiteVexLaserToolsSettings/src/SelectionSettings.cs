@@ -14,7 +14,7 @@ namespace MiteVex.LaserTools.Settings
     {
         public SelectionSettings()
         {
-            // The array must be created here. It has no setter, so nothing else can assign it, and
+            // The array must be created here. The serializer may replace it on load, and
             // the indexer methods below depend on it being four elements long.
             SelectionColor = Color.Yellow;
             // Initialise with 4 default highlight colors in HTML format
@@ -124,10 +124,9 @@ namespace MiteVex.LaserTools.Settings
         /// </summary>
         public int PixelSnapSize { get; set; } = 8;
         /// <summary>
-        /// This is get-only, so XmlSerializer fills it by adding to the existing array rather than
-        /// assigning it.
+        /// This has a public setter, so XmlSerializer restores it by assigning a new array on load.
         /// </summary>
-        public string[] PostSelectionColorsHTML { get; } // a way to store color in HTML format
+        public string[] PostSelectionColorsHTML { get; set; } // a way to store color in HTML format
         public int PostSelectionWidth { get; set; } = 2;
         public int SelectionBoxSize { get; set; } = 6;
 

@@ -41,6 +41,22 @@ namespace Tests.Settings
             });
         }
 
+        // A post-selection highlight colour set by the user is saved and comes back.
+        [Fact]
+        public void SavedPostSelectionColourLoads()
+        {
+            WithSettingsFile(() =>
+            {
+                var settings = new MiteVex.LaserTools.Settings.Settings();
+                settings.SelectionSettings.SetPostSelectionColor(2, System.Drawing.Color.Blue);
+                settings.Save();
+
+                var loaded = MiteVex.LaserTools.Settings.Settings.Load();
+
+                Assert.Equal(System.Drawing.Color.Blue.ToArgb(), loaded.SelectionSettings.GetPostSelectionColor(2).ToArgb());
+            });
+        }
+
         // A user without a settings file gets the template beside the program, also when the program
         // was started from another folder.
         [Fact]
