@@ -243,6 +243,7 @@ public class Settings
         LicenseSettings = new LicenseSettings(other.LicenseSettings);
         CommandSettings = new CommandSettings(other.CommandSettings);
         UpdateSettings = new UpdateSettings(other.UpdateSettings);
+        Security = new SecuritySettings { UIAccessAdminProtectionEnabled = other.Security.UIAccessAdminProtectionEnabled };
     }
 
     public string SettingsVersion { get; set; }
