@@ -34,9 +34,6 @@ public class ToolpathDisplaySettings
 
   /// <summary>
   /// Copies every value-type setting from other; other must not be null.
-  /// ToolpathSimulationLeadingLength, ToolpathSimulationTrailingLength and
-  /// IncreaseNormalLengthByDelta are not copied, so the copy keeps their defaults (15.0, 50.0,
-  /// false).
   /// </summary>
   public ToolpathDisplaySettings(ToolpathDisplaySettings other)
   {
@@ -61,6 +58,9 @@ public class ToolpathDisplaySettings
     ActiveMoveHighlightWidth = other.ActiveMoveHighlightWidth;
     ToolpathHighlightWidth = other.ToolpathHighlightWidth;
     ToolpathDisplayWeight = other.ToolpathDisplayWeight;
+    ToolpathSimulationLeadingLength = other.ToolpathSimulationLeadingLength;
+    ToolpathSimulationTrailingLength = other.ToolpathSimulationTrailingLength;
+    IncreaseNormalLengthByDelta = other.IncreaseNormalLengthByDelta;
   }
 
   /// <summary>
@@ -161,7 +161,7 @@ public class ToolpathDisplaySettings
   public float ActiveMoveHighlightWidth { get; set; }
   /// <summary>
   /// Initializers run before the constructor body, so both constructors start from these values;
-  /// the copy constructor then overwrites only this one.
+  /// the copy constructor then overwrites them.
   /// </summary>
   public bool DisplayInterpolatedNormals { get; set; } = true;
   public double ToolpathSimulationLeadingLength { get; set; } = 15.0;
