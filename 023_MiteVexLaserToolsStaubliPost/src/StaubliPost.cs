@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Path = System.IO.Path;
 using System.Windows.Forms;
 using devDept.Eyeshot.Entities;
@@ -28,6 +29,7 @@ namespace MiteVex.LaserTools.StaubliPost
 		private Dictionary<Frame, MiteVex.LaserTools.StaubliData.Frame> m_FrameDict;
 		private Dictionary<JointConfiguration, JointConfigB> m_ParkConfigDict;
 		private Dictionary<Frame, MiteVex.LaserTools.StaubliData.Point> m_PointDict;
+		private Dictionary<int, Dictionary<Frame, MiteVex.LaserTools.StaubliData.Point>> m_PointDictsByParent;
 		private Dictionary<double, Speed> m_SpeedDict;
 		private Dictionary<Tool, MiteVex.LaserTools.StaubliData.Tool> m_ToolDict;
 		private bool m_UseNullTool;
@@ -77,6 +79,7 @@ namespace MiteVex.LaserTools.StaubliPost
 			m_ParkConfigDict = new Dictionary<JointConfiguration, JointConfigB>(new JointConfigurationComparer(0.01));
 			// Points use the same tolerances, so near-identical targets reuse one pPoint entry.
 			m_PointDict = new Dictionary<Frame, MiteVex.LaserTools.StaubliData.Point>(new FrameComparer(0.001, 0.17453292519943295));
+			m_PointDictsByParent = new Dictionary<int, Dictionary<Frame, MiteVex.LaserTools.StaubliData.Point>>();
 			// Speeds are keyed on the exact double value, so only identical rates share an entry.
 			m_SpeedDict = new Dictionary<double, Speed>();
 			m_ToolDict = new Dictionary<Tool, MiteVex.LaserTools.StaubliData.Tool>();
@@ -95,7 +98,7 @@ namespace MiteVex.LaserTools.StaubliPost
 			if (m_UseNullTool)
 				tools.Add(MiteVex.LaserTools.StaubliData.Tool.DefaultTool);
 			// An empty list is passed for the JointConfigA table.
-			data.Database = new Database(m_FrameDict.Values, m_ParkConfigDict.Values, new List<JointConfigA>(), m_SpeedDict.Values, m_PointDict.Values, tools);
+			data.Database = new Database(m_FrameDict.Values, m_ParkConfigDict.Values, new List<JointConfigA>(), m_SpeedDict.Values, m_PointDictsByParent.Values.SelectMany(d => d.Values).ToList(), tools);
 
 			// Write output
 			data.WriteTo(dirPath);
@@ -128,6 +131,11 @@ namespace MiteVex.LaserTools.StaubliPost
 		private MiteVex.LaserTools.StaubliData.Point AddOrGetPoint(Frame f, int parentKey)
 		{
 			MiteVex.LaserTools.StaubliData.Point result;
+			if (!m_PointDictsByParent.TryGetValue(parentKey, out m_PointDict))
+			{
+				m_PointDict = new Dictionary<Frame, MiteVex.LaserTools.StaubliData.Point>(new FrameComparer(0.001, 0.17453292519943295));
+				m_PointDictsByParent.Add(parentKey, m_PointDict);
+			}
 			if (!m_PointDict.TryGetValue(f, out result))
 			{
 				result = new MiteVex.LaserTools.StaubliData.Point(f, parentKey);
