@@ -430,8 +430,12 @@ namespace MiteVex.LaserTools.TrumpfOpcUa
                         out DataValueCollection dvCol,
                         out IList<ServiceResult> srCol
                     );
-                    foreach (var svclResult in srCol.Where((sr) => ServiceResult.IsNotGood(sr)))
+                    var badResults = srCol.Where((sr) => ServiceResult.IsNotGood(sr)).ToList();
+                    foreach (var svclResult in badResults)
                         Log($"Error reading R-Params: {svclResult.LocalizedText.Text} ({svclResult})");
+                    // A failed read gives no usable values; skip this change and go on with the batch.
+                    if (badResults.Count > 0 || dvCol.Any((dv) => dv.Value == null))
+                        continue;
                     double[] values = new double[valueCount];
                     int valuesIdx = 0;
                     foreach (var value in dvCol)
