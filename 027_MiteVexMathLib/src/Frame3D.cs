@@ -392,11 +392,10 @@ namespace MiteVex.MathLib
         public void Rotate(Vector3D rotAxisStart, Vector3D rotAxisDir, double angleRad)
         {
             Root.RotateAsPoint(rotAxisStart, rotAxisDir, angleRad);
-            // Axes are rotated as points about the same line, which adds the line offset to them
-            // when the line does not pass through the origin.
-            XAxis.RotateAsPoint(rotAxisStart, rotAxisDir, angleRad);
-            YAxis.RotateAsPoint(rotAxisStart, rotAxisDir, angleRad);
-            ZAxis.RotateAsPoint(rotAxisStart, rotAxisDir, angleRad);
+            // Axes are directions, so they are rotated about a parallel line through the origin.
+            XAxis.RotateAsPoint(new Vector3D(), rotAxisDir, angleRad);
+            YAxis.RotateAsPoint(new Vector3D(), rotAxisDir, angleRad);
+            ZAxis.RotateAsPoint(new Vector3D(), rotAxisDir, angleRad);
             Transform = Matrix4.TransformFrom3DFrame(Root, XAxis, YAxis, ZAxis);
         }
 
@@ -425,7 +424,7 @@ namespace MiteVex.MathLib
             {
                 // For a z-axis of plus x this gives x along minus z and y along plus y.
                 XAxis = new Vector3D(0, 0, -ZAxis.X);
-                YAxis = new Vector3D(0, ZAxis.X, 0);
+                YAxis = new Vector3D(0, 1, 0);
             }
             else
             {
