@@ -1,5 +1,6 @@
 using System;
 using MiteVex.MathLib;
+using MiteVex.MathLib.Geometry.Construction;
 using MiteVex.MathLib.Geometry.Intersection;
 using MiteVex.MathLib.Geometry.Objects;
 using MiteVex.MathLib.Geometry.Objects2D;
@@ -91,6 +92,24 @@ namespace Tests.MathLib
             Assert.Equal(length / 2, quarter.GetLengthAtParam(half), 6);
             Assert.Equal(Math.PI / 2, quarter.GetParamAtLength(length), 6);
             Assert.Throws<ArgumentOutOfRangeException>(() => quarter.GetParamAtLength(length + 0.1));
+        }
+
+        [Fact]
+        public void TwoCrossingSegmentsHaveFourTangentCirclesWithinTheirEnds()
+        {
+            // The x and y axes from -5 to 5 cross at the origin: circles of radius 1 touch both
+            // at (±1, ±1), all four within the segment ends.
+            var lineA = new Line<Vector2D>(new Vector2D(-5, 0), new Vector2D(1, 0), 0, 10);
+            var lineB = new Line<Vector2D>(new Vector2D(0, -5), new Vector2D(0, 1), 0, 10);
+
+            var circles = Circle2DConstruction.TangentialCircles(lineA, lineB, 1, true);
+
+            Assert.Equal(4, circles.Count);
+            foreach (var c in circles)
+            {
+                Assert.Equal(1.0, Math.Abs(c.Center.X), 9);
+                Assert.Equal(1.0, Math.Abs(c.Center.Y), 9);
+            }
         }
     }
 }

@@ -52,10 +52,10 @@ namespace MiteVex.MathLib.Geometry.Construction
                 bool chk = true;
                 if (respectLineEnds)
                 {
-                    // Both checks test ParamsOnA against lineA, but ParamsOnA here lie on l5/l6,
-                    // and ParamsOnB lie on the bisector rather than on lineB.
+                    // ParamsOnA lie on l5/l6, which share lineA's parametrisation; for lineB the
+                    // centre is projected onto lineB to get the touching point's parameter.
                     if (inters.ParamsOnA[0] < lineA.MinParam || inters.ParamsOnA[0] > lineA.MaxParam
-                        || inters.ParamsOnB[0] < lineB.MinParam || inters.ParamsOnB[0] > lineB.MaxParam)
+                        || ParamOnLine(lineB, inters.IntersectionPoints[0]) < lineB.MinParam || ParamOnLine(lineB, inters.IntersectionPoints[0]) > lineB.MaxParam)
                         chk = false;
                 }
                 if (chk)
@@ -68,7 +68,7 @@ namespace MiteVex.MathLib.Geometry.Construction
                 if (respectLineEnds)
                 {
                     if (inters.ParamsOnA[0] < lineA.MinParam || inters.ParamsOnA[0] > lineA.MaxParam
-                        || inters.ParamsOnB[0] < lineB.MinParam || inters.ParamsOnB[0] > lineB.MaxParam)
+                        || ParamOnLine(lineB, inters.IntersectionPoints[0]) < lineB.MinParam || ParamOnLine(lineB, inters.IntersectionPoints[0]) > lineB.MaxParam)
                         chk = false;
                 }
                 if (chk)
@@ -83,7 +83,7 @@ namespace MiteVex.MathLib.Geometry.Construction
                 if (respectLineEnds)
                 {
                     if (inters.ParamsOnA[0] < lineA.MinParam || inters.ParamsOnA[0] > lineA.MaxParam
-                        || inters.ParamsOnB[0] < lineB.MinParam || inters.ParamsOnB[0] > lineB.MaxParam)
+                        || ParamOnLine(lineB, inters.IntersectionPoints[0]) < lineB.MinParam || ParamOnLine(lineB, inters.IntersectionPoints[0]) > lineB.MaxParam)
                         chk = false;
                 }
                 if (chk)
@@ -96,7 +96,7 @@ namespace MiteVex.MathLib.Geometry.Construction
                 if (respectLineEnds)
                 {
                     if (inters.ParamsOnA[0] < lineA.MinParam || inters.ParamsOnA[0] > lineA.MaxParam
-                       || inters.ParamsOnB[0] < lineB.MinParam || inters.ParamsOnB[0] > lineB.MaxParam)
+                       || ParamOnLine(lineB, inters.IntersectionPoints[0]) < lineB.MinParam || ParamOnLine(lineB, inters.IntersectionPoints[0]) > lineB.MaxParam)
                         chk = false;
                 }
                 if (chk)
@@ -220,6 +220,10 @@ namespace MiteVex.MathLib.Geometry.Construction
             foreach (Vector2D p in inter.IntersectionPoints)
                 result.Add(new Circle2D(p, radius));
             return result;
+        }
+        private static double ParamOnLine(Line<Vector2D> line, Vector2D point)
+        {
+            return line.Root.VectorTo(point).DotProduct(line.Dir) / line.Dir.DotProduct(line.Dir);
         }
     }
 }
