@@ -201,9 +201,9 @@ namespace MiteVex.MathLib.Geometry.Construction
                 p.Sort();
                 vecTo = offsetLine[p[p.Count - 1]];
                 angleToAngle = vecTo.VectorTo(arc.Center).AngleToUnitX();
-                angleOnLine = normVec.AngleToUnitX();
-                // The arc runs from the direction back towards the given arc centre to the line
-                // normal.
+                angleOnLine = normVec.AngleToUnitX() + Constants.PI;
+                // The arc runs from the direction back towards the given arc centre to the reversed
+                // line normal.
                 arcs.Add(new CircularArc2D(vecTo, radius, angleToAngle, angleOnLine, RotationDirection.CounterClockwise));
             }
             // The same construction is repeated on the other side of the line, with the opposite
