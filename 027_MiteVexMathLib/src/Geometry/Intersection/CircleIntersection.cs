@@ -117,8 +117,8 @@ namespace MiteVex.MathLib.Geometry.Intersection
         {
             Vector2D vecCenters = circleA.Center.VectorTo( circleB.Center );
             double dist = vecCenters.Length();
-            // No hit when the circles are too far apart or one lies inside the other.
-            if ( dist > circleA.Radius + circleB.Radius || dist + circleA.Radius < circleB.Radius || dist + circleB.Radius < circleA.Radius )
+            // No hit when the circles are too far apart, one lies inside the other, or they are concentric.
+            if ( dist == 0.0 || dist > circleA.Radius + circleB.Radius || dist + circleA.Radius < circleB.Radius || dist + circleB.Radius < circleA.Radius )
             {
                 Result = IntersectionResultTypeEnum.NoResult;
                 return;
@@ -126,7 +126,7 @@ namespace MiteVex.MathLib.Geometry.Intersection
 
             // Law of cosines: the angle at A's centre between the centre line and a hit. For
             // example, with dist 2, rA 2 and rB 2, this gives acos(0.5) = 60 degrees.
-            double angleOffset = Math.Acos( ( dist * dist - circleB.Radius * circleB.Radius + circleA.Radius * circleA.Radius ) / ( 2.0 * dist ) / circleA.Radius );
+            double angleOffset = Math.Acos( Math.Max( -1.0, Math.Min( 1.0, ( dist * dist - circleB.Radius * circleB.Radius + circleA.Radius * circleA.Radius ) / ( 2.0 * dist ) / circleA.Radius ) ) );
             double totalAngle = vecCenters.AngleToUnitX();
             ParamsOnA.Add( angleOffset + totalAngle );
             // For tangency (an offset near 0 or pi) only one point is added, so a double hit is
