@@ -196,22 +196,22 @@ namespace MiteVex.MathLib.Geometry.Intersection
                         // save the result if it exists
                         if (innerIntersection.Result != IntersectionResultTypeEnum.NoResult)
                         {
-                            // Every pass of the loop reads index 0, so each param reported by the
-                            // line intersection adds a copy of the first hit.
+                            // Every pass of the loop reads index j, so each param reported by the
+                            // line intersection adds its own hit.
                             for (int j = 0; j < innerIntersection.ParamsOnLine.Count; j++)
                             {
                                 // The line param is divided by MaxParam, which maps it to a 0..1
                                 // fraction of the chord. That fraction is then mapped onto this
                                 // piece's param interval as the starting guess.
-                                double tth = innerIntersection.ParamsOnLine[0] / line.MaxParam;
+                                double tth = innerIntersection.ParamsOnLine[j] / line.MaxParam;
                                 tth = curve.MinParam * (1 - tth) + curve.MaxParam * tth;
                                 double paramOnCurve;
                                 T normalizedDir = line.Dir.Copy() as T;
                                 normalizedDir.Normalize();
-                                if (IntersectionUtil.GetCurveParam<T>(curve, normalizedDir, Tolerance * 0.1, tth, innerIntersection.IntersectionPoints[0], out paramOnCurve))
+                                if (IntersectionUtil.GetCurveParam<T>(curve, normalizedDir, Tolerance * 0.1, tth, innerIntersection.IntersectionPoints[j], out paramOnCurve))
                                 {
                                     ParamsOnCurve.Add(paramOnCurve);
-                                    IntersectionPoints.Add(innerIntersection.IntersectionPoints[0]);
+                                    IntersectionPoints.Add(innerIntersection.IntersectionPoints[j]);
                                 }
                             }
                         }
