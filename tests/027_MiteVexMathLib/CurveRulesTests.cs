@@ -111,5 +111,23 @@ namespace Tests.MathLib
                 Assert.Equal(1.0, Math.Abs(c.Center.Y), 9);
             }
         }
+
+        [Fact]
+        public void LineThroughALargeEllipseCrossesItTwice_WhereverItsRootLies()
+        {
+            // Radii 1000 and 800, unit direction through the centre: crossings at x = ±1000.
+            var large = new Ellipse2D(new Vector2D(0, 0), new Vector2D(1, 0), 1000, 800);
+            var hits = EllipseIntersection.Intersect(large, new Line<Vector2D>(new Vector2D(-2000, 0), new Vector2D(1, 0)));
+            Assert.Equal(2, hits.ResultsOnB.Count);
+            Assert.Equal(1000.0, hits.ResultsOnB[0], 6);
+            Assert.Equal(3000.0, hits.ResultsOnB[1], 6);
+
+            // A unit circle seen from a root 1000 away: crossings at t = 999 and 1001.
+            var unit = new Ellipse2D(new Vector2D(0, 0), new Vector2D(1, 0), 1, 1);
+            hits = EllipseIntersection.Intersect(unit, new Line<Vector2D>(new Vector2D(-1000, 0), new Vector2D(1, 0)));
+            Assert.Equal(2, hits.ResultsOnB.Count);
+            Assert.Equal(999.0, hits.ResultsOnB[0], 6);
+            Assert.Equal(1001.0, hits.ResultsOnB[1], 6);
+        }
     }
 }

@@ -42,13 +42,14 @@ namespace MiteVex.MathLib.Geometry.Intersection
             double den = 0.5 / a;
             List<double> paramsOnLine = new List<double>();
 
-            // Small negative discriminants down to -1e-5 are treated as tangent and give one hit.
-            // This is a fixed absolute bound, not scaled by the size of the ellipse.
-            if (D < -0.00001)
+            // Small discriminants within 1e-5 times a are treated as tangent and give one hit, so
+            // the bound scales with the size of the ellipse and not with the place of the root.
+            double tol = 0.00001 * a;
+            if (D < -tol)
             {
                 return new IntersectionResult<double, double>(IntersectionResultTypeEnum.NoResult);
             }
-            else if (D < 0.00001)
+            else if (D <= tol)
             {
                 // there's only one solution
                 paramsOnLine.Add(-b * den);
