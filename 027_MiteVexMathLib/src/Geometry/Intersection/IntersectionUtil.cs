@@ -58,7 +58,7 @@ namespace MiteVex.MathLib.Geometry.Intersection
 
             // The search starts with a step of a tenth of the param span. Each time the error
             // changes sign, the step is scaled down by at most 0.45, so the step keeps shrinking.
-            double deltaP = (linearCurve.EndParam - linearCurve.StartParam) * 0.1;
+            double deltaP = (linearCurve.EndParam - linearCurve.StartParam) * 0.1 * Math.Sign(distByEndProject - distByStartProject);
 
             double D = linearCurve.EvaluateCurve(result).DotProduct(curveDir);
             double E = projectionOfPoint - D;
@@ -245,12 +245,15 @@ namespace MiteVex.MathLib.Geometry.Intersection
         public static List<double> SolveQuadraticEquation(double a, double b, double c)
         {
             List<double> result = new List<double>();
-            // When a is near zero, the linear root -c/b is returned. If b is also zero, this gives
-            // infinity or NaN.
+            // When a is near zero, the linear root -c/b is returned. If b is also zero, no root is
+            // returned.
             if (System.Math.Abs(a) < 0.00000001)
             {
                 // a linear equation
-                result.Add(-c / b);
+                if (b != 0)
+                {
+                    result.Add(-c / b);
+                }
                 return result;
             }
             double discriminant = b * b - 4.0 * a * c;
