@@ -106,7 +106,7 @@ namespace MiteVex.MathLib.Geometry.Intersection
                 {
                     if (LineB.StartPoint == null)
                     {
-                        t0 = double.PositiveInfinity;
+                        t0 = double.NegativeInfinity;
                     }
                     else
                     {
@@ -114,7 +114,7 @@ namespace MiteVex.MathLib.Geometry.Intersection
                     }
                     if (LineB.EndPoint == null)
                     {
-                        t1 = double.NegativeInfinity;
+                        t1 = double.PositiveInfinity;
                     }
                     else
                     {
