@@ -113,6 +113,22 @@ namespace Tests.MathLib
         }
 
         [Fact]
+        public void ForcingBezierSegmentsKeepsTheShapeOfACubicWithADoubleKnot()
+        {
+            var poles = new[] { new Vector2D(0, 0), new Vector2D(1, 2), new Vector2D(2, 3), new Vector2D(3, 1),
+                                new Vector2D(4, 4), new Vector2D(5, 0), new Vector2D(6, 2) };
+            var knots = new double[] { 0, 0, 0, 0, 1, 2, 2, 3, 3, 3, 3 };
+            var original = new BSpline<Vector2D>(4, poles, knots);
+            var bezier = new BSpline<Vector2D>(4, poles, knots);
+
+            bezier.ForceBezierSegments();
+
+            Assert.Equal(10, bezier.PoleCount);
+            for (int i = 0; i <= 30; i++)
+                Assert.True(original.GetPointAt(i * 0.1).DistanceTo(bezier.GetPointAt(i * 0.1)) < 1e-9);
+        }
+
+        [Fact]
         public void LineThroughALargeEllipseCrossesItTwice_WhereverItsRootLies()
         {
             // Radii 1000 and 800, unit direction through the centre: crossings at x = ±1000.

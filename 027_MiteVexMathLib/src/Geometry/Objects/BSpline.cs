@@ -159,6 +159,7 @@ namespace MiteVex.MathLib.Geometry.Objects
                 throw new ArgumentException("Dimension mismatch in BSpline::default::set!");
 
             this.m_Poles[idx] = newPole;
+            this.m_Bounds = null;
         }
 
         /// <summary>
@@ -183,6 +184,7 @@ namespace MiteVex.MathLib.Geometry.Objects
                     throw new ArgumentNullException();
 
                 this.m_Poles[0] = value;
+                this.m_Bounds = null;
             }
         }
 
@@ -199,6 +201,7 @@ namespace MiteVex.MathLib.Geometry.Objects
                     throw new ArgumentNullException();
 
                 this.m_Poles[this.m_Poles.Length - 1] = value;
+                this.m_Bounds = null;
             }
         }
 
@@ -266,8 +269,7 @@ namespace MiteVex.MathLib.Geometry.Objects
             get
             {
                 // Bounds are taken from the control poles, which enclose the curve, and are
-                // cached; changes through SetPole, the point setters or the transforms do not
-                // reset this cache.
+                // cached; SetPole, the point setters and the transforms reset this cache.
                 if(this.m_Bounds == null)
                     this.m_Bounds = new AABB<T>(this.m_Poles);
 
@@ -620,6 +622,7 @@ namespace MiteVex.MathLib.Geometry.Objects
         public T GetTangent(double param)
         {
             T tan = this.GetFirstDerivative(param);
+            if (tan == null) return default(T);
             tan.Normalize();
             return tan;
         }
@@ -663,9 +666,9 @@ namespace MiteVex.MathLib.Geometry.Objects
             while (workingStack.Count > 0)
             {
                 BSpline<T> curve = workingStack.Pop();
-                AABB<T> aabb = curve.Bounds;
+                AABB<T> aabb = new AABB<T>(curve.Bounds);
                 // Bounds are widened by maxDistance, so a point just outside the hull but within
-                // reach still counts. Expand works on the cached Bounds object of the piece.
+                // reach still counts. Expand works on a copy of the Bounds of the piece.
                 aabb.Expand(maxDistance);
 
                 if (!aabb.Contains(point))
@@ -846,6 +849,7 @@ namespace MiteVex.MathLib.Geometry.Objects
         {
             for (int i = 0; i < m_Poles.Length; ++i)
                 m_Poles[i].Add(translationVector);
+            m_Bounds = null;
         }
 
         /// <summary>
@@ -857,6 +861,7 @@ namespace MiteVex.MathLib.Geometry.Objects
             for (int i = 0; i < m_Poles.Length; ++i)
                 for (int ii = 0; ii < Dimension; ++ii)
                     m_Poles[i][ii] *= scaleFactorVector[ii];
+            m_Bounds = null;
         }
 
         /// <summary>
@@ -869,6 +874,7 @@ namespace MiteVex.MathLib.Geometry.Objects
         {
             foreach (T pp in m_Poles)
                 pp.RotateAsPoint(rotAxisStart, rotAxisDir, angleRad);
+            m_Bounds = null;
         }
 
         /// <summary>
@@ -1220,9 +1226,9 @@ namespace MiteVex.MathLib.Geometry.Objects
             }
 
             List<T> cv_new = new List<T>(this.m_Poles);
-            // Only the range from fout is dropped; with numRemovals = 1, fout and i1 are equal, so
-            // the count equals PoleCount - fout.
-            cv_new.RemoveRange(fout, this.m_Poles.Length - i1);
+            // Poles fout..i1 are dropped; with numRemovals = 1, fout and i1 are equal, so one
+            // pole is removed.
+            cv_new.RemoveRange(fout, i1 - fout + 1);
             this.m_Poles = cv_new.ToArray();
             this.m_Bounds = null;
         }
@@ -1346,7 +1352,7 @@ namespace MiteVex.MathLib.Geometry.Objects
             for (int i = 1; i < knots.Length - 1; ++i)
             {
                 if (mults[i] < deg)
-                    this.InsertKnot(knots[i], k, mults[i], deg - mults[i]);
+                    this.InsertKnot(knots[i], k + mults[i] - 1, mults[i], deg - mults[i]);
                 
                 k += deg;
             }
@@ -1761,9 +1767,9 @@ namespace MiteVex.MathLib.Geometry.Objects
             double maxParam = knots[knots.Length - 1];
             if (reversed)
                 Array.Reverse(knots);
-            // Mirrored as maxParam - k for comparison with a; only knot values and multiplicities
-            // at a's distinct knots are compared, within 1e-4.
-            for (int i = 0; i < knots.Length; ++i)
+            // When reversed, mirrored as maxParam - k for comparison with a; only knot values and
+            // multiplicities at a's distinct knots are compared, within 1e-4.
+            for (int i = 0; reversed && i < knots.Length; ++i)
                 knots[i] = maxParam - knots[i];
 
             int[] spanIdx = new int[] { -1, 0 };
@@ -2087,7 +2093,7 @@ namespace MiteVex.MathLib.Geometry.Objects
                 // Every insertion moves later knots up, so ik is advanced by the added count to
                 // keep the next index right.
                 if (Pos_and_k_values[i, 1] > 0)
-                    InsertKnot(m_Knots[ik], ik, mults[i], Pos_and_k_values[i, 1]);
+                    InsertKnot(m_Knots[ik - 1], ik - 1, mults[i], Pos_and_k_values[i, 1]);
 
                 ik += Pos_and_k_values[i, 1];
             }
