@@ -95,6 +95,19 @@ namespace Tests.MathLib
         }
 
         [Fact]
+        public void LineMissingTheBoxIsNotClipped_AndMeetsNothingInside()
+        {
+            // y = x + 10 passes far above the box [4, 6] x [-1, 1], and so does y = 5.
+            var box = new AABB<Vector2D>(new Vector2D(4, -1), new Vector2D(6, 1));
+            Assert.False(new Line<Vector2D>(new Vector2D(0, 10), new Vector2D(1, 1)).ClipTo(box));
+            Assert.False(new Line<Vector2D>(new Vector2D(0, 5), new Vector2D(1, 0)).ClipTo(box));
+
+            var arc = new CircularArc2D(new Vector2D(5, 0), 1, 0, 3, RotationDirection.CounterClockwise);
+            var result = new CurveIntersection<Vector2D>(new Line<Vector2D>(new Vector2D(0, 10), new Vector2D(1, 1)), arc, 1e-6).Result;
+            Assert.Equal(0, result.Count);
+        }
+
+        [Fact]
         public void TwoCrossingSegmentsHaveFourTangentCirclesWithinTheirEnds()
         {
             // The x and y axes from -5 to 5 cross at the origin: circles of radius 1 touch both

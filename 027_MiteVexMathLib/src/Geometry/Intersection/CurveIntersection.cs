@@ -63,7 +63,8 @@ namespace MiteVex.MathLib.Geometry.Intersection
                     // If Clone does not return an ICurve<T>, the cast yields null and the next
                     // line throws, which is then reported as an ArgumentException.
                     aClipped = a.Clone() as ICurve<T>;
-                    aClipped.ClipTo(intersectAABB);
+                    if (!aClipped.ClipTo(intersectAABB))
+                        return;
                 }
                 catch (Exception ex)
                 {
@@ -75,7 +76,8 @@ namespace MiteVex.MathLib.Geometry.Intersection
                 try
                 {
                     bClipped = b.Clone() as ICurve<T>;
-                    bClipped.ClipTo(intersectAABB);
+                    if (!bClipped.ClipTo(intersectAABB))
+                        return;
                 }
                 catch (Exception ex)
                 {

@@ -142,7 +142,7 @@ namespace MiteVex.MathLib.Geometry.Objects
             get
             {
                 // Bounds are computed lazily and cached, and Translate, Scale, Rotate and ClipTo
-                // do not reset the cache.
+                // reset the cache.
                 if(m_Bounds == null)
                     m_Bounds = ComputeBounds();
                 return m_Bounds;
@@ -358,8 +358,10 @@ namespace MiteVex.MathLib.Geometry.Objects
                 //Do each dimension separately
                 if(System.Math.Abs(Dir[i]) < 1e-6)
                 {
-                    //Cool, this is a special case, where this line is perpendicular to this dimension and doesn't
-                    //affect anything
+                    //Cool, this is a special case, where this line is perpendicular to this dimension and only
+                    //misses the box when its root lies outside it
+                    if(Root[i] < box.Min[i] || Root[i] > box.Max[i])
+                        return false;
                 }
                 else
                 {
@@ -383,9 +385,12 @@ namespace MiteVex.MathLib.Geometry.Objects
                     }
                 }
             }
+            if(maxParam > minParam)
+                return false;
             // The setters reorder the values if they arrive inverted.
             this.MaxParam = minParam;
             this.MinParam = maxParam;
+            m_Bounds = null;
             return true;
         }
         /// <summary>
@@ -430,6 +435,7 @@ namespace MiteVex.MathLib.Geometry.Objects
                 m_Start.Add(translationVector);
             if(!double.IsPositiveInfinity(EndParam))
                 m_End.Add(translationVector);
+            m_Bounds = null;
         }
         /// <summary>
         /// Scales the curve by scaling each of the control points by the given factor vector
@@ -438,14 +444,16 @@ namespace MiteVex.MathLib.Geometry.Objects
         //## operation : Scale(T)
         public void Scale(T scaleFactorVector)
         {
-            // Scaling the direction changes its length, but m_DirLengthSqu is left as it was.
+            // Scaling the direction changes its length, so m_DirLengthSqu is recomputed.
             for(int i = 0; i < Dimension; ++i)
             {
                 m_Root[i] *= scaleFactorVector[i];
                 m_Dir[i] *= scaleFactorVector[i];
             }
+            m_DirLengthSqu = m_Dir.LengthSqu();
             UpdateStartPoint();
             UpdateEndPoint();
+            m_Bounds = null;
         }
         /// <summary>
         /// Rotates the curve by applying the rotation matrix onto all the points
@@ -459,6 +467,7 @@ namespace MiteVex.MathLib.Geometry.Objects
             m_Dir.RotateAsVector(rotAxisStart, rotAxisDir, angleRad);
             UpdateStartPoint();
             UpdateEndPoint();
+            m_Bounds = null;
         }
         public CurveIntersectionResult<T> Intersect(ICurve<T> other, double tolerance)
         {
@@ -559,18 +568,18 @@ namespace MiteVex.MathLib.Geometry.Objects
                     else
                         maxOtherParam = ProjectionParam(otherLine.StartPoint);
                 }
-                // With no overlap, the nearest ends are paired, which are this line's max and the
-                // other line's min.
+                // With no overlap, the nearest ends are paired, which are this line's end and the
+                // other line's end that projects nearest to it.
                 if(minOtherParam > MaxParam)
                 {
                     thisParam = MaxParam;
-                    otherLineParam = otherLine.MinParam;
+                    otherLineParam = b > 0 ? otherLine.MinParam : otherLine.MaxParam;
                     return;
                 }
                 else if(maxOtherParam < MinParam)
                 {
                     thisParam = MinParam;
-                    otherLineParam = otherLine.MaxParam;
+                    otherLineParam = b > 0 ? otherLine.MaxParam : otherLine.MinParam;
                     return;
                 }
                 double minTemp = System.Math.Max(minOtherParam, MinParam);
