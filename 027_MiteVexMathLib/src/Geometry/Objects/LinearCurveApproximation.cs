@@ -65,6 +65,10 @@ namespace MiteVex.MathLib.Geometry.Objects
 
 			m_Points = outputList.Select(kvp => kvp.Value).ToArray();
 			m_Params = outputList.Select(kvp => kvp.Key).ToArray();
+
+			m_Length = 0;
+			for (int i = 1; i < outputList.Count; i++)
+				m_Length += outputList[i - 1].Value.DistanceTo(outputList[i].Value);
 		}
 
 		/// <summary>
