@@ -373,7 +373,7 @@ namespace MiteVex.MathLib.Geometry.Objects
 			{
 				// Vertex snapping treats the vertex index as its parameter; it returns
 				// m_Params[i].
-				for (int i = (int)Math.Ceiling(minParam); i <= Math.Floor(maxParam) && i < m_Points.Length; i++)
+				for (int i = Math.Max(0, (int)Math.Ceiling(minParam)); i <= Math.Floor(maxParam) && i < m_Points.Length; i++)
 				{
 					if (m_Points[i].DistanceToSqu(point) < maxDistanceSqu)
 						ret.Add(m_Params[i]);
@@ -526,20 +526,24 @@ namespace MiteVex.MathLib.Geometry.Objects
 
 		public void Reverse()
 		{
-			// Only points are reversed; params keep their order, so parameter values now map to
-			// the mirrored points.
+			// Points and params are reversed together, and params are mirrored within
+			// [MinParam, MaxParam] so they keep increasing and stay with their points.
+			double sum = this.MinParam + this.MaxParam;
 			Array.Reverse(m_Points);
+			Array.Reverse(m_Params);
+			for (int i = 0; i < m_Params.Length; i++)
+				m_Params[i] = sum - m_Params[i];
 		}
 
 		public double GetReverseParam(double param)
 		{
-			return this.MaxParam - param;
+			return this.MinParam + this.MaxParam - param;
 		}
 
 		public ICurve<T> Clone()
 		{
-			// Copies points but resets params to 0, 1, 2 and so on.
-			return new Polyline<T>(m_Points);
+			// Copies points and keeps the same params.
+			return new Polyline<T>(m_Points, m_Params);
 		}
 
 		public void Translate(T translationVector)
