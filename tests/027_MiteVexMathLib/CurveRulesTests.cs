@@ -158,5 +158,19 @@ namespace Tests.MathLib
             Assert.Equal(999.0, hits.ResultsOnB[0], 6);
             Assert.Equal(1001.0, hits.ResultsOnB[1], 6);
         }
+
+        [Fact]
+        public void ArcThroughAngleZeroIsCutIntoAllPiecesAtItsOwnParams()
+        {
+            // A half circle from -π/2 to π/2 cut at -0.1 and 0.3: the piece left after the first
+            // cut must keep the arc's params, so the second cut still finds it.
+            var arc = new CircularArc2D(new Vector2D(0, 0), 1, -Math.PI / 2, Math.PI / 2, RotationDirection.CounterClockwise);
+
+            var split = new CurveSplit<Vector2D>(arc, new System.Collections.Generic.List<double> { -0.1, 0.3 });
+
+            Assert.Equal(3, split.Segments.Count);
+            Assert.Equal(Math.Cos(0.3), split.Segments[2].StartPoint.X, 9);
+            Assert.Equal(Math.Sin(0.3), split.Segments[2].StartPoint.Y, 9);
+        }
     }
 }

@@ -172,7 +172,7 @@ namespace MiteVex.MathLib.Geometry.Objects2D
             double angle = ParamToAngle(param);
 
             Vector2D result = new Vector2D(-Math.Cos(angle), -Math.Sin(angle));
-            result.Scale(Radius * RotationSign);
+            result.Scale(Radius);
             return result;
         }      
 
@@ -282,13 +282,15 @@ namespace MiteVex.MathLib.Geometry.Objects2D
             Center[1] *= scaleFactorVector[1];
             // Only the X factor scales the radius, so a non-uniform scale keeps the result
             // circular.
-            Radius *= scaleFactorVector[0];
+            Radius *= Math.Abs(scaleFactorVector[0]);
+            m_Bounds = null;
 
             if (scaleFactorVector[0] < 0)
             {
                 // Mirroring across the Y axis maps angle a to π − a and reverses the direction of
                 // travel.
                 this.StartAngleRad = Constants.PI - this.StartAngleRad;
+                this.EndAngleRad = Constants.PI - this.EndAngleRad;
                 Direction = Direction == RotationDirection.CounterClockwise ? RotationDirection.Clockwise : RotationDirection.CounterClockwise;
                 this.RotationSign = -1 * this.RotationSign;
             }
@@ -298,6 +300,7 @@ namespace MiteVex.MathLib.Geometry.Objects2D
                 // Mirroring across the X axis maps angle a to 2π − a and also reverses the
                 // direction of travel.
                 this.StartAngleRad = Constants.TWO_PI - this.StartAngleRad;
+                this.EndAngleRad = Constants.TWO_PI - this.EndAngleRad;
                 Direction = Direction == RotationDirection.CounterClockwise ? RotationDirection.Clockwise : RotationDirection.CounterClockwise;
                 this.RotationSign = -1 * this.RotationSign;
             }
@@ -308,6 +311,7 @@ namespace MiteVex.MathLib.Geometry.Objects2D
         public override void Rotate(Vector2D rotAxisStart, Vector2D rotAxisDir, double angleRad)
         {
             Center.RotateAsPoint(rotAxisStart, rotAxisDir, angleRad);
+            m_Bounds = null;
             StartAngleRad += (angleRad);
             EndAngleRad += (angleRad);
 
