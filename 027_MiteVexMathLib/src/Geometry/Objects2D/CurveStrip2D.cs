@@ -347,6 +347,8 @@ namespace MiteVex.MathLib.Geometry.Objects2D
                 // centre, so that direction's angle gives the parameter on arcA.
                 aParam = arcA.Center.VectorTo(arc.Center).AngleToUnitX();
                 aParam = arcA.AngleToParam(aParam);
+                if (double.IsNaN(aParam))
+                    return false;
                 return true;
             }
             return false;
