@@ -30,9 +30,8 @@ namespace MiteVex.MathLib.Geometry.Objects2D
         {
             get
             {
-                // Computed once and cached. Later changes to the centre, axes or radii through
-                // Scale or Rotate do not clear it.
-                if (m_Bounds == null)
+                // Recomputed on each access so that changes to the centre, axes or radii through
+                // Scale or Rotate are reflected.
                 {
                     Vector2D vecX = this.XAxis * this.RadiusX;
                     Vector2D vecY = this.YAxis * this.RadiusY;
@@ -114,13 +113,12 @@ namespace MiteVex.MathLib.Geometry.Objects2D
         /// <returns>Returns a list of characteristic points.</returns>
         public override Vector2D[] GetCharacteristicPoints()
         {
-            // These points are on the world X and Y offsets from the centre and do not take XAxis
-            // into account.
+            // These points are on the ellipse's own X and Y axes offset from the centre.
             return new Vector2D[]{
-                new Vector2D(this.Center.X + this.RadiusX, this.Center.Y),
-                new Vector2D(this.Center.X, this.Center.Y + this.RadiusY),
-                new Vector2D(this.Center.X - this.RadiusX, this.Center.Y),
-                new Vector2D(this.Center.X, this.Center.Y - this.RadiusY)
+                this.Center + this.XAxis * this.RadiusX,
+                this.Center + this.YAxis * this.RadiusY,
+                this.Center - this.XAxis * this.RadiusX,
+                this.Center - this.YAxis * this.RadiusY
             };
         }
         /// <summary>
