@@ -277,6 +277,7 @@ namespace MiteVex.MathLib.Geometry.Objects2D
             minParam = Math.Max(this.MinParam, Math.Min(minParam, maxParam));
             maxParam = Math.Min(this.MaxParam, Math.Max(swap, maxParam));
             Vector2D v = this.Center.VectorTo(point);
+            v = new Vector2D(this.XAxis.DotProduct(v), this.YAxis.DotProduct(v));
             // At most one parameter is returned, the one along the point's polar direction from
             // the centre.
             double param = this.AngleToParam(v.AngleToUnitX());
@@ -352,14 +353,19 @@ namespace MiteVex.MathLib.Geometry.Objects2D
         /// <param name="scaleFactorVector">The scale factor vector to use.</param>
         public override void Scale(Vector2D scaleFactorVector)
         {
-            // Each axis is scaled component by component without renormalising; the radii are left
-            // unchanged.
+            // Each axis is scaled component by component; the radii then take up the axis lengths
+            // and the axes are renormalised.
             for (int i = 0; i < 2; i++)
             {
                 this.Center[i] *= scaleFactorVector[i];
                 this.XAxis[i] *= scaleFactorVector[i];
                 this.YAxis[i] *= scaleFactorVector[i];
             }
+            this.RadiusX *= Math.Sqrt(this.XAxis.DotProduct(this.XAxis));
+            this.RadiusY *= Math.Sqrt(this.YAxis.DotProduct(this.YAxis));
+            this.XAxis = this.XAxis.NormalizedCopy();
+            this.YAxis = this.YAxis.NormalizedCopy();
+            m_Bounds = null;
         }
         /// <summary>
         /// Rotates this object around an axis.
@@ -372,6 +378,7 @@ namespace MiteVex.MathLib.Geometry.Objects2D
             this.Center.RotateAsPoint(rotAxisStart, rotAxisDir, angleRad);
             this.XAxis.RotateAsVector(rotAxisStart, rotAxisDir, angleRad);
             this.YAxis.RotateAsVector(rotAxisStart, rotAxisDir, angleRad);
+            m_Bounds = null;
         }
     }
 }
