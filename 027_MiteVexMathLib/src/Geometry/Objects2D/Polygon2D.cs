@@ -135,6 +135,10 @@ namespace MiteVex.MathLib.Geometry.Objects2D {
                 if (m_Outline.Points[i].DistanceTo(p) < tolerance) {
                     return 0; // point is on edge
                 }
+                if (Math.Abs(m_Outline.Points[i - 1].Y - p.Y) < tolerance && Math.Abs(m_Outline.Points[i].Y - p.Y) < tolerance
+                    && m_LineSegments[i - 1].DistanceTo(p) < tolerance) {
+                    return 0; // point is on a horizontal edge
+                }
 
                 // Half-open rule: an edge counts only when it strictly crosses the horizontal line
                 // through p. This way a crossing at a shared vertex is counted once, not twice.
@@ -527,7 +531,7 @@ namespace MiteVex.MathLib.Geometry.Objects2D {
 
         /// <summary>
         /// Uses the cross product at the lowest-left vertex, which is always convex, so its sign
-        /// gives the orientation. A positive value means clockwise.
+        /// gives the orientation. A positive value means counter-clockwise.
         /// </summary>
         private double WindingOrderValue() {
             var val = 0.0;
@@ -557,7 +561,7 @@ namespace MiteVex.MathLib.Geometry.Objects2D {
 
         private void FixWindingOrder() {
             // A result of 0 for collinear input leaves the order unchanged.
-            if (this.WindingOrderValue() > 0.0) {
+            if (this.WindingOrderValue() < 0.0) {
                 // change to counter clockwise
                 m_Vertices.Reverse();
             }
@@ -630,9 +634,9 @@ namespace MiteVex.MathLib.Geometry.Objects2D {
 
         public static bool IsCounterClockWise(List<Vector2D> vertices) {
             var ordVal = WindingOrderValue(vertices);
-            // A negative value means counter-clockwise. This matches FixWindingOrder, which
-            // reverses the vertices when the value is positive.
-            return ordVal < 0.0;
+            // A positive value means counter-clockwise. This matches FixWindingOrder, which
+            // reverses the vertices when the value is negative.
+            return ordVal > 0.0;
         }
 
     }
