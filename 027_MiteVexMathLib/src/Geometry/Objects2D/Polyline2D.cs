@@ -67,7 +67,7 @@ namespace MiteVex.MathLib.Geometry.Objects2D
                     }
                 }
 
-                if (pointIter == 0)
+                if (pointIter == 0 && !closed)
                 {
                     // At the start of an open polyline there is no previous segment, so the
                     // tangents are made equal and the parallel branch applies.
@@ -169,7 +169,7 @@ namespace MiteVex.MathLib.Geometry.Objects2D
                         interSegments.InsertRange(i, curveSplit.Segments.Where(n => n != null).Select(n => (Line<Vector2D>)n));
                         // After i is split, the later pieces are checked against the rest of the
                         // polyline on following outer iterations.
-                        i += curveSplit.Segments.Count - 1; ;
+                        i += curveSplit.Segments.Count - 2; ;
 
                         break;
                     }
