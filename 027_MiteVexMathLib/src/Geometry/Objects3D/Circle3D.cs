@@ -89,8 +89,7 @@ namespace MiteVex.MathLib.Geometry.Objects3D
         }
 
         /// <summary>
-        /// Cached on first use and never reset; Translate, Scale, Rotate and Reverse do not clear
-        /// it.
+        /// Cached on first use; Translate, Scale, Rotate and Reverse clear it.
         /// </summary>
         AABB<Vector3D> m_Bounds;
 
@@ -134,10 +133,10 @@ namespace MiteVex.MathLib.Geometry.Objects3D
             if (!CircleGeometry.Split(param, out a2d, out b2d))
                 return false;
 
-            // The split halves share this curve's Frame instance, so transforming one half also
-            // moves the other.
-            a = new CircularArc3D((CircularArc2D) a2d, Frame);
-            b = new CircularArc3D((CircularArc2D) b2d, Frame);
+            // Each split half gets its own copy of this curve's Frame, so the halves move
+            // independently.
+            a = new CircularArc3D((CircularArc2D) a2d, new Frame3D(Frame));
+            b = new CircularArc3D((CircularArc2D) b2d, new Frame3D(Frame));
             return true;
         }
 
@@ -245,6 +244,7 @@ namespace MiteVex.MathLib.Geometry.Objects3D
 
         public virtual void Reverse()
         {
+            m_Bounds = null;
             CircleGeometry.Reverse();
         }
 
@@ -264,16 +264,19 @@ namespace MiteVex.MathLib.Geometry.Objects3D
         /// </summary>
         public void Translate(Vector3D translationVector)
         {
+            m_Bounds = null;
             Frame.Translate(translationVector);
         }
 
         public void Scale(Vector3D scaleFactorVector)
         {
+            m_Bounds = null;
             Frame.Scale(scaleFactorVector);
         }
 
         public void Rotate(Vector3D rotAxisStart, Vector3D rotAxisDir, double angleRad)
         {
+            m_Bounds = null;
             Frame.Rotate(rotAxisStart, rotAxisDir, angleRad);
         }
 

@@ -73,8 +73,7 @@ namespace MiteVex.MathLib.Geometry.Objects3D
         }
 
         /// <summary>
-        /// Cached on first use and never reset; later transforms of the frame or reversal of the
-        /// arc leave it unchanged.
+        /// Cached on first use; Translate, Scale and Rotate clear it.
         /// </summary>
         AABB<Vector3D> m_Bounds;
 
@@ -118,9 +117,9 @@ namespace MiteVex.MathLib.Geometry.Objects3D
             if (!ArcGeometry.Split(param, out a2d, out b2d))
                 return false;
 
-            // Both halves reuse this arc's Frame object, not a copy.
-            a = new CircularArc3D((CircularArc2D) a2d, Frame);
-            b = new CircularArc3D((CircularArc2D) b2d, Frame);
+            // Each half gets its own copy of this arc's Frame, so the halves move independently.
+            a = new CircularArc3D((CircularArc2D) a2d, new Frame3D(Frame));
+            b = new CircularArc3D((CircularArc2D) b2d, new Frame3D(Frame));
             return true;
         }
 
@@ -242,16 +241,19 @@ namespace MiteVex.MathLib.Geometry.Objects3D
         public void Translate(Vector3D translationVector)
         {
             // Transforms move only the frame; ArcGeometry keeps its local values.
+            m_Bounds = null;
             Frame.Translate(translationVector);
         }
 
         public void Scale(Vector3D scaleFactorVector)
         {
+            m_Bounds = null;
             Frame.Scale(scaleFactorVector);
         }
 
         public void Rotate(Vector3D rotAxisStart, Vector3D rotAxisDir, double angleRad)
         {
+            m_Bounds = null;
             Frame.Rotate(rotAxisStart, rotAxisDir, angleRad);
         }
 
