@@ -106,9 +106,9 @@ namespace MiteVex.MathLib.Geometry.Objects3D
                 // we build a face from every remaining edge to the new vertex
                 foreach (int[] edges in boundaryEdges)
                 {
-                    // The edge is reversed so the new face keeps the outward winding of the
+                    // The edge keeps its direction so the new face keeps the outward winding of the
                     // removed face it replaces across that edge.
-                    int[] triangleIndices = {edges[1], edges[0], index};
+                    int[] triangleIndices = {edges[0], edges[1], index};
 
                     faces.Add(triangleIndices);
                     planes.Add(ComputePlane(triangleIndices, points));
