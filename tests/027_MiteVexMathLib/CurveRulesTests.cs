@@ -4,6 +4,7 @@ using MiteVex.MathLib.Geometry.Construction;
 using MiteVex.MathLib.Geometry.Intersection;
 using MiteVex.MathLib.Geometry.Objects;
 using MiteVex.MathLib.Geometry.Objects2D;
+using MiteVex.MathLib.Geometry.Objects3D;
 using Xunit;
 
 namespace Tests.MathLib
@@ -171,6 +172,20 @@ namespace Tests.MathLib
             Assert.Equal(3, split.Segments.Count);
             Assert.Equal(Math.Cos(0.3), split.Segments[2].StartPoint.X, 9);
             Assert.Equal(Math.Sin(0.3), split.Segments[2].StartPoint.Y, 9);
+        }
+
+        [Fact]
+        public void SplittingAnEllipse3DGivesTwoArcsThatMeetAtTheSplitPoint()
+        {
+            var ellipse = new Ellipse3D(2, 1, new Frame3D());
+            Vector3D at = ellipse[1.0];
+
+            Assert.True(ellipse.Split(1.0, out ICurve<Vector3D> a, out ICurve<Vector3D> b));
+
+            Assert.Equal(at.X, a.EndPoint.X, 9);
+            Assert.Equal(at.Y, a.EndPoint.Y, 9);
+            Assert.Equal(at.X, b.StartPoint.X, 9);
+            Assert.Equal(at.Y, b.StartPoint.Y, 9);
         }
     }
 }

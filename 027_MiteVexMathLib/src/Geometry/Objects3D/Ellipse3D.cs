@@ -182,11 +182,10 @@ namespace MiteVex.MathLib.Geometry.Objects3D
                 return false;
             }
 
-            // The 2D split pieces are cast to circular arcs, so this only succeeds when the 2D
-            // geometry yields CircularArc2D pieces; otherwise the cast throws. Both pieces share
-            // this instance's frame object.
-            a = new CircularArc3D((CircularArc2D)aArc, this.Frame);
-            b = new CircularArc3D((CircularArc2D)bArc, this.Frame);
+            // The 2D split pieces are elliptical arcs. Each piece gets its own copy of this
+            // instance's frame.
+            a = new EllipticalArc3D((EllipticalArc2D)aArc, new Frame3D(this.Frame));
+            b = new EllipticalArc3D((EllipticalArc2D)bArc, new Frame3D(this.Frame));
             return true;
         }
 
@@ -378,8 +377,9 @@ namespace MiteVex.MathLib.Geometry.Objects3D
         /// </summary>
         public void Translate(Vector3D translationVector)
         {
-            // Transforms act on the frame alone; the cached bounds are not reset here.
+            // Transforms act on the frame alone; the cached bounds are reset.
             this.Frame.Translate(translationVector);
+            this.m_Bounds = null;
         }
 
         /// <summary>
@@ -388,6 +388,7 @@ namespace MiteVex.MathLib.Geometry.Objects3D
         public void Scale(Vector3D scaleFactorVector)
         {
             this.Frame.Scale(scaleFactorVector);
+            this.m_Bounds = null;
         }
 
         /// <summary>
@@ -396,6 +397,7 @@ namespace MiteVex.MathLib.Geometry.Objects3D
         public void Rotate(Vector3D rotAxisStart, Vector3D rotAxisDir, double angleRad)
         {
             this.Frame.Rotate(rotAxisStart, rotAxisDir, angleRad);
+            this.m_Bounds = null;
         }
 
         /// <summary>
