@@ -166,10 +166,10 @@ namespace MiteVex.MathLib.Geometry.Objects3D
                 return false;
             }
 
-            // Both pieces share this instance's frame object, so transforming one piece moves the
-            // other.
-            a = new EllipticalArc3D((EllipticalArc2D)aArc, this.Frame);
-            b = new EllipticalArc3D((EllipticalArc2D)bArc, this.Frame);
+            // Each piece gets its own copy of the frame, so transforming one piece does not move
+            // the other.
+            a = new EllipticalArc3D((EllipticalArc2D)aArc, new Frame3D(this.Frame));
+            b = new EllipticalArc3D((EllipticalArc2D)bArc, new Frame3D(this.Frame));
             return true;
         }
 
@@ -361,8 +361,9 @@ namespace MiteVex.MathLib.Geometry.Objects3D
         /// </summary>
         public void Translate(Vector3D translationVector)
         {
-            // Transforms act on the frame alone; the cached bounds are not reset here.
+            // Transforms act on the frame alone; the cached bounds are reset.
             this.Frame.Translate(translationVector);
+            this.m_Bounds = null;
         }
 
         /// <summary>
@@ -371,6 +372,7 @@ namespace MiteVex.MathLib.Geometry.Objects3D
         public void Scale(Vector3D scaleFactorVector)
         {
             this.Frame.Scale(scaleFactorVector);
+            this.m_Bounds = null;
         }
 
         /// <summary>
@@ -379,6 +381,7 @@ namespace MiteVex.MathLib.Geometry.Objects3D
         public void Rotate(Vector3D rotAxisStart, Vector3D rotAxisDir, double angleRad)
         {
             this.Frame.Rotate(rotAxisStart, rotAxisDir, angleRad);
+            this.m_Bounds = null;
         }
 
         /// <summary>
