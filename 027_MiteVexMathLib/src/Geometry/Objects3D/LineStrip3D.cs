@@ -197,7 +197,9 @@ namespace MiteVex.MathLib.Geometry.Objects3D
                 if (cross < 0 || System.Math.Abs(directionOnB.AngleTo(directionOnA)) < 0.1 * Constants.DEG_TO_RAD_FACTOR)
                 {
                     m_Curves.Add(tempCurves[0]);
+                    upVectorsPerCurve.Add(upVectors[0]);
                     tempCurves.RemoveAt(0);
+                    upVectors.RemoveAt(0);
                     continue;
                 }
 
@@ -269,7 +271,9 @@ namespace MiteVex.MathLib.Geometry.Objects3D
                 if (!bFound)
                 {
                     m_Curves.Add(tempCurves[0]);
+                    upVectorsPerCurve.Add(upVectors[0]);
                     tempCurves.RemoveAt(0);
+                    upVectors.RemoveAt(0);
                 }
             }
         }
