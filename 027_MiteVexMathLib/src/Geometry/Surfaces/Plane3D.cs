@@ -127,7 +127,7 @@ namespace MiteVex.MathLib.Geometry.Surfaces
             Plane3D p = new Plane3D(pNormal, lineA.Root);
             // Only lineB's root is checked against the plane, because lineA's root lies on it by
             // construction.
-            if (p.GetDistanceTo(lineB.Root) > maxError)
+            if (Math.Abs(p.GetDistanceTo(lineB.Root)) > maxError)
                 return null;
             return p;
 
