@@ -938,24 +938,24 @@ namespace MiteVex.MathLib
             rotMat.m_Data[9] = cosineMulAxis12NromAxis + sineMulNormAxis0;
             rotMat.m_Data[10] = axisSquared.Z + ((axisSquared.Y + axisSquared.X) * cosine);
 
-            // Translation is placed in column 3 (data[3], [7], [11]), not in row 3 where
-            // TransformPoint reads it.
-            rotMat.m_Data[3] = (axisStart.X * (axisSquared.Y + axisSquared.Z) - 
+            // Translation is placed in row 3 (data[12], [13], [14]), where TransformPoint
+            // reads it.
+            rotMat.m_Data[12] = (axisStart.X * (axisSquared.Y + axisSquared.Z) - 
                                normAxisDir.X *
                                ((axisStart.Y * normAxisDir.Y) + (axisStart.Z * normAxisDir.Z))
-                               ) * oneMinusCosine +
+                               ) * oneMinusCosine -
                                ((axisStart.Y * normAxisDir.Z) - (axisStart.Z * normAxisDir.Y)) * sine;
 
-            rotMat.m_Data[7] = (axisStart.Y * (axisSquared.X + axisSquared.Z) -
+            rotMat.m_Data[13] = (axisStart.Y * (axisSquared.X + axisSquared.Z) -
                                normAxisDir.Y *
                                ((axisStart.X * normAxisDir.X) + (axisStart.Z * normAxisDir.Z))
-                               ) * oneMinusCosine +
+                               ) * oneMinusCosine -
                                ((axisStart.Z * normAxisDir.X) - (axisStart.X * normAxisDir.Z)) * sine;
 
-            rotMat.m_Data[11] = (axisStart.Z * (axisSquared.X + axisSquared.Y) -
+            rotMat.m_Data[14] = (axisStart.Z * (axisSquared.X + axisSquared.Y) -
                                 normAxisDir.Z *
                                 ((axisStart.X * normAxisDir.X) + (axisStart.Y * normAxisDir.Y))
-                                ) * oneMinusCosine +
+                                ) * oneMinusCosine -
                                 ((axisStart.X * normAxisDir.Y) - (axisStart.Y * normAxisDir.X)) * sine;
 
             rotMat.m_Data[15] = 1.0f;
@@ -1114,9 +1114,9 @@ namespace MiteVex.MathLib
 
         public static Matrix4 TransformYawPitchRoll(double yaw, double pitch, double roll)
         {
-            // The product is Rz(roll) * Ry(pitch) * Rx(yaw): the parameter named yaw drives the x
-            // rotation and roll drives the z rotation.
-            return TransformRotationAboutZ(roll) * TransformRotationAboutY(pitch) * TransformRotationAboutX(yaw);
+            // The product is Rz(yaw) * Ry(pitch) * Rx(roll): yaw drives the z rotation and roll
+            // drives the x rotation, matching YawPitchRollAngles.
+            return TransformRotationAboutZ(yaw) * TransformRotationAboutY(pitch) * TransformRotationAboutX(roll);
         }
 
         /// <summary>

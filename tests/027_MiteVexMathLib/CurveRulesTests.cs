@@ -187,5 +187,23 @@ namespace Tests.MathLib
             Assert.Equal(at.X, b.StartPoint.X, 9);
             Assert.Equal(at.Y, b.StartPoint.Y, 9);
         }
+
+        [Fact]
+        public void RotationAboutAnAxisAwayFromTheOriginKeepsTheAxisFixed()
+        {
+            // A quarter turn about the vertical axis through (1, 2, 0): (2, 2, 5) goes to (1, 3, 5)
+            // or (1, 1, 5) by sense of turn, and the axis point stays where it is.
+            var m = Matrix4.TransformRotation(Math.PI / 2, new Vector3D(1, 2, 0), new Vector3D(0, 0, 1));
+
+            Vector3D onAxis = m.TransformPoint(new Vector3D(1, 2, 7));
+            Assert.Equal(1.0, onAxis.X, 9);
+            Assert.Equal(2.0, onAxis.Y, 9);
+            Assert.Equal(7.0, onAxis.Z, 9);
+
+            Vector3D p = m.TransformPoint(new Vector3D(2, 2, 5));
+            Assert.Equal(1.0, p.X, 9);
+            Assert.Equal(1.0, Math.Abs(p.Y - 2.0), 9);
+            Assert.Equal(5.0, p.Z, 9);
+        }
     }
 }
