@@ -87,9 +87,8 @@ namespace MiteVex.MathLib.Numerics
                         "contains a vertex with the wrong number of parameters for the given function.");
                 }
             }
-            // Each vertex is evaluated once here with the raw function value. The sign factor is
-            // applied later in Optimize, which is why Minimize and Maximize set m_ValueFactor
-            // before calling it.
+            // Each vertex is evaluated once here with the raw function value, which matches a sign
+            // factor of 1; Optimize flips the stored values when the direction changes.
             m_Vertices = new List<NelderMeadVertex>();
             foreach (IVector v in initialVertices)
             {
@@ -101,6 +100,7 @@ namespace MiteVex.MathLib.Numerics
             m_Vertices.Sort(NelderMeadVertex.Compare);
             m_Function = function;
             m_StopAtValue = stopAtValue;
+            m_ValueFactor = 1.0;
             // Scratch vector shared by the Get...Vertex helpers. Each helper overwrites it, so a
             // vector returned by one helper is only valid until the next helper call.
             m_TempVector = m_Vertices[0].Parameters.ZeroInstance();
@@ -187,9 +187,9 @@ namespace MiteVex.MathLib.Numerics
         /// <returns>The best set of parameters so far with regard to the minimum function value.</returns>
         public double[] Minimize(int maxIterations = 100)
         {
-            // The stored values are multiplied by the old factor when the direction changes, so
-            // this assignment decides what Optimize sees as the previous direction.
-            m_ValueFactor = 1.0; //by default, we minimize; the only way to change this to maximization is with the Maximize method.
+            // Optimize compares the requested factor with the one the stored values use and
+            // flips them when the direction changes.
+            //by default, we minimize; the only way to change this to maximization is with the Maximize method.
             // in order to use the same code as for maximization we then multiply each value with this factor during iteration.
             return Optimize(maxIterations, 1.0); 
         }
@@ -201,10 +201,8 @@ namespace MiteVex.MathLib.Numerics
         /// <returns>The best set of parameters so far with regard to the maximum function value.</returns>
         public double[] Maximize(int maxIterations = 100)
         {
-            // Values stored with the old factor are flipped in Optimize only when this differs
-            // from the factor used there. Because this line already sets the new factor, the flip
-            // uses -1 for a switch from minimizing.
-            m_ValueFactor = -1.0;
+            // Values stored with the old factor are flipped in Optimize when the requested
+            // factor differs from the one they use.
             // in order to use the same code as for minimization we then multiply each value with this factor during iteration.
             return Optimize(maxIterations, -1.0);
         }
@@ -213,14 +211,15 @@ namespace MiteVex.MathLib.Numerics
         #region private and internal methods
         private double[] Optimize(int maxIterations, double valueFactor)
         {
-            // Multiplying by m_ValueFactor (±1) negates the stored values when the direction
+            // Multiplying by -1 negates the stored values and the stop value when the direction
             // changes, so the ascending sort always puts the current best vertex first.
             if (Math.Abs(valueFactor - m_ValueFactor) > 0.001)
             { //change the direction of minimization
                 for (int i = 0; i < m_Vertices.Count; i++)
                 {
-                    m_Vertices[i].Value *= m_ValueFactor;
+                    m_Vertices[i].Value *= -1.0;
                 }
+                m_StopAtValue *= -1.0;
                 m_ValueFactor = valueFactor;
             }
             // The vertices are re-sorted because a direction flip reverses their order.
@@ -242,10 +241,8 @@ namespace MiteVex.MathLib.Numerics
             VectorOps.Subtract(m_Centroid, m_Vertices[dim].Parameters, ref m_WorstToCentroid);
             int iterations = 0;
             bool stop = false;
-            // The stop value is brought into the same sign convention as the stored values. It is
-            // multiplied again on every call, so repeated calls keep flipping its sign. NaN stays
-            // NaN.
-            m_StopAtValue *= m_ValueFactor;
+            // The stop value already follows the same sign convention as the stored values. NaN
+            // stays NaN.
             while (iterations < maxIterations && !stop)
             {
                 #region do one iteration
