@@ -103,6 +103,36 @@ namespace Tests.MachineSimulation
             Assert.Equal(rectangle.GetElements<ACAMMove>(true).Take(4).Concat(connection).Concat(second.GetElements<ACAMMove>(true)), moves);
         }
 
+        // Transform: positioning step A at the origin moved 10 along x (as the manipulator's drag
+        // moves it), then merged with step B at (50, 0, 0): A lands on B's pose.
+        [Fact]
+        public void TransformMergeAfterADragPutsTheFeatureOnTheSource()
+        {
+            var a = new MiteVex.LaserTools.CAM.Operations.PositioningOperation("A", m_Project);
+            var b = new MiteVex.LaserTools.CAM.Operations.PositioningOperation("B", m_Project);
+            m_Project.ActiveCAMSetup.Features.Add(a);
+            m_Project.ActiveCAMSetup.Features.Add(b);
+            b.GlobalFrame = new MiteVex.LaserTools.Core.Geometry.Frame(new Point3D(50, 0, 0));
+            m_Viewport.Visible = true;
+
+            var settings = LaserToolsApp.Instance.Settings;
+            LaserToolsApp.Instance.Settings = m_Viewport.Settings;
+            try
+            {
+                var cmd = new TransformCAMFeatureCommand();
+                LaserToolsApp.Instance.CmdManager.StartCommand(cmd, false);
+                cmd.SetActiveFeature(a);
+                a.GlobalFrame = new MiteVex.LaserTools.Core.Geometry.Frame(new Point3D(10, 0, 0));
+                cmd.MergeTransform(cmd.Features.FindIndex(f => f.Feature == b));
+            }
+            finally
+            {
+                LaserToolsApp.Instance.Settings = settings;
+            }
+
+            Assert.Equal(new[] { 50.0, 0, 0 }, new[] { a.GlobalFrame.Root.X, a.GlobalFrame.Root.Y, a.GlobalFrame.Root.Z }.Select(c => Math.Round(c, 6)));
+        }
+
         // The rectangle split at its third move, hovered near its start: "Rectangle_1" (two moves and the
         // retract) and "Rectangle_2" (the plunge and two moves) stand in the job where it stood.
         [Fact]

@@ -806,7 +806,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             m_InitialFrame = Feature?.GlobalFrame.Copy();
             if (Feature != null)
             {
-                EnableObjectManipulator();
+                EnableObjectManipulator(false);
             }
         }
 
@@ -921,11 +921,10 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             var frames = m_Features[sourceIndex].Feature.GlobalFrame.Copy();
             var af = new Frame(framed.GetTransform());
             // Aligns the active feature's frame onto the chosen feature's frame and applies that
-            // to m_ManipulatorEnableFrame. The result matches the source feature's pose only while
-            // the active feature has not moved since the manipulator was enabled.
+            // to the active feature's current frame, so it lands on the source feature's pose.
             var bf = new Frame(frames.GetTransform());
             var localAlignFrame = Frame.Align(af, bf);
-            Feature.GlobalFrame = localAlignFrame.ToGlobalFrame(m_ManipulatorEnableFrame);
+            Feature.GlobalFrame = localAlignFrame.ToGlobalFrame(framed);
 
             Viewport.Entities.Regen();
             EnableObjectManipulator(false);
@@ -963,8 +962,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
         }
 
         /// <summary>
-        /// Cancel does not return early for a missing project. The code after it still runs with a
-        /// null project.
+        /// Returns right after Cancel when there is no visible viewport or no project.
         /// </summary>
         protected override void OnStart()
         {
@@ -978,6 +976,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             if (m_Project == null)
             {
                 Cancel(false);
+                return;
             }
 
             m_AuxWorkplanes = new List<Entity>();
