@@ -187,13 +187,10 @@ namespace MiteVex.MathLib
                                                          (Vector3D)rotAxisStart,
                                                          (Vector3D)rotAxisDir);
 
-            // The return value of this call is discarded, and the copy below uses TransformVector,
-            // so the axis offset is not applied here.
-            transMat.TransformPoint(this);
+            // TransformPoint applies the axis offset as well as the rotation.
+            Vector3D result = (Vector3D)transMat.TransformPoint(this);
 
             // after transformation, we need copy the X, Y, and Z components directly.
-            Vector3D result = (Vector3D)transMat.TransformVector(this);
-
             for (int i = 0; i < 3; i++)
             {
                 this[i] = result[i];

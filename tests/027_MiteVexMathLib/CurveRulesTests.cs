@@ -205,5 +205,18 @@ namespace Tests.MathLib
             Assert.Equal(1.0, Math.Abs(p.Y - 2.0), 9);
             Assert.Equal(5.0, p.Z, 9);
         }
+
+        [Fact]
+        public void PointRotatedAboutAnAxisAwayFromTheOriginTurnsAboutThatAxis()
+        {
+            // The same quarter turn applied to the point itself: (2, 2, 5) about the vertical axis
+            // through (1, 2, 0) lands one unit from the axis, at x = 1.
+            var p = new Vector3D(2, 2, 5);
+            p.RotateAsPoint(new Vector3D(1, 2, 0), new Vector3D(0, 0, 1), Math.PI / 2);
+
+            Assert.Equal(1.0, p.X, 9);
+            Assert.Equal(1.0, Math.Abs(p.Y - 2.0), 9);
+            Assert.Equal(5.0, p.Z, 9);
+        }
     }
 }
