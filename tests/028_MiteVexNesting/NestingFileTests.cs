@@ -107,5 +107,27 @@ namespace Tests.Nesting
                 File.Delete(path);
             }
         }
+
+        // A Terashima text file with point decimals, read on a machine whose culture writes
+        // decimals with a comma (de-DE), keeps its coordinates.
+        [Fact]
+        public void TerashimaFileReadsPointDecimalsUnderACommaDecimalCulture()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "terashima-" + System.Guid.NewGuid() + ".txt");
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                File.WriteAllText(path, "1\n10 10\n3 0 0 2.5 0 2.5 1.5\n");
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+
+                var outline = Assert.Single(TerashimaTextFile.Load(path).Polygons);
+                Assert.Equal(1.875, outline.Area, 6);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                File.Delete(path);
+            }
+        }
     }
 }

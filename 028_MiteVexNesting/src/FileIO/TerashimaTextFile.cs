@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Globalization;
 using System.Linq;
 using System.Collections.Generic;
 using devDept.Geometry;
@@ -51,11 +52,11 @@ namespace MiteVex.Nesting.FileIO
                         {
                             try
                             {
-                                // A line that fails to parse keeps the previous line's tokens, so
-                                // that polygon is added a second time.
+                                // A line that fails to parse leaves tokens empty, so it adds no
+                                // polygon.
                                 tokens = ToNumberTokens(sr.ReadLine());
                             }
-                            catch { }
+                            catch { tokens = new double[0]; }
                             // A polygon line is a leading number followed by x y pairs, giving an
                             // odd count; the loop starts at index 1 to skip the leading number.
                             // For "3 0 0 1 0 1 1" the points are (0,0), (1,0), (1,1).
@@ -93,9 +94,9 @@ namespace MiteVex.Nesting.FileIO
                 var numbers = new double[tokens.Length];
                 for (int i = 0; i < tokens.Length; ++i)
                 {
-                    // Parsing uses the current culture, so decimal separators follow the machine
-                    // settings.
-                    if (double.TryParse(tokens[i], out var num))
+                    // Parsing uses the invariant culture, so the decimal separator is always a
+                    // point; a comma is not read as a group separator, so "1,5" is not a number.
+                    if (double.TryParse(tokens[i], NumberStyles.Float, CultureInfo.InvariantCulture, out var num))
                         numbers[i] = num;
                     else
                         throw new FormatException("Token was not a number.");
