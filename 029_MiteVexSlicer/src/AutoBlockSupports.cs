@@ -25,6 +25,8 @@ namespace MiteVex.Slicer
                 container.SetVertex(vi, new Vector3d(vtxinf.v.x, vtxinf.v.z, vtxinf.v.y));
                 container.SetVertexNormal(vi, new Vector3f(vtxinf.n.x, vtxinf.n.z, vtxinf.n.y));
             }
+            // The swap mirrors the mesh, so restore outward triangle winding; vertex normals are already swapped.
+            container.ReverseOrientation(false);
 
             var generator = new BlockSupportGenerator(container, cellSize);
             generator.OverhangAngleDeg = overhangAngleDeg;

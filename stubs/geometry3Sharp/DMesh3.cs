@@ -417,6 +417,20 @@ namespace g3
 			return MeshResult.Ok;
 		}
 
+		/// <summary>Turns every triangle over ((a, b, c) becomes (b, a, c), its edges kept); with bFlipNormals the vertex normals are negated too.</summary>
+		public void ReverseOrientation(bool bFlipNormals = true)
+		{
+			for (int tid = 0; tid < triangles.Count; tid++)
+			{
+				if (!triangleAlive[tid]) continue;
+				var t = triangles[tid];
+				triangles[tid] = new Index3i(t.b, t.a, t.c);
+			}
+			if (bFlipNormals && normals != null)
+				for (int vid = 0; vid < normals.Count; vid++)
+					normals[vid] = -normals[vid];
+		}
+
 		public MeshResult RemoveVertex(int vID, bool bRemoveAllTriangles = true, bool bPreserveManifold = false)
 		{
 			if (!IsVertex(vID)) return MeshResult.Failed_NotAVertex;

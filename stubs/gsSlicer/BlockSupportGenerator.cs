@@ -61,8 +61,8 @@ namespace gs
 					hits.Sort((a, b) => a.t.CompareTo(b.t));
 					for (int h = 0; h < hits.Count; h++)
 					{
-						// Facing down (as in GraphSupportGenerator: a triangle faces away from its corners' right-hand normal).
-						if (Mesh.GetTriNormal(hits[h].tid).y < minCos)
+						// Facing down: a triangle faces its corners' right-hand normal (outward on a closed mesh).
+						if (-Mesh.GetTriNormal(hits[h].tid).y < minCos)
 							continue;
 						double top = ray.PointAt(hits[h].t).y - gap;
 						double bottom = h > 0 ? ray.PointAt(hits[h - 1].t).y + gap : groundY;

@@ -65,9 +65,8 @@ namespace gs
 					hits.Sort((a, b) => a.t.CompareTo(b.t));
 					for (int h = 0; h < hits.Count; h++)
 					{
-						// The mesh comes as the program hands it: Y and Z swapped from its model with the winding kept, so a
-						// triangle faces away from its corners' right-hand normal.
-						Vector3d n = -Mesh.GetTriNormal(hits[h].tid);
+						// A triangle faces its corners' right-hand normal (outward on a closed mesh).
+						Vector3d n = Mesh.GetTriNormal(hits[h].tid);
 						// Facing down within the overhang angle of straight down.
 						if (-n.y < minCos)
 							continue;

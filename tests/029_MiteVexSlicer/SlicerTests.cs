@@ -59,6 +59,21 @@ namespace Tests.Slicer
             }
         }
 
+        // Block supports under a closed box floating at z 10..14 stand from the ground (z 0) up to
+        // the box's underside, and none sits in the box.
+        [Fact]
+        public void AutoSupportsStandUnderTheUndersideOfAFloatingBox()
+        {
+            Mesh box = Box(10, 10, 4);
+            box.Translate(0, 0, 10);
+
+            var support = AutoBlockSupports.Generate(MeshUtil.ConvertToDMesh(box), 1, 30, true, 0);
+
+            Assert.True(support.TriangleCount > 0);
+            Assert.InRange(support.CachedBounds.Min.z, -0.5, 0.5);
+            Assert.InRange(support.CachedBounds.Max.z, 9.5, 10);
+        }
+
         static void AssertBox((double minX, double minY, double maxX, double maxY) b, double x0, double y0, double x1, double y1)
         {
             Assert.Equal(x0, b.minX, 2);

@@ -296,8 +296,10 @@ namespace MiteVex.LaserTools.Commands
                 {
                     StartContinuousAnimation(Resources.Resources.sWorkUnitWorking, worker);
 
-                    gs.BlockSupportGenerator bs = new gs.BlockSupportGenerator
-                        (EyeshotGeometry3.ToDMesh3(InputMesh, true, true), CellSize);
+                    g3.DMesh3 dMesh = EyeshotGeometry3.ToDMesh3(InputMesh, true, true);
+                    // The Y/Z swap mirrors the mesh, so restore outward triangle winding; vertex normals are already swapped.
+                    dMesh.ReverseOrientation(false);
+                    gs.BlockSupportGenerator bs = new gs.BlockSupportGenerator(dMesh, CellSize);
                     bs.OverhangAngleDeg = OverhangAngle;
                     bs.ForceMinY = ForceMinY;
                     bs.DebugPrint = true;

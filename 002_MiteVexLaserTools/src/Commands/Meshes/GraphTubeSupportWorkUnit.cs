@@ -52,6 +52,8 @@ namespace MiteVex.LaserTools.Commands.Meshes
                 StartContinuousAnimation(Resources.Resources.sWorkUnitWorking, worker);
 
                 DMesh3 dMesh = EyeshotGeometry3.EyeshotMeshToDMesh3(InputMesh, true, true);
+                // The Y/Z swap mirrors the mesh, so restore outward triangle winding; vertex normals are already swapped.
+                dMesh.ReverseOrientation(false);
 
                 // The spatial tree is built eagerly so the support generator can query the mesh
                 // right away.
