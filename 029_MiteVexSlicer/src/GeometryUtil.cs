@@ -237,7 +237,7 @@ namespace MiteVex.Slicer
                 maxOffsetCount--;
                 // Offsetting can return a composite curve. It is flattened one level so the new
                 // CompositeCurve holds plain segments before being converted to NURBS form.
-                var o = contours.Select(curve => new CompositeCurve(ExplodeCompositeCurves(curve.Offset(-offsetAmount, Vector3D.AxisZ))).GetNurbsForm()).ToList();
+                var o = contours.Select(curve => curve.Offset(-offsetAmount, Vector3D.AxisZ)).Where(off => null != off).Select(off => new CompositeCurve(ExplodeCompositeCurves(off)).GetNurbsForm()).ToList();
                 if (o.Count > 0)
                 {
                     contours = o;
@@ -389,7 +389,7 @@ namespace MiteVex.Slicer
         /// <summary>
         /// Builds a closed band around an open polyline: the +offset side, an arc cap at the end,
         /// the -offset side reversed, and an arc cap at the start. The loop is linearised at 0.001.
-        /// components receives the four-part list, or null when neither side could be offset.
+        /// components receives the four-part list, or null when either side could not be offset.
         /// </summary>
         public static Polygon2d ThickenToPolygon(PolyLine2d gp, double offset, out List<ICurve> components)
         {
@@ -399,7 +399,7 @@ namespace MiteVex.Slicer
             var linearPath = ConvertToLinearPath(gp);
             var outOffset = linearPath.GetNurbsForm().Offset(offset, Vector3D.AxisZ);
             var inOffset = linearPath.GetNurbsForm().Offset(-offset, Vector3D.AxisZ);
-            if (null == outOffset && null == inOffset)
+            if (null == outOffset || null == inOffset)
             {
                 components = null;
                 return null;
@@ -451,7 +451,7 @@ namespace MiteVex.Slicer
 
         /// <summary>
         /// The band around an open curve as one closed curve: the band ThickenToPolygon builds round the curve's
-        /// polyline (chords within 0.001), its sides and end caps joined; null when neither side could be offset.
+        /// polyline (chords within 0.001), its sides and end caps joined; null when either side could not be offset.
         /// </summary>
         public static Curve ThickenToPolygon(this Curve curve, double offset)
         {
@@ -496,7 +496,7 @@ namespace MiteVex.Slicer
             var jt = innerCornerMode == cornerType.Rounded ? JoinType.jtRound : JoinType.jtMiter;
             var et = endCapMode == cornerType.Rounded ? EndType.etOpenRound : EndType.etOpenSquare;
             clipper.AddPath(ConvertPolyLine(polyLine), jt, et);
-            clipper.Execute(ref result, offset);
+            clipper.Execute(ref result, offset * ToleranceFactor);
             var results = ConvertPolyTree(result);
 
             var r = results.FirstOrDefault();
@@ -789,8 +789,8 @@ namespace MiteVex.Slicer
 
         /// <summary>
         /// Takes the first contour as the outer loop and the rest as holes, without checking
-        /// nesting. It returns null when the region has no contours. With forceCCW set, every loop
-        /// is made counter-clockwise; otherwise each loop keeps its orientation relative to
+        /// nesting. It returns null when the region has no contours. With forceCCW set, the outer loop
+        /// is made counter-clockwise and the holes clockwise; otherwise each loop keeps its orientation relative to
         /// rg.Plane.
         /// </summary>
         public static GeneralPolygon2d ConvertToGeneralPolygon(Region rg, double tolerance, bool forceCCW = true)
@@ -802,6 +802,8 @@ namespace MiteVex.Slicer
             var outer = new GeneralPolygon2d(path.First());
             for (int i = 1; i < path.Count; i++)
             {
+                if (forceCCW)
+                    path[i].Reverse();
                 outer.AddHole(path[i], true, true);
             }
             return outer;

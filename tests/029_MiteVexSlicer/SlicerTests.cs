@@ -74,6 +74,18 @@ namespace Tests.Slicer
             Assert.InRange(support.CachedBounds.Max.z, 9.5, 10);
         }
 
+        // A region of a square with a square hole (the usual clockwise hole) converts with the
+        // default forceCCW into an outer loop and one hole, the hole's area taken off.
+        [Fact]
+        public void RegionWithAHoleConvertsToAPolygonWithThatHole()
+        {
+            var outer = new LinearPath(new Point3D(0, 0, 0), new Point3D(10, 0, 0), new Point3D(10, 10, 0), new Point3D(0, 10, 0), new Point3D(0, 0, 0));
+            var hole = new LinearPath(new Point3D(3, 3, 0), new Point3D(3, 7, 0), new Point3D(7, 7, 0), new Point3D(7, 3, 0), new Point3D(3, 3, 0));
+            var gp = GeometryUtil.ConvertToGeneralPolygon(new Region(outer, hole), 0.001);
+            Assert.Single(gp.Holes);
+            Assert.Equal(84, gp.Area, 3);
+        }
+
         static void AssertBox((double minX, double minY, double maxX, double maxY) b, double x0, double y0, double x1, double y1)
         {
             Assert.Equal(x0, b.minX, 2);
