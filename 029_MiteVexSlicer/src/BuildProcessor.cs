@@ -41,7 +41,7 @@ namespace MiteVex.Slicer {
 
                 return result;
             } catch {
-                return result;
+                throw;
             }
         }
 

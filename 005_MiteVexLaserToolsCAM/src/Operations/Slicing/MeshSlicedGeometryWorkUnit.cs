@@ -116,6 +116,13 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
 
             slicer.Compute();
 
+            // The slicer does not throw: a failed run stops early with its message in Errors, and
+            // the layers done so far must not be taken for the whole part.
+            if (slicer.Errors.Count > 0)
+            {
+                throw new System.Exception(slicer.Errors[0]);
+            }
+
             SlicePlane[] completed = slicer.GetCompletedSlices();
             // Ascending sort fixes layer order, so later toolpath work can rely on GeneratedSlices
             // being filled from lowest to highest plane offset.

@@ -281,6 +281,13 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                 return;
             }
 
+            // The slicer does not throw: a failed run stops early with its message in Errors, and
+            // the layers done so far must not be taken for the whole part.
+            if (slicer.Errors.Count > 0)
+            {
+                throw new Exception(slicer.Errors[0]);
+            }
+
             var slices = slicer.GetCompletedSlices();
             // Sorted by Z so each layer's start point chains from the layer below it.
             Array.Sort(slices, (a, b) => a.PlaneOffset.CompareTo(b.PlaneOffset));
@@ -407,6 +414,11 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                 if (m_Worker != null && m_Worker.CancellationPending)
                 {
                     return;
+                }
+
+                if (slicer.Errors.Count > 0)
+                {
+                    throw new Exception(slicer.Errors[0]);
                 }
 
                 slices.AddRange(slicer.GetCompletedSlices());

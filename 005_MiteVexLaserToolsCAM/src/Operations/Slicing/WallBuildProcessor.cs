@@ -15,8 +15,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
     public double MiddleOffset { get; set; }
 
     /// <summary>
-    /// Any exception ends the layer early and returns the paths built so far instead of
-    /// propagating.
+    /// Any exception propagates, so a layer is never returned with only the paths built so far.
     /// </summary>
     public override List<Path> GenerateLayerPaths(int layerIndex, double z, List<SliceData> partSlices, List<UpDownSkinSliceData> upskinSlices,
                                                   List<UpDownSkinSliceData> downskinSlices)
@@ -38,7 +37,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
       }
       catch
       {
-        return paths;
+        throw;
       }
     }
 
