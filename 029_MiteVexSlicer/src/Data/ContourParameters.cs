@@ -22,6 +22,9 @@ namespace MiteVex.Slicer.Data
             this.Distance = b.Distance;
             this.BeamCompensation = b.BeamCompensation;
             this.ScanInsideOut = b.ScanInsideOut;
+            this.RandomStartPoint = b.RandomStartPoint;
+            this.AlternateDirectionPerLayer = b.AlternateDirectionPerLayer;
+            this.AlternateDirectionPerContour = b.AlternateDirectionPerContour;
             this.LineStippleSettings = new LineStippleSettings(b.LineStippleSettings);
         }
 
