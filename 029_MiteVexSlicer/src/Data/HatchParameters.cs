@@ -22,6 +22,7 @@ namespace MiteVex.Slicer.Data
 			this.ContourOverlap = b.ContourOverlap;
 			this.FirstLayerAngle = b.FirstLayerAngle;
 			this.AngleIncrement = b.AngleIncrement;
+			this.FillMethod = b.FillMethod;
 			this.Strategy = b.Strategy;
 			this.StripWidth = b.StripWidth;
 			this.StripOverlap = b.StripOverlap;
