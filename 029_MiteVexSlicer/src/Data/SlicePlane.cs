@@ -17,6 +17,8 @@ namespace MiteVex.Slicer.Data
         /// </summary>
         public SlicePlane(SlicePlane other)
         {
+            this.PlaneOffset = other.PlaneOffset;
+            this.Index = other.Index;
             if (other.Paths !=null)
             this.Paths = other.Paths.ToList().ConvertAll<Path>(pth=>new Path(pth)).ToArray();
         }
