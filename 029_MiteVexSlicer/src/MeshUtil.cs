@@ -368,10 +368,14 @@ namespace MiteVex.Slicer
             if (a.TriangleCount != b.TriangleCount)
                 return false;
 
-            // Assumes triangle IDs 0..TriangleCount-1 exist in both meshes, so triangles are
-            // compared by ID in order.
-            for (int i = 0; i < a.TriangleCount; i++)
+            // Triangles are compared by ID; a gap in one mesh must be a gap in the other as well.
+            for (int i = 0; i < a.MaxTriangleID; i++)
             {
+                if (a.IsTriangle(i) != b.IsTriangle(i))
+                    return false;
+                if (!a.IsTriangle(i))
+                    continue;
+
                 var tria = a.GetTriangle(i);
                 var trib = b.GetTriangle(i);
                 if (tria.a != trib.a || tria.b != trib.b || tria.c != trib.c)
@@ -386,7 +390,7 @@ namespace MiteVex.Slicer
 
                 // Vertices are compared by ID; a gap in one mesh must be a gap in the other as
                 // well.
-                for (int i = 0; i < a.VertexCount; i++)
+                for (int i = 0; i < a.MaxVertexID; i++)
                 {
                     if (!a.IsVertex(i))
                     {
@@ -395,6 +399,9 @@ namespace MiteVex.Slicer
 
                         continue;
                     }
+
+                    if (!b.IsVertex(i))
+                        return false;
 
                     var va = a.GetVertex(i);
                     var vb = b.GetVertex(i);

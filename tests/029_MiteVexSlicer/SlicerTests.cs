@@ -86,6 +86,27 @@ namespace Tests.Slicer
             Assert.Equal(84, gp.Area, 3);
         }
 
+        // Two meshes that each lost their vertex 0 and differ only in their last vertex (its id
+        // equal to the vertex count) are not equal when their vertices are compared.
+        [Fact]
+        public void MeshesWithAGapDifferingInTheLastVertexAreNotEqual()
+        {
+            g3.DMesh3 Mesh(double lastZ)
+            {
+                var m = new g3.DMesh3();
+                m.AppendVertex(new g3.Vector3d(0, 0, 0));
+                m.AppendVertex(new g3.Vector3d(1, 0, 0));
+                m.AppendVertex(new g3.Vector3d(1, 1, 0));
+                m.AppendVertex(new g3.Vector3d(2, 1, lastZ));
+                m.AppendTriangle(0, 1, 2);
+                m.AppendTriangle(1, 3, 2);
+                m.RemoveVertex(0);
+                return m;
+            }
+
+            Assert.False(MeshUtil.CompareMeshes(Mesh(0), Mesh(5), 0.01, false));
+        }
+
         static void AssertBox((double minX, double minY, double maxX, double maxY) b, double x0, double y0, double x1, double y1)
         {
             Assert.Equal(x0, b.minX, 2);
