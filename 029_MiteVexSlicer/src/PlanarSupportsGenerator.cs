@@ -93,10 +93,10 @@ namespace MiteVex.Slicer
                 var box = outerBounds.Bounds;
 
 
-                // Holes in one row are two step widths apart; rows are half a step height apart,
+                // Holes in one row are two step widths apart; rows are one step height apart,
                 // and every other row is shifted half a hole pitch so diamonds interleave.
                 double stepX = stepSize.x * 2;
-                double stepY = stepSize.y / 2.0;
+                double stepY = stepSize.y;
 
                 double xOffset1 = stepX * 0.5;
 

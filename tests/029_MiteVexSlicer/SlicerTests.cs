@@ -107,6 +107,20 @@ namespace Tests.Slicer
             Assert.False(MeshUtil.CompareMeshes(Mesh(0), Mesh(5), 0.01, false));
         }
 
+        // The rhombus lattice over a 20 x 20 square (holes 4 wide and 2 high, struts 1) keeps a
+        // strut round every hole: no hole is larger than one rhombus (area 4).
+        [Fact]
+        public void RhombusLatticeHolesStaySeparate()
+        {
+            var square = new g3.GeneralPolygon2d(new g3.Polygon2d(new[] { new g3.Vector2d(0, 0), new g3.Vector2d(20, 0), new g3.Vector2d(20, 20), new g3.Vector2d(0, 20) }));
+
+            var lattice = PlanarSupportsGenerator.BuildRhombusHolePattern(square, 4, 2, 1, false);
+
+            var holes = lattice.SelectMany(g => g.Holes).ToList();
+            Assert.NotEmpty(holes);
+            Assert.All(holes, h => Assert.True(System.Math.Abs(h.SignedArea) <= 4 + 1e-6));
+        }
+
         static void AssertBox((double minX, double minY, double maxX, double maxY) b, double x0, double y0, double x1, double y1)
         {
             Assert.Equal(x0, b.minX, 2);
