@@ -27,8 +27,8 @@ namespace MiteVex.Slicer
         List<SlicePlane> m_DoneSlices;
 
         /// <summary>
-        /// Every cache keyed by Part must hold the same key set, because MigrateDictionaries
-        /// indexes all of them with each key of this one.
+        /// Every cache keyed by Part except the skin caches must hold each key of this one, because
+        /// MigrateDictionaries indexes them with each key of this one.
         /// </summary>
         Dictionary<Part, PrintMeshAssembly> m_PartAssemblies = new Dictionary<Part, gs.PrintMeshAssembly>();
         Dictionary<Part, PrintMeshAssembly[]> m_DownskinAssemblies = new Dictionary<Part, PrintMeshAssembly[]>();
@@ -515,7 +515,7 @@ namespace MiteVex.Slicer
                         break;
                     }
                 }
-                if (this.Assembly.Parts.Contains(oldPart) == false)
+                if (migrator[oldPart] == null)
                 {
                     // if the mesh does not exist anymore, remove any supports it has because they are useless!
                     foreach (var support in oldPart.Supports)
@@ -541,8 +541,12 @@ namespace MiteVex.Slicer
                 {
                     // found a new reference, not deleted
                     m_NewPartAssemblies.Add(kvp.Value, this.m_PartAssemblies[kvp.Key]);
-                    m_NewUpskinAssemblies.Add(kvp.Value, this.m_UpskinAssemblies[kvp.Key]);
-                    m_NewDownskinAssemblies.Add(kvp.Value, this.m_DownskinAssemblies[kvp.Key]);
+                    if (this.m_UpskinAssemblies.TryGetValue(kvp.Key, out var upskins)
+                        && this.m_DownskinAssemblies.TryGetValue(kvp.Key, out var downskins))
+                    {
+                        m_NewUpskinAssemblies.Add(kvp.Value, upskins);
+                        m_NewDownskinAssemblies.Add(kvp.Value, downskins);
+                    }
                     m_NewPartsToMeshes.Add(kvp.Value, this.m_PartsToMeshes[kvp.Key]);
                     m_NewPartsToRepairedMeshes.Add(kvp.Value, this.m_PartsToRepairedMeshes[kvp.Key]);
                 }

@@ -121,6 +121,29 @@ namespace Tests.Slicer
             Assert.All(holes, h => Assert.True(System.Math.Abs(h.SignedArea) <= 4 + 1e-6));
         }
 
+        // A second Compute on a new assembly holding a copy of the cached part (a different
+        // object with equal mesh and transform) reuses the cache and slices the copy.
+        [Fact]
+        public void SecondComputeOnACopiedPartSlicesTheCopy()
+        {
+            var parameters = new SlicerParameters { LayerHeight = 0.5f };
+            var asm = new Assembly { AssemblyParameters = parameters };
+            var part = new Part(MeshUtil.ConvertToDMesh(Box(20, 10, 8)), new Transform());
+            asm.Parts.Add(part);
+            var slicer = new MiteVex.Slicer.Slicer(asm) { ForcedSliceCoords = new List<double> { 2.5 }, ForceGarbageCollection = false };
+            slicer.Compute();
+            slicer.GetCompletedSlices();
+
+            var copy = new Assembly { AssemblyParameters = parameters };
+            copy.Parts.Add(new Part(part));
+            slicer.Assembly = copy;
+            slicer.Compute();
+
+            Assert.Empty(slicer.Errors);
+            var slice = Assert.Single(slicer.GetCompletedSlices());
+            Assert.NotEmpty(slice.Paths);
+        }
+
         static void AssertBox((double minX, double minY, double maxX, double maxY) b, double x0, double y0, double x1, double y1)
         {
             Assert.Equal(x0, b.minX, 2);
