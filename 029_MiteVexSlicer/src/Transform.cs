@@ -58,14 +58,14 @@ namespace MiteVex.Slicer
         private static readonly double s_CompareTolSqu = s_CompareTol * s_CompareTol;
         /// <summary>
         /// Angle tolerance of 0.1 degree in radians. Axes count as parallel if the absolute dot
-        /// product is at least its cosine.
+        /// product of their directions is at least its cosine.
         /// </summary>
         private static readonly double s_CompareAngleTol = 0.0017453292519943296;
         private static readonly double s_CompareAngleCos = Math.Cos(s_CompareAngleTol);
         /// <summary>
         /// Two transforms are equal when each axis pair is parallel or anti-parallel within the
-        /// angle tolerance and the roots lie within 0.0001 of each other. Axis lengths are not
-        /// compared.
+        /// angle tolerance, has lengths within 0.0001 of each other, and the roots lie within
+        /// 0.0001 of each other. Axis lengths are compared because they hold the scale.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -76,11 +76,11 @@ namespace MiteVex.Slicer
             if (obj is Transform asTransform == false)
                 return false;
             // compare axes directions
-            if (Math.Abs(this.XAxis * asTransform.XAxis) < s_CompareAngleCos)
+            if (!SameAxis(this.XAxis, asTransform.XAxis))
                 return false;
-            if (Math.Abs(this.YAxis * asTransform.YAxis) < s_CompareAngleCos)
+            if (!SameAxis(this.YAxis, asTransform.YAxis))
                 return false;
-            if (Math.Abs(this.ZAxis * asTransform.ZAxis) < s_CompareAngleCos)
+            if (!SameAxis(this.ZAxis, asTransform.ZAxis))
                 return false;
 
             // compare root dist
@@ -88,6 +88,16 @@ namespace MiteVex.Slicer
                 return false;
 
             return true;
+        }
+
+        /// <summary>
+        /// True if both axes are parallel or anti-parallel within the angle tolerance and their
+        /// lengths differ by at most 0.0001.
+        /// </summary>
+        private static bool SameAxis(Vector a, Vector b)
+        {
+            double lenA = Math.Sqrt(a * a), lenB = Math.Sqrt(b * b);
+            return lenA > 0 && Math.Abs(lenA - lenB) <= s_CompareTol && Math.Abs(a * b) >= s_CompareAngleCos * lenA * lenB;
         }
         #endregion
     }

@@ -144,6 +144,22 @@ namespace Tests.Slicer
             Assert.NotEmpty(slice.Paths);
         }
 
+        // The axes hold the scale, so transforms are equal only with axes of the same direction
+        // and length: equal short axes match, long axes 5 degrees apart or of other length do not.
+        [Fact]
+        public void TransformsCompareAxisDirectionAndLength()
+        {
+            Transform Scaled(double s, double deg)
+            {
+                double c = s * System.Math.Cos(deg * System.Math.PI / 180), n = s * System.Math.Sin(deg * System.Math.PI / 180);
+                return new Transform { XAxis = new Vector(c, n, 0), YAxis = new Vector(-n, c, 0), ZAxis = new Vector(0, 0, s) };
+            }
+
+            Assert.True(Scaled(0.5, 0).Equals(Scaled(0.5, 0)));
+            Assert.False(Scaled(2, 0).Equals(Scaled(2, 5)));
+            Assert.False(Scaled(1, 0).Equals(Scaled(0.5, 0)));
+        }
+
         static void AssertBox((double minX, double minY, double maxX, double maxY) b, double x0, double y0, double x1, double y1)
         {
             Assert.Equal(x0, b.minX, 2);
