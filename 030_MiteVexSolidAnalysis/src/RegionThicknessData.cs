@@ -52,6 +52,7 @@ namespace MiteVex.SolidAnalysis
     {
       List<MaterialThicknessInfo> conts = new List<MaterialThicknessInfo>();
       m_Root.GatherRelevantThicknessInfos(p, upperBound, ref conts);
+      conts = conts.Distinct().ToList();
 
       // With no nearby measurement the cap itself is returned.
       if (conts.Count == 0)

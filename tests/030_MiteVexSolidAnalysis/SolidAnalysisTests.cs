@@ -65,5 +65,17 @@ namespace Tests.SolidAnalysis
             Assert.Equal(0, section.TotalArea);
             Assert.Equal(7.0, section.GetThickness(new Point3D(1, 1, 12), 7.0));
         }
+
+        // A 20 x 10 rectangle measures each corner across to the opposite side; every measurement
+        // line crosses the tree split at the centre. At (2, 5) the nearest is the left side's
+        // (distance 2, thickness 10), the second nearest the bottom's (distance 5, thickness 20).
+        [Fact]
+        public void RegionThicknessBlendsTheTwoNearestMeasurements()
+        {
+            var outline = new LinearPath(new[] { new Point3D(0, 0, 0), new Point3D(20, 0, 0), new Point3D(20, 10, 0), new Point3D(0, 10, 0), new Point3D(0, 0, 0) });
+            var data = new RegionThicknessData(null, new List<LinearPath> { outline }, 1);
+
+            Assert.Equal(10 * 5.0 / 7 + 20 * 2.0 / 7, data.GetThickness(new Point3D(2, 5, 0), 100), 6);
+        }
     }
 }
