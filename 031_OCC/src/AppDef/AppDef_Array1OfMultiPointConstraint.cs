@@ -337,10 +337,11 @@ namespace OCC.AppDef {
     }
 
 /// <summary>
-/// The iterator owns its native iterator, but keeps no managed reference to the array, so the array
-/// must stay alive for as long as the iterator is used.
+/// The iterator owns its native iterator and keeps a managed reference to the array, so the array
+/// stays alive for as long as the iterator is used.
 /// </summary>
 public AppDef_Array1OfMultiPointConstraint_Iterator(global::OCC.AppDef.AppDef_Array1OfMultiPointConstraint arg0) : this(OCC.SWIG.OCCwrapCSharpPINVOKE.new_AppDef_Array1OfMultiPointConstraint_Iterator(global::OCC.AppDef.AppDef_Array1OfMultiPointConstraint.getCPtr(arg0)), true) {
+  swigParent = arg0;
   if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
 }
 
@@ -356,7 +357,7 @@ public void Next() {
 }
 
 /// <summary>
-/// The item points into the array's memory; it is tied only to this iterator, not to the array.
+/// The item points into the array's memory; it holds this iterator, which holds the array.
 /// </summary>
 public global::OCC.AppDef.AppDef_MultiPointConstraint Value() {
   global::OCC.AppDef.AppDef_MultiPointConstraint ret = new global::OCC.AppDef.AppDef_MultiPointConstraint(OCC.SWIG.OCCwrapCSharpPINVOKE.AppDef_Array1OfMultiPointConstraint_Iterator_Value(swigCPtr), false, this);
