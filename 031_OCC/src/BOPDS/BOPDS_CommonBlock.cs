@@ -84,7 +84,7 @@ namespace OCC.BOPDS
         /// </summary>
         public BOPDS_ListOfPaveBlock PaveBlocks()
         {
-            BOPDS_ListOfPaveBlock ret = new BOPDS_ListOfPaveBlock(OCC.SWIG.OCCwrapCSharpPINVOKE.BOPDS_CommonBlock_PaveBlocks(swigCPtr), false);
+            BOPDS_ListOfPaveBlock ret = new BOPDS_ListOfPaveBlock(OCC.SWIG.OCCwrapCSharpPINVOKE.BOPDS_CommonBlock_PaveBlocks(swigCPtr), false, this);
             if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
