@@ -57,9 +57,9 @@ public class Graphic3d_Buffer : OCC.NCollection.NCollection_Buffer {
   }
 
   public Graphic3d_Attribute Attribute(int theAttribIndex) {
-    // Returns an owning wrapper. Disposing it frees only that returned object and never the
+    // Returns a non-owning wrapper with this buffer as its parent. Disposing it never frees the
     // buffer's own table.
-    Graphic3d_Attribute ret = new Graphic3d_Attribute(OCC.SWIG.OCCwrapCSharpPINVOKE.Graphic3d_Buffer_Attribute(swigCPtr, theAttribIndex), true);
+    Graphic3d_Attribute ret = new Graphic3d_Attribute(OCC.SWIG.OCCwrapCSharpPINVOKE.Graphic3d_Buffer_Attribute(swigCPtr, theAttribIndex), false, this);
     if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
