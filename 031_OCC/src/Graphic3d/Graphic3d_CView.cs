@@ -741,9 +741,9 @@ public class Graphic3d_CView : Graphic3d_DataStructureManager {
   }
 
   public NCollection.NCollection_Sequence_Graphic3d_CView Subviews() {
-    // The sequence wrapper does not own the native sequence and holds no reference to this view.
-    // Do not keep it after this view is released.
-    NCollection.NCollection_Sequence_Graphic3d_CView ret = new NCollection.NCollection_Sequence_Graphic3d_CView(OCC.SWIG.OCCwrapCSharpPINVOKE.Graphic3d_CView_Subviews(swigCPtr), false);
+    // The sequence wrapper does not own the native sequence and holds a reference to this view.
+    // It is only valid while this view's native object exists.
+    NCollection.NCollection_Sequence_Graphic3d_CView ret = new NCollection.NCollection_Sequence_Graphic3d_CView(OCC.SWIG.OCCwrapCSharpPINVOKE.Graphic3d_CView_Subviews(swigCPtr), false, this);
     if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
