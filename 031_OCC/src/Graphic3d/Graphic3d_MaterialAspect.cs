@@ -299,11 +299,11 @@ namespace OCC.Graphic3d {
   }
 
   /// <summary>
-  /// Unlike the colour getters, this wrapper does not own its native object and keeps no parent. It
-  /// must not be used after this material is disposed.
+  /// Unlike the colour getters, this wrapper does not own its native object and keeps this material
+  /// as its parent. It must not be used after this material is disposed.
   /// </summary>
   public Graphic3d_PBRMaterial PBRMaterial() {
-    Graphic3d_PBRMaterial ret = new Graphic3d_PBRMaterial(OCCwrapCSharpPINVOKE.Graphic3d_MaterialAspect_PBRMaterial(swigCPtr), false);
+    Graphic3d_PBRMaterial ret = new Graphic3d_PBRMaterial(OCCwrapCSharpPINVOKE.Graphic3d_MaterialAspect_PBRMaterial(swigCPtr), false, this);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
