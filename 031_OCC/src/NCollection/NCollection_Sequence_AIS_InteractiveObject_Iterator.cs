@@ -119,6 +119,7 @@ public class NCollection_Sequence_AIS_InteractiveObject_Iterator : global::Syste
   /// changed while iterating.
   /// </summary>
   public NCollection_Sequence_AIS_InteractiveObject_Iterator(global::OCC.NCollection.NCollection_Sequence_AIS_InteractiveObject arg0) : this(global::OCC.SWIG.OCCwrapCSharpPINVOKE.new_NCollection_Sequence_AIS_InteractiveObject_Iterator(global::OCC.NCollection.NCollection_Sequence_AIS_InteractiveObject.getCPtr(arg0)), true) {
+    swigParent = arg0;
     if (global::OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw global::OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
