@@ -106,10 +106,11 @@ public class NCollection_Vector_Graphic3d_Vec4d_Iterator : global::System.Collec
   }
   
   /// <summary>
-  /// Creates an owning native iterator over arg0. It keeps no reference to arg0, so the collection
-  /// must outlive this iterator.
+  /// Creates an owning native iterator over arg0. It keeps a reference to arg0, so the collection
+  /// outlives this iterator.
   /// </summary>
   public NCollection_Vector_Graphic3d_Vec4d_Iterator(NCollection_Vector_Graphic3d_Vec4d arg0) : this(OCC.SWIG.OCCwrapCSharpPINVOKE.new_NCollection_Vector_Graphic3d_Vec4d_Iterator(NCollection_Vector_Graphic3d_Vec4d.getCPtr(arg0)), true) {
+    this.swigParent = arg0;
     if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
