@@ -328,10 +328,11 @@ namespace OCC.Quantity {
     }
 
     /// <summary>
-    /// The iterator keeps no managed reference to the array, so the array must stay alive for the
+    /// The iterator keeps a managed reference to the array, so the array stays alive for the
     /// whole enumeration.
     /// </summary>
     public Quantity_Array1OfColor_Iterator(Quantity_Array1OfColor arg0) : this(PInvoke.new_Quantity_Array1OfColor_Iterator(Quantity_Array1OfColor.getCPtr(arg0)), true) {
+      swigParent = arg0;
       RethrowPending();
     }
 
