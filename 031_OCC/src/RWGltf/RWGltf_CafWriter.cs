@@ -104,9 +104,9 @@ public class RWGltf_CafWriter : OCC.Standard.Standard_Transient {
   }
 
   public XCAFPrs.XCAFPrs_Style DefaultStyle() {
-    // The style wrapper is created without ownership and without a reference back to the writer,
-    // so it must not be used after this writer is disposed.
-    XCAFPrs.XCAFPrs_Style ret = new XCAFPrs.XCAFPrs_Style(OCCwrapCSharpPINVOKE.RWGltf_CafWriter_DefaultStyle(swigCPtr), false);
+    // The style wrapper is created without ownership; the parent reference keeps the writer alive
+    // while the style is in use, but it must not be used after this writer is disposed.
+    XCAFPrs.XCAFPrs_Style ret = new XCAFPrs.XCAFPrs_Style(OCCwrapCSharpPINVOKE.RWGltf_CafWriter_DefaultStyle(swigCPtr), false, this);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -161,10 +161,10 @@ public class RWGltf_CafWriter : OCC.Standard.Standard_Transient {
   }
 
   public RWGltf_DracoParameters CompressionParameters() {
-    // The returned wrapper owns its native object (memory-own is true), so it holds a separate
-    // copy that is freed on dispose; changing it does not change the writer until it is passed
-    // back through SetCompressionParameters.
-    RWGltf_DracoParameters ret = new RWGltf_DracoParameters(OCCwrapCSharpPINVOKE.RWGltf_CafWriter_CompressionParameters(swigCPtr), true);
+    // The returned wrapper does not own its native object (memory-own is false); it refers to the
+    // writer's own parameters, keeps this writer as its parent and must not be used after this
+    // writer is disposed. Use SetCompressionParameters to change the writer's parameters.
+    RWGltf_DracoParameters ret = new RWGltf_DracoParameters(OCCwrapCSharpPINVOKE.RWGltf_CafWriter_CompressionParameters(swigCPtr), false, this);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
