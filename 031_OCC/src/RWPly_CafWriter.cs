@@ -60,9 +60,9 @@ namespace OCC
             }
 
             public OCC.XCAFPrs.XCAFPrs_Style DefaultStyle() {
-            // Wraps the native style without ownership and without a parent reference, so nothing
-            // keeps the writer alive while the returned style is in use.
-            OCC.XCAFPrs.XCAFPrs_Style ret = new OCC.XCAFPrs.XCAFPrs_Style(global::OCC.SWIG.OCCwrapCSharpPINVOKE.RWPly_CafWriter_DefaultStyle(swigCPtr), false);
+            // Wraps the native style without ownership; the parent reference keeps the writer
+            // alive while the returned style is in use.
+            OCC.XCAFPrs.XCAFPrs_Style ret = new OCC.XCAFPrs.XCAFPrs_Style(global::OCC.SWIG.OCCwrapCSharpPINVOKE.RWPly_CafWriter_DefaultStyle(swigCPtr), false, this);
             if (global::OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw global::OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
