@@ -98,10 +98,11 @@ public class StepDimTol_Array1OfGeometricToleranceModifier_Iterator : global::Sy
   }
 
   /// <summary>
-  /// The iterator holds only the array's native pointer and keeps no reference to the array
-  /// wrapper. The array must stay undisposed while iteration runs.
+  /// The iterator holds the array's native pointer and keeps a reference to the array wrapper so
+  /// that it is not collected. The array must stay undisposed while iteration runs.
   /// </summary>
   public StepDimTol_Array1OfGeometricToleranceModifier_Iterator(StepDimTol_Array1OfGeometricToleranceModifier arg0) : this(OCC.SWIG.OCCwrapCSharpPINVOKE.new_StepDimTol_Array1OfGeometricToleranceModifier_Iterator(StepDimTol_Array1OfGeometricToleranceModifier.getCPtr(arg0)), true) {
+    swigParent = arg0;
     if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
