@@ -368,9 +368,9 @@ public gp_Dir() : this(OCC.SWIG.OCCwrapCSharpPINVOKE.new_gp_Dir__SWIG_0(), true)
     get {
       global::System.IntPtr cPtr = OCC.SWIG.OCCwrapCSharpPINVOKE.gp_Dir_xyz_get(swigCPtr);
       // The returned gp_XYZ does not own its native memory (cMemoryOwn false) and points into this
-      // direction's storage, so it must not outlive this object; disposing this gp_Dir leaves that
-      // wrapper pointing at freed memory.
-      gp_XYZ ret = (cPtr == global::System.IntPtr.Zero) ? null : new gp_XYZ(cPtr, false);
+      // direction's storage, so it keeps this object as its parent to prevent finalization; explicitly
+      // disposing this gp_Dir still leaves that wrapper pointing at freed memory.
+      gp_XYZ ret = (cPtr == global::System.IntPtr.Zero) ? null : new gp_XYZ(cPtr, false, this);
     if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

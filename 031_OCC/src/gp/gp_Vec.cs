@@ -578,12 +578,12 @@ public class gp_Vec : IDisposable {
       if (OCCwrapPINVOKE.SWIGPendingException.Pending) throw OCCwrapPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      // The getter wraps memory inside this vector without taking ownership and without a parent,
-      // so it does not keep this vector alive and becomes invalid once this vector is disposed or
-      // collected.
+      // The getter wraps memory inside this vector without taking ownership and with this vector
+      // as its parent, so it keeps this vector alive; it becomes invalid once this vector is
+      // disposed.
       IntPtr cPtr = OCCwrapPINVOKE.gp_Vec_xyz_get(swigCPtr);
       // A zero pointer is returned as null instead of a wrapper around a null handle.
-      gp_XYZ ret = (cPtr == IntPtr.Zero) ? null : new gp_XYZ(cPtr, false);
+      gp_XYZ ret = (cPtr == IntPtr.Zero) ? null : new gp_XYZ(cPtr, false, this);
       if (OCCwrapPINVOKE.SWIGPendingException.Pending) throw OCCwrapPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
