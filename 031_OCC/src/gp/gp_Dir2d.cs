@@ -317,9 +317,9 @@ public class gp_Dir2d : System.IDisposable {
       // A zero pointer yields null instead of a wrapper around nothing.
       IntPtr cPtr = OCC.SWIG.OCCwrapCSharpPINVOKE.gp_Dir2d_xy_get(swigCPtr);
       // Passing false means the returned gp_XY views memory inside this object and never frees it.
-      // It is valid only while this direction is alive and not disposed. It receives no Parent, so
-      // holding it does not keep this object alive.
-      gp_XY ret = (cPtr == IntPtr.Zero) ? null : new gp_XY(cPtr, false);
+      // It is valid only while this direction is not disposed. It receives this object as Parent,
+      // so holding it keeps this object alive.
+      gp_XY ret = (cPtr == IntPtr.Zero) ? null : new gp_XY(cPtr, false, this);
     if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   } 

@@ -321,9 +321,9 @@ public gp_Pnt2d() : this(OCCwrapCSharpPINVOKE.new_gp_Pnt2d__SWIG_0(), true) {
     } 
     get {
       IntPtr cPtr = OCCwrapCSharpPINVOKE.gp_Pnt2d_xy_get(swigCPtr);
-      // The wrapper is built without ownership and without a parent, so it must not be used after
-      // this point is disposed; a zero pointer yields null.
-      gp_XY ret = (cPtr == IntPtr.Zero) ? null : new gp_XY(cPtr, false);
+      // The wrapper is built without ownership and with this point as its parent, so it must not be
+      // used after this point is disposed; a zero pointer yields null.
+      gp_XY ret = (cPtr == IntPtr.Zero) ? null : new gp_XY(cPtr, false, this);
       if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
