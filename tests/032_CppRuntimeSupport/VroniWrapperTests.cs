@@ -57,5 +57,21 @@ namespace Tests.CppRuntimeSupport
             Assert.Contains(all, s => Near(s.x1, s.y1, 2, 2) || Near(s.x2, s.y2, 2, 2));
             Assert.Contains(all, s => Near(s.x1, s.y1, 8, 2) || Near(s.x2, s.y2, 8, 2));
         }
+
+        // Disposing twice, which IDisposable permits, releases the native blocks once.
+        [Fact]
+        public void InputsDisposedTwiceReleaseOnce()
+        {
+            var point = new InputPoint(1, 2);
+            var segment = new InputSegment(0, 0, 1, 1);
+            point.Dispose();
+            segment.Dispose();
+            point.Dispose();
+            segment.Dispose();
+            var next = new InputPoint(3, 4);
+            var other = new InputPoint(5, 6);
+            Assert.Equal(3, next.x1);
+            Assert.Equal(5, other.x1);
+        }
     }
 }

@@ -43,13 +43,16 @@ namespace MiteVex.VroniWrapper
         }
 
         /// <summary>
-        /// The size passed to delete must match the native allocation; m_Native is not cleared
-        /// afterwards, so a second Dispose or any property access after Dispose reaches freed
-        /// memory.
+        /// The size passed to delete must match the native allocation; m_Native is cleared
+        /// afterwards, so a second Dispose releases nothing.
         /// </summary>
         private unsafe void DisposeCore()
         {
-            Module1.delete(m_Native, 40uL);
+            if (m_Native != null)
+            {
+                Module1.delete(m_Native, 40uL);
+                m_Native = null;
+            }
             // Keeps this object reachable until the native delete has returned.
             GC.KeepAlive(this);
         }
@@ -104,8 +107,13 @@ namespace MiteVex.VroniWrapper
 
         private unsafe void DisposeCore()
         {
-            // Frees the 16-byte native point; m_Native still holds the old address afterwards.
-            Module1.delete(m_Native, 16uL);
+            // Frees the 16-byte native point and clears m_Native, so a second Dispose frees
+            // nothing.
+            if (m_Native != null)
+            {
+                Module1.delete(m_Native, 16uL);
+                m_Native = null;
+            }
             GC.KeepAlive(this);
         }
     }
@@ -150,8 +158,13 @@ namespace MiteVex.VroniWrapper
 
         private unsafe void DisposeCore()
         {
-            // Frees the 32-byte native segment; the pointer is left as is afterwards.
-            Module1.delete(m_Native, 32uL);
+            // Frees the 32-byte native segment and clears the pointer, so a second Dispose frees
+            // nothing.
+            if (m_Native != null)
+            {
+                Module1.delete(m_Native, 32uL);
+                m_Native = null;
+            }
             GC.KeepAlive(this);
         }
     }
@@ -229,8 +242,13 @@ namespace MiteVex.VroniWrapper
 
         private unsafe void DisposeCore()
         {
-            // Frees the 56-byte native arc; the pointer is left as is afterwards.
-            Module1.delete(m_Native, 56uL);
+            // Frees the 56-byte native arc and clears the pointer, so a second Dispose frees
+            // nothing.
+            if (m_Native != null)
+            {
+                Module1.delete(m_Native, 56uL);
+                m_Native = null;
+            }
             GC.KeepAlive(this);
         }
     }
@@ -266,8 +284,13 @@ namespace MiteVex.VroniWrapper
 
         private unsafe void DisposeCore()
         {
-            // Frees the 16-byte native coordinate; the pointer is left as is afterwards.
-            Module1.delete(m_Native, 16uL);
+            // Frees the 16-byte native coordinate and clears the pointer, so a second Dispose frees
+            // nothing.
+            if (m_Native != null)
+            {
+                Module1.delete(m_Native, 16uL);
+                m_Native = null;
+            }
             GC.KeepAlive(this);
         }
     }
