@@ -290,16 +290,15 @@ internal partial class Module1
         case 2:
           gwq(a, i1, xt, yt, xc, yc, num);
           break;
-        // Type 3 walks a full circle from four points: east (xc + r), north, west and south. The
-        // west point uses fabs(r) while north and south use r, so a negative r swaps north and
-        // south but keeps west on the left.
+        // Type 3 walks a full circle from four points: east (xc + r), north, west and south. All
+        // four points use r, so a negative r mirrors each point through the centre.
         case 3:
           *i1 = gwn(a, xc + r, yc);
           // This keeps the first vertex so gwt can close the loop back to it once the last quarter
           // is in place.
           int vertex2 = *i1;
           gwq(a, i1, xc, yc + r, xc, yc, num);
-          gwq(a, i1, xc - fabs(r), yc, xc, yc, num);
+          gwq(a, i1, xc - r, yc, xc, yc, num);
           gwq(a, i1, xc, yc - r, xc, yc, num);
           gwt(a, *i1, vertex2, xc, yc, num);
           break;
