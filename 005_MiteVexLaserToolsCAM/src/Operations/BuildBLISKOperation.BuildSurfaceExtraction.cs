@@ -32,14 +32,14 @@ namespace MiteVex.LaserTools.CAM.Operations
                 // A face matches when its radius is within 0.01 plus maxDeviation of the build
                 // radius. With maxDeviation 0.05 and currentRadius 120, radii from 119.94 to
                 // 120.06 match. Faces with no cylinder geometry (Item1 null) are skipped.
-                var ccccs = cylFaces.Where(cyl => (cyl.Value.Item1 != null) && System.Math.Abs(cyl.Value.Item1.Radius() - currentRadius) < 0.01 + maxDeviation).ToList();
+                var matchingFaces = cylFaces.Where(cyl => (cyl.Value.Item1 != null) && System.Math.Abs(cyl.Value.Item1.Radius() - currentRadius) < 0.01 + maxDeviation).ToList();
                 
-                ccccs.First().Value.Item3.ICurveDebugView(Color.Red, "All spatial curves on cylindrical face");
+                matchingFaces.First().Value.Item3.ICurveDebugView(Color.Red, "All spatial curves on cylindrical face");
                
                 // Only the first curve on the first matching face is returned. First throws
                 // InvalidOperationException when no face matches, so an empty match is an error
                 // rather than a null result.
-                var curve = ccccs.First().Value.Item3.First().GetNurbsForm();
+                var curve = matchingFaces.First().Value.Item3.First().GetNurbsForm();
 
                 return curve;
 

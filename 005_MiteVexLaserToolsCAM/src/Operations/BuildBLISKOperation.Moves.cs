@@ -202,10 +202,10 @@ namespace MiteVex.LaserTools.CAM.Operations
 					angleDiff = normals[x].AngleD(layer.PlaneRotationAxis.ToVector3d());
 					if (angleDiff > 90)
 					{
-						var temp = -normals[x];
-						angleDiff = normals[x - 1].AngleD(temp);
+						var flippedNormal = -normals[x];
+						angleDiff = normals[x - 1].AngleD(flippedNormal);
 						if (angleDiff < 60)
-							normals[x] = temp;
+							normals[x] = flippedNormal;
 					}
 					normals[x] = layer.PlaneRotationAxis.ToVector3d();
 				}
@@ -385,12 +385,12 @@ namespace MiteVex.LaserTools.CAM.Operations
 					{
 						if (kvp.Value.StartCurve.NumSamplePoints > 0)
 						{
-							var temp = defLayerPaths[kvp.Key].LastOrDefault().Path;
-							if (temp is not null)
+							var previousPath = defLayerPaths[kvp.Key].LastOrDefault().Path;
+							if (previousPath is not null)
 							{
 								// The start curve is oriented against the previous path's start
 								// point, not its end point.
-								if (kvp.Value.StartCurve.Path.Start.Distance(temp.Start) > kvp.Value.StartCurve.Path.End.Distance(temp.Start))
+								if (kvp.Value.StartCurve.Path.Start.Distance(previousPath.Start) > kvp.Value.StartCurve.Path.End.Distance(previousPath.Start))
 								{
 									defLayerPaths[kvp.Key].Add(kvp.Value.StartCurve.Reverse());
 								}

@@ -205,13 +205,13 @@ namespace MiteVex.LaserTools.CAM.Operations
 
 					layers[i].SplitCurve.DebugView(Color.Red, $"SplitCurve_Layer{i}_");
 
-					var what = layers[i].EMesh.SplitBy(layers[i].SplitPlane, false, out Mesh[] output);
+					var splitResult = layers[i].EMesh.SplitBy(layers[i].SplitPlane, false, out Mesh[] output);
 
 					output.DebugView(Color.LightSeaGreen, $@"Split layer Meshes_Layer{i}_");
 
 					// On partial success all split pieces are merged back into one mesh, so the
 					// layer keeps its full surface rather than one piece.
-					if (what == booleanFailureType.PartiallySucceeded)
+					if (splitResult == booleanFailureType.PartiallySucceeded)
 					{
 						for (int k = 1; k < output.Length; k++)
 						{
