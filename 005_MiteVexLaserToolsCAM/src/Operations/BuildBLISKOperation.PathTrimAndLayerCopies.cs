@@ -36,7 +36,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                     for (int j = 0; j < contourStrip.Curves.Count; j++)
                     {
                         pathSegment = new LineSegment3D(path.Points[i - 1], path.Points[i]);
-                        contourSegment = (LineSegment3D)(object)contourStrip.Curves[j];
+                        contourSegment = (LineSegment3D)contourStrip.Curves[j];
                         parameters = IntersectionUtil.IntersectLineAndCapsule(pathSegment, contourSegment, radius);
 
                         if (parameters != null && parameters.Count > 0)

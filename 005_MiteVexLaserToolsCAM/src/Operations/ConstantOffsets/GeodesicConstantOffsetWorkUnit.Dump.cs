@@ -234,7 +234,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
 
                         // Sampling bounds the O(points*vertices) scan on fine meshes; on coarse meshes every point is checked
 
-                        int totalPts = (int)m_DumpCurves.Sum(c => c?.Length ?? 0);
+                        int totalPts = m_DumpCurves.Sum(c => c?.Length ?? 0);
 
                         // The stride only grows on fine meshes and keeps the scan near 50 samples.
                         // For example, 500 points gives a stride of 10 and 50 samples, while 30
