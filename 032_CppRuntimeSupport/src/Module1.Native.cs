@@ -1,7 +1,8 @@
 using System;
 
 /// <summary>
-/// What Module1's helpers (Module1.2.cs to Module1.4.cs) use that the recovered files do not hold.
+/// What Module1's helpers (Module1.StdLibrary.cs, Module1.ContainersAndDisplay.cs and
+/// Module1.FileIOAndStartup.cs) use that the recovered files do not hold.
 /// The globals of the native code: the display window and world box of VRONI's drawing code and the
 /// C++/CLI start-up state. The small helpers whose work their callers spell out (squared length and
 /// scaling of a coord, distances, pass-through of pointers, the C++ library's large allocations).
