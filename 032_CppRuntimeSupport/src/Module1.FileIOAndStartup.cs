@@ -258,10 +258,10 @@ internal partial class Module1
     {
       // Both inputs are saved before either is written, because y's new value still needs the old
       // x. Writing *x in place and then reading it back would feed the new x into y.
-      double num1 = *x;
-      double num2 = *y;
-      *x = a11 * num1 + a12 * num2 + vx;
-      *y = a21 * num1 + a22 * num2 + vy;
+      double oldX = *x;
+      double oldY = *y;
+      *x = a11 * oldX + a12 * oldY + vx;
+      *y = a21 * oldX + a22 * oldY + vy;
     }
 
     internal static unsafe void UpdateIntersectionByType(
@@ -276,7 +276,7 @@ internal partial class Module1
       int i0)
     {
       // Only the sign of r reaches the gwq and gwt calls, as +1 or -1. A zero radius counts as +1.
-      int num = (double) r < 0.0 ? -1 : 1;
+      int sign = (double) r < 0.0 ? -1 : 1;
       switch (type)
       {
         case 0:
@@ -288,7 +288,7 @@ internal partial class Module1
           gwp(a, i1, xt, yt);
           break;
         case 2:
-          gwq(a, i1, xt, yt, xc, yc, num);
+          gwq(a, i1, xt, yt, xc, yc, sign);
           break;
         // Type 3 walks a full circle from four points: east (xc + r), north, west and south. All
         // four points use r, so a negative r mirrors each point through the centre.
@@ -297,10 +297,10 @@ internal partial class Module1
           // This keeps the first vertex so gwt can close the loop back to it once the last quarter
           // is in place.
           int vertex2 = *i1;
-          gwq(a, i1, xc, yc + r, xc, yc, num);
-          gwq(a, i1, xc - r, yc, xc, yc, num);
-          gwq(a, i1, xc, yc - r, xc, yc, num);
-          gwt(a, *i1, vertex2, xc, yc, num);
+          gwq(a, i1, xc, yc + r, xc, yc, sign);
+          gwq(a, i1, xc - r, yc, xc, yc, sign);
+          gwq(a, i1, xc, yc - r, xc, yc, sign);
+          gwt(a, *i1, vertex2, xc, yc, sign);
           break;
         // Type 4 reads *i1 and does not write it, so the caller must already have set it. Any type
         // other than 0 to 4 does nothing and leaves *i1 unchanged.
@@ -701,13 +701,13 @@ internal partial class Module1
       Module1.ith(a, e0, n1, e1);
       Module1.ith(a, e2, n2, e0);
       Module1.itg(a, e0, n2, e2);
-      int num = Module1.gaz(a, e1, n1);
+      int neighbour = Module1.gaz(a, e1, n1);
       // A result of -1 means e1 has no further neighbour at n1, so there is nothing to splice on
       // that side.
-      if (num != -1)
+      if (neighbour != -1)
       {
-        Module1.ith(a, num, n1, e0);
-        Module1.itg(a, e0, n1, num);
+        Module1.ith(a, neighbour, n1, e0);
+        Module1.itg(a, e0, n1, neighbour);
       }
       int e = Module1.gay(a, e2, n2);
       if (e == -1)

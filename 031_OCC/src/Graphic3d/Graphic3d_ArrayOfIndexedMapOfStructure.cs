@@ -61,12 +61,12 @@ namespace OCC.Graphic3d {
     public Graphic3d_ArrayOfIndexedMapOfStructure(System.Collections.ICollection c) : this()
     {
         if (c == null) throw new System.ArgumentNullException("c");
-        int num = System.Math.Min(Count, c.Count);
-        int num2 = 0;
+        int count = System.Math.Min(Count, c.Count);
+        int index = 0;
         foreach (Graphic3d_IndexedMapOfStructure item in c)
         {
-            if (num2 >= num) break;
-            this[num2++] = item;
+            if (index >= count) break;
+            this[index++] = item;
         }
     }
 

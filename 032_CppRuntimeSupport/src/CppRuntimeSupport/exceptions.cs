@@ -100,30 +100,30 @@ namespace CppRuntimeSupport
         /// </summary>
         public override string ToString()
         {
-            string text;
+            string innerText;
             if (InnerException != null)
             {
-                text = InnerException.ToString();
+                innerText = InnerException.ToString();
             }
             else
             {
-                text = string.Empty;
+                innerText = string.Empty;
             }
-            string text2;
+            string nestedText;
             if (NestedException != null)
             {
-                text2 = NestedException.ToString();
+                nestedText = NestedException.ToString();
             }
             else
             {
-                text2 = string.Empty;
+                nestedText = string.Empty;
             }
             object[] args = new object[4]
             {
             GetType(),
             (!(Message != null)) ? string.Empty : Message,
-            (!(text != null)) ? string.Empty : text,
-            (!(text2 != null)) ? string.Empty : text2
+            (!(innerText != null)) ? string.Empty : innerText,
+            (!(nestedText != null)) ? string.Empty : nestedText
             };
             return string.Format(formatString, args);
         }

@@ -466,18 +466,18 @@ namespace MiteVex.VroniWrapper
         /// </summary>
         public unsafe void ComputeVD(bool save_data, bool new_data, bool time, int bound, int sample, int approx, string output_file = null, bool discard_duplicate_sites = false, bool pnts_only = false, bool write_vd_dt = false, string vd_dt_file = null, bool clean_up = true)
         {
-            sbyte* ptrToNativeUtf = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(output_file).ToPointer();
-            sbyte* ptrToNativeUtf2 = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(vd_dt_file).ToPointer();
+            sbyte* nativeOutputFile = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(output_file).ToPointer();
+            sbyte* nativeVdDtFile = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(vd_dt_file).ToPointer();
             lock (VroniObject.LockObject)
             {
                 // If the engine call throws, the two native strings below are not freed.
-                Module1.API_ComputeVD(save_data, new_data, time, bound, sample, approx, ptrToNativeUtf, discard_duplicate_sites, pnts_only, write_vd_dt, ptrToNativeUtf2, clean_up);
+                Module1.API_ComputeVD(save_data, new_data, time, bound, sample, approx, nativeOutputFile, discard_duplicate_sites, pnts_only, write_vd_dt, nativeVdDtFile, clean_up);
                 // StringToHGlobalAnsi allocates with LocalAlloc, so LocalFree is the matching
                 // release.
-                Module1.LocalFree(ptrToNativeUtf);
-                ptrToNativeUtf = null;
-                Module1.LocalFree(ptrToNativeUtf2);
-                ptrToNativeUtf2 = null;
+                Module1.LocalFree(nativeOutputFile);
+                nativeOutputFile = null;
+                Module1.LocalFree(nativeVdDtFile);
+                nativeVdDtFile = null;
             }
         }
 
@@ -485,12 +485,12 @@ namespace MiteVex.VroniWrapper
         {
             // off_file becomes an ANSI native string; it is freed only after the engine call
             // returns normally.
-            sbyte* ptrToNativeUtf = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(off_file).ToPointer();
+            sbyte* nativeOffFile = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(off_file).ToPointer();
             lock (VroniObject.LockObject)
             {
-                Module1.API_ComputeOff(time, ptrToNativeUtf, write_off, dxf_format, t_offset, d_offset, auto_offset, left_offset, right_offset);
-                Module1.LocalFree(ptrToNativeUtf);
-                ptrToNativeUtf = null;
+                Module1.API_ComputeOff(time, nativeOffFile, write_off, dxf_format, t_offset, d_offset, auto_offset, left_offset, right_offset);
+                Module1.LocalFree(nativeOffFile);
+                nativeOffFile = null;
             }
         }
 
