@@ -276,7 +276,7 @@ internal partial class Module1
       int i0)
     {
       // Only the sign of r reaches the gwq and gwt calls, as +1 or -1. A zero radius counts as +1.
-      int sign = (double) r < 0.0 ? -1 : 1;
+      int sign = r < 0.0 ? -1 : 1;
       switch (type)
       {
         case 0:
@@ -429,7 +429,7 @@ internal partial class Module1
     /// In C#, -0.0 == 0.0 is already true, so the second test adds nothing. A NaN fails every
     /// comparison here and returns -1.
     /// </summary>
-    internal static int SignOfValue(double x) => (double) x == 0.0 || (double) x == -0.0 ? 0 : ((double) x > 0.0 ? 1 : -1);
+    internal static int SignOfValue(double x) => x == 0.0 || x == -0.0 ? 0 : (x > 0.0 ? 1 : -1);
 
     internal static double AbsoluteValue2(double x) => fabs(x);
 
@@ -449,13 +449,13 @@ internal partial class Module1
 
     internal static double EuclideanNormOfCoord(coord p) => sqrt(imi(p));
 
-    internal static int SignOfDouble(double x) => (double) x == 0.0 || (double) x == -0.0 ? 0 : ((double) x > 0.0 ? 1 : -1);
+    internal static int SignOfDouble(double x) => x == 0.0 || x == -0.0 ? 0 : (x > 0.0 ? 1 : -1);
 
     /// <summary>
     /// Values within [-eps, eps] count as zero. For example, with eps = 1e-9, the value 5e-10 gives
     /// 0. A NaN gives 0 here, unlike SignOfValue.
     /// </summary>
-    internal static int SignWithTolerance(double x, double eps) => (double) x > (double) eps ? 1 : ((double) x < -(double) eps ? -1 : 0);
+    internal static int SignWithTolerance(double x, double eps) => x > eps ? 1 : (x < -eps ? -1 : 0);
 
     internal static double AbsoluteDouble2(double x) => fabs(x);
 
@@ -727,7 +727,7 @@ internal partial class Module1
 
     internal static double EuclideanDistance(coord p) => sqrt(Module1.ivs(p));
 
-    internal static int SignWithEpsilon2(double x, double eps) => (double) x > (double) eps ? 1 : ((double) x < -(double) eps ? -1 : 0);
+    internal static int SignWithEpsilon2(double x, double eps) => x > eps ? 1 : (x < -eps ? -1 : 0);
 
     internal static double AbsoluteError(double x) => fabs(x);
 
@@ -760,14 +760,14 @@ internal partial class Module1
 
     internal static double EuclideanSize(coord p) => sqrt(Module1.ixb(p));
 
-    internal static int SignOfMagnitude(double x) => (double) x == 0.0 || (double) x == -0.0 ? 0 : ((double) x > 0.0 ? 1 : -1);
+    internal static int SignOfMagnitude(double x) => x == 0.0 || x == -0.0 ? 0 : (x > 0.0 ? 1 : -1);
 
     internal static double AbsoluteExtent(double x) => fabs(x);
 
     internal static unsafe void*
     AllocateAt(ulong __unnamed000, void* _Where, aw.__clr_placement_new_t __unnamed002) => _Where;
 
-    internal static int SignOfReal(double x) => (double) x == 0.0 || (double) x == -0.0 ? 0 : ((double) x > 0.0 ? 1 : -1);
+    internal static int SignOfReal(double x) => x == 0.0 || x == -0.0 ? 0 : (x > 0.0 ? 1 : -1);
 
     internal static unsafe void*
     AllocateAt(ulong __unnamed000, void* _Where, cf.__clr_placement_new_t __unnamed002) => _Where;

@@ -22,7 +22,7 @@ internal partial class Module1
     internal static unsafe std.exception_ptr* CopyExceptionPtr(std.exception_ptr* self, std.exception_ptr* _Rhs)
     {
         __ExceptionPtrCopy((void*)(self), (void*)(_Rhs));
-        return (std.exception_ptr*)(self);
+        return self;
     }
 
     internal static unsafe void* AllocateBytes(ulong _Bytes)
@@ -57,13 +57,13 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe std._Fake_proxy_ptr_impl* InitProxyPtr(std._Fake_proxy_ptr_impl* self, std._Fake_allocator* _Al, std._Container_base0* _Cont) => (std._Fake_proxy_ptr_impl*)(self);
+    internal static unsafe std._Fake_proxy_ptr_impl* InitProxyPtr(std._Fake_proxy_ptr_impl* self, std._Fake_allocator* _Al, std._Container_base0* _Cont) => self;
 
     internal static unsafe void ResetProxyPtr(std._Fake_proxy_ptr_impl* self)
     {
     }
 
-    internal static unsafe std.ValueGk* AssignAllocator(std.ValueGk* self, std.ValueGk* _Right) => (std.ValueGk*)(self);
+    internal static unsafe std.ValueGk* AssignAllocator(std.ValueGk* self, std.ValueGk* _Right) => self;
 
     internal static unsafe void DisposeBadCast(std.bad_cast* self) => fxf((std.exception*)self);
 
@@ -165,7 +165,7 @@ internal partial class Module1
     internal static unsafe std.NativeBlock40B* ResetWrapper(std.NativeBlock40B* self)
     {
         gch((std.gx*)(self));
-        return (std.NativeBlock40B*)(self);
+        return self;
     }
 
     internal static unsafe void ReleaseWrapper(std.NativeBlock40B* self)
@@ -270,7 +270,7 @@ internal partial class Module1
         return _res;
     }
 
-    internal static unsafe std.jd* SelectJd(std.jd* self, std.jd* _Al) => (std.jd*)(self);
+    internal static unsafe std.jd* SelectJd(std.jd* self, std.jd* _Al) => self;
 
     /// <summary>
     /// Copies _Count bytes with memcpy. The ranges must not overlap, and the destination is
@@ -390,7 +390,7 @@ internal partial class Module1
         return ulong.MaxValue;
     }
 
-    internal static unsafe std.kg* ReturnKg(std.kg* self, std.ix* _Al) => (std.kg*)(self);
+    internal static unsafe std.kg* ReturnKg(std.kg* self, std.ix* _Al) => self;
 
     /// <summary>
     /// Stores the new proxy pointer and returns the one that was there, so the caller can still
@@ -438,7 +438,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.jk* ReturnJk(std.jk* self, std.ix* _Al) => (std.jk*)(self);
+    internal static unsafe std.jk* ReturnJk(std.jk* self, std.ix* _Al) => self;
 
     internal static unsafe void DisposeIntPtrHolder(int** _Obj)
     {
@@ -499,7 +499,7 @@ internal partial class Module1
     internal static unsafe std.fc* ResetFc(std.fc* self)
     {
         gfn((std.js*)(self));
-        return (std.fc*)(self);
+        return self;
     }
 
     internal static unsafe std._Container_proxy* AllocateProxy(std.kg* self, ulong _Count) => (std._Container_proxy*)(AllocateRaw(ComputeProxyBytes(_Count)));
