@@ -120,8 +120,7 @@ internal partial class Module1
 
     internal static unsafe std.BlockRange* ReturnBlockAllocator(std.BlockRange* range, std.BlockRange* _Al)
     {
-        std.BlockRange* result = range;
-        return result;
+        return range;
     }
 
     internal static unsafe ulong MaxBlockCount(std.BlockRange* allocator)
@@ -189,20 +188,17 @@ internal partial class Module1
 
     internal static unsafe std.PointRange* ReturnPointAllocator(std.PointRange* _Arg)
     {
-        std.PointRange* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std.NativeBlock24C** ReturnSegmentRangePointer(std.NativeBlock24C** _Arg)
     {
-        std.NativeBlock24C** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe StorageOz* ReturnStorageOz(StorageOz* _Ptr)
     {
-        StorageOz* result = _Ptr;
-        return result;
+        return _Ptr;
     }
 
     internal static unsafe void ReleaseNodeRangeBlock(std.NodeRange* allocator, StorageOz* _Ptr)
@@ -313,8 +309,7 @@ internal partial class Module1
 
     internal static unsafe MA_Node* ReturnMapNode(MA_Node* _Arg)
     {
-        MA_Node* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe MA_Node* DerefMapNodeSlot(MA_Node** _Val)
@@ -325,8 +320,7 @@ internal partial class Module1
 
     internal static unsafe in_segs* ReturnSegmentSlot(in_segs* _Arg)
     {
-        in_segs* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe in_segs* DerefSegmentSlotPointer(in_segs** _Val)
@@ -337,32 +331,27 @@ internal partial class Module1
 
     internal static unsafe std.BlockRange* ReturnBlockRangeValue(std.BlockRange* _Arg)
     {
-        std.BlockRange* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std.NativeBlock24C* ReturnSegmentRangeValue(std.NativeBlock24C* _Arg)
     {
-        std.NativeBlock24C* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe MA_Node* ReturnMapNodeValue(MA_Node* _Arg)
     {
-        MA_Node* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe in_segs* ReturnSegmentSlotValue(in_segs* _Arg)
     {
-        in_segs* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std.NativeBlock24C* ReturnSegmentRangeAlias(std.NativeBlock24C* _Arg)
     {
-        std.NativeBlock24C* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe void EmplacePointAt(std.PointRange* allocator, std.NativeBlock24C* _Ptr, std.NativeBlock24C* value)
@@ -374,14 +363,12 @@ internal partial class Module1
 
     internal static unsafe in_segs* ReturnSegmentSlotAlias(in_segs* _Arg)
     {
-        in_segs* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std.BlockRange* ReturnBlockRangeAlias(std.BlockRange* _Arg)
     {
-        std.BlockRange* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe in_segs* ExchangeSegmentPointer(in_segs** _Val, void** _New_val)
@@ -401,20 +388,17 @@ internal partial class Module1
 
     internal static unsafe in_segs** ReturnSegmentSlotPointer(in_segs** _Arg)
     {
-        in_segs** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe void* AllocateAt(ulong size, void* _Where, ct.__clr_placement_new_t tag)
     {
-        void* result = _Where;
-        return result;
+        return _Where;
     }
 
     internal static unsafe void* AllocateAt(ulong size, void* _Where, cn.__clr_placement_new_t tag)
     {
-        void* result = _Where;
-        return result;
+        return _Where;
     }
 
     internal static unsafe coord* ScaleCoordinateInto(coord* target, double scalar, coord* u)
@@ -422,8 +406,7 @@ internal partial class Module1
         // This divides u by scalar by multiplying by 1/scalar. A scalar of 0 yields infinities
         // rather than an exception.
         gtx(target, 1d / scalar, u);
-        coord* result = target;
-        return result;
+        return target;
     }
 
     internal static double CoordinateLength(coord p)
@@ -434,14 +417,12 @@ internal partial class Module1
 
     internal static unsafe void* AllocateAt(ulong size, void* _Where, am.__clr_placement_new_t tag)
     {
-        void* result = _Where;
-        return result;
+        return _Where;
     }
 
     internal static unsafe void* AllocateAt(ulong size, void* _Where, at.__clr_placement_new_t tag)
     {
-        void* result = _Where;
-        return result;
+        return _Where;
     }
 
     internal static unsafe vroniObject.reverse_index* ReturnReverseIndex(vroniObject.reverse_index* index)
@@ -455,14 +436,12 @@ internal partial class Module1
 
     internal static unsafe void* AllocateAt(ulong size, void* _Where, cm.__clr_placement_new_t tag)
     {
-        void* result = _Where;
-        return result;
+        return _Where;
     }
 
     internal static unsafe void* AllocateAt(ulong size, void* _Where, ao.__clr_placement_new_t tag)
     {
-        void* result = _Where;
-        return result;
+        return _Where;
     }
 
     internal static unsafe Point* NormalizePoint(Point* point)
@@ -500,8 +479,7 @@ internal partial class Module1
 
     internal static unsafe void* AllocateAt(ulong size, void* _Where, ae.__clr_placement_new_t tag)
     {
-        void* result = _Where;
-        return result;
+        return _Where;
     }
 
     internal static double CoordinateLengthAlt(coord p)
@@ -607,16 +585,14 @@ internal partial class Module1
 
     internal static unsafe void* AllocateAt(ulong size, void* _Where, av.__clr_placement_new_t tag)
     {
-        void* result = _Where;
-        return result;
+        return _Where;
     }
 
     internal static unsafe coord* ScaleCoordinateIntoAlt(coord* target, double scalar, coord* u)
     {
         // Like ScaleCoordinateInto, a scalar of 0 gives infinite components.
         gzs(target, 1d / scalar, u);
-        coord* result = target;
-        return result;
+        return target;
     }
 
     internal static double CoordinateLengthOther(coord p)
@@ -644,14 +620,12 @@ internal partial class Module1
 
     internal static unsafe void* AllocateAt(ulong size, void* _Where, bp.__clr_placement_new_t tag)
     {
-        void* result = _Where;
-        return result;
+        return _Where;
     }
 
     internal static unsafe void* AllocateAt(ulong size, void* _Where, ce.__clr_placement_new_t tag)
     {
-        void* result = _Where;
-        return result;
+        return _Where;
     }
 
     internal static unsafe double ReadChronoDouble(std.chrono.NativeChronoDoubleB* duration)
@@ -675,14 +649,12 @@ internal partial class Module1
 
     internal static unsafe void* AllocateAt(ulong size, void* _Where, cu.__clr_placement_new_t tag)
     {
-        void* result = _Where;
-        return result;
+        return _Where;
     }
 
     internal static unsafe void* AllocateAt(ulong size, void* _Where, z.__clr_placement_new_t tag)
     {
-        void* result = _Where;
-        return result;
+        return _Where;
     }
 
     internal static double AbsoluteDouble(double x)
@@ -1188,8 +1160,7 @@ internal partial class Module1
 
     internal static unsafe void* AllocateAt(ulong size, void* _Where, bt.__clr_placement_new_t tag)
     {
-        void* result = _Where;
-        return result;
+        return _Where;
     }
 
     internal static unsafe void ReleaseStorageOp(op* storage, uint flags)
@@ -1198,8 +1169,7 @@ internal partial class Module1
 
     internal static unsafe void* AllocateAt(ulong size, void* _Where, ci.__clr_placement_new_t tag)
     {
-        void* result = _Where;
-        return result;
+        return _Where;
     }
 
     internal static unsafe void ReleaseIteratorBase(std._Iterator_base0* iterator, void* pointer)

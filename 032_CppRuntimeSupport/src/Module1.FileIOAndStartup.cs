@@ -7,14 +7,12 @@ internal partial class Module1
 {
     internal static unsafe PointEntryHandle** ReturnSameUfPointer(PointEntryHandle** _Arg)
     {
-      PointEntryHandle** ufPtr = _Arg;
-      return ufPtr;
+      return _Arg;
     }
 
     internal static unsafe SegEntryHandle** ReturnSameUdPointer(SegEntryHandle** _Arg)
     {
-      SegEntryHandle** udPtr = _Arg;
-      return udPtr;
+      return _Arg;
     }
 
     internal static unsafe void CopySegEntryPointer(
@@ -32,14 +30,12 @@ internal partial class Module1
 
     internal static unsafe SegEntryHandle** ReturnSameUdHandle(SegEntryHandle** _Arg)
     {
-      SegEntryHandle** udPtr = _Arg;
-      return udPtr;
+      return _Arg;
     }
 
     internal static unsafe ArcEntryHandle** ReturnSameUbPointer(ArcEntryHandle** _Arg)
     {
-      ArcEntryHandle** ubPtr = _Arg;
-      return ubPtr;
+      return _Arg;
     }
 
     internal static unsafe void CopyArcEntryPointer(
@@ -57,8 +53,7 @@ internal partial class Module1
 
     internal static unsafe ArcEntryHandle** ReturnSameUbHandle(ArcEntryHandle** _Arg)
     {
-      ArcEntryHandle** ubPtr = _Arg;
-      return ubPtr;
+      return _Arg;
     }
 
     internal static unsafe NativeBlock8A* ConstructFromExactArgs(NativeBlock8A* ____ret_val, std._Exact_args_t __unnamed001, int* _Value)
@@ -76,8 +71,7 @@ internal partial class Module1
 
     internal static unsafe SegmentNodeHandle** ReturnSameTvPointer(SegmentNodeHandle** _Arg)
     {
-      SegmentNodeHandle** tvPtr = _Arg;
-      return tvPtr;
+      return _Arg;
     }
 
     internal static unsafe void* TaToVoidPointer(SegmentNodeBlock* _It)
@@ -88,8 +82,7 @@ internal partial class Module1
 
     internal static unsafe PointNodeHandle** ReturnSameTxPointer(PointNodeHandle** _Arg)
     {
-      PointNodeHandle** txPtr = _Arg;
-      return txPtr;
+      return _Arg;
     }
 
     internal static unsafe void* TcToVoidPointer(ByteBlockPtr* _It)
@@ -100,50 +93,42 @@ internal partial class Module1
 
     internal static unsafe ArcNodeHandle** ReturnSameTzPointer(ArcNodeHandle** _Arg)
     {
-      ArcNodeHandle** tzPtr = _Arg;
-      return tzPtr;
+      return _Arg;
     }
 
     internal static unsafe RangeItem*** ReturnSameTgPointerPointer(RangeItem*** _Arg)
     {
-      RangeItem*** tgPtrPtr = _Arg;
-      return tgPtrPtr;
+      return _Arg;
     }
 
     internal static unsafe CompareUc* ReturnSameUcPointer(CompareUc* _Val)
     {
-      CompareUc* ucPtr = _Val;
-      return ucPtr;
+      return _Val;
     }
 
     internal static unsafe SegEntryComparer* ReturnSameUePointer(SegEntryComparer* _Val)
     {
-      SegEntryComparer* uePtr = _Val;
-      return uePtr;
+      return _Val;
     }
 
     internal static unsafe PointEntryComparer* ReturnSameUgPointer(PointEntryComparer* _Val)
     {
-      PointEntryComparer* ugPtr = _Val;
-      return ugPtr;
+      return _Val;
     }
 
     internal static unsafe ArcIntersectionAllocator* ReturnSameUiPointer(ArcIntersectionAllocator* _Val)
     {
-      ArcIntersectionAllocator* uiPtr = _Val;
-      return uiPtr;
+      return _Val;
     }
 
     internal static unsafe std.jl* ReturnSameJlPointer(std.jl* _Val)
     {
-      std.jl* jlPtr = _Val;
-      return jlPtr;
+      return _Val;
     }
 
     internal static unsafe GridCellAllocator* ReturnSameUwPointer(GridCellAllocator* _Val)
     {
-      GridCellAllocator* uwPtr = _Val;
-      return uwPtr;
+      return _Val;
     }
 
     internal static unsafe void* CoordToVoidPointer(coord* _It)
@@ -194,8 +179,7 @@ internal partial class Module1
 
     internal static unsafe RangeItem** ReturnSameTgHandle(RangeItem** _Arg)
     {
-      RangeItem** tgPtrPtr = _Arg;
-      return tgPtrPtr;
+      return _Arg;
     }
 
     internal static unsafe void CopyTgPointer(RangeItem** _Obj, RangeItem** a)
@@ -205,14 +189,12 @@ internal partial class Module1
 
     internal static unsafe NativeBlock8A* ReturnSameXdPointer(NativeBlock8A* _Arg)
     {
-      NativeBlock8A* xdPtr = _Arg;
-      return xdPtr;
+      return _Arg;
     }
 
     internal static unsafe RangeItem** ReturnSameTgValue(RangeItem** _Val)
     {
-      RangeItem** tgPtrPtr = _Val;
-      return tgPtrPtr;
+      return _Val;
     }
 
     internal static unsafe void* TgPointerToVoidPointer(RangeItem** _It)
@@ -977,20 +959,17 @@ internal partial class Module1
 
     internal static unsafe std.px* ReturnSamePx(std.px* _Val)
     {
-      std.px* pxPtr = _Val;
-      return pxPtr;
+      return _Val;
     }
 
     internal static unsafe std.pz* ReturnSamePz(std.pz* _Val)
     {
-      std.pz* pzPtr = _Val;
-      return pzPtr;
+      return _Val;
     }
 
     internal static unsafe std.pw* ReturnSamePw(std.pw* _Val)
     {
-      std.pw* pwPtr = _Val;
-      return pwPtr;
+      return _Val;
     }
 
     internal static void ThrowNestedModuleLoadException(Exception innerException, Exception nestedException) => throw new CppRuntimeSupport.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);

@@ -478,9 +478,7 @@ internal partial class Module1
 
     internal static ulong ClampCount(ulong _Count)
     {
-        ulong _0 = _Count;
-        var _res = _0;
-        return (_res);
+        return _Count;
     }
 
     /// <summary>
