@@ -147,11 +147,11 @@ namespace MiteVex.LaserTools.CAD.UI
         // Fresh collections for each run so previews from an earlier run are not reused.
         this.m_SelectedLoops = new Dictionary<EdgeLoop, Entity>();
         this.m_LoopCurves = new List<LinearPath>();
-        bool flag = false;
+        bool meshRestored = false;
         if (this.Definition.TargetBody?.Body != null)
         {
           MeshWithIDs mesh = this.Model.GetMesh((Body) this.Definition.TargetBody);
-          flag = mesh != null;
+          meshRestored = mesh != null;
           if (mesh != null)
           {
             this.m_MeshSelectionStep.Add(new SelectedItem(new Stack<BlockReference>(), (mesh as ISelectableItem)));
@@ -164,7 +164,7 @@ namespace MiteVex.LaserTools.CAD.UI
           }
         }
         // With a restored mesh the sequence is not started, so the target mesh stays fixed.
-        if (flag)
+        if (meshRestored)
           return;
         this.SelectionSequence.Start();
       }

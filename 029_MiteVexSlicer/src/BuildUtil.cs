@@ -387,8 +387,8 @@ namespace MiteVex.Slicer
                 strip.Sort((a, b) => { var p = a.Start; return p.y.CompareTo(b.Start.y); });
             }
 
-            int num, left;
-            num = -1;
+            int leadCount, left;
+            leadCount = -1;
             left = 0;
 
             // Each pass takes the first curve from every leading strip whose count equals that of
@@ -396,11 +396,11 @@ namespace MiteVex.Slicer
             // emit from strips 0 and 1 only, leaving 2,2,2.
             while (strips.Count > 0)
             {
-                num = strips[0].Count;
+                leadCount = strips[0].Count;
                 left = -1;
                 for (int i = 0; i < strips.Count; ++i)
                 {
-                    if (strips[i].Count == num)
+                    if (strips[i].Count == leadCount)
                     {
                         sorted.Add(strips[i].First());
                         strips[i].RemoveAt(0);
@@ -414,7 +414,7 @@ namespace MiteVex.Slicer
                 // Strips are dropped only once a pass started with a count of one. The leading
                 // strips just emptied are removed, and any later strips move to the front for the
                 // next pass.
-                if (num == 1)
+                if (leadCount == 1)
                 {
                     if (left > 0) strips.RemoveRange(0, left);
                     else strips.Clear();

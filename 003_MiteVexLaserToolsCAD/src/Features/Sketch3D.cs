@@ -365,7 +365,7 @@ namespace MiteVex.LaserTools.CAD.Features
                         int ind = ids[i];
                         Point3D start = curves[ind].StartPoint;
                         Point3D end = curves[ind].EndPoint;
-                        bool flag = false;
+                        bool connected = false;
                         bool checkEnd = false;
 
                         // Check end point of current to start of new
@@ -373,14 +373,14 @@ namespace MiteVex.LaserTools.CAD.Features
                         {
                             oEnd = end;
                             vEnd = curves[ind].EndTangent;
-                            flag = true;
+                            connected = true;
                         }
                         // Check start point of current to start of new
                         else if (oStart.DistanceTo(start) < tol && -Vector3D.Dot(curves[ind].StartTangent, vStart) > accept)
                         {
                             oStart = end;
                             vStart = curves[ind].EndTangent * -1.0;
-                            flag = true;
+                            connected = true;
                             checkEnd = true;
                         }
                         // Check start point of current to end of new
@@ -388,7 +388,7 @@ namespace MiteVex.LaserTools.CAD.Features
                         {
                             oStart = start;
                             vStart = curves[ind].StartTangent;
-                            flag = true;
+                            connected = true;
                             checkEnd = true;
                         }
                         // Check end point of current to end of new
@@ -396,10 +396,10 @@ namespace MiteVex.LaserTools.CAD.Features
                         {
                             oEnd = start;
                             vEnd = curves[ind].StartTangent * -1.0;
-                            flag = true;
+                            connected = true;
                         }
                         // If a connection was made, remove the SE from the list and add it
-                        if (flag)
+                        if (connected)
                         {
                             // Links at the start are put at the front and links at the end are
                             // added at the back, which keeps the list in order.
@@ -411,7 +411,7 @@ namespace MiteVex.LaserTools.CAD.Features
                             ids.Remove(ind);
                         }
                         // If a connection was made, go round again
-                        foundSE |= flag;
+                        foundSE |= connected;
                     }
                 }
                 while (foundSE && ids.Count > 0 && oStart.DistanceTo(oEnd) > tol);

@@ -41,9 +41,9 @@ namespace MiteVex.LaserTools.CAM.Simulation
             this.Project = project;
             this.m_DPI = MachineAnimation.GetDpi();
             // Instance counter; each instance takes the next number.
-            int num = MachineAnimation.s_Count;
-            MachineAnimation.s_Count = num + 1;
-            this.m_Counter = num + 1;
+            int previousCount = MachineAnimation.s_Count;
+            MachineAnimation.s_Count = previousCount + 1;
+            this.m_Counter = previousCount + 1;
             this.Keyframes = new KeyframeCollection();
             this.m_MoveHighlight = new MoveHighlight(this.Project.Viewport)
             {

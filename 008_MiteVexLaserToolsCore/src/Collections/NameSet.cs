@@ -25,13 +25,13 @@ namespace MiteVex.LaserTools.Core.Collections
         public string GenerateUniqueName(string template)
         {
             string result = template.ToString();
-            int num = 1;
+            int suffix = 1;
             while (Contains(result))
             {
                 // Suffixes start at 1. For example, if "Cut" and "Cut_1" exist, the result is
                 // "Cut_2".
-                result = template + "_" + num.ToString();
-                num++;
+                result = template + "_" + suffix.ToString();
+                suffix++;
             }
 
             Add(result);

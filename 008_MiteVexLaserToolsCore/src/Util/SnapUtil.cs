@@ -125,16 +125,16 @@ namespace MiteVex.LaserTools.Core.Util {
 								face.GetNormal(cursorWorldPosition);
                                 double vertexRealDepth;
                                 devDept.Geometry.Point3D closestVertex = face.GetClosestMeshVertex(cursorWorldPosition, out vertexRealDepth);
-                                var pointValue2 = viewport.WorldToScreen(closestVertex);
-								var pointValue1 = viewport.WorldToScreen(cursorWorldPosition);
+                                var vertexOnScreen = viewport.WorldToScreen(closestVertex);
+								var cursorOnScreen = viewport.WorldToScreen(cursorWorldPosition);
 								// Z is cleared so the distance is measured in screen pixels only,
 								// ignoring depth.
-								pointValue2.Z = 0;
-								pointValue1.Z = 0;
-								double num1 = pointValue2.DistanceTo(pointValue1);
+								vertexOnScreen.Z = 0;
+								cursorOnScreen.Z = 0;
+								double screenDistance = vertexOnScreen.DistanceTo(cursorOnScreen);
 								// The closest mesh vertex replaces the hit only when it lies
 								// within 8 pixels of the cursor on screen.
-								if (num1 < 8) {
+								if (screenDistance < 8) {
 									cursorWorldPosition = closestVertex;
 									currentVertex = closestVertex;
 								}

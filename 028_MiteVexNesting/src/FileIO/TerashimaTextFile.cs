@@ -96,8 +96,8 @@ namespace MiteVex.Nesting.FileIO
                 {
                     // Parsing uses the invariant culture, so the decimal separator is always a
                     // point; a comma is not read as a group separator, so "1,5" is not a number.
-                    if (double.TryParse(tokens[i], NumberStyles.Float, CultureInfo.InvariantCulture, out var num))
-                        numbers[i] = num;
+                    if (double.TryParse(tokens[i], NumberStyles.Float, CultureInfo.InvariantCulture, out var value))
+                        numbers[i] = value;
                     else
                         throw new FormatException("Token was not a number.");
                 }

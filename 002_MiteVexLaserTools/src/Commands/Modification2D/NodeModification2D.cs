@@ -130,13 +130,13 @@ public class NodeModification2D : AGeometry2DCommand
 		if (m_SelectedCurve != null && m_Current != null && m_EntityIndex != -1 && base.Viewport.Entities[m_EntityIndex] is PointWithSize && base.Viewport.Entities[m_EntityIndex].EntityData is int)
 		{
 			// EntityData is known to be an int here, because only handles are dragged.
-			int num = (int)base.Viewport.Entities[m_EntityIndex].EntityData;
+			int pointIndex = (int)base.Viewport.Entities[m_EntityIndex].EntityData;
 			// The last argument names the opposite end point: the last index when dragging point
 			// 0, and 0 otherwise.
-			Point3D point3D = base.Viewport.GetSnappedPoint(e.Location, base.Document.ActiveDraft.DraftPlane.Geometry, m_SelectedCurve.ControlPoints, (num == 0) ? (m_SelectedCurve.ControlPoints.Length - 1) : 0);
+			Point3D point3D = base.Viewport.GetSnappedPoint(e.Location, base.Document.ActiveDraft.DraftPlane.Geometry, m_SelectedCurve.ControlPoints, (pointIndex == 0) ? (m_SelectedCurve.ControlPoints.Length - 1) : 0);
 			Vector3D vector3D = Vector3D.Subtract(point3D, m_MoveFrom);
 			base.Viewport.Entities[m_EntityIndex].Translate(vector3D);
-			m_SelectedCurve.ControlPoints[num].Euclid = point3D;
+			m_SelectedCurve.ControlPoints[pointIndex].Euclid = point3D;
 			m_SelectedCurve.RegenMode = regenType.RegenAndCompile;
 			m_ControlPolygon.RegenMode = regenType.RegenAndCompile;
 			base.Viewport.RootBlock.Entities.Regen();

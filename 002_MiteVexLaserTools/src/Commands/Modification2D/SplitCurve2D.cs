@@ -90,7 +90,7 @@ internal class SplitCurve2D : AGeometry2DCommand
 		double param;
 		MouseOverEntity.ClosestPointTo(base.Document.ActiveDraft.ToGlobalPoint(m_MouseMovePoint), out param);
 		m_MouseOverEntity.PointAt(param);
-		double num = double.PositiveInfinity;
+		double closestDistance = double.PositiveInfinity;
 		foreach (Entity ownedEntity in base.Document.ActiveDraft.Entities.OwnedEntities)
 		{
 			if (!(ownedEntity is ICurve curve) || curve == MouseOverEntity)
@@ -108,10 +108,10 @@ internal class SplitCurve2D : AGeometry2DCommand
 				}
 				// Candidates are ranked by distance in curve parameter, not in space. Example:
 				// with the cursor at u=2.0, a hit at u=2.3 wins over one at u=1.5.
-				double num2 = Math.Abs(interPoint.u - param);
-				if (num2 < num)
+				double distance = Math.Abs(interPoint.u - param);
+				if (distance < closestDistance)
 				{
-					num = num2;
+					closestDistance = distance;
 					m_Winner = point3D;
 				}
 			}

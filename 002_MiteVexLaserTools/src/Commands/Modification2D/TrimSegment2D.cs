@@ -63,24 +63,24 @@ public class TrimSegment2D : AGeometry2DCommand
 			double s = ((InterPoint)array[i]).s;
 			list.Add(s);
 		}
-		double num = 1.0;
-		ICurve[] array2 = null;
+		double tolerance = 1.0;
+		ICurve[] pieces = null;
 		if (list != null)
 		{
 			list.Sort();
 			curve2.ClosestPointTo(m_Points[0], out var param);
-			num = Point3D.Distance(m_Points[0], curve2.PointAt(param));
+			tolerance = Point3D.Distance(m_Points[0], curve2.PointAt(param));
 			// Adds 0.1% to the click-to-curve distance, so the piece nearest the click still
 			// counts as within reach after rounding.
-			num += num / 1000.0;
+			tolerance += tolerance / 1000.0;
 			// If the click lies before the first intersection, B is split at that one point.
 			if (param <= list[0])
 			{
-				curve2.SplitBy(new Point3D[1] { curve2.PointAt(list[0]) }, out array2);
+				curve2.SplitBy(new Point3D[1] { curve2.PointAt(list[0]) }, out pieces);
 			}
 			else if (param > list[list.Count - 1])
 			{
-				curve2.SplitBy(new Point3D[1] { curve2.PointAt(list[list.Count - 1]) }, out array2);
+				curve2.SplitBy(new Point3D[1] { curve2.PointAt(list[list.Count - 1]) }, out pieces);
 			}
 			else
 			{
@@ -94,28 +94,28 @@ public class TrimSegment2D : AGeometry2DCommand
 						{
 							curve2.PointAt(list[j]),
 							curve2.PointAt(list[j + 1])
-						}, out array2);
+						}, out pieces);
 					}
 				}
 			}
 		}
-		bool flag = false;
-		// array2 stays null when no branch above splits, for example when the click is exactly at
+		bool addedPiece = false;
+		// pieces stays null when no branch above splits, for example when the click is exactly at
 		// the last intersection.
-		for (int k = 0; array2 != null && k < array2.Length; k++)
+		for (int k = 0; pieces != null && k < pieces.Length; k++)
 		{
-			ICurve curve3 = array2[k];
-			curve3.ClosestPointTo(m_Points[0], out var param2);
+			ICurve piece = pieces[k];
+			piece.ClosestPointTo(m_Points[0], out var param2);
 			// Pieces are kept only when the click is outside their domain or farther than the
 			// tolerance. The piece that was clicked is discarded.
-			if (param2 < curve3.Domain.t0 || param2 > curve3.Domain.t1 || Point3D.Distance(m_Points[0], curve3.PointAt(param2)) > num)
+			if (param2 < piece.Domain.t0 || param2 > piece.Domain.t1 || Point3D.Distance(m_Points[0], piece.PointAt(param2)) > tolerance)
 			{
-				base.Document.ActiveDraft.AddCurve(curve3);
-				flag = true;
+				base.Document.ActiveDraft.AddCurve(piece);
+				addedPiece = true;
 			}
 		}
 		// B is removed only if at least one piece replaced it.
-		if (flag)
+		if (addedPiece)
 		{
 			base.Document.ActiveDraft.Remove(m_EntityB);
 		}

@@ -126,15 +126,15 @@ namespace MiteVex.LaserTools.UserControls.SideControls
                 // The Z values of the two bound points on the plane span the mesh along the plane
                 // normal. Min may not go below the lower one and Max may not go above the upper
                 // one.
-                double d2 = this.Command.MeshBoundsOnPlane[1].Z;
-                double num = this.Command.MeshBoundsOnPlane[0].Z;
-                double num3 = d2 - num;
-                this.m_DIMinDistance.MinValue = num;
-                this.m_DIMaxDistance.MaxValue = d2;
+                double upperZ = this.Command.MeshBoundsOnPlane[1].Z;
+                double lowerZ = this.Command.MeshBoundsOnPlane[0].Z;
+                double span = upperZ - lowerZ;
+                this.m_DIMinDistance.MinValue = lowerZ;
+                this.m_DIMaxDistance.MaxValue = upperZ;
                 // The spin step is one fiftieth of that span. For example, a span of 10 gives an
                 // increment of 0.2.
-                this.m_DIMinDistance.Properties.Increment = (decimal)(num3 / 50.0);
-                this.m_DIMaxDistance.Properties.Increment = (decimal)(num3 / 50.0);
+                this.m_DIMinDistance.Properties.Increment = (decimal)(span / 50.0);
+                this.m_DIMaxDistance.Properties.Increment = (decimal)(span / 50.0);
             }
             catch
             {

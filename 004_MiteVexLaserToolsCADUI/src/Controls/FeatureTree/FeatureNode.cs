@@ -302,7 +302,7 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
         /// </summary>
         public override bool CanEdit(string propertyName)
         {
-            bool flag = Feature.Parent is DocumentWrapper;
+            bool isTopLevel = Feature.Parent is DocumentWrapper;
             if (propertyName == "Visibility")
             {
                 return Feature is WorkAxisFeature || Feature is WorkPlaneFeature || Feature is WorkPointFeature || Feature is Sketch || Feature is Sketch3D;
@@ -318,7 +318,7 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
                 return false;
             }
 
-            if (propertyName == "Description" && !flag)
+            if (propertyName == "Description" && !isTopLevel)
             {
                 return false;
             }
@@ -355,19 +355,19 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
             // FindIndex runs over the FeatureNode-only sequence but the result is used as an index
             // into nodeList, so the two agree only while nodeList holds nothing but FeatureNodes
             // before the match.
-            int num = nodeList.OfType<FeatureNode>().FindIndex((FeatureNode fn) => fn.Feature == e.OldFeatures.First());
-            if (num != -1)
+            int index = nodeList.OfType<FeatureNode>().FindIndex((FeatureNode fn) => fn.Feature == e.OldFeatures.First());
+            if (index != -1)
             {
                 for (int i = 0; i < e.OldFeatures.Count; i++)
                 {
-                    nodeList.RemoveAt(num);
+                    nodeList.RemoveAt(index);
                 }
 
                 // Inserting in reverse at one index leaves the new nodes in their original order.
                 // For example, A,B,C reversed to C,B,A and each put at index 2 ends as A,B,C.
                 foreach (AFeature item in Enumerable.Reverse(e.NewFeatures))
                 {
-                    nodeList.Insert(num, FromFeature(treeList, item));
+                    nodeList.Insert(index, FromFeature(treeList, item));
                 }
             }
         }
@@ -385,25 +385,25 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
             list.Sort((AFeature a, AFeature b) => -e.Parent.Features.IndexOf(a).CompareTo(e.Parent.Features.IndexOf(b)));
             foreach (AFeature item in list)
             {
-                int num = e.Parent.Features.IndexOf(item);
+                int index = e.Parent.Features.IndexOf(item);
                 // A feature that is no longer in the parent collection gets no node.
-                if (num == -1)
+                if (index == -1)
                 {
                     continue;
                 }
 
                 FeatureNode featureNode = FromFeature(treeList, item);
-                if (num < e.Parent.Features.Count() - 1)
+                if (index < e.Parent.Features.Count() - 1)
                 {
-                    AFeature next = e.Parent.Features.GetFeatureAt(num + 1);
-                    num = nodeList.FindIndex((AModelNode amn) => amn is FeatureNode featureNode2 && featureNode2.Feature == next);
-                    if (num == -1)
+                    AFeature next = e.Parent.Features.GetFeatureAt(index + 1);
+                    index = nodeList.FindIndex((AModelNode amn) => amn is FeatureNode featureNode2 && featureNode2.Feature == next);
+                    if (index == -1)
                     {
                         nodeList.Add(featureNode);
                     }
                     else
                     {
-                        nodeList.Insert(num, featureNode);
+                        nodeList.Insert(index, featureNode);
                     }
                 }
                 else
@@ -421,10 +421,10 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
         {
             foreach (AFeature feature in e.Features)
             {
-                int num = nodeList.FindIndex((AModelNode amn) => amn is FeatureNode featureNode && featureNode.Feature == feature);
-                if (num != -1)
+                int index = nodeList.FindIndex((AModelNode amn) => amn is FeatureNode featureNode && featureNode.Feature == feature);
+                if (index != -1)
                 {
-                    nodeList.RemoveAt(num);
+                    nodeList.RemoveAt(index);
                 }
             }
         }
@@ -438,9 +438,9 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
             // The edit, rename and delete entries appear only for top-level features or for
             // children of the document's active feature. The visibility and enabled entries are
             // always added.
-            bool flag = Feature.Parent is DocumentWrapper;
-            bool flag2 = Feature.Doc.ActiveFeature == Feature.Parent;
-            if (flag || flag2)
+            bool isTopLevel = Feature.Parent is DocumentWrapper;
+            bool parentIsActive = Feature.Doc.ActiveFeature == Feature.Parent;
+            if (isTopLevel || parentIsActive)
             {
                 ICommandResult commandResult = Feature as ICommandResult;
                 if (commandResult != null && !string.IsNullOrEmpty(commandResult.CommandTypeName))

@@ -116,7 +116,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 				{
 					m_CBPostProcessor.Properties.Items.Add(new PostProcessorComboItem(validPostProcessor));
 				}
-				int num = -1;
+				int savedIndex = -1;
 				XElement xElement = null;
 				CAMSetup activeCAMSetup = Command.ActiveProject.ActiveCAMSetup;
 				if (activeCAMSetup != null && !string.IsNullOrEmpty(activeCAMSetup.PostProcessorName))
@@ -124,7 +124,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 					PostProcessorComboItem postProcessorComboItem = m_CBPostProcessor.Properties.Items.OfType<PostProcessorComboItem>().FirstOrDefault((PostProcessorComboItem i) => i.PostProcessorScriptInfo.PostName == activeCAMSetup.PostProcessorName);
 					if (postProcessorComboItem != null)
 					{
-						num = m_CBPostProcessor.Properties.Items.IndexOf(postProcessorComboItem);
+						savedIndex = m_CBPostProcessor.Properties.Items.IndexOf(postProcessorComboItem);
 						if (activeCAMSetup.PostProcessorData != null)
 						{
 							xElement = activeCAMSetup.PostProcessorData;
@@ -137,10 +137,10 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 				}
 				if (m_CBPostProcessor.Properties.Items.Count > 0)
 				{
-					// A saved post name that is not found leaves num at -1, so the first entry is
+					// A saved post name that is not found leaves savedIndex at -1, so the first entry is
 					// chosen; setting SelectedIndex fires SelectedIndexChanged, which creates the
 					// ActivePostProcessor read below.
-					m_CBPostProcessor.SelectedIndex = Math.Max(0, num);
+					m_CBPostProcessor.SelectedIndex = Math.Max(0, savedIndex);
 				}
 				// Saved settings are applied only when the saved post was found and the new
 				// instance has a Parameters object whose type the XML is read back into.
