@@ -626,12 +626,12 @@ namespace MiteVex.LaserTools.CAM.Operations
 					list.RemoveAt( j - 1 );
 				}
 			}
-			List<ACAMMove> list2 = [];
+			List<ACAMMove> moves = [];
 			// A single remaining frame means no distance to travel, so no connection moves are
 			// made.
 			if ( list.Count == 1 )
 			{
-				return list2;
+				return moves;
 			}
 			for ( int k = 1; k < list.Count; k++ )
 			{
@@ -648,7 +648,7 @@ namespace MiteVex.LaserTools.CAM.Operations
 						EndNormal = (devDept.Geometry.Vector3D)list[k].Z.Clone()
 					}
 				};
-				list2.Add( linearMove );
+				moves.Add( linearMove );
 				idx++;
 			}
 			// With a lift of, say, three moves (up, across, down), the first and last run at
@@ -656,21 +656,21 @@ namespace MiteVex.LaserTools.CAM.Operations
 			// SafeRetractFeed.
 			if ( distanceFromPlane > 1E-09 )
 			{
-				list2.First<ACAMMove>().FeedRate = SafeRetractFeed;
-				list2.Last<ACAMMove>().FeedRate = SafeRetractFeed;
-				for ( int l = 1; l < list2.Count - 1; l++ )
+				moves.First<ACAMMove>().FeedRate = SafeRetractFeed;
+				moves.Last<ACAMMove>().FeedRate = SafeRetractFeed;
+				for ( int l = 1; l < moves.Count - 1; l++ )
 				{
-					list2[l].FeedRate = ConnectionFeed;
+					moves[l].FeedRate = ConnectionFeed;
 				}
 			}
 			else
 			{
-				for ( int m = 0; m < list2.Count; m++ )
+				for ( int m = 0; m < moves.Count; m++ )
 				{
-					list2[m].FeedRate = ConnectionFeed;
+					moves[m].FeedRate = ConnectionFeed;
 				}
 			}
-			return list2;
+			return moves;
 		}
 
 		/// <summary>

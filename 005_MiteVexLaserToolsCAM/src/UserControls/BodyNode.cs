@@ -41,18 +41,18 @@ namespace MiteVex.LaserTools.CAM.UserControls
 
         private void M_ToggleVisItem_Click(object sender, EventArgs e)
         {
-            var obj = Object as devDept.Eyeshot.Entities.Brep;
-            if (obj == null)
+            var body = Object as devDept.Eyeshot.Entities.Brep;
+            if (body == null)
                 return;
 
-            obj.Visible = !obj.Visible;
+            body.Visible = !body.Visible;
             // The body is drawn through the parent feature's block reference, so visibility is set
             // along that reference path rather than on the body alone.
-            var ref2 = new Stack<devDept.Eyeshot.Entities.BlockReference>();
-            ref2.Push(Parent.Entities.BlockRef);
-            obj.SetVisibility(obj.Visible, ref2);
+            var referencePath = new Stack<devDept.Eyeshot.Entities.BlockReference>();
+            referencePath.Push(Parent.Entities.BlockRef);
+            body.SetVisibility(body.Visible, referencePath);
 
-            m_ToggleVisItem.Checked = obj.Visible;
+            m_ToggleVisItem.Checked = body.Visible;
 
             // Changing Visible does not redraw by itself; the viewport must be invalidated to show
             // the change.

@@ -364,8 +364,8 @@ namespace MiteVex.LaserTools.CAM.UserControls
             // The dirty flag is read but the icon itself is not changed here.
             if (typeof(IHaveDirtyFlag).IsAssignableFrom(Object.GetType()))
             {
-                var obj = Object as IHaveDirtyFlag;
-                var dirty = (bool)obj.Dirty;
+                var dirtyFlagOwner = Object as IHaveDirtyFlag;
+                var dirty = (bool)dirtyFlagOwner.Dirty;
             }
         }
 

@@ -323,15 +323,15 @@ namespace MiteVex.LaserTools.MachineEditor.UI
                 e.Cancel = true;
                 return;
             }
-            var obj = m_TreeList.GetDataRecordByNode(m_TreeList.FocusedNode);
+            var record = m_TreeList.GetDataRecordByNode(m_TreeList.FocusedNode);
             // The two root nodes are never editable; other nodes are editable only in columns
             // backed by a property with a setter.
-            if (obj == null || obj is MachineNode || obj is FileReferencesNode)
+            if (record == null || record is MachineNode || record is FileReferencesNode)
             {
                 e.Cancel = true;
                 return;
             }    
-            PropertyInfo prop = obj.GetType().GetProperty(m_TreeList.FocusedColumn.FieldName);
+            PropertyInfo prop = record.GetType().GetProperty(m_TreeList.FocusedColumn.FieldName);
             if (prop == null || prop.SetMethod == null)
             {
                 e.Cancel = true;
@@ -439,12 +439,12 @@ namespace MiteVex.LaserTools.MachineEditor.UI
 	        // Highlights are refreshed first; the grid then shows only joints and kinematic chains
 	        // and is cleared for any other node.
 	        UpdateViewportHighlights();
-            var obj = m_TreeList.GetDataRecordByNode(e.Node);
-            if (obj is JointNode jn)
+            var record = m_TreeList.GetDataRecordByNode(e.Node);
+            if (record is JointNode jn)
             {
                 m_PropertyGrid.SelectedObject = jn.Object;
             }
-            else if (obj is KinematicChainNode kcn)
+            else if (record is KinematicChainNode kcn)
             {
                 m_PropertyGrid.SelectedObject = kcn.Object;
             }

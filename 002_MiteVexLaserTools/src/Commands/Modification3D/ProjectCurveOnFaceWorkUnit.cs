@@ -104,10 +104,10 @@ namespace MiteVex.LaserTools.Commands.Modification3D
                                 // Extrudes the curve into surfaces that are intersected with the
                                 // face surface below; the curves where they meet are the
                                 // projection.
-                                var curve2 = curve.ExtrudeAsSurface(projectionDir);
+                                var extrusions = curve.ExtrudeAsSurface(projectionDir);
                                 var surfsF = new List<devDept.Eyeshot.Entities.Surface> { surf };
                                 var surfsG = new List<devDept.Eyeshot.Entities.Surface>();
-                                foreach (var s in curve2)
+                                foreach (var s in extrusions)
                                 {
                                     s.Translate(projectionDir2);
                                     surfsG.Add(s);

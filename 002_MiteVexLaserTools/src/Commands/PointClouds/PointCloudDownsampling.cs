@@ -102,9 +102,9 @@ public class PointCloudDownsampling : AGeometry3DCommand
 				}
 			}
 		}
-		foreach (FastPointCloud item2 in m_EditedPointCloud)
+		foreach (FastPointCloud editedCloud in m_EditedPointCloud)
 		{
-			base.Viewport.Entities.Remove(item2);
+			base.Viewport.Entities.Remove(editedCloud);
 		}
 		base.Viewport.Entities.Regen();
 		base.Viewport.Invalidate();
@@ -137,9 +137,9 @@ public class PointCloudDownsampling : AGeometry3DCommand
 				base.Viewport.Entities.Add(item);
 			}
 		}
-		foreach (FastPointCloud item2 in m_EditedPointCloud)
+		foreach (FastPointCloud editedCloud in m_EditedPointCloud)
 		{
-			base.Viewport.Entities.Remove(item2);
+			base.Viewport.Entities.Remove(editedCloud);
 		}
 		m_EditedPointCloud.Clear();
 		m_WorkUnit = new PointCloudDownSamplingWorkUnit(base.Viewport)

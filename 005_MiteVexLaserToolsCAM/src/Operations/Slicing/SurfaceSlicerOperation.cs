@@ -566,8 +566,8 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
             {
                 // Only a child that is itself dirty propagates, so a child being reset to clean
                 // does not dirty the operation.
-                var obj = sender as MiteVex.LaserTools.Core.Interfaces.IHaveDirtyFlag;
-                if (obj != null && obj.Dirty == true)
+                var child = sender as MiteVex.LaserTools.Core.Interfaces.IHaveDirtyFlag;
+                if (child != null && child.Dirty == true)
                     Dirty.Value = true;
             }
         }

@@ -346,16 +346,16 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 
         private void m_ComponentTree_ShowingEditor(object sender, CancelEventArgs e)
         {
-            var obj = m_ComponentTree.GetFocusedRow() as ComponentTreeRow;
+            var row = m_ComponentTree.GetFocusedRow() as ComponentTreeRow;
             
-            if (obj == null)
+            if (row == null)
             {
                 e.Cancel = true;
                 return;
             }
 
             // The active part's visibility cannot be edited from the tree.
-            if (m_ComponentTree.FocusedColumn == m_ColCompVis && obj.Component == Command.ActivePart)
+            if (m_ComponentTree.FocusedColumn == m_ColCompVis && row.Component == Command.ActivePart)
             {
                 e.Cancel = true;
                 return;
@@ -364,7 +364,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             // Clamps are valid parents only for parts. The shared combo repository gains the clamp
             // items when a part row is edited and loses them for any other row, so the list always
             // matches the row being edited.
-            if (obj.Component is Part)
+            if (row.Component is Part)
             {
                 foreach (var item in m_PartParentOptions)
                 {
@@ -382,14 +382,14 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 
         private void m_ComponentTree_FocusedNodeChanged(object sender, FocusedNodeChangedEventArgs e)
         {
-            var obj = m_ComponentTree.GetFocusedRow() as ComponentTreeRow;
-            if (obj == null)
+            var row = m_ComponentTree.GetFocusedRow() as ComponentTreeRow;
+            if (row == null)
             {
                 Command.SelectComponent(null);
             }
             else
             {
-                Command.SelectComponent(obj.Component);
+                Command.SelectComponent(row.Component);
             }
             // no need to handle null since editor is disabled.
             m_UCFrameEditorComponent.Transformable = Command.SelectedComponent;
@@ -402,32 +402,32 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
         private void m_RepItemCheckVis_CheckedChanged(object sender, EventArgs e)
         {
             var chk = m_ComponentTree.ActiveEditor as DevExpress.XtraEditors.CheckEdit;
-            var obj = m_ComponentTree.GetFocusedRow() as ComponentTreeRow;
+            var row = m_ComponentTree.GetFocusedRow() as ComponentTreeRow;
 
-            if (obj == null)
+            if (row == null)
                 return;
             // The value is toggled instead of read from the editor, so each CheckedChanged event
             // flips the visibility exactly once.
-            obj.Visible = !obj.Visible;
+            row.Visible = !row.Visible;
         }
 
         private void m_RepitemComboBoxAttachedTo_SelectedIndexChanged(object sender, EventArgs e)
         {
             var cmb = m_ComponentTree.ActiveEditor as DevExpress.XtraEditors.ComboBoxEdit;
-            var obj = m_ComponentTree.GetFocusedRow() as ComponentTreeRow;
+            var row = m_ComponentTree.GetFocusedRow() as ComponentTreeRow;
 
-            if (obj == null)
+            if (row == null)
                 return;
 
             // Items are all IGlobalFrameProviderComboItem, since both option lists hold only that
             // type. attachTo.Provider is used below without a null check.
             var attachTo = cmb.SelectedItem as IGlobalFrameProviderComboItem;
 
-            obj.AttachedTo = attachTo;
+            row.AttachedTo = attachTo;
 
             // The frame is recomputed after the parent changes, so the component is placed
             // relative to its new attach point.
-            Command.HandleFrameChange(obj.Component, true);
+            Command.HandleFrameChange(row.Component, true);
 
             m_UCFrameEditorComponent.FrameProvider = attachTo.Provider;
         }
