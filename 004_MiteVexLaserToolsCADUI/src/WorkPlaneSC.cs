@@ -100,7 +100,7 @@ namespace MiteVex.LaserTools.CAD.UI
 
         private void m_DIOffset_EditValueChanged(object sender, EventArgs e)
         {
-            Command.Offset = (double)m_DIOffset.Value;
+            Command.Offset = m_DIOffset.Value;
             // The hover frame is rebuilt before the viewport is invalidated, so the repaint shows
             // the new offset.
             Command.UpdateHoverFrame();

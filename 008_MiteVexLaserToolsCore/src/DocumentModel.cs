@@ -1349,7 +1349,7 @@ namespace MiteVex.LaserTools.Core
                 RenderContext.SetState(blendStateType.DefaultLinearBlend);
                 RenderContext.SetState(depthStencilStateType.DepthTestDisabled_DepthWritingDisabled);
 
-                var v = (Viewport)myParams.Viewport;
+                var v = myParams.Viewport;
                 // Manipulator labels are not drawn while a zoom window rectangle is being dragged.
                 if (myParams.ZoomRect.IsEmpty)
                 {

@@ -401,7 +401,7 @@ namespace MiteVex.LaserTools.Core
                 float sz = lineWeight.GetValueOrDefault();
                 if (dpiAware)
                 {
-                    sz *= (float)Constants.DpiScale;
+                    sz *= Constants.DpiScale;
                 }
 
                 oshade = viewport.RenderContext.CurrentShader;

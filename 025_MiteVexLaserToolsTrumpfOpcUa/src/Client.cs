@@ -598,7 +598,7 @@ namespace MiteVex.LaserTools.TrumpfOpcUa
             {
                 // SourceTimestamp is the server clock value, not the time the notification was
                 // received.
-                SetStatus((DateTime)value.SourceTimestamp, value.StatusCode);
+                SetStatus(value.SourceTimestamp, value.StatusCode);
             }
         }
 

@@ -272,7 +272,7 @@ namespace MiteVex.MathLib
         {
             // When the center is this same object, subtracting it would also zero the center, so a
             // copy is used first.
-            if (this == axisStart) axisStart = (IVector)axisStart.Copy();
+            if (this == axisStart) axisStart = axisStart.Copy();
             // Moves to the center, rotates about the origin, then moves back; axisDir is ignored
             // because 2D rotation has only one axis.
             this.Subtract(axisStart);

@@ -188,7 +188,7 @@ namespace MiteVex.MathLib
                                                          (Vector3D)rotAxisDir);
 
             // TransformPoint applies the axis offset as well as the rotation.
-            Vector3D result = (Vector3D)transMat.TransformPoint(this);
+            Vector3D result = transMat.TransformPoint(this);
 
             // after transformation, we need copy the X, Y, and Z components directly.
             for (int i = 0; i < 3; i++)
@@ -233,7 +233,7 @@ namespace MiteVex.MathLib
                                                          (Vector3D)rotAxisDir);
 
             // after transformation, we need copy the X, Y, and Z components directly.
-            Vector3D result = (Vector3D)transMat.TransformVector(this);
+            Vector3D result = transMat.TransformVector(this);
 
             for (int i = 0; i < 3; i++)
             {

@@ -91,7 +91,7 @@ namespace MiteVex.LaserTools.Environments
       // Set after InitializeComponent so it overrides anything the designer resources assign.
       base.DefaultTabName = "Sketch";
       // This must follow InitializeComponent, because the ribbon items only exist after that call.
-      HelpManager.SetSuperTooltipsForBarItems((RibbonControl) m_RibbonCtrl);
+      HelpManager.SetSuperTooltipsForBarItems(m_RibbonCtrl);
       // The environment starts tracking documents from construction onward. m_Doc stays null until
       // the first activation.
       app.DocumentActivate += new EventHandler<DocumentEventArgs>(App_DocumentActivate);

@@ -280,9 +280,8 @@ namespace MiteVex.LaserTools.CAD.Features
                     {
                         // The "Type" attribute selects the concrete component class to create.
                         var curveComp = Core.Components.AComponent.FromXElement(curveElmt, context, "Type");
-                        // The cast goes through object first. A component that does not implement
-                        // ICurveComponent throws InvalidCastException here.
-                        profile.Add((ICurveComponent)(object)curveComp);
+                        // A component that does not implement ICurveComponent throws InvalidCastException here.
+                        profile.Add((ICurveComponent)curveComp);
                     }
                     // The per-profile handler is attached only after the profile is filled, so
                     // reading curves raises no notifications.

@@ -56,9 +56,9 @@ namespace MiteVex.LaserTools.CAD.Features
         Surface CreatePatchFromTriangleByCurveSplit(List<ICurve> curves)
         {
             // Clone curves so we don't mutate original input curves
-            ICurve c0 = (ICurve)curves[0].Clone();
-            ICurve c1 = (ICurve)curves[1].Clone();
-            ICurve c2 = (ICurve)curves[2].Clone();
+            ICurve c0 = curves[0].Clone();
+            ICurve c1 = curves[1].Clone();
+            ICurve c2 = curves[2].Clone();
 
             // Orient curves to form a connected closed triangle
             if (c0.StartPoint.DistanceTo(c1.StartPoint) < 1e-3 ||
@@ -126,11 +126,11 @@ namespace MiteVex.LaserTools.CAD.Features
             ICurve u0 = c0;
 
             // boundU1 = reversed c2Left (u=1), so vertical boundaries align in u-native direction
-            ICurve u1 = (ICurve)c2Left.Clone();
+            ICurve u1 = c2Left.Clone();
             u1.Reverse();
 
             // boundV0 = reversed c2Right (v=0), so horizontal boundaries align in v-native direction
-            ICurve v0 = (ICurve)c2Right.Clone();
+            ICurve v0 = c2Right.Clone();
             v0.Reverse();
 
             // boundV1 = c1 (v=1)
@@ -208,9 +208,9 @@ namespace MiteVex.LaserTools.CAD.Features
 
         private Surface CreatePatchFromTriangle(List<ICurve> curves)
         {
-            ICurve c0 = (ICurve)curves[0].Clone();
-            ICurve c1 = (ICurve)curves[1].Clone();
-            ICurve c2 = (ICurve)curves[2].Clone();
+            ICurve c0 = curves[0].Clone();
+            ICurve c1 = curves[1].Clone();
+            ICurve c2 = curves[2].Clone();
 
             // Orient curves to form a connected closed triangle
             if (c0.StartPoint.DistanceTo(c1.StartPoint) < 1e-3 ||
@@ -285,11 +285,11 @@ namespace MiteVex.LaserTools.CAD.Features
             ICurve u0 = c0;
             
             // boundU1 = reversed c2Left (u=1), so vertical boundaries align in u-native direction
-            ICurve u1 = (ICurve)c2Left.Clone();
+            ICurve u1 = c2Left.Clone();
             u1.Reverse();
 
             // boundV0 = reversed c2Right (v=0), so horizontal boundaries align in v-native direction
-            ICurve v0 = (ICurve)c2Right.Clone();
+            ICurve v0 = c2Right.Clone();
             v0.Reverse();
          
             // boundV1 = c1 (v=1)

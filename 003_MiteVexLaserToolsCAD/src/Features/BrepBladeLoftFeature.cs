@@ -45,7 +45,7 @@ namespace MiteVex.LaserTools.CAD.Features
 			if (arcs?.Count > 0)
 				Entities.AddRange(arcs ?? []);
 
-			return (List<Entity>)Entities.OwnedEntities;
+			return Entities.OwnedEntities;
 		}
 
 		protected override void OnCompute(ModelState previousState, ModelState resultState)

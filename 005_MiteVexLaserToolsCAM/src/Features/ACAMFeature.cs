@@ -174,7 +174,7 @@ namespace MiteVex.LaserTools.CAM.Features
                 m_ParentElement.Add(CAMGroup);
                 return;
             }
-            ((ACAMParentNode)m_ParentElement).Insert(indexOfCAMGroupsChild, (ACAMNode)CAMGroup);
+            m_ParentElement.Insert(indexOfCAMGroupsChild, (ACAMNode)CAMGroup);
         }
 
         internal void SetParent(ACAMParentNode parent)

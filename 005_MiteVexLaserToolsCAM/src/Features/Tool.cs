@@ -42,7 +42,7 @@ namespace MiteVex.LaserTools.CAM.Features
         {
             this.DefinitionFile = definitionFile;
             // Loads immediately, so a missing definition file throws from the constructor.
-            this.Reload(null, false, (DocumentModel)project.Viewport);
+            this.Reload(null, false, project.Viewport);
         }
         #endregion
 
@@ -93,7 +93,7 @@ namespace MiteVex.LaserTools.CAM.Features
             {
                 res = new Tool("Tool", project, path);
                 // The constructor already reloads, so this loads the definition a second time.
-                res.Reload(null, false, (DocumentModel)project.Viewport);
+                res.Reload(null, false, project.Viewport);
             }
             catch(Exception ex)
             {

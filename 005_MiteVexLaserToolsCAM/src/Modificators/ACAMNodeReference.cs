@@ -107,7 +107,7 @@ namespace MiteVex.LaserTools.CAM.Modificators
         {
             XElement elmt = new XElement(name);
 
-            elmt.SetAttributeValue("SourceFeatureID", (ulong)(SourceFeature == null ? 0 : ctx.Features[SourceFeature]));
+            elmt.SetAttributeValue("SourceFeatureID", SourceFeature == null ? 0 : ctx.Features[SourceFeature]);
             if (ReferencePath != null)
                 elmt.Add(ReferencePath.ToXElement("ReferencePath", ctx));
 

@@ -211,7 +211,7 @@ namespace MiteVex.LaserTools.CAM.Modificators
 
             var parents = new List<ACAMParentNode>();
             var reachedRoot = false;
-            for (var cur = (ACAMNode)Target; cur != null; cur = cur.Parent)
+            for (var cur = Target; cur != null; cur = cur.Parent)
             {
                 if (cur == root)
                 {
@@ -422,7 +422,7 @@ namespace MiteVex.LaserTools.CAM.Modificators
             // With no ordinal root known, every node is accepted.
             if (root == null || node == null)
                 return true;
-            var n = (ACAMNode)node;
+            var n = node;
             while (n != null)
             {
                 if (n == root)

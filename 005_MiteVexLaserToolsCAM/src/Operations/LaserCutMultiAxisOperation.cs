@@ -1076,7 +1076,7 @@ namespace MiteVex.LaserTools.CAM.Operations
                 if (moveCurve != null)
                 {
                     moveCurve.ClosestPointTo(start, out var tbar);
-                    startMoveDir = (Vector3D)moveCurve.TangentAt(tbar);
+                    startMoveDir = moveCurve.TangentAt(tbar);
                 }
                 if (!cuttingSurfacesCylindrical)
                 {
@@ -1092,7 +1092,7 @@ namespace MiteVex.LaserTools.CAM.Operations
             if (moveCurve != null)
             {
                 moveCurve.ClosestPointTo(end, out var tbar);
-                endMoveDir = (Vector3D)moveCurve.TangentAt(tbar);
+                endMoveDir = moveCurve.TangentAt(tbar);
             }
 
             if (!cuttingSurfacesCylindrical)
@@ -1377,7 +1377,7 @@ namespace MiteVex.LaserTools.CAM.Operations
             double leftMaxCornerAngle = 0;
             var rightCornerMode = OffsetCornerMode.Normal;
             double rightMaxCornerAngle = 0;
-            var offsetResult = OffsetCurves.BuildOffsetCurves([outerContour], 0.0001, (Math.PI / 180), ContourOffset, (Vector3D)plane.AxisZ, leftCornerMode, leftMaxCornerAngle, rightCornerMode, rightMaxCornerAngle);
+            var offsetResult = OffsetCurves.BuildOffsetCurves([outerContour], 0.0001, (Math.PI / 180), ContourOffset, plane.AxisZ, leftCornerMode, leftMaxCornerAngle, rightCornerMode, rightMaxCornerAngle);
             offsetResult[0].ToList().ForEach(occ => { offsetStartCurves.AddRange(occ.CurveList); });
             offsetResult[1].ToList().Where(offC => offC != null).ToList().ForEach(occ => { offsetStartCurves.AddRange(occ.CurveList); });
 

@@ -172,7 +172,7 @@ namespace MiteVex.LaserTools.CAM.Parser
                     // this restore is not in the finally block.
                     if (parentOfParentGroup != null)
                     {
-                        ((ACAMParentNode)parentOfParentGroup).Insert(grpIdx, (ACAMNode)parent);
+                        parentOfParentGroup.Insert(grpIdx, (ACAMNode)parent);
                         parent.LocalFrame = ownLocalFrame;
                     }
                 }

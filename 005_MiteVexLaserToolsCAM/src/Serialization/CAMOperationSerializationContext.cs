@@ -107,7 +107,7 @@ public class CAMOperationSerializationContext : FeatureSerializationContext {
         }
 
         featureCollection.SetAttributeValue("ActiveFeature",
-            Doc.ActiveFeature is null ? 0 : (ulong)Features[Doc.ActiveFeature]);
+            Doc.ActiveFeature is null ? 0 : Features[Doc.ActiveFeature]);
         return featureCollection;
     }
 

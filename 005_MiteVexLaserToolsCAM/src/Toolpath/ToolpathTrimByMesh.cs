@@ -225,7 +225,7 @@ namespace MiteVex.LaserTools.CAM.Toolpath
             elmt.SetAttributeValue("TypeName", typeof(ToolpathTrimByMesh).FullName);
 
             if (ctx != null) {
-                elmt.SetAttributeValue("FeatureID", (ulong)(MeshParent != null ? ctx.Features[MeshParent] : 0));
+                elmt.SetAttributeValue("FeatureID", MeshParent != null ? ctx.Features[MeshParent] : 0);
                 elmt.SetAttributeValue("MeshIndex", MeshParent != null && Body != null ? MeshParent.Entities.IndexOf(Body) : -1);
             }
 

@@ -22,7 +22,7 @@ namespace MiteVex.LaserTools.CAM.UserControls
             // EntityData overrides the passed description only when it holds a string; any other
             // data leaves desc in place.
             if (b.EntityData is string)
-                Description = (string)(b.EntityData as string);
+                Description = b.EntityData as string;
 
             m_ToggleVisItem = new DXMenuCheckItem("Visibility") { Checked = b.Visible };
             m_ToggleVisItem.Click += M_ToggleVisItem_Click;

@@ -294,10 +294,10 @@ namespace MiteVex.LaserTools.CAM.UserControls
 						Tag = i
 					};
 
-					((DevExpress.XtraEditors.Repository.RepositoryItemTrackBar)trackBarJoint.Properties).Minimum = iMin;
-					((DevExpress.XtraEditors.Repository.RepositoryItemTrackBar)trackBarJoint.Properties).Maximum = iMax;
-					((DevExpress.XtraEditors.Repository.RepositoryItemTrackBar)trackBarJoint.Properties).Minimum = iMin;
-					((DevExpress.XtraEditors.Repository.RepositoryItemTrackBar)trackBarJoint.Properties).Maximum = iMax;
+					trackBarJoint.Properties.Minimum = iMin;
+					trackBarJoint.Properties.Maximum = iMax;
+					trackBarJoint.Properties.Minimum = iMin;
+					trackBarJoint.Properties.Maximum = iMax;
 					trackBarJoint.Value = 0;
 
 					panelJoint.Controls.Add(trackBarJoint);

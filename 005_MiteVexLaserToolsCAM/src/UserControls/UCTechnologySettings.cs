@@ -313,12 +313,12 @@ namespace MiteVex.LaserTools.CAM.UserControls
             Settings.Frequency = m_DIFrequency.Value;
             // A cleared lookup has a null edit value; each mode then falls back to its first
             // listed entry (Off, Manual, Fixed, Default) instead of failing on the cast.
-            Settings.PowerLevel = (PowerLevel)(m_LEPowerLevel.EditValue != null ? (PowerLevel)m_LEPowerLevel.EditValue : PowerLevel.Off);
-            Settings.TechnologyMode = (LaserTechnologyMode)(m_LELaserTechMode.EditValue != null ? (LaserTechnologyMode)m_LELaserTechMode.EditValue : LaserTechnologyMode.Manual);
+            Settings.PowerLevel = m_LEPowerLevel.EditValue != null ? (PowerLevel)m_LEPowerLevel.EditValue : PowerLevel.Off;
+            Settings.TechnologyMode = m_LELaserTechMode.EditValue != null ? (LaserTechnologyMode)m_LELaserTechMode.EditValue : LaserTechnologyMode.Manual;
 
-            Settings.LaserRampMode = (LaserRampMode)(m_LELaserRampMode.EditValue != null ? (LaserRampMode)m_LELaserRampMode.EditValue : LaserRampMode.Fixed);
+            Settings.LaserRampMode = m_LELaserRampMode.EditValue != null ? (LaserRampMode)m_LELaserRampMode.EditValue : LaserRampMode.Fixed;
 
-            Settings.AccelerationMode = (AxisAccelerationMode)(m_LEAccelerationMode.EditValue != null ? (AxisAccelerationMode)m_LEAccelerationMode.EditValue : AxisAccelerationMode.Default);
+            Settings.AccelerationMode = m_LEAccelerationMode.EditValue != null ? (AxisAccelerationMode)m_LEAccelerationMode.EditValue : AxisAccelerationMode.Default;
 
             Settings.TableType = SelectedTableType;
             // Read after the commit above, so free text typed but not yet turned into a token is

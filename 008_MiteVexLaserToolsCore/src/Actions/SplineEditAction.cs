@@ -257,7 +257,7 @@ namespace MiteVex.LaserTools.Core.Actions
                 // for the 3D curve, because the degree and knots are shared.
                 var nearPlane = Viewport.ActiveViewport.Camera.NearPlane;
                 var projected = Array.ConvertAll(
-                    Array.ConvertAll(hitSpline.ControlPoints, p => (geo.Point2D)nearPlane.Project((geo.Point3D)p)),
+                    Array.ConvertAll(hitSpline.ControlPoints, p => nearPlane.Project((geo.Point3D)p)),
                     p => new geo.Point4D(nearPlane.PointAt(p)));
 
                 var projectedSpline = new ent.Curve(hitSpline.Degree, hitSpline.KnotVector, projected, true);

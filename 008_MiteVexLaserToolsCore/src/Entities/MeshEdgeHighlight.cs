@@ -318,8 +318,8 @@ namespace MiteVex.LaserTools.Core.Entities
             // The current colours are saved here and put back after drawing, so later entities are
             // not tinted yellow.
             var wireColor = data.RenderContext.CurrentWireColor;
-            var diffuse = (Color)data.RenderContext.CurrentMaterial.Diffuse;
-            var backDiffuse = (Color)data.RenderContext.CurrentBackMaterial.Diffuse;
+            var diffuse = data.RenderContext.CurrentMaterial.Diffuse;
+            var backDiffuse = data.RenderContext.CurrentBackMaterial.Diffuse;
 
             // Any alpha worked out above is overwritten; the highlight always uses 120 of 255,
             // roughly 47 % opacity.

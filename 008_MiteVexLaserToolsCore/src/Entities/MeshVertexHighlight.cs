@@ -305,8 +305,8 @@ namespace MiteVex.LaserTools.Core.Entities
             data.RenderContext.SetState(blendStateType.AlphaOnePlusInvSrcAlpha);
 
             var wireColor = data.RenderContext.CurrentWireColor;
-            var diffuse = (Color)data.RenderContext.CurrentMaterial.Diffuse;
-            var backDiffuse = (Color)data.RenderContext.CurrentBackMaterial.Diffuse;
+            var diffuse = data.RenderContext.CurrentMaterial.Diffuse;
+            var backDiffuse = data.RenderContext.CurrentBackMaterial.Diffuse;
 
             // Any alpha computed above is replaced by a fixed 120 of 255.
             alpha = 120;

@@ -326,7 +326,7 @@ namespace MiteVex.LaserTools.Core.Features {
         public Entity AddText (Text text) {
             // The cast does nothing; the text is stored unchanged, so it must already be in local
             // coordinates.
-            var crvText = (Text)text;
+            var crvText = text;
             AddEntity(crvText);
             return crvText;
         }
@@ -370,7 +370,7 @@ namespace MiteVex.LaserTools.Core.Features {
                 // The slot length is the full distance between the two points, and the slot is
                 // rotated about the start point.
                 var compositeCurve = CompositeCurve.CreateSlot(startPoint.X, startPoint.Y,
-                                      Point3D.Distance(startPoint, endPoint), (double)slotRadius, angle, false);
+                                      Point3D.Distance(startPoint, endPoint), slotRadius, angle, false);
 
                 AddEntity(compositeCurve);
                 return compositeCurve;

@@ -696,8 +696,8 @@ namespace MiteVex.LaserTools.Core.Geometry
             bool sortByShortestPath = false, double tolerance = 1e-6)
         {
             // Initialize output collections by cloning input collections
-            uCurvesOut = uCurves?.Select(c => (ICurve)c.Clone()).ToList() ?? new List<ICurve>();
-            vCurvesOut = vCurves?.Select(c => (ICurve)c.Clone()).ToList() ?? new List<ICurve>();
+            uCurvesOut = uCurves?.Select(c => c.Clone()).ToList() ?? new List<ICurve>();
+            vCurvesOut = vCurves?.Select(c => c.Clone()).ToList() ?? new List<ICurve>();
 
             // Step 1: Sort U- and V-curves by shortest path if requested
             if (sortByShortestPath)
@@ -766,7 +766,7 @@ namespace MiteVex.LaserTools.Core.Geometry
             }
 
             // Clone the input to avoid modifying the original collection
-            List<ICurve> result = profiles.Select(c => (ICurve)c.Clone()).ToList();
+            List<ICurve> result = profiles.Select(c => c.Clone()).ToList();
 
             // Calculate the average start point to identify the "outermost" profile
             Point3D avgStartPoint = new Point3D(
@@ -1070,7 +1070,7 @@ namespace MiteVex.LaserTools.Core.Geometry
                 {
                     if (clone)
                     {
-                        flat.Add((ICurve)c.Clone());
+                        flat.Add(c.Clone());
                     }
                     else
                     {

@@ -179,9 +179,9 @@ namespace MiteVex.LaserTools.Core.Geometry
 			{
 				// Each component is truncated by the byte cast. This is lossless only when the
 				// channels already lie between 0 and 255.
-				outputArray[counter++] = (byte)point.R;
-				outputArray[counter++] = (byte)point.G;
-				outputArray[counter++] = (byte)point.B;
+				outputArray[counter++] = point.R;
+				outputArray[counter++] = point.G;
+				outputArray[counter++] = point.B;
 			}
 			return outputArray;
 		}

@@ -64,9 +64,9 @@ namespace MiteVex.LaserTools.Core.Util
                 VertexTriangles[tri.V2].Add(i);
                 VertexTriangles[tri.V3].Add(i);
 
-                var p0 = (Point3D)Mesh.Vertices[tri.V1];
-                var p1 = (Point3D)Mesh.Vertices[tri.V2];
-                var p2 = (Point3D)Mesh.Vertices[tri.V3];
+                var p0 = Mesh.Vertices[tri.V1];
+                var p1 = Mesh.Vertices[tri.V2];
+                var p2 = Mesh.Vertices[tri.V3];
 
                 var normal = Vector3D.Cross(new Vector3D(p0,p1), new Vector3D(p0,p2));
                 // The cross product's length is twice the triangle's area. It is read before

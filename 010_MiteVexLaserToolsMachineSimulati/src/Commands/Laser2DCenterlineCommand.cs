@@ -120,7 +120,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                 // untouched.
                 m_OldOp = Operation;
 
-                Operation = new CAM.Operations.Laser2DCenterlineOperation((CAM.Operations.Laser2DCenterlineOperation)Operation);
+                Operation = new CAM.Operations.Laser2DCenterlineOperation(Operation);
                 Operation.CommandTypeName = typeof(Laser2DCenterlineCommand).FullName;
             }
 

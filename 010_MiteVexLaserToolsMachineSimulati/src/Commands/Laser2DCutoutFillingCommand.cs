@@ -224,7 +224,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             {
                 m_OldOp = Operation;
 
-                Operation = new CAM.Operations.Laser2DCutoutFillingOperation((CAM.Operations.Laser2DCutoutFillingOperation)Operation);
+                Operation = new CAM.Operations.Laser2DCutoutFillingOperation(Operation);
                 Operation.CommandTypeName = typeof(Laser2DCutoutFillingCommand).FullName;
             }
 

@@ -286,7 +286,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                 // operation stays unchanged until accept.
                 m_OldOp = Operation;
 
-                Operation = new CAM.Operations.SlicedPlanarFillOperation((CAM.Operations.SlicedPlanarFillOperation)Operation);
+                Operation = new CAM.Operations.SlicedPlanarFillOperation(Operation);
                 Operation.CommandTypeName = typeof(Laser2DSlicedPlanarFillCommand).FullName;
             }
         }

@@ -72,7 +72,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                 // built-in parameter values.
                 try
                 {
-                    ((LaserCutMultiAxisOperation)Operation).ReadDefaultParametersFile(CamDefaultsHelper.GetDefaultsFolder());
+                    Operation.ReadDefaultParametersFile(CamDefaultsHelper.GetDefaultsFolder());
                 }
                 catch {  }
             }

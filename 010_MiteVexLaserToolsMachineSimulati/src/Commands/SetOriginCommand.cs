@@ -463,7 +463,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands {
                 } else if(m_HoverItem is SelectedEdge selEdge) {
                     itemType = Resources.Resources.sEdge;
                     hitPoint = null;
-                    var curv = (ICurve) selEdge.GetEdge().Curve.Clone();
+                    var curv = selEdge.GetEdge().Curve.Clone();
                     if(alignZ) {
                         if (curv is Curve c0) {
                             // Circle detection only runs while the alternate modifier key is held;

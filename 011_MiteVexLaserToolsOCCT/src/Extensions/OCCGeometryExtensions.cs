@@ -1390,7 +1390,7 @@ public static class OCCGeometryExtensions
             // Each vertex is mapped to the unique edges that use it. This map is later searched
             // for edges between consecutive vertices.
             TopExp.MapShapesAndUniqueAncestors(occBrep, TopAbs_ShapeEnum.TopAbs_VERTEX, TopAbs_ShapeEnum.TopAbs_EDGE, ref MapSolesAndFaces, false);
-            var alignedVertCnt = (int)MapSolesAndFaces.Size();
+            var alignedVertCnt = MapSolesAndFaces.Size();
 
             for (int i = 0; i < edgeCurvesAndTesselations.Count; ++i)
             {

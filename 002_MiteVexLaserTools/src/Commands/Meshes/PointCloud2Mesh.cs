@@ -335,7 +335,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
       if (this.SelectionSequence.CurrentStepIndex == 0)
       {
         // Items that are not FastPointCloud become null entries in the list.
-        m_SelectedPointClouds = e.Step.Selection.ConvertAll(it => { return (((SelectedItem)it).Item as FastPointCloud); });
+        m_SelectedPointClouds = e.Step.Selection.ConvertAll(it => { return (it.Item as FastPointCloud); });
 
         Dirty = true;
 

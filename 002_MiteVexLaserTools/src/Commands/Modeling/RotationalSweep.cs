@@ -218,7 +218,7 @@ namespace MiteVex.LaserTools.Commands.Modeling
                         previewMesh.ColorMethod = colorMethodType.byEntity;
 
                         if (previewMesh is PreviewMesh)
-                            m_RotationPreview.Add((PreviewMesh)previewMesh);
+                            m_RotationPreview.Add(previewMesh);
                     }
 
                     // Preview entities are replaced on the UI thread. Every existing PreviewMesh

@@ -213,7 +213,7 @@ namespace MiteVex.LaserTools.Commands.Modification2D
                 indexOfMouseOver = finalIndex;
             }
 
-            ICurve clone = (ICurve)m_MouseOverEntity.Clone();
+            ICurve clone = m_MouseOverEntity.Clone();
 
             // A middle segment: the parts before and after it stay, the segment between the two
             // cuts is trimmed.

@@ -121,7 +121,7 @@ namespace MiteVex.LaserTools.Commands.Sketching
 
             Plane drawPlane = Sketch.SketchEntity.DrawingPlane;
             var pts = this.m_ClickTracker.Clicks.ConvertAll(new Converter<ClickInfo, Point2D>((c) => { return c.SnappedSketchPosition; }));
-            Point2D A = (Point2D)pts[0];
+            Point2D A = pts[0];
 
             if (this.m_ClickTracker.Clicks.Count == 1)
             {

@@ -123,7 +123,7 @@ namespace MiteVex.LaserTools.Commands.Sketching
                 {
                     return null;
                 }
-                var offsetDistance = (double)inputValueForm.InputNumber;
+                var offsetDistance = inputValueForm.InputNumber;
                 // Circles and ellipses are offset by growing their radii rather than through
                 // Offset, so the copy keeps the same center and the center constraints below can
                 // join the two. A 20 mm circle offset by 5 becomes a 25 mm circle.

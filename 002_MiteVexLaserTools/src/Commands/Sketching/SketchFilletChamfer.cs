@@ -80,7 +80,7 @@ namespace MiteVex.LaserTools.Commands.Sketching
 
             if (frm == null) return;
 
-            m_Radius = (double)frm.InputNumber;
+            m_Radius = frm.InputNumber;
 
             ComputeFilletsChamfers();
 

@@ -442,7 +442,7 @@ namespace MiteVex.LaserTools.Commands.Workplane
                 {
                     hoverTypeDesc = Resources.Resources.sEdge;
                     hover_point = null;
-                    ICurve icurve = (ICurve)selectedEdge.GetEdge().Curve.Clone();
+                    ICurve icurve = selectedEdge.GetEdge().Curve.Clone();
 
                     if (isAlternateSelection)
                     {

@@ -443,7 +443,7 @@ namespace MiteVex.LaserTools.Commands.Workplane {
 				} else if (m_HoverItem is SelectedEdge selectedEdge) {
 					type = "Edge";
 					hoverPoint = null;
-					var tempCurve = (ICurve)selectedEdge.GetEdge().Curve.Clone();
+					var tempCurve = selectedEdge.GetEdge().Curve.Clone();
 					if (useGeoDir) {
 						if (tempCurve is Curve curve) {
 							// With the modifier held, a generic curve is tested for being a

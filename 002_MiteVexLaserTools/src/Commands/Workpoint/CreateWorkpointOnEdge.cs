@@ -109,7 +109,7 @@ namespace MiteVex.LaserTools.Commands.Workpoint
                 // far end.
                 bool reverse = lengthAtPosition > edge.Curve.Length() * 0.5;
                 // The curve is cloned so that reversing it leaves the model edge unchanged.
-                ICurve curve = (ICurve)edge.Curve.Clone();
+                ICurve curve = edge.Curve.Clone();
                 if (reverse)
                     curve.Reverse();
                 for (int index = 0; index < this.m_AmountPoints; ++index)

@@ -40,7 +40,7 @@ namespace MiteVex.LaserTools.UserControls.SideControls
         /// </summary>
         private void integerInputAmountX_ValueChanged(object sender, EventArgs e)
         {
-            Command.AddWorkplaneX((double)numberInputControlOffsetX.Value, integerInputAmountX.Value);
+            Command.AddWorkplaneX(numberInputControlOffsetX.Value, integerInputAmountX.Value);
         }
 
         private void integerInputAmountY_ValueChanged(object sender, EventArgs e)

@@ -180,7 +180,7 @@ namespace MiteVex.LaserTools.UserControls.SideControls
 			if (node is not null && m_Nodes is not null && m_Nodes.Count >= node.Id)
 			{
 				// The tree node Id is used as the index into m_Nodes.
-				var currentNode = m_Nodes[(int)node.Id];
+				var currentNode = m_Nodes[node.Id];
 				if (currentNode is not null)
 				{
 					Command.UpdateEdgeLoopPreviewOnHover(currentNode, true);
@@ -214,7 +214,7 @@ namespace MiteVex.LaserTools.UserControls.SideControls
 
 			if (e.Node is not null && m_Nodes is not null && m_Nodes.Count >= e.Node.Id)
 			{
-				var currentNode = m_Nodes[(int)e.Node.Id];
+				var currentNode = m_Nodes[e.Node.Id];
 				currentNode.IsNodeChecked = e.Node.Checked;
 			}
 		}

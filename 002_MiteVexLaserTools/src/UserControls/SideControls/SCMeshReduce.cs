@@ -126,7 +126,7 @@ namespace MiteVex.LaserTools.UserControls.SideControls
         private void integerInputTargetTriangles_ValueChanged(object sender, EventArgs e)
         {
             // Every change is forwarded immediately, including preset clicks and selection resets.
-            Command.NewTriangleCount = (int)integerInputTargetTriangles.Value;
+            Command.NewTriangleCount = integerInputTargetTriangles.Value;
         }
 
         private void m_BBI_10_ItemClick(object sender, ItemClickEventArgs e)

@@ -709,13 +709,13 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
                 }
                 else
                 {
-                    if ( Visibility == ( int ) AModelNode.VisibilityType.No )
+                    if ( Visibility == AModelNode.VisibilityType.No )
                     {
-                        Visibility = ( int ) AModelNode.VisibilityType.Yes;
+                        Visibility = AModelNode.VisibilityType.Yes;
                     }
                     else
                     {
-                        Visibility = ( int ) AModelNode.VisibilityType.No;
+                        Visibility = AModelNode.VisibilityType.No;
                     }
                 }
             }
@@ -821,7 +821,7 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
             Description = b.Name;
             // Set while SupportsTransparency is still false and before the handlers are hooked, so
             // it does not write back to the body.
-            Visibility = b.Visible ? (int)AModelNode.VisibilityType.Yes : (int) AModelNode.VisibilityType.No;
+            Visibility = b.Visible ? AModelNode.VisibilityType.Yes : AModelNode.VisibilityType.No;
             SupportsTransparency = false;
 
             DescriptionChanged += BodyNode_DescriptionChanged;
@@ -893,7 +893,7 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
                 return;
 
             // Transparent counts as visible, though this node never takes that value.
-            Body.Visible = ( Visibility > ( int ) AModelNode.VisibilityType.No );
+            Body.Visible = ( Visibility > AModelNode.VisibilityType.No );
 
             // Static event: every handler hears about every body node, and handlers are held for
             // the program's lifetime.
@@ -930,7 +930,7 @@ namespace MiteVex.LaserTools.CAD.UI.Controls.FeatureTree
 
         public bool Active => false;
 
-        public int Visibility => (int)AModelNode.VisibilityType.No;
+        public int Visibility => AModelNode.VisibilityType.No;
 
         #endregion
 

@@ -92,7 +92,7 @@ namespace MiteVex.LaserTools.CAM.Operations.ConstantOffsets
             OccStartCurve =
                 WorkUnit.MakeMappedOffsetStartCurve(Mesh);
 
-            var startCrv = (devDept.Eyeshot.Entities.Curve)OccStartCurve.ToEyeshotBSplineCurve(0.1);
+            var startCrv = OccStartCurve.ToEyeshotBSplineCurve(0.1);
 
             // An dieser Stelle muss sichergestellt werden, dass beide Kurven die gleiche Richtung haben. 
             WorkUnit.Operation.AddDebugCurve(startCrv, Color.DarkBlue, true);

@@ -98,7 +98,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
 
             if (m_PickStart)
             {
-                Entity entity = MoveToEntity((ACAMMove)m_HighlightMove, System.Drawing.Color.Blue, 5f);
+                Entity entity = MoveToEntity(m_HighlightMove, System.Drawing.Color.Blue, 5f);
                 m_HighlightMovesPreview.Add(entity);
             }
             else

@@ -126,13 +126,13 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
                         // too, so an offset is written on every move line.
                         UpdateCoordinates(lineToAnalyse, axes, ref lastKnownCoordinateValues, true);
 
-                        double x = ((double)lastKnownCoordinateValues[0]) + Translation.X;
-                        double y = ((double)lastKnownCoordinateValues[1]) + Translation.Y;
-                        double z = ((double)lastKnownCoordinateValues[2]) + Translation.Z;
+                        double x = lastKnownCoordinateValues[0] + Translation.X;
+                        double y = lastKnownCoordinateValues[1] + Translation.Y;
+                        double z = lastKnownCoordinateValues[2] + Translation.Z;
                         // Rotary axes are never changed by a translation, so the B and C checks
                         // below never write anything.
-                        double b = ((double)lastKnownCoordinateValues[3]);
-                        double c = ((double)lastKnownCoordinateValues[4]);
+                        double b = lastKnownCoordinateValues[3];
+                        double c = lastKnownCoordinateValues[4];
 
                         string lineToAnalyseUpd = lineToAnalyse;
                         // A translation component of 0.001 or less is not written at all.

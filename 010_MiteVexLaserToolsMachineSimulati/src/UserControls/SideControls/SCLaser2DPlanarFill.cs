@@ -78,12 +78,12 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 
         private void m_SpinEditRadius_EditValueChanged(object sender, EventArgs e)
         {
-            Command.Operation.ToolRadius = (double)m_SpinEditRadius.Value;
+            Command.Operation.ToolRadius = m_SpinEditRadius.Value;
         }
 
         private void UpdateOperation()
         {
-            Command.Operation.ToolRadius = (double)m_SpinEditRadius.Value;
+            Command.Operation.ToolRadius = m_SpinEditRadius.Value;
             Command.Operation.FlipMachiningSide = m_CBFlipSide.Checked;
             Command.Operation.ContourFeed = m_DIContourFeed.Value;
 

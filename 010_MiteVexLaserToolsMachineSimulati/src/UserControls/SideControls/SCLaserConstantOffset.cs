@@ -311,7 +311,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
     private List<Contour> GetContourSelection()
     {
         List<Contour> contourSelection = new List<Contour>();
-        foreach (TreeListNode selection in (TreeListMultiSelection)this.m_TreeContours.Selection)
+        foreach (TreeListNode selection in this.m_TreeContours.Selection)
         {
             Contour tag = selection.Tag as Contour;
             if (tag != null)

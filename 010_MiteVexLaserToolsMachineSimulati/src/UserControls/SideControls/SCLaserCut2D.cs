@@ -126,7 +126,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 			// The lead-in/lead-out control must push its edits into its Settings first; reading
 			// Settings before this call would store stale lead values.
 			m_UCLeadInLeadOut.UpdateSettings();
-			Command.Operation.ToolRadius = (double)m_SpinEditRadius.Value;
+			Command.Operation.ToolRadius = m_SpinEditRadius.Value;
 			Command.Operation.ClosedContourSide = m_CBFlipSide.Checked ? ClosedContourSide.Inside : ClosedContourSide.Outside;
 			Command.Operation.LeadInOutSettings = m_UCLeadInLeadOut.Settings;
 			Command.Operation.ContourFeed = m_DIContourFeed.Value;

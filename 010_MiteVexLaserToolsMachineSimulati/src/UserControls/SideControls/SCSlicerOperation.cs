@@ -229,7 +229,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
         {
             // Layer height and count both change the slice set, so the slices are rebuilt after
             // each edit.
-            Command.Operation.LayerHeight = (double)m_InputLayerHeight.Value;
+            Command.Operation.LayerHeight = m_InputLayerHeight.Value;
             Command.UpdateSlices();
         }
 

@@ -338,7 +338,7 @@ namespace MiteVex.MathLib.Geometry.Objects
 			for (int i = 0; i < m_Points.Length - 1; i++)
 			{
 
-				LineSegment<T> seg = new LineSegment<T>((T)m_Points[i], (T)m_Points[i + 1]);
+				LineSegment<T> seg = new LineSegment<T>(m_Points[i], m_Points[i + 1]);
 
 				// ProjectionParam is divided by MaxParam here but by Length in the overload below;
 				// both give a 0..1 fraction only if those are equal for LineSegment.
@@ -394,7 +394,7 @@ namespace MiteVex.MathLib.Geometry.Objects
 				if (i < minParam - 1 || i > maxParam)
 					continue;
 
-				LineSegment<T> seg = new LineSegment<T>((T)m_Points[i], (T)m_Points[i + 1]);
+				LineSegment<T> seg = new LineSegment<T>(m_Points[i], m_Points[i + 1]);
 
 				double param = seg.ProjectionParam(point) / seg.Length;
 

@@ -123,7 +123,7 @@ namespace MiteVex.LaserTools.Commands.Sketching.Constraints
                     {
                          // m_FirstPoint and m_SecondPoint were set by GetDimType, possibly as
                          // circle centers instead of the picked entities.
-                         ConstraintUtil.CreatePointPointConstraint(Sketch.SketchEntity, (Point)m_FirstPoint, (Point)m_SecondPoint, m_MousePlaneLocation, Cursor.Position, m_CurrentPlane);
+                         ConstraintUtil.CreatePointPointConstraint(Sketch.SketchEntity, m_FirstPoint, m_SecondPoint, m_MousePlaneLocation, Cursor.Position, m_CurrentPlane);
                          break;
                     }
                     // Undefined and None create nothing, but the sketch is still refreshed and the

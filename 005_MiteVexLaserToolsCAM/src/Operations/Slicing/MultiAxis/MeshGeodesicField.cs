@@ -272,7 +272,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing.MultiAxis
             Func<int, Vector3d> vertexPosition = null)
         {
             var crossings = new Dictionary<int, Vector3d>();
-            foreach (var eid in candidateEdges ?? (IEnumerable<int>)mesh.EdgeIndices())
+            foreach (var eid in candidateEdges ?? mesh.EdgeIndices())
             {
                 var ev = mesh.GetEdgeV(eid);
                 var f0 = field(ev.a);
