@@ -437,22 +437,22 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             // wins over the per-side curve modes.
             if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardLeft) || Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardRight))
             {
-                bool flag = false;
+                bool shortest = false;
                 if (!Command.Operation.MachiningSidesFlipped)
                 {
                     if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardLeft))
                     {
                         m_CBEFirstSideMachiningOrder.SelectedIndex = 2;
-                        flag = true;
+                        shortest = true;
                     }
                     if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardRight))
                     {
                         m_CBESecondSideMachiningOrder.SelectedIndex = 2;
-                        flag = true;
+                        shortest = true;
                     }
                     // If neither "both" flag matched, fall back to the per-side curve sorting
                     // modes.
-                    if (!flag)
+                    if (!shortest)
                     {
                         if (Command.Operation.LeftSortingMode == CurveSortingMode.FromStartCurve)
                         {
@@ -477,14 +477,14 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
                     if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardLeft))
                     {
                         m_CBESecondSideMachiningOrder.SelectedIndex = 2;
-                        flag = true;
+                        shortest = true;
                     }
                     if (Command.Operation.OverallSortingMode.HasFlag(ToolPathSortingMode.DiscardRight))
                     {
                         m_CBEFirstSideMachiningOrder.SelectedIndex = 2;
-                        flag = true;
+                        shortest = true;
                     }
-                    if (!flag)
+                    if (!shortest)
                     {
                         if (Command.Operation.LeftSortingMode == CurveSortingMode.FromStartCurve)
                         {
