@@ -42,7 +42,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
             try
             {
                 // Turn on progress bar Cancel button during operation.
-                Workspace workspace = (Workspace)Command.Viewport;
+                Workspace workspace = Command.Viewport;
                 // The Cancel button is shown before the animation starts, so the user can stop a
                 // fill that runs long.
                 workspace.ProgressBar.CancelButton.StyleMode = devDept.Eyeshot.Control.ToolBarButton.styleType.PushButton;

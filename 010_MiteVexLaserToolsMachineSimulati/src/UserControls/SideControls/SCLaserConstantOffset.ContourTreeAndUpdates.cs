@@ -264,7 +264,7 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
                 // Labels are numbered from 1 in list order, and each node carries its Contour as
                 // the tag.
                 var i = 1;
-                foreach (var c in ((ContourOperation)Command.Operation).Contours)
+                foreach (var c in Command.Operation.Contours)
                 {
                     m_TreeContours.AppendNode(
                         new object[] { $"Contour {i++}" }, -1,
@@ -396,9 +396,9 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 
             // Connection settings are written back only if the operation already has some. The
             // control is then told to refresh from the assigned object.
-            if (((ContourOperation)Command.Operation).ConnectionSettings != null)
+            if (Command.Operation.ConnectionSettings != null)
             {
-                ((ContourOperation)Command.Operation).ConnectionSettings = m_UCConnectionSettings.Settings;
+                Command.Operation.ConnectionSettings = m_UCConnectionSettings.Settings;
                 m_UCConnectionSettings.UpdateSettings();
             }
 
@@ -439,8 +439,8 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             // The arc-fit control stores its edits first. The CIP flag is applied afterwards so
             // that the group checkbox wins over the control's value.
             m_UCArcFitSettings.UpdateSettings();
-            ((ContourOperation)Command.Operation).ArcFitSettings = m_UCArcFitSettings.Settings;
-            ((ContourOperation)Command.Operation).ArcFitSettings.ApproximateCIPs = m_LCGCIPOptions.Checked;
+            Command.Operation.ArcFitSettings = m_UCArcFitSettings.Settings;
+            Command.Operation.ArcFitSettings.ApproximateCIPs = m_LCGCIPOptions.Checked;
 
             if (!m_LCGAxisTiltOptions.Checked)
             {
@@ -487,35 +487,35 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             // Missing Project or Part references on the approach and retract settings are filled
             // from the operation before the connection control binds to them, so that control
             // always sees both.
-            if (((ContourOperation)Command.Operation).ConnectionSettings
+            if (Command.Operation.ConnectionSettings
                     .PathConnectionApproachRetractSettings.Project == null)
             {
-                ((ContourOperation)Command.Operation).ConnectionSettings
-                    .PathConnectionApproachRetractSettings.Project = ((ContourOperation)Command.Operation).Project;
+                Command.Operation.ConnectionSettings
+                    .PathConnectionApproachRetractSettings.Project = Command.Operation.Project;
             }
 
-            if (((ContourOperation)Command.Operation).ConnectionSettings
+            if (Command.Operation.ConnectionSettings
                     .PathConnectionApproachRetractSettings.Part == null)
             {
-                ((ContourOperation)Command.Operation).ConnectionSettings
-                    .PathConnectionApproachRetractSettings.Part = ((ContourOperation)Command.Operation).Part;
+                Command.Operation.ConnectionSettings
+                    .PathConnectionApproachRetractSettings.Part = Command.Operation.Part;
             }
 
-            if (((ContourOperation)Command.Operation).ConnectionSettings
+            if (Command.Operation.ConnectionSettings
                     .RegionConnectionApproachRetractSettings.Project == null)
             {
-                ((ContourOperation)Command.Operation).ConnectionSettings
-                    .RegionConnectionApproachRetractSettings.Project = ((ContourOperation)Command.Operation).Project;
+                Command.Operation.ConnectionSettings
+                    .RegionConnectionApproachRetractSettings.Project = Command.Operation.Project;
             }
 
-            if (((ContourOperation)Command.Operation).ConnectionSettings
+            if (Command.Operation.ConnectionSettings
                     .RegionConnectionApproachRetractSettings.Part == null)
             {
-                ((ContourOperation)Command.Operation).ConnectionSettings
-                    .RegionConnectionApproachRetractSettings.Part = ((ContourOperation)Command.Operation).Part;
+                Command.Operation.ConnectionSettings
+                    .RegionConnectionApproachRetractSettings.Part = Command.Operation.Part;
             }
 
-            m_UCConnectionSettings.Settings = ((ContourOperation)Command.Operation).ConnectionSettings;
+            m_UCConnectionSettings.Settings = Command.Operation.ConnectionSettings;
             m_UCConnectionSettings.Command = Command;
             m_UCConnectionSettings.UpdateUI();
 
@@ -652,9 +652,9 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
             else if (m_IIOffsetCount.Value != 999 && m_CBEOffsetMode.SelectedIndex != 1)
                 m_CBEOffsetMode.SelectedIndex = 1;
 
-            m_LCGCIPOptions.Checked = ((ContourOperation)Command.Operation).ArcFitSettings.ApproximateCIPs;
+            m_LCGCIPOptions.Checked = Command.Operation.ArcFitSettings.ApproximateCIPs;
 
-            m_UCArcFitSettings.Settings = ((ContourOperation)Command.Operation).ArcFitSettings;
+            m_UCArcFitSettings.Settings = Command.Operation.ArcFitSettings;
             m_UCArcFitSettings.UpdateUI();
 
             // A nonzero tilt angle checks the tilt group. UpdateOperation zeroes both angles when
