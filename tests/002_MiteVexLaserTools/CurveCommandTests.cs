@@ -54,6 +54,61 @@ namespace Tests.LaserTools
             }
         }
 
+        // Merge curves with a curve picked and then let go: three lines end to end, the third clicked, then the first
+        // clicked (a plain click replaces the pick) and the second with Ctrl; the panel's Apply merges the two picked (20
+        // long) and leaves the third in place.
+        [Fact]
+        public void MergeCurvesLeavesACurveLetGoBeforeApply()
+        {
+            MeshCommandTests.WithoutSettingsFile(() =>
+            {
+                var session = new SurfaceCommandTests.ClickSession();
+                var third = new Line(new Point3D(20, 10, 0), new Point3D(30, 10, 0));
+                session.Viewport.Entities.Add(new Line(new Point3D(0, 10, 0), new Point3D(10, 10, 0)));
+                session.Viewport.Entities.Add(new Line(new Point3D(10, 10, 0), new Point3D(20, 10, 0)));
+                session.Viewport.Entities.Add(third);
+
+                var cmd = new MergeCurves();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(25, 10);
+                session.Viewport.Click(5, 10);
+                SurfaceCommandTests.MouseViewport.HoldCtrl(true);
+                try { session.Viewport.Click(15, 10); }
+                finally { SurfaceCommandTests.MouseViewport.HoldCtrl(false); }
+                MeshCommandTests.Find<SimpleButton>(session.App.UIManager.GetActiveSideControl(), "buttonApply").PerformClick();
+                cmd.Accept();
+
+                Assert.Contains(third, session.Viewport.Entities);
+                Assert.Equal(new[] { 10.0, 20.0 }, session.Viewport.Entities.OfType<ICurve>().Select(c => Math.Round(c.Length(), 6)).OrderBy(l => l));
+            });
+        }
+
+        // Reverse curve with picks replaced: the first of two lines clicked, then the second, then the first again (each
+        // plain click replaces the pick); Enter reverses only the first, once.
+        [Fact]
+        public void ReverseCurveReversesOnlyTheCurveStillPickedOnce()
+        {
+            MeshCommandTests.WithoutSettingsFile(() =>
+            {
+                var session = new SurfaceCommandTests.ClickSession();
+                var first = new Line(new Point3D(0, 10, 0), new Point3D(10, 10, 0));
+                var second = new Line(new Point3D(0, 20, 0), new Point3D(10, 20, 0));
+                session.Viewport.Entities.Add(first);
+                session.Viewport.Entities.Add(second);
+
+                var cmd = new ReverseCurve();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(5, 10);
+                session.Viewport.Click(5, 20);
+                session.Viewport.Click(5, 10);
+                cmd.Accept();
+
+                Assert.False(cmd.Active);
+                Assert.Equal(new Point3D(10, 10, 0), first.StartPoint);
+                Assert.Equal(new Point3D(0, 20, 0), second.StartPoint);
+            });
+        }
+
         // Simplifying a picked polyline whose inner points lie within the tolerance of the straight
         // line through its ends: the side control's Simplify runs it, OK puts the simplified
         // polyline (its two ends) in place of the picked one.

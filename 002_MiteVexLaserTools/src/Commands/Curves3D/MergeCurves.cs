@@ -57,6 +57,14 @@ namespace MiteVex.LaserTools.Commands.Curves3D
         {
             if (SelectionSequence.CurrentStepIndex == 0)
             {
+                foreach (SelectedItem si in e.RemovedItems)
+                {
+                    ICurve c = si.Item as ICurve;
+                    if (c != null)
+                    {
+                        m_CurvesToMerge.Remove(c);
+                    }
+                }
                 foreach (SelectedItem si in e.AddedItems)
                 {
                     ICurve c = si.Item as ICurve;

@@ -49,9 +49,17 @@ namespace MiteVex.LaserTools.Commands.Curves3D
         private void SelectionSequence_OnSelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             // Only the first, and only, selection step feeds the list; items removed from the
-            // selection are never taken out of it.
+            // selection are taken out of it.
             if(SelectionSequence.CurrentStepIndex == 0)
             {
+                foreach(SelectedItem si in e.RemovedItems)
+                {
+                    ICurve c= si.Item as ICurve;
+                    if(c != null)
+                    {
+                        m_CurvesToReverse.Remove(c);
+                    }
+                }
                 foreach(SelectedItem si in e.AddedItems)
                 {
                     ICurve c= si.Item as ICurve;
@@ -86,7 +94,6 @@ namespace MiteVex.LaserTools.Commands.Curves3D
             base.OnAccept(ref veto);
             if (!veto)
             {
-                // A curve selected twice is reversed twice and ends up in its original direction.
                 foreach(ICurve curve in m_CurvesToReverse)
                 {
                     curve.Reverse();
