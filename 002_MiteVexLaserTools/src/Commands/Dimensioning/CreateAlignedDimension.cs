@@ -160,6 +160,10 @@ namespace MiteVex.LaserTools.Commands.Dimensioning
             // a preview must have been drawn before this click.
             Line m_DimensionLine = new Line(m_ExtPt1, m_ExtPt2);
 
+            Document.ActiveDraft.AddAlignedDimension(m_plane, Document.ActiveDraft.ToGlobalPoint(m_PointA),
+                Document.ActiveDraft.ToGlobalPoint(m_PointB), Document.ActiveDraft.ToGlobalPoint(m_DimensionPlacePoint),
+                dimTextHeight, Viewport.Settings.CADSettings.ArrowHeadType);
+
             Accept();
         }
 
