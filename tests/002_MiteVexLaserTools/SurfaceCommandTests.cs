@@ -341,6 +341,27 @@ namespace Tests.LaserTools
             });
         }
 
+        // Chamfer of an edge: the front top edge of a 10-box clicked, Enter, the size 1 set on the command (its panel's
+        // property grid has no typing helper here), Enter: the edge is chamfered (a seventh face) and no failure is shown.
+        [Fact]
+        public void TheChamferOfTheClickedEdgeShowsNoFailure()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                session.Import(Brep.CreateBox(10, 10, 10));
+
+                var cmd = new MiteVex.LaserTools.Commands.Modification3D.BrepChamfer();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(5, 0);
+                cmd.Accept();
+                cmd.Radius = 1;
+                session.AcceptAndWaitForItsWork(cmd);
+
+                Assert.Equal(7, Assert.Single(session.Viewport.Entities.OfType<Brep>()).Faces.Length);
+            });
+        }
+
         static double Volume(Brep body)
         {
             var volume = new VolumeProperties();

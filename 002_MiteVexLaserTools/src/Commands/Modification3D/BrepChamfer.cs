@@ -384,9 +384,9 @@ namespace MiteVex.LaserTools.Commands.Modification3D
                             if (this.Cancelled(worker, doWorkEventArgs))
                                 return;
 
-                            // ssiFailureType.Cancel is the starting value of res and is read here
-                            // as success. The catch sets Error, which shows the failure message.
-                            if (res != ssiFailureType.Cancel)
+                            // Anything but Success, including the starting value Cancel and the
+                            // Error set by the catch, shows the failure message.
+                            if (res != ssiFailureType.Success)
                             {
                                 XtraMessageBox.Show(Resources.Resources.sFilletChamferFailed);
                             }
