@@ -201,6 +201,10 @@ namespace MiteVex.LaserTools.Commands.Meshes
             {
                 throw;
             }
+            finally
+            {
+                StopContinuousAnimation(worker);
+            }
         }
 
         protected override void WorkComplete(Workspace environment)

@@ -190,6 +190,10 @@ namespace MiteVex.LaserTools.Commands.Modification3D
             {
                 throw;
             }
+            finally
+            {
+                StopContinuousAnimation(worker);
+            }
         }
 
 
