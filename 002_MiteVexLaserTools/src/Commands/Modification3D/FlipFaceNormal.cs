@@ -179,9 +179,8 @@ namespace MiteVex.LaserTools.Commands.Modification3D
                     // Cancelling stops the loop part-way, leaving earlier faces already flipped.
                     if (worker.CancellationPending)
                         break;
-                    if (item is SelectedFace face)
+                    if (item is SelectedFace face && item.Item is Brep brep)
                     {
-                        var brep = item.Item as Brep;
                         brep.FlipFace(face.Index);
                     }
                 }
