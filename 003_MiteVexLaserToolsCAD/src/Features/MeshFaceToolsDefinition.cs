@@ -7,7 +7,7 @@ using MiteVex.LaserTools.Core.Serialization;
 namespace MiteVex.LaserTools.CAD.Features
 {
     /// <summary>
-    /// Settings for direct face edits; the edited mesh itself is carried in memory.
+    /// Settings for direct face edits and the edited mesh they give.
     /// </summary>
     public class MeshFaceToolsDefinition : AModelFeatureDefinition
     {
@@ -22,18 +22,26 @@ namespace MiteVex.LaserTools.CAD.Features
         }
 
         /// <summary>
-        /// Not written by the serializer shown here, so this mesh is empty after loading until it
-        /// is set again.
+        /// Written as an additional entity of the serialization context and read back from it.
         /// </summary>
         public Mesh CurrentMesh { get; set; }
 
         #region Serialization
         public MeshFaceToolsDefinition(XElement elmt, CADModelSerializationContext context) : base(elmt, context)
         {
+            var meshElmt = elmt.Element("CurrentMesh");
+            if (meshElmt != null)
+                CurrentMesh = context.Entities[meshElmt.Value] as Mesh;
         }
         public override XElement ConvertToXElement(string name, FeatureSerializationContext ctx)
         {
-            return base.ConvertToXElement(name, ctx);
+            var elmt = base.ConvertToXElement(name, ctx);
+            if (CurrentMesh != null)
+            {
+                ctx.Entities.AddAdditionalEntities(new Entity[] { CurrentMesh });
+                elmt.Add(new XElement("CurrentMesh", ctx.Entities[CurrentMesh]));
+            }
+            return elmt;
         }
 
 
