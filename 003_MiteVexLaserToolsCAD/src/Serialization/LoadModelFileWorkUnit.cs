@@ -166,7 +166,7 @@ namespace MiteVex.LaserTools.CAD.Serialization
                     workUnit = new ReadSTL(FilePath, lightweight, split, nature);
                     break;
                 }
-                case FileTypes.ADSK3DS:
+                case FileTypes.OBJ:
                     workUnit = new ReadOBJ(FilePath);
                     break;
                 case FileTypes.Rhino3DM:
