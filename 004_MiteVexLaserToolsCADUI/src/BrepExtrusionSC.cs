@@ -146,7 +146,7 @@ public class BrepExtrusionSC : CommandSideControlBase
 
         // On this early return the editors stay unbound and the selection controls keep a null
         // Sequence.
-        if (Command.Definition == null || Command.Feature == null)
+        if (Command?.Definition == null || Command.Feature == null)
             return;
 
         // The editors resolve their BindingSourceProperty paths, such as

@@ -503,6 +503,18 @@ namespace Tests.CADUI
             });
         }
 
+        // The extrusion panel given a command that is no extrusion (or none) stays empty.
+        [Fact]
+        public void TheExtrusionPanelGivenAnotherCommandStaysEmpty()
+        {
+            using (var panel = new BrepExtrusionSC())
+            {
+                panel.SetCommand(new BrepLoftCommand());
+                panel.SetCommand(null);
+                Assert.Null(panel.Command);
+            }
+        }
+
         // Splitting a box that reaches 4 mm below the XY plane by that plane, the box and then the
         // plane (its quad, which reaches the origin beside the box) clicked, gives two bodies whose volumes add up to the box's.
         [Fact]
