@@ -194,9 +194,9 @@ namespace MiteVex.LaserTools.CAD.UI
 
             Cleanup();
 
-            // Join never keeps a target body, so any earlier choice is cleared before the feature
-            // is written.
-            if (Definition.Operation == FeatureOperation.Add)
+            // A new body never keeps a target body, so any earlier choice is cleared before the
+            // feature is written.
+            if (Definition.Operation == FeatureOperation.New)
             {
                 Definition.TargetBody.Body = null;
             }

@@ -503,6 +503,49 @@ namespace Tests.CADUI
             });
         }
 
+        // A loft that joins a cylinder (circles of radius 2 about (5, 5) at z 0 and 20) to a 10-box, opened for editing as
+        // the model tree opens it and closed by the panel's OK, keeps the box as its target: the box and the cylinder's part
+        // above it are one body.
+        [Fact]
+        public void AnEditedJoiningLoftKeepsItsTargetBody()
+        {
+            RibbonCommandTests.Run(session =>
+            {
+                Body box = RibbonCommandTests.Body(session, Brep.CreateBox(10, 10, 10));
+                var above = new WorkPlaneFeature("Above", session.Model, new WorkPlaneDefinition()
+                {
+                    Plane = new PlaneByPointAndAxesComponent()
+                    {
+                        Root = new FixedPointComponent(0, 0, 20),
+                        XAxis = new FixedDirectionComponent(new Vector3D(1, 0, 0)),
+                        YAxis = new FixedDirectionComponent(new Vector3D(0, 1, 0))
+                    }
+                });
+                session.Doc.Features.Add(above);
+                var definition = new BrepLoftDefinition();
+                foreach (var (sketch, z) in new[] { (new Sketch(session.Model, "Bottom", session.Model.XYPlane), 0), (new Sketch(session.Model, "Top", above), 20) })
+                {
+                    session.Doc.Features.Add(sketch);
+                    var circle = sketch.SketchEntity.AddCircle(new Circle(new Plane(new Point3D(5, 5, z), Vector3D.AxisZ), new Point3D(5, 5, z), 2));
+                    session.Model.Update(true);
+                    definition.AddProfile(new ICurveComponent[] { new Sketch2DCurveComponent(session.Model, new SelectedSketchCurve(new Stack<BlockReference>(), sketch.SketchEntity, sketch.SketchEntity.CurveList.IndexOf(circle))) });
+                }
+                definition.Operation.Value = FeatureOperation.Add;
+                definition.TargetBody.Body = box;
+                var loft = new BrepLoftFeature("Loft", session.Model, definition) { CommandTypeName = typeof(BrepLoftCommand).FullName };
+                session.Doc.Features.Add(loft);
+                session.Model.Update(true);
+
+                Assert.True(session.App.CmdManager.TryStartCommand(loft.CommandTypeName, loft, true, session.Doc));
+                RibbonCommandTests.OK(session);
+                session.Model.Update(true);
+
+                Assert.Same(box, loft.Definition.TargetBody.Body);
+                var brep = Assert.Single(session.Model.Bodies.Select(b => session.Model.GetBrep(b)).Where(b => b != null));
+                Assert.InRange(Volume(brep), 1000 + 0.995 * Math.PI * 4 * 10, 1000 + Math.PI * 4 * 10);
+            });
+        }
+
         // The extrusion panel given a command that is no extrusion (or none) stays empty.
         [Fact]
         public void TheExtrusionPanelGivenAnotherCommandStaysEmpty()
