@@ -677,7 +677,8 @@ namespace MiteVex.LaserTools.CAD.UI
                 RelativeOriginFrame = this.RelativeOriginFrame
             };
 
-            this.StartScanMeshWorkUnit(spcwu);
+            // The work unit is started on the UI context, as the viewport needs.
+            App.UIContext.Post(d => this.StartScanMeshWorkUnit(spcwu), null);
         }
 
         private void Cleanup(bool killMeshes)
@@ -891,16 +892,23 @@ namespace MiteVex.LaserTools.CAD.UI
 
             // Only the newest profile of the batch is published for the live display.
             this.LastProfile = e.Data[e.Data.Length - 1];
-            // The running settings are copied before posting, so an ApplyConfig or StartScan that
-            // runs before the posted delegate cannot change the settings used for this batch.
+            // The running settings are copied first, so an ApplyConfig or StartScan that runs
+            // while this batch waits for its coordinates cannot change the settings used for it.
             var settings = new ScanSettings(m_RunningSettings);
-            // Profile events arrive from the scanner. Adding profiles and redrawing is posted to
-            // the UI context so that viewport and work unit calls happen there.
+            // Profile events arrive from the scanner. The wait for the batch's coordinates runs
+            // here, on the scanner's thread, so the UI stays free; the work unit start and the
+            // redraw are posted to the UI context so that viewport calls happen there.
+            try
+            {
+                this.AddProfiles(e.Data, settings);
+            }
+            catch
+            {
+            }
             App.UIContext.Post(d =>
             {
                 try
                 {
-                    this.AddProfiles(e.Data, settings);
                     this.Viewport.RootBlock.Entities.Regen();
                     this.Viewport.Invalidate();
                 }

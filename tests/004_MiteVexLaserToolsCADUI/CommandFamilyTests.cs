@@ -127,14 +127,48 @@ namespace Tests.CADUI
                 Assert.True(UIThread.WaitFor(() => cmd.LastProfile != null, 10));
                 var profile = cmd.LastProfile;
                 cmd.StopScan();
-                // The batches it posted to the UI thread end there (each waits 10 s for the machine's coordinates,
-                // which no machine gives here, and is dropped).
+                // The batches wait 10 s on the scanner's thread for the machine's coordinates, which no machine
+                // gives here, and are dropped; what they posted to the UI thread ends there.
                 Assert.True(UIThread.PumpOnce(60000));
                 Assert.Equal(800, profile.Points.Length);
                 Assert.All(profile.Points, p => Assert.Equal(0, p.Z));
 
                 cmd.IPAddress = new byte[] { 192, 168, 0, 1 };
                 Assert.Throws<InvalidOperationException>(() => cmd.Initialise());
+            }
+            finally
+            {
+                if (cmd.Active)
+                    cmd.Cancel(true);
+                session.App.Settings = settings;
+            }
+            });
+        }
+
+        // Point cloud family: while a batch of profiles waits for the machine's coordinates (none come here), the UI thread
+        // goes on with what is posted to it.
+        [Fact]
+        public void TheUIThreadRunsWhileAScanBatchWaitsForCoordinates()
+        {
+            WithoutSettingsFile(() =>
+            {
+            var session = new ModelSession();
+            var settings = session.App.Settings;
+            session.App.Settings = new MiteVex.LaserTools.Settings.Settings();
+            var cmd = new PointCloudScanCommand();
+            try
+            {
+                session.App.Settings.ScanSettings.ScannerIP = "127.0.0.1";
+                session.App.CmdManager.StartCommand(cmd, false);
+                cmd.IPAddress = session.App.Settings.ScanSettings.ScannerIP.Split('.').Select(byte.Parse).ToArray();
+                cmd.Initialise();
+                cmd.ScanRate = 100;
+                cmd.StartScan();
+                Assert.True(UIThread.WaitFor(() => cmd.LastProfile != null, 10));
+                cmd.StopScan();
+                bool ran = false;
+                session.App.UIContext.Post(d => ran = true, null);
+                Assert.True(UIThread.WaitFor(() => ran, 5));
             }
             finally
             {
