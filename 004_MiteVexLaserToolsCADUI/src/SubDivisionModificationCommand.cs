@@ -460,7 +460,7 @@ namespace MiteVex.LaserTools.CAD.UI
         /// <summary>
         /// Inserts midpoint rows and columns through the marked patches, or through the patches
         /// around the selection when none are marked. The refined grid then becomes the new level-0
-        /// grid.
+        /// grid, and the marks, which index the old grid's patches, are cleared.
         /// </summary>
         public bool RefineTaggedFacesAdaptive()
         {
@@ -522,6 +522,9 @@ namespace MiteVex.LaserTools.CAD.UI
             m_OriginalGrid = CloneGrid(refined);
             m_UCount = refined.GetLength(0);
             m_VCount = refined.GetLength(1);
+            // Patch indices depend on the grid size, which has just changed.
+            m_TaggedPatchFaces.Clear();
+            ClearTaggedPatchPreview();
             m_SubdivisionLevel = 0;
             Definition.SubdivisionLevel.Value = 0;
             m_CachedMarkerRadius = -1;
@@ -541,6 +544,7 @@ namespace MiteVex.LaserTools.CAD.UI
             Viewport.Invalidate();
             SubdivisionLevelChanged?.Invoke(this, System.EventArgs.Empty);
             ControlPointGridChanged?.Invoke(this, System.EventArgs.Empty);
+            TaggedPatchesChanged?.Invoke(this, System.EventArgs.Empty);
             return true;
         }
 

@@ -80,6 +80,34 @@ namespace Tests.CADUI
             });
         }
 
+        // Modify subdivision: the top face of a 10-box taken (4 x 4 control points), an inner control point clicked, the
+        // panel's "Mark patches" (the patches about it) and "Refine": the grid grows and the marks of the old grid's
+        // patches, which would name other patches of the new one, are dropped.
+        [Fact]
+        public void RefiningTheMarkedPatchesDropsTheirOldMarks()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession();
+                session.Import(Brep.CreateBox(10, 10, 10));
+
+                var cmd = new MiteVex.LaserTools.CAD.UI.SubDivisionModificationCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                var panel = session.App.UIManager.GetActiveSideControl();
+                Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.ComboBoxEdit>(panel, "comboSeedAreaType").EditValue = SubDivisionSeedAreaType.EditExistingFace;
+                session.Viewport.Click(7, 5);
+                var point = session.Viewport.WorldToScreen(cmd.SubDGrid[1, 1]);
+                session.Viewport.Click((int)Math.Round(point.X), session.Viewport.Height - (int)Math.Round(point.Y));
+                Assert.InRange(cmd.SelectedU, 1, 2);
+                Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.SimpleButton>(panel, "buttonTagPatch").PerformClick();
+                Assert.InRange(cmd.TaggedPatchCount, 1, 9);
+                Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.SimpleButton>(panel, "buttonRefine").PerformClick();
+
+                Assert.True(cmd.UCount > 4 && cmd.VCount > 4);
+                Assert.Empty(cmd.GetTaggedPatchFaces());
+            });
+        }
+
         // Shrink wrap: a helix surface (between helices of radius 5 and 10 about Z, one turn from z = 0 to 10, on the
         // vertices of two boxes) and a cylinder of radius 7.5; the cylinder clicked as the target, then the helix surface's
         // face; accepting the command wraps the surface: its body's edges move radially, both by the same distance.
