@@ -85,7 +85,7 @@ namespace MiteVex.LaserTools.CAD.Features
         }
 
         /// <summary>
-        /// Only the base fields are read from XML; the patch settings keep their defaults.
+        /// The base class reads the boundary IDs and the patch settings, as it reads every component.
         /// </summary>
         public BrepFillPatchDefinition(XElement elmt, CADModelSerializationContext context)
             : base(elmt, context, null)
@@ -93,8 +93,7 @@ namespace MiteVex.LaserTools.CAD.Features
         }
 
         /// <summary>
-        /// None of the patch settings are written here, so they do not survive a save and load
-        /// unless the base class stores them.
+        /// The boundary IDs and the patch settings are components, which the base class writes.
         /// </summary>
         public override XElement ConvertToXElement(string name, FeatureSerializationContext ctx)
         {

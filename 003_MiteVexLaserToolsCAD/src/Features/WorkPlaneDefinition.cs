@@ -44,7 +44,7 @@ namespace MiteVex.LaserTools.CAD.Features
         #endregion
         #region serialization
         /// <summary>
-        /// Plane is not read here; only base-class data is restored.
+        /// The Plane component is read by the base class, as every component is.
         /// </summary>
         public WorkPlaneDefinition(XElement elmt, CADModelSerializationContext context) : base(elmt, context) { }
 
