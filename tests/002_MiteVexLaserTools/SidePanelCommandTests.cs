@@ -305,6 +305,43 @@ namespace Tests.LaserTools
             });
         }
 
+        // Point cloud filter: the cloud of an 11 x 11 grid of points clicked and Enter, 2 typed as the tolerance and Apply,
+        // then 3 typed while that run works: once it has ended Apply is offered again and filters by 3.
+        [Fact]
+        public void PointCloudFilterKeepsAToleranceTypedWhileItRuns()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = Start(false);
+                var coordinates = new System.Collections.Generic.List<float>();
+                for (int i = 0; i <= 10; i++)
+                    for (int j = 0; j <= 10; j++)
+                        coordinates.AddRange(new float[] { i, j, 0 });
+                session.Viewport.Entities.Add(new FastPointCloud(coordinates.ToArray()));
+
+                using var form = new Form();
+                form.Controls.Add(((DeleteBodiesCommandTests.MainWindow)session.App.MainWindow).CommandDockPanel);
+                form.Show();
+                var cmd = new MiteVex.LaserTools.Commands.PointClouds.PointCloudDownsampling();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd));
+                var panel = Assert.IsType<MiteVex.LaserTools.UserControls.SideControls.UserControlSidePointCloudSampling>(session.App.UIManager.GetActiveSideControl());
+                session.Viewport.Click(5, 5);
+                cmd.Accept();
+                var tolerance = MeshCommandTests.Find<MiteVex.LaserTools.Core.UI.Controls.DoubleInputSpinEdit>(panel, "m_DITolerance");
+                var apply = MeshCommandTests.Find<DevExpress.XtraEditors.SimpleButton>(panel, "m_SBApply");
+                tolerance.Value = 2;
+                apply.PerformClick();
+                tolerance.Value = 3;
+                string Points() => string.Join(",", session.Viewport.Entities.OfType<FastPointCloud>().Select(c => c.PointArray.Length / 3));
+                Assert.True(UIThread.WaitFor(() => Points() == "36", 60));
+
+                Assert.True(apply.Enabled);
+                apply.PerformClick();
+                UIThread.WaitFor(() => Points() != "36" && Points() != "121", 60);
+                Assert.Equal("16", Points());
+            });
+        }
+
         // A model document active with the program's ribbon: the session of the surface tests after AppInitialise.
         private static SurfaceCommandTests.ClickSession Start(bool baseFeatures)
         {

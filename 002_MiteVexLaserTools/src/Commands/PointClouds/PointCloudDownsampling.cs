@@ -186,9 +186,9 @@ public class PointCloudDownsampling : AGeometry3DCommand
     private void M_WorkUnit_OnWorkCompleted(object sender, devDept.WorkCompletedEventArgs e)
     {
         // Result is set to null when Work throws. Because this handler only runs on success, the
-        // list is valid here.
+        // list is valid here. Dirty was cleared when the run started, so a change made during the
+        // run stays pending.
         m_EditedPointCloud = (sender as PointCloudDownSamplingWorkUnit).Result;
-        Dirty = false;
     }
 
 	private void SelectionSequence_OnStepFinish(object sender, SelectionStepEventArgs e)
