@@ -10,10 +10,7 @@ namespace MiteVex.LaserTools.Contexts
     /// </summary>
     public class MachineEditorContext : DocumentContext
     {
-        /// <summary>
-        /// The context name is the same string that ModelCADContext passes.
-        /// </summary>
-        public MachineEditorContext(IApplication app) : base("Model_CAD_Context")
+        public MachineEditorContext(IApplication app) : base("MachineEditor_Context")
         {
             var env_machineEditor = new MachineEditorEnvironment(app);
 
