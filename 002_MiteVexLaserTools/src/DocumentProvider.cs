@@ -721,14 +721,24 @@ namespace MiteVex.LaserTools
 
             if (readIt is ReadSTEP && tempFile != null)
             {
-                try
+                // The temporary STEP file is deleted once the queued read has ended.
+                void DeleteTempFile(object sender, EventArgs e)
                 {
-                    if (System.IO.File.Exists(tempFile))
-                        System.IO.File.Delete(tempFile);
+                    vp.WorkCompleted -= DeleteTempFile;
+                    vp.WorkCancelled -= DeleteTempFile;
+                    vp.WorkFailed -= DeleteTempFile;
+                    try
+                    {
+                        if (System.IO.File.Exists(tempFile))
+                            System.IO.File.Delete(tempFile);
+                    }
+                    catch
+                    {
+                    }
                 }
-                catch
-                {
-                }
+                vp.WorkCompleted += DeleteTempFile;
+                vp.WorkCancelled += DeleteTempFile;
+                vp.WorkFailed += DeleteTempFile;
             }
 
             // With no ReadFileAsync, no completion handler will run. Zoom and the recently used
