@@ -119,7 +119,9 @@ namespace MiteVex.LaserTools.Commands.Modification3D
           return;
         int current = 0;
         bool stop = false;
-        foreach (var sf in this.FacesToSplit)
+        // Faces are split from the highest index down, so a subdivision that renumbers the faces
+        // after the split one leaves the indices of the faces still to split as selected.
+        foreach (var sf in this.FacesToSplit.OrderByDescending(tf => ((SelectedSubItem)tf).Index))
         {
           Brep brep = (Brep)sf.Item;
 
@@ -131,8 +133,7 @@ namespace MiteVex.LaserTools.Commands.Modification3D
             booleanFailureType failureType = booleanFailureType.ProcessStopped;
             this.ExecuteInThread(worker, () =>
             {
-              // The face index comes from the selection. An earlier subdivision of the same Brep
-              // may have renumbered its faces.
+              // The face index comes from the selection; only faces after it have been split yet.
               failureType = brep.SubdivideBy(((SelectedSubItem)sf).Index, curvesOnFace);
               if (failureType == booleanFailureType.Success)
               {
