@@ -481,7 +481,8 @@ namespace MiteVex.LaserTools.Commands.PointClouds
                 MachineConfig = MachineConfig,
                 RelativeOriginFrame = RelativeOriginFrame
             };
-            StartScanMeshWorkUnit(smwu);
+            // The work unit is started on the UI context, as the viewport needs.
+            App.UIContext.Post(d => StartScanMeshWorkUnit(smwu), null);
         }
 
         private void BallPivoting_WorkCompleted(object sender, WorkCompletedEventArgs e)
@@ -641,8 +642,10 @@ namespace MiteVex.LaserTools.Commands.PointClouds
         }
 
         /// <summary>
-        /// LastProfile is updated straight away from the scanner event. Meshing is posted to the UI
-        /// context, because it touches the Viewport and may block while waiting for coordinates.
+        /// LastProfile is updated straight away from the scanner event. Each batch waits for its
+        /// coordinates after the batches before it, on a worker thread, so that neither the
+        /// scanner's nor the UI thread sleeps; the meshing start and the redraw are posted to the
+        /// UI context, because they touch the Viewport.
         /// </summary>
         private void M_Scanner_ProfileReceived(object sender, ProfileDataEventArgs e)
         {
@@ -653,24 +656,27 @@ namespace MiteVex.LaserTools.Commands.PointClouds
             }
             LastProfile = e.Data[e.Data.Length - 1];
 
-            App.UIContext.Post(d =>
+            m_AddingProfiles = m_AddingProfiles.ContinueWith(t =>
             {
                 try
                 {
-
                     this.AddProfiles(e.Data, m_RunningSettings);
-
-                    Viewport.RootBlock.Entities.Regen();
-                    Viewport.Invalidate();
-
-
                 }
                 catch
                 {
-
                 }
-
-            }, null);
+                App.UIContext.Post(d =>
+                {
+                    try
+                    {
+                        Viewport.RootBlock.Entities.Regen();
+                        Viewport.Invalidate();
+                    }
+                    catch
+                    {
+                    }
+                }, null);
+            });
         }
         private void M_Scanner_ZFlagChanged(object sender, EventArgs e)
         {
@@ -930,6 +936,7 @@ namespace MiteVex.LaserTools.Commands.PointClouds
         private const int DynPointCloudCapacity = 1000000;
         private CoordinateSet m_CurrentCoordSet;
         private Queue<CoordinateSet> m_ReceivedCoords;
+        private System.Threading.Tasks.Task m_AddingProfiles = System.Threading.Tasks.Task.CompletedTask;
 
         private Line m_MoveLine;
         private BlockReference m_ScannerFrameBlockRef;
