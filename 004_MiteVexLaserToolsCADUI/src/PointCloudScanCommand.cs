@@ -56,6 +56,7 @@ namespace MiteVex.LaserTools.CAD.UI
         private const int DynPointCloudCapacity = 1000000;
 
         private Queue<CoordinateSet> m_ReceivedCoords;
+        private System.Threading.Tasks.Task m_AddingProfiles = System.Threading.Tasks.Task.CompletedTask;
 
         private Line m_MoveLine;
         private BlockReference m_ScannerFrameBlockRef;
@@ -895,27 +896,31 @@ namespace MiteVex.LaserTools.CAD.UI
             // The running settings are copied first, so an ApplyConfig or StartScan that runs
             // while this batch waits for its coordinates cannot change the settings used for it.
             var settings = new ScanSettings(m_RunningSettings);
-            // Profile events arrive from the scanner. The wait for the batch's coordinates runs
-            // here, on the scanner's thread, so the UI stays free; the work unit start and the
-            // redraw are posted to the UI context so that viewport calls happen there.
-            try
-            {
-                this.AddProfiles(e.Data, settings);
-            }
-            catch
-            {
-            }
-            App.UIContext.Post(d =>
+            // Profile events arrive from the scanner. Each batch waits for its coordinates after
+            // the batches before it, on a worker thread, so that neither the scanner's nor the UI
+            // thread sleeps; the work unit start and the redraw are posted to the UI context so
+            // that viewport calls happen there.
+            m_AddingProfiles = m_AddingProfiles.ContinueWith(t =>
             {
                 try
                 {
-                    this.Viewport.RootBlock.Entities.Regen();
-                    this.Viewport.Invalidate();
+                    this.AddProfiles(e.Data, settings);
                 }
                 catch
                 {
                 }
-            }, null);
+                App.UIContext.Post(d =>
+                {
+                    try
+                    {
+                        this.Viewport.RootBlock.Entities.Regen();
+                        this.Viewport.Invalidate();
+                    }
+                    catch
+                    {
+                    }
+                }, null);
+            });
         }
 
         private void M_Scanner_ZFlagChanged(object sender, EventArgs e)

@@ -127,8 +127,8 @@ namespace Tests.CADUI
                 Assert.True(UIThread.WaitFor(() => cmd.LastProfile != null, 10));
                 var profile = cmd.LastProfile;
                 cmd.StopScan();
-                // The batches wait 10 s on the scanner's thread for the machine's coordinates, which no machine
-                // gives here, and are dropped; what they posted to the UI thread ends there.
+                // The batches wait 10 s, one after another on a worker thread, for the machine's coordinates, which no
+                // machine gives here, and are dropped; the redraw each posts to the UI thread ends there.
                 Assert.True(UIThread.PumpOnce(60000));
                 Assert.Equal(800, profile.Points.Length);
                 Assert.All(profile.Points, p => Assert.Equal(0, p.Z));
