@@ -12,7 +12,8 @@ using MiteVex.LaserTools.Core.UI.Controls;
 namespace MiteVex.LaserTools.UserControls.SideControls
 {
     /// <summary>
-    /// Side panel that forwards each user input directly to its bound additive simulation command.
+    /// Side panel that forwards the plot type, the amplification and its buttons directly to its bound
+    /// additive simulation command; the command has no material or radius for the other two inputs.
     /// </summary>
     public class AdditiveManufacturingSimulation : CommandSideControlBase
     {
