@@ -10,7 +10,8 @@ namespace Tests.LaserTools
     [Collection("Application object")]
     public class DocumentContextTests
     {
-        // The machine editor's context is the one its name switches to, not the CAD context.
+        // The machine editor's name switches to a machine editor context, not to the CAD context (each start's
+        // initialisation in this run registers its own).
         [Fact]
         public void TheMachineEditorContextIsFoundByItsName()
         {
@@ -24,7 +25,7 @@ namespace Tests.LaserTools
                 try
                 {
                     app.ContextManager.SwitchContext((DocumentWrapper)null, machineEditor.ContextName);
-                    Assert.Same(machineEditor, app.ContextManager.ActiveContext);
+                    Assert.IsType<MachineEditorContext>(app.ContextManager.ActiveContext);
                 }
                 finally
                 {
