@@ -105,7 +105,7 @@ namespace Tests.CADUI
 
         // Point cloud family: the scan command connects to the LJ-X8000 controller at the address the
         // scan settings give (this machine's), and a scan hands it the profiles of the plain surface
-        // at the sensor's reference distance; another address finds no controller.
+        // at the sensor's reference distance without holding up the UI thread; another address finds no controller.
         [Fact]
         public void PointCloudScanCommandConnectsToTheScannerOfTheSettingsAndReceivesProfiles()
         {
@@ -127,48 +127,16 @@ namespace Tests.CADUI
                 Assert.True(UIThread.WaitFor(() => cmd.LastProfile != null, 10));
                 var profile = cmd.LastProfile;
                 cmd.StopScan();
-                // The batches wait 10 s, one after another on a worker thread, for the machine's coordinates, which no
-                // machine gives here, and are dropped; the redraw each posts to the UI thread ends there.
-                Assert.True(UIThread.PumpOnce(60000));
+                // The batches wait 10 s for the machine's coordinates, which no machine gives here, and are dropped;
+                // meanwhile the UI thread goes on with what is posted to it.
+                bool ran = false;
+                session.App.UIContext.Post(d => ran = true, null);
+                Assert.True(UIThread.WaitFor(() => ran, 5));
                 Assert.Equal(800, profile.Points.Length);
                 Assert.All(profile.Points, p => Assert.Equal(0, p.Z));
 
                 cmd.IPAddress = new byte[] { 192, 168, 0, 1 };
                 Assert.Throws<InvalidOperationException>(() => cmd.Initialise());
-            }
-            finally
-            {
-                if (cmd.Active)
-                    cmd.Cancel(true);
-                session.App.Settings = settings;
-            }
-            });
-        }
-
-        // Point cloud family: while a batch of profiles waits for the machine's coordinates (none come here), the UI thread
-        // goes on with what is posted to it.
-        [Fact]
-        public void TheUIThreadRunsWhileAScanBatchWaitsForCoordinates()
-        {
-            WithoutSettingsFile(() =>
-            {
-            var session = new ModelSession();
-            var settings = session.App.Settings;
-            session.App.Settings = new MiteVex.LaserTools.Settings.Settings();
-            var cmd = new PointCloudScanCommand();
-            try
-            {
-                session.App.Settings.ScanSettings.ScannerIP = "127.0.0.1";
-                session.App.CmdManager.StartCommand(cmd, false);
-                cmd.IPAddress = session.App.Settings.ScanSettings.ScannerIP.Split('.').Select(byte.Parse).ToArray();
-                cmd.Initialise();
-                cmd.ScanRate = 100;
-                cmd.StartScan();
-                Assert.True(UIThread.WaitFor(() => cmd.LastProfile != null, 10));
-                cmd.StopScan();
-                bool ran = false;
-                session.App.UIContext.Post(d => ran = true, null);
-                Assert.True(UIThread.WaitFor(() => ran, 5));
             }
             finally
             {
