@@ -109,6 +109,7 @@ namespace MiteVex.LaserTools.CAD.UI
 
 		private void Cleanup()
 		{
+			m_TrimBodyHighlight?.Clear(true);
 			ClearPreview();
 			Viewport.SelectionMgr.ClearSelection(false, true);
 			Viewport.SelectionMgr.Mode = SelectionModes.None;
@@ -142,6 +143,11 @@ namespace MiteVex.LaserTools.CAD.UI
 			}
 
 			base.PrepareFeature(Resources.Resources.sBrepSplitByBrep);
+
+			m_TrimBodyHighlight = new HighlightSet(Viewport)
+			{
+				Color = System.Drawing.Color.FromArgb(120, System.Drawing.Color.Lime)
+			};
 
 			// When an existing feature is edited, its bodies are loaded into the steps.
 			if (Definition.TrimBodies.Count > 0)

@@ -590,6 +590,33 @@ namespace Tests.CADUI
             });
         }
 
+        // Split by body (its ribbon button): a 10-box clicked as the trim body (the step takes one body and ends on the click)
+        // shows in the trim highlight's colour while the tool body is picked; a second box crossing it clicked and Enter: the
+        // trim box has its own colour again.
+        [Fact]
+        public void BrepSplitByBodyCommandHighlightsTheTrimBodyWhileTheToolIsPicked()
+        {
+            RibbonCommandTests.Run(session =>
+            {
+                var trim = session.Import(Brep.CreateBox(10, 10, 10));
+                var tool = Brep.CreateBox(10, 10, 10);
+                tool.Translate(5, 5, 2);
+                session.Import(tool);
+                int colorBefore = trim.Color.ToArgb();
+
+                RibbonCommandTests.Press(session, "m_BBISplitByBody");
+                var cmd = Assert.IsType<BrepSplitByBodyCommand>(session.App.CmdManager.CommandStack.ActiveCommand);
+                session.Viewport.Click(2, 2);
+                Assert.Equal(1, cmd.SelectionSequence.CurrentStepIndex);
+                Assert.Equal(System.Drawing.Color.FromArgb(120, System.Drawing.Color.Lime).ToArgb(), trim.Color.ToArgb());
+                session.Viewport.Click(13, 13);
+                session.App.CmdManager.CommandStack.ActiveCommand.Accept();
+
+                Assert.False(cmd.Active);
+                Assert.Equal(colorBefore, trim.Color.ToArgb());
+            });
+        }
+
         // Mesh split by plane: a mesh box reaching 4 mm below the XY plane clicked, Enter, Enter (no plane yet: the plane step
         // stays), then the plane clicked (its quad, beside the box) and Enter: one mesh body below the plane and one above in
         // place of the box.
