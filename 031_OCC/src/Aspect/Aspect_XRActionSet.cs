@@ -52,11 +52,11 @@ public class Aspect_XRActionSet : OCC.Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The returned map is non-owning and is given no parent. It aliases native memory inside this
-  /// set, so this set must outlive it.
+  /// The returned map is non-owning and aliases native memory inside this set, so this set is
+  /// given as its parent and stays alive as long as the map does.
   /// </summary>
   public Aspect_XRActionMap Actions() {
-    Aspect_XRActionMap ret = new Aspect_XRActionMap(OCC.SWIG.OCCwrapCSharpPINVOKE.Aspect_XRActionSet_Actions(swigCPtr), false);
+    Aspect_XRActionMap ret = new Aspect_XRActionMap(OCC.SWIG.OCCwrapCSharpPINVOKE.Aspect_XRActionSet_Actions(swigCPtr), false, this);
     if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
