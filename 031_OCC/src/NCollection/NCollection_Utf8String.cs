@@ -199,7 +199,7 @@ public class NCollection_Utf8String : global::System.IDisposable {
   /// <summary>
   /// The bool result reports whether the conversion into theBuffer of theSizeBytes bytes succeeded.
   /// </summary>
-  public bool ToLocale(string theBuffer, int theSizeBytes) {
+  public bool ToLocale(global::System.Text.StringBuilder theBuffer, int theSizeBytes) {
     bool ret = global::OCC.SWIG.OCCwrapCSharpPINVOKE.NCollection_Utf8String_ToLocale(swigCPtr, theBuffer, theSizeBytes);
     if (global::OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw global::OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;

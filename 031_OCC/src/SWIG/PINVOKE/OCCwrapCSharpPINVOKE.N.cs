@@ -1404,7 +1404,7 @@ partial class OCCwrapCSharpPINVOKE {
   public static extern string NCollection_Utf8String_ToCString(HandleRef jarg1);
 
   [DllImport("OCCwrapCSharp", EntryPoint="CSharp_NCollection_Utf8String_ToLocale")]
-  public static extern bool NCollection_Utf8String_ToLocale(HandleRef jarg1, string jarg2, int jarg3);
+  public static extern bool NCollection_Utf8String_ToLocale(HandleRef jarg1, global::System.Text.StringBuilder jarg2, int jarg3);
 
   [DllImport("OCCwrapCSharp", EntryPoint="CSharp_NCollection_Utf8String_ToUtf16")]
   public static extern global::System.IntPtr NCollection_Utf8String_ToUtf16(HandleRef jarg1);
