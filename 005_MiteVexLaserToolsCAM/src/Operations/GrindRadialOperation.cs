@@ -198,9 +198,10 @@ namespace MiteVex.LaserTools.CAM.Operations
             SafetyClearance = o.SafetyClearance;
             GrindFeed = o.GrindFeed;
             ConnectionFeed = o.ConnectionFeed;
-            // NonPlanarTolerance is declared outside the Params region but must still be copied
-            // here.
+            // NonPlanarTolerance and WorkPlaneOverride are declared outside the Params region but
+            // must still be copied here.
             NonPlanarTolerance = o.NonPlanarTolerance;
+            WorkPlaneOverride = o.WorkPlaneOverride?.Copy();
         }
         #endregion
 
@@ -235,10 +236,13 @@ namespace MiteVex.LaserTools.CAM.Operations
             GrindFeed = elmt.DoubleAttribute("GrindFeed", GrindFeed);
             ConnectionFeed = elmt.DoubleAttribute("ConnectionFeed", ConnectionFeed);
             NonPlanarTolerance = elmt.DoubleAttribute("NonPlanarTolerance", NonPlanarTolerance);
+            if (elmt.Element("WorkPlaneOverride") != null)
+                WorkPlaneOverride = Frame.FromXElement(elmt.Element("WorkPlaneOverride"));
         }
 
         /// <summary>
-        /// Attributes are written unconditionally. Adding a parameter means adding it to this
+        /// Attributes are written unconditionally; the work plane override is written as an element,
+        /// and only when set. Adding a parameter means adding it to this
         /// method, to the read method and to CopyParams.
         /// </summary>
         public override void WritePropertiesToXElement(XElement elmt, FeatureSerializationContext ctx)
@@ -267,6 +271,8 @@ namespace MiteVex.LaserTools.CAM.Operations
             elmt.SetAttributeValue("GrindFeed", GrindFeed);
             elmt.SetAttributeValue("ConnectionFeed", ConnectionFeed);
             elmt.SetAttributeValue("NonPlanarTolerance", NonPlanarTolerance);
+            if (WorkPlaneOverride != null)
+                elmt.Add(WorkPlaneOverride.ToXElement("WorkPlaneOverride"));
         }
         #endregion
 

@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using devDept.Eyeshot;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using MiteVex.LaserTools.CAM;
+using MiteVex.LaserTools.CAM.Features;
+using MiteVex.LaserTools.CAM.Geometry;
+using MiteVex.LaserTools.CAM.Operations;
+using MiteVex.LaserTools.CAM.UserControls;
+using MiteVex.LaserTools.Core.Features;
+using Xunit;
+using Frame = MiteVex.LaserTools.Core.Geometry.Frame;
+using Path = System.IO.Path;
+
+namespace Tests.CAM
+{
+    // The radial grinding operation with a work plane placed by the operator: the plane stays with the operation's
+    // duplicate (the tree's Duplicate item) and with both after the project is saved and opened again.
+    public class GrindRadialOperationTests : IDisposable
+    {
+        private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "GrindRadialOperationTests" + Guid.NewGuid().ToString("N"));
+
+        public GrindRadialOperationTests()
+        {
+            Directory.CreateDirectory(m_Dir);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(m_Dir, true);
+        }
+
+        [Fact]
+        public void ManualWorkPlaneStaysWithTheDuplicateAndTheSavedProject()
+        {
+            using var project = ProjectFile.NewProject();
+            using var updates = new ProjectUpdates(project);
+            var box = Brep.CreateBox(20, 10, 8);
+            var part = new Part("Box", project, "box.step", new Frame(), new List<Entity> { box }, new List<AFeature>());
+            project.Parts.Add(part);
+            updates.Wait();
+            var op = new GrindRadialOperation("Grind", project) { Part = part, WorkPlaneOverride = new Frame(new Point3D(0, 0, 5), Vector3D.AxisX) };
+            op.AddContour(new Contour("Edge", project, new List<CAMGeometryEdge> { new CAMGeometryEdge(box.Edges[4], box, part) },
+                new List<SelectedFace> { new SelectedFace(new Stack<BlockReference>(), box, 1) }));
+            project.ActiveCAMSetup.Features.Add(op);
+            updates.Wait();
+
+            using (var control = new UserControlCAMProjectTree())
+            {
+                control.Project = project;
+                var tree = control.Controls.OfType<CAMProjectTreeList>().Single();
+                var node = tree.NodesIterator.All.Select(n => tree.GetDataRecordByNode(n)).OfType<CAMFeatureNode>().Single(n => n.Feature == op);
+                var menu = new DevExpress.XtraTreeList.Menu.TreeListMenu(tree);
+                node.OnPopupMenu(new DevExpress.XtraTreeList.PopupMenuShowingEventArgs(menu, System.Drawing.Point.Empty, null));
+                menu.Items.Single(i => i.Caption == MiteVex.LaserTools.Resources.Resources.sCAMDuplicate).PerformClick();
+            }
+            updates.Wait();
+
+            using var opened = ProjectFile.SaveAndOpen(project, Path.Combine(m_Dir, "Grind.ltp"));
+            var planes = project.ActiveCAMSetup.Features.OfType<GrindRadialOperation>()
+                .Concat(opened.ActiveCAMSetup.Features.OfType<GrindRadialOperation>())
+                .Select(o => o.WorkPlaneOverride).ToList();
+            Assert.Equal(4, planes.Count);
+            Assert.All(planes, p =>
+            {
+                Assert.NotNull(p);
+                Assert.Equal(5, p.Root.Z, 6);
+                Assert.Equal(1, p.Z.X, 6);
+            });
+        }
+    }
+}
