@@ -51,6 +51,11 @@ namespace MiteVex.LaserTools.CAM.Modificators.AtomicModifications
         /// attribute instead of restoring a null value.
         /// </summary>
         private readonly HashSet<ACAMMove> m_AttributeWasAbsent = new HashSet<ACAMMove>();
+        /// <summary>
+        /// Old values read from a saved project, each with a reference to its move and whether the
+        /// attribute was absent; they join the old values above once their moves resolve.
+        /// </summary>
+        private readonly List<Tuple<ACAMNodeReference, object, bool>> m_SavedOldValues = new List<Tuple<ACAMNodeReference, object, bool>>();
 
         public ScopeTechnologyModification(ACAMNodeReference scopeReference, string propertyName,
             bool isAttribute, object newValue, Type valueType, bool includeAuxiliaryMoves)
@@ -151,6 +156,7 @@ namespace MiteVex.LaserTools.CAM.Modificators.AtomicModifications
 
         public void Apply()
         {
+            ResolveSavedOldValues();
             List<ACAMMove> targets = GetAffectedMoves();
             // Returning here leaves earlier old values untouched, so a later Rollback still
             // restores moves from a previous Apply when the scope no longer resolves.
@@ -186,6 +192,7 @@ namespace MiteVex.LaserTools.CAM.Modificators.AtomicModifications
         /// </summary>
         public void Rollback()
         {
+            ResolveSavedOldValues();
             foreach (KeyValuePair<ACAMMove, object> entry in m_OldValues)
             {
                 ACAMMove move = entry.Key;
@@ -211,6 +218,27 @@ namespace MiteVex.LaserTools.CAM.Modificators.AtomicModifications
             }
             m_OldValues.Clear();
             m_AttributeWasAbsent.Clear();
+        }
+
+        /// <summary>
+        /// Moves whose saved old value is already recorded keep the recorded one; a saved value whose
+        /// move no longer resolves is dropped.
+        /// </summary>
+        private void ResolveSavedOldValues()
+        {
+            foreach (Tuple<ACAMNodeReference, object, bool> saved in m_SavedOldValues)
+            {
+                saved.Item1.ReferencePath?.Resolve();
+                if (saved.Item1.ReferencePath?.Target is ACAMMove move && !m_OldValues.ContainsKey(move))
+                {
+                    m_OldValues[move] = saved.Item2;
+                    if (saved.Item3)
+                    {
+                        m_AttributeWasAbsent.Add(move);
+                    }
+                }
+            }
+            m_SavedOldValues.Clear();
         }
 
         /// <summary>
@@ -280,6 +308,13 @@ namespace MiteVex.LaserTools.CAM.Modificators.AtomicModifications
             {
                 ValueType = NewValue.GetType();
             }
+            foreach (XElement oldValueElement in elmt.Element("OldValues")?.Elements("OldValue") ?? Enumerable.Empty<XElement>())
+            {
+                XElement oldValue = oldValueElement.Element("Value");
+                m_SavedOldValues.Add(Tuple.Create(new ACAMNodeReference(oldValueElement, ctx),
+                    oldValue == null ? null : MiteVex.LaserTools.Core.Serialization.Util.DeserializePrimitive(oldValue),
+                    oldValueElement.BoolAttribute("AttributeWasAbsent", false)));
+            }
         }
 
         public XElement ToXElement(string name, FeatureSerializationContext ctx)
@@ -300,6 +335,21 @@ namespace MiteVex.LaserTools.CAM.Modificators.AtomicModifications
             {
                 elmt.Add(MiteVex.LaserTools.Core.Serialization.Util.SerializePrimitive("NewValue", NewValue));
             }
+            // Each old value is written with a reference to its move, so an undo after the project
+            // is opened again restores the moves.
+            ResolveSavedOldValues();
+            XElement oldValues = new XElement("OldValues");
+            foreach (KeyValuePair<ACAMMove, object> entry in m_OldValues)
+            {
+                XElement oldValue = new ACAMNodeReference(TargetRef.ReferencePath.Project, entry.Key).ToXElement("OldValue", ctx);
+                oldValue.SetAttributeValue("AttributeWasAbsent", m_AttributeWasAbsent.Contains(entry.Key));
+                if (entry.Value != null)
+                {
+                    oldValue.Add(MiteVex.LaserTools.Core.Serialization.Util.SerializePrimitive("Value", entry.Value));
+                }
+                oldValues.Add(oldValue);
+            }
+            elmt.Add(oldValues);
             return elmt;
         }
 
