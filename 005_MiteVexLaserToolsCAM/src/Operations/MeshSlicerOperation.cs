@@ -78,9 +78,10 @@ namespace MiteVex.LaserTools.CAM.Operations
             RotationStartAngleDeg = other.RotationStartAngleDeg;
             RotationPerSliceDeg = other.RotationPerSliceDeg;
             SliceSettings = new PlanarSliceSettings(other.SliceSettings);
-            // The support solids are shared by reference, while the support meshes are cloned.
+            // The support solids are shared by reference, while the support meshes are cloned. The
+            // mesh field is assigned directly, as the SupportMeshes setter would clear the solids.
             SupportBodies = other.SupportBodies?.ConvertAll((Brep sb) => sb);
-            SupportMeshes = other.SupportMeshes?.ConvertAll((Mesh sm) => sm.Clone() as Mesh);
+            m_SupportMeshes = other.SupportMeshes?.ConvertAll((Mesh sm) => sm.Clone() as Mesh);
             SupportSliceSettings = new PlanarSliceSettings(other.SupportSliceSettings);
             SupportsPart = other.SupportsPart;
             SupportsRotationOffsetDeg = other.SupportsRotationOffsetDeg;

@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+using System.Linq;
+using devDept.Eyeshot.Entities;
+using MiteVex.LaserTools.CAM;
+using MiteVex.LaserTools.CAM.Operations;
+using MiteVex.LaserTools.CAM.UserControls;
+using MiteVex.LaserTools.Core;
+using MiteVex.LaserTools.Core.Features;
+using MiteVex.LaserTools.Core.Geometry;
+using Xunit;
+using Part = MiteVex.LaserTools.CAM.Features.Part;
+
+namespace Tests.CAM
+{
+    // The mesh slicer operation on a box with a support solid from a second part: the duplicate the tree's Duplicate
+    // item makes keeps the support solid.
+    public class MeshSlicerOperationTests
+    {
+        [Fact]
+        public void DuplicateKeepsTheSupportSolids()
+        {
+            var doc = DocumentWrapper.CreateNewDocument(DocTypes.Model, false);
+            var viewport = new DocumentModel(false) { Doc = doc, Settings = new MiteVex.LaserTools.Settings.Settings() };
+            using var project = new Project(viewport);
+            using var updates = new ProjectUpdates(project);
+            var box = Brep.CreateBox(20, 10, 8);
+            var support = Brep.CreateBox(4, 4, 2);
+            var part = new Part("Box", project, "Box.step", new Frame(), new List<Entity> { box }, new List<AFeature>());
+            var supports = new Part("Supports", project, "Supports.step", new Frame(), new List<Entity> { support }, new List<AFeature>());
+            project.Parts.Add(part);
+            project.Parts.Add(supports);
+            updates.Wait();
+            var op = new MeshSlicerOperation("Slices", project) { Part = part, Body = box, SupportsPart = supports, SupportBodies = new List<Brep> { support } };
+            project.ActiveCAMSetup.Features.Add(op);
+            updates.Wait();
+
+            using (var control = new UserControlCAMProjectTree())
+            {
+                control.Project = project;
+                var tree = control.Controls.OfType<CAMProjectTreeList>().Single();
+                var node = tree.NodesIterator.All.Select(n => tree.GetDataRecordByNode(n)).OfType<CAMFeatureNode>().Single(n => n.Feature == op);
+                var menu = new DevExpress.XtraTreeList.Menu.TreeListMenu(tree);
+                node.OnPopupMenu(new DevExpress.XtraTreeList.PopupMenuShowingEventArgs(menu, System.Drawing.Point.Empty, null));
+                menu.Items.Single(i => i.Caption == MiteVex.LaserTools.Resources.Resources.sCAMDuplicate).PerformClick();
+            }
+            updates.Wait();
+
+            var copy = project.ActiveCAMSetup.Features.OfType<MeshSlicerOperation>().Single(o => o != op);
+            Assert.Equal(new[] { support }, copy.SupportBodies);
+        }
+    }
+}
