@@ -1,6 +1,11 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using MiteVex.LaserTools.CAM;
+using MiteVex.LaserTools.CAM.Features;
+using MiteVex.LaserTools.CAM.Kinematics;
 using MiteVex.LaserTools.CAM.Operations;
 using MiteVex.LaserTools.CAM.UserControls;
 using MiteVex.LaserTools.Core;
@@ -57,6 +62,47 @@ namespace Tests.CAM
 
                 var setupNode = tree.NodesIterator.All.Select(n => tree.GetDataRecordByNode(n)).OfType<CAMSetupNode>().Single(n => n.Setup == setup);
                 Assert.Equal(setup.Features.FeaturesInOrder.Select(f => f.Name), setupNode.Children.Select(n => n.Description));
+            }
+        }
+    
+
+        // A tool holder's node, dropped when the tree shows another project (as the main window's tree does when another
+        // document comes to the front), no longer follows the first project's holder.
+        [Fact]
+        public void DroppedHolderNodeNoLongerFollowsTheMachinesHolder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "CAMProjectTreeTests" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
+                using var project = new Project(viewport);
+                viewport.Doc.Definition = project;
+                project.LoadMachine(GantryProgramTests.WriteGantry(dir));
+                using var updates = new ProjectUpdates(project);
+                project.ToolHolders.Add(new ToolHolder("Holder", project, null));
+                var otherViewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
+                using var other = new Project(otherViewport);
+                otherViewport.Doc.Definition = other;
+                other.LoadMachine(GantryProgramTests.WriteGantry(dir));
+                using var otherUpdates = new ProjectUpdates(other);
+
+                using (var control = new UserControlCAMProjectTree())
+                {
+                    control.Project = project;
+                    ToolAttachment attachment = project.Machine.ToolAttachment;
+                    Func<int> listeningNodes = () => (((Delegate)typeof(ToolAttachment).GetField("HolderChanged", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(attachment))
+                        ?.GetInvocationList() ?? new Delegate[0]).Count(d => d.Target is ToolHolderNode);
+                    Assert.Equal(1, listeningNodes());
+
+                    control.Project = other;
+
+                    Assert.Equal(0, listeningNodes());
+                }
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
             }
         }
     }

@@ -58,11 +58,10 @@ namespace MiteVex.LaserTools.CAM.UserControls
 
         protected override void OnDispose()
         {
-            // base.OnDispose sets Parent to null first, so the HolderChanged unsubscribe below
-            // dereferences null.
-            base.OnDispose();
+            // The handlers are removed before base.OnDispose, which sets Parent to null.
             this.PropertyChanged -= ToolHolderNode_PropertyChanged;
             Parent.Collection.Project.Machine.ToolAttachment.HolderChanged -= ToolAttachment_HolderChanged;
+            base.OnDispose();
         }
     }
 }
