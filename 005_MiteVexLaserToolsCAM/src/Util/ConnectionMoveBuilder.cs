@@ -727,16 +727,15 @@ public class ConnectionMoveBuilder
             LinearMove firstConnMove = null, lastConnMove = null;
             start = hingeGlobal.ToLocalFrame(globalStartFrame);
             end = hingeGlobal.ToLocalFrame(globalEndFrame);
-            // This sets AllowArcs on the builder for good, so the line ignores any value a caller
-            // gave. The next line also writes RetractToMaxRadius back into the shared settings
-            // object.
-            AllowArcs = true;
+            // Arcs always retract to the larger radius first; the shared settings object is left
+            // as the caller gave it.
+            bool retractToMaxRadius = ConnectionSettings.RetractToMaxRadius;
             if (AllowArcs)
             {
-                ConnectionSettings.RetractToMaxRadius = true; //override for arcs to true
+                retractToMaxRadius = true; //override for arcs to true
             }
 
-            if (ConnectionSettings.RetractToMaxRadius)
+            if (retractToMaxRadius)
             {
                 var startVec = new Vector3D(start.Root.X, start.Root.Y, 0);
                 var endVec = new Vector3D(end.Root.X, end.Root.Y, 0);
