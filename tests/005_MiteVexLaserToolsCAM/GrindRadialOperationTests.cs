@@ -18,7 +18,8 @@ using Path = System.IO.Path;
 namespace Tests.CAM
 {
     // The radial grinding operation with a work plane placed by the operator: the plane stays with the operation's
-    // duplicate (the tree's Duplicate item) and with both after the project is saved and opened again.
+    // duplicate (the tree's Duplicate item) and with both after the project is saved and opened again; the contour
+    // grinding operation's plane stays after save and open.
     public class GrindRadialOperationTests : IDisposable
     {
         private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "GrindRadialOperationTests" + Guid.NewGuid().ToString("N"));
@@ -71,5 +72,25 @@ namespace Tests.CAM
                 Assert.Equal(1, p.Z.X, 6);
             });
         }
-    }
+
+        // The contour grinding operation keeps its work plane in the saved project the same way.
+        [Fact]
+        public void ContourGrindingManualWorkPlaneStaysWithTheSavedProject()
+        {
+            using var project = ProjectFile.NewProject();
+            using var updates = new ProjectUpdates(project);
+            var box = Brep.CreateBox(20, 10, 8);
+            var part = new Part("Box", project, "box.step", new Frame(), new List<Entity> { box }, new List<AFeature>());
+            project.Parts.Add(part);
+            updates.Wait();
+            project.ActiveCAMSetup.Features.Add(new ContourGrindingOperation("Grind", project) { Part = part, WorkPlaneOverride = new Frame(new Point3D(0, 0, 5), Vector3D.AxisX) });
+            updates.Wait();
+
+            using var opened = ProjectFile.SaveAndOpen(project, Path.Combine(m_Dir, "ContourGrind.ltp"));
+            var plane = opened.ActiveCAMSetup.Features.OfType<ContourGrindingOperation>().Single().WorkPlaneOverride;
+            Assert.NotNull(plane);
+            Assert.Equal(5, plane.Root.Z, 6);
+            Assert.Equal(1, plane.Z.X, 6);
+        }
+}
 }

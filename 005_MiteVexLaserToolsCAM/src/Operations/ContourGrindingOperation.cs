@@ -328,6 +328,8 @@ namespace MiteVex.LaserTools.CAM.Operations
 
             GrindFeed = elmt.DoubleAttribute("GrindFeed", GrindFeed);
             ConnectionFeed = elmt.DoubleAttribute("ConnectionFeed", ConnectionFeed);
+            if (elmt.Element("WorkPlaneOverride") != null)
+                WorkPlaneOverride = Frame.FromXElement(elmt.Element("WorkPlaneOverride"));
 
             try
             {
@@ -374,6 +376,8 @@ namespace MiteVex.LaserTools.CAM.Operations
 
             elmt.SetAttributeValue("GrindFeed", GrindFeed);
             elmt.SetAttributeValue("ConnectionFeed", ConnectionFeed);
+            if (WorkPlaneOverride != null)
+                elmt.Add(WorkPlaneOverride.ToXElement("WorkPlaneOverride"));
 
             if (m_Wheel != null)
             {
