@@ -21,6 +21,12 @@ namespace Tests.CAM
 
         public static Project SaveAndOpen(Project project, string path)
         {
+            Save(project, path);
+            return Open(path);
+        }
+
+        public static void Save(Project project, string path)
+        {
             var param = new WriteFileParams(project.Viewport.Document)
             {
                 Content = contentType.SketchesAndEntities,
@@ -29,7 +35,10 @@ namespace Tests.CAM
                 Purge = false
             };
             new WriteFileCAMProject(project, param, path, new CAMProjectEyeshotSerializer()).DoWork();
+        }
 
+        public static Project Open(string path)
+        {
             Project opened = NewProject();
             var reader = new ReadFileCAMProject(opened, path, new CAMProjectEyeshotSerializer(), false);
             reader.DoWork();

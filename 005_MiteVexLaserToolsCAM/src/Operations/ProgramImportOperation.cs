@@ -226,9 +226,9 @@ namespace MiteVex.LaserTools.CAM.Operations
 
             elmt.SetAttributeValue("SourceFilePath", SourceFilePath);
             elmt.SetAttributeValue("SourceType", SourceType.ToString());
-            // LastRead is written with the current culture's default format, so reading it back
-            // depends on AsDateTime accepting that format.
-            elmt.SetAttributeValue("LastRead", LastRead.ToString());
+            // LastRead is written in the invariant round-trip format, which AsDateTime reads the
+            // same under every culture.
+            elmt.SetAttributeValue("LastRead", LastRead.ToString("o", System.Globalization.CultureInfo.InvariantCulture));
 
             if (SourceLines != null)
                 elmt.Add(new XElement("SourceCode", new XCData(String.Join("\r\n", SourceLines))));
