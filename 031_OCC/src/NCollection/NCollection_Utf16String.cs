@@ -191,10 +191,9 @@ public class NCollection_Utf16String : IDisposable {
   }
 
   /// <summary>
-  /// A managed string is passed as the target buffer, so the native side cannot hand text back
-  /// through it. Only the boolean result is visible to the caller.
+  /// The bool result reports whether the conversion into theBuffer of theSizeBytes bytes succeeded.
   /// </summary>
-  public bool ToLocale(string theBuffer, int theSizeBytes) {
+  public bool ToLocale(global::System.Text.StringBuilder theBuffer, int theSizeBytes) {
     bool ret = OCC.SWIG.OCCwrapCSharpPINVOKE.NCollection_Utf16String_ToLocale(swigCPtr, theBuffer, theSizeBytes);
     if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;

@@ -181,10 +181,9 @@ public class NCollection_Utf32String : IDisposable {
   }
 
   /// <summary>
-  /// The buffer is a managed string marshalled to native code, so no converted text is returned
-  /// through it; only the success flag is.
+  /// The bool result reports whether the conversion into theBuffer of theSizeBytes bytes succeeded.
   /// </summary>
-  public bool ToLocale(string theBuffer, int theSizeBytes) {
+  public bool ToLocale(global::System.Text.StringBuilder theBuffer, int theSizeBytes) {
     bool ret = OCC.SWIG.OCCwrapCSharpPINVOKE.NCollection_Utf32String_ToLocale(swigCPtr, theBuffer, theSizeBytes);
     if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;

@@ -1302,7 +1302,7 @@ partial class OCCwrapCSharpPINVOKE {
   public static extern global::System.IntPtr NCollection_Utf16String_ToCString(HandleRef jarg1);
 
   [DllImport("OCCwrapCSharp", EntryPoint="CSharp_NCollection_Utf16String_ToLocale")]
-  public static extern bool NCollection_Utf16String_ToLocale(HandleRef jarg1, string jarg2, int jarg3);
+  public static extern bool NCollection_Utf16String_ToLocale(HandleRef jarg1, global::System.Text.StringBuilder jarg2, int jarg3);
 
   [DllImport("OCCwrapCSharp", EntryPoint="CSharp_NCollection_Utf16String_ToUtf16")]
   public static extern global::System.IntPtr NCollection_Utf16String_ToUtf16(HandleRef jarg1);
@@ -1353,7 +1353,7 @@ partial class OCCwrapCSharpPINVOKE {
   public static extern global::System.IntPtr NCollection_Utf32String_ToCString(HandleRef jarg1);
 
   [DllImport("OCCwrapCSharp", EntryPoint="CSharp_NCollection_Utf32String_ToLocale")]
-  public static extern bool NCollection_Utf32String_ToLocale(HandleRef jarg1, string jarg2, int jarg3);
+  public static extern bool NCollection_Utf32String_ToLocale(HandleRef jarg1, global::System.Text.StringBuilder jarg2, int jarg3);
 
   [DllImport("OCCwrapCSharp", EntryPoint="CSharp_NCollection_Utf32String_ToUtf16")]
   public static extern global::System.IntPtr NCollection_Utf32String_ToUtf16(HandleRef jarg1);
