@@ -324,7 +324,7 @@ namespace MiteVex.LaserTools.Core.Errors
         /// error tooltip. </para>
         /// </summary>
         /// <param name="handler">Error handler instance.</param>
-        void RegisterErrorHandler(IErrorHandler handler)
+        public void RegisterErrorHandler(IErrorHandler handler)
         {
             // A handler is added to the catch-all list at most once.
             if (!m_CommonErrorHandlers.Contains(handler))
