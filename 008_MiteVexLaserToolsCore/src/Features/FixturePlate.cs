@@ -581,12 +581,13 @@ namespace MiteVex.LaserTools.Core.Features
         private List<Region> CreateSlotCutoutRegions( double minY, double maxY )
         {
             double minCutoutY, maxCutoutY;
-            // When cutting from the bottom, slots run from the base up to SlotHeight. Otherwise
-            // they start at SlotHeight above the base and run to the top, so the crossing plate is
-            // notched from the opposite side.
+            // When cutting from the bottom, slots run from the base up to SlotHeight, starting 1
+            // below the base so they fully cut through the bottom edge. Otherwise they start at
+            // SlotHeight above the base and run to the top, so the crossing plate is notched from
+            // the opposite side.
             if( CutOrthogonalFromBottom )
             {
-                minCutoutY = minY;
+                minCutoutY = minY - 1.0;
                 maxCutoutY = minY + SlotHeight;
             }
             else
@@ -610,10 +611,9 @@ namespace MiteVex.LaserTools.Core.Features
         private Region CreateSlotCutoutRegion( double xPos, double minY, double maxY )
         {
             // The slot width is the sheet thickness plus SlotGapSide clearance on each side,
-            // centred on the workplane's local X. It also starts 1 below minY so it fully cuts
-            // through the bottom edge. For example, thickness 2 with a gap of 0.1 gives a width of
-            // 2.2.
-            var contour = CompositeCurve.CreateRectangle( xPos - SheetThickness * 0.5 - SlotGapSide, minY - 1.0,
+            // centred on the workplane's local X. For example, thickness 2 with a gap of 0.1 gives
+            // a width of 2.2.
+            var contour = CompositeCurve.CreateRectangle( xPos - SheetThickness * 0.5 - SlotGapSide, minY,
                                                           SheetThickness + SlotGapSide * 2.0, maxY - minY );
             return new Region( contour );
         }
