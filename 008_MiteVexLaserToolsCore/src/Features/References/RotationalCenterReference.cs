@@ -42,6 +42,12 @@ namespace MiteVex.LaserTools.Core.Features.References {
             return new RotationalCenterReference(this);
         }
 
+        public override XElement ConvertToXElement(string name, FeatureSerializationContext ctx) {
+            XElement elmt = base.ConvertToXElement(name, ctx);
+            elmt.SetAttributeValue("FaceIndex", m_FaceIndex);
+            return elmt;
+        }
+
         /// <summary>
         /// Unlike the other references, this Compute never resets Dirty.
         /// </summary>
