@@ -176,10 +176,10 @@ namespace MiteVex.LaserTools.Core.Geometry  {
                                 // knots onto DomainU, so curve parameter equals surface U.
                                 clonedCurve.TrimAt(updatedParamMinXY.x, true);
                                 clonedCurve.TrimAt(updatedParamMaxXY.x, false);
-                                // Dictionary.Add throws on a duplicate key. When one iso-line is
-                                // clipped into two or more pieces, every piece uses the same key
-                                // desiredDistances[i].
-                                resultCurves[surface].Add(desiredDistances[i], clonedCurve);
+                                // When one iso-line is clipped into two or more pieces, each
+                                // piece after the first is keyed just above desiredDistances[i],
+                                // so every piece is kept, in order, before the next iso-line.
+                                resultCurves[surface].Add(desiredDistances[i] + j * 1e-9, clonedCurve);
                             } else {
                                 var clonedCurve = isoCurves[i].Clone() as ICurve;
                                 clonedCurve = ReparametrizeCurve(clonedCurve, surface, fixVParameter);
@@ -194,7 +194,7 @@ namespace MiteVex.LaserTools.Core.Geometry  {
                                 clonedCurve.TrimAt(v1TrimVec.y, true);
                                 clonedCurve.TrimAt(v2TrimVec.y, false);
 
-                                resultCurves[surface].Add(desiredDistances[i], clonedCurve);
+                                resultCurves[surface].Add(desiredDistances[i] + j * 1e-9, clonedCurve);
                             }
                         }
                     }
