@@ -214,14 +214,14 @@ namespace MiteVex.LaserTools.Core.Util
 
         public static FrustumParams BuildFrustum(devDept.Eyeshot.Control.Design viewport, BlockReference br, Point mousePos, int pickSize, out Plane[]? planes)
         {
-            // Square of half-width pickSize around the cursor, wound opposite to the rectangle
-            // overload (left-top, left-bottom, right-bottom, right-top).
+            // Square of half-width pickSize around the cursor, wound as in the rectangle overload
+            // (left-top, right-top, right-bottom, left-bottom).
             var vertices = new Point[]
             {
                     new (mousePos.X - pickSize, mousePos.Y - pickSize),
-                    new (mousePos.X - pickSize, mousePos.Y + pickSize),
+                    new (mousePos.X + pickSize, mousePos.Y - pickSize),
                     new (mousePos.X + pickSize, mousePos.Y + pickSize),
-                    new (mousePos.X + pickSize, mousePos.Y - pickSize)
+                    new (mousePos.X - pickSize, mousePos.Y + pickSize)
             };
 
             return BuildFrustum(viewport, br, vertices, out planes);
