@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
@@ -10,8 +11,8 @@ using Xunit;
 
 namespace Tests.Core
 {
-    // The reference to the centre of a body's cylindrical face, which the work axis by cylindrical
-    // face command takes for its axis, is written with the document and read back to the same face.
+    // A work axis by cylindrical face (the axis through the centre of a body's cylindrical face, with no root point), as that
+    // command makes it, is written with the document and read back onto the same face.
     public class RotationalCenterReferenceTests
     {
         private sealed class Body : AFeature
@@ -20,8 +21,9 @@ namespace Tests.Core
             public override void Compute() { }
         }
 
+        // A cylinder of radius 5 standing at (10, 20): the axis read back and recomputed stands on its centre, along Z.
         [Fact]
-        public void TheCentreOfACylindricalFaceIsFoundAgainFromItsSavedForm()
+        public void AWorkAxisByCylindricalFaceIsReadBackOnTheCylindersCentre()
         {
             var doc = new DocumentWrapper();
             var cylinder = Brep.CreateCylinder(5, 20);
@@ -29,13 +31,19 @@ namespace Tests.Core
             var body = new Body(doc, cylinder);
             doc.Features.Add(body);
             var centre = new RotationalCenterReference(new SelectedFace(new Stack<BlockReference>(), cylinder, 0), doc);
-            var ctx = new FeatureSerializationContext(doc, body.Entities.OwnedEntities, new BlockKeyedCollection());
+            var axis = new WorkAxis("Axis", doc, new WorkAxisByPointAndFrameRefDefinition(null, centre));
+            doc.Features.Add(axis);
+            // The document's entities, as its file holds them.
+            var entities = body.Entities.OwnedEntities.Concat(axis.Entities.OwnedEntities).ToList();
+            var saved = axis.ConvertToXElement(new FeatureSerializationContext(doc, entities, new BlockKeyedCollection()));
+            doc.Features.Remove(axis);
 
-            var read = AFrameReference.FromXElement(centre.ConvertToXElement("Frame", ctx), ctx);
+            var read = new WorkAxis(saved, new FeatureSerializationContext(doc, entities, new BlockKeyedCollection()));
+            read.Dirty.Value = true;
             read.Compute();
 
-            Assert.Equal(0, read.Frame.Root.DistanceTo(new Point3D(10, 20, 0)), 9);
-            Assert.Equal(1, System.Math.Abs(read.Frame.Z.Z), 9);
+            Assert.Equal(0, read.Root.DistanceTo(new Point3D(10, 20, 0)), 9);
+            Assert.Equal(1, System.Math.Abs(read.Dir.Z), 9);
         }
     }
 }

@@ -409,7 +409,8 @@ namespace MiteVex.LaserTools.Core.Features
 		/// <inheritdoc cref="AWorkAxisDefinition(XElement, FeatureSerializationContext)" />
 		public WorkAxisByPointAndFrameRefDefinition(XElement elmt, FeatureSerializationContext ctx) : base(elmt, ctx)
 		{
-			RootPoint = APointReference.FromXElement(elmt.Element(nameof(RootPoint)), ctx);
+			var rootPoint = elmt.Element(nameof(RootPoint));
+			RootPoint = rootPoint is null ? null : APointReference.FromXElement(rootPoint, ctx);
 			Frame = AFrameReference.FromXElement(elmt.Element(nameof(Frame)), ctx);
 		}
 
@@ -447,8 +448,8 @@ namespace MiteVex.LaserTools.Core.Features
 		protected override XElement ConvertToXElement(FeatureSerializationContext ctx)
 		{
 			var elmt = new XElement(GetType().FullName);
-			// RootPoint is written only when set. The XML constructor then receives a missing
-			// element for it.
+			// RootPoint is written only when set. Without its element the XML constructor leaves it
+			// null.
 			if (RootPoint is not null)
 			{
 				elmt.Add(RootPoint.ConvertToXElement(nameof(RootPoint), ctx));
