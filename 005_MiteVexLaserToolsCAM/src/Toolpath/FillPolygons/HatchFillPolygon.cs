@@ -50,7 +50,7 @@ namespace MiteVex.LaserTools.CAM.Toolpath.FillPolygons
                 HatchOffset,
                 HatchAngleDeg,
                 false,
-                FillMethod.Bidirectional, 
+                FillMethod, 
                 RegionType.Part, 
                 -1,
                 new SlicerParameters { });
