@@ -1,9 +1,13 @@
 using System.Collections.Generic;
 using System.Linq;
+using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
+using devDept.Geometry;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.CAMElements;
 using MiteVex.LaserTools.CAM.Operations.Slicing;
+using MiteVex.LaserTools.CAM.Operations.Slicing.MultiAxis;
+using MiteVex.LaserTools.CAM.Toolpath.FillPolygons;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
@@ -42,6 +46,37 @@ namespace Tests.CAM
                 Assert.Equal(200, s.SolidRegions.Single().Area, 1);
                 Assert.NotEmpty(s.CAMGroup.GetElements<ACAMMove>(true));
             });
+        }
+
+        // A tube (bore r 10, wall to r 13, 10 high) with a flange out to r 16, 0.5 high at its foot, sliced in shells 2.5
+        // apart round its bore: the first layer's contour keeps 6 from the rim, more than the 10-high bore shell has,
+        // and the outermost shell (the flange's) is too narrow for the root contour's 1; only the shell between them
+        // has moves, so no connection is made at all.
+        [Fact]
+        public void TheOnlyShellWithMovesBetweenTwoEmptyOnesIsNotConnectedToItself()
+        {
+            var doc = DocumentWrapper.CreateNewDocument(DocTypes.Model, false);
+            var viewport = new DocumentModel(false) { Doc = doc, Settings = new MiteVex.LaserTools.Settings.Settings() };
+            using var project = new Project(viewport);
+            using var updates = new ProjectUpdates(project);
+            var bore = Brep.CreateCylinder(10, 12);
+            bore.Translate(0, 0, -1);
+            var body = Brep.Difference(Brep.Union(Brep.CreateCylinder(13, 10), Brep.CreateCylinder(16, 0.5)).Single(), bore).Single();
+            var part = new Part("Roller", project, "Roller.step", new Frame(), new List<Entity> { body }, new List<AFeature>());
+            project.Parts.Add(part);
+            updates.Wait(); // the setup update the new part starts ends before the test computes
+            int boreFace = System.Array.FindIndex(body.Faces, f => f.Surface is CylindricalSurf c && System.Math.Abs(c.Radius - 10) < 1e-6);
+            var op = new MultiAxisSlicerOperation("Shells", project) { Part = part, BodyIndex = 0, LayerHeight = 2.5, UseFirstLayerStrategy = true, InvertDirection = true };
+            op.SetBaseFaces(new List<SelectedFace> { new SelectedFace(null, body, boreFace) }, part);
+            op.RootStrategy = new FillStrategyNode { Strategy = new ContourFillStrategy { Settings = { BoundaryDistance = 1 } } };
+            op.FirstLayerStrategy = new FillStrategyNode { Strategy = new ContourFillStrategy { Settings = { BoundaryDistance = 6 } } };
+            project.ActiveCAMSetup.Features.Add(op);
+
+            new UpdateWorkUnit(project, project.ActiveCAMSetup).DoWork();
+
+            var slices = op.Features.OfType<SlicerOperationSlice>().ToList();
+            Assert.Equal(new[] { false, true, false }, slices.Select(s => s.CAMGroup.GetElements<ACAMMove>(true).Any()));
+            Assert.Empty(op.CAMGroup.GetElements<ConnectionPath>(false));
         }
     }
 }

@@ -506,12 +506,11 @@ public class MultiAxisSlicerOperation : SlicerOperation
 
             ACAMMove? bottomMove = slices[ i - 1 ].CAMGroup.GetElements<ACAMMove>( true ).LastOrDefault();
 
-            if( bottomMove is not null )
-                previousEnd = bottomMove;
+            previousEnd = bottomMove;
 
-            // An empty slice keeps the last known end or start, so a gap of empty layers is
-            // bridged by one connection between the nearest slices that have moves. Ends closer
-            // than 0.01 are treated as already joined.
+            // An empty slice keeps the last known start (the end is always the slice just below's
+            // own), so a gap of empty layers is bridged by one connection between the nearest
+            // slices that have moves. Ends closer than 0.01 are treated as already joined.
             if( nextStart is null || previousEnd is null || previousEnd.GlobalEndFrame.Root.DistanceTo( nextStart.GlobalStartFrame.Root ) <= 0.01 )
                 continue;
 
