@@ -15,7 +15,7 @@ using Frame = MiteVex.LaserTools.Core.Geometry.Frame;
 
 namespace Tests.CAM
 {
-    // The infill of the sliced planar fill of a 20 x 10 x 5 box, made as its command makes it and computed by the setup's
+    // The infill of the sliced planar fill of a box, made as its command makes it and computed by the setup's
     // update: every layer's outline is filled by the infill method picked.
     public class SlicedPlanarFillInfillTests
     {
@@ -65,6 +65,28 @@ namespace Tests.CAM
             var runs = hatches.Select(h => h.GetElements<ACAMMove>(true, false))
                 .Select(m => m.Last().GlobalEndFrame.Root.X - m.First().GlobalStartFrame.Root.X).ToList();
             Assert.All(runs, run => Assert.True(run * runs[0] > 25, string.Join(", ", runs)));
+        }
+    
+
+        // The median of a 12 x 10 section runs along its middle line y = 5: the corner branches of its skeleton are
+        // stripped to the junctions they hang from, so none of them is taken for the median.
+        [Fact]
+        public void TheMedianOfANearlySquareSectionRunsAlongItsMiddleLine()
+        {
+            var doc = DocumentWrapper.CreateNewDocument(DocTypes.Model, false);
+            using var project = new Project(new DocumentModel(false) { Doc = doc, Settings = new MiteVex.LaserTools.Settings.Settings() });
+            doc.Definition = project;
+            using var updates = new ProjectUpdates(project);
+            var op = Fill(project, updates, Brep.CreateBox(12, 10, 5));
+            op.InfillMethod = SlicedPlanarFillOperation.PlanarInfillMethod.MedianOnly;
+            op.AddInfill = true;
+
+            Update(project, updates, op);
+
+            var layer = op.CAMGroup.GetElements<Layer>(true, false).First();
+            var median = Assert.Single(layer.GetElements<Path>(true, false).Where(p => !p.Name.StartsWith("Outer contour")));
+            var moves = median.GetElements<ACAMMove>(true, false);
+            Assert.All(moves.Select(m => m.GlobalStartFrame.Root).Concat(moves.Select(m => m.GlobalEndFrame.Root)), q => Assert.Equal(5, q.Y, 1));
         }
     }
 }

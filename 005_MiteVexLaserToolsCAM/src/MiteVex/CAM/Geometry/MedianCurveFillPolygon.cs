@@ -380,7 +380,7 @@ namespace MiteVex.CAM.Geometry
                         // round a cycle of degree-2 vertices.
                         if (neighborsA <= 2 && !toRemove.Contains(tIndices.a))
                         {
-                            otherVertexIds = graph.GetVtxEdges(tIndices.b).ToList();
+                            otherVertexIds = graph.GetVtxEdges(tIndices.a).ToList();
                             if (graph.IsVertex(tIndices.b) && neighborsB <= 2)
                             {
                                 otherVertexIds.Remove(t0);
@@ -393,7 +393,7 @@ namespace MiteVex.CAM.Geometry
                         }
                         if (neighborsB <= 2 && graph.IsVertex(tIndices.b) && !toRemove.Contains(tIndices.b))
                         {
-                            otherVertexIds = graph.GetVtxEdges(tIndices.a).ToList();
+                            otherVertexIds = graph.GetVtxEdges(tIndices.b).ToList();
                             otherVertexIds.Remove(t0);
                             otherVertexIds.Remove(-1);
 
