@@ -270,7 +270,7 @@ namespace MiteVex.CAM.Geometry
 
                 if (vtx0EdgeCount <= 2 && !toRemove.Contains(edge.a))
                 {
-                    toPushEnum = graph.GetVtxEdges(edge.b).ToList();
+                    toPushEnum = graph.GetVtxEdges(edge.a).ToList();
                     if (graph.IsVertex(edge.b) && vtx1EdgeCount <= 2)
                     {
                         toPushEnum.Remove(currEdge);
@@ -284,7 +284,7 @@ namespace MiteVex.CAM.Geometry
 
                 if (vtx1EdgeCount <= 2 && graph.IsVertex(edge.b) && !toRemove.Contains(edge.b))
                 {
-                    toPushEnum = graph.GetVtxEdges(edge.a).ToList();
+                    toPushEnum = graph.GetVtxEdges(edge.b).ToList();
                     toPushEnum.Remove(currEdge);
                     toPushEnum.Remove(-1);
                     if (graph.IsVertex(edge.a) && vtx0EdgeCount <= 2)
