@@ -932,8 +932,8 @@ namespace MiteVex.LaserTools.CAM.Operations
                 }
             }
 
-            // Discard segments which contain the intersection
-            trimmedSegments = trimmedSegments.Where(s => !intersections.Any(i => s.DistanceSquared(i) < double.Epsilon)).ToList();
+            // Discard segments which still contain an intersection, away from the end they were trimmed to
+            trimmedSegments = trimmedSegments.Where(s => !intersections.Any(i => s.DistanceSquared(i) < double.Epsilon && s.P0.DistanceSquared(i) >= double.Epsilon && s.P1.DistanceSquared(i) >= double.Epsilon)).ToList();
 
             return trimmedSegments;
         }
