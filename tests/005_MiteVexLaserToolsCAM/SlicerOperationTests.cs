@@ -78,5 +78,31 @@ namespace Tests.CAM
             Assert.Equal(new[] { false, true, false }, slices.Select(s => s.CAMGroup.GetElements<ACAMMove>(true).Any()));
             Assert.Empty(op.CAMGroup.GetElements<ConnectionPath>(false));
         }
+
+        // A 20 x 10 plate, 2 thick at height 3 to 5, on a pin of r 0.2 standing 10 high, sliced every 2: only the layer
+        // at 4 cuts the plate; the pin's sections are too narrow for the contour's 0.25 from the edge, so the layers
+        // below and above it are empty and no connection is made at all.
+        [Fact]
+        public void TheOnlyLayerWithMovesBetweenTwoEmptyOnesIsNotConnectedToItself()
+        {
+            var doc = DocumentWrapper.CreateNewDocument(DocTypes.Model, false);
+            var viewport = new DocumentModel(false) { Doc = doc, Settings = new MiteVex.LaserTools.Settings.Settings() };
+            using var project = new Project(viewport);
+            using var updates = new ProjectUpdates(project);
+            var plate = Brep.CreateBox(20, 10, 2);
+            plate.Translate(-10, -5, 3);
+            var body = Brep.Union(Brep.CreateCylinder(0.2, 10), plate).Single();
+            var part = new Part("Pinned plate", project, "PinnedPlate.step", new Frame(), new List<Entity> { body }, new List<AFeature>());
+            project.Parts.Add(part);
+            updates.Wait(); // the setup update the new part starts ends before the test computes
+            var op = new SlicerOperation("Slices", project) { Part = part, BodyIndex = 0, LayerHeight = 2 };
+            project.ActiveCAMSetup.Features.Add(op);
+
+            new UpdateWorkUnit(project, project.ActiveCAMSetup).DoWork();
+
+            var slices = op.Features.OfType<SlicerOperationSlice>().ToList();
+            Assert.Equal(new[] { false, true, false, false, false }, slices.Select(s => s.CAMGroup.GetElements<ACAMMove>(true).Any()));
+            Assert.Empty(op.CAMGroup.GetElements<ConnectionPath>(false));
+        }
     }
 }

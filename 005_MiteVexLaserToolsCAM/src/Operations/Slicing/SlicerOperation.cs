@@ -581,9 +581,7 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                first = first_;
 
             // Return the last move of the previous group
-            var prev_ = slices[prevIdx - 1].CAMGroup.GetElements<ACAMMove>(true).LastOrDefault();
-            if (prev_ != null)
-               prev = prev_;
+            prev = slices[prevIdx - 1].CAMGroup.GetElements<ACAMMove>(true).LastOrDefault();
 
             // Check if we have found regular moves from both groups and if so link them
             if (first != null && prev != null)
@@ -597,8 +595,8 @@ namespace MiteVex.LaserTools.CAM.Operations.Slicing
                   // The path is inserted at the slice index into this operation's own group, not
                   // into either slice's group, so connections sit between slice groups.
                   CAMGroup.Insert(prevIdx, (ACAMNode)path);
-                  // Clearing both ends after a link stops a move from being reused across a later
-                  // empty slice once it has been connected.
+                  // Clearing the start after a link stops it from being reused across a later
+                  // empty slice; the end is always the slice just below's own.
                   first = null;
                   prev = null;
                }
