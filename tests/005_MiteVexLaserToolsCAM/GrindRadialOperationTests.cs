@@ -9,7 +9,6 @@ using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.Features;
 using MiteVex.LaserTools.CAM.Geometry;
 using MiteVex.LaserTools.CAM.Operations;
-using MiteVex.LaserTools.CAM.UserControls;
 using MiteVex.LaserTools.Core.Features;
 using Xunit;
 using Frame = MiteVex.LaserTools.Core.Geometry.Frame;
@@ -49,15 +48,7 @@ namespace Tests.CAM
             project.ActiveCAMSetup.Features.Add(op);
             updates.Wait();
 
-            using (var control = new UserControlCAMProjectTree())
-            {
-                control.Project = project;
-                var tree = control.Controls.OfType<CAMProjectTreeList>().Single();
-                var node = tree.NodesIterator.All.Select(n => tree.GetDataRecordByNode(n)).OfType<CAMFeatureNode>().Single(n => n.Feature == op);
-                var menu = new DevExpress.XtraTreeList.Menu.TreeListMenu(tree);
-                node.OnPopupMenu(new DevExpress.XtraTreeList.PopupMenuShowingEventArgs(menu, System.Drawing.Point.Empty, null));
-                menu.Items.Single(i => i.Caption == MiteVex.LaserTools.Resources.Resources.sCAMDuplicate).PerformClick();
-            }
+            ProjectFile.Duplicate(project, op);
             updates.Wait();
 
             using var opened = ProjectFile.SaveAndOpen(project, Path.Combine(m_Dir, "Grind.ltp"));

@@ -3,7 +3,6 @@ using System.Linq;
 using devDept.Eyeshot.Entities;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.Operations;
-using MiteVex.LaserTools.CAM.UserControls;
 using MiteVex.LaserTools.Core;
 using MiteVex.LaserTools.Core.Features;
 using MiteVex.LaserTools.Core.Geometry;
@@ -34,15 +33,7 @@ namespace Tests.CAM
             project.ActiveCAMSetup.Features.Add(op);
             updates.Wait();
 
-            using (var control = new UserControlCAMProjectTree())
-            {
-                control.Project = project;
-                var tree = control.Controls.OfType<CAMProjectTreeList>().Single();
-                var node = tree.NodesIterator.All.Select(n => tree.GetDataRecordByNode(n)).OfType<CAMFeatureNode>().Single(n => n.Feature == op);
-                var menu = new DevExpress.XtraTreeList.Menu.TreeListMenu(tree);
-                node.OnPopupMenu(new DevExpress.XtraTreeList.PopupMenuShowingEventArgs(menu, System.Drawing.Point.Empty, null));
-                menu.Items.Single(i => i.Caption == MiteVex.LaserTools.Resources.Resources.sCAMDuplicate).PerformClick();
-            }
+            ProjectFile.Duplicate(project, op);
             updates.Wait();
 
             var copy = project.ActiveCAMSetup.Features.OfType<MeshSlicerOperation>().Single(o => o != op);

@@ -1,13 +1,16 @@
+using System.Linq;
 using devDept.Eyeshot.Translators;
 using devDept.Serialization;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.Serialization;
+using MiteVex.LaserTools.CAM.UserControls;
 using MiteVex.LaserTools.Core;
 
 namespace Tests.CAM
 {
     // A CAM project saved as the program's Save does (WriteFileCAMProject on the document, run at once) and the file
-    // opened in a new document as Open does (ReadFileCAMProject, then AddToDocument).
+    // opened in a new document as Open does (ReadFileCAMProject, then AddToDocument); an operation duplicated by the
+    // Duplicate item of its node's menu in the project tree.
     internal static class ProjectFile
     {
         public static Project NewProject()
@@ -45,5 +48,16 @@ namespace Tests.CAM
             reader.AddToDocument(opened.Viewport, true, true);
             return opened;
         }
-    }
+
+        public static void Duplicate(Project project, MiteVex.LaserTools.Core.Features.AFeature op)
+        {
+            using var control = new UserControlCAMProjectTree();
+            control.Project = project;
+            var tree = control.Controls.OfType<CAMProjectTreeList>().Single();
+            var node = tree.NodesIterator.All.Select(n => tree.GetDataRecordByNode(n)).OfType<CAMFeatureNode>().Single(n => n.Feature == op);
+            var menu = new DevExpress.XtraTreeList.Menu.TreeListMenu(tree);
+            node.OnPopupMenu(new DevExpress.XtraTreeList.PopupMenuShowingEventArgs(menu, System.Drawing.Point.Empty, null));
+            menu.Items.Single(i => i.Caption == MiteVex.LaserTools.Resources.Resources.sCAMDuplicate).PerformClick();
+        }
+}
 }
