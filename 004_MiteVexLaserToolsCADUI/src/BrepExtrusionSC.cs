@@ -118,7 +118,7 @@ public class BrepExtrusionSC : CommandSideControlBase
         // Creates ExtentB before Direction is assigned, so the preview triggered by the direction
         // change already finds a second extent. Its amount comes from the ExtentB editor, which
         // starts at 10 mm.
-        if (lNewDirection == ExtrudeDirection.Symmetric && Command.Definition.ExtentB == null)
+        if (lNewDirection == ExtrudeDirection.Asymmetric && Command.Definition.ExtentB == null)
         {
             Command.Definition.ExtentB = new ExtrusionExtent { Type = ExtentType.Absolute, Amount = m_DIExtrusionExtentB.Value };
             m_DIExtrusionExtentB.Command = Command;
@@ -126,11 +126,10 @@ public class BrepExtrusionSC : CommandSideControlBase
 
         Command.Definition.Direction.Value = lNewDirection;
 
-        // TwoSidedAsymmetric falls through both branches, so the ExtentB row keeps whatever
-        // visibility it already had.
-        if (lNewDirection == ExtrudeDirection.Symmetric)
+        // Only Asymmetric extrudes by ExtentB (to the back side), so only it shows the ExtentB row, as OnCommandSet does.
+        if (lNewDirection == ExtrudeDirection.Asymmetric)
             m_LCIExtentB.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-        else if (lNewDirection != ExtrudeDirection.Asymmetric)
+        else
             m_LCIExtentB.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 
         Command?.UpdatePreview();
@@ -168,7 +167,7 @@ public class BrepExtrusionSC : CommandSideControlBase
             m_ComboDirection.SelectedIndex = (int)Command.Definition.Direction;
             m_ComboOpMode.SelectedIndex = (int)Command.Definition.Operation;
 
-            if ((ExtrudeDirection)Command.Definition.Direction == ExtrudeDirection.Symmetric)
+            if ((ExtrudeDirection)Command.Definition.Direction == ExtrudeDirection.Asymmetric)
                 m_LCIExtentB.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             else
                 m_LCIExtentB.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;

@@ -195,6 +195,42 @@ namespace Tests.CADUI
             });
         }
 
+        // Extrude: a 10 x 20 rectangle sketched on XY, its lines clicked (Ctrl held after the first), Enter; the direction
+        // "to both sides by different values" chosen, 5 and 4 typed as extents A and B, OK: the box runs from z = -4 to 5.
+        [Fact]
+        public void AnAsymmetricExtrusionShowsAndTakesTheTypedExtentB()
+        {
+            Run(session =>
+            {
+                var sketch = new Sketch(session.Model, "Sketch", session.Model.XYPlane);
+                session.Doc.Features.Add(sketch);
+                var corners = new[] { new Point2D(0, 0), new Point2D(10, 0), new Point2D(10, 20), new Point2D(0, 20) };
+                for (int i = 0; i < 4; i++)
+                    sketch.SketchEntity.AddLine(corners[i], corners[(i + 1) % 4]);
+                session.Model.Update(true);
+                using var form = new Form();
+                form.Controls.Add(((MainWindow)session.App.MainWindow).CommandDockPanel);
+                form.Show();
+                Press(session, "m_BBIExtrude");
+                var panel = Assert.IsType<BrepExtrusionSC>(session.App.UIManager.GetActiveSideControl());
+                session.Viewport.Click(0, 10);
+                Tests.LaserTools.SidePanelCommandTests.HoldControl(() => { session.Viewport.Click(5, 0); session.Viewport.Click(10, 10); session.Viewport.Click(5, 20); });
+                session.App.CmdManager.CommandStack.ActiveCommand.Accept();
+                Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.ComboBoxEdit>(panel, "m_ComboDirection").SelectedIndex = (int)ExtrudeDirection.Asymmetric;
+                var extentB = Tests.LaserTools.MeshCommandTests.Find<MiteVex.LaserTools.Core.UI.Controls.DoubleInputSpinEdit>(panel, "m_DIExtrusionExtentB");
+                Assert.True(extentB.Visible);
+                Tests.LaserTools.MeshCommandTests.Find<MiteVex.LaserTools.Core.UI.Controls.DoubleInputSpinEdit>(panel, "m_DIExtrusionExtentA").Value = 5;
+                extentB.Value = 4;
+                OK(session);
+                session.Model.Update(true);
+
+                var volume = new VolumeProperties();
+                volume.Add(Assert.Single(session.Model.Bodies.Select(b => session.Model.GetBrep(b)).Where(b => b != null)).ConvertToMesh(0.01));
+                Assert.Equal(10 * 20 * 9, volume.Volume, 6);
+                Assert.Equal(0.5, volume.Centroid.Z, 6);
+            });
+        }
+
         // A 10-box whose top face runs from (10, 0, 10) to (10, 10, 10) over an edge of its own, to a vertex of its own there:
         // its loop does not close, though its edges meet (a seam left unsewn).
         static Brep BoxWithBrokenTop()
