@@ -89,6 +89,8 @@ namespace MiteVex.LaserTools.CAD.UI
                 // face array below.
                 var findex = BRepUtil.GetFace(face);
                 var brep = face.Item as Brep;
+                // SelectFaces picks its face indices on this body (the last picked face's).
+                m_Brep = brep;
                 // Without a parametric surface the body is rebuilt first so IsValid has geometry
                 // to check.
                 if (findex.Parametric == null)
@@ -123,7 +125,7 @@ namespace MiteVex.LaserTools.CAD.UI
         {
             Viewport.SelectionMgr.ClearSelection(false, true);
 
-            // m_Brep is never assigned in this class, so unless set elsewhere this returns after
+            // m_Brep is the body of the analysed faces; before an analysis this returns after
             // clearing the selection.
             if (m_Brep == null)
                 return;

@@ -231,6 +231,25 @@ namespace Tests.CADUI
             });
         }
 
+        // Analyse faces: that broken top clicked, Enter; the listed face handed to SelectFaces is selected in the viewport.
+        [Fact]
+        public void SelectFacesSelectsTheListedFaceOfTheAnalysedBody()
+        {
+            Run(session =>
+            {
+                Body body = Body(session, BoxWithBrokenTop());
+                Tests.LaserTools.SidePanelCommandTests.Press(session, "m_BBIAnalyseFaces");
+                var cmd = (BrepProblemFaceAnalysisCommand)session.App.CmdManager.CommandStack.ActiveCommand;
+                session.Viewport.Click(5, 5);
+                cmd.SelectionSequence.CurrentStep.Accept();
+                cmd.SelectFaces(new HashSet<int> { Assert.Single(cmd.FaceNodes).FaceId });
+
+                var face = Assert.IsType<devDept.Eyeshot.SelectedFace>(Assert.Single(session.Viewport.SelectionMgr.CurrentSelection));
+                Assert.Equal(1, face.Index);
+                Assert.Same(session.Model.GetBrep(body), face.Item);
+            });
+        }
+
         // A 10-box whose top face runs from (10, 0, 10) to (10, 10, 10) over an edge of its own, to a vertex of its own there:
         // its loop does not close, though its edges meet (a seam left unsewn).
         static Brep BoxWithBrokenTop()
