@@ -115,6 +115,8 @@ namespace MiteVex.LaserTools.CAD.UI
 
 		protected override void OnCancel(ref bool veto)
 		{
+			// The preview may have hidden the source body; cancelling shows it again.
+			ShowSourceBody();
 			Cleanup();
 		}
 

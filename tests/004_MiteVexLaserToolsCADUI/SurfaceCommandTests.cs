@@ -117,25 +117,7 @@ namespace Tests.CADUI
             Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
             {
                 var session = new ClickSession(true);
-                var helices = new[] { 5.0, 10.0 }.Select(r =>
-                {
-                    session.Import(Brep.CreateBox(r, r, 10));
-                    Body box = session.Model.Bodies.Last();
-                    var definition = new Sketch3DHelixOnBodyDefinition();
-                    definition.Axis.Feature = session.Model.ZAxis;
-                    Brep brep = session.Model.GetBrep(box);
-                    foreach (var z in new[] { 0.0, 10.0 })
-                        definition.AddControlVertex(box, Array.FindIndex(brep.Vertices, v => v.DistanceTo(new Point3D(r, 0, z)) < 1e-9));
-                    var helix = new Sketch3DHelixOnBodyFeature("Helix", session.Model, definition);
-                    session.Model.Features.Add(helix);
-                    return helix;
-                }).ToList();
-                var surfaceDefinition = new BrepHelixSurfaceDefinition();
-                foreach (var helix in helices)
-                    surfaceDefinition.Curves.Add(new FeatureReferenceComponent<Sketch3DHelixOnBodyFeature> { Feature = helix });
-                session.Model.Features.Add(new BrepHelixSurfaceFeature("Helix surface", session.Model, surfaceDefinition));
-                session.Model.Update(true);
-                Body ribbon = session.Model.Bodies.Last();
+                Body ribbon = HelixSurface(session);
                 var before = session.Model.GetBrep(ribbon).Vertices.Select(v => Math.Sqrt(v.X * v.X + v.Y * v.Y)).ToList();
                 session.Import(Brep.CreateCylinder(7.5, 10));
 
@@ -154,6 +136,55 @@ namespace Tests.CADUI
                 Assert.Equal(before.Count, after.Count);
                 Assert.All(before.Zip(after, (b, a) => a - b), moved => Assert.InRange(moved, 0.8, 0.84));
             });
+        }
+
+        // Shrink wrap cancelled: that helix surface and cylinder, the cylinder clicked, then the surface's face, Enter: the
+        // preview takes the surface's place, which it hides; cancelling the command shows the surface again.
+        [Fact]
+        public void CancellingTheShrinkWrapShowsTheHelixSurfaceAgain()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession(true);
+                Body ribbon = HelixSurface(session);
+                session.Import(Brep.CreateCylinder(7.5, 10));
+
+                var cmd = new MiteVex.LaserTools.CAD.UI.BrepHelixSurfaceShrinkwrapCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(-3, -3);
+                session.Viewport.Click(-9, -1);
+                cmd.SelectionSequence.CurrentStep.Accept();
+                Assert.False(session.Model.CurrentState.GetBodyState(ribbon).Visible);
+                cmd.Cancel();
+
+                Assert.False(cmd.Active);
+                Assert.True(session.Model.CurrentState.GetBodyState(ribbon).Visible);
+            });
+        }
+
+        // A helix surface between helices of radius 5 and 10 about Z, one turn from z = 0 to 10, on the vertices of two
+        // boxes; its body.
+        static Body HelixSurface(ClickSession session)
+        {
+            var helices = new[] { 5.0, 10.0 }.Select(r =>
+            {
+                session.Import(Brep.CreateBox(r, r, 10));
+                Body box = session.Model.Bodies.Last();
+                var definition = new Sketch3DHelixOnBodyDefinition();
+                definition.Axis.Feature = session.Model.ZAxis;
+                Brep brep = session.Model.GetBrep(box);
+                foreach (var z in new[] { 0.0, 10.0 })
+                    definition.AddControlVertex(box, Array.FindIndex(brep.Vertices, v => v.DistanceTo(new Point3D(r, 0, z)) < 1e-9));
+                var helix = new Sketch3DHelixOnBodyFeature("Helix", session.Model, definition);
+                session.Model.Features.Add(helix);
+                return helix;
+            }).ToList();
+            var surfaceDefinition = new BrepHelixSurfaceDefinition();
+            foreach (var helix in helices)
+                surfaceDefinition.Curves.Add(new FeatureReferenceComponent<Sketch3DHelixOnBodyFeature> { Feature = helix });
+            session.Model.Features.Add(new BrepHelixSurfaceFeature("Helix surface", session.Model, surfaceDefinition));
+            session.Model.Update(true);
+            return session.Model.Bodies.Last();
         }
     }
 }
