@@ -156,7 +156,7 @@ namespace MiteVex.LaserTools.CAD.UI
 
 			// Restarts only when the replay did not already bring the sequence to confirmation. A
 			// new feature with nothing stored starts here.
-			if (SelectionSequence.State != InteractionStates.WaitForConfirmation)
+			if (SelectionSequence.State != InteractionStates.Finished)
 				SelectionSequence.Start();
 		}
 		#endregion

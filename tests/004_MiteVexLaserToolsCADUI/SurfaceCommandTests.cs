@@ -162,6 +162,35 @@ namespace Tests.CADUI
             });
         }
 
+        // Shrink wrap edited: the wrap of that helix surface onto the cylinder, accepted, opened again from the feature as the
+        // model tree does and accepted unchanged: it keeps its target body and face.
+        [Fact]
+        public void AShrinkWrapOpenedAgainAndAcceptedKeepsItsPicks()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ClickSession(true);
+                HelixSurface(session);
+                session.Import(Brep.CreateCylinder(7.5, 10));
+                Body cylinder = session.Model.Bodies.Last();
+                var cmd = new MiteVex.LaserTools.CAD.UI.BrepHelixSurfaceShrinkwrapCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(-3, -3);
+                session.Viewport.Click(-9, -1);
+                cmd.Accept();
+                session.Model.Update(true);
+                var feature = cmd.Feature;
+
+                Assert.True(session.App.CmdManager.TryStartCommand(feature.CommandTypeName, feature, true, feature.Doc));
+                var edit = Assert.IsType<MiteVex.LaserTools.CAD.UI.BrepHelixSurfaceShrinkwrapCommand>(session.App.CmdManager.CommandStack.ActiveCommand);
+                edit.Accept();
+
+                Assert.False(edit.Active);
+                Assert.Same(cylinder, feature.Definition.TargetBody.Body);
+                Assert.Single(feature.Definition.WorkFaces);
+            });
+        }
+
         // A helix surface between helices of radius 5 and 10 about Z, one turn from z = 0 to 10, on the vertices of two
         // boxes; its body.
         static Body HelixSurface(ClickSession session)
