@@ -342,6 +342,39 @@ namespace Tests.LaserTools
             });
         }
 
+        // Point cloud filter cancelled while its run works: the cloud of an 11 x 11 grid clicked and Enter, 2 typed and
+        // Apply, then Escape; once the run has ended the document holds the one cloud of 121 points.
+        [Fact]
+        public void PointCloudFilterCancelledWhileItRunsKeepsTheCloud()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = Start(false);
+                var coordinates = new System.Collections.Generic.List<float>();
+                for (int i = 0; i <= 10; i++)
+                    for (int j = 0; j <= 10; j++)
+                        coordinates.AddRange(new float[] { i, j, 0 });
+                session.Viewport.Entities.Add(new FastPointCloud(coordinates.ToArray()));
+
+                using var form = new Form();
+                form.Controls.Add(((DeleteBodiesCommandTests.MainWindow)session.App.MainWindow).CommandDockPanel);
+                form.Show();
+                var cmd = new MiteVex.LaserTools.Commands.PointClouds.PointCloudDownsampling();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd));
+                var panel = session.App.UIManager.GetActiveSideControl();
+                session.Viewport.Click(5, 5);
+                cmd.Accept();
+                bool ended = false;
+                session.Viewport.WorkCompleted += (s, e) => ended = true;
+                MeshCommandTests.Find<MiteVex.LaserTools.Core.UI.Controls.DoubleInputSpinEdit>(panel, "m_DITolerance").Value = 2;
+                MeshCommandTests.Find<DevExpress.XtraEditors.SimpleButton>(panel, "m_SBApply").PerformClick();
+                cmd.Cancel();
+                Assert.True(UIThread.WaitFor(() => ended, 60));
+
+                Assert.Equal(121, Assert.Single(session.Viewport.Entities.OfType<FastPointCloud>()).PointArray.Length / 3);
+            });
+        }
+
         // A model document active with the program's ribbon: the session of the surface tests after AppInitialise.
         private static SurfaceCommandTests.ClickSession Start(bool baseFeatures)
         {

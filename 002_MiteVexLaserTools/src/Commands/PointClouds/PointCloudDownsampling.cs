@@ -90,6 +90,12 @@ public class PointCloudDownsampling : AGeometry3DCommand
 	protected override void OnCancel(ref bool veto)
 	{
 		SelectionSequence.Cancel();
+		// A run still working is stopped and no longer swaps its result in for the originals.
+		if (m_WorkUnit != null)
+		{
+			m_WorkUnit.ReplaceInputWithResult = false;
+			m_WorkUnit.CancelAsync();
+		}
 		if (m_SelectedPointCloud != null)
 		{
 			// Cancel puts the originals back and removes any downsampled preview, which undoes a
