@@ -269,6 +269,36 @@ namespace Tests.LaserTools
             });
         }
 
+        // Reducing a sphere clicked in the viewport (Enter) twice: 100 typed as the target and Apply, then 400 and Apply;
+        // the mesh shown then has about 400 triangles, reduced from the sphere and not from the first result.
+        [Fact]
+        public void MeshReduceTakesEachTargetFromThePickedMesh()
+        {
+            WithoutSettingsFile(() =>
+            {
+                var session = new SurfaceCommandTests.ClickSession();
+                session.Viewport.Entities.Add(Mesh.CreateSphere(10, 32, 24));
+
+                var cmd = new MeshReduce();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                var sideControl = (SCMeshReduce)session.App.UIManager.GetActiveSideControl();
+                session.Viewport.Click(0, 0);
+                cmd.SelectionSequence.CurrentStep.Accept();
+                int runs = 0;
+                session.Viewport.WorkCompleted += (s, e) => runs++;
+                var target = Find<MiteVex.LaserTools.Core.UI.Controls.IntegerInputSpinEdit>(sideControl, "integerInputTargetTriangles");
+                target.Value = 100;
+                Find<SimpleButton>(sideControl, "buttonApply").PerformClick();
+                Assert.True(UIThread.WaitFor(() => runs == 1, 120));
+                target.Value = 400;
+                Find<SimpleButton>(sideControl, "buttonApply").PerformClick();
+                Assert.True(UIThread.WaitFor(() => runs == 2, 120));
+
+                Assert.InRange(Assert.Single(session.Viewport.Entities.OfType<Mesh>(), m => m.Visible).Triangles.Length, 300, 400);
+                cmd.Cancel();
+            });
+        }
+
         // Waits for the viewport's work unit to end (its end may also come through this thread's message loop).
         private static bool WaitPumping(ManualResetEventSlim done) => UIThread.WaitFor(() => done.IsSet, 120);
 

@@ -89,8 +89,8 @@ namespace MiteVex.LaserTools.Commands.Meshes
         if (value != m_SelectedMesh)
         {
           m_SelectedMesh = value;
-          // A fresh working copy is made on every new selection; the reduction always runs on this
-          // copy and never on the original.
+          // A fresh working copy is made on every new selection; each reduction reads the original,
+          // which it leaves unchanged, and its result takes the working copy's place.
           m_WorkingMesh = m_SelectedMesh.Copy(Viewport.Document);
           Dirty.Value = true;
         }
@@ -246,7 +246,7 @@ namespace MiteVex.LaserTools.Commands.Meshes
 
       m_WorkUnit = new MeshReduceWorkUnit(this)
       {
-        InputMesh = m_WorkingMesh.Item as Mesh,
+        InputMesh = SelectedMesh.Item as Mesh,
         TargetTriCount = NewTriangleCount,
         TargetProjectionMode = TargetProjectionMode,
         PreserveBoundaries = PreserveBoundaries
