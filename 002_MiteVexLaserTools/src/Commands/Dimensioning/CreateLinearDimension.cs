@@ -246,11 +246,11 @@ namespace MiteVex.LaserTools.Commands.Dimensioning
 
       Line baseLine = new Line(m_BaseLinePt1, m_BaseLinePt2);
 
+      Document.ActiveDraft.AddLinearDimension(textPlane, Document.ActiveDraft.ToGlobalPoint(m_PointA),
+          Document.ActiveDraft.ToGlobalPoint(m_PointB), Document.ActiveDraft.ToGlobalPoint(m_DimensionPlacePoint),
+          dimTextHeight, Viewport.Settings.CADSettings.ArrowHeadType);
 
-      bool veto = false;
-      // The base OnAccept is called directly rather than through Accept, so no veto result is
-      // checked.
-      this.OnAccept(ref veto);
+      Accept();
     }
 
     protected override void OnMouseMove(MouseEventArgs e)
