@@ -154,20 +154,20 @@ namespace MiteVex.LaserTools.Commands.Curves3D
         }
 
         /// <summary>
-        /// References are built on m_TargetMesh vertex indices only; with a Brep target the mesh is
-        /// null.
+        /// References are built on the vertex indices of the target, the mesh or else the Brep.
         /// </summary>
         private void AddDefinition(List<HitPoint> points)
         {
+            Entity target = m_TargetMesh != null ? (Entity)m_TargetMesh : m_TargetBrep;
             // get body-parent
-            ModelImportFeature parent = GetBodyFeature(m_TargetMesh);
+            ModelImportFeature parent = GetBodyFeature(target);
             CircleByThreePointRefsDefinition def = new CircleByThreePointRefsDefinition()
             {
                 Points = new APointReference[]
                 {
-                    new VertexReference(parent, m_TargetMesh, points[0].VertexIndex),
-                    new VertexReference(parent, m_TargetMesh, points[1].VertexIndex),
-                    new VertexReference(parent, m_TargetMesh, points[2].VertexIndex)
+                    new VertexReference(parent, target, points[0].VertexIndex),
+                    new VertexReference(parent, target, points[1].VertexIndex),
+                    new VertexReference(parent, target, points[2].VertexIndex)
 
                 }
 
