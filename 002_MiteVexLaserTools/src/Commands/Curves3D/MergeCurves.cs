@@ -129,8 +129,10 @@ namespace MiteVex.LaserTools.Commands.Curves3D
         {
             base.OnStart();
 
-            // A fresh list per run, so curves from an earlier run are not merged again.
+            // A fresh list per run, so curves from an earlier run are not merged again; the earlier
+            // run's merged curve is no result of this one, so Apply leaves it in the document.
             m_CurvesToMerge = new List<ICurve>();
+            m_WorkingCurve = null;
             SelectionSequence.Start();
         }
 
