@@ -249,6 +249,30 @@ namespace Tests.LaserTools
             });
         }
 
+        // The box command on a draft on XY: corners (0, 0) and (10, 20) clicked put a drag arrow on each of the box's five
+        // faces but the bottom, each its own symbol at its face; the viewport's origin symbol keeps its ball and three axes.
+        [Fact]
+        public void BoxArrowsLeaveTheViewportsOriginSymbolAsItWas()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new SurfaceCommandTests.ClickSession();
+                var draft = new Draft("Draft", new WorkPlane("Plane", session.Doc, Plane.XY));
+                session.Doc.Features.Add(draft);
+                session.Doc.ActiveDraft = draft;
+
+                var cmd = new MiteVex.LaserTools.Commands.Primitives.CreateBox();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                session.Viewport.Click(0, 0);
+                session.Viewport.Click(10, 20);
+
+                var arrows = session.Viewport.ActiveViewport.OriginSymbols;
+                Assert.Equal(5, arrows.Distinct().Count());
+                Assert.Equal(4, session.Viewport.ActiveViewport.OriginSymbol.Entities.Count);
+                cmd.Cancel();
+            });
+        }
+
         private static readonly MethodInfo s_OnMouseMove = typeof(Control).GetMethod("OnMouseMove", BindingFlags.Instance | BindingFlags.NonPublic);
         private static readonly MethodInfo s_OnMouseClick = typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
 

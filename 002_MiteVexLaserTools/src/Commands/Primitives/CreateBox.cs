@@ -341,7 +341,6 @@ namespace MiteVex.LaserTools.Commands.Primitives
             this.m_Box.Rebuild(0, false);
             this.BuildArrowBlock();
             var newManipulators = new List<OriginSymbol>();
-            var symbol = this.Viewport.ActiveViewport.OriginSymbol;
             foreach (var face in this.m_Box.Faces)
             {
                 var midU = face.Parametric[0].DomainU.Mid;
@@ -357,6 +356,8 @@ namespace MiteVex.LaserTools.Commands.Primitives
                 var frame = new Frame(facePoint, faceNormal);
                 var transform = frame.GetTransform();
                 var br = new ZoomInvariantBlockRef(new BlockReference(transform, this.m_ArrowBlock.Name), this.Viewport);
+                // Each face gets its own copy of the viewport's symbol, which itself stays as it is.
+                var symbol = new OriginSymbol(this.Viewport.ActiveViewport.OriginSymbol);
                 symbol.Transformation = transform;
                 symbol.StyleMode = originSymbolStyleType.Sheath;
                 symbol.LabelOrigin = string.Empty;
