@@ -104,7 +104,7 @@ namespace MiteVex.LaserTools.CAD
             }
         }
 
-        public List<IndexTriangle> SelectedEdges { get; private set; }
+        public List<IndexLine> SelectedEdges => m_SelectedEdges;
         public List<IndexTriangle> SelectedTriangles { get; private set; }
 
         public List<int> SelectedTriIndices
@@ -144,7 +144,7 @@ namespace MiteVex.LaserTools.CAD
             }
         }
 
-        public List<IndexTriangle> SelectedVertices { get; private set; }
+        public List<Point3D> SelectedVertices => m_SelectedVertices;
         public double SelectionRadius { get; set; }
 
         /// <summary>
