@@ -326,12 +326,12 @@ namespace MiteVex.LaserTools.CAD.Serialization
                 else
                     Entities = readIges.Entities.ToList();
                 
-                // This conversion and the else branch both rebuild Entities from
-                // readIges.Entities. That replaces the root-block fallback chosen above.
+                // Surfaces are replaced with Breps in the top-level list chosen above and in
+                // every block.
                 if (IGESOptions.AutoConvertSurfaceToBRep)
                 {
                     var newEntities = new List<Entity>();
-                    foreach (var e in readIges.Entities)
+                    foreach (var e in Entities)
                     {
                         if (e is Surface surface)
                             newEntities.Add(surface.ConvertToBrep());
@@ -349,10 +349,6 @@ namespace MiteVex.LaserTools.CAD.Serialization
                         }
                     }
                     Entities = newEntities;
-                }
-                else
-                {
-                    Entities = readIges.Entities.ToList();
                 }
                 docUnits = readIges.Units;
             }
