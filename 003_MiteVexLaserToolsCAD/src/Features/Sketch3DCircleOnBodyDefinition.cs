@@ -66,7 +66,7 @@ namespace MiteVex.LaserTools.CAD.Features
     }
 
     /// <summary>
-    /// Loads only the base data; PointA, PointB and PointC stay null after loading.
+    /// The base class reads PointA, PointB and PointC, as it reads every component.
     /// </summary>
     public Sketch3DCircleOnBodyDefinition(XElement elmt, FeatureSerializationContext ctx)
       : base(elmt, ctx)

@@ -14,8 +14,7 @@ using System.Linq;
 namespace MiteVex.LaserTools.CAD.Features
 {
     /// <summary>
-    /// Only the members from the base class are serialized, so ProjectionAxis, Faces and Curves are
-    /// not written out or restored through this type.
+    /// ProjectionAxis, Faces and Curves are components, which the base class writes and reads.
     /// </summary>
     public class Sketch3DProjectCurveOnSurfaceDefinition : AModelFeatureDefinition
     {
