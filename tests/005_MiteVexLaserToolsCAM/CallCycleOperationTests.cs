@@ -98,6 +98,41 @@ namespace Tests.CAM
             Assert.All(moves, m => Assert.Equal(10, m.GlobalEndFrame.Root.DistanceTo(centre), 6));
         }
 
+        // A plug-in cycle that cannot be made again when its project is opened (its (name, project) constructor fails).
+        public class UnavailableCycle : CyclePlugin
+        {
+            public UnavailableCycle(Project p) : base("Unavailable", p)
+            {
+            }
+
+            public UnavailableCycle(string n, Project p) : base(n, p) => throw new System.InvalidOperationException("The cycle's plug-in is not ready.");
+        }
+
+        // A project whose weld cycle operation's cycle cannot be made on opening fails to open, naming the cycle's error.
+        [Fact]
+        public void AProjectWhoseCycleCannotBeMadeFailsToOpen()
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "CallCycle" + System.Guid.NewGuid().ToString("N") + ".ltp");
+            try
+            {
+                using var project = ProjectFile.NewProject();
+                using var updates = new ProjectUpdates(project);
+                var part = new Part("Sheet", project, "sheet.step", new Frame(), Square(0).ToList(), new List<MiteVex.LaserTools.Core.Features.AFeature>());
+                project.Parts.Add(part);
+                var cycle = new UnavailableCycle(project);
+                project.ActiveCAMSetup.Features.Add(new CallCycleOperation("Weld cycle", project) { Part = part, Cycle = cycle, CycleType = cycle.GetType() });
+                updates.Wait();
+                ProjectFile.Save(project, path);
+
+                // Read as Open reads it, into a project of a new document that is closed again.
+                using var opened = ProjectFile.NewProject();
+                var reader = new MiteVex.LaserTools.CAM.Serialization.ReadFileCAMProject(opened, path, new MiteVex.LaserTools.CAM.Serialization.CAMProjectEyeshotSerializer(), false);
+                var ex = Assert.Throws<System.AggregateException>(() => reader.DoWork());
+                Assert.Contains(ex.InnerExceptions, e => e.GetBaseException().Message == "The cycle's plug-in is not ready.");
+            }
+            finally { System.IO.File.Delete(path); }
+        }
+
         // A 10 x 10 square from (x, 0).
         private static IEnumerable<Entity> Square(double x)
         {

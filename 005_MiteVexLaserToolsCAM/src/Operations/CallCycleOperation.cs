@@ -191,9 +191,10 @@ namespace MiteVex.LaserTools.CAM.Operations
             }
             catch (Exception ex)
             {
-                // Any failure is only logged, leaving Cycle null or partly set. ConvertToXElement
-                // later dereferences Cycle; the copy constructor leaves it null.
+                // Any failure is logged and passed on, so the project loader records it and the
+                // load fails instead of keeping an operation without its cycle.
                 Serilog.Log.Error(ex, "Could not deserialize CallCycleOperation.");
+                throw;
             }
         }
 
