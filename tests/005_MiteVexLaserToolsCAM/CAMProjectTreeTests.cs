@@ -105,5 +105,21 @@ namespace Tests.CAM
                 Directory.Delete(dir, true);
             }
         }
+
+        // A setup's job holding a slicing layer, cloned as a whole (as the collision resolution keeps the job to undo
+        // to): the copy's child is still a layer with its index.
+        [Fact]
+        public void ACloneOfTheJobKeepsItsLayers()
+        {
+            var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
+            using var project = new Project(viewport);
+            var job = project.CAMSetups.First().Job;
+            job.Add(new MiteVex.LaserTools.CAM.CAMElements.Layer("Slice", 3, project));
+
+            var copy = (MiteVex.LaserTools.CAM.CAMElements.JobBase)job.Clone();
+
+            var layer = Assert.IsType<MiteVex.LaserTools.CAM.CAMElements.Layer>(Assert.Single(copy));
+            Assert.Equal(3, layer.LayerIndex);
+        }
     }
 }

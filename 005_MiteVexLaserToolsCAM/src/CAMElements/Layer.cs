@@ -92,10 +92,10 @@ namespace MiteVex.LaserTools.CAM.CAMElements
         /// Clones the specified layer.
         /// </summary>
         /// <returns></returns>
-        public Layer Clone()
+        public override ACAMNode Clone()
         {
-            // This hides any base Clone by name instead of overriding it, so a call through an
-            // ACAMNode reference does not reach this method.
+            // This overrides the group's Clone, so a call through an ACAMNode reference (a parent
+            // group or job cloning its children) keeps the layer type and index.
             return new Layer(this);
         }
 
