@@ -522,9 +522,11 @@ namespace MiteVex.LaserTools.CAD.UI
             m_OriginalGrid = CloneGrid(refined);
             m_UCount = refined.GetLength(0);
             m_VCount = refined.GetLength(1);
-            // Patch indices depend on the grid size, which has just changed.
+            // Patch and vertex indices depend on the grid size, which has just changed.
             m_TaggedPatchFaces.Clear();
             ClearTaggedPatchPreview();
+            m_SharpVertices.Clear();
+            ClearSharpVertexPreview();
             m_SubdivisionLevel = 0;
             Definition.SubdivisionLevel.Value = 0;
             m_CachedMarkerRadius = -1;
@@ -684,9 +686,11 @@ namespace MiteVex.LaserTools.CAD.UI
             m_UCount = m_SubDGrid.GetLength(0);
             m_VCount = m_SubDGrid.GetLength(1);
 
-            // Patch indices depend on the grid size, which has just changed.
+            // Patch and vertex indices depend on the grid size, which has just changed.
             m_TaggedPatchFaces.Clear();
             ClearTaggedPatchPreview();
+            m_SharpVertices.Clear();
+            ClearSharpVertexPreview();
             ClearGridPreview();
             BuildGridPreview();
             UpdateSurfacePreview();

@@ -8,6 +8,7 @@ namespace Tests.CAD
     // The subdivision modification refines a control grid (Catmull-Clark) and turns it into limit
     // patches; the bridge has to give back a row-major grid of the refined points and 4x4 patches
     // that meet the coarse grid's boundary.
+    [Collection("Application object")]
     public class SubdivisionTests
     {
         [Fact]
@@ -45,6 +46,32 @@ namespace Tests.CAD
             var ends = patches.SelectMany(p => new[] { p[0, 0], p[0, 3], p[3, 0], p[3, 3] }).ToList();
             Assert.Contains(ends, q => q.DistanceTo(new Point3D(-1.5, -1.5, 0)) < 1e-9);
             Assert.Contains(ends, q => q.DistanceTo(new Point3D(1.5, 1.5, 0)) < 1e-9);
+        }
+
+        // The subdivision command on a box's clicked top face: a grid point clicked and marked sharp, then Refine, which
+        // changes the grid's size; the sharp mark, whose id stands for a row and column of the old grid, is dropped.
+        [Fact]
+        public void RefiningDropsTheSharpVertexMarksOfTheOldGrid()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new Tests.LaserTools.SurfaceCommandTests.ClickSession();
+                session.Import(devDept.Eyeshot.Entities.Brep.CreateBox(10, 10, 10));
+
+                var cmd = new MiteVex.LaserTools.CAD.UI.SubDivisionModificationCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                var panel = session.App.UIManager.GetActiveSideControl();
+                Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.ComboBoxEdit>(panel, "comboSeedAreaType").EditValue = MiteVex.LaserTools.CAD.Features.SubDivisionSeedAreaType.EditExistingFace;
+                session.Viewport.Click(7, 5);
+                var point = session.Viewport.WorldToScreen(cmd.SubDGrid[1, 1]);
+                session.Viewport.Click((int)System.Math.Round(point.X), session.Viewport.Height - (int)System.Math.Round(point.Y));
+                Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.SimpleButton>(panel, "buttonTagSharpVertex").PerformClick();
+                Assert.Equal(1, cmd.SharpVertexCount);
+                Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.SimpleButton>(panel, "buttonRefine").PerformClick();
+
+                Assert.True(cmd.UCount > 4 && cmd.VCount > 4);
+                Assert.Equal(0, cmd.SharpVertexCount);
+            });
         }
     }
 }
