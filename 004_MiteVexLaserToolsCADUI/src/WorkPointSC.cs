@@ -96,6 +96,12 @@ namespace MiteVex.LaserTools.CAD.UI
             m_LCIFixedPointCoords.Visibility = m_RadioGroupSelectionMode.SelectedIndex == 0 ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
         }
 
+        private void m_UCFixedPointCoords_ValueChanged(object sender, EventArgs e)
+        {
+            // The typed coordinates become the action's fixed point.
+            Command.PointDefinitionAction.AddFixedPoint(m_UCFixedPointCoords.GetValueX(), m_UCFixedPointCoords.GetValueY(), m_UCFixedPointCoords.GetValueZ());
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
@@ -180,6 +186,7 @@ namespace MiteVex.LaserTools.CAD.UI
             this.m_UCFixedPointCoords.Size = new System.Drawing.Size(311, 78);
             this.m_UCFixedPointCoords.TabIndex = 5;
             this.m_UCFixedPointCoords.UsedUnit = MiteVex.LaserTools.Core.UI.UnitTypes.Meter;
+            this.m_UCFixedPointCoords.ValueChanged += new System.EventHandler(this.m_UCFixedPointCoords_ValueChanged);
             // 
             // Root
             // 

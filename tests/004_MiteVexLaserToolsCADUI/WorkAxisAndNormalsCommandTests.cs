@@ -72,5 +72,36 @@ namespace Tests.CADUI
                 });
             });
         }
+
+        // Work point, "Fixed point" chosen on the panel: 1, 2 and 3 typed in the X, Y and Z inputs, each left for the
+        // next as a user tabs on, then the command accepted: the work point stands at (1, 2, 3).
+        [Fact]
+        public void TheTypedCoordinatesPlaceTheFixedWorkPoint()
+        {
+            Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                var session = new ModelSession();
+                using var form = new System.Windows.Forms.Form();
+                form.Controls.Add(((Tests.LaserTools.DeleteBodiesCommandTests.MainWindow)session.App.MainWindow).CommandDockPanel);
+                form.Show();
+                var cmd = new WorkPointCommand();
+                Assert.True(session.App.CmdManager.TryStartCommand(cmd, true));
+                var panel = Assert.IsType<WorkPointSC>(session.App.UIManager.GetActiveSideControl());
+                var mode = Tests.LaserTools.MeshCommandTests.Find<DevExpress.XtraEditors.RadioGroup>(panel, "m_RadioGroupSelectionMode");
+                mode.SelectedIndex = 0;
+                var coords = Tests.LaserTools.MeshCommandTests.Find<MiteVex.LaserTools.Core.UI.Controls.UserControlInputXYZ>(panel, "m_UCFixedPointCoords");
+                var inputs = coords.Controls[0].Controls.OfType<MiteVex.LaserTools.Core.UI.Controls.DoubleInputSpinEdit>().ToList();
+                for (int i = 0; i < 3; i++)
+                {
+                    inputs[i].Focus();
+                    inputs[i].Value = i + 1;
+                }
+                mode.Focus();
+                cmd.Accept();
+
+                var point = Assert.IsType<MiteVex.LaserTools.CAD.Components.FixedPointComponent>(cmd.Definition.Point);
+                Assert.Equal(new[] { 1.0, 2.0, 3.0 }, new[] { point.Position.Value.X, point.Position.Value.Y, point.Position.Value.Z });
+            });
+        }
     }
 }
