@@ -21,6 +21,7 @@ using MiteVex.LaserTools.TrumpfOpcUa;
 using MiteVex.LaserTools.CAM;
 using MiteVex.LaserTools.CAM.Kinematics;
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Drawing;
@@ -55,7 +56,7 @@ namespace MiteVex.LaserTools.CAD.UI
         /// </summary>
         private const int DynPointCloudCapacity = 1000000;
 
-        private Queue<CoordinateSet> m_ReceivedCoords;
+        private ConcurrentQueue<CoordinateSet> m_ReceivedCoords;
         private System.Threading.Tasks.Task m_AddingProfiles = System.Threading.Tasks.Task.CompletedTask;
 
         private Line m_MoveLine;
@@ -130,7 +131,7 @@ namespace MiteVex.LaserTools.CAD.UI
             this.m_RParamParser.Log += (s, e) => { LogMachineConnection?.Invoke(this, new LogEventArgs(e.Message)); };
             this.m_RParamParser.CoordinateReceived += M_RParamParser_CoordinateReceived;
 
-            this.m_ReceivedCoords = new Queue<CoordinateSet>();
+            this.m_ReceivedCoords = new ConcurrentQueue<CoordinateSet>();
 
             // The public connection fields start with the scanner's own values. Initialise writes
             // them back.
@@ -650,9 +651,8 @@ namespace MiteVex.LaserTools.CAD.UI
             CoordinateSet coordSet = null;
             for (int i = 0; i < delay; i += step)
             {
-                if (m_ReceivedCoords.Count > 0)
+                if (m_ReceivedCoords.TryDequeue(out coordSet))
                 {
-                    coordSet = m_ReceivedCoords.Dequeue();
                     break;
                 }
 
@@ -792,7 +792,7 @@ namespace MiteVex.LaserTools.CAD.UI
             }
             while (this.m_ReceivedCoords.Count > 1)
             {
-                this.m_ReceivedCoords.Dequeue();
+                this.m_ReceivedCoords.TryDequeue(out _);
             }
         }
 
@@ -831,7 +831,7 @@ namespace MiteVex.LaserTools.CAD.UI
             this.OPCClient.ClearSubscriptions();
             // A fresh queue drops coordinate sets from the previous machine or mode, so they
             // cannot be paired with new profiles.
-            this.m_ReceivedCoords = new Queue<CoordinateSet>();
+            this.m_ReceivedCoords = new ConcurrentQueue<CoordinateSet>();
             // Both parsers are disabled first so that at most one of them feeds coordinates after
             // the switch.
             this.m_UserMsgParser.Disable();
