@@ -14,6 +14,7 @@ using MiteVex.LaserTools.ProfileScanner;
 using MiteVex.LaserTools.TrumpfOpcUa;
 using MiteVex.LaserTools.UserControls.SideControls;
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
@@ -64,7 +65,7 @@ namespace MiteVex.LaserTools.Commands.PointClouds
             m_Scanning = false;
             m_CombinedMeshes = new List<Mesh>();
             m_CurrentCoordSet = null;
-            m_ReceivedCoords = new Queue<CoordinateSet>();
+            m_ReceivedCoords = new ConcurrentQueue<CoordinateSet>();
 
             ScannerUSBConnect = m_Scanner.USBConnect;
             ScannerIPAddress = m_Scanner.IPAddress;
@@ -455,9 +456,8 @@ namespace MiteVex.LaserTools.Commands.PointClouds
             CoordinateSet cs = null;
             while (created < waittime) // wait up to 10 seconds
             {
-                if (m_ReceivedCoords.Count > 0)
+                if (m_ReceivedCoords.TryDequeue(out cs))
                 {
-                    cs = m_ReceivedCoords.Dequeue();
                     break;
                 }
                 Thread.Sleep(100);
@@ -769,7 +769,7 @@ namespace MiteVex.LaserTools.Commands.PointClouds
         {
             OPCClient.ClearSubscriptions();
             m_CurrentCoordSet = null;
-            m_ReceivedCoords = new Queue<CoordinateSet>();
+            m_ReceivedCoords = new ConcurrentQueue<CoordinateSet>();
 
             // A null machine ID leaves the client unsubscribed, and m_CurrentCoordSet stays null
             // until a message arrives.
@@ -935,7 +935,7 @@ namespace MiteVex.LaserTools.Commands.PointClouds
 
         private const int DynPointCloudCapacity = 1000000;
         private CoordinateSet m_CurrentCoordSet;
-        private Queue<CoordinateSet> m_ReceivedCoords;
+        private ConcurrentQueue<CoordinateSet> m_ReceivedCoords;
         private System.Threading.Tasks.Task m_AddingProfiles = System.Threading.Tasks.Task.CompletedTask;
 
         private Line m_MoveLine;
