@@ -313,20 +313,8 @@ namespace Tests.LaserTools
             Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
             {
                 var session = Start(false);
-                var coordinates = new System.Collections.Generic.List<float>();
-                for (int i = 0; i <= 10; i++)
-                    for (int j = 0; j <= 10; j++)
-                        coordinates.AddRange(new float[] { i, j, 0 });
-                session.Viewport.Entities.Add(new FastPointCloud(coordinates.ToArray()));
-
                 using var form = new Form();
-                form.Controls.Add(((DeleteBodiesCommandTests.MainWindow)session.App.MainWindow).CommandDockPanel);
-                form.Show();
-                var cmd = new MiteVex.LaserTools.Commands.PointClouds.PointCloudDownsampling();
-                Assert.True(session.App.CmdManager.TryStartCommand(cmd));
-                var panel = Assert.IsType<MiteVex.LaserTools.UserControls.SideControls.UserControlSidePointCloudSampling>(session.App.UIManager.GetActiveSideControl());
-                session.Viewport.Click(5, 5);
-                cmd.Accept();
+                var cmd = StartPointCloudFilter(session, form, out var panel);
                 var tolerance = MeshCommandTests.Find<MiteVex.LaserTools.Core.UI.Controls.DoubleInputSpinEdit>(panel, "m_DITolerance");
                 var apply = MeshCommandTests.Find<DevExpress.XtraEditors.SimpleButton>(panel, "m_SBApply");
                 tolerance.Value = 2;
@@ -350,20 +338,8 @@ namespace Tests.LaserTools
             Tests.MachineSimulation.CommandManagerTests.WithoutSettingsFile(() =>
             {
                 var session = Start(false);
-                var coordinates = new System.Collections.Generic.List<float>();
-                for (int i = 0; i <= 10; i++)
-                    for (int j = 0; j <= 10; j++)
-                        coordinates.AddRange(new float[] { i, j, 0 });
-                session.Viewport.Entities.Add(new FastPointCloud(coordinates.ToArray()));
-
                 using var form = new Form();
-                form.Controls.Add(((DeleteBodiesCommandTests.MainWindow)session.App.MainWindow).CommandDockPanel);
-                form.Show();
-                var cmd = new MiteVex.LaserTools.Commands.PointClouds.PointCloudDownsampling();
-                Assert.True(session.App.CmdManager.TryStartCommand(cmd));
-                var panel = session.App.UIManager.GetActiveSideControl();
-                session.Viewport.Click(5, 5);
-                cmd.Accept();
+                var cmd = StartPointCloudFilter(session, form, out var panel);
                 bool ended = false;
                 session.Viewport.WorkCompleted += (s, e) => ended = true;
                 MeshCommandTests.Find<MiteVex.LaserTools.Core.UI.Controls.DoubleInputSpinEdit>(panel, "m_DITolerance").Value = 2;
@@ -376,6 +352,26 @@ namespace Tests.LaserTools
         }
 
         // A model document active with the program's ribbon: the session of the surface tests after AppInitialise.
+        // The point cloud filter started by its command on the cloud of an 11 x 11 grid of points, with its panel in a
+        // shown form; the cloud clicked and Enter.
+        private static MiteVex.LaserTools.Commands.PointClouds.PointCloudDownsampling StartPointCloudFilter(SurfaceCommandTests.ClickSession session, Form form, out Control panel)
+        {
+            var coordinates = new System.Collections.Generic.List<float>();
+            for (int i = 0; i <= 10; i++)
+                for (int j = 0; j <= 10; j++)
+                    coordinates.AddRange(new float[] { i, j, 0 });
+            session.Viewport.Entities.Add(new FastPointCloud(coordinates.ToArray()));
+
+            form.Controls.Add(((DeleteBodiesCommandTests.MainWindow)session.App.MainWindow).CommandDockPanel);
+            form.Show();
+            var cmd = new MiteVex.LaserTools.Commands.PointClouds.PointCloudDownsampling();
+            Assert.True(session.App.CmdManager.TryStartCommand(cmd));
+            panel = Assert.IsType<MiteVex.LaserTools.UserControls.SideControls.UserControlSidePointCloudSampling>(session.App.UIManager.GetActiveSideControl());
+            session.Viewport.Click(5, 5);
+            cmd.Accept();
+            return cmd;
+        }
+
         private static SurfaceCommandTests.ClickSession Start(bool baseFeatures)
         {
             var session = new SurfaceCommandTests.ClickSession(baseFeatures);
