@@ -494,12 +494,13 @@ public class KeyframeCollection : IEnumerable<KeyValuePair<double, CAMNodeSoluti
         {
             if (disposing)
             {
+                // The solution collection is disposed here along with the timeline, so the
+                // timeline is treated as owning the collection assigned to Solutions. It goes first,
+                // as its solver thread fills the keyframes below from its progress until it stops.
+                m_MoveSolutions?.Dispose();
                 m_Keyframes?.Clear();
                 m_MovesToEndTimes?.Clear();
                 m_MovesToStartTimes?.Clear();
-                // The solution collection is disposed here along with the timeline, so the
-                // timeline is treated as owning the collection assigned to Solutions.
-                m_MoveSolutions?.Dispose();
 
                 Machine = null;
                 m_Keyframes = null;
