@@ -8,6 +8,9 @@ export MONO_IOMAP=all
 cmake -S stubs/OCCwrapCSharp -B stubs/OCCwrapCSharp/build -DCMAKE_BUILD_TYPE=Release >/dev/null
 cmake --build stubs/OCCwrapCSharp/build -j"$(nproc)" >/dev/null
 dotnet build LaserTools.sln -nologo -v q -clp:ErrorsOnly
+# A user's home has a desktop: Mono's file dialog goes there when the folder it is given does not exist (the default tool
+# library folder), and Open then stops at a box saying the desktop is missing.
+mkdir -p "$HOME/Desktop"
 runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
 xvfb-run -a mono "$runner" tests/bin/Debug/tests.dll -noshadow -noappdomain | tee /tmp/xunit.$$.log
