@@ -129,8 +129,9 @@ namespace Tests.LaserTools
                 session.Viewport.SelectionMgr.AddToSelection(new SelectedItem(new Stack<BlockReference>(), polyline));
                 cmd.SelectionSequence.CurrentStep.Accept();
                 MeshCommandTests.Find<SimpleButton>(sideControl, "buttonSimplify").PerformClick();
-                // The run's end clears RequiresUpdate.
-                UIThread.WaitFor(() => !cmd.RequiresUpdate, 60);
+                // The run's end, on a thread of the pool here, releases the work unit last; OK commits only then.
+                var unit = typeof(SimplifyPolyline).GetField("m_WorkUnit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                UIThread.WaitFor(() => unit.GetValue(cmd) == null, 60);
                 cmd.Accept();
 
                 Assert.DoesNotContain(polyline, session.Viewport.Entities);
