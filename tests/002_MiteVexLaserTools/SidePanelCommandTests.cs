@@ -351,7 +351,6 @@ namespace Tests.LaserTools
             });
         }
 
-        // A model document active with the program's ribbon: the session of the surface tests after AppInitialise.
         // The point cloud filter started by its command on the cloud of an 11 x 11 grid of points, with its panel in a
         // shown form; the cloud clicked and Enter.
         private static MiteVex.LaserTools.Commands.PointClouds.PointCloudDownsampling StartPointCloudFilter(SurfaceCommandTests.ClickSession session, Form form, out Control panel)
@@ -372,6 +371,7 @@ namespace Tests.LaserTools
             return cmd;
         }
 
+        // A model document active with the program's ribbon: the session of the surface tests after AppInitialise.
         private static SurfaceCommandTests.ClickSession Start(bool baseFeatures)
         {
             var session = new SurfaceCommandTests.ClickSession(baseFeatures);
