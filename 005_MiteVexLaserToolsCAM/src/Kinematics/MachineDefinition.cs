@@ -79,9 +79,9 @@ namespace MiteVex.LaserTools.CAM.Kinematics
                 return;
             }
 
-            // The factor always starts from millimetres even though the current units are tracked,
-            // so only a first conversion away from millimetres gives correct values.
-            var scale = UnitConversion.ConversionFactor(linearUnitsType.Millimeters, targetUnits);
+            // The factor starts from the units of the last call, so values converted before are
+            // converted on from those.
+            var scale = UnitConversion.ConversionFactor(m_LengthUnits, targetUnits);
             foreach (var chain in Kinematics)
             {
                 chain.Root.Pos.Scale(scale);
@@ -102,7 +102,7 @@ namespace MiteVex.LaserTools.CAM.Kinematics
                     }
                 }
             }
-            // Recorded so a later call with the same units returns early.
+            // Recorded so a later call converts from these units, or returns early for the same ones.
             m_LengthUnits = targetUnits;
         }
 
