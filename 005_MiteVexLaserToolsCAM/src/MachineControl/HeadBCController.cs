@@ -227,10 +227,18 @@ namespace MiteVex.LaserTools.CAM.MachineControl
 			}
 			foreach (var aAng in aAngles)
 			{
+				// With the axis speed limit on, the outer angle moves at most maxStep from the current
+				// one, as the normal alignment controller clamps its step; with it off, maxStep is NaN
+				// and nothing is clamped.
+				double aValue = aAng.Value;
+				if (aValue - currentCfg[jointA] > maxStep)
+					aValue = currentCfg[jointA] + maxStep;
+				else if (aValue - currentCfg[jointA] < -maxStep)
+					aValue = currentCfg[jointA] - maxStep;
 				// the first axis will somehow rotate the others that are in his chain...
 				// as we know how much rotates that axis, we just need to compute the other angle
 				JointConfiguration cfg = new JointConfiguration(currentCfg);
-				this.SetJointAngle(ref cfg, aAng.Key, aAng.Value);
+				this.SetJointAngle(ref cfg, aAng.Key, aValue);
 				// The global frames read below are only valid after this pose is applied.
 				cfg.Apply();// this will propagate the change to all artifacts attached to the joint (this is rotating the head a aAng ...)
 				nVecA = jointB.GlobalFrame.ToLocalVector(globalNormal);
@@ -243,7 +251,7 @@ namespace MiteVex.LaserTools.CAM.MachineControl
 				aAngle = Vector2D.SignedAngleBetween(new Vector2D(relAngAxis2ZVector.X, relAngAxis2ZVector.Y), nVecA2d) + currentCfg[jointB];
 
 				solutions.Add(
-					new Dictionary<Joint, double>() { { aAng.Key, aAng.Value }, { jointB, aAngle } });
+					new Dictionary<Joint, double>() { { aAng.Key, aValue }, { jointB, aAngle } });
 
 				// axis2 should be set relative to the new angles in the axis1
 				this.SetJointAngle(ref cfg, jointB, aAngle);
