@@ -83,21 +83,27 @@ public class KeyframeCollection : IEnumerable<KeyValuePair<double, CAMNodeSoluti
 
     public CAMNodeSolution GetConfigAtTime(double t)
     {
-        if (m_Keyframes.Count == 0)
-            return null;
+        lock (this)
+        {
+            if (m_Keyframes.Count == 0)
+                return null;
+        }
 
         try
         {
-            // case the start
-            if (t <= .0001)
+            lock (this)
             {
-                return m_Keyframes[m_Keyframes.Keys.First()];
-            }
+                // case the start
+                if (t <= .0001)
+                {
+                    return m_Keyframes[m_Keyframes.Keys.First()];
+                }
 
-            // case the end
-            if (t >= this.TotalLength - .0001)
-            {
-                return m_Keyframes[m_Keyframes.Keys.Last()];
+                // case the end
+                if (t >= this.TotalLength - .0001)
+                {
+                    return m_Keyframes[m_Keyframes.Keys.Last()];
+                }
             }
 
             // not the start or the end
@@ -306,20 +312,23 @@ public class KeyframeCollection : IEnumerable<KeyValuePair<double, CAMNodeSoluti
         CAMNodeSolution lastConfig;
         double currentTime;
 
-        // starting a new solve
-        if (m_Keyframes.Count == 0)
+        lock (this)
         {
-            lastConfig = m_MoveSolutions.GetStartConfig(m_MoveSolutions.NodeList[0]);
-            currentTime = 0;
+            // starting a new solve
+            if (m_Keyframes.Count == 0)
+            {
+                lastConfig = m_MoveSolutions.GetStartConfig(m_MoveSolutions.NodeList[0]);
+                currentTime = 0;
 
-            // store the initial keyframe
-            m_Keyframes.Add(currentTime, lastConfig);
-        }
-        else
-        {
-            // continuing a previously started solve
-            lastConfig = m_Keyframes.Last().Value;
-            currentTime = m_Keyframes.Last().Key;
+                // store the initial keyframe
+                m_Keyframes.Add(currentTime, lastConfig);
+            }
+            else
+            {
+                // continuing a previously started solve
+                lastConfig = m_Keyframes.Last().Value;
+                currentTime = m_Keyframes.Last().Key;
+            }
         }
 
         // Resumes after the last move already turned into keyframes. Keyframe times follow on from
