@@ -197,8 +197,9 @@ namespace MiteVex.LaserTools.CAM.Toolpath
 
                 foreach (var m in moves)
                 {
-                    // Check if this move was pre-split
-                    if (moveSplits != null && moveSplits.Count > 0 && moveSplits.TryGetValue(m, out var hits))
+                    // Check if this move was pre-split; only a linear move can be split, any other
+                    // move is kept or dropped whole by the side of its start, as below.
+                    if (m is LinearMove lm && moveSplits != null && moveSplits.Count > 0 && moveSplits.TryGetValue(m, out var hits))
                     {
                         var globalToLocal = MeshParent?.GlobalFrame ?? new Frame();
                         var loc = globalToLocal.ToLocalPoint(m.GlobalStart);
@@ -206,7 +207,7 @@ namespace MiteVex.LaserTools.CAM.Toolpath
                         double startDist = m_DistanceFunc(localStart);
                         bool isInsideStart = m_ComparisonFunc(startDist);
 
-                        var subMoves = ToolPathUtil.SplitMoveAt((LinearMove)m, hits);
+                        var subMoves = ToolPathUtil.SplitMoveAt(lm, hits);
 
                         // The first sub-move is kept only when the move starts on the kept side,
                         // i.e. when the comparison result differs from PositiveSide; pieces then
