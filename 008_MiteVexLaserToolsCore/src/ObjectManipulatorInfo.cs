@@ -166,11 +166,11 @@ namespace MiteVex.LaserTools.Core
 
             Vector3D axisY = GetVectorAxisY();
             Vector3D axisZ = GetVectorAxisZ();
-            Point3D orgin = m_ObjectManipulator.Position;
+            Point3D orgin = GetPosition();
 
             axisX.Negate();
 
-            m_ObjectManipulator.Transformation.Invert();
+            m_ObjectManipulator.Transformation = new Transformation(orgin, axisX, axisY, axisZ);
         }
 
         /// <summary>
