@@ -62,6 +62,16 @@ namespace Tests.Slicer
         // Block supports under a closed box floating at z 10..14 stand from the ground (z 0) up to
         // the box's underside, and none sits in the box.
         [Fact]
+        public void ContourSettingsDifferingOnlyByRoundingAreGroupedOnce()
+        {
+            // As the build processor gathers the contour settings of a layer.
+            var settings = new HashSet<ContourParameters>(new ContourParametersComparer(ContourParameters.LevelOfComparison.Medium));
+            settings.Add(new ContourParameters { Count = 2, Distance = 0.05f });
+            settings.Add(new ContourParameters { Count = 2, Distance = 0.04999999f });
+            Assert.Single(settings);
+        }
+
+        [Fact]
         public void AutoSupportsStandUnderTheUndersideOfAFloatingBox()
         {
             Mesh box = Box(10, 10, 4);

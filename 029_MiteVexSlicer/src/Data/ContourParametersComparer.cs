@@ -48,10 +48,8 @@ namespace MiteVex.Slicer.Data
         {
             int hashCode = 1781010215;
             hashCode = hashCode * -1521134295 + obj.Count.GetHashCode();
-            // Floats are scaled and truncated toward zero before hashing. For example, Distance
-            // 0.05 with factor 10000 hashes as 500.
-            hashCode = hashCode * -1521134295 + ((int)(obj.Distance * this.m_DigitFactor)).GetHashCode();
-            hashCode = hashCode * -1521134295 + ((int)(obj.BeamCompensation * this.m_DigitFactor)).GetHashCode();
+            // The float settings are left out: two values within the tolerance can lie on either
+            // side of any rounding step, so only Equals compares them.
             hashCode = hashCode * -1521134295 + obj.ScanInsideOut.GetHashCode();
             hashCode = hashCode * -1521134295 + obj.RandomStartPoint.GetHashCode();
             hashCode = hashCode * -1521134295 + obj.AlternateDirectionPerLayer.GetHashCode();
