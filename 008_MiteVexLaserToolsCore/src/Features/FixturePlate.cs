@@ -27,6 +27,7 @@ namespace MiteVex.LaserTools.Core.Features
         public FixturePlate(XElement elmt, FeatureSerializationContext serData)
           : base(elmt, serData, new TransformableFeatureEntityCollection(serData.Doc))
         {
+            SetData( elmt, serData );
         }
 
         public FixturePlate(string name, DocumentWrapper doc, Brep bodyToSupport)
