@@ -68,5 +68,29 @@ namespace Tests.MachineSimulation
                 "N30 M30",
             }, File.ReadAllLines(Path.Combine(m_Target, "G_part2.lst")));
         }
+
+        // Arcs turn the other way in the mirror: G2 and G3 swap, and the X of the centre (I) or of the CIP point (I1)
+        // is negated.
+        [Fact]
+        public void MirrorAllLSTInFolder_ReversesArcs()
+        {
+            File.WriteAllLines(Path.Combine(m_Source, "part3.lst"), new[]
+            {
+                "N10 G1 X=10 Y=0",
+                "N20 G2 X=20 Y=0 I=5 J=0",
+                "N30 CIP X=30 Y=0 I1=25 J1=5",
+                "N40 G3 X=40 Y=0 I=5 J=0",
+            });
+
+            BatchMirrorNCCommand.MirrorAllLSTInFolder(new[] { "--BatchMirror", m_Source, m_Target });
+
+            Assert.Equal(new[]
+            {
+                "N10 G1 X=-10.000 Y=0",
+                "N20 G3 X=-20.000 Y=0 I=-5.000 J=0",
+                "N30 CIP X=-30.000 Y=0 I1=-25.000 J1=5",
+                "N40 G2 X=-40.000 Y=0 I=-5.000 J=0",
+            }, File.ReadAllLines(Path.Combine(m_Target, "G_part3.lst")));
+        }
     }
 }

@@ -165,6 +165,7 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
             Array.Copy(coordValues, 0, prevCoordValues, 0, prevCoordValues.Length);
 
             Regex da = new Regex(@"\ADA,'(\d)");
+            Regex arcWord = new Regex(@"(?<=\bG0*)[23](?!\d)");
             bool moveActive = false;
 
             //Second pass: Apply mirroring
@@ -262,6 +263,13 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands
                         if (!ParserHelper.UpdateCoordinate(updatedLine, "C", false, newC, out updatedLine))
                             updatedLine += string.Format(CultureInfo.InvariantCulture, " C={0:F3}", newC);
                     }
+
+                    // A mirrored arc turns the other way: G2 and G3 swap, and the X of its centre
+                    // (I) or of its CIP point (I1) is negated.
+                    double arcI = ParserHelper.GetCoordinate(currLine, "I");
+                    if (!double.IsNaN(arcI))
+                        ParserHelper.UpdateCoordinate(updatedLine, "I", true, -arcI, out updatedLine);
+                    updatedLine = arcWord.Replace(updatedLine, m => m.Value == "2" ? "3" : "2", 1);
 
                     mirrored.Add(updatedLine);
 
