@@ -65,8 +65,9 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
         {
             try
             {
-                int startMoveIndex = LineIndexSelectedToolpathStart;
-                int endMoveIndex = LineIndexSelectedToolpathEnd;
+                // The selection holds one-based editor lines, the moves zero-based line indexes.
+                int startMoveIndex = LineIndexSelectedToolpathStart - 1;
+                int endMoveIndex = LineIndexSelectedToolpathEnd - 1;
 
                 BuildMoveDictionary(startMoveIndex, endMoveIndex);
 
