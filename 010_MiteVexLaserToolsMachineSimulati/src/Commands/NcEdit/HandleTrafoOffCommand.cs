@@ -102,6 +102,11 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
                         Rapid = trafoMoves[i].Rapid
                     });
                 }
+                else
+                {
+                    // Other moves (arcs) are kept as they are, so the program does not lose them.
+                    newMoves.Add(trafoMoves[i]);
+                }
                 myFrame = endFrame;
             }
 
