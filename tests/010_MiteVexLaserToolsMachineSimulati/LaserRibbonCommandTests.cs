@@ -57,6 +57,27 @@ namespace Tests.MachineSimulation
             });
         }
 
+        // Laser cutting 2D: "Add", the top face clicked, Enter, lead-in feed 250 and lead-out feed 350 typed in the feeds group,
+        // OK: the operation's lead settings carry the typed feeds.
+        [Fact]
+        public void LaserCutting2DKeepsTheTypedLeadFeeds()
+        {
+            CommandManagerTests.WithoutSettingsFile(() =>
+            {
+                using var session = new LaserSession();
+                var panel = session.Start("m_BBILaserCutting2D");
+                Button(panel, "Add").PerformClick();
+                session.Viewport.Click(10, 5);
+                session.App.CmdManager.CommandStack.ActiveCommand.Accept();
+                Editor(panel, "m_DILeadInFeed").Value = 250;
+                Editor(panel, "m_DILeadOutFeed").Value = 350;
+                session.OK(panel);
+
+                var op = Assert.Single(session.Project.ActiveCAMSetup.Features.OfType<MiteVex.LaserTools.CAM.Operations.LaserCut2DOperation>());
+                Assert.Equal(new[] { 250.0, 350.0 }, new[] { op.LeadInOutSettings.LeadInSettings.Feed, op.LeadInOutSettings.LeadOutSettings.Feed });
+            });
+        }
+
         // Laser welding 2D: its panel opens; "Add", the four top edges clicked, Enter, the top face clicked, Enter; offset 0,
         // lead-in feed 250 and lead-out feed 350 typed on its tabs; OK, Update: the weld runs on the outline at z 5, its
         // lead-in at 250, its lead-out at 350.

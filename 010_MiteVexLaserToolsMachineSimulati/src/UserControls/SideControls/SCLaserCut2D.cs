@@ -129,6 +129,8 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 			Command.Operation.ToolRadius = m_SpinEditRadius.Value;
 			Command.Operation.ClosedContourSide = m_CBFlipSide.Checked ? ClosedContourSide.Inside : ClosedContourSide.Outside;
 			Command.Operation.LeadInOutSettings = m_UCLeadInLeadOut.Settings;
+			Command.Operation.LeadInOutSettings.LeadInSettings.Feed = m_DILeadInFeed.Value;
+			Command.Operation.LeadInOutSettings.LeadOutSettings.Feed = m_DILeadOutFeed.Value;
 			Command.Operation.ContourFeed = m_DIContourFeed.Value;
 			// The enum button value is cast straight to CuttingOrder, so its values must match
 			// that enum.
@@ -141,6 +143,8 @@ namespace MiteVex.LaserTools.MachineSimulation.UserControls.SideControls
 			m_SpinEditRadius.Value = Command.Operation.ToolRadius;
 			m_CBFlipSide.Checked = Command.Operation.ClosedContourSide == ClosedContourSide.Inside;
 			m_DIContourFeed.Value = Command.Operation.ContourFeed;
+			m_DILeadInFeed.Value = Command.Operation.LeadInOutSettings.LeadInSettings.Feed;
+			m_DILeadOutFeed.Value = Command.Operation.LeadInOutSettings.LeadOutSettings.Feed;
 			// Settings are assigned before the control's UpdateUI so that it refreshes from the
 			// operation's lead settings.
 			m_UCLeadInLeadOut.Settings = Command.Operation.LeadInOutSettings;
