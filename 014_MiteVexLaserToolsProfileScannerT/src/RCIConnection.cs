@@ -604,8 +604,9 @@ namespace MiteVex.LaserTools.ProfileScanner.TrumpfRCI
         // Parse messages and remove the ones that are not causing any action
         List<RCIInMessage> msgList = ParseTelegram( msgStrings, out DateTime stamp );
 
-        // Walks backwards so that RemoveAt(i) does not shift entries that are still to be visited.
-        for (int i = msgList.Count -1; i >= 0; i--)
+        // Walks forwards, so coordinate messages reach the set in the order they were sent; after
+        // RemoveAt(i) the index steps back to the entry that moved into place i.
+        for (int i = 0; i < msgList.Count; i++)
         {
           var msg = msgList[ i ];
 
@@ -625,7 +626,7 @@ namespace MiteVex.LaserTools.ProfileScanner.TrumpfRCI
             }
             // Also remove all coord messages from the msgList, so that the list only contains
             // messages that need some attention from the application.
-            msgList.RemoveAt( i );
+            msgList.RemoveAt( i-- );
           }
           else if( !string.IsNullOrEmpty( error ) )
           {

@@ -1,3 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
 using MiteVex.LaserTools.ProfileScanner.TrumpfRCI;
 using Xunit;
 
@@ -56,6 +61,57 @@ namespace Tests.ProfileScannerTrumpfRCI
             Assert.True(set.AddMessage(Line("I:7 P2X:1,25"), out string error), error);
 
             Assert.Equal(1.25, set.Values[0]);
+        }
+
+        // A connection to a machine's RCI folder, the machine played by the test: it answers the connect request, writes one
+        // telegram holding the whole set 7 and then the start of set 8 and one other message, and answers the disconnect
+        // request. Set 7 comes out complete; set 8 is not done yet.
+        [Fact]
+        public void TelegramWithTheEndOfOneSetAndTheStartOfTheNextGivesTheFirstSet()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "Rci" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            var connection = new RCIConnection { FolderPath = folder, InFileName = "rcin.txt", OutFileName = "rcout.txt" };
+            var sets = new List<int>();
+            var others = new ManualResetEventSlim();
+            connection.CoordinatesReceived += (s, e) => sets.Add(e.Set.Index);
+            connection.MessagesReceived += (s, e) => others.Set();
+            try
+            {
+                connection.OpenConnectionAsync();
+                MachineWrites(folder, () => connection.State == RCIConnectionState.SendingConnectRequest, "SRC9CONNL+0000000000          ");
+                Assert.True(SpinWait.SpinUntil(() => connection.State == RCIConnectionState.Connected, 10000), connection.ConnectError);
+                // The connection starts watching the folder just after it reports Connected; the watcher then takes a moment.
+                var watcher = typeof(RCIConnection).GetField("m_FolderWatcher", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                Assert.True(SpinWait.SpinUntil(() => watcher.GetValue(connection) is FileSystemWatcher w && w.EnableRaisingEvents, 10000));
+                Thread.Sleep(1000);
+
+                string[] names = { "P2X", "P2Y", "P2Z", "P2B", "P2C1", "P2C2", "P3X", "P3Y", "P3Z", "P3B", "P3C1", "P3C2" };
+                MachineWrites(folder, () => true, names.Select(n => UserMessage("I:7 " + n + ":1"))
+                    .Concat(names.Take(3).Select(n => UserMessage("I:8 " + n + ":2"))).Concat(new[] { "SRC9CONNL+0000000000          " }).ToArray());
+                Assert.True(others.Wait(10000));
+                Assert.Equal(new[] { 7 }, sets);
+
+                connection.CloseConnection(10000);
+                MachineWrites(folder, () => connection.State == RCIConnectionState.SendingDisconnectRequest, "SRC9DISCL+0000000000          ");
+                Assert.True(SpinWait.SpinUntil(() => connection.State == RCIConnectionState.Disconnected, 10000), connection.ConnectError);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        private static string UserMessage(string text) => "        N+0000000000          $$NCUserMessage$$^" + text + "^13.12.2026-12:00:05";
+
+        // The machine's side of the folder: once the connection is ready for it, the in file is written under its write lock.
+        private static void MachineWrites(string folder, Func<bool> ready, params string[] lines)
+        {
+            Assert.True(SpinWait.SpinUntil(ready, 10000));
+            string lockFile = Path.Combine(folder, "rcin.wr");
+            File.WriteAllText(lockFile, "");
+            File.WriteAllLines(Path.Combine(folder, "rcin.txt"), lines);
+            File.Delete(lockFile);
         }
     }
 }
