@@ -76,7 +76,8 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
                 if (startMoveIndex != -1 && endMoveIndex != -1 && startMoveIndex < endMoveIndex)
                 {
                     BuildMoveDictionary();
-                    m_SelectedMoves = GetMoves(startMoveIndex, endMoveIndex, true, true);
+                    // The selection holds one-based editor lines, the moves zero-based line indexes.
+                    m_SelectedMoves = GetMoves(startMoveIndex - 1, endMoveIndex - 1, true, true);
                 }
             }
 

@@ -71,7 +71,8 @@ namespace MiteVex.LaserTools.MachineSimulation.Commands.NcEdit
                      lineIndexSelectedToolpathStart < lineIndexSelectedToolpathEnd))
                 {
                     BuildMoveDictionary();
-                    m_SelectedMoves = GetMoves(lineIndexSelectedToolpathStart, lineIndexSelectedToolpathEnd, true, true);
+                    // The selection holds one-based editor lines, the moves zero-based line indexes.
+                    m_SelectedMoves = GetMoves(lineIndexSelectedToolpathStart - 1, lineIndexSelectedToolpathEnd - 1, true, true);
                 }
 
                 // Splitting by group, then feedrate, then move type keeps every simplified run
