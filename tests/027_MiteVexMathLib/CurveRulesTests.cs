@@ -218,5 +218,18 @@ namespace Tests.MathLib
             Assert.Equal(1.0, Math.Abs(p.Y - 2.0), 9);
             Assert.Equal(5.0, p.Z, 9);
         }
+
+        [Fact]
+        public void HullOfACubeIsBuilt_WhenTheFirstThreePointsLieOnALine()
+        {
+            // Three points on a line through the middle of the cube [0, 2]^3, then its corners.
+            var points = new[] { new Vector3D(0.5, 1, 1), new Vector3D(1, 1, 1), new Vector3D(1.5, 1, 1),
+                                 new Vector3D(0, 0, 0), new Vector3D(2, 0, 0), new Vector3D(0, 2, 0), new Vector3D(2, 2, 0),
+                                 new Vector3D(0, 0, 2), new Vector3D(2, 0, 2), new Vector3D(0, 2, 2), new Vector3D(2, 2, 2) };
+
+            var hull = new ConvexHull3D(points, 1e-6);
+
+            Assert.Equal(8, hull.Vertices.Length);
+        }
     }
 }

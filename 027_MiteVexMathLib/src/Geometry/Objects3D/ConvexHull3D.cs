@@ -32,8 +32,20 @@ namespace MiteVex.MathLib.Geometry.Objects3D
                 throw new Exception("not enough points.");
 
             // The seed tetrahedron uses points 0, 1 and 2 as its base, so those three must not be
-            // colinear. The fourth is searched with a looser tolerance of 5 times the given one so
-            // the seed has real volume.
+            // colinear: the first point off the line through 0 and 1 is swapped to index 2. The
+            // fourth is searched with a looser tolerance of 5 times the given one so the seed has
+            // real volume.
+            Vector3D dir = points[1] - points[0];
+            for (int k = 2; k < points.Length; k++)
+            {
+                if (dir.Cross(points[k] - points[0]).Length() > tolerance * dir.Length())
+                {
+                    Vector3D swap = points[2];
+                    points[2] = points[k];
+                    points[k] = swap;
+                    break;
+                }
+            }
             int point4 = PickFourthPoint(points, tolerance * 5);
 
             // Return if the points are planar in this case you should call 
