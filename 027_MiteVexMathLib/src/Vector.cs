@@ -168,9 +168,8 @@ namespace MiteVex.MathLib
         }
         public Vector VectorTo(Vector b)
         {
-            // This returns this minus b, the opposite order of Vector2D.VectorTo, which returns b
-            // minus this.
-            return new Vector(VectorOps.Subtract(m_Data, b.m_Data));
+            // Returns b minus this, the vector pointing from this to b.
+            return new Vector(VectorOps.Subtract(b.m_Data, m_Data));
         }
         public Vector Lerp(Vector b, double f)
         {

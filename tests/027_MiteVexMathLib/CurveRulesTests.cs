@@ -231,5 +231,13 @@ namespace Tests.MathLib
 
             Assert.Equal(8, hull.Vertices.Length);
         }
+
+        [Fact]
+        public void VectorToPointsFromThisVectorToTheTarget()
+        {
+            var v = new Vector(new double[] { 1, 2, 3 }).VectorTo(new Vector(new double[] { 4, 6, 8 }));
+
+            Assert.Equal(new double[] { 3, 4, 5 }, new[] { v[0], v[1], v[2] });
+        }
     }
 }
