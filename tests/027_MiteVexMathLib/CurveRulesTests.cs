@@ -239,5 +239,19 @@ namespace Tests.MathLib
 
             Assert.Equal(new double[] { 3, 4, 5 }, new[] { v[0], v[1], v[2] });
         }
+
+        [Fact]
+        public void EllipticalArcCharacteristicPointsRunFromItsStartToItsEnd()
+        {
+            // An arc from π/4 to 3π/4: its params do not start at 0.
+            var arc = new EllipticalArc2D(new Vector2D(0, 0), new Vector2D(1, 0), 2, 1, Math.PI / 4, 3 * Math.PI / 4, RotationDirection.CounterClockwise);
+
+            Vector2D[] points = arc.GetCharacteristicPoints();
+
+            Assert.Equal(4, points.Length);
+            Assert.Equal(0.0, points[0].DistanceTo(arc.StartPoint), 9);
+            Assert.Equal(0.0, points[1].DistanceTo(arc[Math.PI * 5 / 12]), 9);
+            Assert.Equal(0.0, points[3].DistanceTo(arc.EndPoint), 9);
+        }
     }
 }

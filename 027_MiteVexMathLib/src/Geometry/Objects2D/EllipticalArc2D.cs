@@ -246,9 +246,9 @@ namespace MiteVex.MathLib.Geometry.Objects2D
         /// <returns>Returns a list of characteristic points.</returns>
         public override Vector2D[] GetCharacteristicPoints()
         {
-            // The divisions are taken from 0 to MaxParam, so this assumes MinParam is 0.
-            double part = MaxParam / 3;
-            return new Vector2D[] { this[0], this[part], this[2 * part], this[MaxParam] };
+            // The params from MinParam to MaxParam are divided in three equal parts.
+            double part = (MaxParam - MinParam) / 3;
+            return new Vector2D[] { this[MinParam], this[MinParam + part], this[MinParam + 2 * part], this[MaxParam] };
         }
         /// <summary>
         /// Gets a list of parameters where a point is touching this Curve.
