@@ -253,5 +253,17 @@ namespace Tests.MathLib
             Assert.Equal(0.0, points[1].DistanceTo(arc[Math.PI * 5 / 12]), 9);
             Assert.Equal(0.0, points[3].DistanceTo(arc.EndPoint), 9);
         }
+
+        [Fact]
+        public void CircularArc3DCharacteristicPointsRunFromItsStartToItsEnd()
+        {
+            // A quarter arc of radius 2 from π/2 to π: its params do not start at 0.
+            var arc = new CircularArc3D(new CircularArc2D(new Vector2D(0, 0), 2, Math.PI / 2, Math.PI, RotationDirection.CounterClockwise), new Frame3D());
+
+            Vector3D[] points = arc.GetCharacteristicPoints();
+
+            Assert.Equal(0.0, points[0].DistanceTo(new Vector3D(0, 2, 0)), 9);
+            Assert.Equal(0.0, points[3].DistanceTo(new Vector3D(-2, 0, 0)), 9);
+        }
     }
 }

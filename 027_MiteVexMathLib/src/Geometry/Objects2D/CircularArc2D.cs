@@ -178,13 +178,12 @@ namespace MiteVex.MathLib.Geometry.Objects2D
 
         public override Vector2D[] GetCharacteristicPoints()
         {
-            // Uses 0 rather than MinParam, so the four points are evenly spaced only when MinParam
-            // is 0.
-            double thirdParam = (MaxParam) / 3.0;
+            // The params from MinParam to MaxParam are divided in three equal parts.
+            double thirdParam = (MaxParam - MinParam) / 3.0;
             return new Vector2D[] {
-                this[0.0],
-                this[thirdParam],
-                this[thirdParam * 2.0],
+                this[MinParam],
+                this[MinParam + thirdParam],
+                this[MinParam + thirdParam * 2.0],
                 this[MaxParam] };
         }
 
