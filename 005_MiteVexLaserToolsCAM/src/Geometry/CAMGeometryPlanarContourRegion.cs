@@ -112,7 +112,8 @@ namespace MiteVex.LaserTools.CAM.Geometry {
                 }
                 if (e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Reset) {
                     InvalidHoles.Clear();
-
+                    // AddRange and RemoveRange report a reset too, so the holes left are added again.
+                    AddHoles(Holes);
                 } else {
                     if(e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Remove) {
                         InvalidHoles.RemoveRange(e.OldItems.Cast<Contour>());
