@@ -11,7 +11,8 @@ using Frame = MiteVex.LaserTools.Core.Geometry.Frame;
 
 namespace Tests.CAM
 {
-    // A flat region of sheet contours, an outer contour and its holes.
+    // A flat region of sheet contours: a hole that lies outside the first outer contour stays invalid until the outer
+    // contour is replaced by one that holds it.
     public class CAMGeometryPlanarContourRegionTests
     {
         // A sheet -5..50 with a hole 20..30, made into regions as laser cutting 2D makes them: the region's polygon has
@@ -30,6 +31,26 @@ namespace Tests.CAM
 
             Assert.Empty(remaining);
             Assert.Single(region.RegionPolygon.Holes);
+        }
+
+        // The hole (20..30) is outside the outer 0..10 square; the new outer square -5..50 holds it once.
+        [Fact]
+        public void AHoleMadeValidByANewOuterContourIsAddedOnce()
+        {
+            var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
+            using var project = new Project(viewport);
+            using var updates = new ProjectUpdates(project);
+            var part = new Part("Sheet", project, null, new Frame(), Square(0, 10).Concat(Square(20, 10)).Concat(Square(-5, 55)).ToList(), null);
+            var edges = part.Entities.OwnedEntities.OfType<Line>().Select(l => new CAMGeometryEdge(l, part)).ToList();
+            var outer = new Contour("Outer", project, edges.Take(4).ToList());
+            var hole = new Contour("Hole", project, edges.Skip(4).Take(4).ToList());
+            var region = new CAMGeometryPlanarContourRegion(outer, new List<Contour> { hole }, Plane.XY);
+            Assert.Equal(new[] { hole }, region.InvalidHoles);
+
+            region.OuterContour = new Contour("Sheet", project, edges.Skip(8).ToList());
+
+            Assert.Single(region.RegionPolygon.Holes);
+            Assert.Empty(region.InvalidHoles);
         }
 
         // A square of the given size from (x, x).

@@ -189,9 +189,9 @@ namespace MiteVex.LaserTools.CAM.Geometry {
 			ContourMap[OuterContour] = m_RegionPolygon.Outer;
 			PolyContourMap[m_RegionPolygon.Outer] = OuterContour;
             var holes = new List<Contour>(Holes.ToList());
-            // Invalid holes are passed again so that a changed outer contour can accept them. The
-            // ones that are now contained leave InvalidHoles inside AddHoles.
-            holes.AddRange(InvalidHoles.ToList());
+            // Invalid holes not in Holes any more are passed as well, so that a changed outer contour
+            // can accept them. The ones that are now contained leave InvalidHoles inside AddHoles.
+            holes.AddRange(InvalidHoles.Except(Holes).ToList());
 			AddHoles(holes);
 		}
 
