@@ -20,8 +20,8 @@ using MiteVex.LaserTools.CAM.Serialization;
 namespace MiteVex.LaserTools.CAM.Geometry
 {
     /// <summary>
-    /// Face selection used as CAM input geometry; Body and OriginalBody share the m_ResultingBody
-    /// cache, which every face change clears.
+    /// Face selection used as CAM input geometry; Body is cached in m_ResultingBody, which every
+    /// face change clears.
     /// </summary>
     public class FaceSet : CAMGeometryBase
     {
@@ -58,16 +58,12 @@ namespace MiteVex.LaserTools.CAM.Geometry
         {
             get
             {
-                // Shares the cache with Body, so whichever getter runs first decides what both
-                // return until the faces change.
+                // Reads the source bodies of the faces and leaves the cache of Body alone.
                 if (Faces != null &&
-                    Faces.Count > 0 &&
-                    m_ResultingBody == null)
+                    Faces.Count > 0)
                 {
-                    // With faces from several bodies only the first distinct body is returned and
-                    // cached.
+                    // With faces from several bodies only the first distinct body is returned.
                     var bodies = Faces.Select(f=>f.Body).Distinct().ToList();
-                    m_ResultingBody = bodies.First();
 
                     return bodies.First();
                 }
