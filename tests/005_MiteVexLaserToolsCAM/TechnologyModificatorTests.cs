@@ -79,5 +79,47 @@ namespace Tests.CAM
 
             Assert.Equal(feeds, openedOp.CAMGroup.GetElements<ACAMMove>(true, false).Select(m => m.FeedRate));
         }
+
+        // A move edit's anchor on the last move of the first of two like operations: while that operation has fewer
+        // moves and stands after the other (moved down in the tree), the anchor's path leads into the other operation;
+        // once the first has its moves again, the anchor finds its own last move.
+        [Fact]
+        public void AMoveAnchorLedOutsideItsOperationFindsItsOwnMoveAgain()
+        {
+            using var project = ProjectFile.NewProject();
+            using var updates = new ProjectUpdates(project);
+            var box = Brep.CreateBox(20, 10, 8);
+            var part = new Part("Box", project, "box.step", new Frame(), new List<Entity> { box }, new List<AFeature>());
+            project.Parts.Add(part);
+            updates.Wait();
+            var ops = new[] { "First", "Second" }.Select(name =>
+            {
+                var op = new ConstantOffsetOperation(name, project) { Part = part };
+                op.OffsetOptions.Offset = 1;
+                op.OffsetOptions.OffsetCount = 2;
+                op.AddContour(new Contour("Edge", project, new List<CAMGeometryEdge> { new CAMGeometryEdge(box.Edges[4], box, part) },
+                    new List<SelectedFace> { new SelectedFace(new Stack<BlockReference>(), box, 1) }));
+                project.ActiveCAMSetup.Features.Add(op);
+                updates.Wait();
+                op.Compute();
+                return op;
+            }).ToList();
+            var first = ops[0];
+            var anchor = new ACAMNodeReference(project, first.CAMGroup.GetElements<ACAMMove>(true, false).Last()).ReferencePath;
+            anchor.Resolve();
+
+            first.OffsetOptions.OffsetCount = 1;
+            first.Compute();
+            project.ActiveCAMSetup.Features.Remove(first);
+            project.ActiveCAMSetup.Features.InsertAt(first, 1);
+            updates.Wait();
+            anchor.Resolve();
+            Assert.Same(ops[1].CAMGroup, anchor.Target.ParentFeatureGroup);
+
+            first.OffsetOptions.OffsetCount = 2;
+            first.Compute();
+            anchor.Resolve();
+            Assert.Same(first.CAMGroup.GetElements<ACAMMove>(true, false).Last(), anchor.Target);
+        }
     }
 }

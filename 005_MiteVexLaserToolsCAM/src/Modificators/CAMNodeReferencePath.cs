@@ -507,14 +507,19 @@ namespace MiteVex.LaserTools.CAM.Modificators
 
                 if (target != null)
                 {
-                    SetTarget(target);
-                    // A target from outside the emitter keeps its stored path and ordinal when the
-                    // anchor is a move, so a later resolve can still find the right node once the
-                    // scope is back.
+                    // A target from outside the emitter keeps its stored path, ordinal and emitter
+                    // when the anchor is a move, so a later resolve can still find the right node
+                    // once the scope is back. The scope is checked before SetTarget, which clears
+                    // the feature cache.
                     if (BelongsToEmitter(target) || MoveOrdinal < 0)
                     {
+                        SetTarget(target);
                         ReBuild();
                         UpdateOrdinal();
+                    }
+                    else
+                    {
+                        Target = target;
                     }
                 }
                 else
