@@ -33,6 +33,24 @@ namespace Tests.CAM
             Assert.Single(region.RegionPolygon.Holes);
         }
 
+        // The same sheet, its hole drawn the same way round as its outline (as a drawing's circles are), offset by the tool
+        // radius as laser cutting 2D offsets it: the offset region keeps the hole.
+        [Fact]
+        public void AHoleDrawnLikeTheOutlineIsOffsetWithTheSheet()
+        {
+            var viewport = new DocumentModel(false) { Doc = new DocumentWrapper(), Settings = new MiteVex.LaserTools.Settings.Settings() };
+            using var project = new Project(viewport);
+            using var updates = new ProjectUpdates(project);
+            var part = new Part("Sheet", project, null, new Frame(), Square(-5, 55).Concat(Square(20, 10)).ToList(), null);
+            var edges = part.Entities.OwnedEntities.OfType<Line>().Select(l => new CAMGeometryEdge(l, part)).ToList();
+            var contours = new List<Contour> { new Contour("Sheet", project, edges.Take(4).ToList()), new Contour("Hole", project, edges.Skip(4).ToList()) };
+            var region = Assert.Single(CAMGeometryPlanarContourRegion.BuildFromContours(contours, out _));
+
+            region.UpdateOffsets(1);
+
+            Assert.Single(Assert.Single(region.OffsetPolygons).Holes);
+        }
+
         // The hole (20..30) is outside the outer 0..10 square; the new outer square -5..50 holds it once.
         [Fact]
         public void AHoleMadeValidByANewOuterContourIsAddedOnce()

@@ -137,7 +137,7 @@ namespace MiteVex.LaserTools.CAM.Geometry {
                 // enumerate all holes and add their polygons to region polygon
                 var boundaryCompCurve = contour.GetPlanarBoundaryCurve(LocalPlane);
                 boundaryCompCurve.Regen(ContourTolerance);
-                var holePoly = boundaryCompCurve.ConvertToLinearPath().ConvertToPolygon();
+                var holePoly = boundaryCompCurve.ConvertToLinearPath().ConvertToPolygon(!m_RegionPolygon.Outer.IsClockwise);
                 // the trusting path skips this check entirely and just takes the hole at its word
                 if (m_SkipInnerContourChecks || m_RegionPolygon.Contains(holePoly)) {
                     // region polygons sort out holes for this contour
@@ -168,7 +168,7 @@ namespace MiteVex.LaserTools.CAM.Geometry {
 
         /// <summary>
         /// This clears both maps and rebuilds them from scratch. The outer contour is not directed
-        /// here, while holes use the default direction of ConvertToPolygon.
+        /// here, while holes are turned against the outer contour in AddHoles.
         /// </summary>
         protected void UpdateRegionPolygon() {
             if (OuterContour == null) return;
