@@ -39,5 +39,28 @@ namespace Tests.CAM
             var copy = project.ActiveCAMSetup.Features.OfType<MeshSlicerOperation>().Single(o => o != op);
             Assert.Equal(new[] { support }, copy.SupportBodies);
         }
+
+        [Fact]
+        public void DuplicateIsMarkedDirtyByItsSliceSettings()
+        {
+            var doc = DocumentWrapper.CreateNewDocument(DocTypes.Model, false);
+            var viewport = new DocumentModel(false) { Doc = doc, Settings = new MiteVex.LaserTools.Settings.Settings() };
+            using var project = new Project(viewport);
+            using var updates = new ProjectUpdates(project);
+            var box = Brep.CreateBox(20, 10, 8);
+            var part = new Part("Box", project, "Box.step", new Frame(), new List<Entity> { box }, new List<AFeature>());
+            project.Parts.Add(part);
+            updates.Wait();
+            var op = new MeshSlicerOperation("Slices", project) { Part = part, Body = box };
+            project.ActiveCAMSetup.Features.Add(op);
+            updates.Wait();
+            ProjectFile.Duplicate(project, op);
+            updates.Wait();
+            var copy = project.ActiveCAMSetup.Features.OfType<MeshSlicerOperation>().Single(o => o != op);
+
+            copy.SliceSettings.PathSpacing = 2;
+
+            Assert.True(copy.Dirty.Value);
+        }
     }
 }

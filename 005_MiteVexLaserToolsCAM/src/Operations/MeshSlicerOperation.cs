@@ -77,6 +77,8 @@ namespace MiteVex.LaserTools.CAM.Operations
             }
             RotationStartAngleDeg = other.RotationStartAngleDeg;
             RotationPerSliceDeg = other.RotationPerSliceDeg;
+            // The handler is moved from the default settings to the copied ones.
+            SettingsDirty -= MeshSlicerOperation_SettingsChanged;
             SliceSettings = new PlanarSliceSettings(other.SliceSettings);
             // The support solids are shared by reference, while the support meshes are cloned. The
             // mesh field is assigned directly, as the SupportMeshes setter would clear the solids.
@@ -86,6 +88,7 @@ namespace MiteVex.LaserTools.CAM.Operations
             SupportsPart = other.SupportsPart;
             SupportsRotationOffsetDeg = other.SupportsRotationOffsetDeg;
             ArcFitSettings = new ArcFitSettings(other.ArcFitSettings);
+            SettingsDirty += MeshSlicerOperation_SettingsChanged;
         }
 
         /// <summary>
