@@ -196,8 +196,8 @@ namespace MiteVex.LaserTools.Commands.Curves3D
                     App.ActiveViewport.Entities.Remove(m_WorkingCurve);
                 }
             }
-            // A null result leaves the original curves in the document; only the earlier result
-            // has been removed.
+            // A null result leaves the original curves in the document, put back if an earlier
+            // Apply removed them; only the earlier result has been removed.
             m_WorkingCurve = Curve.Merge(m_CurvesToMerge, m_CleanSuperfluousKnots, true);
             if(m_WorkingCurve != null)
             {
@@ -220,6 +220,16 @@ namespace MiteVex.LaserTools.Commands.Curves3D
                     }
                 }
                 App.ActiveViewport.Entities.Add(m_WorkingCurve);
+            }
+            else
+            {
+                foreach (ICurve curve in m_CurvesToMerge)
+                {
+                    if (!App.ActiveViewport.Entities.Contains(curve))
+                    {
+                        App.ActiveViewport.Entities.Add((Entity)curve);
+                    }
+                }
             }
             App.ActiveViewport.Entities.Regen();
             App.ActiveViewport.Invalidate();
