@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using devDept.Eyeshot.Entities;
 using MiteVex.LaserTools.CAM;
@@ -12,7 +14,8 @@ using Part = MiteVex.LaserTools.CAM.Features.Part;
 namespace Tests.CAM
 {
     // The mesh slicer operation on a box with a support solid from a second part: the duplicate the tree's Duplicate
-    // item makes keeps the support solid.
+    // item makes keeps the support solid. A single planar slice operation keeps its region and settings in the saved
+    // project.
     public class MeshSlicerOperationTests
     {
         [Fact]
@@ -61,6 +64,34 @@ namespace Tests.CAM
             copy.SliceSettings.PathSpacing = 2;
 
             Assert.True(copy.Dirty.Value);
+        }
+
+        // A 20 x 10 slice region, path spacing 0.5, saved and opened: the opened operation gives the same moves.
+        [Fact]
+        public void PlanarSliceKeepsItsRegionAndSettingsInTheSavedProject()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "PlanarSlice" + Guid.NewGuid().ToString("N") + ".ltp");
+            try
+            {
+                using var project = ProjectFile.NewProject();
+                using var updates = new ProjectUpdates(project);
+                var slice = new gs.PlanarSlice { Z = 2 };
+                slice.Solids.Add(new g3.GeneralPolygon2d(new g3.Polygon2d(new[] { new g3.Vector2d(0, 0), new g3.Vector2d(20, 0), new g3.Vector2d(20, 10), new g3.Vector2d(0, 10) })));
+                var op = new PlanarMeshSliceDepr("Slice", project, slice, new PlanarSliceSettings { PathSpacing = 0.5 });
+                project.ActiveCAMSetup.Features.Add(op);
+                updates.Wait();
+                op.Compute();
+
+                using var opened = ProjectFile.SaveAndOpen(project, path);
+                var loaded = Assert.Single(opened.ActiveCAMSetup.Features.OfType<PlanarMeshSliceDepr>());
+                loaded.Compute();
+
+                Assert.Equal(op.CAMGroup.GetElements<MiteVex.LaserTools.CAM.CAMElements.ACAMMove>(true).Count(), loaded.CAMGroup.GetElements<MiteVex.LaserTools.CAM.CAMElements.ACAMMove>(true).Count());
+            }
+            finally
+            {
+                File.Delete(path);
+            }
         }
     }
 }

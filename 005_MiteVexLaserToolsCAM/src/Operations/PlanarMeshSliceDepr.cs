@@ -20,12 +20,21 @@ namespace MiteVex.LaserTools.CAM.Operations
         public PlanarMeshSliceDepr(XElement elmt, CAMOperationSerializationContext ctx, CAMDefinitionSerializationContext camDefData)
             : base(elmt, ctx, camDefData, new FixedFeatureEntityCollection())
         {
-            // Missing elements here make the constructor fail, so a serialized operation must
-            // carry all four endpoint elements.
+            // An endpoint element left out by the writer (the value was not set) loads as null.
             StartPoint = elmt.Element("StartPoint").FromXElement();
-            StartTangent = elmt.Element("StartTangent").FromXElement().AsVector;
+            StartTangent = elmt.Element("StartTangent").FromXElement()?.AsVector;
             EndPoint = elmt.Element("EndPoint").FromXElement();
-            EndTangent = elmt.Element("EndTangent").FromXElement().AsVector;
+            EndTangent = elmt.Element("EndTangent").FromXElement()?.AsVector;
+
+            XElement sliceElmt = elmt.Element("Slice");
+            if (sliceElmt != null)
+            {
+                Slice = new PlanarSlice { Z = sliceElmt.Attribute("Z").AsDouble() };
+                Slice.Solids.AddRange(sliceElmt.Elements("Solid").Select(e => e.GeneralPolygon2dFromXElement()));
+                Slice.SupportSolids.AddRange(sliceElmt.Elements("SupportSolid").Select(e => e.GeneralPolygon2dFromXElement()));
+            }
+            Settings = elmt.Element("Settings") != null ? new PlanarSliceSettings(elmt.Element("Settings")) : new PlanarSliceSettings();
+            SupportSettings = elmt.Element("SupportSettings") != null ? new PlanarSliceSettings(elmt.Element("SupportSettings")) : new PlanarSliceSettings(Settings);
         }
 
         /// <summary>
@@ -184,6 +193,13 @@ namespace MiteVex.LaserTools.CAM.Operations
             {
                 result.Add(EndTangent.ToXElement("EndTangent"));
             }
+            if (Slice != null)
+            {
+                result.Add(new XElement("Slice", new XAttribute("Z", Slice.Z),
+                    Slice.Solids.Select(s => s.ToXElement("Solid")), Slice.SupportSolids.Select(s => s.ToXElement("SupportSolid"))));
+            }
+            result.Add(Settings.ToXElement("Settings"));
+            result.Add(SupportSettings.ToXElement("SupportSettings"));
             return result;
         }
 
